@@ -1,0 +1,17 @@
+using System;
+
+namespace EvnoLia.DordaRix.Automacao.Util
+{
+    /// <summary>
+    /// A payment line in a simulated sale, linking a payment form to the amount received.
+    /// </summary>
+    [Serializable]
+    public class RecebimentoVendaSimulada
+    {
+        public long IdFormaRecebimento { get; set; }
+        public long IdTipoRecebimento { get; set; }
+        public string Codigo { get; set; }
+        public string Denominacao { get; set; }
+        public decimal ValorRecebido { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+using DevExpress.XtraEditors.Controls;
+using System.Data;
+using System.Windows.Forms;
+using EvnoLia.PelvaLio.Util;
+using EvnoLia.PelvaLio;
+using EvnoLia.AdaptiveERP.FinanceiroUtil;
+
+namespace EvnoLia.AdaptiveERP.Financeiro
+{
+    public partial class FormCadastroTipoFaturamento : FormPadraoManutencaoGrid
+    {
+        public FormCadastroTipoFaturamento()
+        {
+            InitializeComponent();
+
+            // Assigned only after InitializeComponent, because dSTipoFaturamento and gridView1 are
+            // created there and are null before it runs.
+            DataSet = dSTipoFaturamento;
+            GridView = gridView1;
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using EvnoLia.PelvaLio;
+using EvnoLia.PelvaLio.Dominios;
+using EvnoLia.PelvaLio.Util;
+using System.Collections.Generic;
+using System.Windows;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraEditors;
+using EvnoLia.PelvaLio.Controles;
+using EvnoLia.AdaptiveERP.Financeiro.Util;
+using EvnoLia.AdaptiveERPUtil.Login;
+
+
+namespace EvnoLia.AdaptiveERP.Financeiro
+{
+    public partial class FormNavegadorTituloAPagar : FormPadraoNavegador
+    {
+        public FormNavegadorTituloAPagar()
+        {
+            InitializeComponent();
+        }
+
+        protected override void PreparaInclusao(ref bool continuar)
+        {
+
+            // Collects the natures mapped to extra features this user has (Permissao == 1); the
+            // dialog offers only those.
+            var naturezas = new List<long>();
+            foreach(FuncionalidadeExtraPrograma funcionalidadeExtra in Programa.FuncionalidadesExtras)
+            {
+                if (NaturezaTituloFinanceiro.FuncionalidadeNatureza.ContainsKey(funcionalidadeExtra.IdFuncionalidadeExtra) && funcionalidadeExtra.Permissao == 1)
+                    naturezas.Add(NaturezaTituloFinanceiro.FuncionalidadeNatureza[funcionalidadeExtra.IdFuncionalidadeExtra]);
+            }
+
+            using (FormPreparaInclusaoTituloPagar form = new FormPreparaInclusaoTituloPagar(naturezas))
+            {
+                form.Owner = this;
+
+                if (form.ShowDialog() == DialogResult.OK)
+                {
+                    // The chosen nature becomes the default of natureza_titulo for the record
+                    // about to be created.
+                    Programa.Entidade.Campos["natureza_titulo"].ValorPadrao = form.NaturezaTituloSelecionada.ToString();
+
+                }
+                else
+                {
+                    // Cancelling the dialog stops the insert; on OK, continuar keeps its incoming
+                    // value.
+                    continuar = false;
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace EvnoLia.PelvaLio
+{
+    /// <summary>
+    /// Parameterless form action, for actions that need no owning window.
+    /// </summary>
+    public delegate void AcaoFormularioDelegate();
+
+    /// <summary>
+    /// Form action run with an owning window; the bool result reports the action's outcome to the
+    /// caller.
+    /// </summary>
+    public delegate bool AcaoFormularioDelegateWithOwner(Form owner);
+
+    /// <summary>
+    /// Batch form action: each array in ids holds the key values of one selected record.
+    /// </summary>
+    public delegate void AcaoFormularioDelegateWithOwnerLote(Form owner, List<long[]> ids);
+
+    /// <summary>
+    /// The numeric values are explicit, so they stay stable if stored or sent as integers.
+    /// </summary>
+    public enum TipoAcaoFormulario
+    {
+        Adicionar = 0,
+        Editar = 1,
+        VisualizarDetalhes = 2,
+    }
+
+    public delegate void delKeyDownHandler(Keys k);
+
+    public delegate void delPopupHandler(string url);
+}

@@ -1,0 +1,459 @@
+using CefSharp.WinForms;
+using DevExpress.Utils.Extensions;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Layout;
+using DevExpress.XtraLayout;
+using DevExpress.XtraTreeList.Columns;
+using DevExpress.XtraTreeList.Nodes;
+using DevExpress.XtraVerticalGrid;
+using DevExpress.XtraVerticalGrid.Events;
+using DevExpress.XtraVerticalGrid.Rows;
+using Google.Authenticator;
+using Microsoft.Win32;
+using NLog;
+using NLog.Targets;
+using Newtonsoft.Json;
+using RemObjects.SDK.Types;
+using Stimulsoft.Report;
+using Stimulsoft.Report.Components;
+using Stimulsoft.Report.Dictionary;
+using Stimulsoft.Report.Viewer;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Diagnostics;
+using System.Linq;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Security.Cryptography;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+
+namespace EvnoLia.PelvaLio
+{
+	public partial class FormPadraoNavegador : FormBase
+	{
+		private void ConfiguraFiltros()
+		{
+			logger.Trace(string.Empty);
+			bool flag = false;
+			bool flag2 = false;
+			string text = string.Empty;
+			if (Programa.UltimoFiltroUsuario.ContainsKey(Sessao.ConexaoUsuario.Usuario.IdUsuario))
+			{
+				text = Programa.UltimoFiltroUsuario[Sessao.ConexaoUsuario.Usuario.IdUsuario];
+			}
+			if (Programa.FiltroObrigatorio)
+			{
+				barCheckItemNenhum.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+			}
+			DevExpress.XtraBars.BarCheckItem barCheckItem = new DevExpress.XtraBars.BarCheckItem();
+			bool Group = true;
+			if (Sessao.CacheProgramas.ContainsKey(Programa.IdPrograma))
+			{
+				Programa = Sessao.CacheProgramas[Programa.IdPrograma];
+			}
+			if (Programa.Filtros == null || Programa.Visoes == null)
+			{
+				logger.Debug("DicionarioService.ObterFiltroVisaoProgramaCadastroComplexo");
+				// The service call overwrites text with the stored last-filter id, so the
+				// selection below uses the server value whenever Filtros or Visoes had to be
+				// loaded; an empty result keeps no earlier value.
+				Sessao.DicionarioService.ObterFiltroVisaoProgramaCadastroComplexo(Programa.IdEntidade, out Binary valorFiltros, out Binary valorVisoes, out text, out string text2);
+				Programa.Filtros = (Dictionary<string, EvnoLia.PelvaLio.Util.FiltroEntidade>)EvnoLia.PelvaLio.Util.BinaryUtil.DeserializaObjeto(valorFiltros);
+				Programa.Visoes = (Dictionary<string, EvnoLia.PelvaLio.Util.VisaoEntidade>)EvnoLia.PelvaLio.Util.BinaryUtil.DeserializaObjeto(valorVisoes);
+				if (text != string.Empty)
+				{
+					if (!Programa.UltimoFiltroUsuario.ContainsKey(Sessao.ConexaoUsuario.Usuario.IdUsuario))
+					{
+						Programa.UltimoFiltroUsuario.Add(Sessao.ConexaoUsuario.Usuario.IdUsuario, text);
+					}
+					Programa.UltimoFiltroUsuario[Sessao.ConexaoUsuario.Usuario.IdUsuario] = text;
+				}
+				if (text2 != string.Empty)
+				{
+					if (!Programa.UltimaVisaoUsuario.ContainsKey(Sessao.ConexaoUsuario.Usuario.IdUsuario))
+					{
+						Programa.UltimaVisaoUsuario.Add(Sessao.ConexaoUsuario.Usuario.IdUsuario, text2);
+					}
+					Programa.UltimaVisaoUsuario[Sessao.ConexaoUsuario.Usuario.IdUsuario] = text2;
+				}
+				if (!Sessao.CacheProgramas.ContainsKey(Programa.IdPrograma))
+				{
+					Sessao.AddProgramaCache(Programa);
+				}
+			}
+			// Guarantees one non-custom smart filter exists; when absent it is created, added
+			// locally and persisted, so the next load finds it and does not create another.
+			if (Programa.Filtros.Values.Where((EvnoLia.PelvaLio.Util.FiltroEntidade q) => !q.Customizado && q.TipoFiltro == EvnoLia.PelvaLio.Util.TipoFiltro.Inteligente).Count()
+				== 0)
+			{
+				EvnoLia.PelvaLio.Util.FiltroEntidade filtroEntidade = new EvnoLia.PelvaLio.Util.FiltroEntidade
+				{
+					IdFiltroEntidade = EvnoLia.PelvaLio.Util.PelvaLioHelper.GeraGUID(),
+					Customizado = false,
+					Titulo = "Filtro Inteligente",
+					Descricao = "Filtro Inteligente com todos os campos padrão da tela",
+					TipoFiltro = EvnoLia.PelvaLio.Util.TipoFiltro.Inteligente,
+					RegistroAtivo = true,
+					Publico = true,
+					IdEntidade = Programa.IdEntidade,
+				};
+				// The single parameter reuses the filter's own id as its parameter id and carries
+				// the QBE JSON as text; being optional, it does not by itself force a parameter
+				// prompt.
+				filtroEntidade.Parametros.Add(new EvnoLia.PelvaLio.Util.ParametroFiltro
+				{
+					IdParametroFiltro = filtroEntidade.IdFiltroEntidade,
+					Obrigatorio = false,
+					Ordem = 1L,
+					TipoParametro = EvnoLia.PelvaLio.Util.TipoParametro.Text,
+					Titulo = "JsonQBE",
+					IdListaValor = "",
+					ValorPadrao = "",
+				});
+				Programa.Filtros.Add(filtroEntidade.IdFiltroEntidade, filtroEntidade);
+				Sessao.DicionarioService.GravaDadosFiltroCustomizado(EvnoLia.PelvaLio.Util.BinaryUtil.SerializaObjeto(filtroEntidade));
+			}
+			// Written back unconditionally so the cache holds this instance even when it was
+			// served from the cache or just gained a default smart filter.
+			Sessao.CacheProgramas[Programa.IdPrograma] = Programa;
+			barSubItemFiltros.LinksPersistInfo.Clear();
+			foreach (EvnoLia.PelvaLio.Util.FiltroEntidade filtroEntidade2 in Programa.Filtros.Values)
+			{
+				logger.Debug("filtro=" + ((filtroEntidade2 != null) ? ((object)filtroEntidade2).ToString() : null));
+				logger.Debug("filtro.RegistroAtivo=" + filtroEntidade2.RegistroAtivo.ToString());
+				logger.Debug("filtro.TipoFiltro=" + filtroEntidade2.TipoFiltro.ToString());
+				// Qbe, Especifico and Inteligente filters are skipped here; smart filters get
+				// their own sections below, and inactive filters are never listed.
+				if (!filtroEntidade2.RegistroAtivo || filtroEntidade2.TipoFiltro == EvnoLia.PelvaLio.Util.TipoFiltro.Qbe || filtroEntidade2.TipoFiltro == EvnoLia.PelvaLio.Util.TipoFiltro.Especifico || filtroEntidade2.TipoFiltro == EvnoLia.PelvaLio.Util.TipoFiltro.Inteligente)
+				{
+					continue;
+				}
+				DevExpress.XtraBars.BarCheckItem barCheckItem2 = new DevExpress.XtraBars.BarCheckItem();
+				barCheckItem2.ImageOptions.SvgImage = Imagens[4];
+				barCheckItem2.Caption = filtroEntidade2.Titulo;
+				barCheckItem2.Tag = filtroEntidade2;
+				barCheckItem2.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(barCheckItemFiltros_ItemClick);
+				if (!text.Equals(string.Empty) && filtroEntidade2.IdFiltroEntidade.Equals(text))
+				{
+					barCheckItem2.Checked = true;
+					btnAtualizarFiltro.ImageOptions.SvgImage = Imagens[4];
+					flag2 = true;
+					if (flag)
+					{
+						barCheckItem.Checked = false;
+						flag = false;
+					}
+				}
+				if (!flag2 && filtroEntidade2.TipoFiltro == EvnoLia.PelvaLio.Util.TipoFiltro.Todos && !flag)
+				{
+					barCheckItem2.Checked = true;
+					btnAtualizarFiltro.ImageOptions.SvgImage = Imagens[4];
+					barCheckItem = barCheckItem2;
+					flag = true;
+				}
+				// Each item is freshly created, so Contains normally fails; the remove-then-add
+				// keeps Items free of the same instance twice.
+				if (barManager1.Items.Contains(barCheckItem2))
+				{
+					barManager1.Items.Remove(barCheckItem2);
+				}
+				barManager1.Items.Add(barCheckItem2);
+				DevExpress.XtraBars.LinkPersistInfo linkPersistInfo = new DevExpress.XtraBars.LinkPersistInfo(barCheckItem2);
+				// Only the first custom filter starts a group, separating custom filters from the
+				// standard ones listed before it.
+				if (Group && filtroEntidade2.Customizado)
+				{
+					linkPersistInfo.BeginGroup = true;
+					Group = false;
+				}
+				barSubItemFiltros.LinksPersistInfo.Add(linkPersistInfo);
+			}
+			// Standard smart filters are listed after the regular ones, each starting its own
+			// group and using the smart-filter icon index 16.
+			foreach (EvnoLia.PelvaLio.Util.FiltroEntidade item in Programa.Filtros.Values.Where((EvnoLia.PelvaLio.Util.FiltroEntidade q) => q.TipoFiltro == EvnoLia.PelvaLio.Util.TipoFiltro.Inteligente && !q.Customizado))
+			{
+				logger.Debug("filtro=" + ((item != null) ? ((object)item).ToString() : null));
+				logger.Debug("filtro.RegistroAtivo=" + item.RegistroAtivo.ToString());
+				logger.Debug("filtro.TipoFiltro=" + item.TipoFiltro.ToString());
+				DevExpress.XtraBars.BarCheckItem barCheckItem3 = new DevExpress.XtraBars.BarCheckItem();
+				barCheckItem3.ImageOptions.SvgImage = Imagens[16];
+				barCheckItem3.Caption = item.Titulo;
+				barCheckItem3.Tag = item;
+				barCheckItem3.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(barCheckItemFiltros_ItemClick);
+				if (!text.Equals(string.Empty) && item.IdFiltroEntidade.Equals(text))
+				{
+					barCheckItem3.Checked = true;
+					btnAtualizarFiltro.ImageOptions.SvgImage = Imagens[16];
+					flag2 = true;
+					if (flag)
+					{
+						barCheckItem.Checked = false;
+						flag = false;
+					}
+				}
+				if (barManager1.Items.Contains(barCheckItem3))
+				{
+					barManager1.Items.Remove(barCheckItem3);
+				}
+				barManager1.Items.Add(barCheckItem3);
+				DevExpress.XtraBars.LinkPersistInfo linkPersistInfo2 = new DevExpress.XtraBars.LinkPersistInfo(barCheckItem3);
+				linkPersistInfo2.BeginGroup = true;
+				barSubItemFiltros.LinksPersistInfo.Add(linkPersistInfo2);
+			}
+			// Custom smart filters follow without separators, so they appear grouped under the
+			// standard smart filter.
+			foreach (EvnoLia.PelvaLio.Util.FiltroEntidade item2 in Programa.Filtros.Values.Where((EvnoLia.PelvaLio.Util.FiltroEntidade q) => q.TipoFiltro == EvnoLia.PelvaLio.Util.TipoFiltro.Inteligente && q.Customizado))
+			{
+				logger.Debug("filtro=" + ((item2 != null) ? ((object)item2).ToString() : null));
+				logger.Debug("filtro.RegistroAtivo=" + item2.RegistroAtivo.ToString());
+				logger.Debug("filtro.TipoFiltro=" + item2.TipoFiltro.ToString());
+				DevExpress.XtraBars.BarCheckItem barCheckItem4 = new DevExpress.XtraBars.BarCheckItem();
+				barCheckItem4.ImageOptions.SvgImage = Imagens[16];
+				barCheckItem4.Caption = item2.Titulo;
+				barCheckItem4.Tag = item2;
+				barCheckItem4.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(barCheckItemFiltros_ItemClick);
+				if (!text.Equals(string.Empty) && item2.IdFiltroEntidade.Equals(text))
+				{
+					barCheckItem4.Checked = true;
+					btnAtualizarFiltro.ImageOptions.SvgImage = Imagens[16];
+					flag2 = true;
+					if (flag)
+					{
+						barCheckItem.Checked = false;
+						flag = false;
+					}
+				}
+				if (barManager1.Items.Contains(barCheckItem4))
+				{
+					barManager1.Items.Remove(barCheckItem4);
+				}
+				barManager1.Items.Add(barCheckItem4);
+				DevExpress.XtraBars.LinkPersistInfo value = new DevExpress.XtraBars.LinkPersistInfo(barCheckItem4);
+				barSubItemFiltros.LinksPersistInfo.Add(value);
+			}
+			if (!flag && !flag2)
+			{
+				barCheckItemNenhum.Checked = true;
+			}
+			addButtonFiltrosCustomizados();
+			logger.Debug("fim");
+		}
+
+		private void salvarNovoFiltroInteligente(string titulo, EvnoLia.PelvaLio.Util.FiltroQBE filtroQBE)
+		{
+			try
+			{
+				EvnoLia.PelvaLio.Util.FiltroEntidade filtroEntidade = new EvnoLia.PelvaLio.Util.FiltroEntidade
+				{
+					IdFiltroEntidade = EvnoLia.PelvaLio.Util.PelvaLioHelper.GeraGUID(),
+					Customizado = true,
+					Titulo = titulo,
+					Descricao = "Filtro do tipo QBE",
+					TipoFiltro = EvnoLia.PelvaLio.Util.TipoFiltro.Inteligente,
+					RegistroAtivo = true,
+					Publico = false,
+					IdEntidade = Programa.IdEntidade,
+					IdUsuario = Sessao.ConexaoUsuario.Usuario.IdUsuario,
+				};
+				filtroEntidade.Parametros.Add(new EvnoLia.PelvaLio.Util.ParametroFiltro
+				{
+					IdParametroFiltro = filtroEntidade.IdFiltroEntidade,
+					Obrigatorio = false,
+					Ordem = 1L,
+					TipoParametro = EvnoLia.PelvaLio.Util.TipoParametro.Text,
+					Titulo = "JsonQBE",
+					IdListaValor = "",
+					ValorPadrao = "",
+				});
+				Programa.Filtros.Add(filtroEntidade.IdFiltroEntidade, filtroEntidade);
+				Sessao.DicionarioService.GravaDadosFiltroCustomizado(EvnoLia.PelvaLio.Util.BinaryUtil.SerializaObjeto(filtroEntidade));
+				// The new filter becomes the current selection; the menu is not rebuilt here, so
+				// its item appears only after ConfiguraFiltros runs again.
+				filtroSelecionado = filtroEntidade;
+			}
+			catch (Exception ex)
+			{
+				// Logged and rethrown, so a failed save propagates to the caller; the filter may
+				// already be in Programa.Filtros if the service call failed after the add.
+				logger.Error<Exception>(ex);
+				throw;
+			}
+		}
+
+		private void addButtonFiltrosCustomizados()
+		{
+			// A new button is created on every call, so Contains never matches and each rebuild
+			// adds another item to barManager1.Items, though the links list holds one after Clear.
+			DevExpress.XtraBars.BarButtonItem value = new DevExpress.XtraBars.BarButtonItem
+			{
+				Caption = "Filtros Customizados",
+			};
+			value.ItemClick += botaoFiltrosCustomizados_ItemClick;
+			if (barManager1.Items.Contains(value))
+			{
+				barManager1.Items.Remove(value);
+			}
+			barManager1.Items.Add(value);
+			DevExpress.XtraBars.LinkPersistInfo value2 = new DevExpress.XtraBars.LinkPersistInfo(value)
+			{
+				BeginGroup = true,
+			};
+			barSubItemFiltros.LinksPersistInfo.Add(value2);
+		}
+
+		private void botaoFiltrosCustomizados_ItemClick(object sender, ItemClickEventArgs e)
+		{
+			logger.Trace(string.Empty);
+			using (FormFiltrosCustomizados formFiltrosCustomizados = new FormFiltrosCustomizados(Programa))
+			{
+				((Form)formFiltrosCustomizados).Owner = Sessao.FormPrincipal;
+				((Form)formFiltrosCustomizados).ShowDialog();
+				// Both caches are cleared and Filtros set to null so ConfiguraFiltros reloads
+				// filters and views from the service, picking up edits made in the dialog.
+				Sessao.LimpaCacheEntidades();
+				Sessao.LimpaCacheProgramas();
+				Programa.Filtros = null;
+				((System.ComponentModel.ISupportInitialize)barManager1).BeginInit();
+				ConfiguraFiltros();
+				((System.ComponentModel.ISupportInitialize)barManager1).EndInit();
+			}
+		}
+
+		private void AtualizaTituloBotaoFiltroChecado()
+		{
+			logger.Trace(string.Empty);
+			foreach (DevExpress.XtraBars.BarItemLink itemLink in barSubItemFiltros.ItemLinks)
+			{
+				if (itemLink.Item is DevExpress.XtraBars.BarCheckItem && ((DevExpress.XtraBars.BarCheckItem)itemLink.Item).Checked)
+				{
+					// 4 is the regular filter icon and 16 the smart one, matching the indexes used
+					// when the items were built.
+					int num = 4;
+					if (((DevExpress.XtraBars.BarCheckItem)itemLink.Item).Tag is EvnoLia.PelvaLio.Util.FiltroEntidade && (((DevExpress.XtraBars.BarCheckItem)itemLink.Item).Tag as EvnoLia.PelvaLio.Util.FiltroEntidade).TipoFiltro == EvnoLia.PelvaLio.Util.TipoFiltro.Inteligente)
+					{
+						num = 16;
+					}
+					barSubItemFiltros.Caption = string.Format("Filtro: {0}", ((DevExpress.XtraBars.BarCheckItem)itemLink.Item).Caption);
+					btnAtualizarFiltro.ImageOptions.SvgImage = Imagens[num];
+					break;
+				}
+			}
+		}
+
+		private void ConfiguraVisoes()
+		{
+			logger.Trace(string.Empty);
+			bool flag = false;
+			string text = string.Empty;
+			if (Programa.UltimaVisaoUsuario.ContainsKey(Sessao.ConexaoUsuario.Usuario.IdUsuario))
+			{
+				text = Programa.UltimaVisaoUsuario[Sessao.ConexaoUsuario.Usuario.IdUsuario];
+			}
+			// The remembered view id is compared against VisaoEntidade.IdVisao; with no match the
+			// default view item is checked instead.
+			new DevExpress.XtraBars.BarCheckItem();
+			barSubItemVisoes.LinksPersistInfo.Clear();
+			// The default view is always the first entry, re-added after Clear so it survives
+			// every rebuild.
+			barSubItemVisoes.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[1] { new DevExpress.XtraBars.LinkPersistInfo(barCheckItemPadrao) });
+			foreach (EvnoLia.PelvaLio.Util.VisaoEntidade value in Programa.Visoes.Values)
+			{
+				logger.Debug("visao=" + ((value != null) ? ((object)value).ToString() : null));
+				logger.Debug("visao.IdUsuario=" + value.IdUsuario.ToString());
+				logger.Debug("visao.CriadaPorAdmin=" + value.CriadaPorAdmin.ToString());
+				// Users see only their own views plus those created by an administrator.
+				if (value.IdUsuario != Sessao.ConexaoUsuario.Usuario.IdUsuario && !value.CriadaPorAdmin)
+				{
+					continue;
+				}
+				DevExpress.XtraBars.BarCheckItem barCheckItem = new DevExpress.XtraBars.BarCheckItem();
+				barCheckItem.Caption = value.Denominacao;
+				barCheckItem.Tag = value;
+				barCheckItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(barCheckItemVisoes_ItemClick);
+				if (!text.Equals(string.Empty) && value.IdVisao.Equals(text))
+				{
+					barCheckItem.Checked = true;
+					flag = true;
+				}
+				// Unlike the filter menu, items are added without a Contains check.
+				barManager1.Items.Add(barCheckItem);
+				barSubItemVisoes.LinksPersistInfo.Add(new DevExpress.XtraBars.LinkPersistInfo(barCheckItem));
+			}
+			if (!flag)
+			{
+				barCheckItemPadrao.Checked = true;
+			}
+			logger.Debug("fim");
+		}
+
+		private void AtualizaTituloBotaoVisaoChecado()
+		{
+			logger.Trace(string.Empty);
+			foreach (DevExpress.XtraBars.BarItemLink itemLink in barSubItemVisoes.ItemLinks)
+			{
+				// Casts every link to BarCheckItem; any other item type in the views menu would
+				// throw here.
+				if (((DevExpress.XtraBars.BarCheckItem)itemLink.Item).Checked)
+				{
+					barSubItemVisoes.Caption = string.Format("Visão: {0}", ((DevExpress.XtraBars.BarCheckItem)itemLink.Item).Caption);
+					break;
+				}
+			}
+		}
+
+		protected void BuscaDadosNavegador()
+		{
+			BuscaDadosNavegador(trocaEmpresa: false, OrigemClick);
+		}
+
+		/// <summary>
+		/// Returns true only when the selected filter (or, if none is checked, the last used one)
+		/// has parameters and the current user has not stored a value for every one of them.
+		/// Example: 3 parameters with 2 saved values means a prompt is needed.
+		/// </summary>
+		public bool IraSolicitarParametros()
+		{
+			logger.Trace(string.Empty);
+			IEnumerable<EvnoLia.PelvaLio.Util.FiltroEntidade> source = from link in barSubItemFiltros.ItemLinks
+				where link.Item is DevExpress.XtraBars.BarCheckItem && ((DevExpress.XtraBars.BarCheckItem)link.Item).Checked
+				select (EvnoLia.PelvaLio.Util.FiltroEntidade)((DevExpress.XtraBars.BarCheckItem)link.Item).Tag;
+			// Nothing checked and no last filter id means there is nothing to ask for.
+			if (source.Count() == 0 && ultimoIdFiltroEntidade.Equals(string.Empty))
+			{
+				return false;
+			}
+			string key = ((source.Count() != 0) ? source.First().IdFiltroEntidade : ultimoIdFiltroEntidade);
+			// A stale id not present in Filtros, such as one deleted after being remembered, asks
+			// for nothing.
+			if (!Programa.Filtros.ContainsKey(key))
+			{
+				return false;
+			}
+			EvnoLia.PelvaLio.Util.FiltroEntidade filtroEntidade = Programa.Filtros[key];
+			if (filtroEntidade.Parametros.Count == 0)
+			{
+				return false;
+			}
+			// Completeness is judged by count only: as many saved values as parameters counts as
+			// complete, whatever the keys are.
+			if (((Dictionary<long, Dictionary<string, object>>)filtroEntidade.ValorParametros).ContainsKey(Sessao.ConexaoUsuario.Usuario.IdUsuario) && filtroEntidade.Parametros.Count == ((Dictionary<long, Dictionary<string, object>>)filtroEntidade.ValorParametros)[Sessao.ConexaoUsuario.Usuario.IdUsuario].Count)
+			{
+				return false;
+			}
+			return true;
+		}
+
+		protected void BuscaDadosNavegador(bool trocaEmpresa, bool atualizarFiltro)
+		{
+			BuscaDadosNavegador(trocaEmpresa, atualizarFiltro, atualizarQtds: false);
+		}
+	}
+}

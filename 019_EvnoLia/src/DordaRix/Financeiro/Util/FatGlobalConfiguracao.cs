@@ -1,0 +1,101 @@
+using System;
+
+namespace EvnoLia.DordaRix.Financeiro.Util
+{
+  /// <summary>
+  /// Settings for billing and print runs, with the nested enums they use.
+  /// </summary>
+  [Serializable]
+  public class FatGlobalConfiguracao
+  {
+    #region Enums
+
+    public enum EModoOperacao
+    {
+      Faturamento = 1,
+      Impressao = 2
+    }
+
+    public enum EModoImpressao
+    {
+      SemProcesso = 0,
+      Processando = 1,
+      Concluido = 2,
+      Cancelado = 3
+    }
+
+    public enum ETipoImpressao
+    {
+      Impressao = 1,
+      SalvarArquivo =2
+    }
+
+    #endregion Enums
+
+    /// <summary>
+    /// Strings start empty rather than null. ModoImpressao starts at SemProcesso, its zero value.
+    /// ModoOperacao is not set here, so it starts at 0, which matches no named member until
+    /// assigned.
+    /// </summary>
+    public FatGlobalConfiguracao()
+    {
+      TipoImpressao = ETipoImpressao.Impressao;
+      NFeCopias = 0;
+      CaminhoSalvar = string.Empty;
+      FormularioConferenciaFatGlobal = string.Empty;
+      EtlExportacaoConferencia = string.Empty;
+      FormularioPreConferencia = string.Empty;
+    }
+
+    public ETipoImpressao TipoImpressao {get; set;}
+
+    public EModoImpressao ModoImpressao { get; set; }
+
+    public EModoOperacao ModoOperacao { get; set; }
+
+    public bool PermissaoFaturar { get; set; }
+
+    public bool PermissaoFaturarGrupoEmpresas { get; set; }
+
+    public bool PermissaoFaturarSemEmpresaCobranca { get; set; }
+
+    public bool PesquisaAvancada { get; set; }
+
+    public bool FaturarSemEmpresaCobranca { get; set; }
+
+    public bool FaturarGrupoDeEmpresa { get; set; }
+
+    public bool PreConferencia { get; set; }
+
+    public bool Conferencia { get; set; }
+
+    public bool ImprimirFatura { get; set; }
+
+    public bool ImprimirBoleto { get; set; }
+
+    public bool GerarArquivoConferencia { get; set; }
+
+    public bool GerarNFe { get; set; }
+
+    public bool GerarPDFUnico { get; set; }
+
+    public bool ImprimirNFe { get; set; }
+
+    public long NFeCopias { get; set; }
+
+    public string CaminhoSalvar { get; set; }
+
+    public string FormularioConferenciaFatGlobal { get; set; }
+
+    public string EtlExportacaoConferencia { get; set; }
+
+    public string FormularioPreConferencia { get; set; }
+
+    public long IdCarteiraTitulo { get; set; }
+
+    public long IdTipoCobranca { get; set; }
+
+    public int OpcaoAgrupamento { get; set; }
+
+  }
+}

@@ -1,0 +1,17 @@
+using System;
+
+namespace EvnoLia.DordaRix.Financeiro.Util
+{
+  /// <summary>
+  /// One instalment of a DespesaReceitaFinanceira, identified by NumeroParcela.
+  /// </summary>
+  [Serializable]
+  public class ParcelaDespesaReceita
+  {
+    public long NumeroParcela { get; set; }
+
+    public Decimal ValorParcela { get; set; }
+
+    public DateTime DataVencimento { get; set; }
+  }
+}

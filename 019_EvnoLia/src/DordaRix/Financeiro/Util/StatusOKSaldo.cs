@@ -1,0 +1,22 @@
+using System;
+using Newtonsoft.Json;
+using RestSharp;
+
+namespace EvnoLia.DordaRix.Financeiro.Util
+{
+    /// <summary>
+    /// Balance reply. The amount arrives as text and is only converted when Saldo is read.
+    /// </summary>
+    [Serializable]
+    public class StatusOKSaldo
+    {
+        [JsonProperty("valor")]
+        public string Valor { get; set; }
+        /// <summary>
+        /// This swaps every dot for a comma and then parses with the current culture, so "1234.56"
+        /// becomes "1234,56". That reads as 1234.56 only under a culture whose decimal separator is
+        /// a comma. A null Valor throws here.
+        /// </summary>
+        public decimal Saldo { get { return decimal.Parse(Valor.Replace(".", ",")); } }
+    }
+}

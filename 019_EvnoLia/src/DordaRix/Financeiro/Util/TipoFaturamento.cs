@@ -1,0 +1,14 @@
+using System;
+
+namespace EvnoLia.DordaRix.Financeiro.Util 
+{
+	/// <summary>
+	/// Serializable type with no members; it only carries the type name.
+	/// </summary>
+	[Serializable()]
+	public class TipoFaturamento {
+		public TipoFaturamento() {
+				
+		}
+	}
+}
