@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.BraleDor
+namespace EvnoLia.AdaptiveERP.BraleDor
 {
     /// <summary>
     /// Requested change to a contract. The kind of change is an untyped long, so which of the

@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.BraleDor
+namespace EvnoLia.AdaptiveERP.BraleDor
 {
     /// <summary>
     /// Flattened, immutable snapshot of one sales terminal for audit listings. Dates are kept as

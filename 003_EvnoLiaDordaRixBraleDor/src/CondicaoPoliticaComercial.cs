@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.BraleDor
+namespace EvnoLia.AdaptiveERP.BraleDor
 {
     /// <summary>
     /// One tier of a commercial policy: a value applying up to a litre limit, optionally tied to a

@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.BraleDor
+namespace EvnoLia.AdaptiveERP.BraleDor
 {
     /// <summary>
     /// Mutable contract summary with public setters. Dates and the status are strings, so no format

@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.BraleDor
+namespace EvnoLia.AdaptiveERP.BraleDor
 {
     /// <summary>
     /// Sales-rep commission on a contract for a validity window. It carries both a fixed amount and

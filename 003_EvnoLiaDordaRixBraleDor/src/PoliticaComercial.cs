@@ -1,7 +1,7 @@
-using EvnoLia.DordaRix.BraleDor;
+using EvnoLia.AdaptiveERP.BraleDor;
 using System;
 
-namespace EvnoLia.DordaRix.BraleDor
+namespace EvnoLia.AdaptiveERP.BraleDor
 {
     /// <summary>
     /// Validity window of a commercial policy. A null FimValidade leaves the policy open-ended, and

@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Automacao.Util
+namespace EvnoLia.AdaptiveERP.Automacao.Util
 {
     /// <summary>
     /// Classe responsável por representar os dados de uma 'Aferição do Bico' do 'Bico de Combustível' de 'Automação de Postos'

@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Automacao.Util
+namespace EvnoLia.AdaptiveERP.Automacao.Util
 {
     /// <summary>
     /// Change cheque offered to a customer. Only Selecionado and Valor can change after

@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Automacao.Util
+namespace EvnoLia.AdaptiveERP.Automacao.Util
 {
     /// <summary>
     /// Records a sale condition applied to one sale item, identified by item code plus sequence so

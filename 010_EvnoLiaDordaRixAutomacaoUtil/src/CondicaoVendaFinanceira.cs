@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 
-namespace EvnoLia.DordaRix.Automacao.Util
+namespace EvnoLia.AdaptiveERP.Automacao.Util
 {
     /// <summary>
     /// Classe para informar ao metodo ProcessarVendaFinanceira

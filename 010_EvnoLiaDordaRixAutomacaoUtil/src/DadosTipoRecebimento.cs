@@ -1,7 +1,7 @@
 using Newtonsoft.Json;
 using System;
 
-namespace EvnoLia.DordaRix.Automacao.Util
+namespace EvnoLia.AdaptiveERP.Automacao.Util
 {
     /// <summary>
     /// Class DadosTipoRecebimento

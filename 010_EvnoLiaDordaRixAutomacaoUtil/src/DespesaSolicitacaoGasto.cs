@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Automacao.Util
+namespace EvnoLia.AdaptiveERP.Automacao.Util
 {
     /// <summary>
     /// Header data of a spending request, built in one call with every field. There is no

@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Automacao.Util
+namespace EvnoLia.AdaptiveERP.Automacao.Util
 {
     /// <summary>
     /// Pump nozzle meter readings for one sales movement, plus optional intervention details when

@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Automacao.Util
+namespace EvnoLia.AdaptiveERP.Automacao.Util
 {
     /// <summary>
     /// Display row of sale conditions applied to a simulated item, numbered by item position.

@@ -2,7 +2,7 @@ using Newtonsoft.Json;
 using System;
 using System.Xml.Serialization;
 
-namespace EvnoLia.DordaRix.Automacao.Util
+namespace EvnoLia.AdaptiveERP.Automacao.Util
 {
     /// <summary>
     /// Class ItemDadosVendaVO

@@ -2,7 +2,7 @@ using System;
 using Newtonsoft.Json;
 
 
-namespace EvnoLia.DordaRix.Automacao.Util
+namespace EvnoLia.AdaptiveERP.Automacao.Util
 {
     /// <summary>
     /// Open pre-sale tab passed between checkout and back office. The dates are nullable, so null

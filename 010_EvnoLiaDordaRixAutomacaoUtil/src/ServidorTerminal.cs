@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace EvnoLia.DordaRix.Automacao.Util
+namespace EvnoLia.AdaptiveERP.Automacao.Util
 {
     /// <summary>
     /// Terminal server record with an optional list of parameter classes.

@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Automacao
+namespace EvnoLia.AdaptiveERP.Automacao
 {
     /// <summary>
     /// Settings of an optional form field, read from and written back to a line like "Titulo=X;

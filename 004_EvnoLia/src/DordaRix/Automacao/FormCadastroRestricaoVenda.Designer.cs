@@ -1,4 +1,4 @@
-namespace EvnoLia.DordaRix.Automacao
+namespace EvnoLia.AdaptiveERP.Automacao
 {
     partial class FormCadastroRestricaoVenda
     {
@@ -103,7 +103,7 @@ namespace EvnoLia.DordaRix.Automacao
             this.layoutControlGroup7 = new DevExpress.XtraLayout.LayoutControlGroup();
             this.lc_observacao = new DevExpress.XtraLayout.LayoutControlItem();
             this.restricaoVendaBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.dsRestricaoVenda = new EvnoLia.DordaRix.Automacao.DSRestricaoVenda();
+            this.dsRestricaoVenda = new EvnoLia.AdaptiveERP.Automacao.DSRestricaoVenda();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
             this.layoutControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.checkEdit1.Properties)).BeginInit();

@@ -1,7 +1,7 @@
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
 
-namespace EvnoLia.DordaRix.Automacao
+namespace EvnoLia.AdaptiveERP.Automacao
 {
     public partial class FormCadastroServidorTerminal : EvnoLia.PelvaLio.FormPadraoManutencaoFormulario
     {

@@ -14,7 +14,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 
 
-namespace EvnoLia.DordaRix.Automacao
+namespace EvnoLia.AdaptiveERP.Automacao
 {
     public class FormCadastroTerminalVenda : EvnoLia.PelvaLio.FormPadraoManutencaoFormulario
     {

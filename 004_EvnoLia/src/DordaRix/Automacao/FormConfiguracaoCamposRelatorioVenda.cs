@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace EvnoLia.DordaRix.Automacao
+namespace EvnoLia.AdaptiveERP.Automacao
 {
     public partial class FormConfiguracaoCamposRelatorioVenda : Form
     {

@@ -1,4 +1,4 @@
-namespace EvnoLia.DordaRix.Automacao
+namespace EvnoLia.AdaptiveERP.Automacao
 {
     partial class FormConfiguracaoRodapeCupom
     {

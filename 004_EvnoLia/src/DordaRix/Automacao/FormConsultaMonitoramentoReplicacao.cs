@@ -5,16 +5,16 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors;
 using System.Drawing;
-using EvnoLia.DordaRix.Automacao.Util;
+using EvnoLia.AdaptiveERP.Automacao.Util;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.DordaRix.Automacao.Server;
+using EvnoLia.AdaptiveERP.Automacao.Server;
 using System.Threading;
 using EvnoLia.PelvaLio.ObjetoBase;
 using EvnoLia.PelvaLio.Proxy;
 #endregion assemblies
 
-namespace EvnoLia.DordaRix.Automacao
+namespace EvnoLia.AdaptiveERP.Automacao
 {
     public partial class FormConsultaMonitoramentoReplicacao : FormBase
     {

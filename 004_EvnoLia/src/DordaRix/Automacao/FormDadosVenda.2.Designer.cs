@@ -1,4 +1,4 @@
-namespace EvnoLia.DordaRix.Automacao;
+namespace EvnoLia.AdaptiveERP.Automacao;
 
 public partial class FormDadosVenda : EvnoLia.PelvaLio.FormBase
 {

@@ -1,6 +1,6 @@
-using EvnoLia.DordaRix.Automacao.Server;
-using EvnoLia.DordaRix.Automacao.Util;
-using EvnoLia.DordaRix.Util;
+using EvnoLia.AdaptiveERP.Automacao.Server;
+using EvnoLia.AdaptiveERP.Automacao.Util;
+using EvnoLia.AdaptiveERP.Util;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
 using DevExpress.XtraEditors;
@@ -9,7 +9,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-namespace EvnoLia.DordaRix.Automacao
+namespace EvnoLia.AdaptiveERP.Automacao
 {
     public partial class FormEntradaTrocaNumerario : FormBase
     {

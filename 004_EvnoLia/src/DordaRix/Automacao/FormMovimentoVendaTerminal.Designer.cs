@@ -1,6 +1,6 @@
 using EvnoLia.PelvaLio;
 
-namespace EvnoLia.DordaRix.Automacao;
+namespace EvnoLia.AdaptiveERP.Automacao;
 
 public partial class FormMovimentoVendaTerminal : FormPadraoManutencaoFormulario
 {

@@ -10,7 +10,7 @@ using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
 using DevExpress.XtraEditors;
 
-namespace EvnoLia.DordaRix.Fiscal
+namespace EvnoLia.AdaptiveERP.Fiscal
 {
 	public class FormCadastroScriptVenda : FormPadraoManutencaoFormulario
 	{
@@ -53,7 +53,7 @@ namespace EvnoLia.DordaRix.Fiscal
 		private DevExpress.XtraLayout.LayoutControlGroup lcg_script;
 		private EvnoLia.PelvaLio.Componentes.PelvaLioMemoEdit memoEditScript;
 		private DevExpress.XtraLayout.LayoutControlItem lc_script;
-		private EvnoLia.DordaRix.Automacao.DSScriptVenda dsScriptVenda;
+		private EvnoLia.AdaptiveERP.Automacao.DSScriptVenda dsScriptVenda;
 		private PelvaLio.Componentes.PelvaLioLookUpEdit lookUpEditTipoScript;
 		private DevExpress.XtraLayout.LayoutControlItem lc_tipo_script;
 		private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
@@ -80,7 +80,7 @@ namespace EvnoLia.DordaRix.Fiscal
 
 			// This assumes the binding source is positioned on a script_venda row. A different
 			// Current value makes the cast yield null, and the check below then throws.
-			EvnoLia.DordaRix.Automacao.DSScriptVenda.script_vendaRow rowVinculada = (((scriptVendabindingSource.Current as DataRowView).Row) as EvnoLia.DordaRix.Automacao.DSScriptVenda.script_vendaRow);
+			EvnoLia.AdaptiveERP.Automacao.DSScriptVenda.script_vendaRow rowVinculada = (((scriptVendabindingSource.Current as DataRowView).Row) as EvnoLia.AdaptiveERP.Automacao.DSScriptVenda.script_vendaRow);
 			if (TipoAcao == TipoAcaoFormulario.Alteracao)
 			{
 				// A "customizado" value of "N" marks a standard script. In that case, only the
@@ -501,7 +501,7 @@ namespace EvnoLia.DordaRix.Fiscal
 			this.lcg_script = new DevExpress.XtraLayout.LayoutControlGroup();
 			this.lc_script = new DevExpress.XtraLayout.LayoutControlItem();
 			this.scriptVendabindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.dsScriptVenda = new EvnoLia.DordaRix.Automacao.DSScriptVenda();
+			this.dsScriptVenda = new EvnoLia.AdaptiveERP.Automacao.DSScriptVenda();
 			((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
 			this.layoutControl1.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.lookUpEditTipoScript.Properties)).BeginInit();

@@ -9,7 +9,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Data;
 using System.Drawing;
 
-namespace EvnoLia.DordaRix.Suprimentos {
+namespace EvnoLia.AdaptiveERP.Suprimentos {
     public partial class FormCadastroItemEmpresa : FormPadraoManutencaoFormulario {
         /// <summary>
         /// Sets up the supplier grid columns, the outer layout groups, and the editors inside

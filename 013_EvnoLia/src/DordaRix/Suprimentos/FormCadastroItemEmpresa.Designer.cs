@@ -1,4 +1,4 @@
-namespace EvnoLia.DordaRix.Suprimentos
+namespace EvnoLia.AdaptiveERP.Suprimentos
 {
 partial class FormCadastroItemEmpresa
 {

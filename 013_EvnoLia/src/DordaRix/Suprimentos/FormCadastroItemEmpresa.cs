@@ -4,7 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using EvnoLia.PelvaLio;
 
-namespace EvnoLia.DordaRix.Suprimentos
+namespace EvnoLia.AdaptiveERP.Suprimentos
 {
     public partial class FormCadastroItemEmpresa : FormPadraoManutencaoFormulario
     {

@@ -1,12 +1,12 @@
 using DevExpress.XtraEditors;
-using EvnoLia.DordaRix.Suprimentos.Server;
-using EvnoLia.DordaRix.Suprimentos.Util;
+using EvnoLia.AdaptiveERP.Suprimentos.Server;
+using EvnoLia.AdaptiveERP.Suprimentos.Util;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace EvnoLia.DordaRix.Suprimentos
+namespace EvnoLia.AdaptiveERP.Suprimentos
 {
     public partial class FormDadosDespesaItemNFE : EvnoLia.PelvaLio.FormBase
     {

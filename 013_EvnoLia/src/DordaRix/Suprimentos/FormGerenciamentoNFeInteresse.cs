@@ -1,7 +1,7 @@
-using EvnoLia.DordaRix.Suprimentos.Util;
+using EvnoLia.AdaptiveERP.Suprimentos.Util;
 using EvnoLia.PelvaLio;
 
-namespace EvnoLia.DordaRix.Suprimentos;
+namespace EvnoLia.AdaptiveERP.Suprimentos;
 
 public partial class FormGerenciamentoNFeInteresse : FormBase
 {

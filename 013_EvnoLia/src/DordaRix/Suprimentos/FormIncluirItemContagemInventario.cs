@@ -1,4 +1,4 @@
-using EvnoLia.DordaRix.Suprimentos.Util;
+using EvnoLia.AdaptiveERP.Suprimentos.Util;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraLayout;
 using DevExpress.XtraGrid.Views.Grid;
@@ -11,11 +11,11 @@ using DevExpress.XtraBars;
 using System.IO;
 using System.Linq;
 using EvnoLia.PelvaLio;
-using EvnoLia.DordaRix.Suprimentos.Server;
+using EvnoLia.AdaptiveERP.Suprimentos.Server;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.DordaRix.Suprimentos.Report;
+using EvnoLia.AdaptiveERP.Suprimentos.Report;
 
-namespace EvnoLia.DordaRix.Suprimentos
+namespace EvnoLia.AdaptiveERP.Suprimentos
 {
     public partial class FormIncluirItemContagemInventario : EvnoLia.PelvaLio.FormBase
     {

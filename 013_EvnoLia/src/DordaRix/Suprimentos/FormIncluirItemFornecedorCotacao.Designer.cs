@@ -1,6 +1,6 @@
 using EvnoLia.PelvaLio.Componentes;
 
-namespace EvnoLia.DordaRix.Suprimentos
+namespace EvnoLia.AdaptiveERP.Suprimentos
 {
     partial class FormIncluirItemFornecedorCotacao
     {

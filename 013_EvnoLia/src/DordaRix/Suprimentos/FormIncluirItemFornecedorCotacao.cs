@@ -1,9 +1,9 @@
-using EvnoLia.DordaRix.Suprimentos.Util;
+using EvnoLia.AdaptiveERP.Suprimentos.Util;
 using DevExpress.XtraEditors;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-namespace EvnoLia.DordaRix.Suprimentos
+namespace EvnoLia.AdaptiveERP.Suprimentos
 {
     public partial class FormIncluirItemFornecedorCotacao : PelvaLio.FormBase
     {

@@ -1,4 +1,4 @@
-using EvnoLia.DordaRix.Suprimentos.Util;
+using EvnoLia.AdaptiveERP.Suprimentos.Util;
 using EvnoLia.PelvaLio;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -10,7 +10,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-namespace EvnoLia.DordaRix.Suprimentos
+namespace EvnoLia.AdaptiveERP.Suprimentos
 {
     /// <summary>
     /// Dialog that lists the invoice items with a checkbox per row and returns the ids of the

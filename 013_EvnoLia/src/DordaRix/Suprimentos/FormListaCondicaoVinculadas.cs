@@ -1,12 +1,12 @@
-using EvnoLia.DordaRix.Suprimentos.Server;
-using EvnoLia.DordaRix.Suprimentos.Util;
+using EvnoLia.AdaptiveERP.Suprimentos.Server;
+using EvnoLia.AdaptiveERP.Suprimentos.Util;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 
-namespace EvnoLia.DordaRix.Suprimentos
+namespace EvnoLia.AdaptiveERP.Suprimentos
 {
   public class FormListaCondicaoVinculadas : FormBase
   {

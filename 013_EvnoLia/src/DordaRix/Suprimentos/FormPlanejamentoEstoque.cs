@@ -2,17 +2,17 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq;
-using EvnoLia.DordaRix.Suprimentos.Util;
-using EvnoLia.DordaRix.Suprimentos.Server;
+using EvnoLia.AdaptiveERP.Suprimentos.Util;
+using EvnoLia.AdaptiveERP.Suprimentos.Server;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Serialization;
 using EvnoLia.PelvaLio.Data.QueryCriteria;
 using EvnoLia.PelvaLio.Data;
 using EvnoLia.PelvaLio.Componentes;
 using EvnoLia.PelvaLio.Util;
-using FinanceiroUtil = EvnoLia.DordaRix.Financeiro.Util;
+using FinanceiroUtil = EvnoLia.AdaptiveERP.Financeiro.Util;
 
-namespace EvnoLia.DordaRix.Suprimentos
+namespace EvnoLia.AdaptiveERP.Suprimentos
 {
     public partial class FormPlanejamentoEstoque : FormBase
     {

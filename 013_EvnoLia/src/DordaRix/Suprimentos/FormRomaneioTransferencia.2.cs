@@ -1,7 +1,7 @@
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.DordaRix.Suprimentos.Server;
-using EvnoLia.DordaRix.Suprimentos.Util;
+using EvnoLia.AdaptiveERP.Suprimentos.Server;
+using EvnoLia.AdaptiveERP.Suprimentos.Util;
 using EvnoLia.PelvaLio.Util;
 using DevExpress.XtraEditors;
 using System.Collections.Generic;
@@ -9,7 +9,7 @@ using System.Windows.Forms;
 using System.Linq;
 using RemObjects.SDK;
 
-namespace EvnoLia.DordaRix.Suprimentos
+namespace EvnoLia.AdaptiveERP.Suprimentos
 {
     public partial class FormRomaneioTransferencia : FormBase
     {

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace EvnoLia.DordaRix.Suprimentos;
+namespace EvnoLia.AdaptiveERP.Suprimentos;
 
 public partial class FormRomaneioTransferencia : PelvaLio.FormBase
 {

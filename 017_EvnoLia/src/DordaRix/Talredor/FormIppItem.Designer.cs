@@ -1,4 +1,4 @@
-namespace EvnoLia.DordaRix.Talredor
+namespace EvnoLia.AdaptiveERP.Talredor
 {
     partial class FormIppItem
     {

@@ -6,7 +6,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Windows.Forms;
 
-namespace EvnoLia.DordaRix.Talredor
+namespace EvnoLia.AdaptiveERP.Talredor
 {
     public partial class FormIppItem : FormPadraoManutencaoFormulario
     {

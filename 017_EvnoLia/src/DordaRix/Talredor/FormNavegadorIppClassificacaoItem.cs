@@ -1,4 +1,4 @@
-using EvnoLia.DordaRix.Talredor.Server;
+using EvnoLia.AdaptiveERP.Talredor.Server;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Forms;
 using EvnoLia.BraleDor;
@@ -9,7 +9,7 @@ using NLog;
 using System;
 using System.Windows.Forms;
 
-namespace EvnoLia.DordaRix.Talredor
+namespace EvnoLia.AdaptiveERP.Talredor
 {
     /// <summary>
     /// Grid screen listing product classifications; behaviour comes from the navigator base class.

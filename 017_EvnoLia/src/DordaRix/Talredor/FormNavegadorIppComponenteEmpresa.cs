@@ -1,4 +1,4 @@
-using EvnoLia.DordaRix.Talredor.Server;
+using EvnoLia.AdaptiveERP.Talredor.Server;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Forms;
 using EvnoLia.BraleDor;
@@ -11,7 +11,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.Data;
 
-namespace EvnoLia.DordaRix.Talredor
+namespace EvnoLia.AdaptiveERP.Talredor
 {
     public class FormNavegadorIppComponenteEmpresa : FormPadraoNavegador
     {

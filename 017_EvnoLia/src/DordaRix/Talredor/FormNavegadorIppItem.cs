@@ -1,4 +1,4 @@
-using EvnoLia.DordaRix.Talredor.Server;
+using EvnoLia.AdaptiveERP.Talredor.Server;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Forms;
 using EvnoLia.BraleDor;
@@ -7,7 +7,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace EvnoLia.DordaRix.Talredor
+namespace EvnoLia.AdaptiveERP.Talredor
 {
     /// <summary>
     /// Grid screen of the distributor's items, with batch actions to link them or to create them

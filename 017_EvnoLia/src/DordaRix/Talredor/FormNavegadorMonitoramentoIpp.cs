@@ -1,4 +1,4 @@
-using EvnoLia.DordaRix.Talredor.Server;
+using EvnoLia.AdaptiveERP.Talredor.Server;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Forms;
 using EvnoLia.BraleDor;
@@ -11,7 +11,7 @@ using static EvnoLia.PelvaLio.NavegadorUIFW;
 using DevExpress.XtraGrid.Views.Base;
 using System.Drawing;
 
-namespace EvnoLia.DordaRix.Talredor
+namespace EvnoLia.AdaptiveERP.Talredor
 {
     /// <summary>
     /// Screen listing sync runs; rows whose run failed are drawn in red.

@@ -1,4 +1,4 @@
-namespace EvnoLia.DordaRix.Transportes {
+namespace EvnoLia.AdaptiveERP.Transportes {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>

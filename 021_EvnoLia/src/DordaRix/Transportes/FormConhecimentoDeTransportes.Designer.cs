@@ -1,4 +1,4 @@
-namespace EvnoLia.DordaRix.Transportes
+namespace EvnoLia.AdaptiveERP.Transportes
 {
     #region Base Designer
 

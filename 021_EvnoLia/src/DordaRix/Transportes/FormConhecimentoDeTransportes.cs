@@ -1,12 +1,12 @@
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.DordaRix.Transportes.Server;
-using EvnoLia.DordaRix.Transportes.Util;
+using EvnoLia.AdaptiveERP.Transportes.Server;
+using EvnoLia.AdaptiveERP.Transportes.Util;
 using System.Collections.Generic;
 using RemObjects.SDK;
 using System.Windows.Forms;
 
-namespace EvnoLia.DordaRix.Transportes
+namespace EvnoLia.AdaptiveERP.Transportes
 {
     public partial class FormConhecimentoDeTransportes : FormPadraoManutencaoFormulario
     {

@@ -6,19 +6,19 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
-using EvnoLia.DordaRix.Transportes.Server;
+using EvnoLia.AdaptiveERP.Transportes.Server;
 using EvnoLia.PelvaLio.ClienteServidor;
 using RemObjects.DataAbstract;
-using EvnoLia.DordaRix.Cadastros.Server;
+using EvnoLia.AdaptiveERP.Cadastros.Server;
 using Newtonsoft.Json;
-using EvnoLia.DordaRix.Transportes.Util;
+using EvnoLia.AdaptiveERP.Transportes.Util;
 using EvnoLia.PelvaLio.ClienteServidor.Util;
 using EvnoLia.PelvaLio.Util.Email;
 using EvnoLia.PelvaLio.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using EvnoLia.DordaRix.Cadastros;
+using EvnoLia.AdaptiveERP.Cadastros;
 
-namespace EvnoLia.DordaRix.Transportes
+namespace EvnoLia.AdaptiveERP.Transportes
 {
 	public partial class FormManifestoDocumentoFiscal : FormPadraoManutencaoFormulario
 	{

@@ -1,7 +1,7 @@
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.DordaRix.Transportes.Server;
-using EvnoLia.DordaRix.Transportes.Util;
+using EvnoLia.AdaptiveERP.Transportes.Server;
+using EvnoLia.AdaptiveERP.Transportes.Util;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -13,7 +13,7 @@ using DevExpress.XtraGrid.Views.Base;
 using RemObjects.SDK.Types;
 using System.Text.RegularExpressions;
 
-namespace EvnoLia.DordaRix.Transportes
+namespace EvnoLia.AdaptiveERP.Transportes
 {
     public partial class FormVeiculoTransportadora : FormPadraoManutencaoFormulario
     {

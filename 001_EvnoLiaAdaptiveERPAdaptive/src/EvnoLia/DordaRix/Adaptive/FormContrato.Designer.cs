@@ -1,4 +1,4 @@
-namespace EvnoLia.DordaRix.Adaptive
+namespace EvnoLia.AdaptiveERP.Adaptive
 {
     public partial class FormContrato : EvnoLia.PelvaLio.FormPadraoManutencaoFormulario
     {

@@ -10,7 +10,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 
-namespace EvnoLia.DordaRix.Adaptive
+namespace EvnoLia.AdaptiveERP.Adaptive
 {
     /// <summary>
     /// Form para digitação / manutenção de um contrato

@@ -4,7 +4,7 @@ using RemObjects.SDK;
 using RemObjects.DataAbstract.Server;
 using System.Threading.Tasks;
 
-namespace EvnoLia.DordaRix.Automacao.Server
+namespace EvnoLia.AdaptiveERP.Automacao.Server
 {
 	public partial class AutomacaoService_AsyncProxy : RemObjects.DataAbstract.Server.DataAbstractService_AsyncProxy, IAutomacaoService_Async
 	{

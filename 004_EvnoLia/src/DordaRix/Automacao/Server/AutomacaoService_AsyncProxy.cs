@@ -4,7 +4,7 @@ using RemObjects.SDK.Types;
 using System;
 using System.Data.Common;
 
-namespace EvnoLia.DordaRix.Automacao.Server {
+namespace EvnoLia.AdaptiveERP.Automacao.Server {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RemObjects.SDK", "19.0.1.34")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("Code")]

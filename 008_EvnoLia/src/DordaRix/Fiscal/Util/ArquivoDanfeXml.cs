@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Fiscal.Util
+namespace EvnoLia.AdaptiveERP.Fiscal.Util
 {
     [Serializable]
     public class ArquivoDanfeXml

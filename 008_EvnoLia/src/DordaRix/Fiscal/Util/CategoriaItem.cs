@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Fiscal.Util
+namespace EvnoLia.AdaptiveERP.Fiscal.Util
 {
     /// <summary>
     /// Marcado carries the selection state of the row in a list; it is not part of the category

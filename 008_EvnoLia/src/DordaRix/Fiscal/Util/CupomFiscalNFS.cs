@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace EvnoLia.DordaRix.Fiscal.Util
+namespace EvnoLia.AdaptiveERP.Fiscal.Util
 {
     [Serializable]
     public class CupomFiscalNFS

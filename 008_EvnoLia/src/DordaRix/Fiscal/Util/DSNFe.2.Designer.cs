@@ -1,4 +1,4 @@
-namespace EvnoLia.DordaRix.Fiscal.Util {
+namespace EvnoLia.AdaptiveERP.Fiscal.Util {
     [global::System.Serializable()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.ComponentModel.ToolboxItem(true)]

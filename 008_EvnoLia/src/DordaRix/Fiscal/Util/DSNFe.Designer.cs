@@ -1,4 +1,4 @@
-namespace EvnoLia.DordaRix.Fiscal.Util {
+namespace EvnoLia.AdaptiveERP.Fiscal.Util {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>

@@ -1,4 +1,4 @@
-namespace EvnoLia.DordaRix.Fiscal.Util {
+namespace EvnoLia.AdaptiveERP.Fiscal.Util {
     using System;
     
 

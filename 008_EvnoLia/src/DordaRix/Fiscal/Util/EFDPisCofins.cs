@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Fiscal.Util
+namespace EvnoLia.AdaptiveERP.Fiscal.Util
 {
 	#region Class EFDPisCofins - begin
 	/// <summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Data.Common;
 
-namespace EvnoLia.DordaRix.Fiscal.Util
+namespace EvnoLia.AdaptiveERP.Fiscal.Util
 {
 	#region Class ItemNFSComplementar - begin
 	/// <summary>

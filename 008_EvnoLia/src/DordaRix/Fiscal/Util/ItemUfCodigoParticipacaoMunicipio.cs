@@ -1,7 +1,7 @@
 using System;
 using System.Data.Common;
 
-namespace EvnoLia.DordaRix.Fiscal.Util
+namespace EvnoLia.AdaptiveERP.Fiscal.Util
 {
 	/// <summary>
 	/// Classe controladora da regra de negocio para a entidade: ItemUfCodigoParticipacaoMunicipio.

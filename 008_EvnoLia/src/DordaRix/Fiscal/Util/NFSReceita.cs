@@ -2,7 +2,7 @@ using System;
 using System.Data.Common;
 using System.Collections.Generic;
 
-namespace EvnoLia.DordaRix.Fiscal.Util
+namespace EvnoLia.AdaptiveERP.Fiscal.Util
 {
     #region Class NFSReceita - begin
     /// <summary>

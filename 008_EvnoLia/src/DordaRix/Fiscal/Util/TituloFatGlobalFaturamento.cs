@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Fiscal.Util
+namespace EvnoLia.AdaptiveERP.Fiscal.Util
 {
     /// <summary>
     /// Parameters for global invoicing. It either points to a single title or carries a list of

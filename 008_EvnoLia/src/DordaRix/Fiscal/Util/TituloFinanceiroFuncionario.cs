@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace EvnoLia.DordaRix.Fiscal.Util
+namespace EvnoLia.AdaptiveERP.Fiscal.Util
 {
     /// <summary>
     /// Header values for titles across several employees, with one summary row per employee in

@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Fiscal.Util
+namespace EvnoLia.AdaptiveERP.Fiscal.Util
 {
     /// <summary>
     /// Immutable stock-balance cache entry: all values are set once in the constructor and exposed

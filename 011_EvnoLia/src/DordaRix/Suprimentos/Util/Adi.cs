@@ -1,5 +1,5 @@
 using System.Xml.Serialization;
-namespace EvnoLia.DordaRix.Suprimentos.Util
+namespace EvnoLia.AdaptiveERP.Suprimentos.Util
 {
     /// <summary>
     /// One addition of an import declaration, repeated under DI.

@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Suprimentos.Util;
+namespace EvnoLia.AdaptiveERP.Suprimentos.Util;
 
 /// <summary>
 /// Every field below has to be serializable too; all of them are primitives, strings or DateTime.

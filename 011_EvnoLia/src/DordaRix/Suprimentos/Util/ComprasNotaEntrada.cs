@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Suprimentos.Util
+namespace EvnoLia.AdaptiveERP.Suprimentos.Util
 {
 	/// <summary>
 	/// Flat record for one item line of an entry invoice. Invoice-level fields such as supplier,

@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Suprimentos.Util
+namespace EvnoLia.AdaptiveERP.Suprimentos.Util
 {
     /// <summary>
     /// Tax situation code with flags for rate, base reduction, substitution and credit. The flags

@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 using System.Collections.Generic;
-namespace EvnoLia.DordaRix.Suprimentos.Util
+namespace EvnoLia.AdaptiveERP.Suprimentos.Util
 {
     /// <summary>
     /// Import declaration record; dates and location fields are kept as raw strings.

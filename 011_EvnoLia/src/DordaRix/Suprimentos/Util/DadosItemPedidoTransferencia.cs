@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Suprimentos.Util;
+namespace EvnoLia.AdaptiveERP.Suprimentos.Util;
 
 /// <summary>
 /// Contem os dados dos itens do modo Criacao do componente de pedido.

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace EvnoLia.DordaRix.Suprimentos.Util;
+namespace EvnoLia.AdaptiveERP.Suprimentos.Util;
 
 /// <summary>
 /// Classe modelo referente à entidade DespesaReceita.

@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Suprimentos.Util
+namespace EvnoLia.AdaptiveERP.Suprimentos.Util
 {
     /// <summary>
     /// Stored electronic tax invoice. PDF and XML hold raw bytes and are null until assigned.

@@ -1,5 +1,5 @@
 using System.Xml.Serialization;
-namespace EvnoLia.DordaRix.Suprimentos.Util
+namespace EvnoLia.AdaptiveERP.Suprimentos.Util
 {
     /// <summary>
     /// Authorization protocol details; every child is a string so values round-trip exactly as

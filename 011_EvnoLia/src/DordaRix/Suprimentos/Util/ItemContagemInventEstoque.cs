@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Suprimentos.Util
+namespace EvnoLia.AdaptiveERP.Suprimentos.Util
 {
     /// <summary>
     /// One counting entry; each constructor fills a different subset of fields, and the rest keep

@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Suprimentos.Util
+namespace EvnoLia.AdaptiveERP.Suprimentos.Util
 {
 	/// <summary>
 	/// Planning row for one item in one company (IdEmpresa plus IdItem). It carries stock position,

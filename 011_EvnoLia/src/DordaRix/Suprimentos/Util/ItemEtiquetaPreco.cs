@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Suprimentos.Util
+namespace EvnoLia.AdaptiveERP.Suprimentos.Util
 {
     /// <summary>
     /// Serializable so instances can be binary-serialized; every field type here is a primitive,

@@ -1,4 +1,4 @@
-namespace EvnoLia.DordaRix.Suprimentos.Util
+namespace EvnoLia.AdaptiveERP.Suprimentos.Util
 {
     /// <summary>
     /// Item quantity per stock location for a note; not marked Serializable, unlike the other

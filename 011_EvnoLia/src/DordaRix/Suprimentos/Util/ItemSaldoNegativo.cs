@@ -1,7 +1,7 @@
 using System;
 
 
-namespace EvnoLia.DordaRix.Suprimentos.Util
+namespace EvnoLia.AdaptiveERP.Suprimentos.Util
 {
     /// <summary>
     /// Item with a negative balance and the proposed adjusting entry.

@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Suprimentos.Util;
+namespace EvnoLia.AdaptiveERP.Suprimentos.Util;
 
 /// <summary>
 /// Caracterizacao da entidade ItemSaldoNegativoInventario

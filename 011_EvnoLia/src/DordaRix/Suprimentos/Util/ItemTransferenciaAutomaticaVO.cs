@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Suprimentos.Util
+namespace EvnoLia.AdaptiveERP.Suprimentos.Util
 {
 	/// <summary>
 	/// Item row for an automatic transfer between an origin and a destination stock location.

@@ -1,5 +1,5 @@
 using System.Xml.Serialization;
-namespace EvnoLia.DordaRix.Suprimentos.Util
+namespace EvnoLia.AdaptiveERP.Suprimentos.Util
 {
     /// <summary>
     /// Root of an electric energy invoice in the NF3e namespace; the Signature child is bound to

@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Suprimentos.Util;
+namespace EvnoLia.AdaptiveERP.Suprimentos.Util;
 
 /// <summary>
 ///  Classe da parcela de pagamento na geracao de notas do invetário

@@ -1,5 +1,5 @@
 using System.Xml.Serialization;
-namespace EvnoLia.DordaRix.Suprimentos.Util
+namespace EvnoLia.AdaptiveERP.Suprimentos.Util
 {
     [XmlRoot(ElementName = "protNF3e", Namespace = "http://www.portalfiscal.inf.br/nf3e")]
     public class ProtNF3e

@@ -1,5 +1,5 @@
 using System.Xml.Serialization;
-namespace EvnoLia.DordaRix.Suprimentos.Util
+namespace EvnoLia.AdaptiveERP.Suprimentos.Util
 {
     /// <summary>
     /// Fiscal coupon reference; unlike the energy classes, it and the import records use the nfe

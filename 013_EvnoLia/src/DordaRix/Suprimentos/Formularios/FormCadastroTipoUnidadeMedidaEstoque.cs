@@ -1,4 +1,4 @@
-namespace EvnoLia.DordaRix.Suprimentos.Formularios
+namespace EvnoLia.AdaptiveERP.Suprimentos.Formularios
 {
     /// <summary>
     /// The base maintenance-grid form works on the DataSet and GridView that the constructor hands
@@ -47,7 +47,7 @@ namespace EvnoLia.DordaRix.Suprimentos.Formularios
       this.components = new System.ComponentModel.Container();
       this.gridControl1 = new DevExpress.XtraGrid.GridControl();
       this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
-      this.dSTipoUnidadeMedida = new EvnoLia.DordaRix.Suprimentos.Formularios.DSTipoUnidadeMedida();
+      this.dSTipoUnidadeMedida = new EvnoLia.AdaptiveERP.Suprimentos.Formularios.DSTipoUnidadeMedida();
       this.tipounidademedidaBindingSource = new System.Windows.Forms.BindingSource(this.components);
       this.colid_tipo_unidade_medida = new DevExpress.XtraGrid.Columns.GridColumn();
       this.coldenominacao = new DevExpress.XtraGrid.Columns.GridColumn();

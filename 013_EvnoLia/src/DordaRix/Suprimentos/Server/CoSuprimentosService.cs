@@ -4,7 +4,7 @@ using RemObjects.SDK;
 using RemObjects.SDK.Types;
 using RemObjects.SDK.Server;
 
-namespace EvnoLia.DordaRix.Suprimentos.Server
+namespace EvnoLia.AdaptiveERP.Suprimentos.Server
 {
 	/// <summary>
 	/// Factory for supplies service clients; every overload returns a new proxy, so callers never

@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Suprimentos.Server {
+namespace EvnoLia.AdaptiveERP.Suprimentos.Server {
   using RemObjects.SDK;
   using RemObjects.SDK.Server;
   using RemObjects.DataAbstract.Store;
@@ -12,7 +12,7 @@ namespace EvnoLia.DordaRix.Suprimentos.Server {
   /// <summary>
   /// The interface ISuprimentosService is the definition of your service.\r\n
   /// </summary>
-  [ROXmlNamespaceAttribute(@"http://www.erp-vendor.example/suprimentos.xsd=EvnoLia.DordaRix.Suprimentos.Server")]
+  [ROXmlNamespaceAttribute(@"http://www.erp-vendor.example/suprimentos.xsd=EvnoLia.AdaptiveERP.Suprimentos.Server")]
   [ROWSDLUrlAttribute(@"SuprimentosData.asmx?wsdl")]
   [ROAssemblyUrlAttribute(@"SuprimentosData.asmx?bin")]
   [ROServiceUrlAttribute(@"SuprimentosData.asmx")]

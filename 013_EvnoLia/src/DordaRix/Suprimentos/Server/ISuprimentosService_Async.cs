@@ -1,4 +1,4 @@
-namespace EvnoLia.DordaRix.Suprimentos.Server
+namespace EvnoLia.AdaptiveERP.Suprimentos.Server
 {
   using System;
   using System.Windows.Forms;

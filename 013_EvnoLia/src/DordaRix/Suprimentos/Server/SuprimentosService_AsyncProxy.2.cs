@@ -12,7 +12,7 @@ using RemObjects.DataAbstract.Schema;
 using System.Threading.Tasks;
 
 
-namespace EvnoLia.DordaRix.Suprimentos.Server
+namespace EvnoLia.AdaptiveERP.Suprimentos.Server
 {
   #region AsyncProxies
   public partial class SuprimentosService_AsyncProxy : RemObjects.DataAbstract.Server.DataAbstractService_AsyncProxy, ISuprimentosService_Async

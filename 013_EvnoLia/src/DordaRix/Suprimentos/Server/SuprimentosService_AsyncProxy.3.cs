@@ -4,7 +4,7 @@ using RemObjects.DataAbstract;
 using RemObjects.DataAbstract.Server;
 using RemObjects.SDK.Types;
 using RemObjects.SDK.Server;
-namespace EvnoLia.DordaRix.Suprimentos.Server {
+namespace EvnoLia.AdaptiveERP.Suprimentos.Server {
 /// <summary>
 /// Asynchronous proxy for the SuprimentosService service.
 /// </summary>

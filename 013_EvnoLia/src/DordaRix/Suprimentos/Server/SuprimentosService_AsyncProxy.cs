@@ -2,7 +2,7 @@ using RemObjects.DataAbstract;
 using RemObjects.DataAbstract.Server;
 using RemObjects.SDK;
 
-namespace EvnoLia.DordaRix.Suprimentos.Server {
+namespace EvnoLia.AdaptiveERP.Suprimentos.Server {
   #region ISuprimentosService_AsyncProxy
   public partial class SuprimentosService_AsyncProxy : DataAbstractService_AsyncProxy, ISuprimentosService_Async {
     /// <summary>

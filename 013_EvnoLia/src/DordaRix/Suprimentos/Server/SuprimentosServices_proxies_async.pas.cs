@@ -7,7 +7,7 @@ using RemObjects.DataAbstract.Schema;
 using RemObjects.DataAbstract.Store;
 using RemObjects.DataAbstract.Server;
 
-namespace EvnoLia.DordaRix.Suprimentos.Server {
+namespace EvnoLia.AdaptiveERP.Suprimentos.Server {
   public partial class SuprimentosService_AsyncProxy : DataAbstractService_AsyncProxy, ISuprimentosService_Async {
     
     

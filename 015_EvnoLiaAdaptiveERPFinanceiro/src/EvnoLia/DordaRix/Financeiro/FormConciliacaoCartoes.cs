@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using EvnoLia.PelvaLio;
 
-namespace EvnoLia.DordaRix.Financeiro
+namespace EvnoLia.AdaptiveERP.Financeiro
 {
     public partial class FormConciliacaoCartoes : FormBase
     {

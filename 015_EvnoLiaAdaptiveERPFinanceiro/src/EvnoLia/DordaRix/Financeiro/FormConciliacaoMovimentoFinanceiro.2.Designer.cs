@@ -1,4 +1,4 @@
-namespace EvnoLia.DordaRix.Financeiro {
+namespace EvnoLia.AdaptiveERP.Financeiro {
     partial class FormConciliacaoMovimentoFinanceiro {
             private void InitializeComponentPart6() {
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).BeginInit();

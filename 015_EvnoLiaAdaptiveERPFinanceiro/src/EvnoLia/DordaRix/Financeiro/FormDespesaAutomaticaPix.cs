@@ -1,7 +1,7 @@
-using EvnoLia.DordaRix.Financeiro.Properties;
-using EvnoLia.DordaRix.Financeiro;
-using EvnoLia.DordaRix.Financeiro.Server;
-using EvnoLia.DordaRix.Financeiro.Util;
+using EvnoLia.AdaptiveERP.Financeiro.Properties;
+using EvnoLia.AdaptiveERP.Financeiro;
+using EvnoLia.AdaptiveERP.Financeiro.Server;
+using EvnoLia.AdaptiveERP.Financeiro.Util;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
 using EvnoLia.PelvaLio.Util;
@@ -15,7 +15,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace EvnoLia.DordaRix.Financeiro
+namespace EvnoLia.AdaptiveERP.Financeiro
 {
     /// <summary>
     /// This dialog collects the defaults for automatic Pix expense posting. On OK the Id properties

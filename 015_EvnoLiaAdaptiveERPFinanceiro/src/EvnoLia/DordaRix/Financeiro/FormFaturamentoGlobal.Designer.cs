@@ -1,4 +1,4 @@
-namespace EvnoLia.DordaRix.Financeiro
+namespace EvnoLia.AdaptiveERP.Financeiro
 {
 	partial class FormFaturamentoGlobal
 	{
@@ -114,7 +114,7 @@ namespace EvnoLia.DordaRix.Financeiro
 			// 
 			// pictureEdit5
 			// 
-			this.pictureEdit5.EditValue = EvnoLia.DordaRix.Financeiro.Properties.Resources.exporttoxml_16x16;
+			this.pictureEdit5.EditValue = EvnoLia.AdaptiveERP.Financeiro.Properties.Resources.exporttoxml_16x16;
 			this.pictureEdit5.Location = new System.Drawing.Point(566, 536);
 			this.pictureEdit5.MaximumSize = new System.Drawing.Size(20, 0);
 			this.pictureEdit5.Name = "pictureEdit5";
@@ -128,7 +128,7 @@ namespace EvnoLia.DordaRix.Financeiro
 			// 
 			// pictureEdit1
 			// 
-			this.pictureEdit1.EditValue = EvnoLia.DordaRix.Financeiro.Properties.Resources.formatnumbercurrency_16x16;
+			this.pictureEdit1.EditValue = EvnoLia.AdaptiveERP.Financeiro.Properties.Resources.formatnumbercurrency_16x16;
 			this.pictureEdit1.Location = new System.Drawing.Point(261, 536);
 			this.pictureEdit1.MaximumSize = new System.Drawing.Size(20, 0);
 			this.pictureEdit1.Name = "pictureEdit1";
@@ -142,7 +142,7 @@ namespace EvnoLia.DordaRix.Financeiro
 			// 
 			// pictureEdit2
 			// 
-			this.pictureEdit2.EditValue = EvnoLia.DordaRix.Financeiro.Properties.Resources.costanalysis_16x16;
+			this.pictureEdit2.EditValue = EvnoLia.AdaptiveERP.Financeiro.Properties.Resources.costanalysis_16x16;
 			this.pictureEdit2.Location = new System.Drawing.Point(395, 536);
 			this.pictureEdit2.MaximumSize = new System.Drawing.Size(20, 0);
 			this.pictureEdit2.Name = "pictureEdit2";
@@ -156,7 +156,7 @@ namespace EvnoLia.DordaRix.Financeiro
 			// 
 			// pictureEdit3
 			// 
-			this.pictureEdit3.EditValue = EvnoLia.DordaRix.Financeiro.Properties.Resources.warning_16x16;
+			this.pictureEdit3.EditValue = EvnoLia.AdaptiveERP.Financeiro.Properties.Resources.warning_16x16;
 			this.pictureEdit3.Location = new System.Drawing.Point(754, 536);
 			this.pictureEdit3.MaximumSize = new System.Drawing.Size(20, 0);
 			this.pictureEdit3.Name = "pictureEdit3";
@@ -170,7 +170,7 @@ namespace EvnoLia.DordaRix.Financeiro
 			// 
 			// pictureEdit4
 			// 
-			this.pictureEdit4.EditValue = EvnoLia.DordaRix.Financeiro.Properties.Resources.iconsetredtoblack4_16x16;
+			this.pictureEdit4.EditValue = EvnoLia.AdaptiveERP.Financeiro.Properties.Resources.iconsetredtoblack4_16x16;
 			this.pictureEdit4.Location = new System.Drawing.Point(851, 536);
 			this.pictureEdit4.MaximumSize = new System.Drawing.Size(20, 0);
 			this.pictureEdit4.Name = "pictureEdit4";
@@ -184,7 +184,7 @@ namespace EvnoLia.DordaRix.Financeiro
 			// 
 			// pictureEdit6
 			// 
-			this.pictureEdit6.EditValue = EvnoLia.DordaRix.Financeiro.Properties.Resources.deletefooter_16x16;
+			this.pictureEdit6.EditValue = EvnoLia.AdaptiveERP.Financeiro.Properties.Resources.deletefooter_16x16;
 			this.pictureEdit6.Location = new System.Drawing.Point(952, 536);
 			this.pictureEdit6.MaximumSize = new System.Drawing.Size(20, 0);
 			this.pictureEdit6.Name = "pictureEdit6";
@@ -198,7 +198,7 @@ namespace EvnoLia.DordaRix.Financeiro
 			// 
 			// pictureEdit7
 			// 
-			this.pictureEdit7.EditValue = EvnoLia.DordaRix.Financeiro.Properties.Resources.iconsetsymbols3_16x16;
+			this.pictureEdit7.EditValue = EvnoLia.AdaptiveERP.Financeiro.Properties.Resources.iconsetsymbols3_16x16;
 			this.pictureEdit7.Location = new System.Drawing.Point(1052, 536);
 			this.pictureEdit7.MaximumSize = new System.Drawing.Size(20, 0);
 			this.pictureEdit7.Name = "pictureEdit7";
@@ -235,7 +235,7 @@ namespace EvnoLia.DordaRix.Financeiro
 			// 
 			// pictureEdit8
 			// 
-			this.pictureEdit8.EditValue = EvnoLia.DordaRix.Financeiro.Properties.Resources.apply_16x16;
+			this.pictureEdit8.EditValue = EvnoLia.AdaptiveERP.Financeiro.Properties.Resources.apply_16x16;
 			this.pictureEdit8.Location = new System.Drawing.Point(215, 560);
 			this.pictureEdit8.MaximumSize = new System.Drawing.Size(20, 0);
 			this.pictureEdit8.Name = "pictureEdit8";
@@ -249,7 +249,7 @@ namespace EvnoLia.DordaRix.Financeiro
 			// 
 			// pictureEdit9
 			// 
-			this.pictureEdit9.EditValue = EvnoLia.DordaRix.Financeiro.Properties.Resources.next_16x16;
+			this.pictureEdit9.EditValue = EvnoLia.AdaptiveERP.Financeiro.Properties.Resources.next_16x16;
 			this.pictureEdit9.Location = new System.Drawing.Point(9, 560);
 			this.pictureEdit9.MaximumSize = new System.Drawing.Size(20, 0);
 			this.pictureEdit9.Name = "pictureEdit9";
@@ -263,7 +263,7 @@ namespace EvnoLia.DordaRix.Financeiro
 			// 
 			// pictureEdit10
 			// 
-			this.pictureEdit10.EditValue = EvnoLia.DordaRix.Financeiro.Properties.Resources.viewsetting_16x16;
+			this.pictureEdit10.EditValue = EvnoLia.AdaptiveERP.Financeiro.Properties.Resources.viewsetting_16x16;
 			this.pictureEdit10.Location = new System.Drawing.Point(304, 560);
 			this.pictureEdit10.MaximumSize = new System.Drawing.Size(20, 0);
 			this.pictureEdit10.Name = "pictureEdit10";
@@ -277,7 +277,7 @@ namespace EvnoLia.DordaRix.Financeiro
 			// 
 			// pictureEdit11
 			// 
-			this.pictureEdit11.EditValue = EvnoLia.DordaRix.Financeiro.Properties.Resources.warning_16x16;
+			this.pictureEdit11.EditValue = EvnoLia.AdaptiveERP.Financeiro.Properties.Resources.warning_16x16;
 			this.pictureEdit11.Location = new System.Drawing.Point(451, 560);
 			this.pictureEdit11.MaximumSize = new System.Drawing.Size(20, 0);
 			this.pictureEdit11.Name = "pictureEdit11";
@@ -291,7 +291,7 @@ namespace EvnoLia.DordaRix.Financeiro
 			// 
 			// pictureEdit12
 			// 
-			this.pictureEdit12.EditValue = EvnoLia.DordaRix.Financeiro.Properties.Resources.iconsetredtoblack4_16x16;
+			this.pictureEdit12.EditValue = EvnoLia.AdaptiveERP.Financeiro.Properties.Resources.iconsetredtoblack4_16x16;
 			this.pictureEdit12.Location = new System.Drawing.Point(520, 560);
 			this.pictureEdit12.MaximumSize = new System.Drawing.Size(20, 0);
 			this.pictureEdit12.Name = "pictureEdit12";
@@ -305,7 +305,7 @@ namespace EvnoLia.DordaRix.Financeiro
 			// 
 			// pictureEdit13
 			// 
-			this.pictureEdit13.EditValue = EvnoLia.DordaRix.Financeiro.Properties.Resources.bopermission_16x16;
+			this.pictureEdit13.EditValue = EvnoLia.AdaptiveERP.Financeiro.Properties.Resources.bopermission_16x16;
 			this.pictureEdit13.Location = new System.Drawing.Point(9, 536);
 			this.pictureEdit13.MaximumSize = new System.Drawing.Size(20, 0);
 			this.pictureEdit13.Name = "pictureEdit13";

@@ -1,4 +1,4 @@
-using EvnoLia.DordaRix.Util;
+using EvnoLia.AdaptiveERP.Util;
 using EvnoLia.Automacao;
 using DevExpress.Data;
 using DevExpress.Utils;
@@ -15,26 +15,26 @@ using Microsoft.Win32;
 using System.Linq;
 using RemObjects.DataAbstract;
 using DevExpress.Data.Filtering;
-using EvnoLia.DordaRix.Util.Financeiro.Despesa;
-using EvnoLia.DordaRix.Util.Financeiro.Transferencia;
+using EvnoLia.AdaptiveERP.Util.Financeiro.Despesa;
+using EvnoLia.AdaptiveERP.Util.Financeiro.Transferencia;
 using EvnoLia.PelvaLio.Componentes;
 using RemObjects.SDK.Server;
-using EvnoLia.DordaRix.Util.Financeiro.Receita;
-using EvnoLia.DordaRix.Util.Financeiro.Despesa.Parcela;
+using EvnoLia.AdaptiveERP.Util.Financeiro.Receita;
+using EvnoLia.AdaptiveERP.Util.Financeiro.Despesa.Parcela;
 using DevExpress.XtraLayout.Helpers;
-using EvnoLia.DordaRix.Util.Financeiro.Entidade;
-using EvnoLia.DordaRix.Cadastros;
-using EvnoLia.DordaRix.Financeiro.Util;
-using EvnoLia.DordaRix.Cadastros.Util;
+using EvnoLia.AdaptiveERP.Util.Financeiro.Entidade;
+using EvnoLia.AdaptiveERP.Cadastros;
+using EvnoLia.AdaptiveERP.Financeiro.Util;
+using EvnoLia.AdaptiveERP.Cadastros.Util;
 using EvnoLia.PelvaLio;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
-using static EvnoLia.DordaRix.Financeiro.FormLancarDespesaReceitaFinanceira;
+using static EvnoLia.AdaptiveERP.Financeiro.FormLancarDespesaReceitaFinanceira;
 using System.Text.RegularExpressions;
 using EvnoLia.PelvaLio.Componentes.Enum;
-using EvnoLia.DordaRix.Financeiro.View;
+using EvnoLia.AdaptiveERP.Financeiro.View;
 
-namespace EvnoLia.DordaRix.Financeiro
+namespace EvnoLia.AdaptiveERP.Financeiro
 {
     public partial class FormLancarDespesaReceitaFinanceira : FormBase
     {

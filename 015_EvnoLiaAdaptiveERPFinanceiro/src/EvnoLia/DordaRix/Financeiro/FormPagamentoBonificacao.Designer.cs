@@ -1,4 +1,4 @@
-namespace EvnoLia.DordaRix.Financeiro
+namespace EvnoLia.AdaptiveERP.Financeiro
 {
     partial class FormPagamentoBonificacao
     {

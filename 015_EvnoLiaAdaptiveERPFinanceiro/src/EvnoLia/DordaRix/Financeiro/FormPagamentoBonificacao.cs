@@ -1,6 +1,6 @@
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.PelvaLio;
-using EvnoLia.DordaRix.Financeiro.Server;
+using EvnoLia.AdaptiveERP.Financeiro.Server;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -11,17 +11,17 @@ using EvnoLia.PelvaLio.Componentes;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using EvnoLia.DordaRix.Financeiro.Util;
+using EvnoLia.AdaptiveERP.Financeiro.Util;
 using System.Drawing.Text;
 
 using Newtonsoft.Json;
-using EvnoLia.DordaRix.Util;
+using EvnoLia.AdaptiveERP.Util;
 using EvnoLia.PelvaLio.Util.Comum;
 using EvnoLia.PelvaLio.DordaRix.SisEmpresa.Server;
 using NLog;
 using DevExpress.XtraEditors.Repository;
 
-namespace EvnoLia.DordaRix.Financeiro
+namespace EvnoLia.AdaptiveERP.Financeiro
 
 {
     public partial class FormPagamentoBonificacao : EvnoLia.PelvaLio.FormBase

@@ -6,12 +6,12 @@ using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
 using EvnoLia.PelvaLio.Dicionario.Entidades;
 using EvnoLia.PelvaLio.Dicionario.Entidades.Transiente;
-using EvnoLia.DordaRix.Financeiro;
-using EvnoLia.DordaRix.Financeiro.Util;
-using EvnoLia.DordaRix.Financeiro.Server;
+using EvnoLia.AdaptiveERP.Financeiro;
+using EvnoLia.AdaptiveERP.Financeiro.Util;
+using EvnoLia.AdaptiveERP.Financeiro.Server;
 using EvnoLia.PelvaLio.Util;
 
-namespace EvnoLia.DordaRix.Financeiro
+namespace EvnoLia.AdaptiveERP.Financeiro
 {
     public partial class FormPreparaInclusaoChequeEmitido : FormBase
     {

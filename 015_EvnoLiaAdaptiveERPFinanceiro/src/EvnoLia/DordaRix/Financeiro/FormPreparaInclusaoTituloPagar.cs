@@ -1,11 +1,11 @@
-using EvnoLia.DordaRix.Financeiro.Server;
+using EvnoLia.AdaptiveERP.Financeiro.Server;
 using System;
 using System.ComponentModel;
 using System.Linq;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Server;
 
-namespace EvnoLia.DordaRix.Financeiro
+namespace EvnoLia.AdaptiveERP.Financeiro
 {
     public class FormPreparaInclusaoTituloPagar : EvnoLia.PelvaLio.FormBase
     {

@@ -2,7 +2,7 @@ using EvnoLia.PelvaLio.Componentes;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
-namespace EvnoLia.DordaRix.Financeiro
+namespace EvnoLia.AdaptiveERP.Financeiro
 {
     public partial class FormTituloCheque
     {

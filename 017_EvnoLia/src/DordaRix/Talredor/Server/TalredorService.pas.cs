@@ -3,7 +3,7 @@ using RemObjects.SDK;
 using RemObjects.SDK.Types;
 using RemObjects.DataAbstract.Server;
 
-namespace EvnoLia.DordaRix.Talredor.Server
+namespace EvnoLia.AdaptiveERP.Talredor.Server
 {
   /// <summary>
   /// Service contract shared by the blocking proxy; each bool method returns a success flag with
@@ -11,12 +11,12 @@ namespace EvnoLia.DordaRix.Talredor.Server
   /// </summary>
   public interface ITalredorService : IDataAbstractService, IROService
   {
-    bool GetProduto(long IdIppComponenteEmpresa, EvnoLia.DordaRix.Talredor.Server.TiposProduto Tipo, int Indice, out string MensagemErro, out bool Acabou);
+    bool GetProduto(long IdIppComponenteEmpresa, EvnoLia.AdaptiveERP.Talredor.Server.TiposProduto Tipo, int Indice, out string MensagemErro, out bool Acabou);
     bool GetCorporativo(string CnpjHml, out string MensagemErro);
     bool AssociarItens(out string MensagemErro);
     bool InserirItens(string listaIdIppItem, long IdCategoriaItem, long IdUnidadeMedida, out string Mensagem);
     bool InserirProdutosLocais(long codigoInicial, long codigoFinal, string TipoComponente, out string MensagemErro);
-    bool Enviar(EvnoLia.DordaRix.Talredor.Server.TipoEnvio TipoEnvio, string IdRegistro, long IdServidorTerminal, out string ErrosJson);
+    bool Enviar(EvnoLia.AdaptiveERP.Talredor.Server.TipoEnvio TipoEnvio, string IdRegistro, long IdServidorTerminal, out string ErrosJson);
     bool GerarChaveAcesso(long IdServidorTerminal, out string MensagemErro);
     void PesquisaRecebimentosAbasteceAi(long IdEmpresa, DateTime DataInicial, DateTime DataFinal, out Binary BinRecebimentos, out Binary BinTransacoes);
     bool ConciliarRecebimentosAbasteceAi(Binary BinRecebimentos, out string msgErro);

@@ -3,7 +3,7 @@ using RemObjects.SDK;
 using RemObjects.SDK.Types;
 using RemObjects.DataAbstract.Server;
 
-namespace EvnoLia.DordaRix.Talredor.Server
+namespace EvnoLia.AdaptiveERP.Talredor.Server
 {
   /// <summary>
   /// Callback-based client proxy: each Begin method sends its request and returns at once, and the
@@ -45,14 +45,14 @@ namespace EvnoLia.DordaRix.Talredor.Server
     /// <summary>
     /// The message is owned by the pending call after AsyncDispatch succeeds; only End releases it.
     /// </summary>
-    public virtual IAsyncResult BeginGetProduto(long IdIppComponenteEmpresa, EvnoLia.DordaRix.Talredor.Server.TiposProduto Tipo, int Indice, AsyncCallback ___callback, object ___userData)
+    public virtual IAsyncResult BeginGetProduto(long IdIppComponenteEmpresa, EvnoLia.AdaptiveERP.Talredor.Server.TiposProduto Tipo, int Indice, AsyncCallback ___callback, object ___userData)
     {
       IMessage mensagem = this.___GetMessage();
       try
       {
         mensagem.InitializeRequestMessage(this.ClientChannel, "TalredorServerLibrary", this.ActiveInterfaceName, "GetProduto");
         mensagem.WriteInt64("IdIppComponenteEmpresa", IdIppComponenteEmpresa);
-        mensagem.Write("Tipo", Tipo, typeof (EvnoLia.DordaRix.Talredor.Server.TiposProduto), StreamingFormat.Native);
+        mensagem.Write("Tipo", Tipo, typeof (EvnoLia.AdaptiveERP.Talredor.Server.TiposProduto), StreamingFormat.Native);
         mensagem.WriteInt32("Indice", Indice);
         mensagem.FinalizeMessage();
         // If AsyncDispatch succeeds, the message is not cleared here; it stays alive until the End
@@ -224,13 +224,13 @@ namespace EvnoLia.DordaRix.Talredor.Server
       }
     }
 
-    public virtual IAsyncResult BeginEnviar(EvnoLia.DordaRix.Talredor.Server.TipoEnvio TipoEnvio, string IdRegistro, long IdServidorTerminal, AsyncCallback ___callback, object ___userData)
+    public virtual IAsyncResult BeginEnviar(EvnoLia.AdaptiveERP.Talredor.Server.TipoEnvio TipoEnvio, string IdRegistro, long IdServidorTerminal, AsyncCallback ___callback, object ___userData)
     {
       IMessage mensagem = this.___GetMessage();
       try
       {
         mensagem.InitializeRequestMessage(this.ClientChannel, "TalredorServerLibrary", this.ActiveInterfaceName, "Enviar");
-        mensagem.Write("TipoEnvio", TipoEnvio, typeof (EvnoLia.DordaRix.Talredor.Server.TipoEnvio), StreamingFormat.Native);
+        mensagem.Write("TipoEnvio", TipoEnvio, typeof (EvnoLia.AdaptiveERP.Talredor.Server.TipoEnvio), StreamingFormat.Native);
         mensagem.WriteUtf8String("IdRegistro", IdRegistro);
         mensagem.WriteInt64("IdServidorTerminal", IdServidorTerminal);
         mensagem.FinalizeMessage();

@@ -3,7 +3,7 @@ using RemObjects.SDK;
 using RemObjects.SDK.Types;
 using RemObjects.DataAbstract.Server;
 
-namespace EvnoLia.DordaRix.Talredor.Server
+namespace EvnoLia.AdaptiveERP.Talredor.Server
 {
   /// <summary>
   /// Blocking client proxy for the TalredorService interface: each method builds one request
@@ -47,7 +47,7 @@ namespace EvnoLia.DordaRix.Talredor.Server
     /// Returns the server's Result flag plus an error text and Acabou; callers paging through
     /// products by Indice can use Acabou to know when to stop asking.
     /// </summary>
-    public virtual bool GetProduto(long IdIppComponenteEmpresa, EvnoLia.DordaRix.Talredor.Server.TiposProduto Tipo, int Indice, out string MensagemErro, out bool Acabou)
+    public virtual bool GetProduto(long IdIppComponenteEmpresa, EvnoLia.AdaptiveERP.Talredor.Server.TiposProduto Tipo, int Indice, out string MensagemErro, out bool Acabou)
     {
       // Every method takes a message from the base class and hands it back in finally, so the
       // message is returned even when dispatch or a read throws.
@@ -60,7 +60,7 @@ namespace EvnoLia.DordaRix.Talredor.Server
         mensagem.WriteInt64("IdIppComponenteEmpresa", IdIppComponenteEmpresa);
         // Enum parameters are streamed in Native format, so both ends must agree on the ordinal
         // values of TiposProduto.
-        mensagem.Write("Tipo", Tipo, typeof (EvnoLia.DordaRix.Talredor.Server.TiposProduto), StreamingFormat.Native);
+        mensagem.Write("Tipo", Tipo, typeof (EvnoLia.AdaptiveERP.Talredor.Server.TiposProduto), StreamingFormat.Native);
         mensagem.WriteInt32("Indice", Indice);
         // FinalizeMessage must follow the last write and come before Dispatch, or the request sent
         // is incomplete.
@@ -165,13 +165,13 @@ namespace EvnoLia.DordaRix.Talredor.Server
     /// <summary>
     /// On failure the details come back as JSON text in ErrosJson rather than as a plain message.
     /// </summary>
-    public virtual bool Enviar(EvnoLia.DordaRix.Talredor.Server.TipoEnvio TipoEnvio, string IdRegistro, long IdServidorTerminal, out string ErrosJson)
+    public virtual bool Enviar(EvnoLia.AdaptiveERP.Talredor.Server.TipoEnvio TipoEnvio, string IdRegistro, long IdServidorTerminal, out string ErrosJson)
     {
       IMessage mensagem = this.___GetMessage();
       try
       {
         mensagem.InitializeRequestMessage(this.ClientChannel, "TalredorServerLibrary", this.ActiveInterfaceName, "Enviar");
-        mensagem.Write("TipoEnvio", TipoEnvio, typeof (EvnoLia.DordaRix.Talredor.Server.TipoEnvio), StreamingFormat.Native);
+        mensagem.Write("TipoEnvio", TipoEnvio, typeof (EvnoLia.AdaptiveERP.Talredor.Server.TipoEnvio), StreamingFormat.Native);
         mensagem.WriteUtf8String("IdRegistro", IdRegistro);
         mensagem.WriteInt64("IdServidorTerminal", IdServidorTerminal);
         mensagem.FinalizeMessage();

@@ -1,7 +1,7 @@
 using Newtonsoft.Json;
 using System;
 
-namespace EvnoLia.DordaRix.Financeiro.Util
+namespace EvnoLia.AdaptiveERP.Financeiro.Util
 {
     /// <summary>
     /// Adjustment entry read from a payment file, linked to it by IdArquivoTEF, with an expense or

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 
 #pragma warning disable CS1591
-namespace EvnoLia.DordaRix.Financeiro.Util
+namespace EvnoLia.AdaptiveERP.Financeiro.Util
 {
     /// <summary>
     /// A bank file, sent or returned, with its processing state and user stamps. Its lines and the

@@ -1,7 +1,7 @@
 using System;
 using Newtonsoft.Json;
 
-namespace EvnoLia.DordaRix.Financeiro.Util;
+namespace EvnoLia.AdaptiveERP.Financeiro.Util;
 
 /// <summary>
 /// Request body for issuing a payment slip. SacadorAvalista reuses the Cliente shape.

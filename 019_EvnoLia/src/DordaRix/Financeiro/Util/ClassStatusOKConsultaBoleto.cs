@@ -1,7 +1,7 @@
 using Newtonsoft.Json;
 using System;
 
-namespace EvnoLia.DordaRix.Financeiro.Util;
+namespace EvnoLia.AdaptiveERP.Financeiro.Util;
 
 /// <summary>
 /// Reply to a slip query. The slip sits inside the "item" object.

@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Financeiro.Util
+namespace EvnoLia.AdaptiveERP.Financeiro.Util
 {
   /// <summary>
   /// Flat row for listing income and expense entries. Company, status and category arrive as text

@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Financeiro.Util
+namespace EvnoLia.AdaptiveERP.Financeiro.Util
 {
   /// <summary>
   /// Returned-cheque data. Most values are fixed by the constructor and read-only; only

@@ -2,7 +2,7 @@ using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Text;
 
-namespace EvnoLia.DordaRix.Financeiro.Util
+namespace EvnoLia.AdaptiveERP.Financeiro.Util
 {
     public class ErroGoodCard
     {

@@ -6,7 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Net;
 
-namespace EvnoLia.DordaRix.Financeiro.Util
+namespace EvnoLia.AdaptiveERP.Financeiro.Util
 {
     /// <summary>
     /// Posts a draft invoice file to the card operator's web service using HTTP basic

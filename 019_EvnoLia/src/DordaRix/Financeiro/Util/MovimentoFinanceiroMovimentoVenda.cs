@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Financeiro.Util
+namespace EvnoLia.AdaptiveERP.Financeiro.Util
 {
     /// <summary>
     /// Link row tying a financial entry to a sale record; all three ids default to 0 until set.

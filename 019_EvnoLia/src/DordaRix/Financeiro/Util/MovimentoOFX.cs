@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Financeiro.Util
+namespace EvnoLia.AdaptiveERP.Financeiro.Util
 {
     /// <summary>
     /// One transaction line from an OFX file. It carries selection, status and duplicate flags

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace EvnoLia.DordaRix.Financeiro.Util
+namespace EvnoLia.AdaptiveERP.Financeiro.Util
 {
 	/// <summary>
 	/// Static lookup tables for title kinds. Each title kind has three linked values: a three-digit

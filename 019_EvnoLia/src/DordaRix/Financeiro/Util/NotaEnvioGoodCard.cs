@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 
-namespace EvnoLia.DordaRix.Financeiro.Util
+namespace EvnoLia.AdaptiveERP.Financeiro.Util
 {
     /// <summary>
     /// File part of the request. The JSON names must match the service exactly, including the

@@ -2,7 +2,7 @@ using System;
 
 #pragma warning disable CS1591
 
-namespace EvnoLia.DordaRix.Financeiro.Util
+namespace EvnoLia.AdaptiveERP.Financeiro.Util
 {
     /// <summary>
     /// A single payment or collection event on a financial title, with its settlement account,

@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Financeiro.Util
+namespace EvnoLia.AdaptiveERP.Financeiro.Util
 {
     /// <summary>
     /// Marked Serializable, so the private field names form part of the serialized shape. Renaming

@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Financeiro.Util
+namespace EvnoLia.AdaptiveERP.Financeiro.Util
 {
   /// <summary>
   /// One instalment of a DespesaReceitaFinanceira, identified by NumeroParcela.

@@ -1,5 +1,5 @@
 #pragma warning disable CS1591
-namespace EvnoLia.DordaRix.Financeiro.Util
+namespace EvnoLia.AdaptiveERP.Financeiro.Util
 {
     /// <summary>
     /// A person's bank details, such as bank, branch, account and account type, used to fill in

@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Financeiro.Util
+namespace EvnoLia.AdaptiveERP.Financeiro.Util
 {
     #pragma warning disable CS1591
     

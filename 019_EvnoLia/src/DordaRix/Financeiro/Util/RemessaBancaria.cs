@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace EvnoLia.DordaRix.Financeiro.Util
+namespace EvnoLia.AdaptiveERP.Financeiro.Util
 {
     #pragma warning disable CS1591
 

@@ -1,7 +1,7 @@
 using Newtonsoft.Json;
 using System;
 
-namespace EvnoLia.DordaRix.Financeiro.Util
+namespace EvnoLia.AdaptiveERP.Financeiro.Util
 {
     /// <summary>
     /// Summary row for one company, network, transaction type and brand, carrying totals for a

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace EvnoLia.DordaRix.Financeiro.Util 
+namespace EvnoLia.AdaptiveERP.Financeiro.Util 
 {
 	/// <summary>
 	/// Summary of one employee's bills in a company, with a selection flag and the balance.

@@ -1,7 +1,7 @@
 using System;
 using Newtonsoft.Json;
 
-namespace EvnoLia.DordaRix.Financeiro.Util;
+namespace EvnoLia.AdaptiveERP.Financeiro.Util;
 
 /// <summary>
 /// Reply to a cancellation request. Justificativa holds the bank's reason text.

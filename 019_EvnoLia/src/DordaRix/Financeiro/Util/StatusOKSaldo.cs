@@ -2,7 +2,7 @@ using System;
 using Newtonsoft.Json;
 using RestSharp;
 
-namespace EvnoLia.DordaRix.Financeiro.Util
+namespace EvnoLia.AdaptiveERP.Financeiro.Util
 {
     /// <summary>
     /// Balance reply. The amount arrives as text and is only converted when Saldo is read.

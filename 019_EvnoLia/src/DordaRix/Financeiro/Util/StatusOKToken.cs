@@ -1,7 +1,7 @@
 using System;
 using Newtonsoft.Json;
 
-namespace EvnoLia.DordaRix.Financeiro.Util;
+namespace EvnoLia.AdaptiveERP.Financeiro.Util;
 
 /// <summary>
 /// Reply to a successful token request. Every field is kept as text, including ExpiresIn, so any

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace EvnoLia.DordaRix.Financeiro.Util {
+namespace EvnoLia.AdaptiveERP.Financeiro.Util {
 	/// <summary>
 	/// Serializable billing type; the parameterless constructor exists so the object can be built
 	/// empty and filled through setters.

@@ -1,7 +1,7 @@
 using System;
 
 
-namespace EvnoLia.DordaRix.Financeiro.Util
+namespace EvnoLia.AdaptiveERP.Financeiro.Util
 {
 	/// 
 	/// Classe que representa um TipoDespesaReceitaEmpresaVO.

@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Financeiro.Util 
+namespace EvnoLia.AdaptiveERP.Financeiro.Util 
 {
 	/// <summary>
 	/// Serializable type with no members; it only carries the type name.

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace EvnoLia.DordaRix.Financeiro.Util
+namespace EvnoLia.AdaptiveERP.Financeiro.Util
 {
 	/// <summary>
 	/// Grouping bill whose money totals are summed from its child bills on each read.

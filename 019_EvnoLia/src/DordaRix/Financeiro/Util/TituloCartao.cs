@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
  
-namespace EvnoLia.DordaRix.Financeiro.Util
+namespace EvnoLia.AdaptiveERP.Financeiro.Util
 {
     [System.Serializable]
     public class TituloCartao

@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Financeiro.Util {
+namespace EvnoLia.AdaptiveERP.Financeiro.Util {
 	/// <summary>
 	/// One line of detail under a consolidated bill: receipt, item, quantity and vehicle data.
 	/// </summary>

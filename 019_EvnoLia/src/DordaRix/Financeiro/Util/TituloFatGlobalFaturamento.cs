@@ -1,5 +1,5 @@
 using System;
-namespace EvnoLia.DordaRix.Financeiro.Util
+namespace EvnoLia.AdaptiveERP.Financeiro.Util
 {
 	/// <summary>
 	/// Request to invoice consolidated bills, either one bill by id or a list of bill ids held in a

@@ -1,5 +1,5 @@
 using System;
-namespace EvnoLia.DordaRix.Financeiro.Util {
+namespace EvnoLia.AdaptiveERP.Financeiro.Util {
 	/// <summary>
 	/// Printing and processing status of one consolidated bill; the numeric fields are codes whose
 	/// meaning is set by callers.

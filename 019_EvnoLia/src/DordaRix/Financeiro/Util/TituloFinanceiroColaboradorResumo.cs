@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Financeiro.Util 
+namespace EvnoLia.AdaptiveERP.Financeiro.Util 
 {
 	/// <summary>
 	/// Display summary of one bill of an employee; every field is a plain value with no derived

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace EvnoLia.DordaRix.Financeiro.Util 
+namespace EvnoLia.AdaptiveERP.Financeiro.Util 
 {
 	/// <summary>
 	/// Bill for employees, carrying the header data and the list of employee summaries it covers.

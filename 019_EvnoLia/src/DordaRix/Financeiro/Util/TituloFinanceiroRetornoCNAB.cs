@@ -1,7 +1,7 @@
 using System;
 using System.Web;
 
-namespace EvnoLia.DordaRix.Financeiro.Util
+namespace EvnoLia.AdaptiveERP.Financeiro.Util
 {
     /// <summary>
     /// Serializable data holder for one line of a bank return file, matched against the system's

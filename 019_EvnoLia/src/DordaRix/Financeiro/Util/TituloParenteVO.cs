@@ -1,7 +1,7 @@
 using Newtonsoft.Json;
 using System;
 
-namespace EvnoLia.DordaRix.Financeiro.Util
+namespace EvnoLia.AdaptiveERP.Financeiro.Util
 {
     [System.Serializable]
     public class TituloParenteVO

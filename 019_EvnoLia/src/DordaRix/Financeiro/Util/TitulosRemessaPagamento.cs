@@ -2,7 +2,7 @@ using System;
 using System.Web;
 using System.ComponentModel;
 
-namespace EvnoLia.DordaRix.Financeiro.Util
+namespace EvnoLia.AdaptiveERP.Financeiro.Util
 {
     /// <summary>
     /// Serializable data holder for one bill queued in a payment batch. It mixes explicit backing

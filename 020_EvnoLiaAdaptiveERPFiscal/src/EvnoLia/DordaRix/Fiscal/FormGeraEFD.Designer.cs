@@ -1,4 +1,4 @@
-namespace EvnoLia.DordaRix.Fiscal
+namespace EvnoLia.AdaptiveERP.Fiscal
 {
     partial class FormGeraEFD
     {

@@ -1,4 +1,4 @@
-namespace EvnoLia.DordaRix.Fiscal
+namespace EvnoLia.AdaptiveERP.Fiscal
 {
     partial class FormGerarNFeComplementar
     {
@@ -163,7 +163,7 @@ namespace EvnoLia.DordaRix.Fiscal
             // 
             // itemNFSComplementarBindingSource
             // 
-            this.itemNFSComplementarBindingSource.DataSource = typeof(EvnoLia.DordaRix.Fiscal.Util.ItemNFSComplementar);
+            this.itemNFSComplementarBindingSource.DataSource = typeof(EvnoLia.AdaptiveERP.Fiscal.Util.ItemNFSComplementar);
             // 
             // gridViewItens
             // 

@@ -9,11 +9,11 @@ using DevExpress.Skins;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraGrid.Views.Grid;
 using EvnoLia.PelvaLio;
-using EvnoLia.DordaRix.Fiscal.Server;
-using EvnoLia.DordaRix.Fiscal.Util;
+using EvnoLia.AdaptiveERP.Fiscal.Server;
+using EvnoLia.AdaptiveERP.Fiscal.Util;
 using EvnoLia.PelvaLio.Util;
 
-namespace EvnoLia.DordaRix.Fiscal
+namespace EvnoLia.AdaptiveERP.Fiscal
 {
     public partial class FormGerarNFeComplementar : FormBase
     {

@@ -10,12 +10,12 @@ using RemObjects.SDK;
 
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.DordaRix.Util;
+using EvnoLia.AdaptiveERP.Util;
 
-using EvnoLia.DordaRix.Fiscal.Util;
-using EvnoLia.DordaRix.Fiscal.Server;
+using EvnoLia.AdaptiveERP.Fiscal.Util;
+using EvnoLia.AdaptiveERP.Fiscal.Server;
 
-namespace EvnoLia.DordaRix.Fiscal
+namespace EvnoLia.AdaptiveERP.Fiscal
 {
   public partial class FormNotaFiscalSaida : FormPadraoManutencaoFormulario
   {
@@ -23,7 +23,7 @@ namespace EvnoLia.DordaRix.Fiscal
     /// The service proxy is created from the session's message and channel when the form is
     /// constructed.
     /// </summary>
-    private IFiscalService fiscalService = EvnoLia.DordaRix.Fiscal.Server.CoFiscalService.Create(Sessao.Message, Sessao.Channel);
+    private IFiscalService fiscalService = EvnoLia.AdaptiveERP.Fiscal.Server.CoFiscalService.Create(Sessao.Message, Sessao.Channel);
 
     Boolean itemRecalculado = true;
 

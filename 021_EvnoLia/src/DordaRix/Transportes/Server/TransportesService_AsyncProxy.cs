@@ -1,4 +1,4 @@
-namespace EvnoLia.DordaRix.Transportes.Server {
+namespace EvnoLia.AdaptiveERP.Transportes.Server {
   
 /// <summary>
 /// Client-side asynchronous proxy for the TransportesService interface. Each operation is split

@@ -1,11 +1,11 @@
-namespace EvnoLia.DordaRix.Transportes.Server {
+namespace EvnoLia.AdaptiveERP.Transportes.Server {
     
     
     /// <summary>
     /// Proxy class for the service interface 'TransportesService'
     /// Remoting library: 'TransportesLibrary'
     /// </summary>
-    public class TransportesService_Proxy : RemObjects.DataAbstract.Server.DataAbstractService_Proxy, EvnoLia.DordaRix.Transportes.Server.ITransportesService {
+    public class TransportesService_Proxy : RemObjects.DataAbstract.Server.DataAbstractService_Proxy, EvnoLia.AdaptiveERP.Transportes.Server.ITransportesService {
         
         /// <summary>
         /// All constructors only forward to the Data Abstract base proxy. Channel, message and URL

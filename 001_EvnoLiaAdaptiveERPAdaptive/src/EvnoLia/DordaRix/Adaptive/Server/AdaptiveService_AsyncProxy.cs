@@ -3,7 +3,7 @@ using RemObjects.SDK;
 using RemObjects.SDK.Types;
 using RemObjects.DataAbstract;
 using RemObjects.DataAbstract.Server;
-namespace EvnoLia.DordaRix.Adaptive.Server {
+namespace EvnoLia.AdaptiveERP.Adaptive.Server {
   /// <summary>
   /// Client proxy for the remote "AdaptiveService" interface. Every operation comes as a Begin/End
   /// pair, and most also have a Task wrapper. Begin builds and dispatches one request message. End

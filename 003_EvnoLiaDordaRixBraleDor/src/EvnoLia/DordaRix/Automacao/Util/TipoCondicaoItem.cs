@@ -1,4 +1,4 @@
-namespace EvnoLia.DordaRix.Automacao.Util
+namespace EvnoLia.AdaptiveERP.Automacao.Util
 {
     /// <summary>
     /// Values start at 11 with explicit numbers, so they match stored codes. Never renumber or

@@ -1,7 +1,7 @@
 using System;
 
 
-namespace EvnoLia.DordaRix.Corporativo.Util
+namespace EvnoLia.AdaptiveERP.Corporativo.Util
 {    
     /// <summary>
     /// Login session record; DataLogoff stays null while the session has not been closed.

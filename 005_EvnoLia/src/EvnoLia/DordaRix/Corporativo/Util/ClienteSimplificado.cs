@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace EvnoLia.DordaRix.Corporativo.Util
+namespace EvnoLia.AdaptiveERP.Corporativo.Util
 {
     /// <summary>
     /// Read-only snapshot of a customer, filled once through the constructor and never changed

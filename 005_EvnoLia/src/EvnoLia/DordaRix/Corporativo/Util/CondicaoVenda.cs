@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Corporativo.Util
+namespace EvnoLia.AdaptiveERP.Corporativo.Util
 {
     /// <summary>
     /// Settable sales discount and price rule; unlike CondicaoVendaVO, any caller can change it

@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Corporativo.Util
+namespace EvnoLia.AdaptiveERP.Corporativo.Util
 {
     /// <summary>
     /// Read-only form of a sales condition with extra fields (gift items, score, price adjustment,

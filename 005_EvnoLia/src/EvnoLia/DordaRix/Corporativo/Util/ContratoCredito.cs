@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Corporativo.Util
+namespace EvnoLia.AdaptiveERP.Corporativo.Util
 {
     /// <summary>
     /// Read-only credit contract header.

@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Corporativo.Util
+namespace EvnoLia.AdaptiveERP.Corporativo.Util
 {
     /// <summary>
     /// Compact read-only credit contract data keyed by customer, company and company group ids.

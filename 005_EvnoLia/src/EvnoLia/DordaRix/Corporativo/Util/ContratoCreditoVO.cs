@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLia.DordaRix.Corporativo.Util
+namespace EvnoLia.AdaptiveERP.Corporativo.Util
 {
     /// <summary>
     /// Read-only summary of a credit contract with its usage and limits; three constructors fill

@@ -10,7 +10,7 @@ using RestSharp;
 using System.Net.NetworkInformation;
 using System.Xml.Schema;
 
-namespace EvnoLia.DordaRix.Fiscal.Util.AdaptiveDFe
+namespace EvnoLia.AdaptiveERP.Fiscal.Util.AdaptiveDFe
 {
     /// <summary>
     /// Client for the freight-document (CT-e) gateway routes. It fixes the reference tag names and

@@ -3,7 +3,7 @@ using RemObjects.DataAbstract;
 using RemObjects.DataAbstract.Server;
 using RemObjects.SDK;
 using RemObjects.SDK.Types;
-namespace EvnoLia.DordaRix.Financeiro.Server {
+namespace EvnoLia.AdaptiveERP.Financeiro.Server {
   #region Async Proxy
   public partial class FinanceiroService_AsyncProxy : DataAbstractService_AsyncProxy, IFinanceiroService_Async {
     /// <summary>

@@ -8,7 +8,7 @@ using RemObjects.SDK.Types;
 using RemObjects.SDK.Server;
 using System.Threading.Tasks;
 
-namespace EvnoLia.DordaRix.Financeiro.Server {
+namespace EvnoLia.AdaptiveERP.Financeiro.Server {
   public partial class FinanceiroService_AsyncProxy : DataAbstractService_AsyncProxy, IFinanceiroService_Async {
 
     /// <summary>

@@ -1,7 +1,7 @@
 #pragma warning disable 1591
 
 
-namespace EvnoLia.DordaRix.Financeiro.Server  {
+namespace EvnoLia.AdaptiveERP.Financeiro.Server  {
 
   public partial class FinanceiroService_AsyncProxy : RemObjects.DataAbstract.Server.DataAbstractService_AsyncProxy, IFinanceiroService_Async { 
 

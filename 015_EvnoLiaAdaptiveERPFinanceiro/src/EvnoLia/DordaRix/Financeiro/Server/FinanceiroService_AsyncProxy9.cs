@@ -5,7 +5,7 @@ using RemObjects.SDK;
 using RemObjects.SDK.Types;
 using RemObjects.DataAbstract.Server;
 
-namespace EvnoLia.DordaRix.Financeiro.Server
+namespace EvnoLia.AdaptiveERP.Financeiro.Server
 {
     /// <summary>
     /// Chamadas assíncronas ao serviço financeiro

@@ -4,7 +4,7 @@ using RemObjects.SDK;
 using RemObjects.DataAbstract.Dac;
 using RemObjects.SDK.Types;
 
-namespace EvnoLia.DordaRix.Financeiro.Server {
+namespace EvnoLia.AdaptiveERP.Financeiro.Server {
 	#region Proxy for interface FinanceiroService
 	
 	

@@ -6,7 +6,7 @@ using RemObjects.DataAbstract.Rtl;
 using RemObjects.SDK.Types;
 
 
-namespace EvnoLia.DordaRix.Financeiro.Server {
+namespace EvnoLia.AdaptiveERP.Financeiro.Server {
   using RemObjects.DataAbstract.Server;
   using RemObjects.SDK;
 

@@ -7,7 +7,7 @@ using RemObjects.DataAbstract.Server;
 using Data = RemObjects.DataAbstract.Data;
 using Schema = RemObjects.DataAbstract.Schema;
 
-namespace EvnoLia.DordaRix.Corporativo.Server
+namespace EvnoLia.AdaptiveERP.Corporativo.Server
 {
 	// CorporativoService_Proxy
 

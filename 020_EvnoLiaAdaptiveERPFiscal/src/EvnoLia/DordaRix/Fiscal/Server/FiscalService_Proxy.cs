@@ -3,7 +3,7 @@ using RemObjects.DataAbstract;
 using RemObjects.DataAbstract.Server;
 using RemObjects.SDK;
 
-namespace EvnoLia.DordaRix.Fiscal.Server
+namespace EvnoLia.AdaptiveERP.Fiscal.Server
 {
     /// <summary>
     /// Client proxy for the remote "FiscalService" interface. Every method follows one pattern:

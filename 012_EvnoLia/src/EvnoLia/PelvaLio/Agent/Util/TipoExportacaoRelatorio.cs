@@ -1,0 +1,4 @@
+namespace EvnoLia.PelvaLio.Agent.Util
+{
+    public enum TipoExportacaoRelatorio { PDF, HTML, EXCEL, TXT, JPG };
+}
