@@ -1,0 +1,1 @@
+namespace Adaptive.AdaptiveReport { internal static class Program { private static void Main() { } } }

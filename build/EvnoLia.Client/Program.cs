@@ -1,0 +1,1 @@
+namespace EvnoLia.Client { internal static class Program { private static void Main() { } } }

@@ -1,0 +1,1 @@
+namespace SincronizadorETL { internal static class Placeholder { private static void Main() { } } }

@@ -1,0 +1,1 @@
+namespace AppServer { internal static class Program { private static void Main(string[] args) { } } }
