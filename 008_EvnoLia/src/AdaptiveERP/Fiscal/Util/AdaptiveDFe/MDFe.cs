@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
-using EvnoLia.AdaptiveERP.Fiscal.Util.DFe;
+using static EvnoLia.AdaptiveERP.Fiscal.Util.AdaptiveDFe.DFe;
 using System.Net.Http;
 
 namespace EvnoLia.AdaptiveERP.Fiscal.Util.AdaptiveDFe

@@ -1,4 +1,4 @@
-using EvnoLia.AdaptiveERP.Fiscal.Util.DFe;
+using static EvnoLia.AdaptiveERP.Fiscal.Util.AdaptiveDFe.DFe;
 using RestSharp;
 using System.Xml.Serialization;
 using static EvnoLia.AdaptiveERP.Fiscal.Util.AdaptiveDFe.MDFe;

@@ -2,7 +2,7 @@ using RestSharp;
 using System;
 using System.Xml;
 using System.Xml.Serialization;
-using EvnoLia.AdaptiveERP.Fiscal.Util.DFe;
+using static EvnoLia.AdaptiveERP.Fiscal.Util.AdaptiveDFe.DFe;
 using static EvnoLia.AdaptiveERP.Fiscal.Util.AdaptiveDFe.MDFe;
 
 namespace EvnoLia.AdaptiveERP.Fiscal.Util.AdaptiveDFe
