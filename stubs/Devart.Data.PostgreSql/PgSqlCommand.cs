@@ -52,11 +52,31 @@ namespace Devart.Data.PostgreSql
         }
 
         public override void Cancel() => inner.Cancel();
-        public override int ExecuteNonQuery() => inner.ExecuteNonQuery();
-        public override object ExecuteScalar() => inner.ExecuteScalar();
+        public override int ExecuteNonQuery()
+        {
+            connection?.FechaReaderAberto();
+            return inner.ExecuteNonQuery();
+        }
+
+        public override object ExecuteScalar()
+        {
+            connection?.FechaReaderAberto();
+            return inner.ExecuteScalar();
+        }
+
         public override void Prepare() => inner.Prepare();
         protected override DbParameter CreateDbParameter() => new PgSqlParameter();
-        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => inner.ExecuteReader(behavior);
+
+        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
+        {
+            connection?.FechaReaderAberto();
+            DbDataReader reader = inner.ExecuteReader(behavior);
+            if (connection != null)
+            {
+                connection.ReaderAberto = reader;
+            }
+            return reader;
+        }
 
         protected override void Dispose(bool disposing)
         {

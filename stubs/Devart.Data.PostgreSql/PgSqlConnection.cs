@@ -10,6 +10,18 @@ namespace Devart.Data.PostgreSql
     {
         internal readonly NpgsqlConnection Inner;
 
+        /// <summary>The reader last opened on this connection; the next command closes it first, so that a reader left open does not block the connection.</summary>
+        internal DbDataReader ReaderAberto;
+
+        internal void FechaReaderAberto()
+        {
+            if (ReaderAberto != null && !ReaderAberto.IsClosed)
+            {
+                ReaderAberto.Close();
+            }
+            ReaderAberto = null;
+        }
+
         public PgSqlConnection() : this(string.Empty) { }
 
         public PgSqlConnection(string connectionString)
