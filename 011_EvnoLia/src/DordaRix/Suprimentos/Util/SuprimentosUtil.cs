@@ -256,7 +256,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos.Util
         [XmlElement(ElementName = "COFINSEfet", Namespace = "http://www.portalfiscal.inf.br/nf3e")]
         public COFINSEfet COFINSEfet { get; set; }
         [XmlElement(ElementName = "retTrib", Namespace = "http://www.portalfiscal.inf.br/nf3e")]
-        public RetTrib RetTrib { get; set; }
+        public RetTribNF3e RetTrib { get; set; }
     }
     #endregion *** Imposto
 
@@ -387,7 +387,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos.Util
         [XmlElement(ElementName = "vProd", Namespace = "http://www.portalfiscal.inf.br/nf3e")]
         public string VProd { get; set; }
         [XmlElement(ElementName = "ICMSTot", Namespace = "http://www.portalfiscal.inf.br/nf3e")]
-        public ICMSTot ICMSTot { get; set; }
+        public ICMSTotNF3e ICMSTot { get; set; }
         [XmlElement(ElementName = "vRetTribTot", Namespace = "http://www.portalfiscal.inf.br/nf3e")]
         public VRetTribTot VRetTribTot { get; set; }
         [XmlElement(ElementName = "vCOFINS", Namespace = "http://www.portalfiscal.inf.br/nf3e")]
@@ -515,7 +515,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos.Util
         [XmlElement(ElementName = "gANEEL", Namespace = "http://www.portalfiscal.inf.br/nf3e")]
         public GANEEL GANEEL { get; set; }
         [XmlElement(ElementName = "infAdic", Namespace = "http://www.portalfiscal.inf.br/nf3e")]
-        public InfAdic InfAdic { get; set; }
+        public InfAdicNF3e InfAdic { get; set; }
         /// <summary>
         /// Both attributes are unqualified. Id is kept as a string and written verbatim.
         /// </summary>

@@ -924,9 +924,9 @@ public class APIBancoBS2 : IInternetBanking
         this.apiKey          = apiKey;
         // DecryptRijndael is applied only to the two sensitive values, so callers must pass those
         // two already encrypted and the other three in plain text.
-        this.apiSecret       = apiSecret.DecryptRijndael();
+        this.apiSecret       = PelvaLioHelper.DecryptRijndael(apiSecret);
         this.apiUserName     = apiUserName;
-        this.apiUserPassword = apiUserPassword.DecryptRijndael();
+        this.apiUserPassword = PelvaLioHelper.DecryptRijndael(apiUserPassword);
     }
     #endregion
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.PelvaLio.Model;
 using EvnoLia.AdaptiveERP.Util;
 using System.Linq;
 
