@@ -85,10 +85,10 @@ namespace EvnoLia.AdaptiveERP.Financeiro.Util
                     request.AddHeader("Content-Type", "application/x-www-form-urlencoded");
                     // The login is form-encoded. The field names are what the login endpoint
                     // expects.
-                    request.AddParameter("conta", apiUserName, ParameterType.RequestBody);
-                    request.AddParameter("senha", apiUserPassword, ParameterType.RequestBody);
-                    request.AddParameter("chaveApi", apiKey, ParameterType.RequestBody);
-                    request.AddParameter("segredoApi", apiSecret, ParameterType.RequestBody);
+                    request.AddParameter("conta", apiUserName, ParameterType.GetOrPost);
+                    request.AddParameter("senha", apiUserPassword, ParameterType.GetOrPost);
+                    request.AddParameter("chaveApi", apiKey, ParameterType.GetOrPost);
+                    request.AddParameter("segredoApi", apiSecret, ParameterType.GetOrPost);
                     RestResponse response = client.Execute(request);
 
                     logger.Debug("StatusCode=" + response.StatusCode);
@@ -357,13 +357,13 @@ namespace EvnoLia.AdaptiveERP.Financeiro.Util
                     var request = new RestRequest();
                     request.Method = Method.Post;
                     request.AddHeader("Content-Type", "application/x-www-form-urlencoded");
-                    request.AddParameter("conta", apiUserName, ParameterType.RequestBody);
-                    request.AddParameter("senha", apiUserPassword, ParameterType.RequestBody);
+                    request.AddParameter("conta", apiUserName, ParameterType.GetOrPost);
+                    request.AddParameter("senha", apiUserPassword, ParameterType.GetOrPost);
                     // The password is sent Rijndael-encrypted with the same helper used to decrypt
                     // the settings.
-                    request.AddParameter("passwordIdez", PelvaLioHelper.EncryptRijndael(password), ParameterType.RequestBody);
-                    request.AddParameter("chaveApi", apiKey, ParameterType.RequestBody);
-                    request.AddParameter("segredoApi", apiSecret, ParameterType.RequestBody);
+                    request.AddParameter("passwordIdez", PelvaLioHelper.EncryptRijndael(password), ParameterType.GetOrPost);
+                    request.AddParameter("chaveApi", apiKey, ParameterType.GetOrPost);
+                    request.AddParameter("segredoApi", apiSecret, ParameterType.GetOrPost);
                     RestResponse response = client.Execute(request);
 
                     logger.Debug("StatusCode=" + response.StatusCode);
