@@ -2,7 +2,6 @@ using System;
 using System.Web;
 using RemObjects.SDK;
 using RemObjects.SDK.Server;
-using EvnoLia.PelvaLio.DataAccess;
 using RemObjects.SDK.Types;
 using RemObjects.DataAbstract;
 using RemObjects.DataAbstract.Filters;

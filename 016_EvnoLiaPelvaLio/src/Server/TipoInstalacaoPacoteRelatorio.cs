@@ -1,0 +1,10 @@
+namespace EvnoLia.PelvaLio.Server
+{
+    /// <summary>
+    /// How InstalarPacoteRelatorio installs a report package.
+    /// </summary>
+    public enum TipoInstalacaoPacoteRelatorio
+    {
+        Instalacao, Atualizacao
+    }
+}
