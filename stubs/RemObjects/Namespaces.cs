@@ -1,6 +1,5 @@
 // Stand-in for RemObjects SDK and DataAbstract (not served by any registry): namespaces that the project's files
 // name in using directives only, with none of their members called. Each holds one marker so that it exists.
-namespace RemObjects.SDK.Server { internal static class NamespaceMarker { } }
 namespace RemObjects.DataAbstract.Schema { internal static class NamespaceMarker { } }
 namespace RemObjects.DataAbstract.Data { internal static class NamespaceMarker { } }
 namespace RemObjects.DataAbstract.Data.Utilities { internal static class NamespaceMarker { } }

@@ -1,0 +1,240 @@
+// Stand-in for the application server (not in the repository): the DataAbstract data calls, GetData and UpdateData,
+// answered with the rows of the named tables kept in PostgreSQL on this machine. A table is made from the first
+// changes that a client sends for it (its columns and key as the client's DataSet describes them).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Npgsql;
+using RemObjects.DataAbstract;
+using RemObjects.DataAbstract.Server;
+using RemObjects.SDK.Types;
+
+namespace AppServer
+{
+    public class BancoDados
+    {
+        private readonly string conexao;
+        private readonly Bin2DataStreamer streamer = new Bin2DataStreamer();
+
+        public BancoDados(string conexao) { this.conexao = conexao; }
+
+        /// <summary>Creates the database named in the connection string if it is missing.</summary>
+        public void CriaBanco()
+        {
+            var b = new NpgsqlConnectionStringBuilder(conexao);
+            string nome = b.Database;
+            b.Database = "postgres";
+            using (var c = new NpgsqlConnection(b.ConnectionString))
+            {
+                c.Open();
+                using (var cmd = new NpgsqlCommand("SELECT 1 FROM pg_database WHERE datname = @nome", c))
+                {
+                    cmd.Parameters.AddWithValue("nome", nome);
+                    if (cmd.ExecuteScalar() != null) return;
+                }
+                using (var cmd = new NpgsqlCommand("CREATE DATABASE " + Nome(nome), c)) cmd.ExecuteNonQuery();
+            }
+        }
+
+        private NpgsqlConnection Abre()
+        {
+            var c = new NpgsqlConnection(conexao);
+            c.Open();
+            return c;
+        }
+
+        private static string Nome(string identificador) => "\"" + identificador.Replace("\"", "\"\"") + "\"";
+
+        private static HashSet<string> Colunas(NpgsqlConnection c, string tabela)
+        {
+            var colunas = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            using (var cmd = new NpgsqlCommand("SELECT column_name FROM information_schema.columns WHERE table_schema = current_schema() AND table_name = @t", c))
+            {
+                cmd.Parameters.AddWithValue("t", tabela);
+                using (var r = cmd.ExecuteReader()) while (r.Read()) colunas.Add(r.GetString(0));
+            }
+            return colunas;
+        }
+
+        /// <summary>The rows of each named table whose columns equal the request's parameters (those that name a column).</summary>
+        public Binary GetData(string[] tabelas, TableRequestInfo[] pedidos)
+        {
+            var ds = new DataSet("Dados");
+            using (NpgsqlConnection c = Abre())
+            {
+                for (int i = 0; i < tabelas.Length; i++)
+                {
+                    TableRequestInfo pedido = pedidos != null && i < pedidos.Length ? pedidos[i] : null;
+                    HashSet<string> colunas = Colunas(c, tabelas[i]);
+                    var tabela = new DataTable(tabelas[i]);
+                    if (colunas.Count > 0)
+                    {
+                        var cmd = new NpgsqlCommand { Connection = c };
+                        var condicoes = new List<string>();
+                        foreach (DataParameter p in pedido?.Parameters ?? new DataParameter[0])
+                        {
+                            if (!colunas.Contains(p.Name)) continue;
+                            condicoes.Add(Nome(p.Name) + " = @p" + condicoes.Count);
+                            cmd.Parameters.AddWithValue("p" + (condicoes.Count - 1), p.Value ?? DBNull.Value);
+                        }
+                        cmd.CommandText = "SELECT * FROM " + Nome(tabelas[i]) + (condicoes.Count > 0 ? " WHERE " + string.Join(" AND ", condicoes) : "")
+                            + (pedido != null && pedido.MaxRecords > 0 ? " LIMIT " + pedido.MaxRecords : "");
+                        using (cmd) new NpgsqlDataAdapter(cmd).Fill(tabela);
+                    }
+                    ds.Tables.Add(tabela);
+                }
+            }
+            return streamer.WriteDataSet(ds, false);
+        }
+
+        /// <summary>Applies the delta in one transaction; answers the inserted and changed rows as they stand in the database.</summary>
+        public Binary UpdateData(Binary delta)
+        {
+            DataSet mudancas = streamer.ReadDataSet(delta);
+            var resposta = new DataSet("Dados");
+            using (NpgsqlConnection c = Abre())
+            using (NpgsqlTransaction t = c.BeginTransaction())
+            {
+                foreach (DataTable tabela in mudancas.Tables)
+                {
+                    PreparaTabela(c, t, tabela);
+                    DataTable resultado = resposta.Tables.Add(tabela.TableName);
+                    foreach (DataRow linha in tabela.Rows)
+                    {
+                        if (linha.RowState == DataRowState.Added) Executa(c, t, Insere(tabela, linha), resultado);
+                        else if (linha.RowState == DataRowState.Modified)
+                        {
+                            if (Executa(c, t, Altera(tabela, linha), resultado) == 0)
+                                throw new DataException("No rows were affected by this update.");
+                        }
+                    }
+                }
+                foreach (DataTable tabela in mudancas.Tables.Cast<DataTable>().Reverse())
+                    foreach (DataRow linha in tabela.Rows)
+                        if (linha.RowState == DataRowState.Deleted) Executa(c, t, Exclui(tabela, linha), null);
+                t.Commit();
+            }
+            return streamer.WriteDataSet(resposta, false);
+        }
+
+        private static DataColumn[] Chave(DataTable tabela) => tabela.PrimaryKey.Length > 0 ? tabela.PrimaryKey : new[] { tabela.Columns[0] };
+
+        private static bool Inteiro(Type t) => t == typeof(long) || t == typeof(int) || t == typeof(short);
+
+        private static string TipoColuna(Type t)
+        {
+            if (t == typeof(long)) return "bigint";
+            if (t == typeof(int)) return "integer";
+            if (t == typeof(short)) return "smallint";
+            if (t == typeof(decimal)) return "numeric";
+            if (t == typeof(double)) return "double precision";
+            if (t == typeof(float)) return "real";
+            if (t == typeof(bool)) return "boolean";
+            if (t == typeof(DateTime)) return "timestamp";
+            if (t == typeof(byte[])) return "bytea";
+            if (t == typeof(Guid)) return "uuid";
+            return "text";
+        }
+
+        /// <summary>Makes the table, or the columns that it lacks; a single whole-number key is numbered by the database.</summary>
+        private static void PreparaTabela(NpgsqlConnection c, NpgsqlTransaction t, DataTable tabela)
+        {
+            HashSet<string> existentes = Colunas(c, tabela.TableName);
+            DataColumn[] chave = Chave(tabela);
+            var sql = new List<string>();
+            if (existentes.Count == 0)
+            {
+                var defs = tabela.Columns.Cast<DataColumn>().Where(col => col.Expression.Length == 0).Select(col => Nome(col.ColumnName) + " " + TipoColuna(col.DataType)
+                    + (chave.Length == 1 && chave[0] == col && Inteiro(col.DataType) ? " GENERATED BY DEFAULT AS IDENTITY" : ""));
+                sql.Add("CREATE TABLE " + Nome(tabela.TableName) + " (" + string.Join(", ", defs) + ", PRIMARY KEY (" + string.Join(", ", chave.Select(k => Nome(k.ColumnName))) + "))");
+            }
+            else
+                foreach (DataColumn col in tabela.Columns)
+                    if (col.Expression.Length == 0 && !existentes.Contains(col.ColumnName))
+                        sql.Add("ALTER TABLE " + Nome(tabela.TableName) + " ADD COLUMN " + Nome(col.ColumnName) + " " + TipoColuna(col.DataType));
+            foreach (string s in sql) using (var cmd = new NpgsqlCommand(s, c, t)) cmd.ExecuteNonQuery();
+        }
+
+        private static NpgsqlCommand Insere(DataTable tabela, DataRow linha)
+        {
+            var cmd = new NpgsqlCommand();
+            DataColumn[] chave = Chave(tabela);
+            var nomes = new List<string>();
+            foreach (DataColumn col in tabela.Columns)
+            {
+                object v = linha[col];
+                if (col.Expression.Length > 0) continue;
+                // A new row's whole-number key that is empty or not positive is left to the database to number.
+                if (chave.Length == 1 && chave[0] == col && Inteiro(col.DataType) && (v == DBNull.Value || Convert.ToInt64(v) <= 0)) continue;
+                cmd.Parameters.AddWithValue("p" + nomes.Count, v);
+                nomes.Add(col.ColumnName);
+            }
+            cmd.CommandText = nomes.Count == 0 ? "INSERT INTO " + Nome(tabela.TableName) + " DEFAULT VALUES RETURNING *"
+                : "INSERT INTO " + Nome(tabela.TableName) + " (" + string.Join(", ", nomes.Select(Nome)) + ") VALUES ("
+                + string.Join(", ", nomes.Select((n, i) => "@p" + i)) + ") RETURNING *";
+            return cmd;
+        }
+
+        private static string Onde(DataTable tabela, DataRow linha, NpgsqlCommand cmd)
+        {
+            var condicoes = new List<string>();
+            foreach (DataColumn k in Chave(tabela))
+            {
+                string p = "k" + condicoes.Count;
+                cmd.Parameters.AddWithValue(p, linha[k, DataRowVersion.Original]);
+                condicoes.Add(Nome(k.ColumnName) + " = @" + p);
+            }
+            return " WHERE " + string.Join(" AND ", condicoes);
+        }
+
+        private static NpgsqlCommand Altera(DataTable tabela, DataRow linha)
+        {
+            var cmd = new NpgsqlCommand();
+            var sets = new List<string>();
+            foreach (DataColumn col in tabela.Columns)
+            {
+                if (col.Expression.Length > 0) continue;
+                cmd.Parameters.AddWithValue("p" + sets.Count, linha[col]);
+                sets.Add(Nome(col.ColumnName) + " = @p" + sets.Count);
+            }
+            cmd.CommandText = "UPDATE " + Nome(tabela.TableName) + " SET " + string.Join(", ", sets) + Onde(tabela, linha, cmd) + " RETURNING *";
+            return cmd;
+        }
+
+        private static NpgsqlCommand Exclui(DataTable tabela, DataRow linha)
+        {
+            var cmd = new NpgsqlCommand();
+            cmd.CommandText = "DELETE FROM " + Nome(tabela.TableName) + Onde(tabela, linha, cmd);
+            return cmd;
+        }
+
+        /// <summary>Runs the command; the rows it returns go into the answer table. Gives the number of rows.</summary>
+        private static int Executa(NpgsqlConnection c, NpgsqlTransaction t, NpgsqlCommand cmd, DataTable resultado)
+        {
+            cmd.Connection = c;
+            cmd.Transaction = t;
+            using (cmd)
+            {
+                if (resultado == null) return cmd.ExecuteNonQuery();
+                int antes = resultado.Rows.Count;
+                using (var r = cmd.ExecuteReader()) resultado.Load(r, LoadOption.OverwriteChanges);
+                return resultado.Rows.Count - antes;
+            }
+        }
+
+        /// <summary>The next value of the named sequence, which is made if missing.</summary>
+        public long ObtemSequencia(string nome)
+        {
+            using (NpgsqlConnection c = Abre())
+            {
+                using (var cmd = new NpgsqlCommand("CREATE SEQUENCE IF NOT EXISTS " + Nome(nome), c)) cmd.ExecuteNonQuery();
+                using (var cmd = new NpgsqlCommand("SELECT nextval(@s::regclass)", c))
+                {
+                    cmd.Parameters.AddWithValue("s", Nome(nome));
+                    return Convert.ToInt64(cmd.ExecuteScalar());
+                }
+            }
+        }
+    }
+}
