@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace TalsaRia.PelvaLio.Util
+namespace EvnoLia.PelvaLio.Util
 {
        /// <summary>
        /// Parameter class owning a list of customization parameters, scoped to one company by

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace TalsaRia.PelvaLio.Util
+namespace EvnoLia.PelvaLio.Util
 {
     /// <summary>
     /// Binary-serializable holder pairing the company list with the group list; both lists start

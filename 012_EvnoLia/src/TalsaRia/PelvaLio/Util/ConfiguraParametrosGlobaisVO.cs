@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace TalsaRia.PelvaLio.Util
+namespace EvnoLia.PelvaLio.Util
 {
     /// <summary>
     /// Binary-serializable wrapper for the global parameter classes; the list stays null until set.

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace TalsaRia.PelvaLio.Util
+namespace EvnoLia.PelvaLio.Util
 {
     /// <summary>
     /// Company record; the inclusion date is required while the change date stays null until a

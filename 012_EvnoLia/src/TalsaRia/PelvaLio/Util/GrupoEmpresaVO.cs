@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace TalsaRia.PelvaLio.Util
+namespace EvnoLia.PelvaLio.Util
 {
     /// <summary>
     /// Company group; Empresas starts null and membership is not mirrored on the EmpresaVO side.

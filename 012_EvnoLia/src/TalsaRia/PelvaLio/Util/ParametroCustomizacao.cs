@@ -1,6 +1,6 @@
 using System;
 
-namespace TalsaRia.PelvaLio.Util
+namespace EvnoLia.PelvaLio.Util
 {
     /// <summary>
     /// One custom parameter; only one of the three value fields is expected to matter, chosen by

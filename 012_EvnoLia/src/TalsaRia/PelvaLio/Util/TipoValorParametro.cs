@@ -1,4 +1,4 @@
-namespace TalsaRia.PelvaLio.Util
+namespace EvnoLia.PelvaLio.Util
 {
     public enum TipoValorParametro
     {
