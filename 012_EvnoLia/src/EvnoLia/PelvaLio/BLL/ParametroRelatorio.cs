@@ -14,7 +14,7 @@ namespace EvnoLia.PelvaLio.BLL
         public TipoParametroRelatorio TipoValor { get; set; }
         public bool Obrigatorio { get; set; }
         public int OrdemExibicao { get; set; }
-        public string ListaValor { get; set; }
+        public Util.ListaValorRelatorio ListaValor { get; set; }
         public string ValorPadrao { get; set; } = string.Empty;
     }
 }

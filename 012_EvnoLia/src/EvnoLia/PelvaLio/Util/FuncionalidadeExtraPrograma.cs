@@ -1,0 +1,10 @@
+using System;
+using System.Collections.Generic;
+
+namespace EvnoLia.PelvaLio.Util
+{
+    [Serializable]
+    public class FuncionalidadeExtraPrograma
+    {
+    }
+}

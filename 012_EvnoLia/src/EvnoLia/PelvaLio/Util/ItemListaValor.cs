@@ -1,0 +1,60 @@
+using System;
+
+namespace EvnoLia.PelvaLio.Util
+{
+    /// <summary>One item of a list of values: its key (Id), its code and its title.</summary>
+    [Serializable]
+    public class ItemListaValor
+    {
+        public ItemListaValor()
+        {
+        }
+
+        public ItemListaValor(object id, string titulo)
+        {
+            Id = id;
+            Titulo = titulo;
+        }
+
+        public ItemListaValor(object id, string codigo, string titulo)
+        {
+            Id = id;
+            Codigo = codigo;
+            Titulo = titulo;
+        }
+
+        public object Id { get; set; }
+        public string Codigo { get; set; } = string.Empty;
+        public string Titulo { get; set; } = string.Empty;
+        public string Codigo2 { get; set; } = string.Empty;
+        public string Codigo3 { get; set; } = string.Empty;
+        public string Codigo4 { get; set; } = string.Empty;
+        public string Codigo5 { get; set; } = string.Empty;
+        public string Codigo6 { get; set; } = string.Empty;
+        public string Codigo7 { get; set; } = string.Empty;
+        public string Codigo8 { get; set; } = string.Empty;
+        public string Codigo9 { get; set; } = string.Empty;
+        public string Codigo10 { get; set; } = string.Empty;
+        public string Titulo2 { get; set; } = string.Empty;
+        public string Titulo3 { get; set; } = string.Empty;
+        public string Titulo4 { get; set; } = string.Empty;
+        public string Titulo5 { get; set; } = string.Empty;
+        public string Titulo6 { get; set; } = string.Empty;
+        public string Titulo7 { get; set; } = string.Empty;
+        public string Titulo8 { get; set; } = string.Empty;
+        public string Titulo9 { get; set; } = string.Empty;
+        public string Titulo10 { get; set; } = string.Empty;
+        public bool Marcado { get; set; }
+
+        /// <summary>The key of an item in the client's cache of dynamic lists.</summary>
+        public static string GetKey(string idListaValor, long id)
+        {
+            return idListaValor + "|" + id;
+        }
+
+        public override string ToString()
+        {
+            return Titulo;
+        }
+    }
+}
