@@ -3,8 +3,22 @@ using System.Collections.Generic;
 
 namespace EvnoLia.PelvaLio.Util
 {
+    /// <summary>A saved view of a navigator's grid: its columns and the grid's layout.</summary>
     [Serializable]
     public class VisaoEntidade
     {
+        public string IdVisao { get; set; } = string.Empty;
+        public string IdEntidade { get; set; } = string.Empty;
+        public string Denominacao { get; set; } = string.Empty;
+        public long IdUsuario { get; set; }
+        public bool Customizado { get; set; }
+        public bool CriadaPorAdmin { get; set; }
+        public List<string> Campos { get; set; } = new List<string>();
+        public byte[] Layout { get; set; }
+
+        public override string ToString()
+        {
+            return Denominacao;
+        }
     }
 }
