@@ -6,7 +6,6 @@ using CefSharp;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.PelvaLio.Library;
 using System.Runtime.InteropServices;
 
 namespace EvnoLia.PelvaLio

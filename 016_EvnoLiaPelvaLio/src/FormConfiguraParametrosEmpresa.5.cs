@@ -1,8 +1,3 @@
-using EvnoLia.AdaptiveDesignerLibrary;
-using EvnoLia.PelvaLio.Aplicacao.Helpers;
-using EvnoLia.PelvaLio.Dominio;
-using EvnoLia.PelvaLio.IContratos;
-using EvnoLia.PelvaLio.Utils;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars.Docking2010;

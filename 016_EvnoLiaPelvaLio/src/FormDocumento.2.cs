@@ -1,6 +1,3 @@
-using EvnoLia.PelvaLio.Attributes;
-using EvnoLia.PelvaLio.FormDinamico.Grid;
-using EvnoLia.PelvaLio.FormDinamico.MT;
 using EvnoLia.PelvaLio.Util;
 using NLog;
 using System;

@@ -1,5 +1,4 @@
 using NLog;
-using EvnoLia.PelvaLio.Enum;
 using EvnoLia.PelvaLio.Util;
 using DevExpress.XtraGrid.Views.Grid;
 using System;

@@ -1,5 +1,3 @@
-using PelvaLio.BoDicLib;
-using EvnoLia.PelvaLio.Base;
 using EvnoLia.PelvaLio.Util;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;

@@ -35,7 +35,6 @@ using DevExpress.Utils.Drawing;
 using System.Threading;
 using DevExpress.XtraEditors.Filtering;
 using DevExpress.Utils.Filtering.Internal;
-using PelvaLio.Roslyn;
 using DevExpress.Images;
 using DevExpress.XtraTreeList.Nodes;
 

@@ -1,6 +1,5 @@
 using EvnoLia.PelvaLio.Componentes;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.Util;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;

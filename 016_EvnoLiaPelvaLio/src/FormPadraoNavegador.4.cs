@@ -9,7 +9,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.PelvaLio.Roslyn;
 using EvnoLia.PelvaLio.Util;
 using Componentes;
 using Componentes.QBE;

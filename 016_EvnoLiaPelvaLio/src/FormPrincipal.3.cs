@@ -1,4 +1,3 @@
-using PelvaLioUtil;
 using EvnoLia.PelvaLio.Componentes;
 using EvnoLia.PelvaLio.Properties;
 using EvnoLia.PelvaLio.Util;

@@ -1,6 +1,4 @@
 using System.Drawing;
-using PelvaLioForms.Controller;
-using PelvaLioForms.Interface;
 using EvnoLia.PelvaLio.Util;
 using CefSharp;
 using CefSharp.WinForms;

@@ -1,6 +1,3 @@
-using EvnoLia.ADO;
-using EvnoLia.ADO.MSSQL;
-using EvnoLia.PelvaLio.Atualizador.Util;
 using EvnoLia.PelvaLio.Componentes;
 using EvnoLia.PelvaLio.Server;
 using EvnoLia.PelvaLio.Util;

@@ -1,16 +1,6 @@
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.PelvaLio.Componentes.AdaptiveMenu;
-using EvnoLia.PelvaLio.CustomControls;
-using EvnoLia.PelvaLio.DTO;
-using EvnoLia.PelvaLio.DTO.Categorias;
-using EvnoLia.PelvaLio.DTO.Consulta;
-using EvnoLia.PelvaLio.DTO.Consulta.Model;
-using EvnoLia.PelvaLio.DTO.Manager;
-using EvnoLia.PelvaLio.DTO.Manager.Model;
-using EvnoLia.PelvaLio.DTO.Manager.Model.Seguranca;
 using EvnoLia.PelvaLio.Properties;
 using EvnoLia.PelvaLio.Util;
-using AtualizadorUtil;
 using CefSharp;
 using CefSharp.WinForms;
 using DevExpress.Skins;
@@ -47,7 +37,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraPdfViewer;
 using DevExpress.XtraSplashScreen;
-using EvnoLia.PelvaLio.Log;
 
 namespace EvnoLia.PelvaLio
 {

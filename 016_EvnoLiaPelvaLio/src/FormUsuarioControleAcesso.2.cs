@@ -19,10 +19,8 @@ namespace EvnoLia.PelvaLio
     using DevExpress.XtraCharts;
 
     using EvnoLia.PelvaLio.Util;
-    using EvnoLia.PelvaLio.Model;
     using Newtonsoft.Json;
     using System.Collections.Generic;
-    using EvnoLia.Interface;
     using DevExpress.XtraGrid.Views.Layout;
     using DevExpress.XtraLayout;
     using DevExpress.XtraLayout.Customization;

@@ -1,10 +1,4 @@
-using EvnoLia.PelvaLio.Comunicacao;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.PelvaLio.Conexao;
-using EvnoLia.PelvaLio.Excecao;
-using EvnoLia.PelvaLio.Formularios;
-using EvnoLia.PelvaLio.Identificacao;
-using EvnoLia.PelvaLio.Menu;
 using EvnoLia.PelvaLio.Util;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
@@ -16,7 +10,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using EvnoLia.PelvaLio.Utilitarios;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraNavBar;
@@ -25,9 +18,7 @@ using DevExpress.XtraTreeList.Nodes;
 using Newtonsoft.Json;
 using DevExpress.XtraVerticalGrid.Rows;
 using NLog;
-using EvnoLia.PelvaLio.Cor;
 using DevExpress.XtraEditors.DXErrorProvider;
-using static EvnoLia.PelvaLio.IdDesktop.FormMensagemEmail;
 
 namespace EvnoLia.PelvaLio
 {

@@ -2,7 +2,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Localization;
 using System;
 using NLog;
-using EvnoLia.PelvaLio.Utils;
 
 namespace EvnoLia.PelvaLio
 {
