@@ -223,6 +223,33 @@ namespace AppServer
             }
         }
 
+        /// <summary>All rows of the named table; an empty table when it does not exist.</summary>
+        public DataTable Tabela(string nome)
+        {
+            var tabela = new DataTable(nome);
+            using (NpgsqlConnection c = Abre())
+                if (Colunas(c, nome).Count > 0)
+                    using (var cmd = new NpgsqlCommand("SELECT * FROM " + Nome(nome), c)) new NpgsqlDataAdapter(cmd).Fill(tabela);
+            return tabela;
+        }
+
+        /// <summary>A parameter's value from table "parametro" (id_parametro, id_empresa, id_usuario, valor): the user's, else the
+        /// company's, else the global one (company 0). Null when it is not set.</summary>
+        public string ValorParametro(string idParametro, long idEmpresa, long idUsuario)
+        {
+            using (NpgsqlConnection c = Abre())
+            {
+                if (Colunas(c, "parametro").Count == 0) return null;
+                using (var cmd = new NpgsqlCommand("SELECT valor FROM parametro WHERE id_parametro = @p AND id_empresa IN (@e, 0) AND id_usuario IN (@u, 0) ORDER BY id_usuario DESC, id_empresa DESC LIMIT 1", c))
+                {
+                    cmd.Parameters.AddWithValue("p", idParametro);
+                    cmd.Parameters.AddWithValue("e", idEmpresa);
+                    cmd.Parameters.AddWithValue("u", idUsuario);
+                    return cmd.ExecuteScalar() as string;
+                }
+            }
+        }
+
         /// <summary>The next value of the named sequence, which is made if missing.</summary>
         public long ObtemSequencia(string nome)
         {

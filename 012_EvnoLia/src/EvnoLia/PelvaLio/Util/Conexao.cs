@@ -15,5 +15,7 @@ namespace EvnoLia.PelvaLio.Util
         public Dictionary<long, Empresa> Empresas { get; set; } = new Dictionary<long, Empresa>();
         public long IdEmpresaPadrao { get; set; }
         public DateTime DataConexao { get; set; }
+        /// <summary>Why the server refused the login; empty when it accepted it.</summary>
+        public string MensagemErro { get; set; } = string.Empty;
     }
 }

@@ -1,0 +1,74 @@
+// Stand-in for the application server (not in the repository): its store, the plain data file Dados.json with the
+// users, the companies and one program per screen. A changed password is written back to the file.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
+using Newtonsoft.Json;
+
+namespace AppServer
+{
+    public class UsuarioDados
+    {
+        public long IdUsuario { get; set; }
+        public string Conta { get; set; }
+        public string Nome { get; set; }
+        public string SenhaSha256 { get; set; }
+        public int TipoUsuario { get; set; }
+        public long IdEmpresaPadrao { get; set; }
+    }
+
+    public class EmpresaDados
+    {
+        public long IdEmpresa { get; set; }
+        public string Codigo { get; set; }
+        public string Nome { get; set; }
+        public string Denominacao { get; set; }
+        public string CNPJ { get; set; }
+        public string CUF { get; set; }
+    }
+
+    /// <summary>A program of the menu: the folder it stands in, the form it opens and the service its data comes through.</summary>
+    public class ProgramaDados
+    {
+        public string IdPrograma { get; set; }
+        public string Menu { get; set; }
+        public string Denominacao { get; set; }
+        public string Formulario { get; set; }
+        public string ServicoRemoto { get; set; }
+    }
+
+    public class Dados
+    {
+        [JsonIgnore] public string Arquivo { get; private set; }
+        public List<UsuarioDados> Usuarios { get; set; } = new List<UsuarioDados>();
+        public List<EmpresaDados> Empresas { get; set; } = new List<EmpresaDados>();
+        public List<ProgramaDados> Programas { get; set; } = new List<ProgramaDados>();
+
+        public static Dados Carrega(string arquivo)
+        {
+            Dados d = JsonConvert.DeserializeObject<Dados>(File.ReadAllText(arquivo, Encoding.UTF8));
+            d.Arquivo = arquivo;
+            return d;
+        }
+
+        public void Grava()
+        {
+            lock (this) File.WriteAllText(Arquivo, JsonConvert.SerializeObject(this, Formatting.Indented), Encoding.UTF8);
+        }
+
+        public static string Hash(string senha)
+        {
+            using (var sha = SHA256.Create())
+                return string.Concat(sha.ComputeHash(Encoding.UTF8.GetBytes(senha ?? string.Empty)).Select(b => b.ToString("x2")));
+        }
+
+        /// <summary>The user of that account (any case) and password, or null.</summary>
+        public UsuarioDados Autentica(string conta, string senha)
+        {
+            return Usuarios.FirstOrDefault(u => string.Equals(u.Conta, conta?.Trim(), StringComparison.OrdinalIgnoreCase) && u.SenhaSha256 == Hash(senha));
+        }
+    }
+}

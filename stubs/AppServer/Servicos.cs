@@ -1,0 +1,292 @@
+// Stand-in for the application server (not in the repository): the services that the client's proxies call, by the
+// names that the proxies write. Users, companies and programs come from Dados.json; rows and parameters from
+// PostgreSQL. Only the calls that the client makes at login, at the menu and on the framework's screens are answered.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using EvnoLia.PelvaLio.Server;
+using EvnoLia.PelvaLio.Util;
+using RemObjects.DataAbstract.Server;
+using RemObjects.SDK.Exceptions;
+using RemObjects.SDK.Server;
+using RemObjects.SDK.Types;
+
+namespace AppServer
+{
+    /// <summary>What every service shares: the store, the database, and the data calls of RemoteDataAdapter.</summary>
+    public class ServicoBase : Service, IDataAbstractService
+    {
+        public ServicoBase(Contexto contexto) { Contexto = contexto; }
+        public Contexto Contexto { get; }
+
+        /// <summary>The user of this session; raises SessionNotFoundException when nobody logged in on it.</summary>
+        protected UsuarioDados UsuarioSessao
+        {
+            get
+            {
+                if (!Session.TryGetValue("IdUsuario", out object id))
+                    throw new SessionNotFoundException("Session " + ClientID + " not found.");
+                return Contexto.Dados.Usuarios.First(u => u.IdUsuario == (long)id);
+            }
+        }
+
+        protected long EmpresaSessao => Session.TryGetValue("IdEmpresa", out object id) ? (long)id : 0;
+
+        public Binary GetData(string[] aTableNameArray, TableRequestInfo[] aTableRequestInfoArray)
+        {
+            var _ = UsuarioSessao;
+            return Contexto.Banco.GetData(aTableNameArray, aTableRequestInfoArray);
+        }
+
+        public Binary UpdateData(Binary aDelta)
+        {
+            var _ = UsuarioSessao;
+            return Contexto.Banco.UpdateData(aDelta);
+        }
+
+        public string GetSchema(string aFilter) => string.Empty;
+
+        protected Conexao MontaConexao(UsuarioDados u)
+        {
+            var c = new Conexao
+            {
+                IdSessao = ClientID,
+                IdEmpresaPadrao = u.IdEmpresaPadrao,
+                DataConexao = DateTime.Now,
+                Usuario = new Usuario { IdUsuario = u.IdUsuario, Conta = u.Conta, Nome = u.Nome, TipoUsuario = (TipoUsuario)u.TipoUsuario, UltimaAlteracaoSenha = DateTime.Today }
+            };
+            if (Session.TryGetValue("Favoritos", out object fav)) c.Usuario.ProgramasFavoritos = (Dictionary<string, Programa>)fav;
+            foreach (EmpresaDados e in Contexto.Dados.Empresas)
+                c.Empresas.Add(e.IdEmpresa, new Empresa { IdEmpresa = e.IdEmpresa, Codigo = e.Codigo, Nome = e.Nome, Denominacao = e.Denominacao, CNPJ = e.CNPJ, CUF = e.CUF });
+            return c;
+        }
+
+        /// <summary>The menu: one folder per "Menu" of the data file, holding its programs in the file's order.</summary>
+        protected ArvoreMenu MontaArvore()
+        {
+            var raiz = new ArvoreMenu { Denominacao = "Menu" };
+            foreach (ProgramaDados p in Contexto.Dados.Programas)
+            {
+                ArvoreMenu pasta = raiz.DicionarioArvoresFilhas.Values.FirstOrDefault(a => a.Denominacao == p.Menu);
+                if (pasta == null)
+                {
+                    long id = raiz.DicionarioArvoresFilhas.Count + 1;
+                    raiz.DicionarioArvoresFilhas.Add(id, pasta = new ArvoreMenu { IdArvoreMenu = id, Denominacao = p.Menu, Ordem = id });
+                }
+                pasta.Programas.Add(Programa(p, pasta.IdArvoreMenu));
+            }
+            return raiz;
+        }
+
+        protected static Programa Programa(ProgramaDados p, long idArvore)
+        {
+            return new Programa(p.IdPrograma, idArvore, string.Empty, p.Denominacao, p.Denominacao, TipoPrograma.Generico, p.Formulario, string.Empty,
+                p.ServicoRemoto, string.Empty, false, p.Menu, string.Empty, DateTime.Today)
+            { FuncionalidadesExtras = new List<FuncionalidadeExtraPrograma>(), Anotacoes = new List<string>() };
+        }
+    }
+
+    public class LoginService : ServicoBase
+    {
+        public LoginService(Contexto contexto) : base(contexto) { }
+
+        public Binary ObtemModulosSistema(long IdModulo)
+        {
+            var r = new RetornoInicializacao { VersaoServer = Contexto.Versao, VersaoPetros = Contexto.Versao };
+            foreach (string modulo in Contexto.Modulos)
+                r.Modulos.Add(new ModuloSistema { IdModulo = r.Modulos.Count + 1, Denominacao = modulo, NomeModuloCliente = modulo });
+            return BinaryUtil.SerializaObjeto(r);
+        }
+
+        public string ObtemVersaoServer() => Contexto.Versao;
+        public string ObtemVersaoPetros() => Contexto.Versao;
+        public string ObtemDominioAdaptiveGO() => string.Empty;
+
+        /// <summary>Checks the account and password against the store; the refusal's reason travels in Conexao.MensagemErro.</summary>
+        public bool AutenticaUsuario(long IdConfiguracao, string conta, string senha, string macAddress, string usuarioWindows, string nomeComputador, DateTime dataTrabalho, string versaoClient, out Binary binConexao, out Binary binArvoreMenu)
+        {
+            binArvoreMenu = null;
+            UsuarioDados u = Contexto.Dados.Autentica(conta, senha);
+            if (u == null)
+            {
+                binConexao = BinaryUtil.SerializaObjeto(new Conexao { MensagemErro = "Usuário ou senha inválidos." });
+                return false;
+            }
+            Session["IdUsuario"] = u.IdUsuario;
+            Session["IdEmpresa"] = u.IdEmpresaPadrao;
+            binConexao = BinaryUtil.SerializaObjeto(MontaConexao(u));
+            binArvoreMenu = BinaryUtil.SerializaObjeto(MontaArvore());
+            return true;
+        }
+
+        /// <summary>Unlocks the screen of the logged user after the password is typed again.</summary>
+        public bool DesbloqueiaSistema(string conta, string senha, string macAddress, string usuarioWindows, string nomeComputador, DateTime dataTrabalho, string versaoClient, out string mensagem, out Binary BinUsuario, out bool UsuarioBloqueado)
+        {
+            UsuarioDados u = Contexto.Dados.Autentica(conta, senha);
+            UsuarioBloqueado = false;
+            if (u == null)
+            {
+                mensagem = "Usuário ou senha inválidos.";
+                BinUsuario = null;
+                return false;
+            }
+            Session["IdUsuario"] = u.IdUsuario;
+            mensagem = string.Empty;
+            BinUsuario = BinaryUtil.SerializaObjeto(MontaConexao(u).Usuario);
+            return true;
+        }
+
+        public bool AlteraSenhaUsuario(string Senha, string NovaSenha, out string MensagemErro)
+        {
+            UsuarioDados u = UsuarioSessao;
+            if (u.SenhaSha256 != Dados.Hash(Senha))
+            {
+                MensagemErro = "A senha atual não confere.";
+                return false;
+            }
+            u.SenhaSha256 = Dados.Hash(NovaSenha);
+            Contexto.Dados.Grava();
+            MensagemErro = string.Empty;
+            return true;
+        }
+
+        public void AdicionaVariavelConexao(string nomeVariavel, Binary binValorVariavel) { Session["Variavel." + nomeVariavel] = binValorVariavel.ToArray(); }
+
+        public bool ValidarJornadaTrabalho(bool ValidarBatidaPonto, out string mensagemErro)
+        {
+            var _ = UsuarioSessao;
+            mensagemErro = string.Empty;
+            return true;
+        }
+
+        public Binary ObtemListaEmpresas() => BinaryUtil.SerializaObjeto(MontaConexao(UsuarioSessao).Empresas.Values.ToList());
+
+        public void FinalizaSessao() { DestroySession(); }
+    }
+
+    public class DicionarioService : ServicoBase
+    {
+        public DicionarioService(Contexto contexto) : base(contexto) { }
+
+        public void TestaSessao() { var _ = UsuarioSessao; }
+        public DateTime ObtemDataHoraServidor() => DateTime.Now;
+        public Binary AtualizaSessaoCliente() => BinaryUtil.SerializaObjeto(MontaConexao(UsuarioSessao));
+        public Binary ObtemArvoreAcessoUsuario(long IdConfiguracao) { var _ = UsuarioSessao; return BinaryUtil.SerializaObjeto(MontaArvore()); }
+        public void MudaEmpresaSessao(long IdEmpresa) { var _ = UsuarioSessao; Session["IdEmpresa"] = IdEmpresa; }
+        public long ObtemSequencia(string nomeSequence) { var _ = UsuarioSessao; return Contexto.Banco.ObtemSequencia(nomeSequence); }
+        public void RegistraAcessoUsuario(string IdPrograma) { var _ = UsuarioSessao; }
+        public bool HabilitaEverywhereInicializacao() => false;
+
+        /// <summary>The licence is never valid on the stand-in.</summary>
+        public void ValidaLicenca(out string dbhost, out string dbuser, out string dbpwd, out string dbname)
+        {
+            throw new Exception(Contexto.LicencaRecusada);
+        }
+
+        public void ObtemStatusAlertaUsuario(out long naoLidos, out long aguardandoResolucao, out Binary binAlertasExibir)
+        {
+            var _ = UsuarioSessao;
+            naoLidos = aguardandoResolucao = 0;
+            binAlertasExibir = BinaryUtil.SerializaObjeto(new List<AlertaUsuario>());
+        }
+
+        private Programa ProgramaDados(string IdPrograma)
+        {
+            var _ = UsuarioSessao;
+            ProgramaDados p = Contexto.Dados.Programas.FirstOrDefault(x => x.IdPrograma == IdPrograma);
+            if (p == null) throw new Exception("[Programa " + IdPrograma + " não encontrado.]");
+            return Programa(p, 0);
+        }
+
+        public void ObterDadosProgramaGenerico(string IdPrograma, string IdEntidade, bool PermiteEditarComentarios, bool obterFuncionalidades, bool obterAnotacoes, bool obterEntidade, out Binary BinPrograma)
+        {
+            BinPrograma = BinaryUtil.SerializaObjeto(ProgramaDados(IdPrograma));
+        }
+
+        public Binary ObterDadosProgramaCadastroComplexo(string IdPrograma, string IdEntidade, bool PermiteEditarComentarios, bool obterFuncionalidades, bool obterAnotacoes, bool obterEntidades, string IdFiltroUtilizado, string IdVisaoUtilizada, bool obterDadosNavegador, Binary binParametro, out DateTime DataHoraServidor, out Binary BinPrograma, out long TotalRegistros)
+        {
+            DataHoraServidor = DateTime.Now;
+            BinPrograma = BinaryUtil.SerializaObjeto(ProgramaDados(IdPrograma));
+            TotalRegistros = 0;
+            return null;
+        }
+
+        public void ObterFiltroVisaoProgramaCadastroComplexo(string idEntidade, out Binary BinFiltros, out Binary BinVisoes, out string IdUltimoFiltroUtilizado, out string IdUltimaVisaoUtilizada)
+        {
+            var _ = UsuarioSessao;
+            BinFiltros = BinaryUtil.SerializaObjeto(new Dictionary<string, FiltroEntidade>());
+            BinVisoes = BinaryUtil.SerializaObjeto(new Dictionary<string, VisaoEntidade>());
+            IdUltimoFiltroUtilizado = IdUltimaVisaoUtilizada = string.Empty;
+        }
+
+        /// <summary>Favourites are kept in the session, as the user's ProgramasFavoritos.</summary>
+        public void AdicionaProgramaFavorito(string IdPrograma, Binary BinPrograma)
+        {
+            var _ = UsuarioSessao;
+            var favoritos = (Dictionary<string, Programa>)Session.GetOrAdd("Favoritos", k => new Dictionary<string, Programa>());
+            favoritos[IdPrograma] = (Programa)BinaryUtil.DeserializaObjeto(BinPrograma);
+        }
+
+        public void RemoveProgramaFavorito(string IdPrograma)
+        {
+            var _ = UsuarioSessao;
+            if (Session.TryGetValue("Favoritos", out object f)) ((Dictionary<string, Programa>)f).Remove(IdPrograma);
+        }
+
+        public string ObtemValorParametroAlfanumerico(string IdParametro, long IdEmpresa) => Contexto.Banco.ValorParametro(IdParametro, IdEmpresa, 0) ?? string.Empty;
+        public string ObtemValorParametroAlfanumericoEmpresaUsuario(string IdParametro, long IdEmpresa, long IdUsuario) => Contexto.Banco.ValorParametro(IdParametro, IdEmpresa, IdUsuario) ?? string.Empty;
+        public long ObtemValorParametroInteiro(string IdParametro, long IdEmpresa) => Convert.ToInt64(Contexto.Banco.ValorParametro(IdParametro, IdEmpresa, 0) ?? "0");
+        public long ObtemValorParametroInteiroEmpresaUsuario(string IdParametro, long IdEmpresa, long IdUsuario) => Convert.ToInt64(Contexto.Banco.ValorParametro(IdParametro, IdEmpresa, IdUsuario) ?? "0");
+        public double ObtemValorParametroDecimal(string IdParametro, long IdEmpresa) => Convert.ToDouble(Contexto.Banco.ValorParametro(IdParametro, IdEmpresa, 0) ?? "0", System.Globalization.CultureInfo.InvariantCulture);
+        public double ObtemValorParametroDecimalEmpresaUsuario(string IdParametro, long IdEmpresa, long IdUsuario) => Convert.ToDouble(Contexto.Banco.ValorParametro(IdParametro, IdEmpresa, IdUsuario) ?? "0", System.Globalization.CultureInfo.InvariantCulture);
+        public DateTime ObtemValorParametroDataHora(string IdParametro, long IdEmpresa) => Convert.ToDateTime(Contexto.Banco.ValorParametro(IdParametro, IdEmpresa, 0) ?? DateTime.MinValue.ToString("s"), System.Globalization.CultureInfo.InvariantCulture);
+        public DateTime ObtemValorParametroDataHoraEmpresaUsuario(string IdParametro, long IdEmpresa, long IdUsuario) => Convert.ToDateTime(Contexto.Banco.ValorParametro(IdParametro, IdEmpresa, IdUsuario) ?? DateTime.MinValue.ToString("s"), System.Globalization.CultureInfo.InvariantCulture);
+
+        /// <summary>A list of values is the table of that name: its first column is the key, its second the title.</summary>
+        public Binary ObtemDadosListaValor(string IDListaValor, long IdEmpresa, string CondicaoAdicional)
+        {
+            var _ = UsuarioSessao;
+            var lista = new ListaValor { IdListaValor = IDListaValor, Tabela = IDListaValor, TituloListaValor = IDListaValor, ListaValorEstatica = Itens(IDListaValor, null) };
+            return BinaryUtil.SerializaObjeto(lista);
+        }
+
+        public Binary ObtemListaValorDinamica(Binary BinParametros, string Filtro)
+        {
+            var _ = UsuarioSessao;
+            var resposta = new Dictionary<string, List<ItemListaValor>>();
+            foreach (ParametrosBuscaListaValor p in (ParametrosBuscaListaValor[])BinaryUtil.DeserializaObjeto(BinParametros))
+                resposta[p.IdListaValor] = Itens(p.IdListaValor, p.IdsChavePrimaria);
+            return BinaryUtil.SerializaObjeto(resposta);
+        }
+
+        private List<ItemListaValor> Itens(string tabela, long[] chaves)
+        {
+            DataTable t = Contexto.Banco.Tabela(tabela);
+            var itens = new List<ItemListaValor>();
+            foreach (DataRow r in t.Rows)
+            {
+                if (chaves != null && chaves.Length > 0 && !chaves.Contains(Convert.ToInt64(r[0]))) continue;
+                itens.Add(new ItemListaValor(r[0], Convert.ToString(r[0]), t.Columns.Count > 1 ? Convert.ToString(r[1]) : Convert.ToString(r[0])));
+            }
+            return itens;
+        }
+    }
+
+    public class ParametrizacaoService : ServicoBase
+    {
+        public ParametrizacaoService(Contexto contexto) : base(contexto) { }
+    }
+
+    /// <summary>The licence service always refuses.</summary>
+    public class LicencaService : Service
+    {
+        private readonly Contexto contexto;
+        public LicencaService(Contexto contexto) { this.contexto = contexto; }
+
+        public void Autenticar(out string dbhost, out string dbuser, out string dbpwd)
+        {
+            throw new Exception(contexto.LicencaRecusada);
+        }
+    }
+}
