@@ -23,7 +23,6 @@ namespace EvnoLia.PelvaLio
         /// One logger shared by every instance of this window; GetCurrentClassLogger names it after
         /// this class, so NLog rules can filter its entries by that name.
         /// </summary>
-        private static Logger logger = LogManager.GetCurrentClassLogger();
         /// <summary>
         /// Signature for reading the tab pages through Control.Invoke when the caller is off the UI
         /// thread.

@@ -140,7 +140,6 @@ namespace EvnoLia.PelvaLio
         private DevExpress.XtraBars.BarCheckItem barCheckItem1;
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpEdit1;
 
-        private static Logger logger = LogManager.GetCurrentClassLogger();
 
         public Programa ProgramaFiltro {get;set;}
         public string IdProgramaFiltro

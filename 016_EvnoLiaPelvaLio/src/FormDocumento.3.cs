@@ -19,7 +19,6 @@ namespace EvnoLia.PelvaLio
 {
     public partial class FormDocumento : FormBase
     {
-        private static Logger logger = LogManager.GetCurrentClassLogger();
 
         private void doUp()
         {

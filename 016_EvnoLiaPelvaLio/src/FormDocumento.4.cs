@@ -7,7 +7,6 @@ using System.Linq;
 
 namespace EvnoLia.PelvaLio {
     public partial class FormDocumento : FormBase {
-        private static Logger logger = LogManager.GetCurrentClassLogger();
         /// <summary>
         /// Adds the tags chosen in the dialog to every qualifying marked document and saves them
         /// all in one call.

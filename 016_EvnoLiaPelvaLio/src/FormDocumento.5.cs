@@ -8,6 +8,5 @@ namespace EvnoLia.PelvaLio
         /// <summary>
         /// Static, so one logger is shared by every FormDocumento instance.
         /// </summary>
-        private static NLog.Logger logger = NLog.LogManager.GetCurrentClassLogger();
     }
 }

@@ -167,7 +167,6 @@ namespace EvnoLia.PelvaLio
 
         private readonly object olock = new object();
 
-        private static Logger logger;
 
         public FormDocumento()
         {

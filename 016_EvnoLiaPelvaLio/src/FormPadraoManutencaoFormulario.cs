@@ -69,15 +69,6 @@ namespace EvnoLia.PelvaLio
 		#endregion
 
 		#region ligacoesDetalhePendentes
-		class ligacaoDetalhe
-		{
-			public GridView gridDestino;
-			public string campoPKDetalhe;
-			public string campoPKDestino;
-			public string nomeTabelaDetalhe;
-			public string[] campoFK;
-			public DataRow dataRowOrigem;
-		}
 
 		Dictionary<string, List<ligacaoDetalhe>> ligacoesDetalhePendentes = new Dictionary<string, List<ligacaoDetalhe>>();
 		#endregion

@@ -49,11 +49,9 @@ namespace EvnoLia.PelvaLio {
         /// These hooks return false to stop a delete or edit before it proceeds. They may be left
         /// unassigned.
         /// </summary>
-        protected delegate bool delValidarAcao();
         protected delValidarAcao PreparaExclusao;
         protected delValidarAcao PreparaEdicao;
         
-        protected delegate Adaptive.Model.Enumeradores.TipoAcao delVerificaTipoAcao();
         protected delVerificaTipoAcao VerificaTipoAcao;
 
         public bool NaoConseguiuAtualizarRegistro = false;

@@ -15,7 +15,6 @@ using DevExpress.XtraEditors.Controls;
 
 using Newtonsoft.Json.Linq;
 using System.Net.Http;
-using System.Reflection.PortableExecutable;
 using DevExpress.XtraCharts.Native;
 using RemObjects.DataAbstract;
 using DevExpress.LookAndFeel;
@@ -52,7 +51,6 @@ namespace EvnoLia.PelvaLio
         /// items onto the UI thread through Invoke.
         /// </summary>
         private delegate void FlashingButton(BarButtonItem b, BarButtonItem b2, string s, long i);
-        private delegate void delAtualizaImgBarSubItem(BarSubItem b, string img);
         private delegate void delAtualizaImgServidor(BarStaticItem b, DevExpress.Utils.Svg.SvgImage img);
     }
 }
