@@ -1,28 +1,22 @@
-using EvnoLia.AdaptiveException;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
-using EvnoLia.PelvaLio.Utils;
 using System.Security.Cryptography;
-using EvnoLia.Utilidades;
 using DevExpress.XtraLayout.Utils;
 using CefSharp.WinForms;
 using CefSharp;
 using EvnoLia;
 using EvnoLia.PelvaLio;
 using Newtonsoft.Json;
-using EvnoLia.BraleDor;
 using System.Collections.Concurrent;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors.Controls;
 
 using Newtonsoft.Json.Linq;
 using System.Net.Http;
-using System.Reflection.PortableExecutable;
 using DevExpress.XtraCharts.Native;
 using RemObjects.DataAbstract;
-using EvnoLia.PelvaLio.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraVerticalGrid;
 using NLog;
@@ -57,7 +51,6 @@ namespace EvnoLia.PelvaLio
         /// items onto the UI thread through Invoke.
         /// </summary>
         private delegate void FlashingButton(BarButtonItem b, BarButtonItem b2, string s, long i);
-        private delegate void delAtualizaImgBarSubItem(BarSubItem b, string img);
         private delegate void delAtualizaImgServidor(BarStaticItem b, DevExpress.Utils.Svg.SvgImage img);
     }
 }
