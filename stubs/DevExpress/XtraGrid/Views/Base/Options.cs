@@ -1,0 +1,59 @@
+// Stand-in for DevExpress: option sets of the column views.
+using DevExpress.Utils;
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused }
+    public enum FindPanelVisibility { Default, Always, Never }
+
+    public partial class ColumnViewOptionsBehavior
+    {
+        public bool Editable { get; set; } = true;
+        public bool ReadOnly { get; set; }
+        public bool AllowIncrementalSearch { get; set; }
+        public bool AutoPopulateColumns { get; set; } = true;
+        public bool FocusLeaveOnTab { get; set; }
+        public EditorShowMode EditorShowMode { get; set; }
+        public DefaultBoolean AllowAddRows { get; set; }
+        public DefaultBoolean AllowDeleteRows { get; set; }
+        public bool ImmediateUpdateRowPosition { get; set; } = true;
+        public bool CacheValuesOnRowUpdating { get; set; }
+        public bool KeepFocusedRowOnUpdate { get; set; } = true;
+    }
+
+    public partial class ColumnViewOptionsSelection
+    {
+        public bool MultiSelect { get; set; }
+        public bool EnableAppearanceFocusedRow { get; set; } = true;
+        public bool EnableAppearanceFocusedCell { get; set; } = true;
+        public bool EnableAppearanceHideSelection { get; set; } = true;
+    }
+
+    public partial class ColumnViewOptionsView
+    {
+        public bool ShowViewCaption { get; set; }
+        public bool ShowFilterPanelMode { get; set; }
+    }
+
+    public partial class ColumnViewOptionsFind
+    {
+        public bool AlwaysVisible { get; set; }
+        public bool ShowCloseButton { get; set; } = true;
+        public bool ShowFindButton { get; set; } = true;
+        public bool ShowClearButton { get; set; } = true;
+        public string FindNullPrompt { get; set; }
+        public FindPanelVisibility Visibility { get; set; }
+        public int FindDelay { get; set; } = 1000;
+        public string FindFilterColumns { get; set; } = "*";
+    }
+
+    public partial class ViewPrintOptionsBase
+    {
+        public bool AutoWidth { get; set; } = true;
+        public bool EnableAppearanceEvenRow { get; set; }
+        public bool EnableAppearanceOddRow { get; set; }
+        public bool PrintHeader { get; set; } = true;
+        public bool PrintFooter { get; set; } = true;
+        public bool UsePrintStyles { get; set; } = true;
+    }
+}
