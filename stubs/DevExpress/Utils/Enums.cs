@@ -10,6 +10,7 @@ namespace DevExpress.Utils
     public enum ToolTipAnchor { Default, Object, Cursor }
     public enum ContextItemVisibility { Auto, Visible, Hidden }
     public enum ContextItemPosition { Default, Near, Center, Far }
+    public enum Locations { Default, Top, Bottom, Left, Right }
     public enum AnchorAlignment { Default, Top, Bottom, Left, Right }
     public enum LinearGradientModeEx { Horizontal, Vertical, ForwardDiagonal, BackwardDiagonal }
 }

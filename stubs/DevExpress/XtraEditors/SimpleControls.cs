@@ -196,7 +196,6 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public enum Locations { Default, Top, Bottom, Left, Right }
     public enum GroupElementLocation { Default, BeforeText, AfterText }
 
     public partial class SplitGroupPanel : Panel

@@ -1,0 +1,265 @@
+// Stand-in for DevExpress: LayoutControl. It places each item's control at the item's place (the group
+// offsets added up), with the item's caption in a label beside or above it; hidden items hide their
+// controls; a tabbed group shows tab buttons and its selected page only.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraLayout.Utils;
+
+namespace DevExpress.XtraLayout
+{
+    public partial class OptionsView
+    {
+        public bool UseDefaultDragAndDropRendering { get; set; } = true;
+        public bool AlwaysScrollActiveControlIntoView { get; set; } = true;
+        public bool HighlightFocusedItem { get; set; }
+        public bool ShareLookAndFeelWithChildren { get; set; } = true;
+        public bool UseParentAutoScaleFactor { get; set; }
+        public bool AllowItemSkinning { get; set; } = true;
+        public bool DrawItemBorders { get; set; }
+        public Color ItemBorderColor { get; set; }
+        public bool EnableIndentsInGroupsWithoutBorders { get; set; }
+    }
+
+    public partial class OptionsCustomizationForm
+    {
+        public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
+        public bool ShowPropertyGrid { get; set; }
+        public bool ShowLayoutTreeView { get; set; } = true;
+        public bool EnableUndoManager { get; set; } = true;
+    }
+
+    public partial class OptionsFocus
+    {
+        public bool EnableAutoTabOrder { get; set; } = true;
+        public bool MoveFocusRightToLeft { get; set; }
+    }
+
+    public partial class LayoutControl : ContainerControl, ISupportInitialize
+    {
+        private LayoutControlGroup root;
+        private readonly Dictionary<BaseLayoutItem, Control> captions = new Dictionary<BaseLayoutItem, Control>();
+        private int updating;
+        private bool layingOut;
+
+        public LayoutControl()
+        {
+            AutoScroll = true;
+            Root = new LayoutControlGroup { Name = "Root", GroupBordersVisible = false, TextVisible = false };
+        }
+
+        public LayoutControlGroup Root
+        {
+            get { return root; }
+            set
+            {
+                if (root != null)
+                    root.RootOwner = null;
+                root = value;
+                if (root != null)
+                    root.RootOwner = this;
+                PerformItemLayout();
+            }
+        }
+
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+        public OptionsView OptionsView { get; } = new OptionsView();
+        public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
+        public OptionsFocus OptionsFocus { get; } = new OptionsFocus();
+        public bool AllowCustomization { get; set; }
+        public bool AllowCustomizationMenu { get; set; } = true;
+        public List<BaseLayoutItem> HiddenItems { get; } = new List<BaseLayoutItem>();
+
+        /// <summary>Every item under Root.</summary>
+        public List<BaseLayoutItem> Items
+        {
+            get
+            {
+                var list = new List<BaseLayoutItem>();
+                if (root != null)
+                    Collect(root, list);
+                return list;
+            }
+        }
+
+        public LayoutControlItem GetItemByControl(Control control)
+        {
+            foreach (var item in Items)
+                if (item is LayoutControlItem lci && lci.Control == control)
+                    return lci;
+            return null;
+        }
+
+        public void BeginInit() => updating++;
+
+        public void EndInit()
+        {
+            if (updating > 0)
+                updating--;
+            PerformItemLayout();
+        }
+
+        public void BeginUpdate() => updating++;
+
+        public void EndUpdate() => EndInit();
+
+        public void BestFit() => PerformItemLayout();
+
+        public void ShowCustomizationForm() { }
+        public void HideCustomizationForm() { }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            PerformItemLayout();
+        }
+
+        /// <summary>Places the controls and captions of all items.</summary>
+        internal void PerformItemLayout()
+        {
+            if (updating > 0 || layingOut || root == null)
+                return;
+            layingOut = true;
+            SuspendLayout();
+            try
+            {
+                Point scroll = AutoScrollPosition;
+                LayoutGroup(root, new Point(scroll.X, scroll.Y), true);
+            }
+            finally
+            {
+                ResumeLayout();
+                layingOut = false;
+            }
+        }
+
+        internal void ForgetItem(BaseLayoutItem item)
+        {
+            if (captions.TryGetValue(item, out var label))
+            {
+                captions.Remove(item);
+                label.Dispose();
+            }
+            if (item is LayoutGroup g)
+                foreach (var child in g.Items)
+                    ForgetItem(child);
+        }
+
+        private void LayoutGroup(LayoutGroup group, Point origin, bool shown)
+        {
+            Point client = new Point(origin.X + group.ClientOffset.X, origin.Y + group.ClientOffset.Y);
+            bool groupShown = shown && group.Visible && group.Expanded;
+            if (group.Parent != null)
+                ShowCaption(group, groupShown && group.GroupBordersVisible && group.TextVisible, new Rectangle(origin.X + group.Padding.Left, origin.Y, group.Size.Width, 20), true);
+            if (group is TabbedControlGroup tabbed)
+            {
+                LayoutTabHeaders(tabbed, origin, groupShown);
+                client = new Point(origin.X, origin.Y + 24);
+                for (int i = 0; i < tabbed.Items.Count; i++)
+                {
+                    BaseLayoutItem page = tabbed.Items[i];
+                    if (page is LayoutGroup pageGroup)
+                        LayoutGroup(pageGroup, new Point(client.X + page.Location.X, client.Y + page.Location.Y), groupShown && i == tabbed.SelectedTabPageIndex);
+                }
+                return;
+            }
+            foreach (BaseLayoutItem item in group.Items)
+            {
+                Point at = new Point(client.X + item.Location.X, client.Y + item.Location.Y);
+                if (item is LayoutGroup child)
+                    LayoutGroup(child, at, groupShown);
+                else if (item is LayoutControlItem lci)
+                    LayoutControlItem(lci, at, groupShown && item.Visible);
+                else if (item is SimpleLabelItem)
+                    ShowCaption(item, groupShown && item.Visible, new Rectangle(at, item.Size), false);
+            }
+        }
+
+        private void LayoutControlItem(LayoutControlItem item, Point at, bool shown)
+        {
+            Rectangle area = new Rectangle(at.X + item.Padding.Left, at.Y + item.Padding.Top, Math.Max(0, item.Size.Width - item.Padding.Width), Math.Max(0, item.Size.Height - item.Padding.Height));
+            bool hasCaption = item.TextVisible && !string.IsNullOrEmpty(item.Text);
+            if (hasCaption)
+            {
+                Font font = item.AppearanceItemCaption.Options.UseFont ? item.AppearanceItemCaption.Font : Font;
+                Size measured = TextRenderer.MeasureText(item.Text, font);
+                if (item.TextLocation == Locations.Top)
+                {
+                    int h = item.TextSize.Height > 0 ? item.TextSize.Height : measured.Height;
+                    ShowCaption(item, shown, new Rectangle(area.X, area.Y, area.Width, h), false);
+                    area = new Rectangle(area.X, area.Y + h + 2, area.Width, Math.Max(0, area.Height - h - 2));
+                }
+                else
+                {
+                    int w = (item.TextSize.Width > 0 ? item.TextSize.Width : measured.Width) + item.TextToControlDistance;
+                    ShowCaption(item, shown, new Rectangle(area.X, area.Y, w, Math.Max(measured.Height, Math.Min(area.Height, 22))), false);
+                    area = new Rectangle(area.X + w, area.Y, Math.Max(0, area.Width - w), area.Height);
+                }
+            }
+            else
+                ShowCaption(item, false, Rectangle.Empty, false);
+            Control control = item.Control;
+            if (control == null)
+                return;
+            if (control.Parent != this)
+                Controls.Add(control);
+            control.Bounds = area;
+            control.Visible = shown && item.ContentVisible;
+        }
+
+        private void ShowCaption(BaseLayoutItem item, bool shown, Rectangle bounds, bool bold)
+        {
+            if (!captions.TryGetValue(item, out var label))
+            {
+                if (!shown)
+                    return;
+                label = new Label { AutoSize = false, TextAlign = ContentAlignment.MiddleLeft, BackColor = Color.Transparent };
+                captions[item] = label;
+                Controls.Add(label);
+            }
+            label.Text = item.Text;
+            item.AppearanceItemCaption.ApplyTo(label);
+            if (bold)
+                label.Font = new Font(label.Font, FontStyle.Bold);
+            label.Bounds = bounds;
+            label.Visible = shown;
+        }
+
+        private void LayoutTabHeaders(TabbedControlGroup tabbed, Point origin, bool shown)
+        {
+            if (!captions.TryGetValue(tabbed, out var strip))
+            {
+                strip = new FlowLayoutPanel { WrapContents = false, Height = 24 };
+                captions[tabbed] = strip;
+                Controls.Add(strip);
+            }
+            strip.Controls.Clear();
+            for (int i = 0; i < tabbed.Items.Count; i++)
+            {
+                BaseLayoutItem page = tabbed.Items[i];
+                if (!page.Visible)
+                    continue;
+                int index = i;
+                var button = new RadioButton { Appearance = System.Windows.Forms.Appearance.Button, Text = page.Text, AutoSize = true, Checked = i == tabbed.SelectedTabPageIndex, Margin = new System.Windows.Forms.Padding(0) };
+                button.Click += (s, e) => tabbed.SelectedTabPageIndex = index;
+                strip.Controls.Add(button);
+            }
+            strip.Bounds = new Rectangle(origin.X, origin.Y, tabbed.Size.Width, 24);
+            strip.Visible = shown;
+        }
+
+        private static void Collect(LayoutGroup group, List<BaseLayoutItem> list)
+        {
+            foreach (var item in group.Items)
+            {
+                list.Add(item);
+                if (item is LayoutGroup g)
+                    Collect(g, list);
+            }
+        }
+    }
+}
