@@ -9,22 +9,13 @@ using System.Data;
 
 
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.PelvaLio.Core.Dados;
-using EvnoLia.PelvaLio.Core;
-using AdaptiveReport.Correios;
 using AdaptiveReport.Persistencia;
-using AdaptiveReport.FonteDeDados;
-using Adaptive.AdaptiveReport.Persistencia;
+using Talsaria.AdaptiveReport.Persistencia;
 
 using ICSharpCode.SharpZipLib.Zip;
 
 
-using DevExpress.LookAndFeel;
-using EvnoLia.PelvaLio.Requester;
-using EvnoLia.PelvaLio.Bean;
-using EvnoLia.PelvaLio.Dados;
 
-using DevExpress.XtraVerticalGrid.Rows;
 using Devart.Data.PostgreSql;
 using System.Threading.Tasks;
 using System.Threading;
@@ -36,7 +27,7 @@ using NLog;
 
 #endregion
 
-namespace Adaptive.AdaptiveReport
+namespace Talsaria.AdaptiveReport
 {
     public sealed class AdaptiveReportHelper
     {
@@ -369,7 +360,7 @@ namespace Adaptive.AdaptiveReport
                         .Join(Persist.DataSet.relatorio_pacote, p => p.id_pacote, rp => rp.id_pacote, (p, rp) => new { p, rp })
                         .Join(Persist.DataSet.relatorio, a => a.rp.id_relatorio, r => r.id_relatorio, (a, r) => new { a, r })
                         .Where(a => a.a.p.id_pacote == idPacote)
-                        .Where(a => a.r.situacao == (int) SituacaoRelatorio.Inconsistente)
+                        .Where(a => a.r.situacao == (long)PelvaLioEnumerator.ListSituacaoReport.Inconsistente)
                         .Select(a => a.r).OrderBy(r => r.titulo)).ToList();
 
                 foreach (var r in relatoriosInconsistentesNoPacote)
@@ -512,7 +503,7 @@ namespace Adaptive.AdaptiveReport
             foreach (var relatorioPacote in relatoriosNoPacote)
             {
                 var relatorio = Persist.DataSet.relatorio.Where(r => r.id_relatorio == relatorioPacote.id_relatorio).First();
-                if (relatorio.situacao != (int)SituacaoRelatorio.Pronto)
+                if (relatorio.situacao != (long)PelvaLioEnumerator.ListSituacaoReport.Liberado)
                 {
                     if (relatoriosNaoLiberados == string.Empty)
                     {

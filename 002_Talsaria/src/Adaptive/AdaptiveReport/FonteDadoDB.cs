@@ -3,12 +3,12 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
-using Adaptive.AdaptiveReport.Persistencia;
+using Talsaria.AdaptiveReport.Persistencia;
 using NLog;
 using RemObjects.DataAbstract.Server;
 using ReportDataSet = AdaptiveReport.Persistencia.ReportDataSet;
 
-namespace Adaptive.AdaptiveReport
+namespace Talsaria.AdaptiveReport
 {
     /// <summary>
     /// Classe com Rotinas de Banco de Dados

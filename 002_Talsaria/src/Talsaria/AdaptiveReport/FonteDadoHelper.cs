@@ -6,7 +6,7 @@ namespace Talsaria.AdaptiveReport
     using global::AdaptiveReport.Persistencia;
     using System.Linq;
     using System.Data;
-    using AdaptiveReport.Persistencia.Persist;
+    using AdaptiveReport.Persistencia;
     using RemObjects.DataAbstract;
     using RemObjects.DataAbstract.Server;
     using RemObjects.SDK;
@@ -18,7 +18,6 @@ namespace Talsaria.AdaptiveReport
     using System.Security.Cryptography;
     using EvnoLia.PelvaLio.Util;
     using DataTable = System.Data.DataTable;
-    using DataSet = Talsaria.AdaptiveReport.Persistencia.Persist.DataSet;
     using System.Security.AccessControl;
     using EvnoLia.PelvaLio.Server;
     using System.Windows.Forms;
@@ -312,7 +311,7 @@ namespace Talsaria.AdaptiveReport
 
             string database = string.Empty;
             if (!visao.Isid_fonte_dadoNull())
-                database = DataSet.fonte_dado.Where<ReportDataSet.fonte_dadoRow>((ReportDataSet.fonte_dadoRow fd) => fd.id_fonte_dado == visao.id_fonte_dado).First().nome;
+                database = Persist.DataSet.fonte_dado.Where<ReportDataSet.fonte_dadoRow>((ReportDataSet.fonte_dadoRow fd) => fd.id_fonte_dado == visao.id_fonte_dado).First().nome;
 
             string sql = SubstituiParametrosPorValor(File.ReadAllText(AdaptiveReportHelper.ObtemPathComando(visao.id_visao)), listaParametro, listaValorParametros);
 
@@ -377,7 +376,7 @@ namespace Talsaria.AdaptiveReport
         public static int ObtemEmpresa()
         {
             ReportDataSet.parametroRow parametroTMP = null;
-            parametroTMP = DataSet.parametro.Where<ReportDataSet.parametroRow>((ReportDataSet.parametroRow p) => p.nome == "__ID_EMPRESA").FirstOrDefault();
+            parametroTMP = Persist.DataSet.parametro.Where<ReportDataSet.parametroRow>((ReportDataSet.parametroRow p) => p.nome == "__ID_EMPRESA").FirstOrDefault();
 
             if (parametroTMP != null)
                 return Convert.ToInt32(parametroTMP.valor_padrao);
@@ -388,7 +387,7 @@ namespace Talsaria.AdaptiveReport
         public static string ObtemNomeEmpresa()
         {
             ReportDataSet.parametroRow parametroTMP = null;
-            parametroTMP = DataSet.parametro.Where<ReportDataSet.parametroRow>((ReportDataSet.parametroRow p) => p.nome == "__NOME_EMPRESA").FirstOrDefault();
+            parametroTMP = Persist.DataSet.parametro.Where<ReportDataSet.parametroRow>((ReportDataSet.parametroRow p) => p.nome == "__NOME_EMPRESA").FirstOrDefault();
 
             if (parametroTMP != null)
                 return parametroTMP.valor_padrao;
@@ -401,7 +400,7 @@ namespace Talsaria.AdaptiveReport
             IList<ItemListaValor> itensListaValor = new List<ItemListaValor>();
             if (listaValor.tipo_lista == 3L)
             {
-                foreach (ReportDataSet.opcao_lista_valorRow opcao in DataSet.opcao_lista_valor.Where<ReportDataSet.opcao_lista_valorRow>((ReportDataSet.opcao_lista_valorRow olv) => olv.id_lista_valor == listaValor.id_lista_valor).ToList())
+                foreach (ReportDataSet.opcao_lista_valorRow opcao in Persist.DataSet.opcao_lista_valor.Where<ReportDataSet.opcao_lista_valorRow>((ReportDataSet.opcao_lista_valorRow olv) => olv.id_lista_valor == listaValor.id_lista_valor).ToList())
                     itensListaValor.Add(new ItemListaValor(opcao.id_opcao, opcao.titulo));
             }
             else
@@ -456,7 +455,7 @@ namespace Talsaria.AdaptiveReport
                 }
                 sql = sql + " ORDER BY " + listaValor.campo_titulo;
 
-                List<ReportDataSet.parametroRow> variaveisGlobais = DataSet.parametro.Where<ReportDataSet.parametroRow>((ReportDataSet.parametroRow p) => p.variavel_global).OrderBy(p => p.nome).ToList();
+                List<ReportDataSet.parametroRow> variaveisGlobais = Persist.DataSet.parametro.Where<ReportDataSet.parametroRow>((ReportDataSet.parametroRow p) => p.variavel_global).OrderBy(p => p.nome).ToList();
 
                 IDictionary<string, ReportDataSet.parametroRow> tempParametro = new Dictionary<string, ReportDataSet.parametroRow>();
                 IDictionary<string, object> tempValorParametro = new Dictionary<string, object>();
@@ -469,7 +468,7 @@ namespace Talsaria.AdaptiveReport
 
                 string database = string.Empty;
                 if (!listaValor.Isid_fonte_dadoNull())
-                    database = DataSet.fonte_dado.Where<ReportDataSet.fonte_dadoRow>((ReportDataSet.fonte_dadoRow fd) => fd.id_fonte_dado == listaValor.id_fonte_dado).First().nome;
+                    database = Persist.DataSet.fonte_dado.Where<ReportDataSet.fonte_dadoRow>((ReportDataSet.fonte_dadoRow fd) => fd.id_fonte_dado == listaValor.id_fonte_dado).First().nome;
 
                 bool conexaoDB = false;
                 string msgErro = string.Empty;
@@ -530,7 +529,7 @@ namespace Talsaria.AdaptiveReport
 
         public static void ConfiguraListaFonteDado(string database = "")
         {
-            foreach (ReportDataSet.fonte_dadoRow fd in DataSet.fonte_dado)
+            foreach (ReportDataSet.fonte_dadoRow fd in Persist.DataSet.fonte_dado)
                 RegistraConexao(fd.nome, !database.Equals("") ? fd.url.Replace("retaguarda_db", database) : fd.url, fd.padrao);
         }
 
