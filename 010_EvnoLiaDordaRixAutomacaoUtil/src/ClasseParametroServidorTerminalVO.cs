@@ -1,5 +1,5 @@
 using System;
-using TalsaRia.PelvaLio.Util;
+using EvnoLia.PelvaLio.Util;
 
 namespace EvnoLia.AdaptiveERP.Automacao.Util
 {
