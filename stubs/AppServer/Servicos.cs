@@ -243,6 +243,13 @@ namespace AppServer
         public DateTime ObtemValorParametroDataHora(string IdParametro, long IdEmpresa) => Convert.ToDateTime(Contexto.Banco.ValorParametro(IdParametro, IdEmpresa, 0) ?? DateTime.MinValue.ToString("s"), System.Globalization.CultureInfo.InvariantCulture);
         public DateTime ObtemValorParametroDataHoraEmpresaUsuario(string IdParametro, long IdEmpresa, long IdUsuario) => Convert.ToDateTime(Contexto.Banco.ValorParametro(IdParametro, IdEmpresa, IdUsuario) ?? DateTime.MinValue.ToString("s"), System.Globalization.CultureInfo.InvariantCulture);
 
+        /// <summary>The navigator's rows: table SQLResult with the rows of the program's entity table (its IdEntidade) that meet the condition.</summary>
+        public Binary ObtemDadosNavegador(string IdPrograma, string IdFiltroEntidade, string Condicao, Binary BinParametros)
+        {
+            Programa p = ProgramaDados(IdPrograma);
+            return Contexto.Banco.Navegador(p.IdEntidade, Condicao);
+        }
+
         /// <summary>A list of values is the table of that name: its first column is the key, its second the title.</summary>
         public Binary ObtemDadosListaValor(string IDListaValor, long IdEmpresa, string CondicaoAdicional)
         {

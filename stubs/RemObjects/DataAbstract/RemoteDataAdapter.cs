@@ -38,9 +38,34 @@ namespace RemObjects.DataAbstract
         public string IncomingSchemaParameter { get; set; }
     }
 
+    public enum StreamerInitialization { ReadFromBeginning }
+
     public abstract class DataStreamer
     {
+        private DataSet lido;
+
         public Encoding DefaultStringEncoding { get; set; } = Encoding.UTF8;
+
+        /// <summary>Opens a block of data for reading with ReadDataTable.</summary>
+        public void InitializeStreamer(Binary data, StreamerInitialization initialization) { lido = ReadDataSet(data); }
+
+        /// <summary>Reads the named table of the opened block into the given one: its columns, its rows, or both.</summary>
+        public void ReadDataTable(string name, DataTable table, bool applySchema, bool applyData)
+        {
+            DataTable from = lido?.Tables[name] ?? throw new ArgumentException("The data holds no table " + name + ".");
+            if (applySchema)
+                foreach (DataColumn c in from.Columns)
+                    if (!table.Columns.Contains(c.ColumnName)) table.Columns.Add(c.ColumnName, c.DataType);
+            if (applyData)
+                foreach (DataRow r in from.Rows)
+                {
+                    DataRow row = table.NewRow();
+                    foreach (DataColumn c in table.Columns)
+                        if (from.Columns.Contains(c.ColumnName)) row[c] = r[c.ColumnName];
+                    table.Rows.Add(row);
+                }
+            table.AcceptChanges();
+        }
 
         /// <summary>Writes the tables with their schema; as a delta, the rows keep their state and original values.</summary>
         public abstract Binary WriteDataSet(DataSet data, bool delta);
