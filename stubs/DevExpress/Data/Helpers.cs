@@ -1,0 +1,7 @@
+// Stand-in for DevExpress: DevExpress.Data.Helpers.
+namespace DevExpress.Data.Helpers
+{
+    public partial class DataHelper
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for DevExpress: DevExpress.XtraBars.Navigation.ViewInfo.
+namespace DevExpress.XtraBars.Navigation.ViewInfo
+{
+    public partial class AccordionElementBaseViewInfo
+    {
+    }
+}

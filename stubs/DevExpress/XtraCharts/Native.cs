@@ -1,0 +1,7 @@
+// Stand-in for DevExpress: DevExpress.XtraCharts.Native.
+namespace DevExpress.XtraCharts.Native
+{
+    public partial class ChartDebug
+    {
+    }
+}

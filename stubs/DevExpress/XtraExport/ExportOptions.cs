@@ -1,0 +1,7 @@
+// Stand-in for DevExpress: DevExpress.XtraExport.
+namespace DevExpress.XtraExport
+{
+    public partial class ExportOptions
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for DevExpress: DevExpress.XtraPdfViewer.
+namespace DevExpress.XtraPdfViewer
+{
+    public partial class PdfViewer : System.Windows.Forms.Control
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for DevExpress: DevExpress.XtraPrinting.
+namespace DevExpress.XtraPrinting
+{
+    public partial class PrintingSystem : System.ComponentModel.Component
+    {
+    }
+}
