@@ -147,6 +147,12 @@ namespace DevExpress.XtraEditors
             input.Focus();
         }
 
+        protected override void OnEditValueChanged()
+        {
+            Properties.DoUpdateSelectedItems(EditValue);
+            base.OnEditValueChanged();
+        }
+
         protected override void UpdateDisplayText()
         {
             panel.SuspendLayout();

@@ -19,6 +19,9 @@ namespace DevExpress.XtraEditors.Repository
 
         protected override BaseEdit CreateEditorCore() => new TokenEdit();
 
+        /// <summary>Called when an editor of this item gets a new value, before it shows the value's tokens.</summary>
+        protected internal virtual void DoUpdateSelectedItems(object editValue) { }
+
         protected internal void RaiseValidateToken(object sender, TokenEditValidateTokenEventArgs e) => ValidateToken?.Invoke(sender, e);
         protected internal void RaiseCustomDrawTokenBackground(object sender, TokenEditCustomDrawTokenBackgroundEventArgs e) => CustomDrawTokenBackground?.Invoke(sender, e);
     }
