@@ -67,7 +67,7 @@ namespace AppServer
                 Banco = banco,
                 Versao = PelvaLioHelper.GetExeVersion()
             };
-            using (IpSuperTcpServerChannel servidor = CriaServidor(contexto, config.Porta, null))
+            using (IpSuperTcpServerChannel servidor = CriaServidor(contexto, config.Porta, AdaptiveLicense.GetFactoredKey(config.ChaveSeguranca)))
             {
                 servidor.Open();
                 Console.WriteLine("AppServer: 127.0.0.1:" + servidor.Port + ", versão " + contexto.Versao + ". Enter encerra.");
