@@ -14,7 +14,7 @@ using Stimulsoft.Report.Dictionary;
 
 namespace Stimulsoft.Report
 {
-    public class StiReport : IDisposable
+    public partial class StiReport : IDisposable
     {
         public string ReportFile { get; set; } = string.Empty;
         public string ReportName { get; set; } = "Report";

@@ -13,7 +13,7 @@ namespace DevExpress.LookAndFeel
 
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
 
-        public string SkinName => skinName;
+        public string SkinName { get => skinName; set => SetSkinStyle(value); }
         public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
         public bool UseDefaultLookAndFeel { get; set; } = true;
         public bool UseWindowsXPTheme { get; set; }

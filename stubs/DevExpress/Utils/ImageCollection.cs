@@ -8,7 +8,7 @@ namespace DevExpress.Utils
 {
     public partial class ImageCollection : Component, ISupportInitialize
     {
-        private readonly List<Image> images = new List<Image>();
+        private readonly ImageCollectionImages images = new ImageCollectionImages();
 
         public ImageCollection()
         {
@@ -21,7 +21,7 @@ namespace DevExpress.Utils
 
         public Size ImageSize { get; set; } = new Size(16, 16);
         public ImageCollectionStreamer ImageStream { get; set; }
-        public IList<Image> Images => images;
+        public ImageCollectionImages Images => images;
         public int Count => images.Count;
         public Image this[int index] => index >= 0 && index < images.Count ? images[index] : null;
 

@@ -91,7 +91,7 @@ namespace DevExpress.XtraBars
         public bool CausesValidation { get; set; }
         public bool ShowItemShortcut { get; set; }
         public BarItemLinkAlignment Alignment { get; set; }
-        public BarItemBorderStyle Border { get; set; }
+        public DevExpress.XtraEditors.Controls.BorderStyles Border { get; set; }
         public Image Glyph { get => ImageOptions.Image; set { ImageOptions.Image = value; Changed(); } }
         public Image LargeGlyph { get => ImageOptions.LargeImage; set => ImageOptions.LargeImage = value; }
         public int ImageIndex { get => ImageOptions.ImageIndex; set => ImageOptions.ImageIndex = value; }
@@ -155,7 +155,8 @@ namespace DevExpress.XtraBars
         }
 
         public BarButtonStyle ButtonStyle { get; set; }
-        public PopupMenu DropDownControl { get; set; }
+        /// <summary>A PopupMenu or a PopupControlContainer.</summary>
+        public object DropDownControl { get; set; }
         public bool ActAsDropDown { get; set; }
         public bool DropDownEnabled { get; set; } = true;
         public bool AllowAllUp { get; set; }
@@ -235,7 +236,7 @@ namespace DevExpress.XtraBars
 
     public partial class BarHeaderItem : BarItem
     {
-        public int MultiColumn { get; set; }
+        public DefaultBoolean MultiColumn { get; set; }
     }
 
     public partial class BarLinkContainerItem : BarItem

@@ -50,17 +50,23 @@ namespace DevExpress.XtraBars
                 dd.DropDownItems.Add(new ToolStripMenuItem("..."));
                 ts = dd;
             }
-            else if (item is BarButtonItem button && button.DropDownControl != null && button.ButtonStyle == BarButtonStyle.DropDown)
+            else if (item is BarButtonItem button && button.DropDownControl is PopupMenu menu && button.ButtonStyle == BarButtonStyle.DropDown)
             {
                 var split = new ToolStripSplitButton();
                 split.DropDownOpening += (s, e) =>
                 {
                     split.DropDownItems.Clear();
-                    Build(split.DropDownItems, button.DropDownControl.AllLinks(), true);
+                    Build(split.DropDownItems, menu.AllLinks(), true);
                 };
                 split.DropDownItems.Add(new ToolStripMenuItem("..."));
                 split.ButtonClick += (s, e) => item.PerformClick(link);
                 ts = split;
+            }
+            else if (item is BarButtonItem containerButton && containerButton.DropDownControl is PopupControlContainer container)
+            {
+                var drop = new ToolStripButton();
+                drop.Click += (s, e) => { item.PerformClick(link); container.ShowPopup(Cursor.Position); };
+                ts = drop;
             }
             else if (item is BarStaticItem || item is BarHeaderItem)
                 ts = inMenu ? (ToolStripItem)new ToolStripMenuItem { Enabled = false } : new ToolStripLabel();

@@ -397,11 +397,16 @@ namespace DevExpress.XtraBars
         public bool ShowSizeGrip { get; set; }
         public bool CloseOnOuterMouseClick { get; set; } = true;
 
+        public event CancelEventHandler BeforePopup;
         public event EventHandler Popup;
         public event EventHandler CloseUp;
 
         public void ShowPopup(Point screenPoint)
         {
+            var before = new CancelEventArgs();
+            BeforePopup?.Invoke(this, before);
+            if (before.Cancel)
+                return;
             var host = new ToolStripDropDown();
             Visible = true;
             host.Items.Add(new ToolStripControlHost(this) { AutoSize = false, Size = Size });

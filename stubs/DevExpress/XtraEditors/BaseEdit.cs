@@ -162,6 +162,7 @@ namespace DevExpress.XtraEditors
         {
             base.OnKeyDown(e);
             properties.RaiseKeyDown(this, e);
+            MoveNextOnEnter(e);
         }
 
         protected override void OnKeyUp(KeyEventArgs e)

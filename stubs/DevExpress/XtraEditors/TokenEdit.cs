@@ -128,6 +128,7 @@ namespace DevExpress.XtraEditors
 
         public void ShowPopup()
         {
+            if (ShowCustomDropDown()) return;
             var menu = new ContextMenuStrip();
             var chosen = Values();
             foreach (var token in Properties.Tokens)

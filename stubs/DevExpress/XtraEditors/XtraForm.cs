@@ -66,7 +66,7 @@ namespace DevExpress.XtraEditors
         public string Caption { get; set; }
         public DialogResult[] Buttons { get; set; }
         public int DefaultButtonIndex { get; set; }
-        public int AutoCloseOptions { get; set; }
+        public AutoCloseOptions AutoCloseOptions { get; } = new AutoCloseOptions();
         public bool AllowHtmlText { get; set; }
     }
 
@@ -101,15 +101,7 @@ namespace DevExpress.XtraEditors
         public static DialogResult Show(UserLookAndFeel lookAndFeel, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(text, caption, buttons, icon);
         public static DialogResult Show(UserLookAndFeel lookAndFeel, IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(owner, text, caption, buttons, icon);
 
-        public static DialogResult Show(XtraMessageBoxArgs args)
-        {
-            MessageBoxButtons buttons = MessageBoxButtons.OK;
-            if (args.Buttons != null && args.Buttons.Length == 2)
-                buttons = Array.IndexOf(args.Buttons, DialogResult.Yes) >= 0 ? MessageBoxButtons.YesNo : MessageBoxButtons.OKCancel;
-            else if (args.Buttons != null && args.Buttons.Length == 3)
-                buttons = Array.IndexOf(args.Buttons, DialogResult.Yes) >= 0 ? MessageBoxButtons.YesNoCancel : MessageBoxButtons.AbortRetryIgnore;
-            return args.Owner != null ? MessageBox.Show(args.Owner, args.Text, args.Caption, buttons) : MessageBox.Show(args.Text, args.Caption, buttons);
-        }
+        public static DialogResult Show(XtraMessageBoxArgs args) => ShowMessageForm(args);
     }
 
     public static partial class WindowsFormsSettings

@@ -231,7 +231,7 @@ namespace DevExpress.XtraGrid
 
     public partial class ControlNavigator
     {
-        public ControlNavigatorButtons Buttons { get; } = new ControlNavigatorButtons();
+        public ControlNavigatorButtons Buttons { get; }
         public bool Visible { get; set; }
         public event XtraEditors.NavigatorButtonClickEventHandler ButtonClick;
     }

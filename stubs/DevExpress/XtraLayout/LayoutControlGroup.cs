@@ -119,7 +119,7 @@ namespace DevExpress.XtraLayout
         public void EndUpdate() => Relayout();
     }
 
-    public partial class LayoutGroupItems : System.Collections.ObjectModel.Collection<BaseLayoutItem>
+    public partial class LayoutGroupItems : DevExpress.XtraLayout.Utils.LayoutGroupItemCollection
     {
         private readonly LayoutGroup owner;
 

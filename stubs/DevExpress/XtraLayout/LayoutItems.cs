@@ -157,7 +157,7 @@ namespace DevExpress.XtraLayout
         }
 
         public bool ContentVisible { get; set; } = true;
-        public HorzAlignment ControlAlignment { get; set; }
+        public ContentAlignment ControlAlignment { get; set; }
         public Size ControlMaxSize { get; set; }
         public Size ControlMinSize { get; set; }
         public bool TrimClientAreaToControl { get; set; } = true;

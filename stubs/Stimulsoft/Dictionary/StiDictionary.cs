@@ -10,7 +10,7 @@ namespace Stimulsoft.Report.Dictionary
         public StiVariablesCollection Variables { get; } = new StiVariablesCollection();
     }
 
-    public class StiVariable
+    public partial class StiVariable
     {
         public string Category { get; set; }
         public string Name { get; set; }

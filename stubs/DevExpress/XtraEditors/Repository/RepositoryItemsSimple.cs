@@ -90,7 +90,7 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public partial class RepositoryItemTimeEdit : RepositoryItemTextEdit
+    public partial class RepositoryItemTimeEdit : RepositoryItemButtonEdit
     {
         public RepositoryItemTimeEdit()
         {

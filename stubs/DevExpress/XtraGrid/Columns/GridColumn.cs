@@ -150,8 +150,6 @@ namespace DevExpress.XtraGrid.Columns
         public override string ToString() => GetCaption();
     }
 
-    public enum ColumnSortMode { Default, Value, DisplayText, Custom }
-
     public partial class GridColumnImageOptions
     {
         public System.Drawing.Image Image { get; set; }
@@ -249,4 +247,9 @@ namespace DevExpress.XtraGrid.Columns
             view?.OnColumnsChanged();
         }
     }
+}
+
+namespace DevExpress.XtraGrid
+{
+    public enum ColumnSortMode { Default, Value, DisplayText, Custom }
 }

@@ -11,7 +11,7 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         private int updating;
 
-        public GridControl GridControl { get; internal set; }
+        public GridControl GridControl { get; set; }
         public string Name { get; set; } = string.Empty;
         public string ViewCaption { get; set; }
         public object Tag { get; set; }

@@ -52,7 +52,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public int RowHandle { get; private set; }
         public GridColumn Column { get; private set; }
-        public object Value { get; private set; }
+        public object Value { get; set; }
     }
 
     public partial class RowObjectEventArgs : EventArgs
