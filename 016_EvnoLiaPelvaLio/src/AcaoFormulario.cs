@@ -27,6 +27,9 @@ namespace EvnoLia.PelvaLio
         Adicionar = 0,
         Editar = 1,
         VisualizarDetalhes = 2,
+        Incluir = Adicionar,
+        Inserir = Adicionar,
+        Visualizar = VisualizarDetalhes,
     }
 
     public delegate void delKeyDownHandler(Keys k);

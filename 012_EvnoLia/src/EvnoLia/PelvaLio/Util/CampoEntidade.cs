@@ -25,6 +25,10 @@ namespace EvnoLia.PelvaLio.Util
         public bool HabilitaInclusao { get; set; } = true;
         public bool ExibeNavegador { get; set; } = true;
         public bool ValidaRetroatividadeExclusao { get; set; }
+        public bool ValidaRetroatividadeInclusao { get; set; }
+        public bool ValidaRetroatividadeEdicao { get; set; }
+        public decimal ValorMinimo { get; set; }
+        public decimal ValorMaximo { get; set; }
         public string IdListaValor { get; set; } = string.Empty;
         public string IdListaEdicao { get; set; } = string.Empty;
         public bool CampoDetalhe { get; set; }

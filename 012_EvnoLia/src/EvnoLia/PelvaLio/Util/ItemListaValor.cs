@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 
 namespace EvnoLia.PelvaLio.Util
 {
@@ -45,6 +47,24 @@ namespace EvnoLia.PelvaLio.Util
         public string Titulo9 { get; set; } = string.Empty;
         public string Titulo10 { get; set; } = string.Empty;
         public bool Marcado { get; set; }
+
+        /// <summary>The codes that a typed text is matched against: each non-empty code, trimmed.</summary>
+        public List<string> CodigosPesquisaveis
+        {
+            get
+            {
+                return new[] { Codigo, Codigo2, Codigo3, Codigo4, Codigo5, Codigo6, Codigo7, Codigo8, Codigo9, Codigo10 }
+                    .Where(c => !string.IsNullOrWhiteSpace(c)).Select(c => c.Trim()).ToList();
+            }
+        }
+
+        /// <summary>True when a code or a title contains <paramref name="texto"/>, case aside.</summary>
+        public bool ContemText(string texto)
+        {
+            string t = (texto ?? string.Empty).Trim().ToUpperInvariant();
+            return new[] { Codigo, Codigo2, Codigo3, Codigo4, Codigo5, Codigo6, Codigo7, Codigo8, Codigo9, Codigo10, Titulo, Titulo2, Titulo3, Titulo4, Titulo5, Titulo6, Titulo7, Titulo8, Titulo9, Titulo10 }
+                .Any(c => c != null && c.ToUpperInvariant().Contains(t));
+        }
 
         /// <summary>The key of an item in the client's cache of dynamic lists.</summary>
         public static string GetKey(string idListaValor, long id)

@@ -22,8 +22,8 @@ namespace EvnoLia.PelvaLio.Util
         public bool FiltraEmpresa { get; set; }
         public string[] CodigoArray { get; set; } = new string[0];
         public string[] TituloArray { get; set; } = new string[0];
-        public string[] LabelCodigoArray { get; set; } = new string[0];
-        public string[] LabelTituloArray { get; set; } = new string[0];
+        public string[] LabelsCodigoArray { get; set; } = new string[0];
+        public string[] LabelsTitulosArray { get; set; } = new string[0];
         public List<ItemListaValor> ListaValorEstatica { get; set; } = new List<ItemListaValor>();
         public DateTime DataInclusao { get; set; }
         public DateTime DataAlteracao { get; set; }
@@ -56,25 +56,25 @@ namespace EvnoLia.PelvaLio.Util
         public string Titulo8 { get { return coluna(TituloArray, 7); } }
         public string Titulo9 { get { return coluna(TituloArray, 8); } }
         public string Titulo10 { get { return coluna(TituloArray, 9); } }
-        public string LabelCodigo { get { return coluna(LabelCodigoArray, 0); } }
-        public string LabelCodigo2 { get { return coluna(LabelCodigoArray, 1); } }
-        public string LabelCodigo3 { get { return coluna(LabelCodigoArray, 2); } }
-        public string LabelCodigo4 { get { return coluna(LabelCodigoArray, 3); } }
-        public string LabelCodigo5 { get { return coluna(LabelCodigoArray, 4); } }
-        public string LabelCodigo6 { get { return coluna(LabelCodigoArray, 5); } }
-        public string LabelCodigo7 { get { return coluna(LabelCodigoArray, 6); } }
-        public string LabelCodigo8 { get { return coluna(LabelCodigoArray, 7); } }
-        public string LabelCodigo9 { get { return coluna(LabelCodigoArray, 8); } }
-        public string LabelCodigo10 { get { return coluna(LabelCodigoArray, 9); } }
-        public string LabelTitulo { get { return coluna(LabelTituloArray, 0); } }
-        public string LabelTitulo2 { get { return coluna(LabelTituloArray, 1); } }
-        public string LabelTitulo3 { get { return coluna(LabelTituloArray, 2); } }
-        public string LabelTitulo4 { get { return coluna(LabelTituloArray, 3); } }
-        public string LabelTitulo5 { get { return coluna(LabelTituloArray, 4); } }
-        public string LabelTitulo6 { get { return coluna(LabelTituloArray, 5); } }
-        public string LabelTitulo7 { get { return coluna(LabelTituloArray, 6); } }
-        public string LabelTitulo8 { get { return coluna(LabelTituloArray, 7); } }
-        public string LabelTitulo9 { get { return coluna(LabelTituloArray, 8); } }
-        public string LabelTitulo10 { get { return coluna(LabelTituloArray, 9); } }
+        public string LabelCodigo { get { return coluna(LabelsCodigoArray, 0); } }
+        public string LabelCodigo2 { get { return coluna(LabelsCodigoArray, 1); } }
+        public string LabelCodigo3 { get { return coluna(LabelsCodigoArray, 2); } }
+        public string LabelCodigo4 { get { return coluna(LabelsCodigoArray, 3); } }
+        public string LabelCodigo5 { get { return coluna(LabelsCodigoArray, 4); } }
+        public string LabelCodigo6 { get { return coluna(LabelsCodigoArray, 5); } }
+        public string LabelCodigo7 { get { return coluna(LabelsCodigoArray, 6); } }
+        public string LabelCodigo8 { get { return coluna(LabelsCodigoArray, 7); } }
+        public string LabelCodigo9 { get { return coluna(LabelsCodigoArray, 8); } }
+        public string LabelCodigo10 { get { return coluna(LabelsCodigoArray, 9); } }
+        public string LabelTitulo { get { return coluna(LabelsTitulosArray, 0); } }
+        public string LabelTitulo2 { get { return coluna(LabelsTitulosArray, 1); } }
+        public string LabelTitulo3 { get { return coluna(LabelsTitulosArray, 2); } }
+        public string LabelTitulo4 { get { return coluna(LabelsTitulosArray, 3); } }
+        public string LabelTitulo5 { get { return coluna(LabelsTitulosArray, 4); } }
+        public string LabelTitulo6 { get { return coluna(LabelsTitulosArray, 5); } }
+        public string LabelTitulo7 { get { return coluna(LabelsTitulosArray, 6); } }
+        public string LabelTitulo8 { get { return coluna(LabelsTitulosArray, 7); } }
+        public string LabelTitulo9 { get { return coluna(LabelsTitulosArray, 8); } }
+        public string LabelTitulo10 { get { return coluna(LabelsTitulosArray, 9); } }
     }
 }

@@ -13,7 +13,9 @@ namespace EvnoLia.PelvaLio.Util
         public long IdUsuario { get; set; }
         public bool Customizado { get; set; }
         public bool CriadaPorAdmin { get; set; }
-        public List<string> Campos { get; set; } = new List<string>();
+        public Dictionary<string, CampoVisao> Campos { get; set; } = new Dictionary<string, CampoVisao>();
+        /// <summary>Set when the user changes the columns; the navigator then offers to save the view.</summary>
+        public bool VisaoAlterada { get; set; }
         public byte[] Layout { get; set; }
 
         public override string ToString()

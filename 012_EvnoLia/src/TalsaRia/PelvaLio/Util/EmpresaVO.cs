@@ -86,6 +86,12 @@ namespace EvnoLia.PelvaLio.Util
             set { classeParametro = value; }
         }
 
+        public string GUIDEmpresa { get; set; } = string.Empty;
+        public List<IEEmpresa> InscricaoEstadual { get; set; } = new List<IEEmpresa>();
+        public List<RegimeTributarioEmpresa> RegimeTributario { get; set; } = new List<RegimeTributarioEmpresa>();
+        /// <summary>The company's logo image file.</summary>
+        public byte[] Logotipo { get; set; }
+
         /// <summary>
         /// A null code or name concatenates as empty, so a company with only Nome set prints as
         /// "-Nome".

@@ -50,12 +50,20 @@ namespace EvnoLia.PelvaLio.Util
             get { return sisDataAlteracao; }
             set { sisDataAlteracao = value; }
         }
-        private List<EmpresaVO> empresas;
-        public List<EmpresaVO> Empresas
+        private List<EmpresaGrupoVO> empresas;
+        public List<EmpresaGrupoVO> Empresas
         {
             get { return empresas; }
             set { empresas = value; }
         }
+        /// <summary>The companies that can still join the group.</summary>
+        public List<EmpresaGrupoVO> EmpresasLista { get; set; } = new List<EmpresaGrupoVO>();
+        /// <summary>"S" for the main group.</summary>
+        public string Principal { get; set; } = "N";
+        public string UsuarioInclusao { get { return SisUsuarioInclusao; } set { SisUsuarioInclusao = value; } }
+        public DateTime DataInclusao { get { return SisDataInclusao; } set { SisDataInclusao = value; } }
+        public string UsuarioAlteracao { get { return SisUsuarioAlteracao; } set { SisUsuarioAlteracao = value; } }
+        public DateTime? DataAlteracao { get { return SisDataAlteracao; } set { SisDataAlteracao = value; } }
         /// <summary>
         /// Returns null when Denominacao is unset, which list controls may show as blank.
         /// </summary>

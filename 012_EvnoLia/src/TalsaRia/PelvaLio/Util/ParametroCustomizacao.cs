@@ -168,6 +168,10 @@ namespace EvnoLia.PelvaLio.Util
             set { excluir = value; }
         }
         
+        /// <summary>Set when the screen changes the value; only changed values are saved.</summary>
+        public bool Alterado { get; set; }
+        public byte[] ValorBinario { get; set; }
+
         /// <summary>
         /// The casts return whichever field matches the target type and ignore TipoValor; a null
         /// argument throws NullReferenceException.
