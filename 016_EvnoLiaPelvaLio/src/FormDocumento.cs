@@ -422,7 +422,7 @@ namespace EvnoLia.PelvaLio
                 // null value as it is.
                 if (tipoUsuario != default(TipoUsuario) && string.IsNullOrEmpty(addstringtags))
                 {
-                    addstringtags = string.Join(',', Sessao.ObterTagsUsuario().Keys.ToArray());
+                    addstringtags = string.Join(",", Sessao.ObterTagsUsuario().Keys.ToArray());
                 }
 
                 logger.Debug("DicionarioService.ObtemDocumentos");

@@ -41,7 +41,7 @@ namespace EvnoLia.PelvaLio
         private bool VerificaDataRetroativaExclusao()
         {
             logger.Trace(string.Empty);
-            Util.EntidadeDadosRetorno resultadoEntidade = Sessao.ObtemDadosEntidade(IdEmpresa(), Programa.IdEntidade);
+            Util.Entidade resultadoEntidade = Sessao.ObtemDadosEntidade(IdEmpresa(), Programa.IdEntidade);
             Dictionary<string, CampoEntidade> campos = resultadoEntidade.Campos;
             logger.Debug($"DicionarioService.ObtemValorParametroInteiro");
             // The limit is read per company on each call, so a parameter change applies to the

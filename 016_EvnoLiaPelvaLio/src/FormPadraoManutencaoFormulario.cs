@@ -293,7 +293,7 @@ namespace EvnoLia.PelvaLio
 
 			Entidade entidade = Sessao.ObtemDadosEntidade(Sessao.ConexaoUsuario.IdEmpresaPadrao, Programa.IdEntidade);
 
-			ProgramaCampo programaCampoPai = entidade.Campos[campoDetalheControles[(e.Column.View as GridView).Name]];
+			CampoEntidade programaCampoPai = entidade.Campos[campoDetalheControles[(e.Column.View as GridView).Name]];
 
 			Entidade entidadeDetalhe = Sessao.ObtemDadosEntidade(Sessao.ConexaoUsuario.IdEmpresaPadrao, programaCampoPai.IdEntidadeDetalhe);
 			if (listaCampoEntidadeObjeto.ContainsKey(e.Column.Name))

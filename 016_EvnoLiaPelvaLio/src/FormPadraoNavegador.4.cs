@@ -194,7 +194,7 @@ namespace EvnoLia.PelvaLio {
                             // the display refreshed; for example { "3", "7" } becomes "3,7".
                             if (p.TipoParametro == EvnoLia.PelvaLio.Util.TipoParametro.ListaMultiplaEscolha)
                             {
-                                (item.Control as PelvaLioCheckComboEdit).EditValue = string.Join(',', listaValorParametro[p.IdParametroFiltro] as string[]);
+                                (item.Control as PelvaLioCheckComboEdit).EditValue = string.Join(",", listaValorParametro[p.IdParametroFiltro] as string[]);
                                 (item.Control as PelvaLioCheckComboEdit).RefreshEditValue();
                             }
                             else
@@ -300,7 +300,7 @@ namespace EvnoLia.PelvaLio {
                                     if (condicaoCampo.StringIdsLV != null && condicaoCampo.StringIdsLV.Count > 0)
                                     {
                                         // Setar itens na primeira carga
-                                        check.CheckedComboEdit.EditValue = string.Join(',', condicaoCampo.StringIdsLV);
+                                        check.CheckedComboEdit.EditValue = string.Join(",", condicaoCampo.StringIdsLV);
                                         check.CheckedComboEdit.RefreshEditValue();
                                     }
                                 }
@@ -373,7 +373,7 @@ namespace EvnoLia.PelvaLio {
                                         if (condicaoCampo.IdsLV != null && condicaoCampo.IdsLV.Count > 0)
                                         {
                                             // Setar itens na primeira carga
-                                            check.CheckedComboEdit.EditValue = string.Join(',', condicaoCampo.IdsLV);
+                                            check.CheckedComboEdit.EditValue = string.Join(",", condicaoCampo.IdsLV);
                                             check.CheckedComboEdit.RefreshEditValue();
                                         }
                                     }

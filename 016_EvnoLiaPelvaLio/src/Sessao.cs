@@ -14,6 +14,8 @@ using System.Threading;
 using System.Windows.Forms;
 
 using EvnoLia.PelvaLio.Server;
+using EvnoLia.PelvaLio.BLL;
+using EvnoLia.PelvaLio.Common;
 using EvnoLia.PelvaLio.Util;
 
 using PelvaLio;
@@ -2212,7 +2214,7 @@ public static Form FormPrincipal {
                                                                                                      p.PermissaoVerAnexos == TipoPermissaoPrograma._Permitido)
                                                                                         .Select(p => p.TagsPermitidas).ToArray();
 
-                string[] tagsPermitidas = String.Join(',', tags).Split(',').Distinct().ToArray();
+                string[] tagsPermitidas = String.Join(",", tags).Split(',').Distinct().ToArray();
 
                 return Tags.Keys.Where(t => tagsPermitidas.Contains(t))
                                 .Select(t => new { key = t, tag = Tags[t] })

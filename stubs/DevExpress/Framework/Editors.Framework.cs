@@ -21,7 +21,7 @@ namespace DevExpress.XtraEditors
     public partial class BaseButton
     {
         public IStyleController StyleController { get; set; }
-        public bool ShowFocusRectangle { get; set; } = true;
+        public DefaultBoolean ShowFocusRectangle { get; set; }
     }
 
     public partial class LabelControl

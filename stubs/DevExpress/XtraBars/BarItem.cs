@@ -89,7 +89,7 @@ namespace DevExpress.XtraBars
         public string ShortcutKeyDisplayString { get; set; }
         public int Width { get; set; }
         public bool CausesValidation { get; set; }
-        public bool ShowItemShortcut { get; set; }
+        public DefaultBoolean ShowItemShortcut { get; set; }
         public BarItemLinkAlignment Alignment { get; set; }
         public DevExpress.XtraEditors.Controls.BorderStyles Border { get; set; }
         public Image Glyph { get => ImageOptions.Image; set { ImageOptions.Image = value; Changed(); } }

@@ -25,7 +25,7 @@ namespace DevExpress.XtraEditors
         public FormIconOptions IconOptions { get; } = new FormIconOptions();
         public FormShowMode ShowMode { get; set; }
         public FormBorderEffect FormBorderEffect { get; set; }
-        public bool AllowFormGlass { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowFormGlass { get; set; }
         public bool AllowMdiBar { get; set; }
         public bool ShowMdiChildCaptionInParentTitle { get; set; }
         public DefaultBoolean AllowFormSkin { get; set; }

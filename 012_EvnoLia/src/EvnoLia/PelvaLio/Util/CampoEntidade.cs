@@ -35,7 +35,7 @@ namespace EvnoLia.PelvaLio.Util
         public string IdEntidadeDetalhe { get; set; } = string.Empty;
         public Entidade EntidadeDetalhe { get; set; }
         public string IdEntidadeVinculada { get; set; } = string.Empty;
-        public long MascaraVisibilidadePerfil { get; set; } = long.MaxValue;
+        public int MascaraVisibilidadePerfil { get; set; } = int.MaxValue;
         public TipoTratamentoCase TipoTratamentoCase { get; set; }
         public TipoTratamentoEspaco TipoTratamentoEspaco { get; set; }
 

@@ -51,7 +51,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public GridMultiSelectMode MultiSelectMode { get; set; }
         public bool UseIndicatorForSelection { get; set; } = true;
-        public bool ShowCheckBoxSelectorInColumnHeader { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowCheckBoxSelectorInColumnHeader { get; set; }
         public string CheckBoxSelectorField { get; set; }
         public int CheckBoxSelectorColumnWidth { get; set; }
         public bool InvertSelection { get; set; }
