@@ -59,6 +59,15 @@ namespace DevExpress.XtraBars
         }
     }
 
+    public partial class PopupControlContainer
+    {
+        public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle
+        {
+            get => base.BorderStyle == System.Windows.Forms.BorderStyle.None ? DevExpress.XtraEditors.Controls.BorderStyles.NoBorder : DevExpress.XtraEditors.Controls.BorderStyles.Simple;
+            set => base.BorderStyle = value == DevExpress.XtraEditors.Controls.BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
+        }
+    }
+
     public partial class BarAndDockingController
     {
         public BarAndDockingControllerPropertiesDocking PropertiesDocking { get; } = new BarAndDockingControllerPropertiesDocking();

@@ -53,6 +53,15 @@ namespace DevExpress.XtraEditors
             set => Properties.ReadOnly = value;
         }
 
+        /// <summary>Raises EditValueChanged for a value that the editor's code set itself.</summary>
+        protected void RaiseEditValueChanged() => OnEditValueChanged();
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            Properties.RaiseMouseDown(this, e);
+        }
+
         private void MoveNextOnEnter(KeyEventArgs e)
         {
             if (EnterMoveNextControl && e.KeyCode == Keys.Enter && !e.Handled)
@@ -61,6 +70,12 @@ namespace DevExpress.XtraEditors
                 e.Handled = true;
             }
         }
+    }
+
+    public partial class XtraForm
+    {
+        /// <summary>False for a window that the user may not close (its closing is cancelled by the form's own code).</summary>
+        public bool CloseBox { get; set; } = true;
     }
 
     public partial class XtraScrollableControl
@@ -175,6 +190,12 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.XtraEditors.Repository
 {
+    public partial class RepositoryItem
+    {
+        public event MouseEventHandler MouseDown;
+        protected internal void RaiseMouseDown(object sender, MouseEventArgs e) => MouseDown?.Invoke(sender, e);
+    }
+
     public partial class RepositoryItemTextEdit
     {
         public TextEditAdvancedModeOptions AdvancedModeOptions { get; } = new TextEditAdvancedModeOptions();
