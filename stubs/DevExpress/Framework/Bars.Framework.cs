@@ -267,12 +267,10 @@ namespace DevExpress.XtraGrid
     {
         public ControlNavigator() { Buttons = new ControlNavigatorButtons(this); }
         public Padding Margin { get; set; }
-        public NavigatorButtonsTextLocation TextLocation { get; set; }
+        public XtraEditors.NavigatorButtonsTextLocation TextLocation { get; set; }
         public string TextStringFormat { get; set; }
         internal void RaiseButtonClick(XtraEditors.NavigatorButtonClickEventArgs e) => ButtonClick?.Invoke(this, e);
     }
-
-    public enum NavigatorButtonsTextLocation { None, Begin, Center, End }
 
     public partial class ControlNavigatorButtons
     {
@@ -312,6 +310,8 @@ namespace DevExpress.XtraGrid
 
 namespace DevExpress.XtraEditors
 {
+    public enum NavigatorButtonsTextLocation { None, Begin, Center, End }
+
     public partial class NavigatorButtonClickEventArgs
     {
         public NavigatorButtonClickEventArgs(XtraGrid.NavigatorButton button) : this(button.ButtonType) { Button = button; }
