@@ -13,7 +13,7 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Hosting;
 using NLog;
 using RemObjects.SDK.Exceptions;
-using SharpCompress.Archive;
+using SharpCompress.Archives;
 using static EvnoLia.PelvaLio.Util.ETL;
 using static EvnoLia.PelvaLio.Util.HistoricoSincronizador;
 
@@ -154,7 +154,7 @@ namespace SincronizadorETL
                             string caminhoUltimaEntrada = PastaCliente;
 
                             if (!etlSincronizador.CaminhoEntrada.StartsWith(@"\"))
-                                caminhoUltimaEntrada += "\\";
+                                caminhoUltimaEntrada += Path.DirectorySeparatorChar;
 
                             caminhoUltimaEntrada += etlSincronizador.CaminhoEntrada.Replace("..", "").Replace("/", "");
 
@@ -226,7 +226,7 @@ namespace SincronizadorETL
                                         string caminhoEntradaProcessados = PastaCliente;
 
                                         if (!etlSincronizador.CaminhoEntradaProcessados.StartsWith(@"\"))
-                                            caminhoEntradaProcessados += "\\";
+                                            caminhoEntradaProcessados += Path.DirectorySeparatorChar;
 
                                         caminhoEntradaProcessados += etlSincronizador.CaminhoEntradaProcessados.Replace("..", "").Replace("/", "");
 
@@ -290,7 +290,7 @@ namespace SincronizadorETL
                                 string caminho = PastaCliente;
 
                                 if (!etlSincronizador.CaminhoSaida.StartsWith(@"\"))
-                                    caminho += "\\";
+                                    caminho += Path.DirectorySeparatorChar;
 
                                 caminho += etlSincronizador.CaminhoSaida.Replace("..", "").Replace("/", "");
 

@@ -68,6 +68,7 @@ namespace AppServer
                 Versao = PelvaLioHelper.GetExeVersion()
             };
             using (IpSuperTcpServerChannel servidor = CriaServidor(contexto, config.Porta, null))
+            using (ConsultaIpPublico ipPublico = ConsultaIpPublico.Abre(ConsultaIpPublico.PortaPadrao))
             {
                 servidor.Open();
                 Console.WriteLine("AppServer: 127.0.0.1:" + servidor.Port + ", versão " + contexto.Versao + ". Enter encerra.");

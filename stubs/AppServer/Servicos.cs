@@ -165,7 +165,7 @@ namespace AppServer
         public void FinalizaSessao() { DestroySession(); }
     }
 
-    public class DicionarioService : ServicoBase
+    public partial class DicionarioService : ServicoBase
     {
         public DicionarioService(Contexto contexto) : base(contexto) { }
 

@@ -1,1 +1,0 @@
-namespace SincronizadorETL { internal static class Placeholder { private static void Main() { } } }

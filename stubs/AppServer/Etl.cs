@@ -1,0 +1,151 @@
+// Stand-in for the application server (not in the repository): the calls of the SincronizadorETL service (part 009).
+// Synchronizers, ETLs and their schedules come from the plain data file DadosEtl.json; each file that a synchronizer
+// sends is recorded there as a run in Historicos, and the synchronizer's last import and last cycle are kept up to
+// date. The stand-in runs no ETL script: what an import writes to the database is the real server's.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using EvnoLia.PelvaLio.Util;
+using Newtonsoft.Json;
+using RemObjects.SDK.Exceptions;
+using RemObjects.SDK.Types;
+
+namespace AppServer
+{
+    public class DadosEtl
+    {
+        private static DadosEtl atual;
+
+        [JsonIgnore] public string Arquivo { get; private set; }
+        public List<Sincronizador> Sincronizadores { get; set; } = new List<Sincronizador>();
+        public List<ETL> ETLs { get; set; } = new List<ETL>();
+        public List<ETLSincronizador> ETLSincronizadores { get; set; } = new List<ETLSincronizador>();
+        public List<HistoricoSincronizador> Historicos { get; set; } = new List<HistoricoSincronizador>();
+
+        /// <summary>The store the services use: DadosEtl.json beside the program unless another was set.</summary>
+        public static DadosEtl Atual
+        {
+            get { return atual ?? (atual = Carrega(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DadosEtl.json"))); }
+            set { atual = value; }
+        }
+
+        public static DadosEtl Carrega(string arquivo)
+        {
+            DadosEtl d = JsonConvert.DeserializeObject<DadosEtl>(File.ReadAllText(arquivo, Encoding.UTF8));
+            d.Arquivo = arquivo;
+            return d;
+        }
+
+        public void Grava()
+        {
+            File.WriteAllText(Arquivo, JsonConvert.SerializeObject(this, Formatting.Indented), Encoding.UTF8);
+        }
+
+        public Sincronizador Sincronizador(string idSincronizador)
+        {
+            return Sincronizadores.FirstOrDefault(s => s.IdSincronizador.ToString() == idSincronizador);
+        }
+    }
+
+    public partial class DicionarioService
+    {
+        private DadosEtl Etl => DadosEtl.Atual;
+
+        /// <summary>A synchronizer opens its session by its signature; a logged user may call too.</summary>
+        private void VerificaSessaoEtl()
+        {
+            if (!Session.ContainsKey("IdSincronizador"))
+            {
+                var _ = UsuarioSessao;
+            }
+        }
+
+        public Binary ObtemDadosSincronizadorPorAssinatura(string Assinatura)
+        {
+            lock (Etl)
+            {
+                Sincronizador s = Etl.Sincronizadores.FirstOrDefault(x => x.Assinatura == Assinatura);
+                if (s == null)
+                    throw new Exception("Sincronizador com a assinatura [" + Assinatura + "] não cadastrado.");
+                Session["IdSincronizador"] = s.IdSincronizador;
+                return BinaryUtil.SerializaObjeto(s);
+            }
+        }
+
+        public Binary ObtemDadosEtlSincronizador(string IdSincronizador)
+        {
+            VerificaSessaoEtl();
+            lock (Etl)
+                return BinaryUtil.SerializaObjeto(Etl.ETLSincronizadores.Where(e => e.IdSincronizador.ToString() == IdSincronizador).ToList());
+        }
+
+        public Binary ObtemDadosETLPorIdETL(string IdEtl)
+        {
+            VerificaSessaoEtl();
+            lock (Etl)
+                return BinaryUtil.SerializaObjeto(Etl.ETLs.Where(e => e.Id == IdEtl).ToList());
+        }
+
+        /// <summary>Receives one file (its name and lines) for the ETL; a synchronizer's file is recorded as a run of its schedule.</summary>
+        public void SincronizaArquivos(string IdSincronizador, string IdEtlSincronizador, string IdEtl, Binary ListaArquivos)
+        {
+            VerificaSessaoEtl();
+            var arquivo = (KeyValuePair<string, List<string>>)BinaryUtil.DeserializaObjeto(ListaArquivos);
+            lock (Etl)
+            {
+                ETL etl = Etl.ETLs.FirstOrDefault(e => e.Id == IdEtl);
+                if (etl == null || etl.Tipo != ETL.TipoETL.Importacao)
+                    throw new Exception("ETL de importação [" + IdEtl + "] não encontrada.");
+
+                string mensagem = "ETL [" + etl.Titulo + "] importada: arquivo [" + arquivo.Key + "], " + arquivo.Value.Count + " linha(s).";
+                Console.WriteLine("AppServer: " + mensagem);
+                if (string.IsNullOrEmpty(IdEtlSincronizador))
+                    return;
+
+                Etl.Historicos.Add(new HistoricoSincronizador
+                {
+                    IdHistoricoSincronizador = Guid.NewGuid(),
+                    IdEtlSincronizador = new Guid(IdEtlSincronizador),
+                    Data = DateTime.Now,
+                    NomeArquivo = arquivo.Key,
+                    Resultado = HistoricoSincronizador.ResultadoEnum.SUCESSO,
+                    Mensagem = mensagem
+                });
+                Sincronizador s = Etl.Sincronizador(IdSincronizador);
+                if (s != null) s.UltimaImportacao = DateTime.Now;
+                Etl.Grava();
+            }
+        }
+
+        public void GravaHistoricoSincronizador(string IdSincronizador, Binary historico, long tipoEtl)
+        {
+            VerificaSessaoEtl();
+            var h = (HistoricoSincronizador)BinaryUtil.DeserializaObjeto(historico);
+            lock (Etl)
+            {
+                Etl.Historicos.Add(h);
+                Sincronizador s = Etl.Sincronizador(IdSincronizador);
+                if (s != null && h.Resultado == HistoricoSincronizador.ResultadoEnum.SUCESSO)
+                {
+                    if (tipoEtl == (long)ETL.TipoETL.Exportacao) s.UltimaExportacao = h.Data;
+                    else s.UltimaImportacao = h.Data;
+                }
+                Etl.Grava();
+            }
+        }
+
+        public void GravaUltimoCicloSincronizador(string IdSincronizador)
+        {
+            VerificaSessaoEtl();
+            lock (Etl)
+            {
+                Sincronizador s = Etl.Sincronizador(IdSincronizador);
+                if (s == null) return;
+                s.UltimoCicloSincronizador = DateTime.Now;
+                Etl.Grava();
+            }
+        }
+    }
+}
