@@ -1,0 +1,160 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using AppServer;
+using RemObjects.SDK.Server;
+using Xunit;
+
+namespace EvnoLia.Tests.SincronizadorETL
+{
+    /// <summary>
+    /// SincronizadorETL.exe (part 009) run under Mono from a copy of its folder, next to the application-server stand-in
+    /// and the public-IP stand-in started in-process on free 127.0.0.1 ports. It runs in a pseudo-terminal, so that
+    /// Ctrl+C reaches it as it does from a console.
+    /// </summary>
+    public class SincronizadorETLTests : IDisposable
+    {
+        private static readonly string pastaPrograma = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory,
+            "..", "..", "..", "..", "..", "build", "SincronizadorETL", "bin", Path.GetFileName(Path.GetDirectoryName(AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar))), "net48"));
+
+        private readonly string pasta = Path.Combine(Path.GetTempPath(), "sincronizador-" + Guid.NewGuid().ToString("N"));
+        private readonly string arquivoDados = Path.GetTempFileName();
+        private readonly IpSuperTcpServerChannel servidor;
+        private readonly ConsultaIpPublico ipPublico;
+
+        public SincronizadorETLTests()
+        {
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DadosEtl.json"), arquivoDados, true);
+            DadosEtl.Atual = DadosEtl.Carrega(arquivoDados);
+            servidor = Program.CriaServidor(new Contexto(), 0, null);
+            servidor.Open();
+            ipPublico = ConsultaIpPublico.Abre(0);
+
+            Directory.CreateDirectory(pasta);
+            foreach (string arquivo in Directory.GetFiles(pastaPrograma))
+                File.Copy(arquivo, Path.Combine(pasta, Path.GetFileName(arquivo)));
+            string config = Path.Combine(pasta, "SincronizadorETL.exe.config");
+            File.WriteAllText(config, File.ReadAllText(config).Replace("127.0.0.1:8098", "127.0.0.1:" + ipPublico.Porta));
+            Directory.CreateDirectory(Path.Combine(pasta, "entrada"));
+            Directory.CreateDirectory(Path.Combine(pasta, "processados"));
+            File.WriteAllLines(Path.Combine(pasta, "entrada", "vendas.txt"), new[] { "data;item;quantidade;valor", "2026-12-14;ETANOL;25,500;104,29" });
+        }
+
+        public void Dispose()
+        {
+            ipPublico.Dispose();
+            servidor.Close();
+            File.Delete(arquivoDados);
+            Directory.Delete(pasta, true);
+        }
+
+        private void EscreveIni(string servidorConexao)
+        {
+            File.WriteAllText(Path.Combine(pasta, "Adaptive.ini"), "[SincronizadorETL]\n" + (servidorConexao == null ? string.Empty : "Servidor = " + servidorConexao + "\n") + "Assinatura = SINCRONIZADOR-EXEMPLO\n");
+        }
+
+        /// <summary>Starts the program, waits until the condition holds or its log shows the text, presses Ctrl+C and returns the log.</summary>
+        private string Executa(Func<bool> condicao, string textoEsperado)
+        {
+            var info = new ProcessStartInfo("script", "-qfec \"mono SincronizadorETL.exe\" /dev/null")
+            {
+                WorkingDirectory = pasta,
+                UseShellExecute = false,
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true
+            };
+            var saida = new StringBuilder();
+            using (Process processo = Process.Start(info))
+            {
+                processo.OutputDataReceived += (s, e) => { lock (saida) saida.AppendLine(e.Data); };
+                processo.BeginOutputReadLine();
+                DateTime limite = DateTime.Now.AddSeconds(60);
+                while (DateTime.Now < limite && !condicao() && !(textoEsperado != null && Texto(saida).Contains(textoEsperado)))
+                    Thread.Sleep(200);
+                Thread.Sleep(500);
+                processo.StandardInput.Write("\x03");
+                processo.StandardInput.Flush();
+                bool terminou = processo.WaitForExit(30000);
+                if (!terminou) processo.Kill();
+                processo.WaitForExit();
+                Assert.True(terminou, "Ctrl+C não encerrou o programa:\n" + Texto(saida));
+                Assert.Equal(0, processo.ExitCode);
+            }
+            string log = Texto(saida);
+            Assert.Contains("Iniciando o Sincronizador de ETL...", log);
+            Assert.Contains("Parando o Sincronizador de ETL...", log);
+            return log;
+        }
+
+        private static string Texto(StringBuilder saida) { lock (saida) return saida.ToString(); }
+
+        private int Historicos() { lock (DadosEtl.Atual) return DadosEtl.Atual.Historicos.Count; }
+
+        [Fact]
+        public void ImportsTheInputFolderFileRecordsItOnTheServerAndMovesItToProcessed()
+        {
+            EscreveIni("Servidor=127.0.0.1;Porta=" + servidor.Port + ";ChaveSeguranca=EvnoLia");
+
+            Executa(() => Historicos() > 0 && File.Exists(Path.Combine(pasta, "processados", "vendas.txt")), null);
+
+            var historico = DadosEtl.Atual.Historicos.Single();
+            Assert.Equal("vendas.txt", historico.NomeArquivo);
+            Assert.Contains("2 linha(s)", historico.Mensagem);
+            Assert.NotNull(DadosEtl.Atual.Sincronizadores[0].UltimaImportacao);
+            Assert.False(File.Exists(Path.Combine(pasta, "entrada", "vendas.txt")));
+            // The plain setting was encrypted and written back.
+            Assert.DoesNotContain("Servidor=", File.ReadAllText(Path.Combine(pasta, "Adaptive.ini")));
+        }
+
+        [Theory]
+        [InlineData(null, "Configure o paramêtro '[SincronizadorETL] Servidor'")]
+        [InlineData("Servidor=127.0.0.1;Porta=oito;ChaveSeguranca=EvnoLia", "System.FormatException")]
+        public void AMissingOrWrongServerSettingIsLoggedAndNothingIsImported(string servidorConexao, string erro)
+        {
+            EscreveIni(servidorConexao);
+
+            string log = Executa(() => false, erro);
+
+            Assert.Contains(erro, log);
+            Assert.Equal(0, Historicos());
+            Assert.True(File.Exists(Path.Combine(pasta, "entrada", "vendas.txt")));
+        }
+
+        [Fact]
+        public void AnOriginAddressOutsideTheSynchronizersIsRefusedAndNothingIsImported()
+        {
+            DadosEtl.Atual.Sincronizadores[0].IpOrigem = "10.0.0.0/8";
+            EscreveIni("Servidor=127.0.0.1;Porta=" + servidor.Port + ";ChaveSeguranca=EvnoLia");
+
+            string log = Executa(() => false, "IP Não Autorizado Para Uso");
+
+            Assert.Contains("IP Não Autorizado Para Uso", log);
+            Assert.Equal(0, Historicos());
+        }
+
+        private static bool Chama(string metodo, params object[] argumentos)
+        {
+            Type servico = Assembly.LoadFrom(Path.Combine(pastaPrograma, "SincronizadorETL.exe")).GetType("SincronizadorETL.SincronizadorETLService");
+            return (bool)servico.GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, argumentos);
+        }
+
+        [Fact]
+        public void ValidaFaixaIpOrigemAcceptsOnlyAddressesInsideTheNetwork()
+        {
+            Assert.True(Chama("validaFaixaIpOrigem", "192.168.10.0/24", "192.168.10.77"));
+            Assert.False(Chama("validaFaixaIpOrigem", "192.168.10.0/24", "192.168.11.1"));
+            Assert.False(Chama("validaFaixaIpOrigem", "não é uma rede", "192.168.10.77"));
+        }
+
+        [Fact]
+        public void ValidaDnsIpOrigemAcceptsOnlyAnAddressTheNameResolvesTo()
+        {
+            Assert.True(Chama("validaDnsIpOrigem", "localhost", "127.0.0.1"));
+            Assert.False(Chama("validaDnsIpOrigem", "localhost", "192.168.10.77"));
+        }
+    }
+}
