@@ -175,6 +175,9 @@ namespace RemObjects.SDK
         public object Read(string name, Type type) => WireValue.FromWire(Get(name), type);
         public object Read(string name, Type type, StreamingFormat format) => WireValue.FromWire(Get(name), type);
 
+        /// <summary>True when the message read last came in no envelope; a message so marked is written in none either, as the server answers a plain request plainly.</summary>
+        public bool SemEnvelope { get; set; }
+
         /// <summary>Writes the message: kind and envelope name in the clear, the rest through the envelope if one is set.</summary>
         public void WriteToStream(Stream stream)
         {
@@ -189,7 +192,7 @@ namespace RemObjects.SDK
             foreach (var kv in values) { w.Write(kv.Key); WireValue.Write(w, kv.Value); }
             w.Flush();
             byte[] payload = body.ToArray();
-            MessageEnvelope env = Envelopes.Active;
+            MessageEnvelope env = SemEnvelope ? null : Envelopes.Active;
             if (env != null) payload = env.Wrap(payload);
             var o = new BinaryWriter(stream, Encoding.UTF8);
             o.Write((byte)Kind);
@@ -211,9 +214,8 @@ namespace RemObjects.SDK
                 if (env == null) throw new ROException("The message came in envelope " + marker + ", which this side does not have.");
                 payload = env.Unwrap(payload);
             }
-            else if (Envelopes.Active != null)
-                throw new ROException("The message came without the envelope " + Envelopes.Active.EnvelopeMarker + " that this side requires.");
             Clear();
+            SemEnvelope = marker.Length == 0;
             Kind = kind;
             var r = new BinaryReader(new MemoryStream(payload), Encoding.UTF8);
             ClientID = new Guid(r.ReadBytes(16));
