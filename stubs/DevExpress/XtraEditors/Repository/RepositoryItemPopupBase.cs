@@ -34,8 +34,6 @@ namespace DevExpress.XtraEditors.Repository
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum PopupCloseMode { Normal, Cancel, Immediate, ButtonClick, CloseUpKey }
-
     public delegate void CloseUpEventHandler(object sender, CloseUpEventArgs e);
     public delegate void ClosedEventHandler(object sender, ClosedEventArgs e);
 

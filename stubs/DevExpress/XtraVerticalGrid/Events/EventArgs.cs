@@ -26,7 +26,7 @@ namespace DevExpress.XtraVerticalGrid.Events
         }
 
         public int RecordIndex { get; private set; }
-        public object Value { get; private set; }
+        public object Value { get; set; }
         public int CellIndex => 0;
     }
 
