@@ -271,7 +271,7 @@ namespace EvnoLia.PelvaLio
 					TipoParametro = EvnoLia.PelvaLio.Util.TipoParametro.Text,
 					Titulo = "JsonQBE",
 					IdListaValor = "",
-					ValorPadrao = "",
+					ValorPadrao = JsonConvert.SerializeObject(filtroQBE),
 				});
 				Programa.Filtros.Add(filtroEntidade.IdFiltroEntidade, filtroEntidade);
 				Sessao.DicionarioService.GravaDadosFiltroCustomizado(EvnoLia.PelvaLio.Util.BinaryUtil.SerializaObjeto(filtroEntidade));

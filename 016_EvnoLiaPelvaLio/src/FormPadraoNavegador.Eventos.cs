@@ -71,7 +71,6 @@ namespace EvnoLia.PelvaLio {
 				};
 
 				gridView1.OptionsBehavior.Editable = false;
-				bindingSource1.DataSource = ds;
 			}
 			finally {
 				EstaInicializandoTela = false;
@@ -226,8 +225,7 @@ namespace EvnoLia.PelvaLio {
 			try {
 				ds.Tables.Clear();
 				ds.Tables.Add(tabela);
-				bindingSource1.DataMember = tabela.TableName;
-				bindingSource1.DataSource = ds;
+				bindingSource1.DataSource = tabela;
 				if (novasColunas) {
 					ConfiguraColunas(entidade);
 					colunasConfiguradas = colunas;
