@@ -175,7 +175,8 @@ namespace EvnoLia.PelvaLio {
 		/// <summary>
 		/// trocaEmpresa and atualizarFiltro build the filter panel again (its lists depend on the company); with
 		/// atualizarFiltro, a filter whose parameters the user has not given yet waits for "Aplicar Filtro".
-		/// atualizarQtds rebuilds the footer's totals for the columns now shown.
+		/// atualizarQtds applies the checked view again, with the footer's totals for the columns it shows, as a
+		/// change of view does; otherwise a new search keeps the columns as the user left them.
 		/// </summary>
 		protected void BuscaDadosNavegador(bool trocaEmpresa, bool atualizarFiltro, bool atualizarQtds) {
 			logger.Trace(string.Empty);
@@ -220,7 +221,7 @@ namespace EvnoLia.PelvaLio {
 
 			List<string> colunas = tabela.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToList();
 			bool novasColunas = primeiraPopulada || !colunas.SequenceEqual(colunasConfiguradas);
-			bool aplicaVisao = novasColunas || visaoAlterada || !(visao == null ? string.Empty : visao.IdVisao).Equals(ultimoIdVisaoEntidade);
+			bool aplicaVisao = novasColunas || atualizarQtds || !(visao == null ? string.Empty : visao.IdVisao).Equals(ultimoIdVisaoEntidade);
 			gridView1.BeginUpdate();
 			try {
 				ds.Tables.Clear();
@@ -234,7 +235,7 @@ namespace EvnoLia.PelvaLio {
 				if (aplicaVisao) {
 					AplicaVisao(visao);
 				}
-				if (novasColunas || aplicaVisao || atualizarQtds) {
+				if (aplicaVisao) {
 					ConfiguraTotais(tabela);
 				}
 			}
