@@ -11,10 +11,7 @@ namespace Talsaria.AdaptiveReport
     using RemObjects.DataAbstract.Server;
     using RemObjects.SDK;
     using System.Reflection;
-    using RemObjects.SDK.SuperServer;
-    using RemObjects.SDK.Linux;
 
-    using RemObjects.SDK.SimpleMessages;
     using System.Security.Cryptography;
     using EvnoLia.PelvaLio.Util;
     using DataTable = System.Data.DataTable;
@@ -22,7 +19,6 @@ namespace Talsaria.AdaptiveReport
     using EvnoLia.PelvaLio.Server;
     using System.Windows.Forms;
     using RemObjects.SDK.Types;
-    using RemObjects.DataAbstract.Types;
 
     public static class FonteDadoHelper
     {
@@ -170,7 +166,7 @@ namespace Talsaria.AdaptiveReport
                             dicionarioService = CoDicionarioService.Create(message, channel);
 
                             Conexao conexaoRetorno = BinaryUtil.DeserializaObjeto<Conexao>(sessao);
-                            if (conexaoRetorno.Usuario.TipoUsuario != TipoUsuario.ADMINISTRADOR)
+                            if (conexaoRetorno.Usuario.TipoUsuario != TipoUsuario.Administrador)
                             {
                                 msgErro = "Opção não permitida para usuários que não são Administradores do Petros.";
                                 DesconectaServidor();

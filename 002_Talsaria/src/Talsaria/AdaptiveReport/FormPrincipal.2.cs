@@ -8,12 +8,7 @@ using DevExpress.XtraGrid;
 using ICSharpCode.SharpZipLib.Zip;
 using Talsaria.AdaptiveReport.Persistencia;
 using AdaptiveReport.Persistencia;
-using Stimulsoft.Report.Export;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Chart;
-using AdaptiveReport.Util;
-using Stimulsoft.Base.Localization;
-using Stimulsoft.Report.Functions;
 using DevExpress.XtraTabbedMdi;
 
 namespace Talsaria.AdaptiveReport

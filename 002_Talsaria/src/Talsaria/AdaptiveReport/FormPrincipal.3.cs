@@ -4,38 +4,24 @@ using System.Collections;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using AdaptiveReport.UI;
 using System.IO;
-using AdaptiveReport.Core;
 using AdaptiveReport.Persistencia;
 using NLog;
 using System.Data.SqlClient;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using AdaptiveReport.DesignerLaytoutRelatorio;
 using System.Data.Common;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Design;
-using PelvaLio.Persistencia;
 using DevExpress.XtraBars.Localization;
 using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraLayout;
-using AdaptiveReport.Layouts;
 using DevExpress.XtraEditors.Popup;
 using DevExpress.Data.Filtering;
 using Stimulsoft.Report.Dictionary;
-using AdaptiveReport.Relatorio;
-using PelvaLio.UScript;
-using PelvaLio;
-using AdaptiveReport.LocalizacaoIdioma;
 using System.IO.Compression;
-using PelvaLio.Core;
-using System.Json;
 using RemObjects.SDK;
-using PelvaLio.SimpleSQL;
-using AdaptiveReport.Uteis;
-using PelvaLio.Mensagem;
 using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.Utils.Menu;
 
@@ -178,7 +164,7 @@ namespace Talsaria.AdaptiveReport
 
                         // Only list-typed parameters carry a value list. For other types
                         // ID_LISTA_VALOR is not read.
-                        if (r.tipo_valor == (long)TipoParametro.Lista)
+                        if (r.tipo_valor == (long)EvnoLia.PelvaLio.Util.PelvaLioEnumerator.DataType.Lista)
                             r.id_lista_valor = idConvertido[row.ID_LISTA_VALOR];
 
                         r.variavel_global = row.VARIAVEL_GLOBAL.Equals("S") ? true : false;

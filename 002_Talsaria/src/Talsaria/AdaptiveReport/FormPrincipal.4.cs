@@ -11,7 +11,6 @@ using Talsaria;
 using System.IO;
 using AdaptiveReport.Persistencia;
 using Stimulsoft.Report;
-using Talsaria.AdaptiveReport.Relatorio;
 
 namespace Talsaria.AdaptiveReport
 {

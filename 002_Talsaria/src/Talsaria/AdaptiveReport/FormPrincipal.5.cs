@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Threading.Tasks;
-using PelvaLio.Server;
-using PelvaLioUtil;
 using AdaptiveReport;
 using AdaptiveReport.Persistencia;
 using Talsaria.AdaptiveReport;
@@ -74,7 +72,7 @@ namespace Talsaria.AdaptiveReport
                         a => a.r.id_conjunto_dado,
                         cd => cd.id_conjunto_dado,
                         (a, cd) => new { a, cd })
-                    .Where(a => a.a.p.id_pacote == idPacote)
+                    .Where(a => a.a.a.p.id_pacote == idPacote)
                     .Select(a => a.cd)
                     .OrderBy(i => i.nome)
                     .ToList();
@@ -102,6 +100,12 @@ namespace Talsaria.AdaptiveReport
                               (resTeste ? "sucesso" : "erro") + "!");
 
             return resTeste;
+        }
+
+        /// <summary>Runs the views of one data set of the package, as doTestaPacote's tasks do.</summary>
+        private void doTestaConjDado(string idConjuntoDado)
+        {
+            ExecutaSQL(Persist.DataSet.conjunto_dado.Where(cd => cd.id_conjunto_dado == idConjuntoDado).First());
         }
 
         public bool doTestaConsulta(string idPacote, string host, string database, string usuario, string senha, int porta)
@@ -144,7 +148,7 @@ namespace Talsaria.AdaptiveReport
                         a => a.r.id_conjunto_dado,
                         cd => cd.id_conjunto_dado,
                         (a, cd) => new { a, cd })
-                    .Where(a => a.a.p.id_pacote == idPacote)
+                    .Where(a => a.a.a.p.id_pacote == idPacote)
                     .Select(a => a.cd)
                     .OrderBy(i => i.nome)
                     .ToList();

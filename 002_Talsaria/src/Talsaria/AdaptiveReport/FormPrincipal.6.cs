@@ -8,8 +8,6 @@ using System.Linq;
 using System.Windows.Forms;
 using EvnoLia.PelvaLio.Util;
 using DevExpress.Data.Browsing;
-using EvnoLia.PelvaLio.Object;
-using EvnoLia.PelvaLio.Util.UI;
 using AdaptiveReport.Persistencia;
 using Talsaria.AdaptiveReport.Persistencia;
 using NLog;
@@ -253,6 +251,8 @@ namespace Talsaria.AdaptiveReport
                         dsRelatorioCache.Add(relatorio.id_relatorio, dataSet);
                     }
                 }
+
+                compilarPacote(escolheu);
 
                 Console.WriteLine(DateTime.Now.ToString() + " - AdaptiveReport - Compactando Pacote");
                 logger.Info("Compactando Pacote");

@@ -9,10 +9,7 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 
-using RemObjects.DataAbstract.Clients;
 using RemObjects.SDK;
-using RemObjects.SDK.Sessions;
-using RemObjects.SDK.UI;
 
 using AdaptiveReport.Persistencia;
 using AdaptiveReport.Persistencia.ReportDataSetTableAdapters;

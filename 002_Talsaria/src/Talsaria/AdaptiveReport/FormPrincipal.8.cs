@@ -16,40 +16,6 @@ namespace Talsaria.AdaptiveReport
 {
     public partial class FormPrincipal : DevExpress.XtraEditors.XtraForm
     {
-        private IContainer components;
-        private System.Windows.Forms.TreeView treeView1;
-        private DevExpress.XtraBars.BarButtonItem barButtonItemNovaFonteDado;
-        private DevExpress.XtraBars.BarButtonItem barButtonItemExcluiFonteDados;
-        private DevExpress.XtraBars.BarButtonItem barButtonItemEditaFonteDados;
-        private DevExpress.XtraBars.BarButtonItem barButtonItemNovaListaValor;
-        private DevExpress.XtraBars.BarButtonItem barButtonItemEditaListaValor;
-        private DevExpress.XtraBars.BarButtonItem barButtonItemExcluiListaValor;
-        private DevExpress.XtraBars.BarButtonItem barButtonItemNovoParametro;
-        private DevExpress.XtraBars.BarButtonItem barButtonItemEditaParametro;
-        private DevExpress.XtraBars.BarButtonItem barButtonItemExcluiParametro;
-        private DevExpress.XtraBars.BarButtonItem barButtonItemNovaCategoria;
-        private DevExpress.XtraBars.BarButtonItem barButtonItemEditaCategoria;
-        private DevExpress.XtraBars.BarButtonItem barButtonItemExcluiCategoria;
-        private DevExpress.XtraBars.BarButtonItem barButtonItemNovoUsuario;
-        private DevExpress.XtraBars.BarButtonItem barButtonItemEditaUsuario;
-        private DevExpress.XtraBars.BarButtonItem barButtonItemExcluiUsuario;
-        private DevExpress.XtraBars.BarButtonItem barButtonItemNovoConjuntoDado;
-        private DevExpress.XtraBars.BarButtonItem barButtonItemEditaConjuntoDado;
-        private DevExpress.XtraBars.BarButtonItem barButtonItemExcluiConjuntoDado;
-        private DevExpress.XtraBars.BarButtonItem barButtonItemNovoRelatorio;
-        private DevExpress.XtraBars.BarButtonItem barButtonItemEditaRelatorio;
-        private DevExpress.XtraBars.BarButtonItem barButtonItemExcluiRelatorio;
-        private DevExpress.XtraBars.BarButtonItem barButtonItemNovoPacote;
-        private DevExpress.XtraBars.BarButtonItem barButtonItemEditaPacote;
-        private DevExpress.XtraBars.BarButtonItem barButtonItemExcluiPacote;
-        private DevExpress.XtraBars.BarButtonItem barButtonItemLiberaPacote;
-        private DevExpress.XtraBars.BarButtonItem barButtonItemDuplicarRelatorio;
-        private DevExpress.XtraBars.BarButtonItem barButtonItemExportarRelatorio;
-        private DevExpress.XtraBars.BarButtonItem barButtonItemImportarRelatorio;
-        private DevExpress.XtraBars.BarButtonItem barButtonItemTestaPacote;
-        private DevExpress.XtraBars.BarButtonItem barButtonValidaIntegridade;
-        private DevExpress.XtraBars.BarStaticItem barStaticItem1;
-
         /// <summary>
         /// Every item's visibility is recomputed from the current selection each time the menu
         /// opens, so nothing carries over from the previous popup. The third argument of

@@ -69,7 +69,6 @@ namespace Talsaria.AdaptiveReport
         private DevExpress.XtraBars.BarButtonItem barButtonValidaIntegridade;
         private DevExpress.XtraBars.BarStaticItem barStaticItem1;
 
-        private Boolean resTeste = true;
 
         private IDictionary<String, DSRelatorio> dsRelatorioCache = new Dictionary<String, DSRelatorio>();
 
