@@ -1,1 +1,0 @@
-namespace Adaptive.AdaptiveReport { internal static class Program { private static void Main() { } } }
