@@ -158,6 +158,17 @@ namespace Talsaria.AdaptiveReport
             bar3.OptionsBar.UseWholeRow = true;
             bar3.AddItem(barStaticItem1);
             // 
+            // bar dock controls
+            // 
+            barDockControlTop.Dock = DockStyle.Top;
+            barDockControlTop.Manager = barManager1;
+            barDockControlBottom.Dock = DockStyle.Bottom;
+            barDockControlBottom.Manager = barManager1;
+            barDockControlLeft.Dock = DockStyle.Left;
+            barDockControlLeft.Manager = barManager1;
+            barDockControlRight.Dock = DockStyle.Right;
+            barDockControlRight.Manager = barManager1;
+            // 
             // popupMenu1
             // 
             popupMenu1.Manager = barManager1;
@@ -193,6 +204,10 @@ namespace Talsaria.AdaptiveReport
             IsMdiContainer = true;
             KeyPreview = true;
             Text = "AdaptiveReport";
+            Controls.Add(barDockControlLeft);
+            Controls.Add(barDockControlRight);
+            Controls.Add(barDockControlBottom);
+            Controls.Add(barDockControlTop);
             barManager1.Form = this;
             xtraTabbedMdiManager1.MdiParent = this;
             Load += new System.EventHandler(FormPrincipal_Load);
