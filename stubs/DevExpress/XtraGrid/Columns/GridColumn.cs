@@ -16,7 +16,7 @@ namespace DevExpress.XtraGrid.Columns
         public bool ReadOnly { get; set; }
         public bool AllowFocus { get; set; } = true;
         public bool ShowCaption { get; set; } = true;
-        public bool AllowGroup { get; set; } = true;
+        public DevExpress.Utils.DefaultBoolean AllowGroup { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
         public bool AllowSort { get; set; } = true;
         public bool AllowMove { get; set; } = true;
         public bool AllowSize { get; set; } = true;
@@ -150,8 +150,6 @@ namespace DevExpress.XtraGrid.Columns
         public override string ToString() => GetCaption();
     }
 
-    public enum ColumnSortMode { Default, Value, DisplayText, Custom }
-
     public partial class GridColumnImageOptions
     {
         public System.Drawing.Image Image { get; set; }
@@ -249,4 +247,9 @@ namespace DevExpress.XtraGrid.Columns
             view?.OnColumnsChanged();
         }
     }
+}
+
+namespace DevExpress.XtraGrid
+{
+    public enum ColumnSortMode { Default, Value, DisplayText, Custom }
 }

@@ -25,13 +25,17 @@ namespace EvnoLia.PelvaLio.Util
         public bool HabilitaInclusao { get; set; } = true;
         public bool ExibeNavegador { get; set; } = true;
         public bool ValidaRetroatividadeExclusao { get; set; }
+        public bool ValidaRetroatividadeInclusao { get; set; }
+        public bool ValidaRetroatividadeEdicao { get; set; }
+        public decimal ValorMinimo { get; set; }
+        public decimal ValorMaximo { get; set; }
         public string IdListaValor { get; set; } = string.Empty;
         public string IdListaEdicao { get; set; } = string.Empty;
         public bool CampoDetalhe { get; set; }
         public string IdEntidadeDetalhe { get; set; } = string.Empty;
         public Entidade EntidadeDetalhe { get; set; }
         public string IdEntidadeVinculada { get; set; } = string.Empty;
-        public long MascaraVisibilidadePerfil { get; set; } = long.MaxValue;
+        public int MascaraVisibilidadePerfil { get; set; } = int.MaxValue;
         public TipoTratamentoCase TipoTratamentoCase { get; set; }
         public TipoTratamentoEspaco TipoTratamentoEspaco { get; set; }
 
