@@ -424,9 +424,9 @@ namespace SincronizadorETL
         private string GetPublicIP()
         {
             logger.Trace(string.Empty);
-            String direction = new System.IO.StreamReader(
-                WebRequest.Create("http://checkip.dyndns.org").
-                GetResponse().GetResponseStream()).ReadToEnd().Trim();
+            String direction;
+            using (WebResponse resposta = WebRequest.Create("http://checkip.dyndns.org").GetResponse())
+                direction = new System.IO.StreamReader(resposta.GetResponseStream()).ReadToEnd().Trim();
 
             direction = direction.Split(':')[1].Substring(1);
             direction = direction.Split('<')[0];

@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Text;
 using System.Threading;
 using AppServer;
+using EvnoLia.PelvaLio.Util;
 using RemObjects.SDK.Server;
 using Xunit;
 
@@ -67,6 +68,7 @@ namespace EvnoLia.Tests.SincronizadorETL
                 RedirectStandardInput = true,
                 RedirectStandardOutput = true
             };
+            info.EnvironmentVariables["TERM"] = "xterm";
             var saida = new StringBuilder();
             using (Process processo = Process.Start(info))
             {
@@ -94,20 +96,53 @@ namespace EvnoLia.Tests.SincronizadorETL
 
         private int Historicos() { lock (DadosEtl.Atual) return DadosEtl.Atual.Historicos.Count; }
 
-        [Fact]
-        public void ImportsTheInputFolderFileRecordsItOnTheServerAndMovesItToProcessed()
+        [Theory]
+        [InlineData(ETLSincronizador.FormatoArquivo.ARQUIVO, "vendas.txt")]
+        [InlineData(ETLSincronizador.FormatoArquivo.COMPACTADO, "vendas.zip")]
+        public void ImportsTheInputFolderFileRecordsItOnTheServerAndMovesItToProcessed(ETLSincronizador.FormatoArquivo formato, string arquivo)
         {
+            string entrada = Path.Combine(pasta, "entrada", "vendas.txt");
+            if (formato == ETLSincronizador.FormatoArquivo.COMPACTADO)
+            {
+                File.WriteAllBytes(Path.Combine(pasta, "entrada", arquivo), PelvaLioHelper.GeraZipMemoria("vendas", File.ReadAllBytes(entrada), ".txt"));
+                File.Delete(entrada);
+                DadosEtl.Atual.ETLSincronizadores[0].Formato = formato;
+                DadosEtl.Atual.ETLSincronizadores[0].Filtro = "*.zip";
+            }
             EscreveIni("Servidor=127.0.0.1;Porta=" + servidor.Port + ";ChaveSeguranca=EvnoLia");
 
-            Executa(() => Historicos() > 0 && File.Exists(Path.Combine(pasta, "processados", "vendas.txt")), null);
+            Executa(() => Historicos() > 0 && File.Exists(Path.Combine(pasta, "processados", arquivo)), null);
 
             var historico = DadosEtl.Atual.Historicos.Single();
-            Assert.Equal("vendas.txt", historico.NomeArquivo);
+            Assert.Equal(arquivo, historico.NomeArquivo);
             Assert.Contains("2 linha(s)", historico.Mensagem);
             Assert.NotNull(DadosEtl.Atual.Sincronizadores[0].UltimaImportacao);
-            Assert.False(File.Exists(Path.Combine(pasta, "entrada", "vendas.txt")));
+            Assert.False(File.Exists(Path.Combine(pasta, "entrada", arquivo)));
             // The plain setting was encrypted and written back.
             Assert.DoesNotContain("Servidor=", File.ReadAllText(Path.Combine(pasta, "Adaptive.ini")));
+        }
+
+        [Fact]
+        public void KeepsSynchronizingCycleAfterCycle()
+        {
+            DadosEtl.Atual.Sincronizadores[0].IntevaloSincronizacao = 1;
+            string entrada = Path.Combine(pasta, "entrada", "vendas.txt"), guardado = Path.Combine(pasta, "vendas.txt");
+            File.Move(entrada, guardado);
+            EscreveIni("Servidor=127.0.0.1;Porta=" + servidor.Port + ";ChaveSeguranca=EvnoLia");
+            DateTime? ultimoCiclo = null;
+            int ciclos = 0;
+
+            // The file is put in the input folder only after three cycles have run.
+            Executa(() =>
+            {
+                DateTime? ciclo;
+                lock (DadosEtl.Atual) ciclo = DadosEtl.Atual.Sincronizadores[0].UltimoCicloSincronizador;
+                if (ciclo != ultimoCiclo && ++ciclos == 3) File.Move(guardado, entrada);
+                ultimoCiclo = ciclo;
+                return Historicos() > 0;
+            }, null);
+
+            Assert.Equal("vendas.txt", DadosEtl.Atual.Historicos.Single().NomeArquivo);
         }
 
         [Theory]
@@ -127,7 +162,7 @@ namespace EvnoLia.Tests.SincronizadorETL
         [Fact]
         public void AnOriginAddressOutsideTheSynchronizersIsRefusedAndNothingIsImported()
         {
-            DadosEtl.Atual.Sincronizadores[0].IpOrigem = "10.0.0.0/8";
+            DadosEtl.Atual.Sincronizadores[0].IpOrigem = "10.1.2.3";
             EscreveIni("Servidor=127.0.0.1;Porta=" + servidor.Port + ";ChaveSeguranca=EvnoLia");
 
             string log = Executa(() => false, "IP Não Autorizado Para Uso");
