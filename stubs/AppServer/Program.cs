@@ -67,7 +67,7 @@ namespace AppServer
                 Banco = banco,
                 Versao = PelvaLioHelper.GetExeVersion()
             };
-            using (IpSuperTcpServerChannel servidor = CriaServidor(contexto, config.Porta, null))
+            using (IpSuperTcpServerChannel servidor = CriaServidor(contexto, config.Porta, AdaptiveLicense.GetFactoredKey(config.ChaveSeguranca)))
             using (ConsultaIpPublico ipPublico = ConsultaIpPublico.Abre(ConsultaIpPublico.PortaPadrao))
             {
                 servidor.Open();

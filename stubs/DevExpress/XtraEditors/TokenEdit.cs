@@ -128,6 +128,7 @@ namespace DevExpress.XtraEditors
 
         public void ShowPopup()
         {
+            if (ShowCustomDropDown()) return;
             var menu = new ContextMenuStrip();
             var chosen = Values();
             foreach (var token in Properties.Tokens)
@@ -145,6 +146,12 @@ namespace DevExpress.XtraEditors
         {
             base.OnGotFocus(e);
             input.Focus();
+        }
+
+        protected override void OnEditValueChanged()
+        {
+            Properties.DoUpdateSelectedItems(EditValue);
+            base.OnEditValueChanged();
         }
 
         protected override void UpdateDisplayText()

@@ -133,6 +133,7 @@ namespace RemObjects.SDK.Server
                     IMessage request = Message.Clone(), response = Message.Clone();
                     try { request.ReadFromStream(new MemoryStream(frame)); }
                     catch (Exception ex) { response.InitializeExceptionMessage(ex); }
+                    ((Message)response).SemEnvelope = ((Message)request).SemEnvelope;
                     if (response.Kind != MessageKind.Exception) Dispatcher.Dispatch(request, response);
                     var ms = new MemoryStream();
                     response.WriteToStream(ms);
