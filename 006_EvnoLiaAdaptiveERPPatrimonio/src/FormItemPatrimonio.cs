@@ -58,11 +58,11 @@ namespace EvnoLia.AdaptiveERP.Patrimonio
             AdicionaLigacaoCampo("data_alteracao", lc_data_alteracao);
             AdicionaLigacaoCampo("id_usuario_alteracao", lc_usuario_alteracao);
 
-            // The three actions share the same mode masks; whether each one is enabled is then
+            // The three actions share the same modes; whether each one is enabled is then
             // decided per record by VerificaFuncionalidadeExtraHabilitada.
-            RegistraAcaoFormulario(new AcaoFormulario(FE_BAIXAR, new[] { TipoAcaoFormulario.EDITAR | TipoAcaoFormulario.NAVEGACAO, TipoAcaoFormulario.READONLY }, baixar), false);
-            RegistraAcaoFormulario(new AcaoFormulario(FE_ESTORNAR_BAIXA, new[] { TipoAcaoFormulario.EDITAR | TipoAcaoFormulario.NAVEGACAO, TipoAcaoFormulario.READONLY }, estornarBaixa), false);
-            RegistraAcaoFormulario(new AcaoFormulario(FE_TRANSFERIR, new[] { TipoAcaoFormulario.EDITAR | TipoAcaoFormulario.NAVEGACAO, TipoAcaoFormulario.READONLY }, transferir), false);
+            RegistraAcaoFormulario(new AcaoFormulario(FE_BAIXAR, new[] { TipoAcaoFormulario.Editar, TipoAcaoFormulario.VisualizarDetalhes }, baixar), false);
+            RegistraAcaoFormulario(new AcaoFormulario(FE_ESTORNAR_BAIXA, new[] { TipoAcaoFormulario.Editar, TipoAcaoFormulario.VisualizarDetalhes }, estornarBaixa), false);
+            RegistraAcaoFormulario(new AcaoFormulario(FE_TRANSFERIR, new[] { TipoAcaoFormulario.Editar, TipoAcaoFormulario.VisualizarDetalhes }, transferir), false);
         }
 
         protected override bool VerificaFuncionalidadeExtraHabilitada(long IdFuncionalidadeExtra)

@@ -223,15 +223,16 @@ namespace AppServer
             }
         }
 
-        /// <summary>Table SQLResult: the rows of the named table that meet the navigator's condition (the client's own SQL, as the
-        /// real server takes it); empty when the table does not exist.</summary>
-        public Binary Navegador(string nome, string condicao)
+        /// <summary>Table SQLResult: the rows of the navigator's SQL (else of the named table) that meet the navigator's condition
+        /// (the client's own SQL, as the real server takes it); empty when the table does not exist.</summary>
+        public Binary Navegador(string nome, string sql, string condicao)
         {
             var ds = new DataSet("Dados");
             DataTable tabela = ds.Tables.Add("SQLResult");
             using (NpgsqlConnection c = Abre())
                 if (!string.IsNullOrEmpty(nome) && Colunas(c, nome).Count > 0)
-                    using (var cmd = new NpgsqlCommand("SELECT * FROM " + Nome(nome) + (string.IsNullOrWhiteSpace(condicao) ? "" : " WHERE " + condicao), c))
+                    using (var cmd = new NpgsqlCommand("SELECT * FROM " + (string.IsNullOrEmpty(sql) ? Nome(nome) : "(" + sql + ") v")
+                        + (string.IsNullOrWhiteSpace(condicao) ? "" : " WHERE " + condicao), c))
                         new NpgsqlDataAdapter(cmd).Fill(tabela);
             return streamer.WriteDataSet(ds, false);
         }

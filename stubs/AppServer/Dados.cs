@@ -1,11 +1,13 @@
 // Stand-in for the application server (not in the repository): its store, the plain data file Dados.json with the
-// users, the companies and one program per screen. A changed password is written back to the file.
+// users, the companies, one program per screen, the entities that the record forms edit and the lists of values. A
+// changed password is written back to the file.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
+using EvnoLia.PelvaLio.Util;
 using Newtonsoft.Json;
 
 namespace AppServer
@@ -30,7 +32,9 @@ namespace AppServer
         public string CUF { get; set; }
     }
 
-    /// <summary>A program of the menu: the folder it stands in, the form it opens and the service its data comes through.</summary>
+    /// <summary>A program of the menu: the folder it stands in, the form it opens and the service its data comes through.
+    /// A record program (TipoPrograma 2) opens the navigator of its entity, whose rows are those of SqlNavegador (else of
+    /// the entity's table), and edits them in FormularioEdicao; its extra functionalities are the form's actions.</summary>
     public class ProgramaDados
     {
         public string IdPrograma { get; set; }
@@ -38,6 +42,11 @@ namespace AppServer
         public string Denominacao { get; set; }
         public string Formulario { get; set; }
         public string ServicoRemoto { get; set; }
+        public TipoPrograma TipoPrograma { get; set; } = TipoPrograma.Generico;
+        public string FormularioEdicao { get; set; } = string.Empty;
+        public string IdEntidade { get; set; } = string.Empty;
+        public string SqlNavegador { get; set; }
+        public List<FuncionalidadeExtraPrograma> FuncionalidadesExtras { get; set; }
     }
 
     public class Dados
@@ -46,11 +55,24 @@ namespace AppServer
         public List<UsuarioDados> Usuarios { get; set; } = new List<UsuarioDados>();
         public List<EmpresaDados> Empresas { get; set; } = new List<EmpresaDados>();
         public List<ProgramaDados> Programas { get; set; } = new List<ProgramaDados>();
+        /// <summary>Entities by id; each field is keyed by its column name.</summary>
+        public Dictionary<string, Entidade> Entidades { get; set; } = new Dictionary<string, Entidade>();
+        /// <summary>Lists of values by id: each item's key and title. A list that is not here is the table of that name.</summary>
+        public Dictionary<string, Dictionary<long, string>> ListasValor { get; set; } = new Dictionary<string, Dictionary<long, string>>();
 
         public static Dados Carrega(string arquivo)
         {
             Dados d = JsonConvert.DeserializeObject<Dados>(File.ReadAllText(arquivo, Encoding.UTF8));
             d.Arquivo = arquivo;
+            foreach (KeyValuePair<string, Entidade> e in d.Entidades)
+            {
+                e.Value.IdEntidade = e.Key;
+                foreach (KeyValuePair<string, CampoEntidade> c in e.Value.Campos)
+                {
+                    c.Value.Id = c.Value.Nome = c.Key;
+                    c.Value.IdEntidade = e.Key;
+                }
+            }
             return d;
         }
 

@@ -81,9 +81,9 @@ namespace AppServer
 
         protected static Programa Programa(ProgramaDados p, long idArvore)
         {
-            return new Programa(p.IdPrograma, idArvore, string.Empty, p.Denominacao, p.Denominacao, TipoPrograma.Generico, p.Formulario, string.Empty,
+            return new Programa(p.IdPrograma, idArvore, p.IdEntidade, p.Denominacao, p.Denominacao, p.TipoPrograma, p.Formulario, p.FormularioEdicao,
                 p.ServicoRemoto, string.Empty, false, p.Menu, string.Empty, DateTime.Today)
-            { FuncionalidadesExtras = new List<FuncionalidadeExtraPrograma>(), Anotacoes = new List<string>() };
+            { FuncionalidadesExtras = p.FuncionalidadesExtras ?? new List<FuncionalidadeExtraPrograma>(), Anotacoes = new List<string>() };
         }
     }
 
@@ -196,7 +196,24 @@ namespace AppServer
             var _ = UsuarioSessao;
             ProgramaDados p = Contexto.Dados.Programas.FirstOrDefault(x => x.IdPrograma == IdPrograma);
             if (p == null) throw new Exception("[Programa " + IdPrograma + " não encontrado.]");
-            return Programa(p, 0);
+            Programa programa = Programa(p, 0);
+            if (p.IdEntidade.Length > 0) programa.Entidade = Entidade(p.IdEntidade);
+            return programa;
+        }
+
+        private Entidade Entidade(string IdEntidade)
+        {
+            if (!Contexto.Dados.Entidades.TryGetValue(IdEntidade, out Entidade e)) throw new Exception("[Entidade " + IdEntidade + " não encontrada.]");
+            return e;
+        }
+
+        /// <summary>The entities asked for, from the data file.</summary>
+        public Binary ObtemDadosEntidade(long IdEmpresa, string[] IdsEntidade, string[] IdsLvCache)
+        {
+            var _ = UsuarioSessao;
+            var retorno = new RetornoEntidade();
+            foreach (string id in IdsEntidade) retorno.Entidades.Add(Entidade(id));
+            return BinaryUtil.SerializaObjeto(retorno);
         }
 
         public void ObterDadosProgramaGenerico(string IdPrograma, string IdEntidade, bool PermiteEditarComentarios, bool obterFuncionalidades, bool obterAnotacoes, bool obterEntidade, out Binary BinPrograma)
@@ -243,14 +260,17 @@ namespace AppServer
         public DateTime ObtemValorParametroDataHora(string IdParametro, long IdEmpresa) => Convert.ToDateTime(Contexto.Banco.ValorParametro(IdParametro, IdEmpresa, 0) ?? DateTime.MinValue.ToString("s"), System.Globalization.CultureInfo.InvariantCulture);
         public DateTime ObtemValorParametroDataHoraEmpresaUsuario(string IdParametro, long IdEmpresa, long IdUsuario) => Convert.ToDateTime(Contexto.Banco.ValorParametro(IdParametro, IdEmpresa, IdUsuario) ?? DateTime.MinValue.ToString("s"), System.Globalization.CultureInfo.InvariantCulture);
 
-        /// <summary>The navigator's rows: table SQLResult with the rows of the program's entity table (its IdEntidade) that meet the condition.</summary>
+        /// <summary>The navigator's rows: table SQLResult with the rows of the program's navigator SQL, or of its entity's table
+        /// (its IdEntidade when the data file has no entity), that meet the condition.</summary>
         public Binary ObtemDadosNavegador(string IdPrograma, string IdFiltroEntidade, string Condicao, Binary BinParametros)
         {
             Programa p = ProgramaDados(IdPrograma);
-            return Contexto.Banco.Navegador(p.IdEntidade, Condicao);
+            string tabela = p.Entidade != null ? p.Entidade.NomeTabela : p.IdEntidade;
+            return Contexto.Banco.Navegador(tabela, Contexto.Dados.Programas.First(x => x.IdPrograma == IdPrograma).SqlNavegador, Condicao);
         }
 
-        /// <summary>A list of values is the table of that name: its first column is the key, its second the title.</summary>
+        /// <summary>A list of values is the data file's list of that name, else the table of that name: its first column is the
+        /// key, its second the title.</summary>
         public Binary ObtemDadosListaValor(string IDListaValor, long IdEmpresa, string CondicaoAdicional)
         {
             var _ = UsuarioSessao;
@@ -269,6 +289,8 @@ namespace AppServer
 
         private List<ItemListaValor> Itens(string tabela, long[] chaves)
         {
+            if (Contexto.Dados.ListasValor.TryGetValue(tabela, out Dictionary<long, string> lista))
+                return lista.Where(i => chaves == null || chaves.Length == 0 || chaves.Contains(i.Key)).Select(i => new ItemListaValor(i.Key, i.Key.ToString(), i.Value)).ToList();
             DataTable t = Contexto.Banco.Tabela(tabela);
             var itens = new List<ItemListaValor>();
             foreach (DataRow r in t.Rows)

@@ -13,7 +13,7 @@ namespace EvnoLia.PelvaLio
     {
         public enum ModoSelecaoEmpresa { Trocar, Selecionar, Marcar }
 
-        private readonly CheckedListBox listaEmpresas;
+        protected readonly CheckedListBox listaEmpresas;
         private readonly ModoSelecaoEmpresa modo;
 
         public FormSelecionaEmpresaTrabalho(List<Empresa> empresas, ModoSelecaoEmpresa modo) : base(modo == ModoSelecaoEmpresa.Marcar ? "Marcar Empresas" : "Selecionar Empresa")
