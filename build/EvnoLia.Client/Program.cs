@@ -1,1 +1,19 @@
-namespace EvnoLia.Client { internal static class Program { private static void Main() { } } }
+using System;
+using System.Windows.Forms;
+
+namespace EvnoLia.Client
+{
+    internal static class Program
+    {
+        /// <summary>The client's start: the framework's main window, which reads Adaptive.ini beside this program.</summary>
+        [STAThread]
+        private static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            // Which system this client is: the main window shows its name and the login sends its id.
+            EvnoLia.PelvaLio.Sessao.ConfiguracaoSistema = new EvnoLia.PelvaLio.Util.ConfiguracaoSistema(EvnoLia.PelvaLio.Sessao.IdConfiguracaoSistema, "Adaptive ERP");
+            Application.Run(new EvnoLia.PelvaLio.FormPrincipal());
+        }
+    }
+}
