@@ -36,7 +36,7 @@ namespace EvnoLia.AdaptiveERP.Patrimonio
                 this.Columns.Add("id_empresa", typeof(long)).AllowDBNull = false;
                 this.Columns.Add("codigo_etiqueta", typeof(string));
                 this.Columns.Add("placa", typeof(string));
-                this.Columns.Add("denominacao", typeof(string)).AllowDBNull = false;
+                this.Columns.Add("denominacao", typeof(string));
                 this.Columns.Add("descricao", typeof(string));
                 this.Columns.Add("data_aquisicao", typeof(global::System.DateTime));
                 this.Columns.Add("valor_item", typeof(double));

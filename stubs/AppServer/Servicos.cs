@@ -207,6 +207,13 @@ namespace AppServer
             return e;
         }
 
+        /// <summary>The documents attached to a record: none, as the stand-in keeps no attachments (it serves no upload).</summary>
+        public Binary ObtemAnexosRegistro(long IdChavePrimaria, string IdEntidade)
+        {
+            var _ = UsuarioSessao;
+            return BinaryUtil.SerializaObjeto(new List<SisDocumento>());
+        }
+
         /// <summary>The entities asked for, from the data file.</summary>
         public Binary ObtemDadosEntidade(long IdEmpresa, string[] IdsEntidade, string[] IdsLvCache)
         {

@@ -1,0 +1,159 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using AppServer;
+using DevExpress.XtraBars;
+using EvnoLia.AdaptiveERP.Patrimonio;
+using EvnoLia.PelvaLio;
+using EvnoLia.PelvaLio.Util;
+using RemObjects.SDK.Server;
+using RemObjects.SDK.Types;
+using Xunit;
+
+namespace EvnoLia.Tests.Patrimonio
+{
+    /// <summary>
+    /// FormItemPatrimonio as the navigator opens it: created from the module assembly by the program's edit form name,
+    /// its data saved and read through the session's RemoteDataAdapter, against the application-server stand-in started
+    /// in-process (database evnolia_testes) and logged in as ADMIN through the session's LoginService.
+    /// </summary>
+    public class FormItemPatrimonioTests : IDisposable
+    {
+        private const string IdPrograma = "7CDAA534B7B499929C4AD957416C8E83";
+        private readonly IpSuperTcpServerChannel servidor;
+        private readonly string arquivoDados = Path.GetTempFileName();
+        private readonly List<string> mensagens = new List<string>();
+        private readonly Timer respondeMensagens = new Timer { Interval = 100 };
+        private readonly Programa programa;
+        private readonly Form principal = new Form { IsMdiContainer = true };
+
+        public FormItemPatrimonioTests()
+        {
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Dados.json"), arquivoDados, true);
+            var banco = new BancoDados(Program.ConexaoPadrao.Replace("Database=evnolia", "Database=evnolia_testes"));
+            banco.CriaBanco();
+            servidor = Program.CriaServidor(new Contexto { Dados = Dados.Carrega(arquivoDados), Banco = banco, Versao = "1.0" }, 0, null);
+            servidor.Open();
+
+            Sessao.Channel.Hostname = "127.0.0.1";
+            Sessao.Channel.Port = servidor.Port;
+            Sessao.Channel.ClientID = Guid.NewGuid();
+            Sessao.ServidorConectado = true;
+            Sessao.InicializaServicosBasicos();
+            Assert.True(Sessao.LoginService.AutenticaUsuario(0, "ADMIN", "admin", "", "", "", DateTime.Today, "1.0", out Binary conexao, out Binary arvore));
+            Sessao.ConexaoUsuario = BinaryUtil.DeserializaObjeto<Conexao>(conexao);
+
+            // The screens set themselves up under a main window.
+            Sessao.FormPrincipal = principal;
+            // The framework's loader registers the module's forms by name.
+            Assembly modulo = typeof(FormItemPatrimonio).Assembly;
+            if (!Sessao.ModulosCarregados.Contains(modulo))
+                Sessao.ModulosCarregados.Add(modulo);
+            Sessao.FormsAssembly["FormItemPatrimonio"] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(modulo), FullName = typeof(FormItemPatrimonio).FullName };
+            Sessao.DicionarioService.ObterDadosProgramaGenerico(IdPrograma, "item_patrimonio", false, true, true, true, out Binary binPrograma);
+            programa = BinaryUtil.DeserializaObjeto<Programa>(binPrograma);
+
+            // Message boxes are answered Yes (or OK) and their texts kept.
+            respondeMensagens.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    FieldInfo texto = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    mensagens.Add(texto != null ? (string)texto.GetValue(f) : string.Join(" ", Textos(f)));
+                    f.DialogResult = DialogResult.Yes;
+                }
+            };
+            respondeMensagens.Start();
+        }
+
+        public void Dispose()
+        {
+            respondeMensagens.Dispose();
+            Sessao.FormPrincipal = null;
+            principal.Dispose();
+            Sessao.ServidorConectado = false;
+            Sessao.Channel.Active = false;
+            servidor.Close();
+            File.Delete(arquivoDados);
+        }
+
+        private static IEnumerable<string> Textos(Control c) => new[] { c is Label ? c.Text : null }.Concat(c.Controls.Cast<Control>().SelectMany(Textos)).Where(t => !string.IsNullOrEmpty(t));
+
+        /// <summary>The record form as the navigator opens it (AdicionaRegistro, EditaRegistro), on screen.</summary>
+        private FormItemPatrimonio Abre(TipoAcaoFormulario tipoAcao, long id = 0)
+        {
+            var form = (FormItemPatrimonio)FormBase.CriaInstanciaFormulario(null, programa);
+            form.Programa = programa;
+            form.TipoAcao = tipoAcao;
+            if (id > 0)
+            {
+                form.ChavePrimaria = new[] { "id_item_patrimonio" };
+                form.IdChavePrimaria = new[] { id };
+            }
+            Assert.True(form.InicializaDados(true));
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static T Campo<T>(Form form, string nome) where T : Control => (T)form.Controls.Find(nome, true).Single();
+
+        private static void Clica(Form form, string botao)
+        {
+            ((BarItem)form.GetType().BaseType.GetField(botao, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PerformClick();
+            Application.DoEvents();
+        }
+
+        private static DataRow Registro(FormItemPatrimonio form) => ((DataRowView)form.BindingSourceMaster.Current).Row;
+
+        [Fact]
+        public void ItemIncluidoNoFormularioEhLidoDeVolta()
+        {
+            string denominacao = "Notebook " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            FormItemPatrimonio inclusao = Abre(TipoAcaoFormulario.Adicionar);
+            ((DevExpress.XtraEditors.BaseEdit)Campo<Control>(inclusao, "textEdit3")).EditValue = denominacao;
+            ((DevExpress.XtraEditors.BaseEdit)Campo<Control>(inclusao, "dateEdit1")).EditValue = new DateTime(2024, 3, 15);
+            ((DevExpress.XtraEditors.BaseEdit)Campo<Control>(inclusao, "lookUpEdit1")).EditValue = 4L;
+            ((DevExpress.XtraEditors.BaseEdit)Campo<Control>(inclusao, "calcEdit1")).EditValue = 4500.5m;
+            inclusao.ValidateChildren();
+            DataSet dados = (DataSet)inclusao.BindingSourceMaster.DataSource;
+            Clica(inclusao, "btnConfirma");
+
+            Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+            Assert.True(inclusao.IsDisposed);
+            long id = (long)dados.Tables["item_patrimonio"].Rows[0]["id_item_patrimonio"];
+            Assert.True(id > 0);
+
+            FormItemPatrimonio edicao = Abre(TipoAcaoFormulario.Editar, id);
+            DataRow lido = Registro(edicao);
+            Assert.Equal(denominacao, lido["denominacao"]);
+            Assert.Equal(new DateTime(2024, 3, 15), lido["data_aquisicao"]);
+            Assert.Equal(4L, lido["id_classe_patrimonio"]);
+            Assert.Equal(4500.5, lido["valor_item"]);
+            Assert.Equal(1L, lido["situacao"]);
+            Assert.Equal(Sessao.ConexaoUsuario.IdEmpresaPadrao, lido["id_empresa"]);
+            Assert.Equal(denominacao, Campo<Control>(edicao, "textEdit3").Text);
+            edicao.Dispose();
+        }
+
+        [Fact]
+        public void ItemSemDenominacaoEhRecusado()
+        {
+            FormItemPatrimonio inclusao = Abre(TipoAcaoFormulario.Adicionar);
+            ((DevExpress.XtraEditors.BaseEdit)Campo<Control>(inclusao, "dateEdit1")).EditValue = new DateTime(2024, 3, 15);
+            ((DevExpress.XtraEditors.BaseEdit)Campo<Control>(inclusao, "lookUpEdit1")).EditValue = 1L;
+            inclusao.ValidateChildren();
+            Clica(inclusao, "btnConfirma");
+
+            Assert.Contains("É necessário informar um valor para os campos destacados.", mensagens);
+            Assert.False(inclusao.IsDisposed);
+            Assert.Equal(System.Drawing.ColorTranslator.FromHtml("#FEE8EB"), Campo<Control>(inclusao, "textEdit3").BackColor);
+            Assert.True((long)Registro(inclusao)["id_item_patrimonio"] < 0);
+            inclusao.Dispose();
+        }
+    }
+}
