@@ -46,6 +46,7 @@ namespace EvnoLia.Tests.Patrimonio
             Sessao.InicializaServicosBasicos();
             Assert.True(Sessao.LoginService.AutenticaUsuario(0, "ADMIN", "admin", "", "", "", DateTime.Today, "1.0", out Binary conexao, out Binary arvore));
             Sessao.ConexaoUsuario = BinaryUtil.DeserializaObjeto<Conexao>(conexao);
+            Sessao.DicionarioService.MudaEmpresaSessao(Sessao.ConexaoUsuario.IdEmpresaPadrao = 1);
 
             // The screens set themselves up under a main window.
             Sessao.FormPrincipal = principal;
