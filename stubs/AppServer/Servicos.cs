@@ -221,12 +221,13 @@ namespace AppServer
             return BinaryUtil.SerializaObjeto(new List<SisDocumento>());
         }
 
-        /// <summary>The entities asked for, from the data file.</summary>
+        /// <summary>The entities asked for, from the data file; the empty id (a screen with no program's entity yet) is an entity
+        /// with no fields.</summary>
         public Binary ObtemDadosEntidade(long IdEmpresa, string[] IdsEntidade, string[] IdsLvCache)
         {
             var _ = UsuarioSessao;
             var retorno = new RetornoEntidade();
-            foreach (string id in IdsEntidade) retorno.Entidades.Add(Entidade(id));
+            foreach (string id in IdsEntidade) retorno.Entidades.Add(id.Length == 0 ? new Entidade() : Entidade(id));
             return BinaryUtil.SerializaObjeto(retorno);
         }
 
@@ -243,10 +244,21 @@ namespace AppServer
             return null;
         }
 
+        /// <summary>The filters that the navigator saves, by entity, kept in the session.</summary>
+        private Dictionary<string, FiltroEntidade> Filtros(string idEntidade)
+            => (Dictionary<string, FiltroEntidade>)Session.GetOrAdd("Filtros." + idEntidade, k => new Dictionary<string, FiltroEntidade>());
+
+        public void GravaDadosFiltroCustomizado(Binary BinFiltro)
+        {
+            var _ = UsuarioSessao;
+            FiltroEntidade filtro = BinaryUtil.DeserializaObjeto<FiltroEntidade>(BinFiltro);
+            Filtros(filtro.IdEntidade)[filtro.IdFiltroEntidade] = filtro;
+        }
+
         public void ObterFiltroVisaoProgramaCadastroComplexo(string idEntidade, out Binary BinFiltros, out Binary BinVisoes, out string IdUltimoFiltroUtilizado, out string IdUltimaVisaoUtilizada)
         {
             var _ = UsuarioSessao;
-            BinFiltros = BinaryUtil.SerializaObjeto(new Dictionary<string, FiltroEntidade>());
+            BinFiltros = BinaryUtil.SerializaObjeto(Filtros(idEntidade));
             BinVisoes = BinaryUtil.SerializaObjeto(new Dictionary<string, VisaoEntidade>());
             IdUltimoFiltroUtilizado = IdUltimaVisaoUtilizada = string.Empty;
         }

@@ -80,9 +80,11 @@ namespace DevExpress.XtraEditors.Repository
             return edit;
         }
 
+        /// <summary>The editor of an item that names no kind of its own: a plain BaseEdit that keeps its value (a text box
+        /// would ask for a text item).</summary>
         protected virtual BaseEdit CreateEditorCore()
         {
-            return new TextEdit();
+            return new BaseEdit();
         }
 
         public virtual void Assign(RepositoryItem item)

@@ -658,7 +658,10 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void OnDataBound()
         {
-            lastFocusedRow = int.MaxValue;
+            // A new source's focused row is a new row even at the same handle; a source with no row focused tells only
+            // that the focus was lost (so an empty grid bound by its designer raises nothing).
+            if (FocusedRowHandle != GridControl.InvalidRowHandle)
+                lastFocusedRow = int.MaxValue;
             ApplyFilter();
             OnCurrentCellChanged();
             RaiseDataSourceChanged();
