@@ -57,6 +57,8 @@ namespace AppServer
         public List<ProgramaDados> Programas { get; set; } = new List<ProgramaDados>();
         /// <summary>Entities by id; each field is keyed by its column name.</summary>
         public Dictionary<string, Entidade> Entidades { get; set; } = new Dictionary<string, Entidade>();
+        /// <summary>The installation's parameters (global), where the database holds no value for them.</summary>
+        public Dictionary<string, string> Parametros { get; set; } = new Dictionary<string, string>();
         /// <summary>Lists of values by id: each item's key and title. A list that is not here is the table of that name.</summary>
         public Dictionary<string, Dictionary<long, string>> ListasValor { get; set; } = new Dictionary<string, Dictionary<long, string>>();
 

@@ -284,14 +284,18 @@ namespace AppServer
             if (Session.TryGetValue("Favoritos", out object f)) ((Dictionary<string, Programa>)f).Remove(IdPrograma);
         }
 
-        public string ObtemValorParametroAlfanumerico(string IdParametro, long IdEmpresa) => Contexto.Banco.ValorParametro(IdParametro, IdEmpresa, 0) ?? string.Empty;
-        public string ObtemValorParametroAlfanumericoEmpresaUsuario(string IdParametro, long IdEmpresa, long IdUsuario) => Contexto.Banco.ValorParametro(IdParametro, IdEmpresa, IdUsuario) ?? string.Empty;
-        public long ObtemValorParametroInteiro(string IdParametro, long IdEmpresa) => Convert.ToInt64(Contexto.Banco.ValorParametro(IdParametro, IdEmpresa, 0) ?? "0");
-        public long ObtemValorParametroInteiroEmpresaUsuario(string IdParametro, long IdEmpresa, long IdUsuario) => Convert.ToInt64(Contexto.Banco.ValorParametro(IdParametro, IdEmpresa, IdUsuario) ?? "0");
-        public double ObtemValorParametroDecimal(string IdParametro, long IdEmpresa) => Convert.ToDouble(Contexto.Banco.ValorParametro(IdParametro, IdEmpresa, 0) ?? "0", System.Globalization.CultureInfo.InvariantCulture);
-        public double ObtemValorParametroDecimalEmpresaUsuario(string IdParametro, long IdEmpresa, long IdUsuario) => Convert.ToDouble(Contexto.Banco.ValorParametro(IdParametro, IdEmpresa, IdUsuario) ?? "0", System.Globalization.CultureInfo.InvariantCulture);
-        public DateTime ObtemValorParametroDataHora(string IdParametro, long IdEmpresa) => Convert.ToDateTime(Contexto.Banco.ValorParametro(IdParametro, IdEmpresa, 0) ?? DateTime.MinValue.ToString("s"), System.Globalization.CultureInfo.InvariantCulture);
-        public DateTime ObtemValorParametroDataHoraEmpresaUsuario(string IdParametro, long IdEmpresa, long IdUsuario) => Convert.ToDateTime(Contexto.Banco.ValorParametro(IdParametro, IdEmpresa, IdUsuario) ?? DateTime.MinValue.ToString("s"), System.Globalization.CultureInfo.InvariantCulture);
+        /// <summary>A parameter's value from the database, else the installation's value in the data file, else null.</summary>
+        private string ValorParametro(string IdParametro, long IdEmpresa, long IdUsuario)
+            => Contexto.Banco.ValorParametro(IdParametro, IdEmpresa, IdUsuario) ?? (Contexto.Dados.Parametros.TryGetValue(IdParametro, out string valor) ? valor : null);
+
+        public string ObtemValorParametroAlfanumerico(string IdParametro, long IdEmpresa) => ValorParametro(IdParametro, IdEmpresa, 0) ?? string.Empty;
+        public string ObtemValorParametroAlfanumericoEmpresaUsuario(string IdParametro, long IdEmpresa, long IdUsuario) => ValorParametro(IdParametro, IdEmpresa, IdUsuario) ?? string.Empty;
+        public long ObtemValorParametroInteiro(string IdParametro, long IdEmpresa) => Convert.ToInt64(ValorParametro(IdParametro, IdEmpresa, 0) ?? "0");
+        public long ObtemValorParametroInteiroEmpresaUsuario(string IdParametro, long IdEmpresa, long IdUsuario) => Convert.ToInt64(ValorParametro(IdParametro, IdEmpresa, IdUsuario) ?? "0");
+        public double ObtemValorParametroDecimal(string IdParametro, long IdEmpresa) => Convert.ToDouble(ValorParametro(IdParametro, IdEmpresa, 0) ?? "0", System.Globalization.CultureInfo.InvariantCulture);
+        public double ObtemValorParametroDecimalEmpresaUsuario(string IdParametro, long IdEmpresa, long IdUsuario) => Convert.ToDouble(ValorParametro(IdParametro, IdEmpresa, IdUsuario) ?? "0", System.Globalization.CultureInfo.InvariantCulture);
+        public DateTime ObtemValorParametroDataHora(string IdParametro, long IdEmpresa) => Convert.ToDateTime(ValorParametro(IdParametro, IdEmpresa, 0) ?? DateTime.MinValue.ToString("s"), System.Globalization.CultureInfo.InvariantCulture);
+        public DateTime ObtemValorParametroDataHoraEmpresaUsuario(string IdParametro, long IdEmpresa, long IdUsuario) => Convert.ToDateTime(ValorParametro(IdParametro, IdEmpresa, IdUsuario) ?? DateTime.MinValue.ToString("s"), System.Globalization.CultureInfo.InvariantCulture);
 
         /// <summary>Several parameters at once: each name asked for (with its type: Alfanumerico, Inteiro, Decimal, DataHora) and its
         /// value, as the single calls above give it.</summary>
