@@ -84,7 +84,6 @@ namespace DevExpress.XtraEditors
 
         private void DropDown_Closed(object sender, ToolStripDropDownClosedEventArgs e)
         {
-            var dd = dropDown;
             dropDown = null;
             if (AcceptOnAutoClose && (e.CloseReason == ToolStripDropDownCloseReason.AppClicked || e.CloseReason == ToolStripDropDownCloseReason.AppFocusChange))
                 accept = true;
@@ -96,7 +95,7 @@ namespace DevExpress.XtraEditors
             var closed = new ClosedEventArgs(args.CloseMode);
             Closed?.Invoke(this, closed);
             Properties.RaiseClosed(this, closed);
-            dd.BeginInvoke(new Action(dd.Dispose));
+            // Not disposed: Mono keeps a closed drop-down as its keyboard capture until the next click, and reads its handle then.
             textBox.Focus();
         }
 

@@ -33,6 +33,19 @@ namespace DevExpress.XtraEditors
         public Color InactiveGlowColor { get; set; }
         public string HtmlText { get; set; }
 
+        /// <summary>Writes the bindings of the control that has the focus (and of the controls that hold it), as Validate does
+        /// on .NET, so that the value being typed reaches the data before a save reads it; Mono's Validate does nothing.</summary>
+        public new bool Validate()
+        {
+            Control c = ActiveControl;
+            while (c is ContainerControl cc && cc.ActiveControl != null)
+                c = cc.ActiveControl;
+            for (; c != null && c != this; c = c.Parent)
+                foreach (Binding b in c.DataBindings)
+                    b.WriteValue();
+            return true;
+        }
+
         protected override void OnLoad(EventArgs e)
         {
             if (IconOptions.Icon != null)
