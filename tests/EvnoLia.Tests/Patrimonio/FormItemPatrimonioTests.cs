@@ -141,6 +141,44 @@ namespace EvnoLia.Tests.Patrimonio
             edicao.Dispose();
         }
 
+        /// <summary>The "Ações" menu's item of that caption.</summary>
+        private static BarItem Acao(Form form, string denominacao)
+        {
+            var menu = (BarSubItem)form.GetType().BaseType.GetField("barSubItemMenuAcoes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            return menu.ItemLinks.Cast<BarItemLink>().Select(l => l.Item).Single(i => i.Caption == denominacao);
+        }
+
+        [Fact]
+        public void BaixaDoItemPeloMenuDeAcoesEhGravadaEEstornada()
+        {
+            FormItemPatrimonio inclusao = Abre(TipoAcaoFormulario.Adicionar);
+            ((DevExpress.XtraEditors.BaseEdit)Campo<Control>(inclusao, "textEdit3")).EditValue = "Cadeira";
+            ((DevExpress.XtraEditors.BaseEdit)Campo<Control>(inclusao, "dateEdit1")).EditValue = new DateTime(2023, 1, 10);
+            ((DevExpress.XtraEditors.BaseEdit)Campo<Control>(inclusao, "lookUpEdit1")).EditValue = 2L;
+            inclusao.ValidateChildren();
+            DataSet dados = (DataSet)inclusao.BindingSourceMaster.DataSource;
+            Clica(inclusao, "btnConfirma");
+            long id = (long)dados.Tables["item_patrimonio"].Rows[0]["id_item_patrimonio"];
+
+            FormItemPatrimonio edicao = Abre(TipoAcaoFormulario.Editar, id);
+            Assert.True(Acao(edicao, "Baixar Item").Enabled);
+            Assert.False(Acao(edicao, "Estornar Baixa").Enabled);
+            Acao(edicao, "Baixar Item").PerformClick();
+            Assert.False(Acao(edicao, "Baixar Item").Enabled);
+            Assert.True(Acao(edicao, "Estornar Baixa").Enabled);
+            Clica(edicao, "btnConfirma");
+            edicao.Dispose();
+
+            edicao = Abre(TipoAcaoFormulario.Editar, id);
+            Assert.Equal(2L, Registro(edicao)["situacao"]);
+            Acao(edicao, "Estornar Baixa").PerformClick();
+            Clica(edicao, "btnConfirma");
+            edicao.Dispose();
+            Assert.Equal(1L, Registro(Abre(TipoAcaoFormulario.Editar, id))["situacao"]);
+            Assert.Contains("Deseja realmente baixar item?", mensagens);
+            Assert.Contains("Alteração realizada com sucesso.", mensagens);
+        }
+
         [Fact]
         public void ItemSemDenominacaoEhRecusado()
         {
