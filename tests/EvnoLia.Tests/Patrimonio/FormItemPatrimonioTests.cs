@@ -16,11 +16,16 @@ using Xunit;
 
 namespace EvnoLia.Tests.Patrimonio
 {
+    /// <summary>The screens' tests answer message boxes that any window shows, so they run alone.</summary>
+    [CollectionDefinition("Patrimonio", DisableParallelization = true)]
+    public class ColecaoPatrimonio { }
+
     /// <summary>
     /// FormItemPatrimonio as the navigator opens it: created from the module assembly by the program's edit form name,
     /// its data saved and read through the session's RemoteDataAdapter, against the application-server stand-in started
     /// in-process (database evnolia_testes) and logged in as ADMIN through the session's LoginService.
     /// </summary>
+    [Collection("Patrimonio")]
     public class FormItemPatrimonioTests : IDisposable
     {
         private const string IdPrograma = "7CDAA534B7B499929C4AD957416C8E83";
