@@ -57,6 +57,7 @@ namespace AppServer
                 Usuario = new Usuario { IdUsuario = u.IdUsuario, Conta = u.Conta, Nome = u.Nome, TipoUsuario = (TipoUsuario)u.TipoUsuario, UltimaAlteracaoSenha = DateTime.Today }
             };
             if (Session.TryGetValue("Favoritos", out object fav)) c.Usuario.ProgramasFavoritos = (Dictionary<string, Programa>)fav;
+            if (Session.TryGetValue("Preferencias", out object pref)) c.Usuario.Preferencias = (PreferenciasUsuario)pref;
             foreach (EmpresaDados e in Contexto.Dados.Empresas)
                 c.Empresas.Add(e.IdEmpresa, new Empresa { IdEmpresa = e.IdEmpresa, Codigo = e.Codigo, Nome = e.Nome, Denominacao = e.Denominacao, CNPJ = e.CNPJ, CUF = e.CUF });
             return c;
