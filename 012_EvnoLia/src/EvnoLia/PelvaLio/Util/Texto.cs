@@ -18,5 +18,11 @@ namespace EvnoLia.PelvaLio.Util
         {
             return PelvaLioHelper.DescompactarArquivo(arquivoZipado);
         }
+
+        /// <summary><paramref name="texto"/> encrypted as PelvaLioHelper.EncryptRijndael does.</summary>
+        public static string EncryptRijndael(this string texto)
+        {
+            return PelvaLioHelper.EncryptRijndael(texto);
+        }
     }
 }
