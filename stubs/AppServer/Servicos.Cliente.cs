@@ -26,7 +26,7 @@ namespace AppServer
             var valores = new Dictionary<string, object>();
             foreach (KeyValuePair<string, string> p in (Dictionary<string, string>)BinaryUtil.DeserializaObjeto(binParametros))
             {
-                string valor = Contexto.Banco.ValorParametro(p.Key, IdEmpresa, 0);
+                string valor = ValorParametro(p.Key, IdEmpresa, 0);
                 switch (p.Value)
                 {
                     case "Inteiro": valores[p.Key] = Convert.ToInt64(valor ?? "0"); break;

@@ -177,12 +177,6 @@ namespace AppServer
         public void MudaEmpresaSessao(long IdEmpresa) { var _ = UsuarioSessao; Session["IdEmpresa"] = IdEmpresa; }
         public long ObtemSequencia(string nomeSequence) { var _ = UsuarioSessao; return Contexto.Banco.ObtemSequencia(nomeSequence); }
         public void RegistraAcessoUsuario(string IdPrograma) { var _ = UsuarioSessao; }
-        /// <summary>The stand-in keeps no cache of static lists: each list is read anew from the data file or the database.</summary>
-        public void LimpaCacheListaEstatica() { var _ = UsuarioSessao; }
-        /// <summary>The registered tags: none, as the stand-in keeps no tags.</summary>
-        public Binary CarregarTags() { var _ = UsuarioSessao; return BinaryUtil.SerializaObjeto(new Dictionary<string, Tag>()); }
-        /// <summary>One server holds all the sessions, so there is none to bring in from another.</summary>
-        public void SincronizaSessoes() { var _ = UsuarioSessao; }
         public bool HabilitaEverywhereInicializacao() => false;
 
         /// <summary>The licence is never valid on the stand-in.</summary>
@@ -271,13 +265,6 @@ namespace AppServer
             favoritos[IdPrograma] = (Programa)BinaryUtil.DeserializaObjeto(BinPrograma);
         }
 
-        /// <summary>The user's preferences (last company, marked companies, ...) are kept in the session, as the user's Preferencias.</summary>
-        public void AtualizaPreferenciasUsuario(Binary binPreferencias)
-        {
-            var _ = UsuarioSessao;
-            Session["Preferencias"] = BinaryUtil.DeserializaObjeto<PreferenciasUsuario>(binPreferencias);
-        }
-
         public void RemoveProgramaFavorito(string IdPrograma)
         {
             var _ = UsuarioSessao;
@@ -296,17 +283,6 @@ namespace AppServer
         public double ObtemValorParametroDecimalEmpresaUsuario(string IdParametro, long IdEmpresa, long IdUsuario) => Convert.ToDouble(ValorParametro(IdParametro, IdEmpresa, IdUsuario) ?? "0", System.Globalization.CultureInfo.InvariantCulture);
         public DateTime ObtemValorParametroDataHora(string IdParametro, long IdEmpresa) => Convert.ToDateTime(ValorParametro(IdParametro, IdEmpresa, 0) ?? DateTime.MinValue.ToString("s"), System.Globalization.CultureInfo.InvariantCulture);
         public DateTime ObtemValorParametroDataHoraEmpresaUsuario(string IdParametro, long IdEmpresa, long IdUsuario) => Convert.ToDateTime(ValorParametro(IdParametro, IdEmpresa, IdUsuario) ?? DateTime.MinValue.ToString("s"), System.Globalization.CultureInfo.InvariantCulture);
-
-        /// <summary>Several parameters at once: each name asked for (with its type: Alfanumerico, Inteiro, Decimal, DataHora) and its
-        /// value, as the single calls above give it.</summary>
-        public Binary ObtemArrayParametros(Binary binParametros, long IdEmpresa)
-        {
-            var valores = new Dictionary<string, object>();
-            foreach (KeyValuePair<string, string> p in BinaryUtil.DeserializaObjeto<Dictionary<string, string>>(binParametros))
-                valores[p.Key] = p.Value == "Inteiro" ? ObtemValorParametroInteiro(p.Key, IdEmpresa) : p.Value == "Decimal" ? ObtemValorParametroDecimal(p.Key, IdEmpresa)
-                    : p.Value == "DataHora" ? (object)ObtemValorParametroDataHora(p.Key, IdEmpresa) : ObtemValorParametroAlfanumerico(p.Key, IdEmpresa);
-            return BinaryUtil.SerializaObjeto(valores);
-        }
 
         /// <summary>The navigator's rows: table SQLResult with the rows of the program's navigator SQL, or of its entity's table
         /// (its IdEntidade when the data file has no entity), that meet the condition.</summary>
