@@ -16,6 +16,8 @@ using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraVerticalGrid;
 
 using EvnoLia.PelvaLio.Util;
+using EvnoLia.PelvaLio.BLL;
+using EvnoLia.PelvaLio.Common;
 
 using NLog;
 

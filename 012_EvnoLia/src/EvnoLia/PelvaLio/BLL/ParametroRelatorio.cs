@@ -15,6 +15,6 @@ namespace EvnoLia.PelvaLio.BLL
         public bool Obrigatorio { get; set; }
         public int OrdemExibicao { get; set; }
         public Util.ListaValorRelatorio ListaValor { get; set; }
-        public string ValorPadrao { get; set; } = string.Empty;
+        public object ValorPadrao { get; set; } = string.Empty;
     }
 }

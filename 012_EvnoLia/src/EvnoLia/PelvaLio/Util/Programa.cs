@@ -48,7 +48,7 @@ namespace EvnoLia.PelvaLio.Util
         public string ServicoRemoto { get; set; } = string.Empty;
         public string URLHelp { get; set; } = string.Empty;
         public string TagsPermitidas { get; set; } = string.Empty;
-        public string FonteDadosXml { get; set; } = string.Empty;
+        public bool FonteDadosXml { get; set; }
         public bool PermiteMultiplasInstancias { get; set; }
         public bool PossuiParametros { get; set; }
         public bool FiltroObrigatorio { get; set; }
