@@ -544,7 +544,6 @@ namespace EvnoLia.PelvaLio
       this.Controls.Add(this.layoutControl1);
       this.IconOptions.ShowIcon = false;
       this.MaximizeBox = false;
-      this.MdiChildrenMinimizedAnchorBottom = false;
       this.MinimizeBox = false;
       this.MinimumSize = new System.Drawing.Size(575, 430);
       this.Name = "FormParametroConsultaETL";

@@ -18,7 +18,7 @@ namespace DevExpress.XtraEditors
         public SuperToolTip SuperTip { get; set; }
         public ToolTipController ToolTipController { get; set; }
         public ToolTipIconType ToolTipIconType { get; set; }
-        public bool AllowHtmlTextInToolTip { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowHtmlTextInToolTip { get; set; }
     }
 
     public partial class BaseStyleControl : BaseControl

@@ -98,7 +98,6 @@ namespace DevExpress.XtraEditors.Repository
         public override string EditorTypeName => "LookUpEdit";
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
         public bool ShowHeader { get; set; } = true;
-        public bool ShowFooter { get; set; } = true;
         public bool ShowLines { get; set; } = true;
         public int AutoSearchColumnIndex { get; set; }
         public bool HighlightedItemStyle { get; set; }
