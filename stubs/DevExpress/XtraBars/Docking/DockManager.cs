@@ -141,7 +141,7 @@ namespace DevExpress.XtraBars.Docking
         public DockPanelCollection RootPanels { get; } = new DockPanelCollection();
         public DockPanelCollection HiddenPanels { get; } = new DockPanelCollection();
         public DockPanelCollection Panels { get; } = new DockPanelCollection();
-        public string[] TopZIndexControls { get; set; } = new string[0];
+        public System.Collections.Specialized.StringCollection TopZIndexControls { get; } = new System.Collections.Specialized.StringCollection();
         public BarAndDockingController Controller { get; set; }
         public object MenuManager { get; set; }
         public object Images { get; set; }

@@ -172,6 +172,12 @@ namespace EvnoLia.PelvaLio.Util
         public bool Alterado { get; set; }
         public byte[] ValorBinario { get; set; }
 
+        /// <summary>The user who changed the value last (the screen sets it with SisUsuarioAlteracao).</summary>
+        public long IdUsuario { get; set; }
+
+        /// <summary>Set when the companies' own values of the parameter are to be removed with the change.</summary>
+        public bool ExcluirEmpresas { get; set; }
+
         /// <summary>
         /// The casts return whichever field matches the target type and ignore TipoValor; a null
         /// argument throws NullReferenceException.
