@@ -37,7 +37,7 @@ namespace AppServer
             }
         }
 
-        private NpgsqlConnection Abre()
+        internal NpgsqlConnection Abre()
         {
             var c = new NpgsqlConnection(conexao);
             c.Open();

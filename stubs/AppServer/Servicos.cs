@@ -281,7 +281,7 @@ namespace AppServer
         }
     }
 
-    public class ParametrizacaoService : ServicoBase
+    public partial class ParametrizacaoService : ServicoBase
     {
         public ParametrizacaoService(Contexto contexto) : base(contexto) { }
     }
