@@ -52,7 +52,7 @@ namespace AppServer
             var c = new Conexao
             {
                 IdSessao = ClientID,
-                IdEmpresaPadrao = u.IdEmpresaPadrao,
+                IdEmpresaPadrao = EmpresaSessao,
                 DataConexao = DateTime.Now,
                 Usuario = new Usuario { IdUsuario = u.IdUsuario, Conta = u.Conta, Nome = u.Nome, TipoUsuario = (TipoUsuario)u.TipoUsuario, UltimaAlteracaoSenha = DateTime.Today }
             };
@@ -115,7 +115,6 @@ namespace AppServer
                 return false;
             }
             Session["IdUsuario"] = u.IdUsuario;
-            Session["IdEmpresa"] = u.IdEmpresaPadrao;
             binConexao = BinaryUtil.SerializaObjeto(MontaConexao(u));
             binArvoreMenu = BinaryUtil.SerializaObjeto(MontaArvore());
             return true;
