@@ -80,11 +80,9 @@ namespace DevExpress.XtraEditors.Repository
             return edit;
         }
 
-        /// <summary>The editor of an item that names no kind of its own: a plain BaseEdit that keeps its value (a text box
-        /// would ask for a text item).</summary>
         protected virtual BaseEdit CreateEditorCore()
         {
-            return new BaseEdit();
+            return new TextEdit();
         }
 
         public virtual void Assign(RepositoryItem item)
