@@ -80,7 +80,7 @@ namespace EvnoLia.PelvaLio.Util
         public Dictionary<string, VisaoEntidade> Visoes { get; set; }
         public Dictionary<long, string> UltimoFiltroUsuario { get; set; } = new Dictionary<long, string>();
         public Dictionary<long, string> UltimaVisaoUsuario { get; set; } = new Dictionary<long, string>();
-        public List<CampoEntidade> CamposControleAcesso { get; set; } = new List<CampoEntidade>();
+        public System.Collections.ArrayList CamposControleAcesso { get; set; } = new System.Collections.ArrayList();
         public List<BLL.ParametroRelatorio> ListaParametrosRelatorio { get; set; } = new List<BLL.ParametroRelatorio>();
 
         public long? Avaliacao { get; set; }

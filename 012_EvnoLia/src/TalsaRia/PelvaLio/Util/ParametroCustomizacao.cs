@@ -178,6 +178,9 @@ namespace EvnoLia.PelvaLio.Util
         /// <summary>Set when the companies' own values of the parameter are to be removed with the change.</summary>
         public bool ExcluirEmpresas { get; set; }
 
+        /// <summary>The installation's value, shown beside a value by company or user that overrides it.</summary>
+        public string ValorGlobal { get; set; }
+
         /// <summary>
         /// The casts return whichever field matches the target type and ignore TipoValor; a null
         /// argument throws NullReferenceException.
