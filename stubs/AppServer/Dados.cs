@@ -12,7 +12,7 @@ using Newtonsoft.Json;
 
 namespace AppServer
 {
-    public class UsuarioDados
+    public partial class UsuarioDados
     {
         public long IdUsuario { get; set; }
         public string Conta { get; set; }
@@ -92,7 +92,13 @@ namespace AppServer
         /// <summary>The user of that account (any case) and password, or null.</summary>
         public UsuarioDados Autentica(string conta, string senha)
         {
-            return Usuarios.FirstOrDefault(u => string.Equals(u.Conta, conta?.Trim(), StringComparison.OrdinalIgnoreCase) && u.SenhaSha256 == Hash(senha));
+            return Usuarios.FirstOrDefault(u => string.Equals(u.Conta, conta?.Trim(), StringComparison.OrdinalIgnoreCase) && u.SenhaSha256 == Hash(u, senha));
+        }
+
+        /// <summary>What the store keeps of a user's password: a password set by the administration is the client's hash with the user's GUID.</summary>
+        public static string Hash(UsuarioDados u, string senha)
+        {
+            return Hash(u.SenhaComGuid ? PelvaLioHelper.GeraHashSenha(senha ?? string.Empty, u.GuidUsuario ?? string.Empty, false) : senha);
         }
     }
 }

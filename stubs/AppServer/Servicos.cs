@@ -141,12 +141,12 @@ namespace AppServer
         public bool AlteraSenhaUsuario(string Senha, string NovaSenha, out string MensagemErro)
         {
             UsuarioDados u = UsuarioSessao;
-            if (u.SenhaSha256 != Dados.Hash(Senha))
+            if (u.SenhaSha256 != Dados.Hash(u, Senha))
             {
                 MensagemErro = "A senha atual não confere.";
                 return false;
             }
-            u.SenhaSha256 = Dados.Hash(NovaSenha);
+            u.SenhaSha256 = Dados.Hash(u, NovaSenha);
             Contexto.Dados.Grava();
             MensagemErro = string.Empty;
             return true;
