@@ -179,10 +179,24 @@ namespace DevExpress.XtraGrid
             }
         }
 
+        private BindingSource observada;
+
         private void Rebind()
         {
             if (updating > 0)
                 return;
+            if (dataSource is BindingSource origem && origem != observada)
+            {
+                // A BindingSource handed in gets its list later: bind again then, so that the columns find the list's properties.
+                observada = origem;
+                origem.DataSourceChanged += (s, e) =>
+                {
+                    if (dataSource != s)
+                        return;
+                    BindingSource.DataSource = null;
+                    Rebind();
+                };
+            }
             BindingSource.DataSource = dataSource;
             BindingSource.DataMember = dataSource == null ? string.Empty : dataMember;
             if (mainView is ColumnView cv)
