@@ -3,8 +3,7 @@
 // groups, delegations, notices, the menu's programs), saving it, a new account, removing one, and password changes.
 // Accounts are the users of Dados.json (written back on a change); a password set here is kept as the stand-in keeps
 // every password, the SHA-256 of what the client sends (here the client's hash of it with the account's GUID).
-// The screens number the kinds of account 1 administrator, 2 user, 3 group, 4 system user; the store keeps the
-// session's TipoUsuario, where a plain user is 0.
+// The screens number the kinds of account 1 administrator, 2 user, 3 group, 4 system user, as TipoUsuario does.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -25,8 +24,8 @@ namespace AppServer
 
     public partial class DicionarioService
     {
-        private static long TipoTela(UsuarioDados u) => u.TipoUsuario == (int)TipoUsuario.UsuarioNormal ? 2 : u.TipoUsuario;
-        private static int TipoSessao(long tipo) => tipo == 2 ? (int)TipoUsuario.UsuarioNormal : (int)tipo;
+        private static long TipoTela(UsuarioDados u) => u.TipoUsuario;
+        private static int TipoSessao(long tipo) => (int)tipo;
 
         private UsuarioDados Conta(long idUsuario)
         {
