@@ -1,0 +1,133 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using AppServer;
+using DevExpress.XtraBars;
+using EvnoLia.AdaptiveERP.Corporativo;
+using EvnoLia.PelvaLio;
+using EvnoLia.PelvaLio.Util;
+using RemObjects.SDK.Server;
+using RemObjects.SDK.Types;
+using Xunit;
+
+namespace EvnoLia.Tests.Corporativo
+{
+    /// <summary>
+    /// FormCadastroPais (a FormPadraoManutencaoGrid) as the main window opens it: created from the module assembly by the
+    /// program's form name, its rows read and saved through the session's RemoteDataAdapter, against the application-server
+    /// stand-in started in-process (database evnolia_testes), logged in as ADMIN. It answers message boxes, so it runs in
+    /// the screens' collection, alone.
+    /// </summary>
+    [Collection("Patrimonio")]
+    public class FormCadastroPaisTests : IDisposable
+    {
+        private const string IdPrograma = "A763CF471B7CA95556AE1F7C01FD1874";
+        private readonly IpSuperTcpServerChannel servidor;
+        private readonly string arquivoDados = Path.GetTempFileName();
+        private readonly List<string> mensagens = new List<string>();
+        private readonly Timer respondeMensagens = new Timer { Interval = 100 };
+        private readonly Programa programa;
+        private readonly Form principal = new Form { IsMdiContainer = true };
+
+        public FormCadastroPaisTests()
+        {
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Dados.json"), arquivoDados, true);
+            var banco = new BancoDados(Program.ConexaoPadrao.Replace("Database=evnolia", "Database=evnolia_testes"));
+            banco.CriaBanco();
+            servidor = Program.CriaServidor(new Contexto { Dados = Dados.Carrega(arquivoDados), Banco = banco, Versao = "1.0" }, 0, null);
+            servidor.Open();
+
+            Sessao.Channel.Hostname = "127.0.0.1";
+            Sessao.Channel.Port = servidor.Port;
+            Sessao.Channel.ClientID = Guid.NewGuid();
+            Sessao.ServidorConectado = true;
+            Sessao.InicializaServicosBasicos();
+            Assert.True(Sessao.LoginService.AutenticaUsuario(0, "ADMIN", "admin", "", "", "", DateTime.Today, "1.0", out Binary conexao, out Binary arvore));
+            Sessao.ConexaoUsuario = BinaryUtil.DeserializaObjeto<Conexao>(conexao);
+            Sessao.DicionarioService.MudaEmpresaSessao(Sessao.ConexaoUsuario.IdEmpresaPadrao = 1);
+            Sessao.FormPrincipal = principal;
+
+            Assembly modulo = typeof(FormCadastroPais).Assembly;
+            if (!Sessao.ModulosCarregados.Contains(modulo))
+                Sessao.ModulosCarregados.Add(modulo);
+            Sessao.FormsAssembly["FormCadastroPais"] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(modulo), FullName = typeof(FormCadastroPais).FullName };
+            programa = BinaryUtil.DeserializaObjeto<ArvoreMenu>(arvore).ArvoresFilhas.SelectMany(a => a.Programas).Single(p => p.IdPrograma == IdPrograma);
+            Sessao.DicionarioService.ObterDadosProgramaGenerico(IdPrograma, programa.IdEntidade, false, true, true, true, out Binary binPrograma);
+            programa.Entidade = BinaryUtil.DeserializaObjeto<Programa>(binPrograma).Entidade;
+
+            respondeMensagens.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    FieldInfo texto = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    mensagens.Add(texto != null ? (string)texto.GetValue(f) : string.Join(" ", Textos(f)));
+                    f.DialogResult = DialogResult.Yes;
+                }
+            };
+            respondeMensagens.Start();
+        }
+
+        public void Dispose()
+        {
+            respondeMensagens.Dispose();
+            Sessao.FormPrincipal = null;
+            principal.Dispose();
+            Sessao.ServidorConectado = false;
+            Sessao.Channel.Active = false;
+            servidor.Close();
+            File.Delete(arquivoDados);
+        }
+
+        private static IEnumerable<string> Textos(Control c) => new[] { c is Label ? c.Text : null }.Concat(c.Controls.Cast<Control>().SelectMany(Textos)).Where(t => !string.IsNullOrEmpty(t));
+
+        /// <summary>The screen as FormPrincipal.criaInstanciaPrograma opens it: by the program's form name, on screen.</summary>
+        private FormPadraoManutencaoGrid Abre()
+        {
+            FormFullNameAssembly nome = Sessao.FormsAssembly[programa.FormularioNavegacao];
+            var form = (FormPadraoManutencaoGrid)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
+            form.Programa = programa;
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static void Clica(Form form, string botao)
+        {
+            ((BarItem)typeof(FormPadraoManutencaoGrid).GetField(botao, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PerformClick();
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void PaisAdicionadoNaGradeEhGravadoELidoDeVolta()
+        {
+            string nome = "País " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            FormPadraoManutencaoGrid tela = Abre();
+
+            // Without its required Nome the new row is refused and nothing is sent.
+            Clica(tela, "btnNovo");
+            tela.GridView.SetRowCellValue(tela.GridView.FocusedRowHandle, "sigla", "XY");
+            Clica(tela, "btnSalvar");
+            Assert.Contains("É necessário informar um valor para o campo [Nome].", mensagens);
+            Assert.True(tela.DataSet.HasChanges());
+
+            tela.GridView.SetRowCellValue(tela.GridView.FocusedRowHandle, "nome", nome);
+            tela.GridView.SetRowCellValue(tela.GridView.FocusedRowHandle, "codigo_ibge", 1058L);
+            Clica(tela, "btnSalvar");
+            Assert.Contains("Alterações gravadas com sucesso.", mensagens);
+            Assert.False(tela.DataSet.HasChanges());
+            tela.Close();
+            Assert.True(tela.IsDisposed);
+
+            FormPadraoManutencaoGrid lida = Abre();
+            DataRow linha = lida.DataSet.Tables["pais"].Rows.Cast<DataRow>().Single(r => nome.Equals(r["nome"]));
+            Assert.True((long)linha["id_pais"] > 0);
+            Assert.Equal("XY", linha["sigla"]);
+            Assert.Equal(1058L, linha["codigo_ibge"]);
+            lida.Close();
+        }
+    }
+}
