@@ -272,6 +272,8 @@ namespace DevExpress.XtraGrid.Views.Base
             CloseEditor();
             object row = GridControl.BindingSource.AddNew();
             GridControl.BindingSource.EndEdit();
+            // The grid may have moved the source's position off the new row: the row itself is committed.
+            (row as System.ComponentModel.IEditableObject)?.EndEdit();
             int handle = Grid == null ? GridControl.InvalidRowHandle : FindHandle(row);
             if (handle >= 0)
                 FocusedRowHandle = handle;
