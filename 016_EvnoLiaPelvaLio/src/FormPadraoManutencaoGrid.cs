@@ -113,16 +113,14 @@ namespace EvnoLia.PelvaLio
             }
         }
 
-        /// <summary>Reads the rows of every table of the DataSet again (a table with id_empresa: the screen's company's rows).</summary>
+        /// <summary>Reads the rows of every table of the DataSet again.</summary>
         public void AtualizaDados()
         {
             logger.Trace(string.Empty);
             if (DataSet == null)
                 return;
             string[] tabelas = DataSet.Tables.Cast<DataTable>().Select(t => t.TableName).ToArray();
-            TableRequestInfo[] pedidos = DataSet.Tables.Cast<DataTable>().Select(t => t.Columns.Contains("id_empresa")
-                ? DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "id_empresa" }, new object[] { IdEmpresa() })
-                : DataAbstractUtils.NewTableRequestInfo("", -1, false, new string[0], new object[0])).ToArray();
+            TableRequestInfo[] pedidos = DataSet.Tables.Cast<DataTable>().Select(t => DataAbstractUtils.NewTableRequestInfo("", -1, false, new string[0], new object[0])).ToArray();
             DataSet.Clear();
             Sessao.obtemRemoteDataAdapter(Programa.ServicoRemoto).Fill(DataSet, tabelas, pedidos);
             DataSet.AcceptChanges();
