@@ -24,9 +24,6 @@ namespace AppServer
 
     public partial class DicionarioService
     {
-        private static long TipoTela(UsuarioDados u) => u.TipoUsuario;
-        private static int TipoSessao(long tipo) => (int)tipo;
-
         private UsuarioDados Conta(long idUsuario)
         {
             return Contexto.Dados.Usuarios.FirstOrDefault(u => u.IdUsuario == idUsuario) ?? throw new Exception("Usuário [" + idUsuario + "] não encontrado.");
@@ -37,7 +34,7 @@ namespace AppServer
         {
             UsuarioControleAcesso r = u.Acesso ?? new UsuarioControleAcesso(0);
             r.IdUsuario = u.IdUsuario;
-            r.TipoUsuario = TipoTela(u);
+            r.TipoUsuario = u.TipoUsuario;
             r.Nome = u.Nome;
             r.Conta = u.Conta;
             r.GuidUsuario = u.GuidUsuario ?? string.Empty;
@@ -62,7 +59,7 @@ namespace AppServer
                 .Select(e => new EmpresaUsuarioControleAcesso { IdEmpresa = e.IdEmpresa, NomeEmpresa = e.Codigo + " - " + e.Denominacao }).ToList();
             // A group's list holds its members (the accounts); an account's list, the groups.
             List<GrupoUsuarioControleAcesso> Grupos(List<GrupoUsuarioControleAcesso> tem) => Contexto.Dados.Usuarios
-                .Where(u => u.IdUsuario != IdUsuario && (r.TipoUsuario == 3 ? TipoTela(u) < 3 : TipoTela(u) == 3) && !tem.Any(t => t.IdGrupoUsuario == u.IdUsuario))
+                .Where(u => u.IdUsuario != IdUsuario && (r.TipoUsuario == 3 ? u.TipoUsuario < 3 : u.TipoUsuario == 3) && !tem.Any(t => t.IdGrupoUsuario == u.IdUsuario))
                 .Select(u => new GrupoUsuarioControleAcesso { IdGrupoUsuario = u.IdUsuario, Nome = u.Nome }).ToList();
             r.EmpresaLista = Empresas(r.Empresas);
             r.EmpresasDelegadasLista = Empresas(r.EmpresasDelegadas);
@@ -82,7 +79,7 @@ namespace AppServer
                 throw new Exception("A conta [" + r.Conta + "] já existe.");
             u.Nome = r.Nome;
             u.Conta = r.Conta;
-            u.TipoUsuario = TipoSessao(r.TipoUsuario);
+            u.TipoUsuario = (int)r.TipoUsuario;
             r.Empresas.RemoveAll(e => e.Removido);
             r.EmpresasDelegadas.RemoveAll(e => e.Removido);
             r.GruposUsuario.RemoveAll(g => g.Removido);
@@ -114,7 +111,7 @@ namespace AppServer
                 IdUsuario = r.IdUsuario,
                 Conta = r.Conta,
                 Nome = r.Nome,
-                TipoUsuario = TipoSessao(r.TipoUsuario),
+                TipoUsuario = (int)r.TipoUsuario,
                 IdEmpresaPadrao = Contexto.Dados.Empresas.Select(e => e.IdEmpresa).FirstOrDefault(),
                 GuidUsuario = r.GuidUsuario,
                 SenhaComGuid = true,
