@@ -1,17 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using AppServer;
 using DevExpress.XtraBars;
 using EvnoLia.AdaptiveERP.Corporativo;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
-using RemObjects.SDK.Server;
 using RemObjects.SDK.Types;
+using EvnoLia.Tests.Patrimonio;
 using Xunit;
 
 namespace EvnoLia.Tests.Corporativo
@@ -23,66 +21,17 @@ namespace EvnoLia.Tests.Corporativo
     /// the screens' collection, alone.
     /// </summary>
     [Collection("Patrimonio")]
-    public class FormCadastroPaisTests : IDisposable
+    public class FormCadastroPaisTests : TelaComServidor
     {
         private const string IdPrograma = "A763CF471B7CA95556AE1F7C01FD1874";
-        private readonly IpSuperTcpServerChannel servidor;
-        private readonly string arquivoDados = Path.GetTempFileName();
-        private readonly List<string> mensagens = new List<string>();
-        private readonly Timer respondeMensagens = new Timer { Interval = 100 };
         private readonly Programa programa;
-        private readonly Form principal = new Form { IsMdiContainer = true };
 
-        public FormCadastroPaisTests()
+        public FormCadastroPaisTests() : base(typeof(FormCadastroPais))
         {
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Dados.json"), arquivoDados, true);
-            var banco = new BancoDados(Program.ConexaoPadrao.Replace("Database=evnolia", "Database=evnolia_testes"));
-            banco.CriaBanco();
-            servidor = Program.CriaServidor(new Contexto { Dados = Dados.Carrega(arquivoDados), Banco = banco, Versao = "1.0" }, 0, null);
-            servidor.Open();
-
-            Sessao.Channel.Hostname = "127.0.0.1";
-            Sessao.Channel.Port = servidor.Port;
-            Sessao.Channel.ClientID = Guid.NewGuid();
-            Sessao.ServidorConectado = true;
-            Sessao.InicializaServicosBasicos();
-            Assert.True(Sessao.LoginService.AutenticaUsuario(0, "ADMIN", "admin", "", "", "", DateTime.Today, "1.0", out Binary conexao, out Binary arvore));
-            Sessao.ConexaoUsuario = BinaryUtil.DeserializaObjeto<Conexao>(conexao);
-            Sessao.DicionarioService.MudaEmpresaSessao(Sessao.ConexaoUsuario.IdEmpresaPadrao = 1);
-            Sessao.FormPrincipal = principal;
-
-            Assembly modulo = typeof(FormCadastroPais).Assembly;
-            if (!Sessao.ModulosCarregados.Contains(modulo))
-                Sessao.ModulosCarregados.Add(modulo);
-            Sessao.FormsAssembly["FormCadastroPais"] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(modulo), FullName = typeof(FormCadastroPais).FullName };
             programa = BinaryUtil.DeserializaObjeto<ArvoreMenu>(arvore).ArvoresFilhas.SelectMany(a => a.Programas).Single(p => p.IdPrograma == IdPrograma);
             Sessao.DicionarioService.ObterDadosProgramaGenerico(IdPrograma, programa.IdEntidade, false, true, true, true, out Binary binPrograma);
             programa.Entidade = BinaryUtil.DeserializaObjeto<Programa>(binPrograma).Entidade;
-
-            respondeMensagens.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    FieldInfo texto = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    mensagens.Add(texto != null ? (string)texto.GetValue(f) : string.Join(" ", Textos(f)));
-                    f.DialogResult = DialogResult.Yes;
-                }
-            };
-            respondeMensagens.Start();
         }
-
-        public void Dispose()
-        {
-            respondeMensagens.Dispose();
-            Sessao.FormPrincipal = null;
-            principal.Dispose();
-            Sessao.ServidorConectado = false;
-            Sessao.Channel.Active = false;
-            servidor.Close();
-            File.Delete(arquivoDados);
-        }
-
-        private static IEnumerable<string> Textos(Control c) => new[] { c is Label ? c.Text : null }.Concat(c.Controls.Cast<Control>().SelectMany(Textos)).Where(t => !string.IsNullOrEmpty(t));
 
         /// <summary>The screen as FormPrincipal.criaInstanciaPrograma opens it: by the program's form name, on screen.</summary>
         private FormPadraoManutencaoGrid Abre()

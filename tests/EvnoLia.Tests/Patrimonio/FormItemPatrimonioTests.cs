@@ -1,93 +1,34 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using AppServer;
 using DevExpress.XtraBars;
 using EvnoLia.AdaptiveERP.Patrimonio;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
-using RemObjects.SDK.Server;
 using RemObjects.SDK.Types;
 using Xunit;
 
 namespace EvnoLia.Tests.Patrimonio
 {
-    /// <summary>The screens' tests answer message boxes that any window shows, so they run alone.</summary>
-    [CollectionDefinition("Patrimonio", DisableParallelization = true)]
-    public class ColecaoPatrimonio { }
-
     /// <summary>
     /// FormItemPatrimonio as the navigator opens it: created from the module assembly by the program's edit form name,
     /// its data saved and read through the session's RemoteDataAdapter, against the application-server stand-in started
     /// in-process (database evnolia_testes) and logged in as ADMIN through the session's LoginService.
     /// </summary>
     [Collection("Patrimonio")]
-    public class FormItemPatrimonioTests : IDisposable
+    public class FormItemPatrimonioTests : TelaComServidor
     {
         private const string IdPrograma = "7CDAA534B7B499929C4AD957416C8E83";
-        private readonly IpSuperTcpServerChannel servidor;
-        private readonly string arquivoDados = Path.GetTempFileName();
-        private readonly List<string> mensagens = new List<string>();
-        private readonly Timer respondeMensagens = new Timer { Interval = 100 };
         private readonly Programa programa;
-        private readonly Form principal = new Form { IsMdiContainer = true };
 
-        public FormItemPatrimonioTests()
+        public FormItemPatrimonioTests() : base(typeof(FormItemPatrimonio))
         {
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Dados.json"), arquivoDados, true);
-            var banco = new BancoDados(Program.ConexaoPadrao.Replace("Database=evnolia", "Database=evnolia_testes"));
-            banco.CriaBanco();
-            servidor = Program.CriaServidor(new Contexto { Dados = Dados.Carrega(arquivoDados), Banco = banco, Versao = "1.0" }, 0, null);
-            servidor.Open();
-
-            Sessao.Channel.Hostname = "127.0.0.1";
-            Sessao.Channel.Port = servidor.Port;
-            Sessao.Channel.ClientID = Guid.NewGuid();
-            Sessao.ServidorConectado = true;
-            Sessao.InicializaServicosBasicos();
-            Assert.True(Sessao.LoginService.AutenticaUsuario(0, "ADMIN", "admin", "", "", "", DateTime.Today, "1.0", out Binary conexao, out Binary arvore));
-            Sessao.ConexaoUsuario = BinaryUtil.DeserializaObjeto<Conexao>(conexao);
-            Sessao.DicionarioService.MudaEmpresaSessao(Sessao.ConexaoUsuario.IdEmpresaPadrao = 1);
-
-            // The screens set themselves up under a main window.
-            Sessao.FormPrincipal = principal;
-            // The framework's loader registers the module's forms by name.
-            Assembly modulo = typeof(FormItemPatrimonio).Assembly;
-            if (!Sessao.ModulosCarregados.Contains(modulo))
-                Sessao.ModulosCarregados.Add(modulo);
-            Sessao.FormsAssembly["FormItemPatrimonio"] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(modulo), FullName = typeof(FormItemPatrimonio).FullName };
             Sessao.DicionarioService.ObterDadosProgramaGenerico(IdPrograma, "item_patrimonio", false, true, true, true, out Binary binPrograma);
             programa = BinaryUtil.DeserializaObjeto<Programa>(binPrograma);
-
-            // Message boxes are answered Yes (or OK) and their texts kept.
-            respondeMensagens.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    FieldInfo texto = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    mensagens.Add(texto != null ? (string)texto.GetValue(f) : string.Join(" ", Textos(f)));
-                    f.DialogResult = DialogResult.Yes;
-                }
-            };
-            respondeMensagens.Start();
         }
-
-        public void Dispose()
-        {
-            respondeMensagens.Dispose();
-            Sessao.FormPrincipal = null;
-            principal.Dispose();
-            Sessao.ServidorConectado = false;
-            Sessao.Channel.Active = false;
-            servidor.Close();
-            File.Delete(arquivoDados);
-        }
-
-        private static IEnumerable<string> Textos(Control c) => new[] { c is Label ? c.Text : null }.Concat(c.Controls.Cast<Control>().SelectMany(Textos)).Where(t => !string.IsNullOrEmpty(t));
 
         /// <summary>The record form as the navigator opens it (AdicionaRegistro, EditaRegistro), on screen.</summary>
         private FormItemPatrimonio Abre(TipoAcaoFormulario tipoAcao, long id = 0)

@@ -1,0 +1,86 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using AppServer;
+using EvnoLia.PelvaLio;
+using EvnoLia.PelvaLio.Util;
+using RemObjects.SDK.Server;
+using RemObjects.SDK.Types;
+using Xunit;
+
+namespace EvnoLia.Tests.Patrimonio
+{
+    /// <summary>The screens' tests answer message boxes that any window shows, so they run alone.</summary>
+    [CollectionDefinition("Patrimonio", DisableParallelization = true)]
+    public class ColecaoPatrimonio { }
+
+    /// <summary>
+    /// What a module screen's test stands on: the application-server stand-in started in-process (database
+    /// evnolia_testes), the session logged in as ADMIN through its LoginService on company 1, a main window, the screen's
+    /// module registered as the framework's loader registers it, and message boxes answered Yes (their texts kept).
+    /// </summary>
+    public abstract class TelaComServidor : IDisposable
+    {
+        private readonly IpSuperTcpServerChannel servidor;
+        private readonly string arquivoDados = Path.GetTempFileName();
+        private readonly Timer respondeMensagens = new Timer { Interval = 100 };
+        private readonly Form principal = new Form { IsMdiContainer = true };
+        protected readonly List<string> mensagens = new List<string>();
+
+        /// <summary>The user's menu tree that the login returned.</summary>
+        protected readonly Binary arvore;
+
+        protected TelaComServidor(Type tela)
+        {
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Dados.json"), arquivoDados, true);
+            var banco = new BancoDados(Program.ConexaoPadrao.Replace("Database=evnolia", "Database=evnolia_testes"));
+            banco.CriaBanco();
+            servidor = Program.CriaServidor(new Contexto { Dados = Dados.Carrega(arquivoDados), Banco = banco, Versao = "1.0" }, 0, null);
+            servidor.Open();
+
+            Sessao.Channel.Hostname = "127.0.0.1";
+            Sessao.Channel.Port = servidor.Port;
+            Sessao.Channel.ClientID = Guid.NewGuid();
+            Sessao.ServidorConectado = true;
+            Sessao.InicializaServicosBasicos();
+            Assert.True(Sessao.LoginService.AutenticaUsuario(0, "ADMIN", "admin", "", "", "", DateTime.Today, "1.0", out Binary conexao, out arvore));
+            Sessao.ConexaoUsuario = BinaryUtil.DeserializaObjeto<Conexao>(conexao);
+            Sessao.DicionarioService.MudaEmpresaSessao(Sessao.ConexaoUsuario.IdEmpresaPadrao = 1);
+
+            // The screens set themselves up under a main window.
+            Sessao.FormPrincipal = principal;
+            // The framework's loader registers the module's forms by name.
+            Assembly modulo = tela.Assembly;
+            if (!Sessao.ModulosCarregados.Contains(modulo))
+                Sessao.ModulosCarregados.Add(modulo);
+            Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(modulo), FullName = tela.FullName };
+
+            respondeMensagens.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    FieldInfo texto = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    mensagens.Add(texto != null ? (string)texto.GetValue(f) : string.Join(" ", Textos(f)));
+                    f.DialogResult = DialogResult.Yes;
+                }
+            };
+            respondeMensagens.Start();
+        }
+
+        public void Dispose()
+        {
+            respondeMensagens.Dispose();
+            Sessao.FormPrincipal = null;
+            principal.Dispose();
+            Sessao.ServidorConectado = false;
+            Sessao.Channel.Active = false;
+            servidor.Close();
+            File.Delete(arquivoDados);
+        }
+
+        private static IEnumerable<string> Textos(Control c) => new[] { c is Label ? c.Text : null }.Concat(c.Controls.Cast<Control>().SelectMany(Textos)).Where(t => !string.IsNullOrEmpty(t));
+    }
+}
