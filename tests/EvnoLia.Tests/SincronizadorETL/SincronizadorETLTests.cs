@@ -61,7 +61,7 @@ namespace EvnoLia.Tests.SincronizadorETL
         /// <summary>Starts the program, waits until the condition holds or its log shows the text, presses Ctrl+C and returns the log.</summary>
         private string Executa(Func<bool> condicao, string textoEsperado)
         {
-            var info = new ProcessStartInfo("script", "-qfec \"mono SincronizadorETL.exe\" /dev/null")
+            var info = new ProcessStartInfo("script", "-qfec \"exec mono SincronizadorETL.exe\" /dev/null")
             {
                 WorkingDirectory = pasta,
                 UseShellExecute = false,
