@@ -3,6 +3,8 @@
 namespace RemObjects.DataAbstract.Schema { internal static class NamespaceMarker { } }
 namespace RemObjects.DataAbstract.Data { internal static class NamespaceMarker { } }
 namespace RemObjects.DataAbstract.Data.Utilities { internal static class NamespaceMarker { } }
+namespace RemObjects.DataAbstract.Utils { internal static class NamespaceMarker { } }
+namespace RemObjects.SDK.Types.SystemLibrary { internal static class NamespaceMarker { } }
 namespace RemObjects.DataAbstract.Filters { internal static class NamespaceMarker { } }
 namespace RemObjects.DataAbstract.Store { internal static class NamespaceMarker { } }
 namespace RemObjects.DataAbstract.Store.DataMappers { internal static class NamespaceMarker { } }

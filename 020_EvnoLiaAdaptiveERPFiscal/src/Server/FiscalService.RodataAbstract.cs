@@ -9,9 +9,6 @@ using System.Security.Principal;
 using System.Runtime.ExceptionServices;
 using RemObjects.SDK.Types;
 using PelvaLio;
-using PelvaLioUtil;
-using AdaptiveERPUtil;
-using PelvaLioUtil.InterpretadorComandos;
 
 
 namespace EvnoLia.AdaptiveERP.Fiscal.Server
