@@ -92,6 +92,11 @@ namespace EvnoLia.AdaptiveERP.Fiscal {
             // null.
             DataSet = this.dSTipoTributacao;
             GridView = this.gridViewTipoTributacao;
+            this.gridViewTipoTributacao.CustomColumnDisplayText += (sender, e) => {
+                if (!(e.Value is long codigo)) return;
+                if (e.Column == this.coltipo_imposto) e.DisplayText = RetornaTipoImposto((TipoImposto)codigo);
+                else if (e.Column == this.coltipo_tributacao) e.DisplayText = RetornaTipoTributacao((TipoTributacao)codigo);
+            };
         }
 
         /// <summary>
