@@ -30,6 +30,8 @@ namespace EvnoLia.PelvaLio
         Incluir = Adicionar,
         Inserir = Adicionar,
         Visualizar = VisualizarDetalhes,
+        fmAlterar = Editar,
+        AlterarRegistro = Editar,
     }
 
     public delegate void delKeyDownHandler(Keys k);
