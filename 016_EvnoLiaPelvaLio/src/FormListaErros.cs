@@ -9,7 +9,7 @@ namespace EvnoLia.PelvaLio
     {
         private readonly ListBoxControl listaMensagens;
 
-        public FormListaErros(IList<string> mensagens, string titulo, bool somenteFechar) : base(titulo)
+        public FormListaErros(IList<string> mensagens, string titulo, bool somenteFechar = false) : base(titulo)
         {
             ClientSize = new Size(640, 360);
             FormBorderStyle = System.Windows.Forms.FormBorderStyle.Sizable;

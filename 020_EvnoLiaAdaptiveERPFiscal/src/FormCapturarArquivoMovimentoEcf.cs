@@ -1,5 +1,5 @@
 using EvnoLia.PelvaLio;
-using EvnoLia.PelvaLio.Sessao;
+
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.AdaptiveERP.Fiscal.Server;
 using EvnoLia.PelvaLio.Componentes;

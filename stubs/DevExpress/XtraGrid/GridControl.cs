@@ -18,9 +18,6 @@ namespace DevExpress.XtraGrid
         public const int NewItemRowHandle = -2147483647;
         public const int AutoFilterRowHandle = -2147483646;
 
-        /// <summary>The bar manager of its menus (kept; the grid shows no menus of its own).</summary>
-        public object MenuManager { get; set; }
-
         private object dataSource;
         private string dataMember = string.Empty;
         private BaseView mainView;

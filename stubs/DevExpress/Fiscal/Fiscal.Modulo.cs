@@ -1,0 +1,58 @@
+// Stand-in for DevExpress: members that the Fiscal module's screens (part 020) use. Called members only.
+namespace DevExpress.XtraGrid
+{
+    public delegate void ViewOperationEventHandler(object sender, ViewOperationEventArgs e);
+
+    /// <summary>A view that a grid created or dropped.</summary>
+    public class ViewOperationEventArgs : System.EventArgs
+    {
+        public ViewOperationEventArgs(DevExpress.XtraGrid.Views.Base.BaseView view) { View = view; }
+        public DevExpress.XtraGrid.Views.Base.BaseView View { get; }
+    }
+
+    public partial class GridControl
+    {
+        /// <summary>The bar manager of its menus (kept; the grid shows no menus of its own).</summary>
+        public object MenuManager { get; set; }
+
+        /// <summary>Raised when a detail view is created; detail rows are not drawn here, so it is never raised.</summary>
+        public event ViewOperationEventHandler ViewRegistered { add { } remove { } }
+    }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public partial class RepositoryItemPictureEdit
+    {
+        /// <summary>Zooming with the mouse wheel (kept; the picture is shown at its size mode).</summary>
+        public DevExpress.Utils.DefaultBoolean AllowZoom { get; set; }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public partial class GridView
+    {
+        /// <summary>Fits the columns to their contents (the visible rows only or all alike here).</summary>
+        public void BestFitColumns(bool visibleRowsOnly) => BestFitColumns();
+
+        /// <summary>The index of the named relation among the row's child relations, or -1.</summary>
+        public int GetRelationIndex(int rowHandle, string relationName) =>
+            GetDataRow(rowHandle)?.Table.ChildRelations.IndexOf(relationName) ?? -1;
+    }
+}
+
+namespace DevExpress.XtraLayout
+{
+    /// <summary>How a group places its items' captions.</summary>
+    public class OptionsItemText
+    {
+        public int TextToControlDistance { get; set; } = 5;
+    }
+
+    public partial class LayoutGroup
+    {
+        /// <summary>The group's caption options (kept; each item places its own caption).</summary>
+        public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
+    }
+}
