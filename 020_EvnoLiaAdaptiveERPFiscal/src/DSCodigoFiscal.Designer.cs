@@ -43,14 +43,18 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             public codigo_fiscalDataTable()
             {
                 this.TableName = "codigo_fiscal";
-                global::System.Data.DataColumn id = this.Columns.Add("id_codigo_fiscal", typeof(string));
+                global::System.Data.DataColumn id = this.Columns.Add("id_codigo_fiscal", typeof(long));
+                id.AutoIncrement = true;
+                id.AutoIncrementSeed = -1;
+                id.AutoIncrementStep = -1;
                 id.AllowDBNull = false;
                 id.Unique = true;
                 this.PrimaryKey = new[] { id };
                 this.Columns.Add("codigo", typeof(string));
                 this.Columns.Add("denominacao", typeof(string));
                 this.Columns.Add("tipo", typeof(long));
-                this.Columns.Add("titulo_tipo", typeof(string));
+                // The title of the code's kind (list tipo_codigo_fiscal), computed from tipo.
+                this.Columns.Add("titulo_tipo", typeof(string), "IIF(tipo = 1, 'NCM', IIF(tipo = 2, 'CEST', IIF(tipo = 3, 'NBS', IIF(tipo = 4, 'CNAE', ''))))");
                 this.Columns.Add("analitico", typeof(string));
                 this.Columns.Add("codigo_pai", typeof(string));
                 this.Columns.Add("denominacao_pai", typeof(string));
@@ -91,7 +95,10 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             public calculo_base_icms_stDataTable()
             {
                 this.TableName = "calculo_base_icms_st";
-                global::System.Data.DataColumn id = this.Columns.Add("id_calculo_base_icms_st", typeof(string));
+                global::System.Data.DataColumn id = this.Columns.Add("id_calculo_base_icms_st", typeof(long));
+                id.AutoIncrement = true;
+                id.AutoIncrementSeed = -1;
+                id.AutoIncrementStep = -1;
                 id.AllowDBNull = false;
                 id.Unique = true;
                 this.PrimaryKey = new[] { id };

@@ -25,7 +25,10 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             public despesa_imposto_retidoDataTable()
             {
                 this.TableName = "despesa_imposto_retido";
-                global::System.Data.DataColumn id = this.Columns.Add("id_despesa_imposto_retido", typeof(string));
+                global::System.Data.DataColumn id = this.Columns.Add("id_despesa_imposto_retido", typeof(long));
+                id.AutoIncrement = true;
+                id.AutoIncrementSeed = -1;
+                id.AutoIncrementStep = -1;
                 id.AllowDBNull = false;
                 id.Unique = true;
                 this.PrimaryKey = new[] { id };

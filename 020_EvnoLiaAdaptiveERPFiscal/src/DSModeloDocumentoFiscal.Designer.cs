@@ -52,7 +52,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                 this.Columns.Add("tipo", typeof(long));
                 this.Columns.Add("formato_impressao_danfe", typeof(long));
                 this.Columns.Add("emissao_propria", typeof(string));
-                this.Columns.Add("entrada_saida", typeof(string));
+                this.Columns.Add("entrada_saida", typeof(long));
                 this.Columns.Add("id_formulario", typeof(string));
                 this.Columns.Add("id_mensagem_fiscal", typeof(long));
                 this.Columns.Add("id_etl_informacao_complementar", typeof(string));

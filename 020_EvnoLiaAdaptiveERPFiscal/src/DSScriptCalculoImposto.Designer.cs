@@ -25,7 +25,10 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             public script_calculo_impostoDataTable()
             {
                 this.TableName = "script_calculo_imposto";
-                global::System.Data.DataColumn id = this.Columns.Add("id_script_calculo_imposto", typeof(string));
+                global::System.Data.DataColumn id = this.Columns.Add("id_script_calculo_imposto", typeof(long));
+                id.AutoIncrement = true;
+                id.AutoIncrementSeed = -1;
+                id.AutoIncrementStep = -1;
                 id.AllowDBNull = false;
                 id.Unique = true;
                 this.PrimaryKey = new[] { id };

@@ -25,7 +25,10 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             public template_dfeDataTable()
             {
                 this.TableName = "template_dfe";
-                global::System.Data.DataColumn id = this.Columns.Add("id_template_dfe", typeof(string));
+                global::System.Data.DataColumn id = this.Columns.Add("id_template_dfe", typeof(long));
+                id.AutoIncrement = true;
+                id.AutoIncrementSeed = -1;
+                id.AutoIncrementStep = -1;
                 id.AllowDBNull = false;
                 id.Unique = true;
                 this.PrimaryKey = new[] { id };

@@ -3,11 +3,14 @@
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid
@@ -180,6 +183,7 @@ namespace DevExpress.XtraGrid
         }
 
         private BindingSource observada;
+        private BindingSource mestreObservado;
 
         private void Rebind()
         {
@@ -196,6 +200,25 @@ namespace DevExpress.XtraGrid
                     BindingSource.DataSource = null;
                     Rebind();
                 };
+            }
+            // A detail source (a relation of a master BindingSource): Mono drops the relation's name when both sources are
+            // set up between BeginInit and EndInit (the master has no list yet). It is found again, once the master has
+            // its table, as the master table's child relation whose table holds the view's columns.
+            if (dataSource is BindingSource detalhe && detalhe.DataSource is BindingSource mestre && mestre != mestreObservado)
+            {
+                mestreObservado = mestre;
+                void Resolve()
+                {
+                    if (!(detalhe.List is BindingSource) || !(mestre.List is DataView lista) || !(mainView is ColumnView vista) || vista.Columns.Count == 0)
+                        return;
+                    bool Contem(DataTable t) => vista.Columns.Cast<GridColumn>().All(c => string.IsNullOrEmpty(c.FieldName) || t.Columns.Contains(c.FieldName));
+                    DataRelation relacao = Contem(lista.Table) ? null : lista.Table.ChildRelations.Cast<DataRelation>().FirstOrDefault(r => Contem(r.ChildTable));
+                    if (relacao != null)
+                        detalhe.DataMember = relacao.RelationName;
+                }
+                mestre.ListChanged += (s, e) => Resolve();
+                mestre.CurrentChanged += (s, e) => Resolve();
+                Resolve();
             }
             BindingSource.DataSource = dataSource;
             BindingSource.DataMember = dataSource == null ? string.Empty : dataMember;

@@ -1,0 +1,195 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraLayout;
+using EvnoLia.AdaptiveERP.Fiscal;
+using EvnoLia.PelvaLio;
+using EvnoLia.PelvaLio.Util;
+using EvnoLia.Tests.Patrimonio;
+using RemObjects.SDK.Types;
+using Xunit;
+
+namespace EvnoLia.Tests.Fiscal
+{
+    /// <summary>
+    /// The Fiscal module's record forms as the navigator opens them (created by the program's edit form name, data read
+    /// and saved through the session's RemoteDataAdapter on FiscalService), against the application-server stand-in
+    /// in-process, logged in as ADMIN.
+    /// </summary>
+    [Collection("Patrimonio")]
+    public class FormulariosFiscaisTests : TelaComServidor
+    {
+        public FormulariosFiscaisTests() : base(typeof(FormCadastroTemplateDFe))
+        {
+            foreach (Type tela in new[] { typeof(FormConfiguracaoImpostoRetido), typeof(FormCadastroScriptCalculoImposto), typeof(FormCadastroModeloDocumentoFiscal), typeof(FormCadastroCodigoFiscal) })
+                Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
+        }
+
+        private static Programa Programa(string idPrograma, string idEntidade)
+        {
+            Sessao.DicionarioService.ObterDadosProgramaGenerico(idPrograma, idEntidade, false, true, true, true, out Binary binPrograma);
+            return BinaryUtil.DeserializaObjeto<Programa>(binPrograma);
+        }
+
+        /// <summary>The record form as the navigator opens it (AdicionaRegistro, EditaRegistro), on screen.</summary>
+        private static FormPadraoManutencaoFormulario Abre(Programa programa, TipoAcaoFormulario tipoAcao, long id = 0)
+        {
+            var form = (FormPadraoManutencaoFormulario)FormBase.CriaInstanciaFormulario(null, programa);
+            form.Programa = programa;
+            form.TipoAcao = tipoAcao;
+            if (id > 0)
+            {
+                form.ChavePrimaria = new[] { "id_" + programa.IdEntidade };
+                form.IdChavePrimaria = new[] { id };
+            }
+            Assert.True(form.InicializaDados(true));
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>The editor of a layout item of the form.</summary>
+        private static BaseEdit Editor(Form form, string item) =>
+            (BaseEdit)((LayoutControlItem)form.GetType().GetField(item, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Control;
+
+        private static void Clica(Form form, string botao)
+        {
+            ((BarItem)typeof(FormPadraoManutencaoFormulario).GetField(botao, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PerformClick();
+            Application.DoEvents();
+        }
+
+        private static DataRow Registro(FormPadraoManutencaoFormulario form) => ((DataRowView)form.BindingSourceMaster.Current).Row;
+
+        /// <summary>Types the values into the form's editors, saves with Incluir and gives the new record's key.</summary>
+        private long Inclui(FormPadraoManutencaoFormulario form, params (string item, object valor)[] valores)
+        {
+            foreach (var (item, valor) in valores)
+                if (Editor(form, item) is EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit busca)
+                    busca.Tag = valor; // a search field keeps its key in Tag, as its list's choice sets it
+                else
+                    Editor(form, item).EditValue = valor;
+            form.ValidateChildren();
+            DataTable tabela = Registro(form).Table;
+            Clica(form, "btnConfirma");
+            Assert.True(mensagens.Contains("Inclusão realizada com sucesso."), string.Join(" / ", mensagens));
+            Assert.True(form.IsDisposed);
+            long id = (long)tabela.Rows[0][0];
+            Assert.True(id > 0);
+            return id;
+        }
+
+        [Fact]
+        public void TemplateDFeIncluidoEhLidoDeVolta()
+        {
+            Programa programa = Programa("C6454AA916CD1A5943A9ACC217F5265B", "template_dfe");
+            long id = Inclui(Abre(programa, TipoAcaoFormulario.Adicionar),
+                ("lc_denominacao", "Autorização padrão"), ("lc_tipo_evento", 1L), ("lc_template", "<nfe>{chave}</nfe>"));
+            FormPadraoManutencaoFormulario edicao = Abre(programa, TipoAcaoFormulario.Editar, id);
+            DataRow lido = Registro(edicao);
+            Assert.Equal("Autorização padrão", lido["denominacao"]);
+            Assert.Equal("<nfe>{chave}</nfe>", lido["template"]);
+            Assert.Equal("S", lido["customizado"]);
+
+            // A standard template (customizado N), as the navigator hands its row, is neither edited nor deleted.
+            DataRow padrao = LinhaNavegador(("customizado", "N"));
+            bool continuar = true;
+            edicao.PreparaEdicao(edicao, padrao, ref continuar);
+            Assert.False(continuar);
+            continuar = true;
+            edicao.PreparaExclusao(edicao, padrao, ref continuar);
+            Assert.False(continuar);
+            edicao.Dispose();
+            Assert.Contains("Não é permitido editar um template padrão.", mensagens);
+            Assert.Contains("Não é permitido excluir um template padrão.", mensagens);
+        }
+
+        [Fact]
+        public void ImpostoRetidoIncluidoEhLidoDeVolta()
+        {
+            Programa programa = Programa("38CCFC745E12E013E878143A5F198516", "despesa_imposto_retido");
+            long id = Inclui(Abre(programa, TipoAcaoFormulario.Adicionar),
+                ("lc_id_pessoa_responsavel", 2L), ("lc_id_tipo_despesa", 1L), ("lc_tipo_imposto", 5L));
+            FormPadraoManutencaoFormulario edicao = Abre(programa, TipoAcaoFormulario.Editar, id);
+            DataRow lido = Registro(edicao);
+            Assert.Equal(2L, lido["id_pessoa_responsavel"]);
+            Assert.Equal(5L, lido["tipo_imposto"]);
+            Assert.Equal("S", lido["registro_ativo"]);
+            edicao.Dispose();
+        }
+
+        [Fact]
+        public void ScriptCalculoImpostoIncluidoEhLidoDeVoltaComAsVariaveis()
+        {
+            Programa programa = Programa("BB31B00E7747D885FCE134C2C9CF3984", "script_calculo_imposto");
+            FormPadraoManutencaoFormulario inclusao = Abre(programa, TipoAcaoFormulario.Adicionar);
+            Assert.Contains("vICMS - Valor do ICMS;", inclusao.Controls.Find("mEVariaveis", true).Single().Text);
+            long id = Inclui(inclusao, ("lci_te_codigo", "ST01"), ("lci_te_denominacao", "ICMS ST"), ("lci_me_script", "vICMS = vBCICMS * pICMS / 100"));
+            FormPadraoManutencaoFormulario edicao = Abre(programa, TipoAcaoFormulario.Editar, id);
+            Assert.Equal("vICMS = vBCICMS * pICMS / 100", Registro(edicao)["script"]);
+            // A user's script stays editable; a standard one (customizado N) keeps its code and script locked.
+            Assert.False(Editor(edicao, "lci_me_script").Properties.ReadOnly);
+            edicao.Dispose();
+        }
+
+        [Fact]
+        public void ModeloDocumentoFiscalSemSerieEhRecusadoEComSerieEhGravado()
+        {
+            Programa programa = Programa("66B21A3B7461F481779F9E135C73280F", "modelo_documento_fiscal");
+            FormPadraoManutencaoFormulario inclusao = Abre(programa, TipoAcaoFormulario.Adicionar);
+            Editor(inclusao, "lc_denominacao").EditValue = "NF-e série 1";
+            Editor(inclusao, "lc_codigo").EditValue = "55";
+            Editor(inclusao, "lc_tipo").EditValue = 1L;
+            inclusao.ValidateChildren();
+            Clica(inclusao, "btnConfirma");
+            Assert.Contains("É necessário informar um valor para o campo Série ou Sub-série.", mensagens);
+            Assert.False(inclusao.IsDisposed);
+
+            long id = Inclui(inclusao, ("lc_serie", "1"));
+            FormPadraoManutencaoFormulario edicao = Abre(programa, TipoAcaoFormulario.Editar, id);
+            DataRow lido = Registro(edicao);
+            Assert.Equal("1", lido["serie"]);
+            Assert.Equal("55", lido["codigo_modelo_documento"]);
+            Assert.Equal(1L, lido["tipo"]);
+            edicao.Dispose();
+        }
+
+        [Fact]
+        public void CodigoFiscalIncluidoEhLidoDeVolta()
+        {
+            Programa programa = Programa("A395A3ADB47C436FBD4BBD103EAD6007", "codigo_fiscal");
+            long id = Inclui(Abre(programa, TipoAcaoFormulario.Adicionar),
+                ("lci_te_codigo", "22021000"), ("lci_te_denominacao", "Águas minerais"), ("lci_lue_tipo", 1L));
+            FormPadraoManutencaoFormulario edicao = Abre(programa, TipoAcaoFormulario.Editar, id);
+            DataRow lido = Registro(edicao);
+            Assert.Equal("22021000", lido["codigo"]);
+            Assert.Equal(1L, lido["tipo"]);
+
+            // As the navigator hands its rows: an analytic NCM code is edited; codes of the kinds NBS and CNAE, and codes
+            // that are not analytic, are not.
+            bool continuar = true;
+            edicao.PreparaEdicao(edicao, LinhaNavegador(("titulo_tipo", "NCM"), ("analitico", "S")), ref continuar);
+            Assert.True(continuar);
+            edicao.PreparaEdicao(edicao, LinhaNavegador(("titulo_tipo", "NCM"), ("analitico", "N")), ref continuar);
+            Assert.False(continuar);
+            Assert.Contains("Não é permitido editar um código fiscal que não seja analítico.", mensagens);
+            continuar = true;
+            edicao.PreparaEdicao(edicao, LinhaNavegador(("titulo_tipo", "CNAE"), ("analitico", "S")), ref continuar);
+            Assert.False(continuar);
+            Assert.Contains("Não é permitido editar um código fiscal do tipo [CNAE].", mensagens);
+            edicao.Dispose();
+        }
+
+        /// <summary>A row of the navigator's list with the given columns.</summary>
+        private static DataRow LinhaNavegador(params (string coluna, object valor)[] valores)
+        {
+            var tabela = new DataTable();
+            foreach (var (coluna, valor) in valores)
+                tabela.Columns.Add(coluna, valor.GetType());
+            return tabela.Rows.Add(valores.Select(v => v.valor).ToArray());
+        }
+    }
+}
