@@ -32,6 +32,8 @@ namespace EvnoLia.PelvaLio
         Visualizar = VisualizarDetalhes,
         fmAlterar = Editar,
         AlterarRegistro = Editar,
+        Inclusao = Adicionar,
+        Manutencao = Editar,
     }
 
     public delegate void delKeyDownHandler(Keys k);

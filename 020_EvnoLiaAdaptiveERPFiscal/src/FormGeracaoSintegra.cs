@@ -1,8 +1,5 @@
 using EvnoLia.PelvaLio;
-using EvnoLia.PelvaLio.Constantes;
-using EvnoLia.PelvaLio.Rede;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.AdaptiveERP.ART;
 using fis = EvnoLia.AdaptiveERP.Fiscal;
 using System;
 using System.Collections.Generic;

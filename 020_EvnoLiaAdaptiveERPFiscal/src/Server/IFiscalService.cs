@@ -121,7 +121,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal.Server
         Binary ObtemDadosCacheItemTransferenciaFilial(Int64 IdEmpresa, Int64 IdItem, Int64 IdLocalEstoque);
         Binary ObtemDadosCenarioFiscal(Boolean AtivarCenario, Binary BinListaId);
         Binary ObtemDadosCfop(Object[] idCfop);
-        Binary ObtemDadosCst(Object[] idCst);
+        Binary ObtemDadosCst(params Object[] idCst);
         Binary ObtemDadosCupomReferenciado(Int64 IdEmpresa, Binary BinIdFaturas);
         Binary ObtemDadosCustoQuantidadeEstoque(Int64 IdEmpresa, Binary BinItem, DateTime Emissao);
         Binary ObtemDadosGeracaoEFDIcmsIpi(Int64 idEmpresa);
