@@ -3,6 +3,7 @@
 namespace RemObjects.DataAbstract.Schema { internal static class NamespaceMarker { } }
 namespace RemObjects.DataAbstract.Data { internal static class NamespaceMarker { } }
 namespace RemObjects.DataAbstract.Data.Utilities { internal static class NamespaceMarker { } }
+namespace RemObjects.SDK.Linq { internal static class NamespaceMarker { } }
 namespace RemObjects.DataAbstract.Utils { internal static class NamespaceMarker { } }
 namespace RemObjects.SDK.Types.SystemLibrary { internal static class NamespaceMarker { } }
 namespace RemObjects.DataAbstract.Filters { internal static class NamespaceMarker { } }

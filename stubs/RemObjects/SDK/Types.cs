@@ -11,6 +11,8 @@ namespace RemObjects.SDK.Types
     {
         public Binary() { }
         public Binary(byte[] data) { if (data != null) Write(data, 0, data.Length); Position = 0; }
+        public static implicit operator byte[](Binary binary) => binary?.ToArray();
+        public static implicit operator Binary(byte[] data) => data == null ? null : new Binary(data);
     }
 
     /// <summary>Base of the structures that travel in messages; written and read property by property.</summary>

@@ -10,6 +10,8 @@ namespace EvnoLia.PelvaLio.Util
         public string IdPrograma { get; set; } = string.Empty;
         public string Denominacao { get; set; } = string.Empty;
         public TipoPermissaoPrograma PermissaoEnum { get; set; }
+        /// <summary>The permission as its number (1 = Liberado), as the screens read it.</summary>
+        public long Permissao => (long)PermissaoEnum;
         public DateTime? InicioValidade { get; set; }
         public DateTime? FimValidade { get; set; }
 
