@@ -25,7 +25,7 @@ namespace EvnoLia.Tests.Fiscal
     {
         public FormulariosFiscaisTests() : base(typeof(FormCadastroTemplateDFe))
         {
-            foreach (Type tela in new[] { typeof(FormConfiguracaoImpostoRetido), typeof(FormCadastroScriptCalculoImposto), typeof(FormCadastroModeloDocumentoFiscal), typeof(FormCadastroCodigoFiscal) })
+            foreach (Type tela in new[] { typeof(FormConfiguracaoImpostoRetido), typeof(FormCadastroScriptCalculoImposto), typeof(FormCadastroModeloDocumentoFiscal), typeof(FormCadastroCodigoFiscal), typeof(FormCadastroIndiceParticipacaoMunicipio) })
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
@@ -181,6 +181,28 @@ namespace EvnoLia.Tests.Fiscal
             Assert.False(continuar);
             Assert.Contains("Não é permitido editar um código fiscal do tipo [CNAE].", mensagens);
             edicao.Dispose();
+        }
+
+        [Fact]
+        public void CodigosDeIndiceParticipacaoSaoGravadosEExcluidosEmLote()
+        {
+            Programa programa = Programa("A1A69DD1554573E6DD4122B08E7D1680", "efd_item_uf_indice_participacao_municipio");
+            long Inclui(string codigo) => this.Inclui(Abre(programa, TipoAcaoFormulario.Adicionar),
+                ("lc_codigo", codigo), ("lc_descricao", "Município " + codigo), ("lc_uf", 35L), ("lc_inicio_validade", new DateTime(2025, 1, 1)));
+            long primeiro = Inclui("SP000001"), segundo = Inclui("SP000002");
+
+            // The navigator's batch action: the selected codes are deleted by the fiscal service, the others stay.
+            var formulario = (FormCadastroIndiceParticipacaoMunicipio)Abre(programa, TipoAcaoFormulario.Editar, primeiro);
+            Assert.Equal("SP000001", Registro(formulario)["codigo"]);
+            formulario.excluirCodigosLote(formulario, new System.Collections.Generic.List<long[]> { new[] { primeiro } });
+            Assert.Contains("Deseja realmente excluir os códigos selecionados?", mensagens);
+            Assert.Contains("1 código(s) excluído(s).", mensagens);
+            formulario.Dispose();
+            DataSet lidos = new DSEFDItemUFIndiceParticipacaoMunicipio();
+            Sessao.obtemRemoteDataAdapter("FiscalService").Fill(lidos, new[] { "efd_item_uf_indice_participacao_municipio" }, new[] { RemObjects.DataAbstract.DataAbstractUtils.NewTableRequestInfo("", -1, false, new string[0], new object[0]) });
+            var ids = lidos.Tables[0].Rows.Cast<DataRow>().Select(r => (long)r[0]).ToList();
+            Assert.DoesNotContain(primeiro, ids);
+            Assert.Contains(segundo, ids);
         }
 
         /// <summary>A row of the navigator's list with the given columns.</summary>
