@@ -34,6 +34,9 @@ namespace EvnoLia.PelvaLio
         AlterarRegistro = Editar,
         Inclusao = Adicionar,
         Manutencao = Editar,
+        ACAO_INCLUIR = Adicionar,
+        ACAO_ALTERAR = Editar,
+        ACAO_CONSULTAR = VisualizarDetalhes,
     }
 
     public delegate void delKeyDownHandler(Keys k);

@@ -15,6 +15,9 @@ namespace EvnoLia.PelvaLio
         /// the same id. ConfiguraMenuAcoes then shows it in the modes it lists and enables it when
         /// permitted; a click runs it and re-evaluates the menu for the record it changed.
         /// </summary>
+        /// <summary>As the two-argument form; the third flag that the module screens pass is not used by the record form.</summary>
+        protected void RegistraAcaoFormulario(AcaoFormulario acaoFormulario, bool iniciaGrupo, bool exibeNavegador) => RegistraAcaoFormulario(acaoFormulario, iniciaGrupo);
+
         protected void RegistraAcaoFormulario(AcaoFormulario acaoFormulario, bool iniciaGrupo)
         {
             logger.Trace(string.Empty);

@@ -56,3 +56,43 @@ namespace DevExpress.XtraLayout
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
     }
 }
+
+namespace DevExpress.Utils.Behaviors
+{
+    /// <summary>The behaviors (drag and drop, ...) attached to a form's controls; the form here attaches none.</summary>
+    public class BehaviorManager : System.ComponentModel.Component, System.ComponentModel.ISupportInitialize
+    {
+        public BehaviorManager() { }
+        public BehaviorManager(System.ComponentModel.IContainer container) { container?.Add(this); }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    /// <summary>The layout of a view's edit form (kept; rows are edited in their cells here).</summary>
+    public class GridOptionsEditForm
+    {
+        public int EditFormColumnCount { get; set; } = 3;
+    }
+
+    public partial class GridView
+    {
+        public GridOptionsEditForm OptionsEditForm { get; } = new GridOptionsEditForm();
+    }
+}
+
+namespace DevExpress.XtraGrid.Columns
+{
+    /// <summary>A column's place on its view's edit form (kept; rows are edited in their cells here).</summary>
+    public class OptionsColumnEditForm
+    {
+        public int VisibleIndex { get; set; }
+    }
+
+    public partial class GridColumn
+    {
+        public OptionsColumnEditForm OptionsEditForm { get; } = new OptionsColumnEditForm();
+    }
+}
