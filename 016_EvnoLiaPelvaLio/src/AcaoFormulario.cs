@@ -37,6 +37,9 @@ namespace EvnoLia.PelvaLio
         ACAO_INCLUIR = Adicionar,
         ACAO_ALTERAR = Editar,
         ACAO_CONSULTAR = VisualizarDetalhes,
+        Adicao = Adicionar,
+        Alteracao = Editar,
+        Consulta = VisualizarDetalhes,
     }
 
     public delegate void delKeyDownHandler(Keys k);

@@ -992,6 +992,7 @@ namespace EvnoLia.PelvaLio
 
 
         protected void ConfiguraLookupCombo(Componentes.PelvaLioLookUpEdit lookupEdit, string listaValor) => ConfiguraLookupCombo(lookupEdit, listaValor, false, string.Empty);
+        protected void ConfiguraLookupCombo(Componentes.PelvaLioLookUpEdit lookupEdit, string listaValor, bool exibeBotaoLimpeza) => ConfiguraLookupCombo(lookupEdit, listaValor, exibeBotaoLimpeza, string.Empty);
 
         protected void ConfiguraLookupCombo(Componentes.PelvaLioLookUpEdit lookupEdit, string listaValor, bool exibeBotaoLimpeza, string textoNulo)
         {

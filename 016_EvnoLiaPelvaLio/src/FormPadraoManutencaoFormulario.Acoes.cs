@@ -15,8 +15,11 @@ namespace EvnoLia.PelvaLio
         /// the same id. ConfiguraMenuAcoes then shows it in the modes it lists and enables it when
         /// permitted; a click runs it and re-evaluates the menu for the record it changed.
         /// </summary>
-        /// <summary>As the two-argument form; the third flag that the module screens pass is not used by the record form.</summary>
-        protected void RegistraAcaoFormulario(AcaoFormulario acaoFormulario, bool iniciaGrupo, bool exibeNavegador) => RegistraAcaoFormulario(acaoFormulario, iniciaGrupo);
+        /// <summary>
+        /// As the two-argument form (the menu is re-evaluated after every action, and an action is enabled by its modes);
+        /// the module screens name the flags bDeveReexecutarCriteria and bHabilitaAcao.
+        /// </summary>
+        protected void RegistraAcaoFormulario(AcaoFormulario acaoFormulario, bool bDeveReexecutarCriteria, bool bHabilitaAcao) => RegistraAcaoFormulario(acaoFormulario, bDeveReexecutarCriteria);
 
         protected void RegistraAcaoFormulario(AcaoFormulario acaoFormulario, bool iniciaGrupo)
         {

@@ -9,11 +9,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.PelvaLio.Util.Data;
-using EvnoLia.PelvaLio.Util.Data.Criteria;
-using EvnoLia.PelvaLio.Util.Data.Criteria.Binary;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.AdaptiveERP.Fiscal.Util.Data;
 using EvnoLia.AdaptiveERP.Fiscal.Util;
 using EvnoLia.AdaptiveERP.Fiscal.Server;
 
@@ -53,7 +49,6 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 		private long codigoFinalidadeArquivo;
 		private long perfilArquivo;
 
-		private System.ComponentModel.IContainer components;
 		private LayoutControl layoutControl1;
 		private LayoutControlGroup layoutControlGroup1;
 		private RadioGroup radFinalidade;

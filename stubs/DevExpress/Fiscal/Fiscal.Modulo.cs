@@ -96,3 +96,12 @@ namespace DevExpress.XtraGrid.Columns
         public OptionsColumnEditForm OptionsEditForm { get; } = new OptionsColumnEditForm();
     }
 }
+
+namespace DevExpress.XtraLayout
+{
+    public partial class LayoutControlGroup
+    {
+        /// <summary>The group's share when the layout fits its items (kept; items keep their designer places here).</summary>
+        public int BestFitWeight { get; set; } = 100;
+    }
+}
