@@ -40,6 +40,8 @@ namespace EvnoLia.PelvaLio
         Adicao = Adicionar,
         Alteracao = Editar,
         Consulta = VisualizarDetalhes,
+        TOOLBAR_DADOS_MESTRE_DETALHE = Editar,
+        DADOS_MESTRE = Editar,
     }
 
     public delegate void delKeyDownHandler(Keys k);

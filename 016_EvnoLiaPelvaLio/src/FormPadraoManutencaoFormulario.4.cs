@@ -216,6 +216,9 @@ namespace EvnoLia.PelvaLio
         /// <summary>
         /// Overload that closes the form after a successful inclusion.
         /// </summary>
+        /// <summary>Saves the record's data and keeps the form open (the detail pages of a record need its master saved).</summary>
+        protected bool ConfirmaEdicaoDadosMestre(bool exibeMensagem = false) => doConfirma(exibeMensagem, false, false);
+
         protected bool doConfirma(bool exibeMensagem, bool desfazerAlteracoesQuandoDerErro)
         {
             logger.Trace(string.Empty);

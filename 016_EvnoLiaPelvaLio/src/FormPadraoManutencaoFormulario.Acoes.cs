@@ -21,6 +21,8 @@ namespace EvnoLia.PelvaLio
         /// </summary>
         protected void RegistraAcaoFormulario(AcaoFormulario acaoFormulario, bool bDeveReexecutarCriteria, bool bHabilitaAcao) => RegistraAcaoFormulario(acaoFormulario, bDeveReexecutarCriteria);
 
+        protected void RegistraAcaoFormulario(AcaoFormulario acaoFormulario) => RegistraAcaoFormulario(acaoFormulario, false);
+
         protected void RegistraAcaoFormulario(AcaoFormulario acaoFormulario, bool iniciaGrupo)
         {
             logger.Trace(string.Empty);

@@ -1,7 +1,5 @@
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.PelvaLio.Servicos;
-using EvnoLia.AdaptiveERP.GeneralMethods;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using System.Data;

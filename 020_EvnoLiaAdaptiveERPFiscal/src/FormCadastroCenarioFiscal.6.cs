@@ -1,7 +1,4 @@
 using EvnoLia.PelvaLio;
-using EvnoLia.PelvaLio.DataAbstract.Binders;
-using EvnoLia.PelvaLio.Utils;
-using EvnoLia.AdaptiveERP.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
@@ -16,13 +13,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using EvnoLia.PelvaLio.Utils.AFWUtils;
-using AdaptiveERP.DataAbstract.Libraries.msAdaptiveERP;
-using AdaptiveERP.DataAbstract.Libraries.Fiscal;
 using System.Data.Common;
-using EvnoLia.AdaptiveERP.Fiscal.MotorImposto;
-using EvnoLia.PelvaLio.Controls;
-using Stimulsoft.Base.Json;
 
 namespace EvnoLia.AdaptiveERP.Fiscal
 {

@@ -421,9 +421,8 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             ItemListaValor vRegistro = Sessao.ObtemDadosListaValor(Programa.Entidade.Campos[parametroLista].IdListaEdicao, 
               IdEmpresa(), filtro).ListaValorEstatica.First();
 
-            (cenarioFiscalBindingSource.Current as DataRowView).Row as DSCenarioFiscal.cenario_fiscalRow is var cenarioOrigem
-                ? cenarioOrigem.id_uf_origem = (long)vRegistro.Id
-                : 0;
+            if ((cenarioFiscalBindingSource.Current as DataRowView).Row is DSCenarioFiscal.cenario_fiscalRow cenarioOrigem)
+                cenarioOrigem.id_uf_origem = (long)vRegistro.Id;
             // The flag is raised around the assignment so lUEUFOrigem_EditValueChanged returns
             // early; otherwise it would clear the municipality just chosen and refilter the list,
             // undoing the selection.

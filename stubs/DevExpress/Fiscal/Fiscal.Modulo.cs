@@ -105,3 +105,87 @@ namespace DevExpress.XtraLayout
         public int BestFitWeight { get; set; } = 100;
     }
 }
+
+namespace DevExpress.XtraGrid.Views.Layout.ViewInfo { internal static class NamespaceMarker { } }
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public delegate void CustomRowCellEditEventHandler(object sender, CustomRowCellEditEventArgs e);
+
+    /// <summary>The editor of one cell, which the handler may replace.</summary>
+    public class CustomRowCellEditEventArgs : System.EventArgs
+    {
+        public CustomRowCellEditEventArgs(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column, DevExpress.XtraEditors.Repository.RepositoryItem repositoryItem)
+        {
+            RowHandle = rowHandle;
+            Column = column;
+            RepositoryItem = repositoryItem;
+        }
+
+        public int RowHandle { get; }
+        public DevExpress.XtraGrid.Columns.GridColumn Column { get; }
+        public DevExpress.XtraEditors.Repository.RepositoryItem RepositoryItem { get; set; }
+    }
+
+    public partial class GridView
+    {
+        /// <summary>Raised when a cell is about to be edited: the handler may give the cell another editor.</summary>
+        public event CustomRowCellEditEventHandler CustomRowCellEditForEditing;
+
+        internal override DevExpress.XtraEditors.Repository.RepositoryItem EditorDaCelula(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column)
+        {
+            var e = new CustomRowCellEditEventArgs(rowHandle, column, column.ColumnEdit);
+            CustomRowCellEditForEditing?.Invoke(this, e);
+            return e.RepositoryItem;
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public partial class GridColumnSortInfoCollection
+    {
+        public void AddRange(GridColumnSortInfo[] sortInfos)
+        {
+            foreach (GridColumnSortInfo sortInfo in sortInfos)
+                Add(sortInfo);
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Columns
+{
+    /// <summary>A column's filter, in the grid's filter syntax ("[campo] = null").</summary>
+    public class ColumnFilterInfo
+    {
+        public ColumnFilterInfo() : this(string.Empty) { }
+        public ColumnFilterInfo(string filterString) { FilterString = filterString ?? string.Empty; }
+        public string FilterString { get; }
+    }
+
+    public partial class GridColumn
+    {
+        private ColumnFilterInfo filterInfo = new ColumnFilterInfo();
+
+        /// <summary>The column's filter; setting it filters the column's view ("= null" as the data view's IS NULL).</summary>
+        public ColumnFilterInfo FilterInfo
+        {
+            get { return filterInfo; }
+            set
+            {
+                filterInfo = value ?? new ColumnFilterInfo();
+                if (View is DevExpress.XtraGrid.Views.Base.ColumnView vista)
+                    vista.ActiveFilterString = System.Text.RegularExpressions.Regex.Replace(filterInfo.FilterString, @"=\s*null\b", "IS NULL", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            }
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public partial class LookUpColumnInfo
+    {
+        public LookUpColumnInfo(string fieldName, string caption, int width, DevExpress.Utils.FormatType formatType, string formatString, bool visible, DevExpress.Utils.HorzAlignment alignment, DevExpress.Data.ColumnSortOrder sortOrder)
+            : this(fieldName, caption, width, formatType, formatString, visible, alignment, sortOrder, DevExpress.Utils.DefaultBoolean.Default) { }
+    }
+}

@@ -109,6 +109,8 @@ namespace RemObjects.DataAbstract
     public static class DataAbstractUtils
     {
         /// <summary>A table request whose rows are those where each named column equals its value.</summary>
+        public static TableRequestInfo NewTableRequestInfo(string userFilter, int maxRecords, bool includeSchema, string[] parameterNames) => NewTableRequestInfo(userFilter, maxRecords, includeSchema, parameterNames, new object[parameterNames.Length]);
+
         public static TableRequestInfo NewTableRequestInfo(string userFilter, int maxRecords, bool includeSchema, string[] parameterNames, object[] parameterValues)
         {
             var parameters = new DataParameter[parameterNames?.Length ?? 0];

@@ -690,10 +690,11 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             DataGridViewColumn col = Grid.Columns[e.ColumnIndex];
             GridColumn column = ColumnOf(col);
-            if (column?.ColumnEdit != null && col is DataGridViewTextBoxColumn)
+            RepositoryItem edicao = column == null ? null : EditorDaCelula(e.RowIndex, column);
+            if (edicao != null && col is DataGridViewTextBoxColumn)
             {
                 e.Cancel = true;
-                ShowInPlaceEditor(e.RowIndex, column, col);
+                ShowInPlaceEditor(e.RowIndex, column, col, edicao);
                 return;
             }
             ShownEditor?.Invoke(this, EventArgs.Empty);
@@ -701,10 +702,13 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void OnCellEndEdit() => HiddenEditor?.Invoke(this, EventArgs.Empty);
 
-        private void ShowInPlaceEditor(int rowIndex, GridColumn column, DataGridViewColumn col)
+        /// <summary>The in-place editor of a cell: its column's ColumnEdit (a view may choose another per cell).</summary>
+        internal virtual RepositoryItem EditorDaCelula(int rowHandle, GridColumn column) => column.ColumnEdit;
+
+        private void ShowInPlaceEditor(int rowIndex, GridColumn column, DataGridViewColumn col, RepositoryItem edicao)
         {
             RemoveActiveEditor();
-            BaseEdit editor = column.ColumnEdit.CreateEditor();
+            BaseEdit editor = edicao.CreateEditor();
             activeEditor = editor;
             activeEditorRow = rowIndex;
             activeEditorColumn = column;
