@@ -1,10 +1,13 @@
 // Stand-in for the application server (not in the repository): the calls of the Fiscal module's service (part 020) that
 // its screens make, answered plainly from the tables that those screens save (PostgreSQL). The fiscal work itself
 // (SEFAZ, SPED, the Sintegra records of the documents) is the real server's: the stand-in's Sintegra file holds only its
-// opening record (10, the company and the period) and its closing record (90).
+// opening record (10, the company and the period) and its closing record (90). The stand-in's companies have no head
+// office: each is its own, and the others are its branches.
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
+using EvnoLia.AdaptiveERP.Fiscal.Util;
 using EvnoLia.PelvaLio.Util;
 using Npgsql;
 using RemObjects.SDK.Types;
@@ -54,6 +57,90 @@ namespace AppServer
             object n = Executa("DELETE FROM efd_item_uf_indice_participacao_municipio WHERE id_efd_item_uf_indice_participacao_municipio = ANY(@ids)",
                 cmd => cmd.ExecuteNonQuery(), ("ids", ids));
             Mensagem = Convert.ToInt64(n ?? 0) + " código(s) excluído(s).";
+        }
+
+        /// <summary>Whether the installation checks scenarios for duplicates (parameter fiscal.verifica_cenario_duplicado = 1),
+        /// which lets a scenario's key fields be edited.</summary>
+        public bool VerificaCenarioDuplicado() =>
+            "1" == (Contexto.Banco.ValorParametro("fiscal.verifica_cenario_duplicado", EmpresaSessao, UsuarioSessao.IdUsuario)
+                    ?? (Contexto.Dados.Parametros.TryGetValue("fiscal.verifica_cenario_duplicado", out string valor) ? valor : null));
+
+        public long ObtemIdEmpresaMatriz(long IdEmpresa) { var _ = UsuarioSessao; return IdEmpresa; }
+
+        public Binary ObtemIdEmpresasFiliais(long IdEmpresa)
+        {
+            var _ = UsuarioSessao;
+            return BinaryUtil.SerializaObjeto(Contexto.Dados.Empresas.Where(e => e.IdEmpresa != IdEmpresa).Select(e => e.IdEmpresa).ToList());
+        }
+
+        /// <summary>The company's last EFD generation (the newest row of that table), whose settings a new one starts from.</summary>
+        private DataRow UltimaGeracao(string tabela, string colunaEmpresa, long idEmpresa)
+        {
+            var _ = UsuarioSessao;
+            return Contexto.Banco.Tabela(tabela).Rows.Cast<DataRow>().Where(r => Convert.ToInt64(r[colunaEmpresa] is DBNull ? 0 : r[colunaEmpresa]) == idEmpresa)
+                .OrderByDescending(r => Convert.ToInt64(r[0])).FirstOrDefault();
+        }
+
+        private static long? Numero(DataRow r, string coluna) => r.Table.Columns.Contains(coluna) && !(r[coluna] is DBNull) ? Convert.ToInt64(r[coluna]) : (long?)null;
+        private static bool Sim(DataRow r, string coluna) => r.Table.Columns.Contains(coluna) && "S".Equals(r[coluna]);
+        private static string Texto(DataRow r, string coluna) => r.Table.Columns.Contains(coluna) && !(r[coluna] is DBNull) ? Convert.ToString(r[coluna]) : null;
+
+        public Binary ObtemDadosGeracaoEFDPisCofins(long id_empresa_matriz)
+        {
+            var efd = new EFDPisCofins();
+            DataRow r = UltimaGeracao("geracao_efd_pis_cofins", "id_empresa_matriz", id_empresa_matriz);
+            if (r != null)
+            {
+                efd.IdEmpresaMatriz = Numero(r, "id_empresa_matriz");
+                efd.CodVersaoLeiaute = Numero(r, "codigo_versao_leiaute");
+                efd.SituacaoEspecial = Numero(r, "situacao_especial");
+                efd.IdPessoaContador = Numero(r, "id_pessoa_contador");
+                efd.IdPessoaEscritorioContabilista = Numero(r, "id_pessoa_escritorio_contabilista");
+                efd.CrcContabilista = Texto(r, "crc_contabilista");
+                efd.TipoContribuicao = Numero(r, "tipo_contribuicao_apurada");
+                efd.CriterioEscrituracao = Numero(r, "criterio_escrituracao_apuracao");
+                efd.MetodoApropriacao = Numero(r, "metodo_apropriacao_credito");
+                efd.IncidenciaTributaria = Numero(r, "incidencia_tributaria");
+                efd.RegDebitoCreditoPis = Sim(r, "regime_debito_credito_pis");
+                efd.RegDebitoCreditoCofins = Sim(r, "regime_debito_credito_cofins");
+                efd.RegDebitoCreditoIcms = Sim(r, "regime_debito_credito_icms");
+                efd.ZeraValoresCupomFiscal = Sim(r, "zera_valores_cupom_fiscal");
+                efd.VerificaConsistencia = Sim(r, "verifica_consistencia");
+                efd.InformaNotaFiscalEntrada = Sim(r, "informa_nota_fiscal_entrada_sem_credito_imposto");
+            }
+            return BinaryUtil.SerializaObjeto(efd);
+        }
+
+        public Binary ObtemDadosGeracaoEFDIcmsIpi(long idEmpresa)
+        {
+            var efd = new EFDIcmsIpi { IdEmpresa = idEmpresa };
+            DataRow r = UltimaGeracao("geracao_efd_icms_ipi", "id_empresa", idEmpresa);
+            if (r != null)
+            {
+                efd.CodigoVersaoLeiaute = Numero(r, "codigo_versao_leiaute");
+                efd.PerfilEfdIcmsIpi = Numero(r, "perfil_efd_icms_ipi");
+                efd.IdPessoaContador = Numero(r, "id_pessoa_contador");
+                efd.IdPessoaEscritorioContabilista = Numero(r, "id_pessoa_escritorio_contabilista");
+                efd.CrcContabilsita = Texto(r, "crc_contabilista");
+                efd.IdCfopVendaConsumidor = Numero(r, "id_cfop_venda_consumidor");
+                efd.IdMensagemFiscalCupomReferenciado = Numero(r, "id_mensagem_fiscal_cupom_referenciado");
+                efd.IdContaContabilEstoque = Numero(r, "id_conta_contabil_estoque");
+                efd.Finalidade = Numero(r, "finalidade");
+                efd.RegimeDebitoCreditoIcms = Sim(r, "regime_debito_credito_icms");
+                efd.ContemRegistro1400 = Sim(r, "contem_registro_1400");
+                efd.ContemRegistro1600 = Sim(r, "contem_registro_1600");
+                efd.ContemRegistro1700 = Sim(r, "contem_registro_1700");
+                efd.ContemRegistro0221 = Sim(r, "contem_registro_0221");
+                efd.ZeraValoresCupomFiscal = Sim(r, "zera_valores_cupom_fiscal");
+                efd.DestacaIcmsSubstituicaoTributaria = Sim(r, "destaca_icms_substituicao_tributaria");
+                efd.DestacaIpi = Sim(r, "destaca_ipi");
+                efd.VerificaConsistenciaSped = Sim(r, "verifica_consistencia_sped");
+                efd.GerarBlocoB = Sim(r, "gera_bloco_b");
+                efd.GerarBlocoK = Sim(r, "gera_bloco_k");
+                efd.GerarBlocoReferenteDecreto47547 = Sim(r, "gera_bloco_referente_decreto_47547");
+                efd.IncluiRegistroC170 = Sim(r, "inclui_registro_c170_nfce");
+            }
+            return BinaryUtil.SerializaObjeto(efd);
         }
 
         /// <summary>The Sintegra file of a generation: its lines (records 10 and 90) and its name.</summary>
