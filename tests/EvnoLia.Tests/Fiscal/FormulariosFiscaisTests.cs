@@ -25,7 +25,7 @@ namespace EvnoLia.Tests.Fiscal
     {
         public FormulariosFiscaisTests() : base(typeof(FormCadastroTemplateDFe))
         {
-            foreach (Type tela in new[] { typeof(FormConfiguracaoImpostoRetido), typeof(FormCadastroScriptCalculoImposto), typeof(FormCadastroModeloDocumentoFiscal), typeof(FormCadastroCodigoFiscal), typeof(FormCadastroIndiceParticipacaoMunicipio) })
+            foreach (Type tela in new[] { typeof(FormConfiguracaoImpostoRetido), typeof(FormCadastroScriptCalculoImposto), typeof(FormCadastroModeloDocumentoFiscal), typeof(FormCadastroCodigoFiscal), typeof(FormCadastroIndiceParticipacaoMunicipio), typeof(FormGeraEFDPisCofins) })
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
@@ -203,6 +203,25 @@ namespace EvnoLia.Tests.Fiscal
             var ids = lidos.Tables[0].Rows.Cast<DataRow>().Select(r => (long)r[0]).ToList();
             Assert.DoesNotContain(primeiro, ids);
             Assert.Contains(segundo, ids);
+        }
+
+        [Fact]
+        public void GeracaoEFDPisCofinsEhGravadaENovaComecaComAsConfiguracoesDaUltima()
+        {
+            Programa programa = Programa("EF601A8394A028EFB3E5C793E54C6A7D", "geracao_efd_pis_cofins");
+            string crc = "SP-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            long id = Inclui(Abre(programa, TipoAcaoFormulario.Adicionar),
+                ("lc_data_inicial", new DateTime(2025, 1, 1)), ("lc_data_final", new DateTime(2025, 1, 31)), ("lc_crc_contabilista", crc));
+            FormPadraoManutencaoFormulario edicao = Abre(programa, TipoAcaoFormulario.Editar, id);
+            Assert.Equal(new DateTime(2025, 1, 31), Registro(edicao)["data_final"]);
+            Assert.Equal(crc, Registro(edicao)["crc_contabilista"]);
+            edicao.Dispose();
+
+            // A new generation starts from the head office's last settings, which the fiscal service gives.
+            FormPadraoManutencaoFormulario nova = Abre(programa, TipoAcaoFormulario.Adicionar);
+            Assert.Equal(crc, Registro(nova)["crc_contabilista"]);
+            Assert.Equal(Sessao.ConexaoUsuario.IdEmpresaPadrao, Registro(nova)["id_empresa_matriz"]);
+            nova.Dispose();
         }
 
         /// <summary>A row of the navigator's list with the given columns.</summary>
