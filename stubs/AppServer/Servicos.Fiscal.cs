@@ -65,6 +65,28 @@ namespace AppServer
             "1" == (Contexto.Banco.ValorParametro("fiscal.verifica_cenario_duplicado", EmpresaSessao, UsuarioSessao.IdUsuario)
                     ?? (Contexto.Dados.Parametros.TryGetValue("fiscal.verifica_cenario_duplicado", out string valor) ? valor : null));
 
+        /// <summary>The user's saved choices of FormGeraNFS's check boxes (table parametro, "S"/"N"); one never saved is left out.</summary>
+        public Binary VerificaStatusCheckBoxTelaGeraNFS(Binary BinIdParametro)
+        {
+            var estados = new Dictionary<string, bool>();
+            foreach (string id in (List<string>)BinaryUtil.DeserializaObjeto(BinIdParametro))
+            {
+                string valor = Contexto.Banco.ValorParametro(id, EmpresaSessao, UsuarioSessao.IdUsuario);
+                if (valor != null)
+                    estados[id] = valor == "S";
+            }
+            return BinaryUtil.SerializaObjeto(estados);
+        }
+
+        /// <summary>Saves the user's choice of one of FormGeraNFS's check boxes (table parametro, this company and user).</summary>
+        public void AtualizaInsereParametroTelaGeraNFS(string IdParametro, bool Status)
+        {
+            var parametros = new[] { ("p", (object)IdParametro), ("e", (object)EmpresaSessao), ("u", (object)UsuarioSessao.IdUsuario), ("v", (object)(Status ? "S" : "N")) };
+            Executa("CREATE TABLE IF NOT EXISTS parametro (id_parametro text, id_empresa bigint, id_usuario bigint, valor text)", cmd => cmd.ExecuteNonQuery());
+            Executa("DELETE FROM parametro WHERE id_parametro = @p AND id_empresa = @e AND id_usuario = @u", cmd => cmd.ExecuteNonQuery(), parametros);
+            Executa("INSERT INTO parametro (id_parametro, id_empresa, id_usuario, valor) VALUES (@p, @e, @u, @v)", cmd => cmd.ExecuteNonQuery(), parametros);
+        }
+
         public long ObtemIdEmpresaMatriz(long IdEmpresa) { var _ = UsuarioSessao; return IdEmpresa; }
 
         public Binary ObtemIdEmpresasFiliais(long IdEmpresa)
