@@ -30,6 +30,10 @@ namespace EvnoLia.PelvaLio
         Incluir = Adicionar,
         Inserir = Adicionar,
         Visualizar = VisualizarDetalhes,
+        Insercao = Adicionar,
+        Alteracao = Editar,
+        EmLote = Editar,
+        SoEmLote = VisualizarDetalhes,
     }
 
     public delegate void delKeyDownHandler(Keys k);

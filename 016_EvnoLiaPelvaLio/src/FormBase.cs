@@ -796,6 +796,16 @@ namespace EvnoLia.PelvaLio
             ConfiguraGridNaoEditavel(gridView, null, false, false, false);
         }
 
+        /// <summary>
+        /// The read-only grid, on a white background (no alternating row colours) when asked; with
+        /// useEditFormIfCan its cells may still be edited (check boxes marking rows).
+        /// </summary>
+        protected void ConfiguraGridNaoEditavel(GridView gridView, bool whiteBackGround = false, bool useEditFormIfCan = false)
+        {
+            ConfiguraGridNaoEditavel(gridView, null, useEditFormIfCan, false, false);
+            gridView.OptionsView.EnableAppearanceEvenRow = gridView.OptionsView.EnableAppearanceOddRow = !whiteBackGround;
+        }
+
         protected void ConfiguraGridNaoEditavel(GridView gridView, bool? autoFilter)
         {
             logger.Trace(string.Empty);

@@ -222,6 +222,12 @@ namespace EvnoLia.PelvaLio
             return doConfirma(exibeMensagem, desfazerAlteracoesQuandoDerErro, true);
         }
 
+        /// <summary>Saves the record being edited and keeps the form open; false when it was not saved.</summary>
+        protected bool ConfirmaEdicaoDadosMestre(bool exibeMensagem)
+        {
+            return doConfirma(exibeMensagem, false, false);
+        }
+
         protected bool doConfirma(bool exibeMensagem, bool desfazerAlteracoesQuandoDerErro, bool Sair)
         {
             logger.Trace(string.Empty);

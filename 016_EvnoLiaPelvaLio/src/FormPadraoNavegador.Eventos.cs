@@ -71,6 +71,7 @@ namespace EvnoLia.PelvaLio {
 				};
 
 				gridView1.OptionsBehavior.Editable = false;
+				RegistraAcoes();
 			}
 			finally {
 				EstaInicializandoTela = false;

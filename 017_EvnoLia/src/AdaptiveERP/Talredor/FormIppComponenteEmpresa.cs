@@ -5,10 +5,8 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using RemObjects.SDK.Client;
 
 using EvnoLia.PelvaLio;
-using EvnoLia.PelvaLio.BiblClasses;
 using EvnoLia.PelvaLio.Server;
 using EvnoLia.AdaptiveERP.Talredor.Server;
 

@@ -1,7 +1,5 @@
 using EvnoLia.AdaptiveERP.Talredor.Server;
 using EvnoLia.PelvaLio;
-using EvnoLia.PelvaLio.Forms;
-using EvnoLia.BraleDor;
 using DevExpress.XtraBars;
 using System;
 using System.Collections.Generic;

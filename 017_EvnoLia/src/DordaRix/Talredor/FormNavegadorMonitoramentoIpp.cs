@@ -1,13 +1,10 @@
 using EvnoLia.AdaptiveERP.Talredor.Server;
 using EvnoLia.PelvaLio;
-using EvnoLia.PelvaLio.Forms;
-using EvnoLia.BraleDor;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Repository;
 using NLog;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using static EvnoLia.PelvaLio.NavegadorUIFW;
 using DevExpress.XtraGrid.Views.Base;
 using System.Drawing;
 

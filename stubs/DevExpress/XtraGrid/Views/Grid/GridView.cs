@@ -55,6 +55,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public event RowCellStyleEventHandler RowCellStyle;
         public event RowStyleEventHandler RowStyle;
+        public event DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler CustomDrawCell;
         public event RowCellClickEventHandler RowCellClick;
         public event RowClickEventHandler RowClick;
         public event PopupMenuShowingEventHandler PopupMenuShowing;
@@ -93,12 +94,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>RowStyle and RowCellStyle paint a cell.</summary>
         protected override void OnCellStyle(int rowHandle, GridColumn column, DataGridViewCellStyle style)
         {
-            if (RowStyle == null && RowCellStyle == null)
+            if (RowStyle == null && RowCellStyle == null && CustomDrawCell == null)
                 return;
             var appearance = new AppearanceObject();
             RowStyle?.Invoke(this, new RowStyleEventArgs(rowHandle, appearance));
             if (column != null && RowCellStyle != null)
                 RowCellStyle(this, new RowCellStyleEventArgs(rowHandle, column, appearance) { CellValue = GetRowCellValue(rowHandle, column) });
+            if (column != null)
+                CustomDrawCell?.Invoke(this, new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs(rowHandle, column, appearance));
             if (appearance.Options.UseBackColor && !appearance.BackColor.IsEmpty)
                 style.BackColor = appearance.BackColor;
             if (appearance.Options.UseForeColor && !appearance.ForeColor.IsEmpty)

@@ -1,0 +1,10 @@
+namespace EvnoLia.AdaptiveERP.Talredor.Server
+{
+  /// <summary>
+  /// What Enviar sends to the distributor.
+  /// </summary>
+  public enum TipoEnvio
+  {
+    Sales
+  }
+}
