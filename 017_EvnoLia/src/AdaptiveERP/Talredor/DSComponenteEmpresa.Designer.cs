@@ -33,9 +33,9 @@ namespace EvnoLia.AdaptiveERP.Talredor
                 id.AllowDBNull = false;
                 id.Unique = true;
                 this.PrimaryKey = new[] { id };
+                this.Columns.Add("razao_social", typeof(string));
                 this.Columns.Add("id_empresa", typeof(long));
                 this.Columns.Add("id_servidor_terminal", typeof(long));
-                this.Columns.Add("razao_social", typeof(string));
                 this.Columns.Add("codigo_componente", typeof(long));
                 this.Columns.Add("cnpj_raiz", typeof(string));
                 this.Columns.Add("dv_cnpj_raiz", typeof(string));
@@ -83,8 +83,8 @@ namespace EvnoLia.AdaptiveERP.Talredor
                 this.Columns.Add("id_forma_recebimento_aai_pedido", typeof(long));
                 this.Columns.Add("id_forma_recebimento_aai_pix", typeof(long));
                 this.Columns.Add("id_forma_recebimento_profrotas", typeof(long));
-                this.Columns.Add("nivel_preco_profrotas", typeof(string));
-                this.Columns.Add("situacao_oferta_sua", typeof(string));
+                this.Columns.Add("nivel_preco_profrotas", typeof(long));
+                this.Columns.Add("situacao_oferta_sua", typeof(long));
             }
 
             public int Count

@@ -33,9 +33,9 @@ namespace EvnoLia.AdaptiveERP.Talredor
                 id.AllowDBNull = false;
                 id.Unique = true;
                 this.PrimaryKey = new[] { id };
-                this.Columns.Add("codigo", typeof(string));
                 this.Columns.Add("denominacao", typeof(string));
-                this.Columns.Add("tipo", typeof(string));
+                this.Columns.Add("codigo", typeof(string));
+                this.Columns.Add("tipo", typeof(long));
                 this.Columns.Add("codigo_grupo", typeof(string));
                 this.Columns.Add("id_ipp_classificacao_item_pai", typeof(long));
                 this.Columns.Add("codigo_atividade_componente", typeof(string));

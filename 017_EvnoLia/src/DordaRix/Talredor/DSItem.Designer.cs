@@ -69,10 +69,10 @@ namespace EvnoLia.AdaptiveERP.Talredor
                 id.AllowDBNull = false;
                 id.Unique = true;
                 this.PrimaryKey = new[] { id };
+                this.Columns.Add("denominacao", typeof(string));
                 this.Columns.Add("id_item", typeof(long));
                 this.Columns.Add("id_combo", typeof(long));
                 this.Columns.Add("codigo", typeof(string));
-                this.Columns.Add("denominacao", typeof(string));
                 this.Columns.Add("denominacao_reduzida", typeof(string));
                 this.Columns.Add("especificacao_1", typeof(string));
                 this.Columns.Add("especificacao_2", typeof(string));
@@ -89,7 +89,7 @@ namespace EvnoLia.AdaptiveERP.Talredor
                 this.Columns.Add("produto_combustivel", typeof(bool));
                 this.Columns.Add("margem", typeof(decimal));
                 this.Columns.Add("margem_sugerida", typeof(decimal));
-                this.Columns.Add("status", typeof(string));
+                this.Columns.Add("status", typeof(long));
                 this.Columns.Add("data_bloqueio_entrada_mf", typeof(global::System.DateTime));
                 this.Columns.Add("data_bloqueio_venda_mf", typeof(global::System.DateTime));
                 this.Columns.Add("tipo_embalagem", typeof(string));
