@@ -86,7 +86,7 @@ namespace EvnoLia.AdaptiveERP.Talredor
                 this.Columns.Add("preco", typeof(decimal));
                 this.Columns.Add("preco_sugerido", typeof(decimal));
                 this.Columns.Add("estoque", typeof(string));
-                this.Columns.Add("produto_combustivel", typeof(bool));
+                this.Columns.Add("produto_combustivel", typeof(string));
                 this.Columns.Add("margem", typeof(decimal));
                 this.Columns.Add("margem_sugerida", typeof(decimal));
                 this.Columns.Add("status", typeof(long));
@@ -100,7 +100,7 @@ namespace EvnoLia.AdaptiveERP.Talredor
                 this.Columns.Add("codigo_atividade_componente", typeof(string));
                 this.Columns.Add("tipo_venda_composto", typeof(string));
                 this.Columns.Add("tipo_produto_composto", typeof(string));
-                this.Columns.Add("servico", typeof(bool));
+                this.Columns.Add("servico", typeof(string));
                 this.Columns.Add("id_usuario_integracao", typeof(long));
                 this.Columns.Add("data_integracao", typeof(global::System.DateTime));
                 this.Columns.Add("id_usuario_ultima_atualizacao", typeof(long));
