@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
@@ -377,11 +378,18 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public int SelectedRowsCount => GetSelectedRows().Length;
 
+        /// <summary>The field that holds the rows' selection (check box selection bound to a field), else null.</summary>
+        protected virtual string CampoSelecao => null;
+
+        private bool Marcada(int rowHandle) => GetDataRow(rowHandle) is DataRow r && r.Table.Columns.Contains(CampoSelecao) && true.Equals(r[CampoSelecao]);
+
         public int[] GetSelectedRows()
         {
             var result = new List<int>();
             if (Grid == null)
                 return result.ToArray();
+            if (CampoSelecao != null)
+                return Enumerable.Range(0, RowCount).Where(Marcada).ToArray();
             foreach (DataGridViewRow r in Grid.SelectedRows)
                 if (!r.IsNewRow)
                     result.Add(r.Index);
@@ -399,6 +407,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void SelectRow(int rowHandle)
         {
+            if (CampoSelecao != null && GetDataRow(rowHandle) is DataRow marcada && marcada.Table.Columns.Contains(CampoSelecao))
+                marcada[CampoSelecao] = true;
             if (Grid != null && IsValidRowHandle(rowHandle))
             {
                 Grid.Rows[rowHandle].Selected = true;
@@ -408,6 +418,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void UnselectRow(int rowHandle)
         {
+            if (CampoSelecao != null && GetDataRow(rowHandle) is DataRow marcada && marcada.Table.Columns.Contains(CampoSelecao))
+                marcada[CampoSelecao] = false;
             if (Grid != null && IsValidRowHandle(rowHandle))
             {
                 Grid.Rows[rowHandle].Selected = false;

@@ -29,6 +29,10 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public new GridOptionsBehavior OptionsBehavior => (GridOptionsBehavior)base.OptionsBehavior;
         public new GridOptionsSelection OptionsSelection => (GridOptionsSelection)base.OptionsSelection;
+
+        /// <summary>With check box selection bound to a field, that field holds which rows are selected.</summary>
+        protected override string CampoSelecao =>
+            OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect && !string.IsNullOrEmpty(OptionsSelection.CheckBoxSelectorField) ? OptionsSelection.CheckBoxSelectorField : null;
         public new GridOptionsView OptionsView => (GridOptionsView)base.OptionsView;
         public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
         public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
