@@ -75,6 +75,8 @@ namespace EvnoLia.Tests.Talredor
             DataSet dados = (DataSet)inclusao.BindingSourceMaster.DataSource;
             Clica(inclusao, "btnConfirma");
             Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+            // A new component, still without a type, shows the actions' menu without errors.
+            Assert.DoesNotContain(mensagens, m => m.StartsWith("Erro"));
             long id = (long)dados.Tables["ipp_componente_empresa"].Rows[0]["id_ipp_componente_empresa"];
 
             FormIppComponenteEmpresa edicao = Abre(TipoAcaoFormulario.Editar, id);

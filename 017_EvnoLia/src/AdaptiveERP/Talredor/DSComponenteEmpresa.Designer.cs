@@ -125,9 +125,10 @@ namespace EvnoLia.AdaptiveERP.Talredor
                 set { this["id_empresa"] = value; }
             }
 
+            /// <summary>Empty while the type is not set (the column's null value).</summary>
             public string codigo_tipo_componente
             {
-                get { return (string)this["codigo_tipo_componente"]; }
+                get { return this.IsNull("codigo_tipo_componente") ? string.Empty : (string)this["codigo_tipo_componente"]; }
                 set { this["codigo_tipo_componente"] = value; }
             }
 
