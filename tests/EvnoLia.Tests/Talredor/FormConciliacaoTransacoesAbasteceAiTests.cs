@@ -33,12 +33,12 @@ namespace EvnoLia.Tests.Talredor
             Application.DoEvents();
         }
 
-        [Fact]
-        public void TransacaoDoArquivoEhConciliadaPorDataEValorEEstornada()
+        /// <summary>Two receipts of the company on a day of its own (so that other runs' rows stay out of the search), and
+        /// a file with one transaction of that day, of the amount of receipt idRecebimento, sent as the screen sends it.</summary>
+        private FormConciliacaoTransacoesAbasteceAi Prepara(out long idRecebimento)
         {
-            // A day of its own, so that other runs' rows stay out of the search.
             var dia = new DateTime(2031, 1, 1).AddDays(new Random().Next(3000));
-            long idRecebimento = new Random().Next(1000000, int.MaxValue);
+            idRecebimento = new Random().Next(1000000, int.MaxValue);
             var recebimentos = new DataSet();
             DataTable t = recebimentos.Tables.Add("recebimento_abasteceai");
             t.PrimaryKey = new[] { t.Columns.Add("id_recebimento_venda", typeof(long)) };
@@ -46,8 +46,8 @@ namespace EvnoLia.Tests.Talredor
             t.Columns.Add("data_cupom", typeof(DateTime));
             t.Columns.Add("valor_recebido", typeof(decimal));
             t.Columns.Add("nsu", typeof(string));
-            t.Rows.Add(idRecebimento, 1L, dia, 87.35m, "778899");
             t.Rows.Add(idRecebimento + 1, 1L, dia, 12.00m, "778900");
+            t.Rows.Add(idRecebimento, 1L, dia, 87.35m, "778899");
             Sessao.obtemRemoteDataAdapter("TalredorService").Update(recebimentos);
 
             ITalredorService servico = CoTalredorService.Create(Sessao.Message, Sessao.Channel);
@@ -62,6 +62,13 @@ namespace EvnoLia.Tests.Talredor
             Campo<DateEdit>(tela, "dateEditInicio").EditValue = dia;
             Campo<DateEdit>(tela, "dateEditFim").EditValue = dia;
             Clica(tela, "simpleButton1");
+            return tela;
+        }
+
+        [Fact]
+        public void TransacaoDoArquivoEhConciliadaPorDataEValorEEstornada()
+        {
+            FormConciliacaoTransacoesAbasteceAi tela = Prepara(out long idRecebimento);
             Assert.Single((List<TransacaoAbasteceAi>)Campo<BindingSource>(tela, "bindingSourceCsv").DataSource);
             Assert.Equal(2, ((List<RecebimentoAbasteceAi>)Campo<BindingSource>(tela, "bindingSourceTransacoes").DataSource).Count);
 
@@ -81,6 +88,29 @@ namespace EvnoLia.Tests.Talredor
             Assert.Contains("Estorno da conciliação realizado com sucesso!", mensagens);
             Assert.Empty((List<TransacaoAbasteceAi>)Campo<BindingSource>(tela, "bindingSourceCsvConciliados").DataSource);
             Assert.Equal(2, ((List<RecebimentoAbasteceAi>)Campo<BindingSource>(tela, "bindingSourceTransacoes").DataSource).Count);
+            tela.Close();
+        }
+
+        [Fact]
+        public void ParManualDeValoresDiferentesPedeConfirmacaoComOMotivo()
+        {
+            FormConciliacaoTransacoesAbasteceAi tela = Prepara(out long idRecebimento);
+            MethodInfo tecla = tela.GetType().GetMethod("gridView_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
+            var transacoes = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "gridViewCsv");
+            var recebimentos = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "gridViewTransacoes");
+            // Space marks the transaction, then the receipt of another amount: the pair is asked for, with its reason.
+            transacoes.FocusedRowHandle = 0;
+            tecla.Invoke(tela, new object[] { transacoes, new KeyEventArgs(Keys.Space) });
+            recebimentos.ActiveFilterString = string.Empty;
+            recebimentos.FocusedRowHandle = 0;
+            Assert.Equal(idRecebimento + 1, ((RecebimentoAbasteceAi)recebimentos.GetRow(0)).IdRecebimentoVenda);
+            tecla.Invoke(tela, new object[] { recebimentos, new KeyEventArgs(Keys.Space) });
+            Application.DoEvents();
+
+            Assert.Contains(mensagens, m => m.Contains("O valor da transação é diferente do valor recebido.") && m.Contains("Deseja realmente conciliar estes registros?"));
+            Assert.DoesNotContain(mensagens, m => m.Contains("A data da transação é diferente"));
+            Assert.Contains("Transações Conciliadas com sucesso!", mensagens);
+            Assert.Equal(idRecebimento + 1, ((List<TransacaoAbasteceAi>)Campo<BindingSource>(tela, "bindingSourceCsvConciliados").DataSource).Single().IdRecebimentoVenda);
             tela.Close();
         }
     }
