@@ -313,6 +313,8 @@ namespace AppServer
 
         private List<ItemListaValor> Itens(string tabela, long[] chaves)
         {
+            // Key 0 is the client's search by typed text (no key): the whole list.
+            if (chaves != null && chaves.All(c => c == 0)) chaves = null;
             if (Contexto.Dados.ListasValor.TryGetValue(tabela, out Dictionary<long, string> lista))
                 return lista.Where(i => chaves == null || chaves.Length == 0 || chaves.Contains(i.Key)).Select(i => new ItemListaValor(i.Key, i.Key.ToString(), i.Value)).ToList();
             DataTable t = Contexto.Banco.Tabela(tabela);

@@ -74,8 +74,8 @@ namespace EvnoLia.Tests.Talredor
             // Neither a combo nor linked: the combo's lookup is hidden, the item's shown.
             Assert.Equal(LayoutVisibility.Never, Visibilidade(edicao, "lc_id_combo"));
             Assert.NotEqual(LayoutVisibility.Never, Visibilidade(edicao, "lc_id_item"));
-            // The item chosen in the lookup's list (as its dialog sets it).
-            ((EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit)edicao.Controls.Find("buttonEdit3", true)[0]).Tag = 1L;
+            // The local item's code typed into its lookup, which finds the item when the field is left.
+            edicao.Controls.Find("buttonEdit3", true)[0].Text = "1";
             edicao.ValidateChildren();
             ((BarItem)typeof(FormPadraoManutencaoFormulario).GetField("btnConfirma", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(edicao)).PerformClick();
             Application.DoEvents();
