@@ -59,7 +59,8 @@ namespace DevExpress.XtraEditors
             list.Width = Width;
             list.ItemCheck += (s, e) =>
             {
-                Properties.Items[e.Index].CheckState = e.NewValue;
+                // By position: the collection's own indexer looks an item up by its value.
+                ((System.Collections.ObjectModel.Collection<CheckedListBoxItem>)Properties.Items)[e.Index].CheckState = e.NewValue;
                 SetPopupValue(ValueFromItems(), false);
             };
             list.KeyDown += (s, e) =>

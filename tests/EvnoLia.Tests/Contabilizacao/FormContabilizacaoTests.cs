@@ -67,7 +67,9 @@ namespace EvnoLia.Tests.Contabilizacao
         [Fact]
         public void MovimentosELancamentosSaoGeradosParaCadaEmpresa()
         {
-            Campo<CheckedComboBoxEdit>("checkedComboBoxEditEmpresa").EditValue = "1, 2";
+            // Both companies of the list checked, as in its drop-down: the value is made of the items' ids.
+            Campo<CheckedComboBoxEdit>("checkedComboBoxEditEmpresa").CheckAll();
+            Assert.Equal("1, 2", Campo<CheckedComboBoxEdit>("checkedComboBoxEditEmpresa").EditValue);
             Campo<BaseEdit>("dateEditInicial").EditValue = new DateTime(2024, 6, 1);
             Campo<BaseEdit>("dateEditFinal").EditValue = new DateTime(2024, 6, 1);
             Campo<CheckEdit>("chkMovimentos").Checked = true;

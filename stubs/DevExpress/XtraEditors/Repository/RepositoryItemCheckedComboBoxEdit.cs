@@ -19,8 +19,11 @@ namespace DevExpress.XtraEditors.Repository
         public override string EditorTypeName => "CheckedComboBoxEdit";
         public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
         public char SeparatorChar { get; set; } = ',';
-        public string ValueMember { get; set; } = string.Empty;
-        public string DisplayMember { get; set; } = string.Empty;
+        private string valueMember = string.Empty;
+        private string displayMember = string.Empty;
+        /// <summary>Set after DataSource too (as the framework does): the items are read again.</summary>
+        public string ValueMember { get { return valueMember; } set { valueMember = value; if (dataSource != null) DataSource = dataSource; } }
+        public string DisplayMember { get { return displayMember; } set { displayMember = value; if (dataSource != null) DataSource = dataSource; } }
         public bool SelectAllItemVisible { get; set; } = true;
         public string SelectAllItemCaption { get; set; } = "(Select All)";
         public bool ShowButtons { get; set; } = true;
