@@ -9,7 +9,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraLayout;
 using EvnoLia.PelvaLio;
-using EvnoLia.PelvaLio.Controls;
 using EvnoLia.PelvaLio.Util;
 using DevExpress.XtraEditors.Repository;
 

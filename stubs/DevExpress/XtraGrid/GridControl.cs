@@ -76,6 +76,7 @@ namespace DevExpress.XtraGrid
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
         public ToolTipController ToolTipController { get; set; }
         public bool ShowOnlyPredefinedDetails { get; set; }
+        public object MenuManager { get; set; }
         public BaseView DefaultView => MainView;
         public BaseView FocusedView { get => MainView; set { } }
         public bool IsLoading => updating > 0;
