@@ -1,5 +1,4 @@
 using System;
-using Corporativo;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using EvnoLia.PelvaLio;
@@ -7,7 +6,6 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using System.Data;
-using EvnoLia.PelvaLioUtil;
 using System.Text.RegularExpressions;
 
 namespace EvnoLia.AdaptiveERP.Corporativo
