@@ -1,5 +1,3 @@
-using EvnoLia.AdaptiveERP.Fundamental;
-using CorporativoUtil.Model;
 using DevExpress.XtraEditors;
 using Google.Authenticator;
 using CorporativoUtil;
@@ -11,10 +9,8 @@ using System.Linq;
 using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using DevExpress.XtraBars.Controls;
 using DevExpress.XtraLayout.Utils;
 using EvnoLia.PelvaLio;
-using EvnoLia.PelvaLio.Apoio;
 
 namespace EvnoLia.AdaptiveERP.Corporativo
 {

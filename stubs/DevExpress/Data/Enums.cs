@@ -22,4 +22,18 @@ namespace DevExpress.Data
     }
 
     public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
+
+    public partial class RowDeletingEventArgs : CancelEventArgs
+    {
+        public RowDeletingEventArgs(int rowHandle, object row)
+        {
+            RowHandle = rowHandle;
+            Row = row;
+        }
+
+        public int RowHandle { get; private set; }
+        public object Row { get; private set; }
+    }
+
+    public delegate void RowDeletingEventHandler(object sender, RowDeletingEventArgs e);
 }

@@ -70,6 +70,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event SelectionChangedEventHandler SelectionChanged;
         public event EventHandler ColumnFilterChanged;
         public event EventHandler RowCountChanged;
+        public event DevExpress.Data.RowDeletingEventHandler RowDeleting;
 
         /// <summary>The DataGridView that shows this view (null when the view is not shown).</summary>
         protected internal DataGridView Grid => GridControl != null && GridControl.MainView == this ? GridControl.Grid : null;
@@ -287,6 +288,10 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             object row = GetRow(rowHandle);
             if (row == null || GridControl == null)
+                return;
+            DevExpress.Data.RowDeletingEventArgs deleting = new DevExpress.Data.RowDeletingEventArgs(rowHandle, row);
+            RowDeleting?.Invoke(this, deleting);
+            if (deleting.Cancel)
                 return;
             if (row is DataRowView drv)
                 drv.Delete();
