@@ -30,6 +30,9 @@ namespace EvnoLia.PelvaLio
         Incluir = Adicionar,
         Inserir = Adicionar,
         Visualizar = VisualizarDetalhes,
+        TipoAcaoFormularioInclusao = Adicionar,
+        TipoAcaoFormularioEdicao = Editar,
+        TipoAcaoFormularioVisualizacao = VisualizarDetalhes,
     }
 
     public delegate void delKeyDownHandler(Keys k);

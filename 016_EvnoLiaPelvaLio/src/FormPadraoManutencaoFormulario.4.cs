@@ -222,6 +222,19 @@ namespace EvnoLia.PelvaLio
             return doConfirma(exibeMensagem, desfazerAlteracoesQuandoDerErro, true);
         }
 
+        /// <summary>
+        /// Commits the value being typed and the master row's pending edit, so that the row holds what the screen shows;
+        /// with verificaCampos, a required field left empty is refused with the form's message. False when refused.
+        /// </summary>
+        protected bool ConfirmaEdicaoDadosMestre(bool verificaCampos = true)
+        {
+            string mensagem = "";
+            if (!Validate() || !(BindingSourceMaster.Current is DataRowView atual))
+                return false;
+            BindingSourceMaster.EndEdit();
+            return !verificaCampos || VerificaPreenchimentoCampos(Programa.IdEntidade, Sessao.ObtemDadosEntidade(IdEmpresa(), Programa.IdEntidade).Campos, atual.Row, camposConectados.Keys, true, ref mensagem);
+        }
+
         protected bool doConfirma(bool exibeMensagem, bool desfazerAlteracoesQuandoDerErro, bool Sair)
         {
             logger.Trace(string.Empty);

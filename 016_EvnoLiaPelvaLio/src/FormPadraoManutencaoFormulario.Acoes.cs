@@ -43,5 +43,14 @@ namespace EvnoLia.PelvaLio
             };
             barSubItemMenuAcoes.ItemLinks.Add(item, iniciaGrupo);
         }
+
+        /// <summary>
+        /// The form the modules also call with a third flag; what the flag asks is not shown by any caller here (their
+        /// actions run the same either way), so the action is registered as above.
+        /// </summary>
+        protected void RegistraAcaoFormulario(AcaoFormulario acaoFormulario, bool iniciaGrupo, bool flag)
+        {
+            RegistraAcaoFormulario(acaoFormulario, iniciaGrupo);
+        }
     }
 }

@@ -103,6 +103,16 @@ namespace EvnoLia.AdaptiveERP.Corporativo
             {
                 get { return (contrato_creditoRow)this.Rows[index]; }
             }
+
+            public contrato_creditoRow Newcontrato_creditoRow()
+            {
+                return (contrato_creditoRow)this.NewRow();
+            }
+
+            public void Addcontrato_creditoRow(contrato_creditoRow row)
+            {
+                this.Rows.Add(row);
+            }
         }
 
         public partial class contrato_creditoRow : global::System.Data.DataRow
@@ -422,6 +432,16 @@ namespace EvnoLia.AdaptiveERP.Corporativo
             {
                 get { return (cliente_contrato_creditoRow)this.Rows[index]; }
             }
+
+            public cliente_contrato_creditoRow Newcliente_contrato_creditoRow()
+            {
+                return (cliente_contrato_creditoRow)this.NewRow();
+            }
+
+            public void Addcliente_contrato_creditoRow(cliente_contrato_creditoRow row)
+            {
+                this.Rows.Add(row);
+            }
         }
 
         public partial class cliente_contrato_creditoRow : global::System.Data.DataRow
@@ -622,6 +642,16 @@ namespace EvnoLia.AdaptiveERP.Corporativo
             public tipo_recebimento_contrato_creditoRow this[int index]
             {
                 get { return (tipo_recebimento_contrato_creditoRow)this.Rows[index]; }
+            }
+
+            public tipo_recebimento_contrato_creditoRow Newtipo_recebimento_contrato_creditoRow()
+            {
+                return (tipo_recebimento_contrato_creditoRow)this.NewRow();
+            }
+
+            public void Addtipo_recebimento_contrato_creditoRow(tipo_recebimento_contrato_creditoRow row)
+            {
+                this.Rows.Add(row);
             }
         }
 
@@ -864,6 +894,16 @@ namespace EvnoLia.AdaptiveERP.Corporativo
             {
                 get { return (credito_suplementarRow)this.Rows[index]; }
             }
+
+            public credito_suplementarRow Newcredito_suplementarRow()
+            {
+                return (credito_suplementarRow)this.NewRow();
+            }
+
+            public void Addcredito_suplementarRow(credito_suplementarRow row)
+            {
+                this.Rows.Add(row);
+            }
         }
 
         public partial class credito_suplementarRow : global::System.Data.DataRow
@@ -1100,6 +1140,16 @@ namespace EvnoLia.AdaptiveERP.Corporativo
             public ocorrencia_contrato_creditoRow this[int index]
             {
                 get { return (ocorrencia_contrato_creditoRow)this.Rows[index]; }
+            }
+
+            public ocorrencia_contrato_creditoRow Newocorrencia_contrato_creditoRow()
+            {
+                return (ocorrencia_contrato_creditoRow)this.NewRow();
+            }
+
+            public void Addocorrencia_contrato_creditoRow(ocorrencia_contrato_creditoRow row)
+            {
+                this.Rows.Add(row);
             }
         }
 

@@ -202,6 +202,8 @@ namespace DevExpress.XtraEditors.Repository
         public DefaultBoolean UseAdvancedMode { get; set; }
         public Padding Padding { get; set; }
         public ContextImageOptions ContextImageOptions { get; } = new ContextImageOptions();
+        private DevExpress.XtraEditors.Mask.MaskSettings maskSettings;
+        public DevExpress.XtraEditors.Mask.MaskSettings MaskSettings => maskSettings ?? (maskSettings = new DevExpress.XtraEditors.Mask.MaskSettings(Mask));
 
         /// <summary>The mask's edit mask.</summary>
         public string EditMask
@@ -218,6 +220,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public partial class ContextImageOptions
     {
+        public DevExpress.XtraEditors.ContextImageAlignment Alignment { get; set; }
         public Image Image { get; set; }
         public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
     }

@@ -8,4 +8,5 @@ namespace DevExpress.XtraEditors
     public enum TokenEditDropDownShowMode { Default, Regular, Outlook, FocusIn }
     public enum SplitFixedPanel { None, Panel1, Panel2 }
     public enum SplitPanelVisibility { Both, Panel1, Panel2 }
+    public enum ContextImageAlignment { Near, Far }
 }

@@ -94,6 +94,12 @@ namespace DevExpress.XtraTab
         private XtraTabPage lastPage;
         private bool showing;
 
+        public DevExpress.Utils.DefaultBoolean MultiLine
+        {
+            get => Multiline ? DevExpress.Utils.DefaultBoolean.True : DevExpress.Utils.DefaultBoolean.False;
+            set => Multiline = value == DevExpress.Utils.DefaultBoolean.True;
+        }
+
         public XtraTabControl()
         {
             TabPages = new XtraTabPageCollection(this);

@@ -20,6 +20,7 @@ namespace EvnoLia.PelvaLio.Util
         Permitir = Liberado,
         Concede = Liberado,
         Ativada = Liberado,
+        Completa = Liberado,
         Bloqueia = Bloqueado,
         BLOQUEADO = Bloqueado,
         NEGADO = Negado

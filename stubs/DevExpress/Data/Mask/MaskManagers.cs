@@ -1,0 +1,7 @@
+// Stand-in for DevExpress: DevExpress.Data.Mask, the mask managers that MaskSettings names by type.
+namespace DevExpress.Data.Mask
+{
+    public partial class NumericMaskManager
+    {
+    }
+}
