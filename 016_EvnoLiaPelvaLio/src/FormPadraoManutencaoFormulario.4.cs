@@ -12,6 +12,7 @@ using RemObjects.SDK.Types;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
@@ -692,9 +693,35 @@ namespace EvnoLia.PelvaLio
                     this.TipoAcao = tipoAcao;
                 }
             }
+            ReligaDetalhes();
             configuraMenuAnexos();
 
             return true;
+        }
+
+        /// <summary>
+        /// Sets again the relation of each detail grid's binding source (under the master binding source) once the master
+        /// has its current row. Mono's BindingSource resolves a relation only while the master has a current row; one set
+        /// up before drops the relation's name and shows the master's rows instead. The relation is then the one whose
+        /// child table holds the grid's columns.
+        /// </summary>
+        private void ReligaDetalhes(Control pai = null)
+        {
+            if (!(BindingSourceMaster?.Current is DataRowView mestre))
+                return;
+            foreach (Control controle in (pai ?? this).Controls)
+                if (!(controle is DevExpress.XtraGrid.GridControl grid))
+                    ReligaDetalhes(controle);
+                else if (grid.DataSource is BindingSource detalhe && detalhe.DataSource == BindingSourceMaster && grid.MainView is GridView view)
+                {
+                    string[] campos = view.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Where(c => c.FieldName.Length > 0 && c.UnboundType == DevExpress.Data.UnboundColumnType.Bound).Select(c => c.FieldName).ToArray();
+                    DataRelation relacao = mestre.Row.Table.ChildRelations.Cast<DataRelation>().FirstOrDefault(r => r.RelationName == detalhe.DataMember)
+                        ?? mestre.Row.Table.ChildRelations.Cast<DataRelation>().FirstOrDefault(r => campos.Length > 0 && campos.All(c => r.ChildTable.Columns.Contains(c)));
+                    if (relacao == null)
+                        continue;
+                    detalhe.DataMember = string.Empty;
+                    detalhe.DataMember = relacao.RelationName;
+                }
         }
 
         public virtual void PreparaEdicao(Form owner, DataRow row, ref bool continuar)

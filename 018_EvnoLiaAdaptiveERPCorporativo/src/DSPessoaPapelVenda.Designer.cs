@@ -48,7 +48,7 @@ namespace EvnoLia.AdaptiveERP.Corporativo
                 this.Columns.Add("id_grupo_empresa", typeof(long));
                 this.Columns.Add("tipo", typeof(long));
                 this.Columns.Add("tipo_liberacao_comissao", typeof(long));
-                this.Columns.Add("recebe_comissao", typeof(string));
+                this.Columns.Add("recebe_comissao", typeof(bool));
                 this.Columns.Add("inicio_vigencia", typeof(global::System.DateTime));
                 this.Columns.Add("fim_vigencia", typeof(global::System.DateTime));
             }

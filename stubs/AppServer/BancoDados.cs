@@ -93,6 +93,9 @@ namespace AppServer
         {
             DataSet mudancas = streamer.ReadDataSet(delta);
             var resposta = new DataSet("Dados");
+            // The keys that the database gave new rows, by key column: a later table's new row that names a new key
+            // (a detail of a new master) takes the number given.
+            var novasChaves = new Dictionary<string, Dictionary<long, object>>(StringComparer.OrdinalIgnoreCase);
             using (NpgsqlConnection c = Abre())
             using (NpgsqlTransaction t = c.BeginTransaction())
             {
@@ -100,9 +103,22 @@ namespace AppServer
                 {
                     PreparaTabela(c, t, tabela);
                     DataTable resultado = resposta.Tables.Add(tabela.TableName);
+                    DataColumn[] chave = Chave(tabela);
                     foreach (DataRow linha in tabela.Rows)
                     {
-                        if (linha.RowState == DataRowState.Added) Executa(c, t, Insere(tabela, linha), resultado);
+                        if (linha.RowState == DataRowState.Added)
+                        {
+                            foreach (DataColumn col in tabela.Columns)
+                                if (linha[col] != DBNull.Value && Inteiro(col.DataType) && novasChaves.TryGetValue(col.ColumnName, out var mapa) && mapa.TryGetValue(Convert.ToInt64(linha[col]), out object nova))
+                                    linha[col] = nova;
+                            object antiga = chave.Length == 1 && Inteiro(chave[0].DataType) ? linha[chave[0]] : DBNull.Value;
+                            Executa(c, t, Insere(tabela, linha), resultado);
+                            if (antiga != DBNull.Value && Convert.ToInt64(antiga) <= 0)
+                            {
+                                if (!novasChaves.ContainsKey(chave[0].ColumnName)) novasChaves[chave[0].ColumnName] = new Dictionary<long, object>();
+                                novasChaves[chave[0].ColumnName][Convert.ToInt64(antiga)] = resultado.Rows[resultado.Rows.Count - 1][chave[0].ColumnName];
+                            }
+                        }
                         else if (linha.RowState == DataRowState.Modified)
                         {
                             if (Executa(c, t, Altera(tabela, linha), resultado) == 0)

@@ -306,8 +306,11 @@ namespace AppServer
         {
             var _ = UsuarioSessao;
             var resposta = new Dictionary<string, List<ItemListaValor>>();
+            // Key 0 asks for no key; the text a user typed (Filtro) picks the items of that code or whose title holds it.
+            string texto = (Filtro ?? string.Empty).Trim().Trim('%');
             foreach (ParametrosBuscaListaValor p in (ParametrosBuscaListaValor[])BinaryUtil.DeserializaObjeto(BinParametros))
-                resposta[p.IdListaValor] = Itens(p.IdListaValor, p.IdsChavePrimaria);
+                resposta[p.IdListaValor] = Itens(p.IdListaValor, p.IdsChavePrimaria?.Where(k => k != 0).ToArray())
+                    .Where(i => texto.Length == 0 || i.Codigo == texto || i.Titulo.IndexOf(texto, StringComparison.OrdinalIgnoreCase) >= 0).ToList();
             return BinaryUtil.SerializaObjeto(resposta);
         }
 

@@ -545,7 +545,10 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public override void RefreshData()
         {
-            GridControl?.BindingSource.ResetBindings(false);
+            // A list that reports its own changes (a DataView) is already shown as it is; resetting it makes Mono's
+            // DataGridView fail on the current cell of the rows it had.
+            if (!(GridControl?.BindingSource.List is System.ComponentModel.IBindingList))
+                GridControl?.BindingSource.ResetBindings(false);
             Grid?.Invalidate();
         }
 

@@ -1,0 +1,233 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using EvnoLia.AdaptiveERP.Corporativo;
+using EvnoLia.PelvaLio;
+using EvnoLia.PelvaLio.Util;
+using RemObjects.SDK.Types;
+using EvnoLia.Tests.Patrimonio;
+using Xunit;
+
+namespace EvnoLia.Tests.Corporativo
+{
+    /// <summary>
+    /// The record screens of part 018 (Aviso Cliente, Papel de Venda da Pessoa, Contrato de Crédito) as the navigator
+    /// opens them: created by their program's edit-form name, saved with Incluir/Salvar through the session's
+    /// RemoteDataAdapter and read back in edit mode, against the application-server stand-in in-process.
+    /// </summary>
+    [Collection("Patrimonio")]
+    public class FormCadastroRegistrosTests : TelaComServidor
+    {
+        public FormCadastroRegistrosTests() : base(typeof(FormCadastroAvisoCliente))
+        {
+            foreach (Type tela in new[] { typeof(FormCadastroPessoaPapelVenda), typeof(FormCadastroContratoCredito) })
+                Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
+        }
+
+        private static Programa Programa(string idPrograma, string idEntidade)
+        {
+            Sessao.DicionarioService.ObterDadosProgramaGenerico(idPrograma, idEntidade, false, true, true, true, out Binary binPrograma);
+            return BinaryUtil.DeserializaObjeto<Programa>(binPrograma);
+        }
+
+        /// <summary>The record form as the navigator opens it (AdicionaRegistro, EditaRegistro), on screen.</summary>
+        private static FormPadraoManutencaoFormulario Abre(Programa programa, string chave, TipoAcaoFormulario tipoAcao, long id = 0)
+        {
+            var form = (FormPadraoManutencaoFormulario)FormBase.CriaInstanciaFormulario(null, programa);
+            form.Programa = programa;
+            form.TipoAcao = tipoAcao;
+            if (id > 0)
+            {
+                form.ChavePrimaria = new[] { chave };
+                form.IdChavePrimaria = new[] { id };
+            }
+            Assert.True(form.InicializaDados(true));
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static void Edita(Form form, string nome, object valor) => ((BaseEdit)form.Controls.Find(nome, true).Single()).EditValue = valor;
+
+        private static void Clica(Form form, string botao)
+        {
+            form.ValidateChildren();
+            ((BarItem)typeof(FormPadraoManutencaoFormulario).GetField(botao, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PerformClick();
+            Application.DoEvents();
+        }
+
+        private static DataRow Registro(FormPadraoManutencaoFormulario form) => ((DataRowView)form.BindingSourceMaster.Current).Row;
+
+        /// <summary>Includes the record and gives its new key, as the saved data set holds it.</summary>
+        private long Inclui(FormPadraoManutencaoFormulario form, string tabela, string chave)
+        {
+            DataSet dados = (DataSet)form.BindingSourceMaster.DataSource;
+            Clica(form, "btnConfirma");
+            Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+            Assert.True(form.IsDisposed);
+            long id = (long)dados.Tables[tabela].Rows[0][chave];
+            Assert.True(id > 0);
+            return id;
+        }
+
+        private const string AvisoCliente = "F4BED54682DBB84AE0C4A344C48EECBA";
+
+        [Fact]
+        public void AvisoPorPlacaEhGravadoELidoDeVolta()
+        {
+            Programa programa = Programa(AvisoCliente, "aviso_cliente");
+            FormPadraoManutencaoFormulario inclusao = Abre(programa, "id_aviso_cliente", TipoAcaoFormulario.Adicionar);
+            Edita(inclusao, "lookUpEditTipoAviso", 2L);
+            Edita(inclusao, "textEditPlaca", "ABC1D23");
+            Edita(inclusao, "textEdit1", "Placa com restrição");
+            Edita(inclusao, "memoEdit1", "Conferir a autorização antes de abastecer.");
+            Edita(inclusao, "lookUpEdit2", 2L);
+            Edita(inclusao, "dateEdit1", new DateTime(2026, 1, 1));
+            Edita(inclusao, "dateEdit2", new DateTime(2026, 12, 31));
+            long id = Inclui(inclusao, "aviso_cliente", "id_aviso_cliente");
+
+            FormPadraoManutencaoFormulario edicao = Abre(programa, "id_aviso_cliente", TipoAcaoFormulario.Editar, id);
+            DataRow lido = Registro(edicao);
+            Assert.Equal("ABC1D23", lido["placa"]);
+            Assert.Equal(2L, lido["tipo_aviso"]);
+            Assert.Equal("Placa com restrição", lido["titulo"]);
+            Assert.Equal(new DateTime(2026, 12, 31), lido["fim_validade"]);
+            Assert.Equal(32, ((string)lido["guid_aviso_cliente"]).Length);
+            edicao.Dispose();
+        }
+
+        [Fact]
+        public void AvisoComPlacaInvalidaOuPeriodoInvertidoOuSemTituloEhRecusado()
+        {
+            Programa programa = Programa(AvisoCliente, "aviso_cliente");
+            FormPadraoManutencaoFormulario inclusao = Abre(programa, "id_aviso_cliente", TipoAcaoFormulario.Adicionar);
+            Edita(inclusao, "lookUpEditTipoAviso", 2L);
+            Edita(inclusao, "textEditPlaca", "ABC-1234");
+            Edita(inclusao, "memoEdit1", "Aviso");
+            Edita(inclusao, "lookUpEdit2", 2L);
+            Edita(inclusao, "dateEdit1", new DateTime(2026, 6, 1));
+            Edita(inclusao, "dateEdit2", new DateTime(2026, 5, 1));
+            Clica(inclusao, "btnConfirma");
+            Assert.Contains("A Data de Fim da Validade do aviso não pode ser menor do que a data de Início da Validade.", mensagens);
+            Assert.Contains("Placa inválida, deve conter apenas letras e números.", mensagens);
+
+            Edita(inclusao, "textEditPlaca", "ABC1234");
+            Edita(inclusao, "dateEdit2", new DateTime(2026, 7, 1));
+            Clica(inclusao, "btnConfirma");
+            Assert.Contains("É necessário informar um valor para os campos destacados.", mensagens);
+            Assert.False(inclusao.IsDisposed);
+            Assert.True((long)Registro(inclusao)["id_aviso_cliente"] < 0);
+            inclusao.Dispose();
+        }
+
+        [Fact]
+        public void PapelDeVendaDaPessoaEhGravadoELidoDeVolta()
+        {
+            Programa programa = Programa("F702B1141D55D7C4AABCC33AD2F8AA73", "vwfw_pessoa_papel_venda");
+            FormPadraoManutencaoFormulario inclusao = Abre(programa, "id_pessoa_papel_venda", TipoAcaoFormulario.Adicionar);
+            ((Control)inclusao.Controls.Find("buttonEdit1", true).Single()).Text = "2";
+            Edita(inclusao, "lookUpEdit51", 3L);
+            Edita(inclusao, "dateEditInicioVigencia", new DateTime(2026, 2, 1));
+            long id = Inclui(inclusao, "vwfw_pessoa_papel_venda", "id_pessoa_papel_venda");
+
+            FormPadraoManutencaoFormulario edicao = Abre(programa, "id_pessoa_papel_venda", TipoAcaoFormulario.Editar, id);
+            DataRow lido = Registro(edicao);
+            Assert.Equal(2L, lido["id_pessoa"]);
+            Assert.Equal(3L, lido["tipo"]);
+            Assert.Equal(1L, lido["tipo_liberacao_comissao"]);
+            Assert.Equal(new DateTime(2026, 2, 1), lido["inicio_vigencia"]);
+            edicao.Dispose();
+        }
+
+        private const string ContratoCredito = "5C307DD3588B617E7007F425064DB944";
+
+        /// <summary>The "Ações" menu's item of that caption.</summary>
+        private static BarItem Acao(Form form, string denominacao)
+        {
+            var menu = (BarSubItem)typeof(FormPadraoManutencaoFormulario).GetField("barSubItemMenuAcoes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            return menu.ItemLinks.Cast<BarItemLink>().Select(l => l.Item).Single(i => i.Caption == denominacao);
+        }
+
+        /// <summary>
+        /// Runs the step with the fixture's answers stopped: the list of values picks its first item (OK), the observation
+        /// dialog is given the text (OK), message boxes are answered OK and kept.
+        /// </summary>
+        private T RespondeDialogos<T>(Func<T> passo, string observacao = null)
+        {
+            var respondeMensagens = (Timer)typeof(TelaComServidor).GetField("respondeMensagens", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this);
+            respondeMensagens.Stop();
+            try
+            {
+                using (var responde = new Timer { Interval = 50 })
+                {
+                    responde.Tick += (s, e) =>
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                        {
+                            if (f is FormPadraoLOV)
+                            {
+                                ((SimpleButton)typeof(FormPadraoLOV).GetField("btnOk", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).PerformClick();
+                                continue;
+                            }
+                            if (f is FormObservacaoContratoCredito)
+                                f.Controls.OfType<MemoEdit>().Single().Text = observacao;
+                            else
+                                mensagens.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f));
+                            f.DialogResult = DialogResult.OK;
+                        }
+                    };
+                    responde.Start();
+                    return passo();
+                }
+            }
+            finally
+            {
+                respondeMensagens.Start();
+            }
+        }
+
+        [Fact]
+        public void ContratoDeCreditoComClienteEhGravadoEAprovadoComObservacao()
+        {
+            Programa programa = Programa(ContratoCredito, "contrato_credito");
+            // Opening the inclusion asks for the first client in the list of values.
+            FormPadraoManutencaoFormulario inclusao = RespondeDialogos(() => Abre(programa, "id_contrato_credito", TipoAcaoFormulario.Adicionar));
+            Assert.Equal(1L, Registro(inclusao).Table.DataSet.Tables["cliente_contrato_credito"].Rows.Cast<DataRow>().Single()["id_cliente"]);
+            Edita(inclusao, "textEditNumero", 0L);
+            Edita(inclusao, "calcEditValor", 15000.0);
+            Edita(inclusao, "dateEditInicioValidade", DateTime.Today);
+            Edita(inclusao, "dateEditFimValidade", DateTime.Today.AddYears(1));
+
+            Clica(inclusao, "btnConfirma");
+            Assert.Contains("É necessário informar um valor válido para o campo [Número].", mensagens);
+            Assert.False(inclusao.IsDisposed);
+
+            Edita(inclusao, "textEditNumero", 7001L);
+            long id = Inclui(inclusao, "contrato_credito", "id_contrato_credito");
+
+            FormPadraoManutencaoFormulario edicao = Abre(programa, "id_contrato_credito", TipoAcaoFormulario.Editar, id);
+            DataRow lido = Registro(edicao);
+            Assert.Equal(7001L, lido["numero"]);
+            Assert.Equal(15000.0, lido["valor"]);
+            Assert.Equal(1L, lido["situacao"]);
+            DataRow clienteLido = lido.Table.DataSet.Tables["cliente_contrato_credito"].Rows.Cast<DataRow>().Single();
+            Assert.Equal(1L, clienteLido["id_cliente"]);
+            Assert.Equal(id, clienteLido["id_contrato_credito"]);
+
+            Assert.True(Acao(edicao, "Aprovar Contrato").Enabled);
+            RespondeDialogos(() => { Acao(edicao, "Aprovar Contrato").PerformClick(); Application.DoEvents(); return edicao; }, "Aprovado pela diretoria");
+            Assert.Contains("O Contrato de Crédito foi aprovado com sucesso.", mensagens);
+
+            FormPadraoManutencaoFormulario aprovado = Abre(programa, "id_contrato_credito", TipoAcaoFormulario.Editar, id);
+            Assert.Equal(2L, Registro(aprovado)["situacao"]);
+            Assert.Equal("Aprovado pela diretoria", Registro(aprovado).Table.DataSet.Tables["ocorrencia_contrato_credito"].Rows.Cast<DataRow>().Single()["observacao"]);
+            Assert.False(Acao(aprovado, "Aprovar Contrato").Enabled);
+            Assert.True(Acao(aprovado, "Bloquear Contrato").Enabled);
+            aprovado.Dispose();
+        }
+    }
+}
