@@ -229,5 +229,35 @@ namespace EvnoLia.Tests.Corporativo
             Assert.True(Acao(aprovado, "Bloquear Contrato").Enabled);
             aprovado.Dispose();
         }
+
+        /// <summary>
+        /// The simplified credit contract dialog refuses a contract without its number, and with number and value gives
+        /// back the payment types it holds (A Prazo at 100% by default, its transaction limit), as its caller reads them.
+        /// </summary>
+        [Fact]
+        public void InclusaoSimplificadaDeContratoExigeNumeroEDevolveOsTiposDeRecebimento()
+        {
+            using (var dialogo = new FormInclusaoContratoCreditoSimplificado())
+            {
+                dialogo.Show();
+                Application.DoEvents();
+                SimpleButton ok = dialogo.Controls.Find("sBOk", true).OfType<SimpleButton>().Single();
+                ok.PerformClick();
+                Assert.Contains("É necessário informar um valor válido para o campo [Número].", mensagens);
+                Assert.Equal(DialogResult.None, dialogo.DialogResult);
+
+                Edita(dialogo, "textEditNumero", "55");
+                Edita(dialogo, "calcEditValor", 5000m);
+                ok.PerformClick();
+                Assert.Equal(DialogResult.OK, dialogo.DialogResult);
+                Assert.Equal("55", dialogo.Numero);
+                Assert.Equal(5000m, dialogo.Valor);
+                // One entry, "type|percent|transaction limit": A Prazo (type 6) at 100% with 1000 a transaction.
+                string[] tipo = dialogo.ListaTipoRecebimento.Split('|');
+                Assert.Equal("6", tipo[0]);
+                Assert.Equal(100m, decimal.Parse(tipo[1], System.Globalization.CultureInfo.InvariantCulture));
+                Assert.Equal(1000m, decimal.Parse(tipo[2], System.Globalization.CultureInfo.InvariantCulture));
+            }
+        }
     }
 }
