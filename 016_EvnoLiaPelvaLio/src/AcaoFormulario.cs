@@ -34,6 +34,9 @@ namespace EvnoLia.PelvaLio
         Alteracao = Editar,
         EmLote = Editar,
         SoEmLote = VisualizarDetalhes,
+        TipoAcaoFormularioInclusao = Adicionar,
+        TipoAcaoFormularioEdicao = Editar,
+        TipoAcaoFormularioVisualizacao = VisualizarDetalhes,
     }
 
     public delegate void delKeyDownHandler(Keys k);

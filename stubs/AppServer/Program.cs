@@ -37,6 +37,7 @@ namespace AppServer
             servidor.Dispatcher.Register("ParametrizacaoService", () => new ParametrizacaoService(contexto));
             servidor.Dispatcher.Register("LicencaService", () => new LicencaService(contexto));
             servidor.Dispatcher.Register("TalredorService", () => new TalredorService(contexto));
+            servidor.Dispatcher.Register("CorporativoService", () => new CorporativoService(contexto));
             servidor.Dispatcher.Register("ContabilizacaoService", () => new ContabilizacaoService(contexto));
             servidor.Dispatcher.Fallback = nome => new ServicoBase(contexto);
             return servidor;

@@ -91,7 +91,7 @@ namespace EvnoLia.Tests.Talredor
         }
 
         [Fact]
-        public void GerarChaveDeAcessoGravaOComponenteAntesDePedirAoServidor()
+        public void GerarChaveDeAcessoConfirmaAEdicaoAntesDePedirAoServidor()
         {
             FormIppComponenteEmpresa inclusao = Abre(TipoAcaoFormulario.Adicionar);
             Digita(inclusao, "textEdit2", "Posto Chave");
@@ -109,7 +109,7 @@ namespace EvnoLia.Tests.Talredor
             Clica(edicao, "btnConfirma");
             edicao.Dispose();
 
-            // The action saves what was typed (the new name) before it asks the server for the keys.
+            // The action commits what was typed (the new name) to the record before it asks the server for the keys.
             edicao = Abre(TipoAcaoFormulario.Editar, id);
             Assert.True(Acao(edicao, "Gerar Chave de Acesso").Enabled);
             Digita(edicao, "textEdit2", "Posto Chave Renomeado");
@@ -117,10 +117,9 @@ namespace EvnoLia.Tests.Talredor
             Acao(edicao, "Gerar Chave de Acesso").PerformClick();
             Application.DoEvents();
             Assert.Contains(TalredorService.IntegracaoIndisponivel, mensagens);
+            Assert.Equal(2L, Registro(edicao)["id_servidor_terminal"]);
+            Assert.Equal("Posto Chave Renomeado", Registro(edicao)["razao_social"]);
             edicao.Dispose();
-            DataRow lido = Registro(Abre(TipoAcaoFormulario.Editar, id));
-            Assert.Equal(2L, lido["id_servidor_terminal"]);
-            Assert.Equal("Posto Chave Renomeado", lido["razao_social"]);
         }
     }
 }

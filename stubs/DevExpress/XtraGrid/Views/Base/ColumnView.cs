@@ -71,6 +71,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event SelectionChangedEventHandler SelectionChanged;
         public event EventHandler ColumnFilterChanged;
         public event EventHandler RowCountChanged;
+        public event DevExpress.Data.RowDeletingEventHandler RowDeleting;
 
         /// <summary>The DataGridView that shows this view (null when the view is not shown).</summary>
         protected internal DataGridView Grid => GridControl != null && GridControl.MainView == this ? GridControl.Grid : null;
@@ -288,6 +289,10 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             object row = GetRow(rowHandle);
             if (row == null || GridControl == null)
+                return;
+            DevExpress.Data.RowDeletingEventArgs deleting = new DevExpress.Data.RowDeletingEventArgs(rowHandle, row);
+            RowDeleting?.Invoke(this, deleting);
+            if (deleting.Cancel)
                 return;
             if (row is DataRowView drv)
                 drv.Delete();
@@ -552,7 +557,10 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public override void RefreshData()
         {
-            GridControl?.BindingSource.ResetBindings(false);
+            // A list that reports its own changes (a DataView) is already shown as it is; resetting it makes Mono's
+            // DataGridView fail on the current cell of the rows it had.
+            if (!(GridControl?.BindingSource.List is System.ComponentModel.IBindingList))
+                GridControl?.BindingSource.ResetBindings(false);
             Grid?.Invalidate();
         }
 
