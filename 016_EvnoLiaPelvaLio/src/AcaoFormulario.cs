@@ -30,6 +30,7 @@ namespace EvnoLia.PelvaLio
         Incluir = Adicionar,
         Inserir = Adicionar,
         Visualizar = VisualizarDetalhes,
+        Consulta = VisualizarDetalhes,
     }
 
     public delegate void delKeyDownHandler(Keys k);

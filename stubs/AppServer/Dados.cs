@@ -61,6 +61,8 @@ namespace AppServer
         public Dictionary<string, string> Parametros { get; set; } = new Dictionary<string, string>();
         /// <summary>Lists of values by id: each item's key and title. A list that is not here is the table of that name.</summary>
         public Dictionary<string, Dictionary<long, string>> ListasValor { get; set; } = new Dictionary<string, Dictionary<long, string>>();
+        /// <summary>Lists of values that are the rows of a table of another name (list id, table).</summary>
+        public Dictionary<string, string> TabelasListaValor { get; set; } = new Dictionary<string, string>();
 
         public static Dados Carrega(string arquivo)
         {

@@ -315,7 +315,7 @@ namespace AppServer
         {
             if (Contexto.Dados.ListasValor.TryGetValue(tabela, out Dictionary<long, string> lista))
                 return lista.Where(i => chaves == null || chaves.Length == 0 || chaves.Contains(i.Key)).Select(i => new ItemListaValor(i.Key, i.Key.ToString(), i.Value)).ToList();
-            DataTable t = Contexto.Banco.Tabela(tabela);
+            DataTable t = Contexto.Banco.Tabela(Contexto.Dados.TabelasListaValor.TryGetValue(tabela, out string nome) ? nome : tabela);
             var itens = new List<ItemListaValor>();
             foreach (DataRow r in t.Rows)
             {

@@ -72,6 +72,7 @@ namespace DevExpress.XtraGrid
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public PersistentRepository ExternalRepository { get; set; }
         public bool UseEmbeddedNavigator { get; set; }
+        public object MenuManager { get; set; }
         public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
         public ToolTipController ToolTipController { get; set; }

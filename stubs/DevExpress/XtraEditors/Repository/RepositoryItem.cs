@@ -24,6 +24,8 @@ namespace DevExpress.XtraEditors.Repository
         public string Name { get; set; }
         public object Tag { get; set; }
         public bool AutoHeight { get; set; } = true;
+        /// <summary>Kept only: the stand-in raises EditValueChanged at each change, as in the Default mode.</summary>
+        public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
         public bool AllowFocused { get; set; } = true;
         public DefaultBoolean AllowNullInput { get; set; }
         public BorderStyles BorderStyle { get; set; }

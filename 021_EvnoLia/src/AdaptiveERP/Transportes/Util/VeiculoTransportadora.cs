@@ -1,0 +1,21 @@
+using System;
+
+namespace EvnoLia.AdaptiveERP.Transportes.Util
+{
+    /// <summary>
+    /// A carrier's vehicle as the transport service hands it over (serialized): the trailer picked in the
+    /// vehicle and manifest screens. Only the members that those screens read.
+    /// </summary>
+    [Serializable]
+    public class VeiculoTransportadora
+    {
+        public long idVeiculoTransportadora { get; set; }
+        public string placa { get; set; }
+        public string rntrc { get; set; }
+        public decimal taraKg { get; set; }
+        public decimal capacidadeKg { get; set; }
+        public decimal capacidadeM3 { get; set; }
+        public string observacao { get; set; }
+        public string registroAtivo { get; set; }
+    }
+}
