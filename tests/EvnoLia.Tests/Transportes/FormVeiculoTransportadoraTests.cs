@@ -1,0 +1,182 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using EvnoLia.AdaptiveERP.Transportes;
+using EvnoLia.PelvaLio;
+using EvnoLia.PelvaLio.Util;
+using EvnoLia.Tests.Patrimonio;
+using RemObjects.SDK.Types;
+using Xunit;
+
+namespace EvnoLia.Tests.Transportes
+{
+    /// <summary>
+    /// FormVeiculoTransportadora (part 021) as the navigator opens it: created from the module assembly by the program's
+    /// edit form name, saved and read back through the session's RemoteDataAdapter, deleted through the transport
+    /// service, against the application-server stand-in started in-process (database evnolia_testes).
+    /// </summary>
+    [Collection("Patrimonio")]
+    public class FormVeiculoTransportadoraTests : TelaComServidor
+    {
+        private const string IdPrograma = "405DDB6502A4C72EBB858E3505323030";
+        private readonly Programa programa;
+
+        public FormVeiculoTransportadoraTests() : base(typeof(FormVeiculoTransportadora))
+        {
+            Sessao.DicionarioService.ObterDadosProgramaGenerico(IdPrograma, "veiculo_transportadora", false, true, true, true, out Binary binPrograma);
+            programa = BinaryUtil.DeserializaObjeto<Programa>(binPrograma);
+        }
+
+        private FormVeiculoTransportadora Abre(TipoAcaoFormulario tipoAcao, long id = 0)
+        {
+            var form = (FormVeiculoTransportadora)FormBase.CriaInstanciaFormulario(null, programa);
+            form.Programa = programa;
+            form.TipoAcao = tipoAcao;
+            if (id > 0)
+            {
+                form.ChavePrimaria = new[] { "id_veiculo_transportadora" };
+                form.IdChavePrimaria = new[] { id };
+            }
+            Assert.True(form.InicializaDados(true));
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static BaseEdit Editor(Form form, string nome) => (BaseEdit)form.Controls.Find(nome, true).Single();
+
+        private static void Clica(Form form, string botao)
+        {
+            ((BarItem)form.GetType().BaseType.GetField(botao, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>The form's handler of an editor's Validated event, as leaving the editor runs it.</summary>
+        private static void Valida(Form form, string handler) =>
+            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
+
+        private static DataRow Registro(FormVeiculoTransportadora form) => ((DataRowView)form.BindingSourceMaster.Current).Row;
+
+        private static void Preenche(Form form, string placa)
+        {
+            Editor(form, "lookUpEdit11").EditValue = 2L;
+            Editor(form, "lookUpEdit14").EditValue = 3L;
+            Editor(form, "lookUpEdit12").EditValue = 2L;
+            Editor(form, "textEditPlaca").EditValue = placa;
+            Editor(form, "lookUpEdit1").EditValue = 35L;
+            Editor(form, "textEdit33").EditValue = 7500m;
+        }
+
+        [Fact]
+        public void VeiculoProprioIncluidoEhLidoDeVolta()
+        {
+            string placa = "ABC1D" + new Random().Next(10, 99);
+            FormVeiculoTransportadora inclusao = Abre(TipoAcaoFormulario.Adicionar);
+            // Own vehicle: the owner is the company's person (parameter sistema.id_pessoa_empresa) and can't be typed.
+            Editor(inclusao, "lookUpEdit13").EditValue = 1L;
+            Valida(inclusao, "lookUpEdit13_Validated");
+            Assert.Equal("Distribuidora Central Ltda", Editor(inclusao, "textEdit1").Text);
+            Assert.False(Editor(inclusao, "buttonEdit1").Enabled && !Editor(inclusao, "buttonEdit1").Properties.ReadOnly);
+            Preenche(inclusao, placa);
+            inclusao.ValidateChildren();
+            DataSet dados = (DataSet)inclusao.BindingSourceMaster.DataSource;
+            Clica(inclusao, "btnConfirma");
+
+            Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+            long id = (long)dados.Tables["veiculo_transportadora"].Rows[0]["id_veiculo_transportadora"];
+            Assert.True(id > 0);
+
+            FormVeiculoTransportadora edicao = Abre(TipoAcaoFormulario.Editar, id);
+            DataRow lido = Registro(edicao);
+            Assert.Equal(placa, lido["placa"]);
+            Assert.Equal(1L, lido["id_proprietario_veiculo"]);
+            Assert.Equal(1L, lido["tipo_proprietario_veiculo"]);
+            Assert.Equal(2L, lido["tipo_veiculo"]);
+            Assert.Equal(35L, lido["id_uf"]);
+            Assert.Equal(7500m, lido["tara_kg"]);
+            Assert.Equal("S", lido["registro_ativo"]);
+            Assert.Equal(placa, Editor(edicao, "textEditPlaca").Text);
+            edicao.Dispose();
+        }
+
+        [Fact]
+        public void VeiculoSemPlacaEhRecusado()
+        {
+            FormVeiculoTransportadora inclusao = Abre(TipoAcaoFormulario.Adicionar);
+            Editor(inclusao, "lookUpEdit13").EditValue = 1L;
+            Valida(inclusao, "lookUpEdit13_Validated");
+            Preenche(inclusao, null);
+            inclusao.ValidateChildren();
+            Clica(inclusao, "btnConfirma");
+
+            Assert.Contains("É necessário informar um valor para os campos destacados.", mensagens);
+            Assert.False(inclusao.IsDisposed);
+            Assert.True((long)Registro(inclusao)["id_veiculo_transportadora"] < 0);
+            inclusao.Dispose();
+        }
+        private long Inclui(long tipoVeiculo)
+        {
+            FormVeiculoTransportadora inclusao = Abre(TipoAcaoFormulario.Adicionar);
+            Editor(inclusao, "lookUpEdit13").EditValue = 1L;
+            Valida(inclusao, "lookUpEdit13_Validated");
+            Preenche(inclusao, "XYZ" + new Random().Next(1000, 9999));
+            Editor(inclusao, "lookUpEdit11").EditValue = tipoVeiculo;
+            inclusao.ValidateChildren();
+            DataSet dados = (DataSet)inclusao.BindingSourceMaster.DataSource;
+            Clica(inclusao, "btnConfirma");
+            return (long)dados.Tables["veiculo_transportadora"].Rows[0]["id_veiculo_transportadora"];
+        }
+
+        [Fact]
+        public void VeiculoExcluidoPeloServicoDeTransportes()
+        {
+            long id = Inclui(2L);
+            FormVeiculoTransportadora edicao = Abre(TipoAcaoFormulario.Editar, id);
+            Clica(edicao, "btnExcluir");
+
+            Assert.Contains("Deseja realmente excluir o registro selecionado?", mensagens);
+            Assert.Contains("Veículo Excluido com sucesso!", mensagens);
+            Assert.DoesNotContain("Deseja realmente excluir o registro?", mensagens);
+            var form = (FormVeiculoTransportadora)FormBase.CriaInstanciaFormulario(null, programa);
+            form.Programa = programa;
+            form.TipoAcao = TipoAcaoFormulario.Editar;
+            form.ChavePrimaria = new[] { "id_veiculo_transportadora" };
+            form.IdChavePrimaria = new[] { id };
+            Assert.False(form.InicializaDados(true));
+            Assert.Contains("O registro não foi encontrado.", mensagens);
+            form.Dispose();
+        }
+
+        [Fact]
+        public void MotoristaDoVeiculoTracaoEhGravadoEDescartadoAoVirarReboque()
+        {
+            long id = Inclui(1L);
+            FormVeiculoTransportadora edicao = Abre(TipoAcaoFormulario.Editar, id);
+            DataTable motoristas = ((DataSet)edicao.BindingSourceMaster.DataSource).Tables["motorista_veiculo_transportadora"];
+            motoristas.Rows.Add(null, 7L, id, DateTime.Today, DateTime.Today, "José Motorista", "12345678909", "123", "999", new DateTime(2030, 1, 1), null, "A");
+            Clica(edicao, "btnConfirma");
+            Assert.Contains("Alteração realizada com sucesso.", mensagens);
+
+            edicao = Abre(TipoAcaoFormulario.Editar, id);
+            motoristas = ((DataSet)edicao.BindingSourceMaster.DataSource).Tables["motorista_veiculo_transportadora"];
+            Assert.Equal("José Motorista", motoristas.Rows[0]["nome"]);
+            // A traction vehicle turned into a trailer: asked, its drivers' links are dropped and the tabs hidden.
+            Editor(edicao, "lookUpEdit11").EditValue = 2L;
+            Valida(edicao, "lookUpEdit11_Validated");
+            Assert.Contains("Caso esta opção seja alterada, os Dados de Motoristas e Veículos serão perdidos ?", mensagens);
+            Assert.Equal(0, motoristas.Select().Length);
+            edicao.ValidateChildren();
+            Clica(edicao, "btnConfirma");
+
+            edicao = Abre(TipoAcaoFormulario.Editar, id);
+            motoristas = ((DataSet)edicao.BindingSourceMaster.DataSource).Tables["motorista_veiculo_transportadora"];
+            Assert.Equal(2L, Registro(edicao)["tipo_veiculo"]);
+            Assert.Equal(0, motoristas.Select().Length);
+            edicao.Dispose();
+        }
+    }
+}
