@@ -84,7 +84,7 @@ namespace DevExpress.XtraEditors.Repository
             if (editValue == null || editValue is DBNull)
                 return NullText;
             if ((Mask.UseMaskAsDisplayFormat || string.IsNullOrEmpty(DisplayFormat.FormatString)) && !string.IsNullOrEmpty(Mask.EditMask) && editValue is IFormattable f
-                && Mask.MaskType != MaskType.Regular && Mask.MaskType != MaskType.RegEx && Mask.MaskType != MaskType.Simple)
+                && Mask.MaskType != MaskType.None && Mask.MaskType != MaskType.Regular && Mask.MaskType != MaskType.RegEx && Mask.MaskType != MaskType.Simple)
             {
                 try
                 {
