@@ -31,6 +31,14 @@ namespace EvnoLia.PelvaLio
         Inserir = Adicionar,
         Visualizar = VisualizarDetalhes,
         Consulta = VisualizarDetalhes,
+        Inclusao = Adicionar,
+        Inclusão = Adicionar,
+        Alterar = Editar,
+        Alteracao = Editar,
+        Manuntenção = Editar,
+        Pesquisar = VisualizarDetalhes,
+        ConsultarRegistro = VisualizarDetalhes,
+        Complementacao = VisualizarDetalhes,
     }
 
     public delegate void delKeyDownHandler(Keys k);

@@ -9,6 +9,8 @@ namespace EvnoLia.PelvaLio
     {
         private readonly ListBoxControl listaMensagens;
 
+        public FormListaErros(IList<string> mensagens, string titulo) : this(mensagens, titulo, false) { }
+
         public FormListaErros(IList<string> mensagens, string titulo, bool somenteFechar) : base(titulo)
         {
             ClientSize = new Size(640, 360);

@@ -357,6 +357,20 @@ namespace EvnoLia.PelvaLio
         }
         public FormPadraoNavegador Navegador { get; set; }
         /// <summary>
+        /// Before a detail is edited: a record not yet saved is saved first (the form stays open and goes on in edit
+        /// mode); false when it can't be saved.
+        /// </summary>
+        protected bool ConfirmaEdicaoDadosMestre(bool exibeMensagem = true)
+        {
+            if (TipoAcao != TipoAcaoFormulario.Adicionar)
+                return true;
+            if (!doConfirma(exibeMensagem, false, false))
+                return false;
+            TipoAcao = TipoAcaoFormulario.Editar;
+            return true;
+        }
+
+        /// <summary>
         /// Refreshes the record title after a save, through the navigator when one is attached and
         /// otherwise by querying the navigator view directly.
         /// </summary>

@@ -30,6 +30,8 @@ namespace DevExpress.XtraLayout
         public bool AllowDrawBackground { get; set; } = true;
         public bool ShowTabPageCloseButton { get; set; }
         public TextAlignModeGroup TextAlignMode2 { get; set; }
+        /// <summary>How the items' captions line up (kept: the stand-in gives each item its own caption width).</summary>
+        public OptionsItemTextGroup OptionsItemText { get; } = new OptionsItemTextGroup();
         public int ItemCount => Items.Count;
 
         public override LayoutControl Owner
@@ -188,6 +190,11 @@ namespace DevExpress.XtraLayout
 
     public partial class LayoutControlGroup : LayoutGroup
     {
+    }
+
+    public partial class OptionsItemTextGroup
+    {
+        public TextAlignModeGroup TextAlignMode { get; set; }
     }
 
     public partial class TabbedGroup : LayoutGroup

@@ -7,10 +7,10 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using EvnoLia.AdaptiveERP.Transportes.Server;
-using EvnoLia.AdaptiveERP.Fiscal.Server;
 using EvnoLia.AdaptiveERP.Transportes.Util;
+using EvnoLia.AdaptiveERP.Fiscal.Util;
+using Municipio = EvnoLia.AdaptiveERP.Suprimentos.Util.Municipio;
 using EvnoLia.PelvaLio;
-using EvnoLia.PelvaLio.Message;
 using EvnoLia.PelvaLio.Util;
 using RemObjects.SDK;
 

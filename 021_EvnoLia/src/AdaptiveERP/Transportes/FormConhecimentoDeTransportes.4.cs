@@ -15,16 +15,12 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
 //Framework
-using EvnoLia.AdaptiveFramework.Win;
 
 //Componentes
 using EvnoLia.AdaptiveERP.Financeiro;
 using DevExpress.XtraLayout.Customization;
 using System.Transactions;
 using System.Net.Http.Headers;
-using EvnoLia.AdaptiveErp.Migracao;
-using EvnoLia.AdaptiveERP.Usuarios;
-using EvnoLia.PelvaLio.Mensagens;
 
 namespace EvnoLia.AdaptiveERP.Transportes
 {

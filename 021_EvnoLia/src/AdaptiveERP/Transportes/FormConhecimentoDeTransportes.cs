@@ -13,9 +13,12 @@ using EvnoLia.PelvaLio.Util;
 using Newtonsoft.Json;
 using System.IO;
 using EvnoLia.AdaptiveERP.Transportes.Util;
+using EvnoLia.AdaptiveERP.Fiscal.Util;
+using Municipio = EvnoLia.AdaptiveERP.Suprimentos.Util.Municipio;
+using ArquivoDacteXml = EvnoLia.AdaptiveERP.Suprimentos.Util.ArquivoDacteXml;
+using TipoArquivoDacteXml = EvnoLia.AdaptiveERP.Suprimentos.Util.TipoArquivoDacteXml;
 using Newtonsoft.Json.Linq;
 using DevExpress.Data;
-using EvnoLia.PelvaLio.Exceptions;
 
 namespace EvnoLia.AdaptiveERP.Transportes
 {
@@ -477,7 +480,7 @@ namespace EvnoLia.AdaptiveERP.Transportes
                                 gridViewReferencia.AddNewRow();
                                 int newRowHandle = gridViewReferencia.FocusedRowHandle;
 
-                                gridViewReferencia.SetRowCellValue(newRowHandle, "chave_acesso_dfe", dr.chaveAcesso);
+                                gridViewReferencia.SetRowCellValue(newRowHandle, "chave_acesso_dfe", dr.ChaveAcessoNFe);
                                 gridViewReferencia.UpdateCurrentRow();
                             }
                         }
@@ -500,7 +503,7 @@ namespace EvnoLia.AdaptiveERP.Transportes
                                 gridViewReferencia.AddNewRow();
                                 int newRowHandle = gridViewReferencia.FocusedRowHandle;
 
-                                gridViewReferencia.SetRowCellValue(newRowHandle, "chave_acesso_dfe", dr.chaveAcesso);
+                                gridViewReferencia.SetRowCellValue(newRowHandle, "chave_acesso_dfe", dr.ChaveAcessoNFe);
                                 gridViewReferencia.UpdateCurrentRow();
                             }
                         }

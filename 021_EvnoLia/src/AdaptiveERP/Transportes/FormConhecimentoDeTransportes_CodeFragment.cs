@@ -10,7 +10,6 @@ using EvnoLia.AdaptiveERP.Transportes.Server;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.AdaptiveERP.Transportes.Util;
 using EvnoLia.AdaptiveERP.Transportes;
-using EvnoLia.AdaptiveERP.Transportes.Win;
 using DevExpress.XtraGrid;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;
@@ -18,8 +17,6 @@ using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using EvnoLia.AdaptiveERP.Fiscal;
-using EvnoLia.AdaptiveERP.Fiscal.Dados;
-using EvnoLia.AdaptiveERP.Fiscal.Simulador;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using Newtonsoft.Json;
@@ -254,7 +251,7 @@ namespace EvnoLia.AdaptiveERP.Transportes
             if (!cachePessoa.ContainsKey(idPessoaEmpresa))
             {
                 cachePessoa.Add(idPessoaEmpresa,
-                    (AdaptiveERP.Transportes.Util.Pessoa)CoTransportesService.Create(Sessao.Message, Sessao.Channel).ObtemDadosPessoaCTe(idPessoaEmpresa).DeserializaObjeto());
+                    (AdaptiveERP.Fiscal.Util.Pessoa)CoTransportesService.Create(Sessao.Message, Sessao.Channel).ObtemDadosPessoaCTe(idPessoaEmpresa).DeserializaObjeto());
             }
             municipioTransportador = ObtemDadosMunicipio(cachePessoa[idPessoaEmpresa].IdMunicipio);
 

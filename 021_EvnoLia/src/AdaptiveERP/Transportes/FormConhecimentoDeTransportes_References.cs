@@ -12,12 +12,11 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.AdaptiveERP.Transportes.Util;
-using EvnoLia.PelvaLio.Expressions;
+using NotaFiscalSaida = EvnoLia.AdaptiveERP.Fiscal.Util.NotaFiscalSaida;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Mask;
 using EvnoLia.PelvaLio;
 using Microsoft.Win32;
-using Fiscal;
 
 namespace EvnoLia.AdaptiveERP.Transportes
 {
@@ -55,7 +54,7 @@ namespace EvnoLia.AdaptiveERP.Transportes
                                 // UpdateCurrentRow commits it, which raises ValidateRow.
                                 this.gridViewReferenciaDetalhamento.AddNewRow();
                                 int dFocusedRowHandle = this.gridViewReferenciaDetalhamento.FocusedRowHandle;
-                                this.gridViewReferenciaDetalhamento.SetRowCellValue(dFocusedRowHandle, "chave_acesso_dfe", dItemNota.chaveAcesso);
+                                this.gridViewReferenciaDetalhamento.SetRowCellValue(dFocusedRowHandle, "chave_acesso_dfe", dItemNota.ChaveAcessoNFe);
                                 this.gridViewReferenciaDetalhamento.UpdateCurrentRow();
                             }
                     }
@@ -73,7 +72,7 @@ namespace EvnoLia.AdaptiveERP.Transportes
                             {
                                 this.gridViewReferenciaDetalhamento.AddNewRow();
                                 int dFocusedRowHandle = this.gridViewReferenciaDetalhamento.FocusedRowHandle;
-                                this.gridViewReferenciaDetalhamento.SetRowCellValue(dFocusedRowHandle, "chave_acesso_dfe", dItemNota.chaveAcesso);
+                                this.gridViewReferenciaDetalhamento.SetRowCellValue(dFocusedRowHandle, "chave_acesso_dfe", dItemNota.ChaveAcessoNFe);
                                 this.gridViewReferenciaDetalhamento.UpdateCurrentRow();
                             }
                     }

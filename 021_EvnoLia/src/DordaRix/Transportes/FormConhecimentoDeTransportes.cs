@@ -2,6 +2,8 @@ using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.AdaptiveERP.Transportes.Server;
 using EvnoLia.AdaptiveERP.Transportes.Util;
+using EvnoLia.AdaptiveERP.Fiscal.Util;
+using Municipio = EvnoLia.AdaptiveERP.Suprimentos.Util.Municipio;
 using System.Collections.Generic;
 using RemObjects.SDK;
 using System.Windows.Forms;

@@ -22,6 +22,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal.Util
         public bool PermiteServico { get; set; }
         public bool EmissaoPropria { get; set; }
         public long Tipo { get; set; }
+        public long? ultimoNumero { get; set; }
         /// <summary>
         /// Holds a string even though the name starts with Id.
         /// </summary>

@@ -6,6 +6,12 @@ namespace EvnoLia.AdaptiveERP.Suprimentos.Util
     public enum TipoArquivoDacteXml
     {
         Xml,
-        Pdf
+        Pdf,
+        XMLAUT,
+        XMLCAN,
+        PDFAUT,
+        PDFCAN,
+        ZIPXML,
+        ZIPCAN
     }
 }

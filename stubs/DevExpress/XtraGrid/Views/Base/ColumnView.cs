@@ -690,10 +690,11 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             DataGridViewColumn col = Grid.Columns[e.ColumnIndex];
             GridColumn column = ColumnOf(col);
-            if (column?.ColumnEdit != null && col is DataGridViewTextBoxColumn)
+            RepositoryItem item = column == null ? null : EditorFor(e.RowIndex, column);
+            if (item != null && col is DataGridViewTextBoxColumn)
             {
                 e.Cancel = true;
-                ShowInPlaceEditor(e.RowIndex, column, col);
+                ShowInPlaceEditor(e.RowIndex, column, col, item);
                 return;
             }
             ShownEditor?.Invoke(this, EventArgs.Empty);
@@ -701,10 +702,13 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void OnCellEndEdit() => HiddenEditor?.Invoke(this, EventArgs.Empty);
 
-        private void ShowInPlaceEditor(int rowIndex, GridColumn column, DataGridViewColumn col)
+        /// <summary>The item that makes a cell's in-place editor: the column's ColumnEdit.</summary>
+        internal virtual RepositoryItem EditorFor(int rowHandle, GridColumn column) => column.ColumnEdit;
+
+        private void ShowInPlaceEditor(int rowIndex, GridColumn column, DataGridViewColumn col, RepositoryItem item)
         {
             RemoveActiveEditor();
-            BaseEdit editor = column.ColumnEdit.CreateEditor();
+            BaseEdit editor = item.CreateEditor();
             activeEditor = editor;
             activeEditorRow = rowIndex;
             activeEditorColumn = column;

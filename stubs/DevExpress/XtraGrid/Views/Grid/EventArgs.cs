@@ -86,6 +86,24 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool Allow { get; set; } = true;
     }
 
+    /// <summary>Before a cell is edited: the item that makes its in-place editor (the column's, else a text item), which the
+    /// handler may change or replace.</summary>
+    public partial class CustomRowCellEditEventArgs : EventArgs
+    {
+        public CustomRowCellEditEventArgs(int rowHandle, GridColumn column, DevExpress.XtraEditors.Repository.RepositoryItem repositoryItem)
+        {
+            RowHandle = rowHandle;
+            Column = column;
+            RepositoryItem = repositoryItem;
+        }
+
+        public int RowHandle { get; private set; }
+        public GridColumn Column { get; private set; }
+        public DevExpress.XtraEditors.Repository.RepositoryItem RepositoryItem { get; set; }
+    }
+
+    public delegate void CustomRowCellEditEventHandler(object sender, CustomRowCellEditEventArgs e);
+
     public partial class InitNewRowEventArgs : EventArgs
     {
         public InitNewRowEventArgs(int rowHandle)

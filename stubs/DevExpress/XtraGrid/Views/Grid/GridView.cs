@@ -59,6 +59,17 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event RowClickEventHandler RowClick;
         public event PopupMenuShowingEventHandler PopupMenuShowing;
         public event InitNewRowEventHandler InitNewRow;
+        public event CustomRowCellEditEventHandler CustomRowCellEdit;
+        /// <summary>The in-place editor's item of a cell, as CustomRowCellEdit leaves it.</summary>
+        internal override DevExpress.XtraEditors.Repository.RepositoryItem EditorFor(int rowHandle, GridColumn column)
+        {
+            if (CustomRowCellEdit == null)
+                return base.EditorFor(rowHandle, column);
+            var e = new CustomRowCellEditEventArgs(rowHandle, column, column.ColumnEdit ?? new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit());
+            CustomRowCellEdit(this, e);
+            return e.RepositoryItem;
+        }
+
         public event CustomMasterRowEventHandler MasterRowExpanded;
         public event CustomMasterRowEventHandler MasterRowCollapsed;
         public event EditFormShowingEventHandler EditFormShowing;
