@@ -1,10 +1,14 @@
 // Stand-in for the application server's transport service (TransportesService, part 021's proxies): the calls that
-// FormVeiculoTransportadora makes, answered plainly from the PostgreSQL tables that the screens write. Its data calls
-// (GetData/UpdateData) are the shared ones of ServicoBase.
+// FormVeiculoTransportadora and FormConhecimentoDeTransportes make, answered plainly from the PostgreSQL tables that the
+// screens write and the data file's lists. The fiscal work (tax calculation, SEFAZ emission) is the real server's: the
+// stand-in computes no tax and refuses what needs SEFAZ. Its data calls (GetData/UpdateData) are the shared ones of ServicoBase.
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
+using EvnoLia.AdaptiveERP.Fiscal.Util;
 using EvnoLia.AdaptiveERP.Transportes.Util;
+using Municipio = EvnoLia.AdaptiveERP.Suprimentos.Util.Municipio;
 using EvnoLia.PelvaLio.Util;
 using Npgsql;
 using RemObjects.SDK.Types;
@@ -66,6 +70,92 @@ namespace AppServer
                 }
                 t.Commit();
             }
+        }
+
+        /// <summary>The model's last CT-e number in the company (the largest numero of table conhecimento_transporte).</summary>
+        public Binary ObtemUltimaDataEmissaoModelo(long idModeloDocFiscal, long idEmpresa)
+        {
+            var _ = UsuarioSessao;
+            long ultimo = 0;
+            foreach (DataRow r in Contexto.Banco.Tabela("conhecimento_transporte").Rows)
+                if (Convert.ToInt64(r["id_modelo_documento_fiscal"]) == idModeloDocFiscal && Convert.ToInt64(r["id_empresa"]) == idEmpresa
+                    && long.TryParse(Convert.ToString(r["numero"]), out long n))
+                    ultimo = Math.Max(ultimo, n);
+            return BinaryUtil.SerializaObjeto(new ModeloDocumentoFiscal { IdModeloDocumentoFiscal = idModeloDocFiscal, ultimoNumero = ultimo });
+        }
+
+        /// <summary>A person of the data file's list "pessoa", with the municipality that its list "municipio_pessoa" gives.</summary>
+        public Binary ObtemDadosPessoaCTe(long idPessoa)
+        {
+            var _ = UsuarioSessao;
+            Contexto.Dados.ListasValor["pessoa"].TryGetValue(idPessoa, out string nome);
+            long.TryParse(Contexto.Dados.ListasValor["municipio_pessoa"].TryGetValue(idPessoa, out string municipio) ? municipio : "0", out long idMunicipio);
+            return BinaryUtil.SerializaObjeto(new Pessoa(idPessoa, idPessoa.ToString(), nome, string.Empty, string.Empty, idMunicipio, string.Empty, 0, 0, 0));
+        }
+
+        /// <summary>A municipality of the data file's list "municipio" (its key is the IBGE code).</summary>
+        public Binary ObtemDadosMunicipio(long idMunicipio)
+        {
+            var _ = UsuarioSessao;
+            Contexto.Dados.ListasValor["municipio"].TryGetValue(idMunicipio, out string nome);
+            return BinaryUtil.SerializaObjeto(new Municipio(idMunicipio, string.Empty, nome, idMunicipio, idMunicipio / 100000, 0, 0));
+        }
+
+        /// <summary>The CT-e finality of a nature of operation: none is kept by the stand-in (0).</summary>
+        public long ObtemFinalidadeNaturezaOperacao(long IdNaturezaOperacao)
+        {
+            var _ = UsuarioSessao;
+            return 0;
+        }
+
+        /// <summary>The server's CT-e routes: the tax calculation answers with no tax found (the stand-in has no tax engine);
+        /// any other route (emission, complement, ...) needs SEFAZ and is refused.</summary>
+        public void ProcessaEntidadeConhecimentoTransporte(string PRota, string PParametro, out bool RStatus, out string RMensagem, out string RMsgErro, out string RRetorno)
+        {
+            var _ = UsuarioSessao;
+            RStatus = PRota == "obtem_calculo_imposto";
+            RMensagem = RStatus ? string.Empty : "O servidor de aplicação substituto não atende a rota " + PRota + " (sem SEFAZ).";
+            RMsgErro = string.Empty;
+            RRetorno = string.Empty;
+        }
+
+        /// <summary>Whether the CT-e is still pending (situacao 0), the only state in which it may be edited or deleted.</summary>
+        public bool VerificaConhecimentoDeTransportePendente(long idConhecimentoTransporte)
+        {
+            var _ = UsuarioSessao;
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            using (var cmd = new NpgsqlCommand("SELECT situacao FROM conhecimento_transporte WHERE id_conhecimento_transporte = @id", c))
+            {
+                cmd.Parameters.AddWithValue("id", idConhecimentoTransporte);
+                object situacao = cmd.ExecuteScalar();
+                return situacao != null && Convert.ToInt64(situacao) == 0;
+            }
+        }
+
+        /// <summary>Deletes a pending CT-e with its detail rows; false (nothing deleted) when it is not pending.</summary>
+        public bool VerificaExclusaoConhecimentoTransportePendente(long idConhecimentoTransporte)
+        {
+            if (!VerificaConhecimentoDeTransportePendente(idConhecimentoTransporte))
+                return false;
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            using (NpgsqlTransaction t = c.BeginTransaction())
+            {
+                foreach (string tabela in new[] { "parcela_conhecimento_transporte", "referencia_conhecimento_transporte_dfe", "conhecimento_transporte" })
+                {
+                    using (var existe = new NpgsqlCommand("SELECT to_regclass(@t) IS NOT NULL", c, t))
+                    {
+                        existe.Parameters.AddWithValue("t", tabela);
+                        if (!(bool)existe.ExecuteScalar()) continue;
+                    }
+                    using (var cmd = new NpgsqlCommand("DELETE FROM " + tabela + " WHERE id_conhecimento_transporte = @id", c, t))
+                    {
+                        cmd.Parameters.AddWithValue("id", idConhecimentoTransporte);
+                        cmd.ExecuteNonQuery();
+                    }
+                }
+                t.Commit();
+            }
+            return true;
         }
 
         private static string Texto(DataRow r, string coluna) => r.Table.Columns.Contains(coluna) && !(r[coluna] is DBNull) ? Convert.ToString(r[coluna]) : null;

@@ -292,13 +292,13 @@ namespace EvnoLia.AdaptiveERP.Transportes
             // 
             // bindingSourceReferenciaDetalhamento
             // 
-            this.bindingSourceReferenciaDetalhamento.DataMember = "FK_detalhe_cte_referencia_cte_simplificado";
             this.bindingSourceReferenciaDetalhamento.DataSource = this.bindingSourceDetalhamento;
+            this.bindingSourceReferenciaDetalhamento.DataMember = "FK_detalhe_cte_referencia_cte_simplificado";
             // 
             // bindingSourceDetalhamento
             // 
-            this.bindingSourceDetalhamento.DataMember = "FK_conhecimento_transporte_detalhe_conhecimento_transporte_simplificado";
             this.bindingSourceDetalhamento.DataSource = this.bindingSourceConhecimentoTransporte;
+            this.bindingSourceDetalhamento.DataMember = "FK_conhecimento_transporte_detalhe_conhecimento_transporte_simplificado";
             // 
             // gridViewReferenciaDetalhamento
             // 

@@ -465,8 +465,8 @@ namespace EvnoLia.AdaptiveERP.Transportes
             // 
             // bindingSourceComplementar
             // 
-            this.bindingSourceComplementar.DataMember = "FK_conhecimento_transporte_vwfw_cte_complementar";
             this.bindingSourceComplementar.DataSource = this.bindingSourceConhecimentoTransporte;
+            this.bindingSourceComplementar.DataMember = "FK_conhecimento_transporte_vwfw_cte_complementar";
             // 
             // bindingSourceConhecimentoTransporte
             // 
@@ -480,13 +480,13 @@ namespace EvnoLia.AdaptiveERP.Transportes
             // 
             // fKparcelaconhecimentotransportesidconhecimentotransporteBindingSource
             // 
-            this.fKparcelaconhecimentotransportesidconhecimentotransporteBindingSource.DataMember = "FK_conhecimento_transporte_parcela_conhecimento_transporte";
             this.fKparcelaconhecimentotransportesidconhecimentotransporteBindingSource.DataSource = this.bindingSourceConhecimentoTransporte;
+            this.fKparcelaconhecimentotransportesidconhecimentotransporteBindingSource.DataMember = "FK_conhecimento_transporte_parcela_conhecimento_transporte";
             // 
             // bindingSourceReferencia
             // 
-            this.bindingSourceReferencia.DataMember = "FK_conhecimento_transporte_referencia_conhecimento_transporte_dfe";
             this.bindingSourceReferencia.DataSource = this.bindingSourceConhecimentoTransporte;
+            this.bindingSourceReferencia.DataMember = "FK_conhecimento_transporte_referencia_conhecimento_transporte_dfe";
             // 
             // textEdit21
             // 
