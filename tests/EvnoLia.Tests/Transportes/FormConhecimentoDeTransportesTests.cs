@@ -10,6 +10,7 @@ using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.Tests.Patrimonio;
+using RemObjects.DataAbstract;
 using RemObjects.SDK.Types;
 using Xunit;
 
@@ -117,6 +118,35 @@ namespace EvnoLia.Tests.Transportes
             Assert.Equal(System.Drawing.ColorTranslator.FromHtml("#FEE8EB"), Editor(inclusao, "lookUpEditNatureza").BackColor);
             Assert.True((long)Registro(inclusao)["id_conhecimento_transporte"] < 0);
             inclusao.Dispose();
+        }
+        [Fact]
+        public void ConhecimentoQueNaoEstaPendenteNaoAbreParaEdicao()
+        {
+            FormConhecimentoDeTransportes inclusao = Abre(TipoAcaoFormulario.Adicionar);
+            Preenche(inclusao);
+            Editor(inclusao, "lookUpEditNatureza").EditValue = 1L;
+            inclusao.ValidateChildren();
+            DataSet dados = (DataSet)inclusao.BindingSourceMaster.DataSource;
+            Clica(inclusao, "btnConfirma");
+            long id = (long)dados.Tables["conhecimento_transporte"].Rows[0]["id_conhecimento_transporte"];
+
+            // The CT-e authorized (situação 1), as the server's emission leaves it.
+            RemoteDataAdapter adaptador = Sessao.obtemRemoteDataAdapter(programa.ServicoRemoto);
+            var lido = new DataSet();
+            adaptador.Fill(lido, new[] { "conhecimento_transporte" }, new[] { DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "id_conhecimento_transporte" }, new object[] { id }) });
+            lido.Tables[0].PrimaryKey = new[] { lido.Tables[0].Columns["id_conhecimento_transporte"] };
+            lido.AcceptChanges();
+            lido.Tables[0].Rows[0]["situacao"] = 1L;
+            adaptador.Update(lido);
+
+            var edicao = (FormConhecimentoDeTransportes)FormBase.CriaInstanciaFormulario(null, programa);
+            edicao.Programa = programa;
+            edicao.TipoAcao = TipoAcaoFormulario.Editar;
+            edicao.ChavePrimaria = new[] { "id_conhecimento_transporte" };
+            edicao.IdChavePrimaria = new[] { id };
+            Assert.False(edicao.InicializaDados(true));
+            Assert.Contains("Não é permitido editar um Conhecimento de Transporte que não esteja com a situação pendente.", mensagens);
+            edicao.Dispose();
         }
     }
 }
