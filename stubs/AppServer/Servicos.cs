@@ -302,12 +302,16 @@ namespace AppServer
             return BinaryUtil.SerializaObjeto(lista);
         }
 
+        /// <summary>The items of the given keys; with a filter (a button edit's typed text, key 0) the items whose code is the
+        /// text, or whose title holds it when it has a "%".</summary>
         public Binary ObtemListaValorDinamica(Binary BinParametros, string Filtro)
         {
             var _ = UsuarioSessao;
             var resposta = new Dictionary<string, List<ItemListaValor>>();
             foreach (ParametrosBuscaListaValor p in (ParametrosBuscaListaValor[])BinaryUtil.DeserializaObjeto(BinParametros))
-                resposta[p.IdListaValor] = Itens(p.IdListaValor, p.IdsChavePrimaria);
+                resposta[p.IdListaValor] = string.IsNullOrEmpty(Filtro) ? Itens(p.IdListaValor, p.IdsChavePrimaria)
+                    : Itens(p.IdListaValor, p.IdsChavePrimaria.Where(k => k != 0).ToArray()).Where(i => Filtro.Contains("%")
+                        ? i.Titulo.IndexOf(Filtro.Replace("%", "").Trim(), StringComparison.OrdinalIgnoreCase) >= 0 : i.Codigo == Filtro.Trim()).ToList();
             return BinaryUtil.SerializaObjeto(resposta);
         }
 
