@@ -37,6 +37,14 @@ namespace EvnoLia.PelvaLio
         TipoAcaoFormularioInclusao = Adicionar,
         TipoAcaoFormularioEdicao = Editar,
         TipoAcaoFormularioVisualizacao = VisualizarDetalhes,
+        Consulta = VisualizarDetalhes,
+        Inclusao = Adicionar,
+        Inclusão = Adicionar,
+        Alterar = Editar,
+        Manuntenção = Editar,
+        Pesquisar = VisualizarDetalhes,
+        ConsultarRegistro = VisualizarDetalhes,
+        Complementacao = VisualizarDetalhes,
     }
 
     public delegate void delKeyDownHandler(Keys k);

@@ -72,11 +72,11 @@ namespace DevExpress.XtraGrid
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public PersistentRepository ExternalRepository { get; set; }
         public bool UseEmbeddedNavigator { get; set; }
+        public object MenuManager { get; set; }
         public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
         public ToolTipController ToolTipController { get; set; }
         public bool ShowOnlyPredefinedDetails { get; set; }
-        public object MenuManager { get; set; }
         public BaseView DefaultView => MainView;
         public BaseView FocusedView { get => MainView; set { } }
         public bool IsLoading => updating > 0;
