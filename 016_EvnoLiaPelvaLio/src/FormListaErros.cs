@@ -9,7 +9,9 @@ namespace EvnoLia.PelvaLio
     {
         private readonly ListBoxControl listaMensagens;
 
-        public FormListaErros(IList<string> mensagens, string titulo, bool somenteFechar = false) : base(titulo)
+        public FormListaErros(IList<string> mensagens, string titulo) : this(mensagens, titulo, false) { }
+
+        public FormListaErros(IList<string> mensagens, string titulo, bool somenteFechar) : base(titulo)
         {
             ClientSize = new Size(640, 360);
             FormBorderStyle = System.Windows.Forms.FormBorderStyle.Sizable;

@@ -15,12 +15,6 @@ namespace EvnoLia.PelvaLio
         /// the same id. ConfiguraMenuAcoes then shows it in the modes it lists and enables it when
         /// permitted; a click runs it and re-evaluates the menu for the record it changed.
         /// </summary>
-        /// <summary>
-        /// As the two-argument form (the menu is re-evaluated after every action, and an action is enabled by its modes);
-        /// the module screens name the flags bDeveReexecutarCriteria and bHabilitaAcao.
-        /// </summary>
-        protected void RegistraAcaoFormulario(AcaoFormulario acaoFormulario, bool bDeveReexecutarCriteria, bool bHabilitaAcao) => RegistraAcaoFormulario(acaoFormulario, bDeveReexecutarCriteria);
-
         protected void RegistraAcaoFormulario(AcaoFormulario acaoFormulario) => RegistraAcaoFormulario(acaoFormulario, false);
 
         protected void RegistraAcaoFormulario(AcaoFormulario acaoFormulario, bool iniciaGrupo)
@@ -50,6 +44,16 @@ namespace EvnoLia.PelvaLio
                 AtualizaStatusMenuAcoes();
             };
             barSubItemMenuAcoes.ItemLinks.Add(item, iniciaGrupo);
+        }
+
+        /// <summary>
+        /// The form the modules also call with a third flag; what the flag asks is not shown by any caller here (their
+        /// actions run the same either way), so the action is registered as above. FormGeraEFD names the two flags
+        /// bDeveReexecutarCriteria and bHabilitaAcao.
+        /// </summary>
+        protected void RegistraAcaoFormulario(AcaoFormulario acaoFormulario, bool bDeveReexecutarCriteria, bool bHabilitaAcao)
+        {
+            RegistraAcaoFormulario(acaoFormulario, bDeveReexecutarCriteria);
         }
     }
 }

@@ -36,6 +36,10 @@ namespace AppServer
             servidor.Dispatcher.Register("DicionarioService", () => new DicionarioService(contexto));
             servidor.Dispatcher.Register("ParametrizacaoService", () => new ParametrizacaoService(contexto));
             servidor.Dispatcher.Register("LicencaService", () => new LicencaService(contexto));
+            servidor.Dispatcher.Register("TalredorService", () => new TalredorService(contexto));
+            servidor.Dispatcher.Register("CorporativoService", () => new CorporativoService(contexto));
+            servidor.Dispatcher.Register("ContabilizacaoService", () => new ContabilizacaoService(contexto));
+            servidor.Dispatcher.Register("TransportesService", () => new TransportesService(contexto));
             servidor.Dispatcher.Register("FiscalService", () => new FiscalService(contexto));
             servidor.Dispatcher.Fallback = nome => new ServicoBase(contexto);
             return servidor;

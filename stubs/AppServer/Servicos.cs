@@ -302,20 +302,27 @@ namespace AppServer
             return BinaryUtil.SerializaObjeto(lista);
         }
 
+        /// <summary>The items of the given keys; with a filter (a button edit's typed text, key 0) the items whose code is the
+        /// text, or whose title holds it when it has a "%".</summary>
         public Binary ObtemListaValorDinamica(Binary BinParametros, string Filtro)
         {
             var _ = UsuarioSessao;
             var resposta = new Dictionary<string, List<ItemListaValor>>();
+            // Key 0 asks for no key; the text a user typed (Filtro) picks the items of that code or whose title holds it.
+            string texto = (Filtro ?? string.Empty).Trim().Trim('%');
             foreach (ParametrosBuscaListaValor p in (ParametrosBuscaListaValor[])BinaryUtil.DeserializaObjeto(BinParametros))
-                resposta[p.IdListaValor] = Itens(p.IdListaValor, p.IdsChavePrimaria);
+                resposta[p.IdListaValor] = Itens(p.IdListaValor, p.IdsChavePrimaria?.Where(k => k != 0).ToArray())
+                    .Where(i => texto.Length == 0 || i.Codigo == texto || i.Titulo.IndexOf(texto, StringComparison.OrdinalIgnoreCase) >= 0).ToList();
             return BinaryUtil.SerializaObjeto(resposta);
         }
 
         private List<ItemListaValor> Itens(string tabela, long[] chaves)
         {
+            // Key 0 is the client's search by typed text (no key): the whole list.
+            if (chaves != null && chaves.All(c => c == 0)) chaves = null;
             if (Contexto.Dados.ListasValor.TryGetValue(tabela, out Dictionary<long, string> lista))
                 return lista.Where(i => chaves == null || chaves.Length == 0 || chaves.Contains(i.Key)).Select(i => new ItemListaValor(i.Key, i.Key.ToString(), i.Value)).ToList();
-            DataTable t = Contexto.Banco.Tabela(tabela);
+            DataTable t = Contexto.Banco.Tabela(Contexto.Dados.TabelasListaValor.TryGetValue(tabela, out string nome) ? nome : tabela);
             var itens = new List<ItemListaValor>();
             foreach (DataRow r in t.Rows)
             {

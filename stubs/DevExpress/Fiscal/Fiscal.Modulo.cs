@@ -12,9 +12,6 @@ namespace DevExpress.XtraGrid
 
     public partial class GridControl
     {
-        /// <summary>The bar manager of its menus (kept; the grid shows no menus of its own).</summary>
-        public object MenuManager { get; set; }
-
         /// <summary>Raised when a detail view is created; detail rows are not drawn here, so it is never raised.</summary>
         public event ViewOperationEventHandler ViewRegistered { add { } remove { } }
     }
@@ -44,16 +41,10 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 namespace DevExpress.XtraLayout
 {
-    /// <summary>How a group places its items' captions.</summary>
-    public class OptionsItemText
+    public partial class OptionsItemTextGroup
     {
+        /// <summary>The distance between the group's items' captions and controls (kept; each item places its own caption).</summary>
         public int TextToControlDistance { get; set; } = 5;
-    }
-
-    public partial class LayoutGroup
-    {
-        /// <summary>The group's caption options (kept; each item places its own caption).</summary>
-        public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
     }
 }
 
@@ -106,38 +97,12 @@ namespace DevExpress.XtraLayout
     }
 }
 
-namespace DevExpress.XtraGrid.Views.Layout.ViewInfo { internal static class NamespaceMarker { } }
-
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public delegate void CustomRowCellEditEventHandler(object sender, CustomRowCellEditEventArgs e);
-
-    /// <summary>The editor of one cell, which the handler may replace.</summary>
-    public class CustomRowCellEditEventArgs : System.EventArgs
-    {
-        public CustomRowCellEditEventArgs(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column, DevExpress.XtraEditors.Repository.RepositoryItem repositoryItem)
-        {
-            RowHandle = rowHandle;
-            Column = column;
-            RepositoryItem = repositoryItem;
-        }
-
-        public int RowHandle { get; }
-        public DevExpress.XtraGrid.Columns.GridColumn Column { get; }
-        public DevExpress.XtraEditors.Repository.RepositoryItem RepositoryItem { get; set; }
-    }
-
     public partial class GridView
     {
-        /// <summary>Raised when a cell is about to be edited: the handler may give the cell another editor.</summary>
+        /// <summary>Raised when a cell is about to be edited, as CustomRowCellEdit: the handler may give the cell another editor.</summary>
         public event CustomRowCellEditEventHandler CustomRowCellEditForEditing;
-
-        internal override DevExpress.XtraEditors.Repository.RepositoryItem EditorDaCelula(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column)
-        {
-            var e = new CustomRowCellEditEventArgs(rowHandle, column, column.ColumnEdit);
-            CustomRowCellEditForEditing?.Invoke(this, e);
-            return e.RepositoryItem;
-        }
     }
 }
 

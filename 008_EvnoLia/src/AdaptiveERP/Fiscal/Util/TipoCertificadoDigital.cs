@@ -1,14 +1,14 @@
 namespace EvnoLia.AdaptiveERP.Fiscal.Util
 {
     /// <summary>
-    /// The kind of digital certificate a company signs its fiscal documents with (company parameter
-    /// fiscal.tipo_certificado_digital_empresa, read as a whole number).
+    /// The company's kind of digital certificate (parameter fiscal.tipo_certificado_digital_empresa), as the fiscal and
+    /// transport screens compare it: the names that their callers use.
     /// </summary>
     public enum TipoCertificadoDigital
     {
-        A3 = 1,
-        ACBr = 2,
-        TodosManagerMicrosiga = 3,
-        tcdA3 = A3
+        A3,
+        tcdA3,
+        ACBr,
+        TodosManagerMicrosiga
     }
 }

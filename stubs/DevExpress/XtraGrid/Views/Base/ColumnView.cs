@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
@@ -70,6 +71,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event SelectionChangedEventHandler SelectionChanged;
         public event EventHandler ColumnFilterChanged;
         public event EventHandler RowCountChanged;
+        public event DevExpress.Data.RowDeletingEventHandler RowDeleting;
 
         /// <summary>The DataGridView that shows this view (null when the view is not shown).</summary>
         protected internal DataGridView Grid => GridControl != null && GridControl.MainView == this ? GridControl.Grid : null;
@@ -288,6 +290,10 @@ namespace DevExpress.XtraGrid.Views.Base
             object row = GetRow(rowHandle);
             if (row == null || GridControl == null)
                 return;
+            DevExpress.Data.RowDeletingEventArgs deleting = new DevExpress.Data.RowDeletingEventArgs(rowHandle, row);
+            RowDeleting?.Invoke(this, deleting);
+            if (deleting.Cancel)
+                return;
             if (row is DataRowView drv)
                 drv.Delete();
             else
@@ -377,11 +383,18 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public int SelectedRowsCount => GetSelectedRows().Length;
 
+        /// <summary>The field that holds the rows' selection (check box selection bound to a field), else null.</summary>
+        protected virtual string CampoSelecao => null;
+
+        private bool Marcada(int rowHandle) => GetDataRow(rowHandle) is DataRow r && r.Table.Columns.Contains(CampoSelecao) && true.Equals(r[CampoSelecao]);
+
         public int[] GetSelectedRows()
         {
             var result = new List<int>();
             if (Grid == null)
                 return result.ToArray();
+            if (CampoSelecao != null)
+                return Enumerable.Range(0, RowCount).Where(Marcada).ToArray();
             foreach (DataGridViewRow r in Grid.SelectedRows)
                 if (!r.IsNewRow)
                     result.Add(r.Index);
@@ -399,6 +412,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void SelectRow(int rowHandle)
         {
+            if (CampoSelecao != null && GetDataRow(rowHandle) is DataRow marcada && marcada.Table.Columns.Contains(CampoSelecao))
+                marcada[CampoSelecao] = true;
             if (Grid != null && IsValidRowHandle(rowHandle))
             {
                 Grid.Rows[rowHandle].Selected = true;
@@ -408,6 +423,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void UnselectRow(int rowHandle)
         {
+            if (CampoSelecao != null && GetDataRow(rowHandle) is DataRow marcada && marcada.Table.Columns.Contains(CampoSelecao))
+                marcada[CampoSelecao] = false;
             if (Grid != null && IsValidRowHandle(rowHandle))
             {
                 Grid.Rows[rowHandle].Selected = false;
@@ -540,7 +557,10 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public override void RefreshData()
         {
-            GridControl?.BindingSource.ResetBindings(false);
+            // A list that reports its own changes (a DataView) is already shown as it is; resetting it makes Mono's
+            // DataGridView fail on the current cell of the rows it had.
+            if (!(GridControl?.BindingSource.List is System.ComponentModel.IBindingList))
+                GridControl?.BindingSource.ResetBindings(false);
             Grid?.Invalidate();
         }
 
@@ -690,11 +710,11 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             DataGridViewColumn col = Grid.Columns[e.ColumnIndex];
             GridColumn column = ColumnOf(col);
-            RepositoryItem edicao = column == null ? null : EditorDaCelula(e.RowIndex, column);
-            if (edicao != null && col is DataGridViewTextBoxColumn)
+            RepositoryItem item = column == null ? null : EditorFor(e.RowIndex, column);
+            if (item != null && col is DataGridViewTextBoxColumn)
             {
                 e.Cancel = true;
-                ShowInPlaceEditor(e.RowIndex, column, col, edicao);
+                ShowInPlaceEditor(e.RowIndex, column, col, item);
                 return;
             }
             ShownEditor?.Invoke(this, EventArgs.Empty);
@@ -702,13 +722,13 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void OnCellEndEdit() => HiddenEditor?.Invoke(this, EventArgs.Empty);
 
-        /// <summary>The in-place editor of a cell: its column's ColumnEdit (a view may choose another per cell).</summary>
-        internal virtual RepositoryItem EditorDaCelula(int rowHandle, GridColumn column) => column.ColumnEdit;
+        /// <summary>The item that makes a cell's in-place editor: the column's ColumnEdit.</summary>
+        internal virtual RepositoryItem EditorFor(int rowHandle, GridColumn column) => column.ColumnEdit;
 
-        private void ShowInPlaceEditor(int rowIndex, GridColumn column, DataGridViewColumn col, RepositoryItem edicao)
+        private void ShowInPlaceEditor(int rowIndex, GridColumn column, DataGridViewColumn col, RepositoryItem item)
         {
             RemoveActiveEditor();
-            BaseEdit editor = edicao.CreateEditor();
+            BaseEdit editor = item.CreateEditor();
             activeEditor = editor;
             activeEditorRow = rowIndex;
             activeEditorColumn = column;

@@ -29,6 +29,10 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public new GridOptionsBehavior OptionsBehavior => (GridOptionsBehavior)base.OptionsBehavior;
         public new GridOptionsSelection OptionsSelection => (GridOptionsSelection)base.OptionsSelection;
+
+        /// <summary>With check box selection bound to a field, that field holds which rows are selected.</summary>
+        protected override string CampoSelecao =>
+            OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect && !string.IsNullOrEmpty(OptionsSelection.CheckBoxSelectorField) ? OptionsSelection.CheckBoxSelectorField : null;
         public new GridOptionsView OptionsView => (GridOptionsView)base.OptionsView;
         public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
         public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
@@ -55,10 +59,23 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public event RowCellStyleEventHandler RowCellStyle;
         public event RowStyleEventHandler RowStyle;
+        public event DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler CustomDrawCell;
         public event RowCellClickEventHandler RowCellClick;
         public event RowClickEventHandler RowClick;
         public event PopupMenuShowingEventHandler PopupMenuShowing;
         public event InitNewRowEventHandler InitNewRow;
+        public event CustomRowCellEditEventHandler CustomRowCellEdit;
+        /// <summary>The in-place editor's item of a cell, as CustomRowCellEdit leaves it.</summary>
+        internal override DevExpress.XtraEditors.Repository.RepositoryItem EditorFor(int rowHandle, GridColumn column)
+        {
+            if (CustomRowCellEdit == null && CustomRowCellEditForEditing == null)
+                return base.EditorFor(rowHandle, column);
+            var e = new CustomRowCellEditEventArgs(rowHandle, column, column.ColumnEdit ?? new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit());
+            CustomRowCellEdit?.Invoke(this, e);
+            CustomRowCellEditForEditing?.Invoke(this, e);
+            return e.RepositoryItem;
+        }
+
         public event CustomMasterRowEventHandler MasterRowExpanded;
         public event CustomMasterRowEventHandler MasterRowCollapsed;
         public event EditFormShowingEventHandler EditFormShowing;
@@ -93,12 +110,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>RowStyle and RowCellStyle paint a cell.</summary>
         protected override void OnCellStyle(int rowHandle, GridColumn column, DataGridViewCellStyle style)
         {
-            if (RowStyle == null && RowCellStyle == null)
+            if (RowStyle == null && RowCellStyle == null && CustomDrawCell == null)
                 return;
             var appearance = new AppearanceObject();
             RowStyle?.Invoke(this, new RowStyleEventArgs(rowHandle, appearance));
             if (column != null && RowCellStyle != null)
                 RowCellStyle(this, new RowCellStyleEventArgs(rowHandle, column, appearance) { CellValue = GetRowCellValue(rowHandle, column) });
+            if (column != null)
+                CustomDrawCell?.Invoke(this, new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs(rowHandle, column, appearance));
             if (appearance.Options.UseBackColor && !appearance.BackColor.IsEmpty)
                 style.BackColor = appearance.BackColor;
             if (appearance.Options.UseForeColor && !appearance.ForeColor.IsEmpty)
