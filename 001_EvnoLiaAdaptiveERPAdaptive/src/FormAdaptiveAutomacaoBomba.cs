@@ -11,9 +11,6 @@ using DevExpress.XtraGrid.Views.Grid;
 
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.PelvaLioUtil;
-using EvnoLia.BraleDor;
-using EvnoLia.AdaptiveERPUtil;
 
 using RemObjects.SDK;
 using RemObjects.SDK.Types;

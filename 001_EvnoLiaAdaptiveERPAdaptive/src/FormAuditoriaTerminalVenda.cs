@@ -1,7 +1,7 @@
 using EvnoLia.AdaptiveERP.BraleDor;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.PelvaLio.Sessao;
+using static EvnoLia.PelvaLio.Sessao;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using System;

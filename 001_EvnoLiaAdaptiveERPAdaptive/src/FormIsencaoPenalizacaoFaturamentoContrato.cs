@@ -8,9 +8,6 @@ using DevExpress.XtraEditors.Controls;
 using EvnoLia.PelvaLio.Componentes;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.PelvaLioUtil.UtilUI;
-using EvnoLia.AdaptiveERPUtil;
-using EvnoLia.BraleDor.CustomExceptions;
 
 namespace EvnoLia.AdaptiveERP.Adaptive
 {

@@ -1,6 +1,5 @@
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.PelvaLio.Sessao;
 using DevExpress.Skins;
 namespace EvnoLia.AdaptiveERP.Adaptive
 {

@@ -1,6 +1,6 @@
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.PelvaLio.Sessao;
+using static EvnoLia.PelvaLio.Sessao;
 
 using DevExpress.XtraEditors;
 

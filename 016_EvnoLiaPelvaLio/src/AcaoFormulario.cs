@@ -30,6 +30,15 @@ namespace EvnoLia.PelvaLio
         Incluir = Adicionar,
         Inserir = Adicionar,
         Visualizar = VisualizarDetalhes,
+        Inclusao = Adicionar,
+        Inserindo = Adicionar,
+        Alterar = Editar,
+        Alterando = Editar,
+        ALTERACAO = Editar,
+        Manutencao = Editar,
+        Visualizacao = VisualizarDetalhes,
+        Excluindo = VisualizarDetalhes,
+        DELEGATE = VisualizarDetalhes,
     }
 
     public delegate void delKeyDownHandler(Keys k);

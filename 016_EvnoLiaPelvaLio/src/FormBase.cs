@@ -1640,6 +1640,24 @@ namespace EvnoLia.PelvaLio
             }
         }
 
+        /// <summary>
+        /// Undoes ConfiguraButtonEditLOV for the item's control (its list, display, condition and
+        /// events), so that the screen can set the list up again with its own condition.
+        /// </summary>
+        protected void LimpaEventosListaValor(LayoutControlItem layoutControlItem)
+        {
+            string nome = layoutControlItem.Control.Name;
+            dicionarioListaValorButonEdit.Remove(nome);
+            dicionarioDisplayButtonEdit.Remove(nome);
+            dicionarioCondicaoAdicionalButonEdit.Remove(nome);
+            if (layoutControlItem.Control is ButtonEdit buttonEdit)
+            {
+                buttonEdit.ButtonClick -= ButtonEditLOVButtonClick;
+                buttonEdit.Validating -= ButtonEditLOVButtonValidating;
+                buttonEdit.KeyDown -= ButtonEditListaValorKeyDown;
+            }
+        }
+
         private bool ButtonEditExecutaLOV(ButtonEdit campo)
         {
             logger.Trace(string.Empty);

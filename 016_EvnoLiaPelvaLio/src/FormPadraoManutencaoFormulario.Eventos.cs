@@ -42,7 +42,7 @@ namespace EvnoLia.PelvaLio
         /// <summary>
         /// The primary key's fields of the program's entity and their values in the current record.
         /// </summary>
-        private void MontaChavePrimaria(out string[] ChavePrimaria, out long[] IDChavePrimaria)
+        protected void MontaChavePrimaria(out string[] ChavePrimaria, out long[] IDChavePrimaria)
         {
             logger.Trace(string.Empty);
             GetChavePrimaria(Programa, out ChavePrimaria);

@@ -6,6 +6,33 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 
+namespace DevExpress.XtraGrid
+{
+    public partial class GridSummaryItem
+    {
+        public GridSummaryItem() { }
+
+        public GridSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat)
+        {
+            SummaryType = summaryType;
+            FieldName = fieldName;
+            DisplayFormat = displayFormat;
+        }
+
+        public SummaryItemType SummaryType { get; set; } = SummaryItemType.None;
+        public string FieldName { get; set; }
+        public string DisplayFormat { get; set; }
+        public object Tag { get; set; }
+    }
+
+    public partial class GridColumnSummaryItem : GridSummaryItem
+    {
+        public GridColumnSummaryItem() { }
+        public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat) : base(summaryType, fieldName, displayFormat) { }
+        public GridColumnSummaryItem(SummaryItemType summaryType) { SummaryType = summaryType; }
+    }
+}
+
 namespace DevExpress.XtraGrid.Columns
 {
     public enum FixedStyle { None, Left, Right }
@@ -32,30 +59,6 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowAutoFilter { get; set; } = true;
         public DefaultBoolean AllowFilterModeChanging { get; set; }
         public DefaultBoolean ImmediateUpdateAutoFilter { get; set; }
-    }
-
-    public partial class GridSummaryItem
-    {
-        public GridSummaryItem() { }
-
-        public GridSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat)
-        {
-            SummaryType = summaryType;
-            FieldName = fieldName;
-            DisplayFormat = displayFormat;
-        }
-
-        public SummaryItemType SummaryType { get; set; } = SummaryItemType.None;
-        public string FieldName { get; set; }
-        public string DisplayFormat { get; set; }
-        public object Tag { get; set; }
-    }
-
-    public partial class GridColumnSummaryItem : GridSummaryItem
-    {
-        public GridColumnSummaryItem() { }
-        public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat) : base(summaryType, fieldName, displayFormat) { }
-        public GridColumnSummaryItem(SummaryItemType summaryType) { SummaryType = summaryType; }
     }
 
     public partial class GridColumnSummaryItemCollection : Collection<GridColumnSummaryItem>

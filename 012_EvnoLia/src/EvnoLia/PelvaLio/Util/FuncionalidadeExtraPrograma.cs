@@ -10,6 +10,7 @@ namespace EvnoLia.PelvaLio.Util
         public string IdPrograma { get; set; } = string.Empty;
         public string Denominacao { get; set; } = string.Empty;
         public TipoPermissaoPrograma PermissaoEnum { get; set; }
+        public long Permissao => (long)PermissaoEnum;
         public DateTime? InicioValidade { get; set; }
         public DateTime? FimValidade { get; set; }
 

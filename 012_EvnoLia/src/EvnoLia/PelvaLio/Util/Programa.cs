@@ -62,6 +62,7 @@ namespace EvnoLia.PelvaLio.Util
         public TipoPermissaoPrograma PermissaoAcessar { get; set; } = TipoPermissaoPrograma.Liberado;
         public TipoPermissaoPrograma PermissaoIncluir { get; set; } = TipoPermissaoPrograma.Liberado;
         public TipoPermissaoPrograma PermissaoEditar { get; set; } = TipoPermissaoPrograma.Liberado;
+        public long Editar => (long)PermissaoEditar;
         public TipoPermissaoPrograma PermissaoExcluir { get; set; } = TipoPermissaoPrograma.Liberado;
         public TipoPermissaoPrograma PermissaoExecutar { get; set; } = TipoPermissaoPrograma.Liberado;
         public TipoPermissaoPrograma PermissaoExportar { get; set; } = TipoPermissaoPrograma.Liberado;
