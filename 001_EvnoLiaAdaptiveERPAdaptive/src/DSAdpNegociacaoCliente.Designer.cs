@@ -32,7 +32,7 @@ namespace EvnoLia.AdaptiveERP.Adaptive
                 id.AllowDBNull = false;
                 id.Unique = true;
                 this.PrimaryKey = new[] { id };
-                this.Columns.Add("acrescimo_desconto", typeof(double));
+                this.Columns.Add("acrescimo_desconto", typeof(long));
                 this.Columns.Add("data_autorizacao", typeof(global::System.DateTime));
                 this.Columns.Add("data_cancelamento", typeof(global::System.DateTime));
                 this.Columns.Add("data_inclusao", typeof(global::System.DateTime));

@@ -307,20 +307,26 @@ namespace AppServer
             var _ = UsuarioSessao;
             var resposta = new Dictionary<string, List<ItemListaValor>>();
             foreach (ParametrosBuscaListaValor p in (ParametrosBuscaListaValor[])BinaryUtil.DeserializaObjeto(BinParametros))
-                resposta[p.IdListaValor] = Itens(p.IdListaValor, p.IdsChavePrimaria);
+                resposta[p.IdListaValor] = Itens(p.IdListaValor, p.IdsChavePrimaria.Where(c => c != 0).ToArray(), Filtro);
             return BinaryUtil.SerializaObjeto(resposta);
         }
 
-        private List<ItemListaValor> Itens(string tabela, long[] chaves)
+        /// <summary>The list's items of those keys (all when none), whose code is the filter or whose title holds it (a
+        /// field typed into a code editor is searched so, with key 0).</summary>
+        private List<ItemListaValor> Itens(string tabela, long[] chaves, string filtro = null)
         {
+            string texto = (filtro ?? string.Empty).Replace("%", string.Empty).Trim();
+            bool Atende(string codigo, string titulo) => texto.Length == 0 || codigo == texto || titulo.IndexOf(texto, StringComparison.OrdinalIgnoreCase) >= 0;
             if (Contexto.Dados.ListasValor.TryGetValue(tabela, out Dictionary<long, string> lista))
-                return lista.Where(i => chaves == null || chaves.Length == 0 || chaves.Contains(i.Key)).Select(i => new ItemListaValor(i.Key, i.Key.ToString(), i.Value)).ToList();
+                return lista.Where(i => (chaves == null || chaves.Length == 0 || chaves.Contains(i.Key)) && Atende(i.Key.ToString(), i.Value)).Select(i => new ItemListaValor(i.Key, i.Key.ToString(), i.Value)).ToList();
             DataTable t = Contexto.Banco.Tabela(tabela);
             var itens = new List<ItemListaValor>();
             foreach (DataRow r in t.Rows)
             {
                 if (chaves != null && chaves.Length > 0 && !chaves.Contains(Convert.ToInt64(r[0]))) continue;
-                itens.Add(new ItemListaValor(r[0], Convert.ToString(r[0]), t.Columns.Count > 1 ? Convert.ToString(r[1]) : Convert.ToString(r[0])));
+                string titulo = t.Columns.Count > 1 ? Convert.ToString(r[1]) : Convert.ToString(r[0]);
+                if (Atende(Convert.ToString(r[0]), titulo))
+                    itens.Add(new ItemListaValor(r[0], Convert.ToString(r[0]), titulo));
             }
             return itens;
         }
