@@ -36,6 +36,7 @@ namespace AppServer
             servidor.Dispatcher.Register("DicionarioService", () => new DicionarioService(contexto));
             servidor.Dispatcher.Register("ParametrizacaoService", () => new ParametrizacaoService(contexto));
             servidor.Dispatcher.Register("LicencaService", () => new LicencaService(contexto));
+            servidor.Dispatcher.Register("AdaptiveService", () => new AdaptiveService(contexto));
             servidor.Dispatcher.Fallback = nome => new ServicoBase(contexto);
             return servidor;
         }

@@ -1,79 +1,22 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using EvnoLia.AdaptiveERP.Adaptive;
 using EvnoLia.PelvaLio;
-using EvnoLia.PelvaLio.Util;
-using EvnoLia.Tests.Patrimonio;
-using RemObjects.SDK.Types;
 using Xunit;
 
 namespace EvnoLia.Tests.Adaptive
 {
-    /// <summary>
-    /// FormNegociacaoCliente (part 001) as the navigator opens it: created from the module assembly by the program's edit
-    /// form name, saved and read through the session's RemoteDataAdapter against the stand-in started in-process.
-    /// </summary>
+    /// <summary>FormNegociacaoCliente (part 001): a client's negotiation, its refusals, its authorisation and cancellation.</summary>
     [Collection("Patrimonio")]
-    public class FormNegociacaoClienteTests : TelaComServidor
+    public class FormNegociacaoClienteTests : TelaAdaptive<FormNegociacaoCliente>
     {
-        private const string IdPrograma = "0C324810A1140C9B8F9EAE1A78B5C063";
-        private readonly Programa programa;
-
-        public FormNegociacaoClienteTests() : base(typeof(FormNegociacaoCliente))
-        {
-            Sessao.DicionarioService.ObterDadosProgramaGenerico(IdPrograma, "adp_negociacao_cliente", false, true, true, true, out Binary binPrograma);
-            programa = BinaryUtil.DeserializaObjeto<Programa>(binPrograma);
-        }
-
-        private FormNegociacaoCliente Abre(TipoAcaoFormulario tipoAcao, long id = 0)
-        {
-            var form = (FormNegociacaoCliente)FormBase.CriaInstanciaFormulario(null, programa);
-            form.Programa = programa;
-            form.TipoAcao = tipoAcao;
-            if (id > 0)
-            {
-                form.ChavePrimaria = new[] { "id_negociacao_cliente" };
-                form.IdChavePrimaria = new[] { id };
-            }
-            Assert.True(form.InicializaDados(true));
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
-        private static BaseEdit Campo(Form form, string nome) => (BaseEdit)form.Controls.Find(nome, true).Single();
-
-        /// <summary>A code typed into a code editor (typing drops the key it held) and the field left (its list resolves the code).</summary>
-        private static void Digita(Form form, string nome, string codigo)
-        {
-            BaseEdit campo = Campo(form, nome);
-            campo.Tag = null;
-            campo.Text = codigo;
-            campo.Focus();
-            form.ValidateChildren();
-        }
-
-        private static void Clica(Form form, string botao)
-        {
-            ((BarItem)form.GetType().BaseType.GetField(botao, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PerformClick();
-            Application.DoEvents();
-        }
-
-        private static DataRow Registro(Form form) => ((DataRowView)((FormPadraoManutencaoFormulario)form).BindingSourceMaster.Current).Row;
-
-        private static BarItem Acao(Form form, string denominacao)
-        {
-            var menu = (BarSubItem)form.GetType().BaseType.GetField("barSubItemMenuAcoes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-            return menu.ItemLinks.Cast<BarItemLink>().Select(l => l.Item).Single(i => i.Caption == denominacao);
-        }
+        public FormNegociacaoClienteTests() : base("0C324810A1140C9B8F9EAE1A78B5C063", "adp_negociacao_cliente", "id_negociacao_cliente") { }
 
         /// <summary>A negotiation typed in (the client by its code), saved with Incluir and read back.</summary>
-        private long Inclui(decimal valor, int parcelas)
+        private long IncluiNegociacao(decimal valor, int parcelas)
         {
             FormNegociacaoCliente inclusao = Abre(TipoAcaoFormulario.Adicionar);
             Digita(inclusao, "buttonEditCodigoCliente", "2");
@@ -81,18 +24,13 @@ namespace EvnoLia.Tests.Adaptive
             Campo(inclusao, "calcEditValor").EditValue = valor;
             Campo(inclusao, "spinEditNumeroParcelas").EditValue = (decimal)parcelas;
             Campo(inclusao, "memoEditObservacao").EditValue = "Desconto negociado";
-            inclusao.ValidateChildren();
-            DataSet dados = (DataSet)inclusao.BindingSourceMaster.DataSource;
-            Clica(inclusao, "btnConfirma");
-            Assert.Contains("Inclusão realizada com sucesso.", mensagens);
-            Assert.True(inclusao.IsDisposed);
-            return (long)dados.Tables["adp_negociacao_cliente"].Rows[0]["id_negociacao_cliente"];
+            return Inclui(inclusao);
         }
 
         [Fact]
         public void NegociacaoIncluidaEhLidaDeVolta()
         {
-            long id = Inclui(1250.75m, 3);
+            long id = IncluiNegociacao(1250.75m, 3);
             Assert.True(id > 0);
 
             FormNegociacaoCliente edicao = Abre(TipoAcaoFormulario.Editar, id);
@@ -140,7 +78,7 @@ namespace EvnoLia.Tests.Adaptive
         [Fact]
         public void AutorizacaoECancelamentoSaoGravadosEFechamAsAcoes()
         {
-            long id = Inclui(80m, 1);
+            long id = IncluiNegociacao(80m, 1);
             FormNegociacaoCliente edicao = Abre(TipoAcaoFormulario.Editar, id);
             Assert.True(Acao(edicao, "Autorizar Negociação").Enabled);
             Acao(edicao, "Autorizar Negociação").PerformClick();
