@@ -41,7 +41,6 @@ namespace EvnoLia.AdaptiveERP.Adaptive
                 id.AllowDBNull = false;
                 id.Unique = true;
                 this.PrimaryKey = new[] { id };
-                this.Columns.Add("comissao_recorrente", typeof(string));
                 this.Columns.Add("data_autorizacao", typeof(global::System.DateTime));
                 this.Columns.Add("data_cancelamento", typeof(global::System.DateTime));
                 this.Columns.Add("data_inclusao", typeof(global::System.DateTime));
@@ -199,6 +198,8 @@ namespace EvnoLia.AdaptiveERP.Adaptive
                 this.Columns.Add("id_regra_comissao_politica_comercial", typeof(long));
                 this.Columns.Add("id_restricao_regra_comissao_condicao", typeof(long));
                 this.Columns.Add("tipo_representante", typeof(long));
+                this.Columns.Add("comissao_recorrente", typeof(string));
+                this.Columns.Add("percentual_comissao", typeof(decimal));
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder)
