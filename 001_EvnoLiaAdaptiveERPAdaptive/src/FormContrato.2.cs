@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.PelvaLio.ComponentesERP;
 
 using DevExpress.Utils.Extensions;
 
@@ -23,7 +22,7 @@ namespace EvnoLia.AdaptiveERP.Adaptive
     {
         #region Campos
 
-        private Dictionary<long, Util.PoliticaComercial> cachePoliticaComercial = new Dictionary<long, Util.PoliticaComercial>();
+        private Dictionary<long, BraleDor.PoliticaComercial> cachePoliticaComercial = new Dictionary<long, BraleDor.PoliticaComercial>();
 
         private readonly List<SimpleButton> listaSimpleButton = new List<SimpleButton>();
         private readonly List<ButtonEdit> listaButtonEdit = new List<ButtonEdit>();
@@ -316,7 +315,7 @@ namespace EvnoLia.AdaptiveERP.Adaptive
         /// </summary>
         protected override void PreparaAlteracao(ref bool continuar)
         {
-            if (!ValidaPreenchimentoCapaContrato())
+            if (!ValidaPreenchimentoCapaContrato(false))
             {
                 continuar = false;
                 return;

@@ -8,8 +8,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.PelvaLioUtil;
-using EvnoLia.AdaptiveERPUtil;
 using DevExpress.XtraGrid.Views.Base;
 using RemObjects.DataAbstract;
 using RemObjects.DataAbstract.Server;

@@ -11,7 +11,6 @@ using EvnoLia.PelvaLio.Componentes;
 using RemObjects.SDK.Types;
 using EvnoLia.AdaptiveERP.Adaptive.Server;
 using EvnoLia.AdaptiveERP.BraleDor;
-using EvnoLia.AdaptiveERP.Adaptive.Apoio;
 using RemObjects.DataAbstract;
 using RemObjects.DataAbstract.Server;
 

@@ -1,17 +1,13 @@
-using EvnoLia.AdaptiveERP.Adaptive.DSAdpContratoTableAdapters;
-using EvnoLia.AdaptiveERP.Adaptive.DSChave;
-using EvnoLia.AdaptiveERP.Adaptive.Server.Util.Builders;
 using EvnoLia.AdaptiveERP.BraleDor;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.PelvaLio.Data.Source.Adp.DSAdpTableAdapters;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.BraleDor.Util;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
+using RemObjects.DataAbstract;
 using RemObjects.DataAbstract.Server;
 using RemObjects.SDK.Types;
 using System;
@@ -19,10 +15,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.IO;
 using DevExpress.XtraEditors.Repository;
-using EvnoLia.BraleDor;
-using EvnoLia.PelvaLio.Componentes.Grupo;
-using EvnoLia.PelvaLio.Componentes.Colunas;
-using EvnoLia.PelvaLio.Componentes.Util;
 using System.Collections.Generic;
 using DevExpress.XtraGrid.Columns;
 
@@ -434,7 +426,7 @@ namespace EvnoLia.AdaptiveERP.Adaptive
                 // Both sides of the later comparison are normalised the same way: full path, no
                 // trailing separator. For example "C:\Docs\" and "C:\Docs" both become "C:\Docs",
                 // so a valid file is never rejected for a trailing slash.
-                string strDiretorioDestino = Path.TrimEndingDirectorySeparator(Path.GetFullPath(folderBrowserDialog.SelectedPath));
+                string strDiretorioDestino = Path.GetFullPath(folderBrowserDialog.SelectedPath).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
                 string strCaminhoArquivo = Path.GetFullPath(Path.Combine(strDiretorioDestino, strNomeArquivo));
 
                 // The document is written only when its resolved parent folder is exactly the
@@ -443,7 +435,7 @@ namespace EvnoLia.AdaptiveERP.Adaptive
                 // parent rather than to a file inside it.
                 if (string.IsNullOrWhiteSpace(strNomeArquivo)
                     || strNomeArquivo == "." || strNomeArquivo == ".."
-                    || !string.Equals(Path.TrimEndingDirectorySeparator(Path.GetDirectoryName(strCaminhoArquivo) ?? string.Empty), strDiretorioDestino, StringComparison.OrdinalIgnoreCase))
+                    || !string.Equals((Path.GetDirectoryName(strCaminhoArquivo) ?? string.Empty).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar), strDiretorioDestino, StringComparison.OrdinalIgnoreCase))
                 {
                     throw new InvalidOperationException("Nome de arquivo inválido [" + objPacoteCartao.Nome + "].");
                 }

@@ -39,6 +39,8 @@ namespace EvnoLia.PelvaLio
         Visualizacao = VisualizarDetalhes,
         Excluindo = VisualizarDetalhes,
         DELEGATE = VisualizarDetalhes,
+        Apenas_Leitura = VisualizarDetalhes,
+        Consultar = VisualizarDetalhes,
     }
 
     public delegate void delKeyDownHandler(Keys k);

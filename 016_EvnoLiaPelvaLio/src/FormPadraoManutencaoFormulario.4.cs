@@ -214,6 +214,26 @@ namespace EvnoLia.PelvaLio
         }
 
         /// <summary>
+        /// Ends the edit of the master record (the focused editor's value, then the current row), so that what the screen
+        /// reads or saves next holds it; false, with the reason shown when asked, when the row refuses it.
+        /// </summary>
+        protected bool ConfirmaEdicaoDadosMestre(bool exibeMensagem = false)
+        {
+            try
+            {
+                Validate();
+                BindingSourceMaster.EndEdit();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                if (exibeMensagem)
+                    ErrorMsg(ex.Message);
+                return false;
+            }
+        }
+
+        /// <summary>
         /// Overload that closes the form after a successful inclusion.
         /// </summary>
         protected bool doConfirma(bool exibeMensagem, bool desfazerAlteracoesQuandoDerErro)

@@ -32,6 +32,18 @@ namespace DevExpress.XtraGrid
     }
 }
 
+namespace DevExpress.Data
+{
+    public delegate void RowDeletingEventHandler(object sender, RowDeletingEventArgs e);
+
+    public class RowDeletingEventArgs : System.ComponentModel.CancelEventArgs
+    {
+        public RowDeletingEventArgs(int rowHandle, object row) { RowHandle = rowHandle; Row = row; }
+        public int RowHandle { get; }
+        public object Row { get; }
+    }
+}
+
 namespace DevExpress.XtraGrid.Columns
 {
     public partial class GridColumnSummaryItemCollection

@@ -103,7 +103,13 @@ namespace RemObjects.DataAbstract
         }
     }
 
-    public class RemoteDataAdapter
+    /// <summary>The data adapters' base: fills tables of a DataSet with the rows the server gives.</summary>
+    public abstract class DataAdapter
+    {
+        public abstract void Fill(DataSet dataSet, string[] tableNames, TableRequestInfo[] requestInfos);
+    }
+
+    public class RemoteDataAdapter : DataAdapter
     {
         public IRemoteService RemoteService { get; set; }
         public DataStreamer DataStreamer { get; set; } = new Bin2DataStreamer();
@@ -120,7 +126,7 @@ namespace RemObjects.DataAbstract
         }
 
         /// <summary>Fills the named tables of the DataSet with the rows that the server gives for each request.</summary>
-        public void Fill(DataSet dataSet, string[] tableNames, TableRequestInfo[] requestInfos)
+        public override void Fill(DataSet dataSet, string[] tableNames, TableRequestInfo[] requestInfos)
         {
             IMessage m = NewMessage(DataRequestCall);
             m.Write(DataRequestCall.OutgoingTableNamesParameter ?? "aTableNameArray", tableNames, typeof(string[]));

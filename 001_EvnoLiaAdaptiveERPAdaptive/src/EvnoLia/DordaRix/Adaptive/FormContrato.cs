@@ -148,7 +148,7 @@ namespace EvnoLia.AdaptiveERP.Adaptive
 
                     if (form.ShowDialog() == DialogResult.OK)
                     {
-                        Util.CondicaoPoliticaComercialValida CondicaoSelecionada = form.CondicaoSelecionada;
+                        BraleDor.CondicaoPoliticaComercialValida CondicaoSelecionada = form.CondicaoSelecionada;
                         buttonEditCodigoTipoReceita.Tag = CondicaoSelecionada.IdTipoReceita;
                         buttonEditCodigoTipoReceita.Text = CondicaoSelecionada.CodigoTipoReceita;
                         textEditTipoReceita.Text = CondicaoSelecionada.TipoReceita;
@@ -389,7 +389,7 @@ namespace EvnoLia.AdaptiveERP.Adaptive
         {
             // The whole cache is replaced by the deserialized dictionary, keyed by commercial
             // policy id.
-            cachePoliticaComercial = (Dictionary<long, Util.PoliticaComercial>)BinaryUtil.DeserializaObjeto(Server.CoAdaptiveService.Create(Sessao.Message, Sessao.Channel).ObtemDadosPoliticaComercial(0));
+            cachePoliticaComercial = (Dictionary<long, BraleDor.PoliticaComercial>)BinaryUtil.DeserializaObjeto(Server.CoAdaptiveService.Create(Sessao.Message, Sessao.Channel).ObtemDadosPoliticaComercial(0));
         }
 
         /// <summary>

@@ -283,10 +283,17 @@ namespace DevExpress.XtraGrid.Views.Base
 
         protected virtual void OnInitNewRow(int rowHandle) { }
 
+        /// <summary>Raised before a row is deleted; a handler may cancel it.</summary>
+        public event RowDeletingEventHandler RowDeleting;
+
         public virtual void DeleteRow(int rowHandle)
         {
             object row = GetRow(rowHandle);
             if (row == null || GridControl == null)
+                return;
+            var deleting = new RowDeletingEventArgs(rowHandle, row);
+            RowDeleting?.Invoke(this, deleting);
+            if (deleting.Cancel)
                 return;
             if (row is DataRowView drv)
                 drv.Delete();
