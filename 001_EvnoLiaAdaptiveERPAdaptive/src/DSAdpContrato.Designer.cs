@@ -147,15 +147,15 @@ namespace EvnoLia.AdaptiveERP.Adaptive
                 this.Columns.Add("multa_cobrada_cancelamento", typeof(decimal));
                 this.Columns.Add("observacao", typeof(string));
                 this.Columns.Add("observacao_cancelamento", typeof(string));
-                this.Columns.Add("quantidade_parcelas", typeof(long));
-                this.Columns.Add("situacao_contrato", typeof(long));
+                this.Columns.Add("quantidade_parcelas", typeof(long)).DefaultValue = 0L;
+                this.Columns.Add("situacao_contrato", typeof(long)).DefaultValue = 1L;
                 this.Columns.Add("tarifa_minima_pix", typeof(decimal));
                 this.Columns.Add("tarifa_pix", typeof(decimal));
                 this.Columns.Add("tarifa_pix_cashout", typeof(decimal));
                 this.Columns.Add("tarifa_pix_cobranca", typeof(decimal));
                 this.Columns.Add("taxa_pix", typeof(decimal));
                 this.Columns.Add("tipo_contrato", typeof(long));
-                this.Columns.Add("tipo_indice", typeof(long));
+                this.Columns.Add("tipo_indice", typeof(long)).DefaultValue = 0L;
                 this.Columns.Add("tipo_motivo_cancelamento", typeof(long));
                 this.Columns.Add("valor_contrato", typeof(decimal));
                 this.Columns.Add("id_receita_multa_cancelamento", typeof(long));

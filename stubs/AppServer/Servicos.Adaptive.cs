@@ -1,5 +1,5 @@
 // Stand-in for the application server (not in the repository): the calls of AdaptiveService that the screens of part
-// 001 (module Adaptive: fuel pumps and nozzles, commercial policies) make. The tanks and the policy conditions come
+// 001 (module Adaptive: fuel pumps and nozzles, commercial policies, contracts) make. The tanks, the policies and their conditions come
 // from the plain data file DadosAdaptive.json; the nozzles' rows are those the screens saved in PostgreSQL.
 using System;
 using System.Collections.Generic;
@@ -41,12 +41,22 @@ namespace AppServer
         public string RestricaoRegraComissaoCondicao { get; set; }
     }
 
+    public class PoliticaAdaptive
+    {
+        public long IdPoliticaComercial { get; set; }
+        public DateTime InicioValidade { get; set; }
+        public DateTime? FimValidade { get; set; }
+    }
+
     public class DadosAdaptive
     {
         private static DadosAdaptive atual;
 
         public List<TanqueAdaptive> Tanques { get; set; } = new List<TanqueAdaptive>();
         public List<CondicaoPoliticaAdaptive> CondicoesPoliticaComercial { get; set; } = new List<CondicaoPoliticaAdaptive>();
+        public List<PoliticaAdaptive> PoliticasComercial { get; set; } = new List<PoliticaAdaptive>();
+        /// <summary>The persons (of the client lists) that are this installation's companies.</summary>
+        public List<long> IdsPessoaEmpresa { get; set; } = new List<long>();
 
         /// <summary>DadosAdaptive.json beside the program.</summary>
         public static DadosAdaptive Atual => atual ?? (atual = JsonConvert.DeserializeObject<DadosAdaptive>(
@@ -103,6 +113,71 @@ namespace AppServer
                 .Select(c => new CondicaoPoliticaComercialValida(c.IdCondicaoPoliticaComercial, c.IdPoliticaComercial, c.PoliticaComercial, c.IdTipoReceita,
                     c.CodigoTipoReceita, c.TipoReceita, c.Valor, c.LimiteLitragem, c.Denominacao, c.TipoUsoReceita, c.TituloTipoUsoReceita,
                     c.IdRestricaoRegraComissaoCondicao, c.RestricaoRegraComissaoCondicao)).ToList());
+        }
+
+        /// <summary>The commercial policies (all for 0) by id, with their validity.</summary>
+        public Binary ObtemDadosPoliticaComercial(long IdPoliticaComercial)
+        {
+            var _ = UsuarioSessao;
+            return BinaryUtil.SerializaObjeto(Adaptive.PoliticasComercial.Where(p => IdPoliticaComercial == 0 || p.IdPoliticaComercial == IdPoliticaComercial)
+                .ToDictionary(p => p.IdPoliticaComercial, p => new PoliticaComercial(p.IdPoliticaComercial, p.InicioValidade, p.FimValidade)));
+        }
+
+        /// <summary>The audits of the contract's billing calculation: none, the stand-in audits no billing (that is the
+        /// real server's work).</summary>
+        public Binary ObtemDadosAuditoriaMemoriaCalculoFaturamentoContrato(long IdContrato)
+        {
+            var _ = UsuarioSessao;
+            return BinaryUtil.SerializaObjeto(new List<AuditoriaMemoriaCalculoContrato>());
+        }
+
+        /// <summary>The persons that are this installation's companies.</summary>
+        public Binary ObtemListaIdPessoaEmpresa()
+        {
+            var _ = UsuarioSessao;
+            return BinaryUtil.SerializaObjeto(new List<long>(Adaptive.IdsPessoaEmpresa));
+        }
+
+        /// <summary>Whether the main contract is a saved contract of that client.</summary>
+        public bool VerificaConsistenciaContratoPrincipal(long IdCliente, long IdContratoPrincipal)
+        {
+            var _ = UsuarioSessao;
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            using (var cmd = new NpgsqlCommand("SELECT count(*) FROM adp_contrato WHERE id_contrato = @p AND id_cliente = @c", c))
+            {
+                cmd.Parameters.AddWithValue("p", IdContratoPrincipal);
+                cmd.Parameters.AddWithValue("c", IdCliente);
+                try { return Convert.ToInt64(cmd.ExecuteScalar()) > 0; }
+                catch (PostgresException) { return false; }
+            }
+        }
+    }
+
+    public partial class DicionarioService
+    {
+        private static readonly Dictionary<string, long[]> tagsRegistro = new Dictionary<string, long[]>();
+
+        /// <summary>Keeps the tags of each record of the entity (by its key) while the server runs.</summary>
+        public long GravaTagRegistro(string IdEntidade, Binary BinListTagRegistro)
+        {
+            var _ = UsuarioSessao;
+            var registros = (List<TagRegistro>)BinaryUtil.DeserializaObjeto(BinListTagRegistro);
+            lock (tagsRegistro)
+                foreach (TagRegistro r in registros)
+                    tagsRegistro[IdEntidade + "|" + r.IdChaveRegistro] = r.IdTags;
+            return registros.Count;
+        }
+
+        /// <summary>The record's tags: their names, separated by commas.</summary>
+        public string ObtemTagsRegistro(long IdChaveRegistro, string IdEntidade)
+        {
+            var _ = UsuarioSessao;
+            long[] ids;
+            lock (tagsRegistro)
+                if (!tagsRegistro.TryGetValue(IdEntidade + "|" + IdChaveRegistro, out ids))
+                    return string.Empty;
+            lock (tags)
+                return string.Join(",", tags.Values.Where(t => ids.Contains(t.Id)).Select(t => t.Denominacao));
         }
     }
 }

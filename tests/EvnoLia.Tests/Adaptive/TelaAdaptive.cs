@@ -41,12 +41,23 @@ namespace EvnoLia.Tests.Adaptive
                             grade.FocusedRowHandle = i;
                     typeof(FormPadraoLOV).GetMethod("SelecionaRegistro", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lov, null);
                 }
-                foreach (Form dialogo in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
-                    if (respostaDialogo != null && respostaDialogo(dialogo))
+                foreach (Form dialogo in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !(f is FormPadraoLOV)).ToList())
+                {
+                    if (respostaDialogo == null)
+                        break;
+                    if (respostaDialogo(dialogo))
                     {
                         respostaDialogo = null;
                         RespondeMensagens.Start();
                     }
+                    else
+                    {
+                        // A message box before the awaited dialog: answered as the fixture answers them.
+                        FieldInfo texto = dialogo.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        mensagens.Add(texto != null ? (string)texto.GetValue(dialogo) : dialogo.Text);
+                        dialogo.DialogResult = DialogResult.Yes;
+                    }
+                }
             };
             respondeLov.Start();
         }

@@ -76,7 +76,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // ----- rows -----
 
-        public virtual int RowCount => Grid == null ? 0 : Grid.Rows.Count - (Grid.AllowUserToAddRows ? 1 : 0);
+        /// <summary>The data rows: not the grid's new-row line, nor a row that its list added and has not committed yet.</summary>
+        public virtual int RowCount => Grid == null ? 0 : System.Linq.Enumerable.Count(System.Linq.Enumerable.Cast<DataGridViewRow>(Grid.Rows), r => !r.IsNewRow && !(r.DataBoundItem is DataRowView v && v.IsNew));
         public int DataRowCount => RowCount;
 
         public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
@@ -137,9 +138,10 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (Grid == null)
                 return null;
-            if (rowHandle == GridControl.NewItemRowHandle && Grid.AllowUserToAddRows)
+            bool novaLinha = rowHandle == GridControl.NewItemRowHandle && Grid.AllowUserToAddRows;
+            if (novaLinha)
                 rowHandle = Grid.Rows.Count - 1;
-            if (rowHandle < 0 || rowHandle >= Grid.Rows.Count)
+            if (rowHandle < 0 || rowHandle >= (novaLinha ? Grid.Rows.Count : RowCount))
                 return null;
             return Grid.Rows[rowHandle].DataBoundItem;
         }
