@@ -54,6 +54,14 @@ namespace EvnoLia.PelvaLio
         Adicao = Adicionar,
         TOOLBAR_DADOS_MESTRE_DETALHE = Editar,
         DADOS_MESTRE = Editar,
+        Inserindo = Adicionar,
+        Alterando = Editar,
+        ALTERACAO = Editar,
+        Visualizacao = VisualizarDetalhes,
+        Excluindo = VisualizarDetalhes,
+        DELEGATE = VisualizarDetalhes,
+        Apenas_Leitura = VisualizarDetalhes,
+        Consultar = VisualizarDetalhes,
     }
 
     public delegate void delKeyDownHandler(Keys k);

@@ -41,6 +41,7 @@ namespace AppServer
             servidor.Dispatcher.Register("ContabilizacaoService", () => new ContabilizacaoService(contexto));
             servidor.Dispatcher.Register("TransportesService", () => new TransportesService(contexto));
             servidor.Dispatcher.Register("FiscalService", () => new FiscalService(contexto));
+            servidor.Dispatcher.Register("AdaptiveService", () => new AdaptiveService(contexto));
             servidor.Dispatcher.Fallback = nome => new ServicoBase(contexto);
             return servidor;
         }
