@@ -1,18 +1,10 @@
 using System;
 using System.Runtime.CompilerServices;
-using AdaptiveERPUtil;
 using PelvaLio;
-using DataAbstract;
-using FinanceiroUtil;
-using FiscalUtil;
 using NLog;
 using RemObjects.DataAbstract;
 using RemObjects.SDK;
 using RemObjects.SDK.Types;
-using SuprimentosUtil;
-using SuprimentosUtil.Atributo;
-using SuprimentosUtil.Atributo.Entidades;
-using Util;
 
 
 
