@@ -37,6 +37,8 @@ namespace EvnoLia.PelvaLio
         TipoAcaoFormularioInclusao = Adicionar,
         TipoAcaoFormularioEdicao = Editar,
         TipoAcaoFormularioVisualizacao = VisualizarDetalhes,
+        TAF_EDITAR = Editar,
+        TAF_VISUALIZAR = VisualizarDetalhes,
     }
 
     public delegate void delKeyDownHandler(Keys k);

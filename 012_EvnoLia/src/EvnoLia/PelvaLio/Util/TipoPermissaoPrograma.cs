@@ -23,6 +23,7 @@ namespace EvnoLia.PelvaLio.Util
         Completa = Liberado,
         Bloqueia = Bloqueado,
         BLOQUEADO = Bloqueado,
-        NEGADO = Negado
+        NEGADO = Negado,
+        NaoPermitir = Negado
     }
 }
