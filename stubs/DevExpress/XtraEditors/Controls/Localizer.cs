@@ -3,7 +3,7 @@ using DevExpress.Utils.Localization;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum StringId { MessageBoxCancel, MessageBoxNo, MessageBoxYes }
+    public enum StringId { MessageBoxCancel, MessageBoxNo, MessageBoxYes, XtraMessageBoxCancelButtonText, XtraMessageBoxNoButtonText, XtraMessageBoxOkButtonText, XtraMessageBoxYesButtonText }
 
     public partial class Localizer : XtraLocalizer<StringId>
     {
