@@ -39,6 +39,7 @@ namespace EvnoLia.PelvaLio
         TipoAcaoFormularioVisualizacao = VisualizarDetalhes,
         TAF_EDITAR = Editar,
         TAF_VISUALIZAR = VisualizarDetalhes,
+        Somente_leitura = VisualizarDetalhes,
     }
 
     public delegate void delKeyDownHandler(Keys k);
