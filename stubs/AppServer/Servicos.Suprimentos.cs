@@ -2,7 +2,7 @@
 // (SuprimentosService_Proxy). Stock balances and costs are worked out from the rows kept in PostgreSQL (table
 // movimento_estoque, as FormMovimentoEstoque saves them; type 2 of tipo_movimento_estoque is an exit); stock locations
 // from table local_estoque where it exists, else from the data file's list local_estoque. Its data calls are the
-// stand-in's GetData/UpdateData.
+// stand-in's GetData/UpdateData. Also DicionarioService's tags of a record (FormCategoriaItem's), kept while it runs.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -73,6 +73,47 @@ namespace AppServer
             return BinaryUtil.SerializaObjeto(local);
         }
 
+        /// <summary>False when the chosen parent is the category itself or lies below it (table categoria_item's id_categoria_item_pai).</summary>
+        public bool ValidaCadastroCategoriaItemPai(long IdCategoriaItem, long IdCategoriaItemPai)
+        {
+            var _ = UsuarioSessao;
+            Dictionary<long, object> pais = Contexto.Banco.Tabela("categoria_item").Rows.Cast<DataRow>()
+                .ToDictionary(r => Convert.ToInt64(r["id_categoria_item"]), r => r["id_categoria_item_pai"]);
+            var vistos = new HashSet<long>();
+            for (long? id = IdCategoriaItemPai; id != null && vistos.Add(id.Value); id = pais.TryGetValue(id.Value, out object pai) && !(pai is DBNull) ? Convert.ToInt64(pai) : (long?)null)
+                if (id == IdCategoriaItem)
+                    return false;
+            return true;
+        }
+
         private IEnumerable<DataRow> Movimentos() => Contexto.Banco.Tabela("movimento_estoque").Rows.Cast<DataRow>();
+    }
+
+    /// <summary>The tags of each record (by entity and key), kept while the stand-in runs, as the tags themselves are.</summary>
+    public partial class DicionarioService
+    {
+        private static readonly Dictionary<string, long[]> tagsRegistro = new Dictionary<string, long[]>();
+
+        public long GravaTagRegistro(string IdEntidade, Binary BinListTagRegistro)
+        {
+            var _ = UsuarioSessao;
+            var registros = (List<TagRegistro>)BinaryUtil.DeserializaObjeto(BinListTagRegistro);
+            lock (tagsRegistro)
+                foreach (TagRegistro r in registros)
+                    tagsRegistro[IdEntidade + "/" + r.IdChaveRegistro] = r.IdTags;
+            return registros.Count;
+        }
+
+        /// <summary>The record's tags by name, comma separated, as the token editors take them.</summary>
+        public string ObtemTagsRegistro(long IdChaveRegistro, string IdEntidade)
+        {
+            var _ = UsuarioSessao;
+            long[] ids;
+            lock (tagsRegistro)
+                if (!tagsRegistro.TryGetValue(IdEntidade + "/" + IdChaveRegistro, out ids))
+                    return string.Empty;
+            var todas = (Dictionary<string, Tag>)BinaryUtil.DeserializaObjeto(CarregarTags());
+            return string.Join(",", todas.Values.Where(t => ids.Contains(t.Id)).Select(t => t.Denominacao));
+        }
     }
 }

@@ -18,7 +18,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             base.Tables.Add(this.tablecategoria_item);
             this.tablecategoria_item_empresa = new categoria_item_empresaDataTable();
             base.Tables.Add(this.tablecategoria_item_empresa);
-            this.Relations.Add("FK_categoria_item_empresa_categoria_item", this.tablecategoria_item.Columns["id_categoria_item"], this.tablecategoria_item_empresa.Columns["id_categoria_item"]);
+            this.Relations.Add("FK_categoria_item_empresa_categoria_item", this.tablecategoria_item.Columns["id_categoria_item"], this.tablecategoria_item_empresa.Columns["id_categoria_item"], false);
         }
 
         public categoria_itemDataTable categoria_item
