@@ -40,6 +40,23 @@ namespace EvnoLia.PelvaLio
         TAF_EDITAR = Editar,
         TAF_VISUALIZAR = VisualizarDetalhes,
         Somente_leitura = VisualizarDetalhes,
+        Consulta = VisualizarDetalhes,
+        Inclusao = Adicionar,
+        Inclusão = Adicionar,
+        Alterar = Editar,
+        Manuntenção = Editar,
+        Pesquisar = VisualizarDetalhes,
+        ConsultarRegistro = VisualizarDetalhes,
+        Complementacao = VisualizarDetalhes,
+        fmAlterar = Editar,
+        AlterarRegistro = Editar,
+        Manutencao = Editar,
+        ACAO_INCLUIR = Adicionar,
+        ACAO_ALTERAR = Editar,
+        ACAO_CONSULTAR = VisualizarDetalhes,
+        Adicao = Adicionar,
+        TOOLBAR_DADOS_MESTRE_DETALHE = Editar,
+        DADOS_MESTRE = Editar,
     }
 
     public delegate void delKeyDownHandler(Keys k);

@@ -717,7 +717,8 @@ namespace EvnoLia.PelvaLio
                     string[] campos = view.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Where(c => c.FieldName.Length > 0 && c.UnboundType == DevExpress.Data.UnboundColumnType.Bound).Select(c => c.FieldName).ToArray();
                     DataRelation relacao = mestre.Row.Table.ChildRelations.Cast<DataRelation>().FirstOrDefault(r => r.RelationName == detalhe.DataMember)
                         ?? mestre.Row.Table.ChildRelations.Cast<DataRelation>().FirstOrDefault(r => campos.Length > 0 && campos.All(c => r.ChildTable.Columns.Contains(c)));
-                    if (relacao == null)
+                    // A relation already resolved is left alone: clearing it shows the master's rows to the grid's handlers.
+                    if (relacao == null || (detalhe.DataMember == relacao.RelationName && !(detalhe.List is BindingSource)))
                         continue;
                     detalhe.DataMember = string.Empty;
                     detalhe.DataMember = relacao.RelationName;

@@ -23,22 +23,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
 }
 
-namespace DevExpress.XtraGrid.Columns
-{
-    public partial class GridColumn
-    {
-        public OptionsColumnEditForm OptionsEditForm { get; } = new OptionsColumnEditForm();
-    }
-
-    /// <summary>Where the column stands in the grid's edit form (the stand-in edits in the cells).</summary>
-    public partial class OptionsColumnEditForm
-    {
-        public int VisibleIndex { get; set; }
-        public bool StartNewRow { get; set; }
-        public int ColumnSpan { get; set; } = 1;
-    }
-}
-
 namespace DevExpress.XtraLayout
 {
     public partial class LayoutControlItem
@@ -49,16 +33,6 @@ namespace DevExpress.XtraLayout
             get => Control == null || Control.Enabled;
             set { if (Control != null) Control.Enabled = value; }
         }
-    }
-
-    public partial class LayoutControlGroup
-    {
-        public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
-    }
-
-    public partial class OptionsItemText
-    {
-        public int TextToControlDistance { get; set; } = 5;
     }
 }
 
