@@ -12,6 +12,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+using Suprimentos.DialogForm;
 
 namespace EvnoLia.AdaptiveERP.Suprimentos
 {
