@@ -64,5 +64,13 @@ namespace DevExpress.Utils.Extensions
             foreach (T item in itens)
                 acao(item);
         }
+
+        /// <summary>Removes every element that meets <paramref name="condicao"/>.</summary>
+        public static void Remove<T>(this IList<T> itens, Func<T, bool> condicao)
+        {
+            for (int i = itens.Count - 1; i >= 0; i--)
+                if (condicao(itens[i]))
+                    itens.RemoveAt(i);
+        }
     }
 }
