@@ -88,32 +88,4 @@ namespace AppServer
 
         private IEnumerable<DataRow> Movimentos() => Contexto.Banco.Tabela("movimento_estoque").Rows.Cast<DataRow>();
     }
-
-    /// <summary>The tags of each record (by entity and key), kept while the stand-in runs, as the tags themselves are.</summary>
-    public partial class DicionarioService
-    {
-        private static readonly Dictionary<string, long[]> tagsRegistro = new Dictionary<string, long[]>();
-
-        public long GravaTagRegistro(string IdEntidade, Binary BinListTagRegistro)
-        {
-            var _ = UsuarioSessao;
-            var registros = (List<TagRegistro>)BinaryUtil.DeserializaObjeto(BinListTagRegistro);
-            lock (tagsRegistro)
-                foreach (TagRegistro r in registros)
-                    tagsRegistro[IdEntidade + "/" + r.IdChaveRegistro] = r.IdTags;
-            return registros.Count;
-        }
-
-        /// <summary>The record's tags by name, comma separated, as the token editors take them.</summary>
-        public string ObtemTagsRegistro(long IdChaveRegistro, string IdEntidade)
-        {
-            var _ = UsuarioSessao;
-            long[] ids;
-            lock (tagsRegistro)
-                if (!tagsRegistro.TryGetValue(IdEntidade + "/" + IdChaveRegistro, out ids))
-                    return string.Empty;
-            var todas = (Dictionary<string, Tag>)BinaryUtil.DeserializaObjeto(CarregarTags());
-            return string.Join(",", todas.Values.Where(t => ids.Contains(t.Id)).Select(t => t.Denominacao));
-        }
-    }
 }
