@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.PelvaLio;
-using EvnoLia.AdaptiveERP.FinanceiroUtil;
+using EvnoLia.AdaptiveERP.Financeiro.Util;
 
 namespace EvnoLia.AdaptiveERP.Financeiro
 {

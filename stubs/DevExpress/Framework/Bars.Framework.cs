@@ -269,6 +269,7 @@ namespace DevExpress.XtraGrid
         public Padding Margin { get; set; }
         public XtraEditors.NavigatorButtonsTextLocation TextLocation { get; set; }
         public string TextStringFormat { get; set; }
+        public string Name { get; set; }
         internal void RaiseButtonClick(XtraEditors.NavigatorButtonClickEventArgs e) => ButtonClick?.Invoke(this, e);
     }
 
