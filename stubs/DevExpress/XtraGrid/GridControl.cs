@@ -182,6 +182,13 @@ namespace DevExpress.XtraGrid
 
         private BindingSource observada;
 
+        /// <summary>A BindingSource handed in takes the focused row as its current one, as its currency does under the real grid.</summary>
+        internal void PosicionaOrigem()
+        {
+            if (dataSource is BindingSource origem && BindingSource.DataSource == origem && origem.Count == BindingSource.Count && origem.Position != BindingSource.Position)
+                origem.Position = BindingSource.Position;
+        }
+
         private void Rebind()
         {
             if (updating > 0)
@@ -198,7 +205,9 @@ namespace DevExpress.XtraGrid
                     Rebind();
                 };
             }
-            BindingSource.DataSource = dataSource;
+            // Mono's ListBindingHelper finds no table in a BindingSource over a whole DataSet: bind to the DataSet itself.
+            bool sobreDataSet = dataSource is BindingSource bs && string.IsNullOrEmpty(bs.DataMember) && bs.DataSource is System.Data.DataSet && !string.IsNullOrEmpty(dataMember);
+            BindingSource.DataSource = sobreDataSet ? ((BindingSource)dataSource).DataSource : dataSource;
             BindingSource.DataMember = dataSource == null ? string.Empty : dataMember;
             if (mainView is ColumnView cv)
                 cv.BuildColumns();

@@ -354,6 +354,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (row == null)
                 return true;
             var e = new ValidateRowEventArgs(handle, row);
+            GridControl?.PosicionaOrigem();
             ValidateRow?.Invoke(this, e);
             if (!e.Valid)
             {
