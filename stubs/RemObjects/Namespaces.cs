@@ -10,3 +10,7 @@ namespace RemObjects.DataAbstract.StoredProcedures { internal static class Names
 namespace RemObjects.DataAbstract.Linq { internal static class NamespaceMarker { } }
 namespace RemObjects.DataAbstract.Remoting { internal static class NamespaceMarker { } }
 namespace RemObjects.DataAbstract.Rtti { internal static class NamespaceMarker { } }
+namespace RemObjects.DataAbstract.Dac { internal static class NamespaceMarker { } }
+namespace RemObjects.DataAbstract.Rtl { internal static class NamespaceMarker { } }
+namespace RemObjects.DataAbstract.Source { internal static class NamespaceMarker { } }
+namespace RemObjects.SDK.Types.Builtin { internal static class NamespaceMarker { } }

@@ -20,7 +20,7 @@ namespace RemObjects.SDK.Types
 
 namespace RemObjects.SDK
 {
-    public enum StreamingFormat { Default, Native, Standard, AnsiString, UTF8String, Utf8String, WideString }
+    public enum StreamingFormat { Default, Native, Standard, AnsiString, UTF8String, Utf8String, WideString, Unspecified }
 
     public enum ParameterDirection { In, Out, InOut, Result }
 
