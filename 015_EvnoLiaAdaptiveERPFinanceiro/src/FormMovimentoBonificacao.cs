@@ -1,6 +1,5 @@
 using EvnoLia.AdaptiveERP.Financeiro.Server;
 using EvnoLia.AdaptiveERP.Financeiro.Util;
-using EvnoLia.AdaptiveERPUtil.Visao;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
 using DevExpress.XtraEditors;

@@ -37,6 +37,7 @@ namespace EvnoLia.PelvaLio
         TipoAcaoFormularioInclusao = Adicionar,
         TipoAcaoFormularioEdicao = Editar,
         TipoAcaoFormularioVisualizacao = VisualizarDetalhes,
+        Alterar = Editar,
     }
 
     public delegate void delKeyDownHandler(Keys k);
