@@ -17,7 +17,7 @@ namespace EvnoLia.Tests.Financeiro
     /// The grid screens of part 015 as the main window opens them: created by their program's form name, a row added
     /// with the bar's Novo, saved with Salvar and read back by a new screen, against the application-server stand-in
     /// in-process; then the screens' own rules (the validity dates of a centro de resultado, the direction that a
-    /// bonus movement type takes from its kind).
+    /// bonus movement type takes from its kind); and the record form of bonus movements, opened as the navigator opens it.
     /// </summary>
     [Collection("Patrimonio")]
     public class FormCadastroGradesFinanceiroTests : TelaComServidor
@@ -27,7 +27,7 @@ namespace EvnoLia.Tests.Financeiro
 
         public FormCadastroGradesFinanceiroTests() : base(typeof(FormCadastroCentroResultado))
         {
-            foreach (Type tela in new[] { typeof(FormCadastroEspecieFinanceira), typeof(FormCadastroTipoFaturamento), typeof(FormCadastroTipoMovimentoBonificacao), typeof(FormCadastroTipoMovimentoFinanceiro) })
+            foreach (Type tela in new[] { typeof(FormMovimentoBonificacao), typeof(FormCadastroEspecieFinanceira), typeof(FormCadastroTipoFaturamento), typeof(FormCadastroTipoMovimentoBonificacao), typeof(FormCadastroTipoMovimentoFinanceiro) })
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
@@ -126,6 +126,103 @@ namespace EvnoLia.Tests.Financeiro
 
             Assert.Equal(1L, Le(TipoMovimentoBonificacao, "tipo_movimento_bonificacao", apuracao)["entrada_saida"]);
             Assert.Equal(2L, Le(TipoMovimentoBonificacao, "tipo_movimento_bonificacao", outro)["entrada_saida"]);
+        }
+    
+        /// <summary>Saves a bonus movement type through its grid screen and gives back its id.</summary>
+        private long NovoTipoBonificacao(long tipo, string automatico)
+        {
+            string nome = "Tipo " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            FormPadraoManutencaoGrid tela = Abre(TipoMovimentoBonificacao);
+            Clica(tela, "btnNovo");
+            Digita(tela, ("denominacao", nome), ("tipo", tipo), ("automatico", automatico));
+            Clica(tela, "btnSalvar");
+            tela.Close();
+            return (long)Le(TipoMovimentoBonificacao, "tipo_movimento_bonificacao", nome)["id_tipo_movimento_bonificacao"];
+        }
+
+        private FormMovimentoBonificacao AbreMovimento(TipoAcaoFormulario tipoAcao, long id = 0)
+        {
+            Sessao.DicionarioService.ObterDadosProgramaGenerico("5A190A66E6B2C30F8504664D0E524EBF", "movimento_bonificacao", false, true, true, true, out Binary binPrograma);
+            Programa programa = BinaryUtil.DeserializaObjeto<Programa>(binPrograma);
+            var form = (FormMovimentoBonificacao)FormBase.CriaInstanciaFormulario(null, programa);
+            form.Programa = programa;
+            form.TipoAcao = tipoAcao;
+            if (id > 0)
+            {
+                form.ChavePrimaria = new[] { "id_movimento_bonificacao" };
+                form.IdChavePrimaria = new[] { id };
+            }
+            Assert.True(form.InicializaDados(true));
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static DevExpress.XtraEditors.BaseEdit Editor(Form form, string nome) => (DevExpress.XtraEditors.BaseEdit)form.Controls.Find(nome, true).Single();
+
+        private static void Confirma(Form form)
+        {
+            ((BarItem)typeof(FormPadraoManutencaoFormulario).GetField("btnConfirma", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PerformClick();
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void MovimentoBonificacaoManualExigeHistoricoECalculaOValor()
+        {
+            long tipo = NovoTipoBonificacao(2L, "N");
+            FormMovimentoBonificacao inclusao = AbreMovimento(TipoAcaoFormulario.Adicionar);
+            Editor(inclusao, "bECodigoPessoaBonificada").EditValue = 2L;
+            Editor(inclusao, "pelvaLioLookUpEdit2").EditValue = tipo;
+            Editor(inclusao, "pelvaLioDateEdit1").EditValue = new DateTime(2026, 5, 4);
+            Editor(inclusao, "cEBaseCalculo").EditValue = 1500m;
+            Editor(inclusao, "cEPercentual").EditValue = 12.5m;
+            Assert.Equal(187.5m, Convert.ToDecimal(Editor(inclusao, "cEValor").EditValue));
+            inclusao.ValidateChildren();
+            Confirma(inclusao);
+            Assert.Contains("O campo [historico] é obrigatório em movimentos manuais", mensagens);
+            Assert.False(inclusao.IsDisposed);
+
+            Editor(inclusao, "tEHistorico").EditValue = "Bonificação de maio";
+            inclusao.ValidateChildren();
+            DataSet dados = (DataSet)inclusao.BindingSourceMaster.DataSource;
+            Confirma(inclusao);
+            Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+            long id = (long)dados.Tables["movimento_bonificacao"].Rows[0]["id_movimento_bonificacao"];
+            Assert.True(id > 0);
+
+            FormMovimentoBonificacao edicao = AbreMovimento(TipoAcaoFormulario.Editar, id);
+            DataRow lido = ((DataRowView)edicao.BindingSourceMaster.Current).Row;
+            Assert.Equal(187.5m, lido["valor"]);
+            Assert.Equal("Bonificação de maio", lido["historico"]);
+            Assert.Equal("N", lido["automatico"]);
+            Assert.False(Editor(edicao, "tEHistorico").ReadOnly);
+            edicao.Dispose();
+        }
+
+        [Fact]
+        public void MovimentoDeTipoAutomaticoTemHistoricoFixoENaoEhExcluido()
+        {
+            long tipo = NovoTipoBonificacao(1L, "S");
+            FormMovimentoBonificacao inclusao = AbreMovimento(TipoAcaoFormulario.Adicionar);
+            Editor(inclusao, "bECodigoPessoaBonificada").EditValue = 1L;
+            Editor(inclusao, "pelvaLioLookUpEdit2").EditValue = tipo;
+            Editor(inclusao, "cEValor").EditValue = 50m;
+            Editor(inclusao, "tEHistorico").EditValue = "Apuração";
+            inclusao.ValidateChildren();
+            DataSet dados = (DataSet)inclusao.BindingSourceMaster.DataSource;
+            Confirma(inclusao);
+            long id = (long)dados.Tables["movimento_bonificacao"].Rows[0]["id_movimento_bonificacao"];
+
+            // The movement's type (read from the server) is automatic: the history and origin stay fixed.
+            FormMovimentoBonificacao edicao = AbreMovimento(TipoAcaoFormulario.Editar, id);
+            Assert.True(Editor(edicao, "tEHistorico").ReadOnly);
+            DataRow linha = ((DataRowView)edicao.BindingSourceMaster.Current).Row;
+            bool continuar = true;
+            linha["automatico"] = "S";
+            edicao.PreparaExclusao(edicao, linha, ref continuar);
+            Assert.False(continuar);
+            Assert.Contains("Não é permitido excluir um movimento automático.", mensagens);
+            edicao.Dispose();
         }
     }
 }
