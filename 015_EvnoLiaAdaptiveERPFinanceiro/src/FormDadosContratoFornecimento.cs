@@ -49,7 +49,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             editObservacao.EditValue = contratoFornecimento.Observacao;
             editPercentualVariacaoPermitido.EditValue = contratoFornecimento.PercentualVariacao;
             editPermiteMultiplasCobrancas.Checked = contratoFornecimento.PermiteMultiplasCobrancas;
-            editTipoValor.EditValue = contratoFornecimento.TipoValor == ContratoFornecimentoVO.TipoValorContratoEnum.TF00017_FIXO ? "Fixo" : contratoFornecimento.TipoValor == ContratoFornecimentoVO.TipoValorContratoEnum.TF00019_REAJUSTE_PERIODICO ? "Reajustável Periodicamente" : "Variável";
+            editTipoValor.EditValue = contratoFornecimento.TipoValor == ContratoFornecimentoVO.TipoValorContratoEnum.Fixo ? "Fixo" : contratoFornecimento.TipoValor == ContratoFornecimentoVO.TipoValorContratoEnum.ReajustavelPeriodicamente ? "Reajustável Periodicamente" : "Variável";
             editValorContrato.EditValue = contratoFornecimento.ValorContrato;
         }
     }
