@@ -1,6 +1,6 @@
 using EvnoLia.AdaptiveERP.Financeiro.Util;
 using EvnoLia.PelvaLio;
-using EvnoLia.PelvaLio.Sessao;
+using static EvnoLia.PelvaLio.Sessao;
 using EvnoLia.PelvaLio.Util;
 using DevExpress.Data;
 using DevExpress.XtraEditors;

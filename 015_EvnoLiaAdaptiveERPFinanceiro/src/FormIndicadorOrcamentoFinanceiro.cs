@@ -13,7 +13,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Customization;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.PelvaLio.Sessao;
+using static EvnoLia.PelvaLio.Sessao;
 using EvnoLia.PelvaLio;
 
 namespace EvnoLia.AdaptiveERP.Financeiro{
