@@ -38,6 +38,7 @@ namespace EvnoLia.PelvaLio
         TipoAcaoFormularioEdicao = Editar,
         TipoAcaoFormularioVisualizacao = VisualizarDetalhes,
         Alterar = Editar,
+        Consulta = VisualizarDetalhes,
     }
 
     public delegate void delKeyDownHandler(Keys k);
