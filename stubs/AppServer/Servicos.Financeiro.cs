@@ -30,5 +30,67 @@ namespace AppServer
                 }
             }
         }
+
+        public long ObtemProximoCodigoTipoDespesa(long idEmpresa) => ProximoCodigo(true);
+
+        public long ObtemProximoCodigoTipoReceita(long idEmpresa) => ProximoCodigo(false);
+
+        /// <summary>The next code of an expense (despesa_receita 1) or revenue type: the highest numeric code saved, plus one.</summary>
+        private long ProximoCodigo(bool despesa)
+        {
+            var _ = UsuarioSessao;
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            {
+                if (!ExisteTabela(c, "tipo_despesa_receita"))
+                    return 1;
+                using (var cmd = new NpgsqlCommand("SELECT COALESCE(MAX(CAST(codigo AS bigint)), 0) + 1 FROM tipo_despesa_receita WHERE codigo ~ '^[0-9]+$' AND (despesa_receita = 1) = @despesa", c))
+                {
+                    cmd.Parameters.AddWithValue("despesa", despesa);
+                    return Convert.ToInt64(cmd.ExecuteScalar());
+                }
+            }
+        }
+
+        /// <summary>True when no other type of the same kind (expense or revenue) holds the code.</summary>
+        public bool ValidaCodigoTipoDespesaReceita(long DespesaReceita, string Codigo, long IdTipoDespesaReceita)
+        {
+            var _ = UsuarioSessao;
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            {
+                if (!ExisteTabela(c, "tipo_despesa_receita"))
+                    return true;
+                using (var cmd = new NpgsqlCommand("SELECT count(*) FROM tipo_despesa_receita WHERE despesa_receita = @tipo AND codigo = @codigo AND id_tipo_despesa_receita <> @id", c))
+                {
+                    cmd.Parameters.AddWithValue("tipo", DespesaReceita);
+                    cmd.Parameters.AddWithValue("codigo", Codigo ?? string.Empty);
+                    cmd.Parameters.AddWithValue("id", IdTipoDespesaReceita);
+                    return Convert.ToInt64(cmd.ExecuteScalar()) == 0;
+                }
+            }
+        }
+
+        /// <summary>The company of a result centre (table centro_resultado).</summary>
+        public long ObtemEmpresaCentroResultadoTipoDespesaReceita(long IdCentroResultado)
+        {
+            var _ = UsuarioSessao;
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            using (var cmd = new NpgsqlCommand("SELECT id_empresa FROM centro_resultado WHERE id_centro_resultado = @id", c))
+            {
+                cmd.Parameters.AddWithValue("id", IdCentroResultado);
+                object empresa = cmd.ExecuteScalar();
+                if (empresa == null || empresa is DBNull)
+                    throw new Exception("Centro de resultado [" + IdCentroResultado + "] não encontrado.");
+                return Convert.ToInt64(empresa);
+            }
+        }
+
+        private static bool ExisteTabela(NpgsqlConnection c, string tabela)
+        {
+            using (var cmd = new NpgsqlCommand("SELECT to_regclass(@tabela) IS NOT NULL", c))
+            {
+                cmd.Parameters.AddWithValue("tabela", tabela);
+                return (bool)cmd.ExecuteScalar();
+            }
+        }
     }
 }

@@ -140,16 +140,20 @@ namespace EvnoLia.Tests.Financeiro
             return (long)Le(TipoMovimentoBonificacao, "tipo_movimento_bonificacao", nome)["id_tipo_movimento_bonificacao"];
         }
 
-        private FormMovimentoBonificacao AbreMovimento(TipoAcaoFormulario tipoAcao, long id = 0)
+        private FormMovimentoBonificacao AbreMovimento(TipoAcaoFormulario tipoAcao, long id = 0) =>
+            AbreRegistro<FormMovimentoBonificacao>("5A190A66E6B2C30F8504664D0E524EBF", "movimento_bonificacao", tipoAcao, id);
+
+        /// <summary>The record form as the navigator opens it (AdicionaRegistro, EditaRegistro), on screen.</summary>
+        private T AbreRegistro<T>(string idPrograma, string entidade, TipoAcaoFormulario tipoAcao, long id) where T : FormPadraoManutencaoFormulario
         {
-            Sessao.DicionarioService.ObterDadosProgramaGenerico("5A190A66E6B2C30F8504664D0E524EBF", "movimento_bonificacao", false, true, true, true, out Binary binPrograma);
+            Sessao.DicionarioService.ObterDadosProgramaGenerico(idPrograma, entidade, false, true, true, true, out Binary binPrograma);
             Programa programa = BinaryUtil.DeserializaObjeto<Programa>(binPrograma);
-            var form = (FormMovimentoBonificacao)FormBase.CriaInstanciaFormulario(null, programa);
+            var form = (T)FormBase.CriaInstanciaFormulario(null, programa);
             form.Programa = programa;
             form.TipoAcao = tipoAcao;
             if (id > 0)
             {
-                form.ChavePrimaria = new[] { "id_movimento_bonificacao" };
+                form.ChavePrimaria = new[] { "id_" + entidade };
                 form.IdChavePrimaria = new[] { id };
             }
             Assert.True(form.InicializaDados(true));
@@ -158,7 +162,9 @@ namespace EvnoLia.Tests.Financeiro
             return form;
         }
 
-        private static DevExpress.XtraEditors.BaseEdit Editor(Form form, string nome) => (DevExpress.XtraEditors.BaseEdit)form.Controls.Find(nome, true).Single();
+        /// <summary>The form's editor of that field name.</summary>
+        private static DevExpress.XtraEditors.BaseEdit Editor(Form form, string nome) =>
+            (DevExpress.XtraEditors.BaseEdit)form.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 
         private static void Confirma(Form form)
         {
