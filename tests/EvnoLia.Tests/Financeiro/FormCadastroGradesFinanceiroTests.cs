@@ -27,7 +27,7 @@ namespace EvnoLia.Tests.Financeiro
 
         public FormCadastroGradesFinanceiroTests() : base(typeof(FormCadastroCentroResultado))
         {
-            foreach (Type tela in new[] { typeof(FormMovimentoBonificacao), typeof(FormCadastroEspecieFinanceira), typeof(FormCadastroTipoFaturamento), typeof(FormCadastroTipoMovimentoBonificacao), typeof(FormCadastroTipoMovimentoFinanceiro) })
+            foreach (Type tela in new[] { typeof(FormMovimentoBonificacao), typeof(FormCadastroTipoDespesaReceita), typeof(FormCadastroEspecieFinanceira), typeof(FormCadastroTipoFaturamento), typeof(FormCadastroTipoMovimentoBonificacao), typeof(FormCadastroTipoMovimentoFinanceiro) })
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
@@ -229,6 +229,81 @@ namespace EvnoLia.Tests.Financeiro
             Assert.False(continuar);
             Assert.Contains("Não é permitido excluir um movimento automático.", mensagens);
             edicao.Dispose();
+        }
+    
+        private const string TipoDespesaReceita = "D97677220042A4FCDC08C2B7AF011E1F";
+
+        private FormCadastroTipoDespesaReceita AbreTipoDespesa(TipoAcaoFormulario tipoAcao, long id = 0) =>
+            AbreRegistro<FormCadastroTipoDespesaReceita>(TipoDespesaReceita, "tipo_despesa_receita", tipoAcao, id);
+
+        [Fact]
+        public void TipoDespesaRecebeCodigoDoServidorEExigeTituloOuMovimento()
+        {
+            string nome = "Despesa " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            FormCadastroTipoDespesaReceita inclusao = AbreTipoDespesa(TipoAcaoFormulario.Adicionar);
+            Editor(inclusao, "textEdit2").EditValue = nome;
+            Editor(inclusao, "checkEdit2").EditValue = "N";
+            inclusao.ValidateChildren();
+            Confirma(inclusao);
+            Assert.Contains("É necessário que o tipo de Despesa/Receita permita Movimento Financeiro ou Título Financeiro.", mensagens);
+            Assert.False(inclusao.IsDisposed);
+
+            Editor(inclusao, "checkEdit2").EditValue = "S";
+            inclusao.ValidateChildren();
+            DataSet dados = (DataSet)inclusao.BindingSourceMaster.DataSource;
+            Confirma(inclusao);
+            Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+            DataRow gravado = dados.Tables["tipo_despesa_receita"].Rows[0];
+            long id = (long)gravado["id_tipo_despesa_receita"];
+            Assert.True(id > 0);
+
+            FormCadastroTipoDespesaReceita edicao = AbreTipoDespesa(TipoAcaoFormulario.Editar, id);
+            DataRow lido = ((DataRowView)edicao.BindingSourceMaster.Current).Row;
+            Assert.Equal(nome, lido["denominacao"]);
+            Assert.Equal("S", lido["permite_titulo_financeiro"]);
+            Assert.True(long.Parse((string)lido["codigo"]) > 0);
+            edicao.Dispose();
+
+            // Another expense type with the same code is refused by the server's check.
+            FormCadastroTipoDespesaReceita repetido = AbreTipoDespesa(TipoAcaoFormulario.Adicionar);
+            Editor(repetido, "textEdit2").EditValue = nome + " 2";
+            Editor(repetido, "textEditCodigo").EditValue = gravado["codigo"];
+            repetido.ValidateChildren();
+            Confirma(repetido);
+            Assert.Contains("O código informado já está cadastrado.", mensagens);
+            Assert.False(repetido.IsDisposed);
+            repetido.Dispose();
+        }
+
+        [Fact]
+        public void RateioDoTipoDespesaSomaCemPorEmpresa()
+        {
+            // A result centre of the session's company, saved through its grid screen.
+            string centro = "Centro " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            FormPadraoManutencaoGrid grade = Abre(CentroResultado);
+            Clica(grade, "btnNovo");
+            Digita(grade, ("denominacao", centro));
+            Clica(grade, "btnSalvar");
+            grade.Close();
+            long idCentro = (long)Le(CentroResultado, "centro_resultado", centro)["id_centro_resultado"];
+
+            FormCadastroTipoDespesaReceita inclusao = AbreTipoDespesa(TipoAcaoFormulario.Adicionar);
+            Editor(inclusao, "textEdit2").EditValue = "Rateada " + centro;
+            Editor(inclusao, "lookUpEdit2").EditValue = 1L;
+            inclusao.ValidateChildren();
+            Confirma(inclusao);
+            Assert.Contains("É necessário informar o rateio para este Tipo de Despesa/Receita.", mensagens);
+
+            DataSet dados = (DataSet)inclusao.BindingSourceMaster.DataSource;
+            long idTipo = (long)dados.Tables["tipo_despesa_receita"].Rows[0]["id_tipo_despesa_receita"];
+            DataRow rateio = dados.Tables["rateio_padrao_despesa_receita"].Rows.Add(idTipo, idCentro, 60.0);
+            Confirma(inclusao);
+            Assert.Contains("O somatório dos percentuais de rateio deve ser 100% para cada empresa.", mensagens);
+            Assert.DoesNotContain("Inclusão realizada com sucesso.", mensagens);
+
+            rateio["percentual_rateio"] = 100.0;
+            Confirma(inclusao);
+            Assert.Contains("Inclusão realizada com sucesso.", mensagens);
         }
     }
 }
