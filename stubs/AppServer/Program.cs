@@ -43,6 +43,7 @@ namespace AppServer
             servidor.Dispatcher.Register("TransportesService", () => new TransportesService(contexto));
             servidor.Dispatcher.Register("FiscalService", () => new FiscalService(contexto));
             servidor.Dispatcher.Register("AdaptiveService", () => new AdaptiveService(contexto));
+            servidor.Dispatcher.Register("FinanceiroService", () => new FinanceiroService(contexto));
             servidor.Dispatcher.Fallback = nome => new ServicoBase(contexto);
             return servidor;
         }

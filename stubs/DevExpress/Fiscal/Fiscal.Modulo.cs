@@ -77,7 +77,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 namespace DevExpress.XtraGrid.Columns
 {
     /// <summary>A column's place on its view's edit form (kept; rows are edited in their cells here).</summary>
-    public class OptionsColumnEditForm
+    public partial class OptionsColumnEditForm
     {
         public int VisibleIndex { get; set; }
     }

@@ -2,14 +2,6 @@
 using System;
 using System.Collections.Generic;
 
-namespace DevExpress.XtraGrid
-{
-    public partial class ControlNavigator
-    {
-        public string Name { get; set; }
-    }
-}
-
 namespace DevExpress.XtraGrid.Views.Grid
 {
     public partial class GridView

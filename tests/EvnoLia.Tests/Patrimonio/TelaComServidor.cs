@@ -74,6 +74,9 @@ namespace EvnoLia.Tests.Patrimonio
         {
             respondeMensagens.Dispose();
             Sessao.FormPrincipal = null;
+            // The screens a test left open go with it: Mono crashed at the test host's exit with many still open.
+            foreach (Form tela in Application.OpenForms.Cast<Form>().Where(f => f != principal).ToList())
+                tela.Dispose();
             principal.Dispose();
             Sessao.ServidorConectado = false;
             Sessao.Channel.Active = false;
