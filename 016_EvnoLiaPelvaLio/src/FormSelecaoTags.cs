@@ -20,6 +20,7 @@ namespace PelvaLio
         public string Tags
         {
             get { return (tokenEditTags.EditValue as string) ?? string.Empty; }
+            set { tokenEditTags.EditValue = value; }
         }
     }
 }

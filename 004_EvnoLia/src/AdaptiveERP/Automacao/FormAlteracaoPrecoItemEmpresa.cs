@@ -1,4 +1,3 @@
-using EvnoLia.AdaptiveERP.SuprimentosUtil;
 using EvnoLia.PelvaLio;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;

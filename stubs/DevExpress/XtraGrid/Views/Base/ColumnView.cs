@@ -210,6 +210,14 @@ namespace DevExpress.XtraGrid.Views.Base
             return GetRowValue(row, column.FieldName);
         }
 
+        /// <summary>A cell of the data source's row at that list index (any column of the source, shown or not).</summary>
+        public object GetListSourceRowCellValue(int listSourceRowIndex, string fieldName)
+        {
+            if (GridControl == null || listSourceRowIndex < 0 || listSourceRowIndex >= GridControl.BindingSource.Count)
+                return null;
+            return GetRowValue(GridControl.BindingSource[listSourceRowIndex], fieldName);
+        }
+
         public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(FocusedRowHandle, fieldName);
         public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(FocusedRowHandle, column);
 
