@@ -6,7 +6,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
 
 using EvnoLia.PelvaLio;
-using EvnoLia.PelvaLioUtil;
 
 namespace EvnoLia.AdaptiveERP.Automacao
 {

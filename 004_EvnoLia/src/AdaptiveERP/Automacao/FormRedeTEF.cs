@@ -1,5 +1,4 @@
 using EvnoLia.PelvaLio;
-using AutomacaoUtil;
 
 namespace EvnoLia.AdaptiveERP.Automacao
 {

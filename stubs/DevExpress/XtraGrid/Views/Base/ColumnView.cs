@@ -85,6 +85,9 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool IsDataRow(int rowHandle) => IsValidRowHandle(rowHandle);
         public bool IsNewItemRow(int rowHandle) => rowHandle == GridControl.NewItemRowHandle || (Grid != null && rowHandle >= 0 && rowHandle < Grid.Rows.Count && Grid.Rows[rowHandle].IsNewRow);
 
+        private static readonly System.Reflection.FieldInfo enderecoCelulaMono = typeof(DataGridView).GetField("currentCellAddress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+        private static readonly System.Reflection.FieldInfo celulaMono = typeof(DataGridView).GetField("currentCell", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
         public int FocusedRowHandle
         {
             get
@@ -104,6 +107,13 @@ namespace DevExpress.XtraGrid.Views.Base
                     if (value == GridControl.InvalidRowHandle)
                         Grid.CurrentCell = null;
                     return;
+                }
+                // Mono's grid can keep a current cell address with a row and no column (after a new row in a related
+                // list); moving off it would read that cell and fail, so the address is cleared first.
+                if (Grid.CurrentCellAddress.X < 0 && Grid.CurrentCellAddress.Y >= 0 && enderecoCelulaMono != null)
+                {
+                    enderecoCelulaMono.SetValue(Grid, new System.Drawing.Point(-1, -1));
+                    celulaMono?.SetValue(Grid, null);
                 }
                 DataGridViewColumn col = FirstFocusableColumn();
                 if (col != null)
