@@ -1001,6 +1001,8 @@ namespace EvnoLia.PelvaLio
         }
 
 
+        protected void ConfiguraLookupCombo(Componentes.PelvaLioLookUpEdit lookupEdit, string listaValor) => ConfiguraLookupCombo(lookupEdit, listaValor, false, string.Empty);
+
         protected void ConfiguraLookupCombo(Componentes.PelvaLioLookUpEdit lookupEdit, string listaValor, bool exibeBotaoLimpeza, string textoNulo)
         {
             logger.Trace(string.Empty);
