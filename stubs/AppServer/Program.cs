@@ -39,6 +39,7 @@ namespace AppServer
             servidor.Dispatcher.Register("TalredorService", () => new TalredorService(contexto));
             servidor.Dispatcher.Register("CorporativoService", () => new CorporativoService(contexto));
             servidor.Dispatcher.Register("ContabilizacaoService", () => new ContabilizacaoService(contexto));
+            servidor.Dispatcher.Register("AutomacaoService", () => new AutomacaoService(contexto));
             servidor.Dispatcher.Fallback = nome => new ServicoBase(contexto);
             return servidor;
         }

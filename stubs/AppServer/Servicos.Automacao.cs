@@ -1,6 +1,10 @@
 // Stand-in for the application server: the tags given to the records of an entity (part 004's receipt types and
-// the other screens that save tags), kept while the stand-in runs, as the tags themselves are.
+// the other screens that save tags), kept while the stand-in runs, as the tags themselves are; and the
+// AutomacaoService that part 004's screens call (what the real server does for them is the server's: the stand-in
+// answers from the rows kept in PostgreSQL, so that the screens' code runs on). Its data calls are GetData/UpdateData.
+using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using EvnoLia.PelvaLio.Util;
 using RemObjects.SDK.Types;
@@ -33,6 +37,25 @@ namespace AppServer
                     return string.Empty;
                 return string.Join(", ", tags.Values.Where(t => ids.Contains(t.Id)).Select(t => t.Denominacao));
             }
+        }
+    }
+
+    public class AutomacaoService : ServicoBase
+    {
+        public AutomacaoService(Contexto contexto) : base(contexto) { }
+
+        /// <summary>Whether a client holds the automation identifier (a row of identificador_cliente still valid), and whose.</summary>
+        public bool VerificaIdentificadorAtribuido(long id_identifcador_automacao, out string pessoaIdentificador)
+        {
+            var _ = UsuarioSessao;
+            pessoaIdentificador = string.Empty;
+            DataRow r = Contexto.Banco.Tabela("identificador_cliente").Rows.Cast<DataRow>()
+                .FirstOrDefault(x => Convert.ToInt64(x["id_identificador_automacao"]) == id_identifcador_automacao && x["fim_validade"] == DBNull.Value);
+            if (r == null)
+                return false;
+            long idCliente = Convert.ToInt64(r["id_cliente"]);
+            pessoaIdentificador = Contexto.Dados.ListasValor.TryGetValue("cliente", out Dictionary<long, string> clientes) && clientes.ContainsKey(idCliente) ? clientes[idCliente] : idCliente.ToString();
+            return true;
         }
     }
 }

@@ -65,7 +65,7 @@ namespace DevExpress.XtraLayout
             }
         }
 
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public LayoutAppearanceCollection Appearance { get; } = new LayoutAppearanceCollection();
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
         public OptionsView OptionsView { get; } = new OptionsView();
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
@@ -261,5 +261,12 @@ namespace DevExpress.XtraLayout
                     Collect(g, list);
             }
         }
+    }
+
+    /// <summary>The layout's appearances: its own, and those of disabled items and group captions (kept, not drawn).</summary>
+    public partial class LayoutAppearanceCollection : AppearanceObject
+    {
+        public AppearanceObject DisabledLayoutGroupCaption { get; } = new AppearanceObject();
+        public AppearanceObject DisabledLayoutItem { get; } = new AppearanceObject();
     }
 }

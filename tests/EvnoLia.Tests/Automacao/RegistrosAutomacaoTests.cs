@@ -24,10 +24,11 @@ namespace EvnoLia.Tests.Automacao
     {
         private const string RedeTef = "BE0525F808C0D6C1525C04FE442BE49E";
         private const string TanqueCombustivel = "BBD283A1315042DE8A9E9873A13DF7C7";
+        private const string IdentificacaoAutomacao = "A11D224AE62E77E038A159F3DFED85CD";
 
         public RegistrosAutomacaoTests() : base(typeof(FormRedeTEF))
         {
-            foreach (Type tela in new[] { typeof(FormCadastroTanqueCombustivel), typeof(FormNavegadorCadastroTanqueCombustivel) })
+            foreach (Type tela in new[] { typeof(FormCadastroTanqueCombustivel), typeof(FormNavegadorCadastroTanqueCombustivel), typeof(FormIdentificacaoAutomacao) })
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
@@ -85,6 +86,54 @@ namespace EvnoLia.Tests.Automacao
             long id = (long)dados.Tables[tabela].Rows[0][chave];
             Assert.True(id > 0);
             return id;
+        }
+
+        /// <summary>The "Ações" menu's item of that caption.</summary>
+        private static BarItem Acao(Form form, string denominacao)
+        {
+            var menu = (BarSubItem)typeof(FormPadraoManutencaoFormulario).GetField("barSubItemMenuAcoes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            return menu.ItemLinks.Cast<BarItemLink>().Select(l => l.Item).Single(i => i.Caption == denominacao);
+        }
+
+        /// <summary>
+        /// An automation identifier is included active, blocked through the "Ações" menu and saved; one that a client
+        /// holds is not deactivated, with the form's message naming the client.
+        /// </summary>
+        [Fact]
+        public void IdentificadorEhBloqueadoENaoEhDesativadoQuandoUmClienteOUsa()
+        {
+            Programa programa = Programa(IdentificacaoAutomacao, "identificador_automacao");
+            FormPadraoManutencaoFormulario inclusao = Abre(programa, "id_identificador_automacao", TipoAcaoFormulario.Adicionar);
+            Edita(inclusao, "textEdit1", "Tag frentista");
+            Edita(inclusao, "textEdit2", "A1B2C3");
+            long id = Inclui(inclusao, "identificador_automacao", "id_identificador_automacao");
+
+            FormPadraoManutencaoFormulario edicao = Abre(programa, "id_identificador_automacao", TipoAcaoFormulario.Editar, id);
+            Assert.Equal(1L, Registro(edicao)["situacao"]);
+            Assert.False(Acao(edicao, "Ativar").Enabled);
+            Acao(edicao, "Bloquear").PerformClick();
+            Assert.Contains("Deseja realmente bloquear esta identificação de automação?", mensagens);
+            Clica(edicao, "btnConfirma");
+            edicao.Dispose();
+
+            // A client holds the identifier: deactivating it is refused.
+            DataSet usos = new DataSet();
+            DataTable uso = usos.Tables.Add("identificador_cliente");
+            uso.Columns.Add("id_identificador_cliente", typeof(long));
+            uso.Columns.Add("id_cliente", typeof(long));
+            uso.Columns.Add("id_identificador_automacao", typeof(long));
+            uso.Columns.Add("fim_validade", typeof(DateTime));
+            uso.PrimaryKey = new[] { uso.Columns[0] };
+            uso.Rows.Add(-1L, 2L, id, DBNull.Value);
+            Sessao.obtemRemoteDataAdapter("CorporativoService").Update(usos);
+
+            FormPadraoManutencaoFormulario bloqueado = Abre(programa, "id_identificador_automacao", TipoAcaoFormulario.Editar, id);
+            Assert.Equal(2L, Registro(bloqueado)["situacao"]);
+            Assert.True(Acao(bloqueado, "Ativar").Enabled);
+            Acao(bloqueado, "Desativar").PerformClick();
+            Assert.Contains("A pessoa [Transportes Souza Ltda] está utilizando esse identificador de automação. Invalide o identificador no cadastro dessa pessoa antes.", mensagens);
+            Assert.Equal(2L, Registro(bloqueado)["situacao"]);
+            bloqueado.Dispose();
         }
 
         [Fact]
