@@ -57,5 +57,13 @@ namespace AppServer
             pessoaIdentificador = Contexto.Dados.ListasValor.TryGetValue("cliente", out Dictionary<long, string> clientes) && clientes.ContainsKey(idCliente) ? clientes[idCliente] : idCliente.ToString();
             return true;
         }
+
+        /// <summary>False when another customized translation holds the same concentrator and error code.</summary>
+        public bool ValidaCodigoExistenteCustomizado(long IdTraducaoCodigoErro, long TipoConcentradorTEF, string CodigoErro)
+        {
+            var _ = UsuarioSessao;
+            return !Contexto.Banco.Tabela("traducao_codigo_erro").Rows.Cast<DataRow>().Any(x => Convert.ToInt64(x["id_traducao_codigo_erro"]) != IdTraducaoCodigoErro
+                && Convert.ToInt64(x["id_tipo_concentrador_tef"]) == TipoConcentradorTEF && Equals(x["codigo_erro"], CodigoErro) && Equals(x["customizado"], "S"));
+        }
     }
 }

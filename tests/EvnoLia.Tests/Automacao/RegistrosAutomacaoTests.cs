@@ -25,10 +25,11 @@ namespace EvnoLia.Tests.Automacao
         private const string RedeTef = "BE0525F808C0D6C1525C04FE442BE49E";
         private const string TanqueCombustivel = "BBD283A1315042DE8A9E9873A13DF7C7";
         private const string IdentificacaoAutomacao = "A11D224AE62E77E038A159F3DFED85CD";
+        private const string TraducaoCodigoErro = "5A5021FD71E53E4DBDC613A5A412EB2C";
 
         public RegistrosAutomacaoTests() : base(typeof(FormRedeTEF))
         {
-            foreach (Type tela in new[] { typeof(FormCadastroTanqueCombustivel), typeof(FormNavegadorCadastroTanqueCombustivel), typeof(FormIdentificacaoAutomacao) })
+            foreach (Type tela in new[] { typeof(FormCadastroTanqueCombustivel), typeof(FormNavegadorCadastroTanqueCombustivel), typeof(FormIdentificacaoAutomacao), typeof(FormCadastroTraducaoCodigoErroTEF) })
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
@@ -134,6 +135,51 @@ namespace EvnoLia.Tests.Automacao
             Assert.Contains("A pessoa [Transportes Souza Ltda] está utilizando esse identificador de automação. Invalide o identificador no cadastro dessa pessoa antes.", mensagens);
             Assert.Equal(2L, Registro(bloqueado)["situacao"]);
             bloqueado.Dispose();
+        }
+
+        /// <summary>
+        /// A customized error translation is saved; a second one of the same concentrator and code is refused with the
+        /// form's message; an original one (not customized) keeps its texts locked and may not be deleted.
+        /// </summary>
+        [Fact]
+        public void TraducaoCustomizadaRepetidaEhRecusadaEAOriginalNaoEhExcluida()
+        {
+            Programa programa = Programa(TraducaoCodigoErro, "traducao_codigo_erro");
+            string codigo = "E" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            FormPadraoManutencaoFormulario inclusao = Abre(programa, "id_traducao_codigo_erro", TipoAcaoFormulario.Adicionar);
+            Edita(inclusao, "lookUpEditTipoConcentradorTEF", 1L);
+            Edita(inclusao, "textEditCodigoErro", codigo);
+            Edita(inclusao, "textEditMensagem", "Cartão recusado");
+            long id = Inclui(inclusao, "traducao_codigo_erro", "id_traducao_codigo_erro");
+
+            FormPadraoManutencaoFormulario repetida = Abre(programa, "id_traducao_codigo_erro", TipoAcaoFormulario.Adicionar);
+            Edita(repetida, "lookUpEditTipoConcentradorTEF", 1L);
+            Edita(repetida, "textEditCodigoErro", codigo);
+            Edita(repetida, "textEditMensagem", "Outra mensagem");
+            Clica(repetida, "btnConfirma");
+            Assert.Contains("Codigo de erro já cadastrado como customizado.", mensagens);
+            Assert.False(repetida.IsDisposed);
+            repetida.Dispose();
+
+            FormPadraoManutencaoFormulario edicao = Abre(programa, "id_traducao_codigo_erro", TipoAcaoFormulario.Editar, id);
+            Assert.Equal("S", Registro(edicao)["customizado"]);
+            Assert.Equal("Cartão recusado", Registro(edicao)["mensagem"]);
+            edicao.Dispose();
+
+            DataSet originais = new DSTraducaoCodigoErro();
+            DataTable tabela = originais.Tables["traducao_codigo_erro"];
+            tabela.Rows.Add(null, Guid.NewGuid().ToString(), 2L, codigo, "Erro de comunicação", null, "N");
+            Sessao.obtemRemoteDataAdapter("AutomacaoService").Update(originais);
+            long idOriginal = (long)tabela.Rows[0]["id_traducao_codigo_erro"];
+
+            FormPadraoManutencaoFormulario original = Abre(programa, "id_traducao_codigo_erro", TipoAcaoFormulario.Editar, idOriginal);
+            BaseEdit mensagem = Campo<BaseEdit>(original, "textEditMensagem");
+            Assert.True(!mensagem.Enabled || mensagem.Properties.ReadOnly);
+            bool continuar = true;
+            original.PreparaExclusao(original, Registro(original), ref continuar);
+            Assert.False(continuar);
+            Assert.Contains("Não é permitido excluir um registro do tipo Original (Não customizado).", mensagens);
+            original.Dispose();
         }
 
         [Fact]
