@@ -37,6 +37,7 @@ namespace EvnoLia.PelvaLio
         TipoAcaoFormularioInclusao = Adicionar,
         TipoAcaoFormularioEdicao = Editar,
         TipoAcaoFormularioVisualizacao = VisualizarDetalhes,
+        E = Editar,
     }
 
     public delegate void delKeyDownHandler(Keys k);

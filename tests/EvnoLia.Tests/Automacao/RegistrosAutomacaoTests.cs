@@ -26,10 +26,11 @@ namespace EvnoLia.Tests.Automacao
         private const string TanqueCombustivel = "BBD283A1315042DE8A9E9873A13DF7C7";
         private const string IdentificacaoAutomacao = "A11D224AE62E77E038A159F3DFED85CD";
         private const string TraducaoCodigoErro = "5A5021FD71E53E4DBDC613A5A412EB2C";
+        private const string Ecf = "B44B1BB246F9529E59B0C048B729417D";
 
         public RegistrosAutomacaoTests() : base(typeof(FormRedeTEF))
         {
-            foreach (Type tela in new[] { typeof(FormCadastroTanqueCombustivel), typeof(FormNavegadorCadastroTanqueCombustivel), typeof(FormIdentificacaoAutomacao), typeof(FormCadastroTraducaoCodigoErroTEF) })
+            foreach (Type tela in new[] { typeof(FormCadastroTanqueCombustivel), typeof(FormNavegadorCadastroTanqueCombustivel), typeof(FormIdentificacaoAutomacao), typeof(FormCadastroTraducaoCodigoErroTEF), typeof(FormCadastroECF), typeof(FormNavegadorCadastroECF) })
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
@@ -180,6 +181,39 @@ namespace EvnoLia.Tests.Automacao
             Assert.False(continuar);
             Assert.Contains("Não é permitido excluir um registro do tipo Original (Não customizado).", mensagens);
             original.Dispose();
+        }
+
+        /// <summary>
+        /// An ECF with a register conversion is saved and read back; in edit mode its configuration may be typed only for
+        /// the NFC-e and SAT kinds.
+        /// </summary>
+        [Fact]
+        public void EcfComConversaoEhGravadaEConfiguracaoSoValeParaNfceESat()
+        {
+            Programa programa = Programa(Ecf, "ecf");
+            var ids = new System.Collections.Generic.Dictionary<long, long>();
+            foreach (long tipo in new[] { 53L, 2L })
+            {
+                FormPadraoManutencaoFormulario inclusao = Abre(programa, "id_ecf", TipoAcaoFormulario.Adicionar);
+                Edita(inclusao, "spinEditNumeroSequencialEcf", 1L);
+                Edita(inclusao, "textEditNumeroSerieEcf", "SAT" + tipo);
+                Edita(inclusao, "lookUpEditTipoEcf", tipo);
+                NovaLinha(inclusao, "gridView1", "tipo_registrador", 1L, "registrador_original", "T01", "registrador_traduzido", "01");
+                ids[tipo] = Inclui(inclusao, "ecf", "id_ecf");
+            }
+
+            FormPadraoManutencaoFormulario sat = Abre(programa, "id_ecf", TipoAcaoFormulario.Editar, ids[53L]);
+            DataRow conversao = Registro(sat).Table.DataSet.Tables["conversao_registrador_ecf"].Rows.Cast<DataRow>().Single();
+            Assert.Equal(ids[53L], conversao["id_ecf"]);
+            Assert.Equal("01", conversao["registrador_traduzido"]);
+            BaseEdit configuracao = Campo<BaseEdit>(sat, "textEditConfiguracao");
+            Assert.True(configuracao.Enabled && !configuracao.Properties.ReadOnly);
+            sat.Dispose();
+
+            FormPadraoManutencaoFormulario ecf = Abre(programa, "id_ecf", TipoAcaoFormulario.Editar, ids[2L]);
+            configuracao = Campo<BaseEdit>(ecf, "textEditConfiguracao");
+            Assert.False(configuracao.Enabled && !configuracao.Properties.ReadOnly);
+            ecf.Dispose();
         }
 
         [Fact]
