@@ -27,10 +27,11 @@ namespace EvnoLia.Tests.Automacao
         private const string IdentificacaoAutomacao = "A11D224AE62E77E038A159F3DFED85CD";
         private const string TraducaoCodigoErro = "5A5021FD71E53E4DBDC613A5A412EB2C";
         private const string Ecf = "B44B1BB246F9529E59B0C048B729417D";
+        private const string MedidorTanque = "9735836F4F6BCFF94BBB7C0310458647";
 
         public RegistrosAutomacaoTests() : base(typeof(FormRedeTEF))
         {
-            foreach (Type tela in new[] { typeof(FormCadastroTanqueCombustivel), typeof(FormNavegadorCadastroTanqueCombustivel), typeof(FormIdentificacaoAutomacao), typeof(FormCadastroTraducaoCodigoErroTEF), typeof(FormCadastroECF), typeof(FormNavegadorCadastroECF) })
+            foreach (Type tela in new[] { typeof(FormCadastroTanqueCombustivel), typeof(FormNavegadorCadastroTanqueCombustivel), typeof(FormIdentificacaoAutomacao), typeof(FormCadastroTraducaoCodigoErroTEF), typeof(FormCadastroECF), typeof(FormNavegadorCadastroECF), typeof(FormCadastroMedidorTanque) })
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
@@ -214,6 +215,31 @@ namespace EvnoLia.Tests.Automacao
             configuracao = Campo<BaseEdit>(ecf, "textEditConfiguracao");
             Assert.False(configuracao.Enabled && !configuracao.Properties.ReadOnly);
             ecf.Dispose();
+        }
+
+        /// <summary>
+        /// A tank gauge whose capture hour is not a valid HH:mm is refused with the form's message naming the field; with
+        /// valid hours it is saved and read back.
+        /// </summary>
+        [Fact]
+        public void MedidorComHoraInvalidaEhRecusadoEComHorasValidasEhGravado()
+        {
+            Programa programa = Programa(MedidorTanque, "medidor_tanque");
+            FormPadraoManutencaoFormulario inclusao = Abre(programa, "id_medidor_tanque", TipoAcaoFormulario.Adicionar);
+            Edita(inclusao, "textEdit1", "Medidor Pista 1");
+            Edita(inclusao, "lookUpEdit1", 1L);
+            Edita(inclusao, "textEditHoraCma1", "08:30");
+            Edita(inclusao, "textEditHoraCma2", "25:00");
+            Clica(inclusao, "btnConfirma");
+            Assert.Contains("É necessário informar um valor valido para o campo [Hora Captura Medição Automática 2].", mensagens);
+            Assert.False(inclusao.IsDisposed);
+
+            Edita(inclusao, "textEditHoraCma2", "18:45");
+            long id = Inclui(inclusao, "medidor_tanque", "id_medidor_tanque");
+            FormPadraoManutencaoFormulario edicao = Abre(programa, "id_medidor_tanque", TipoAcaoFormulario.Editar, id);
+            Assert.Equal("08:30", Registro(edicao)["hora_captura_medicao_automatica_1"]);
+            Assert.Equal("18:45", Registro(edicao)["hora_captura_medicao_automatica_2"]);
+            edicao.Dispose();
         }
 
         [Fact]

@@ -168,7 +168,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
                     // The time is appended to today's date so DateTime.TryParse can reject
                     // out-of-range parts such as "24:00" or "12:60". The parsed value itself is
                     // discarded.
-                    if (DateTime.TryParse(DateTime.Now.ToString("dd/MM/yyyy") + " " + textEditHora.Text, out resultado))
+                    if (DateTime.TryParseExact(DateTime.Now.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + " " + textEditHora.Text, "dd/MM/yyyy HH:mm", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out resultado))
                     {
                         continue;
                     }

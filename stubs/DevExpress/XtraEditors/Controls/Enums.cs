@@ -13,5 +13,6 @@ namespace DevExpress.XtraEditors.Controls
     public enum PictureStoreMode { Default, Image, ByteArray }
     public enum ShowDropDown { SingleClick, DoubleClick, Never }
     public enum PopupSizeMode { Default, UseEditorWidth, UseAllColumnsWidth }
+    public enum EditValueChangedFiringMode { Default, Buffered }
     public enum ImageLocation { Default, TopCenter, MiddleLeft, MiddleCenter, MiddleRight, BottomCenter, TopLeft, TopRight }
 }

@@ -10,6 +10,8 @@ namespace DevExpress.XtraEditors.Repository
 {
     public partial class RepositoryItem : Component, ISupportInitialize
     {
+        /// <summary>Kept; EditValueChanged is raised at each change (Default).</summary>
+        public DevExpress.XtraEditors.Controls.EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
         private bool readOnly;
         private string nullText = string.Empty;
 
