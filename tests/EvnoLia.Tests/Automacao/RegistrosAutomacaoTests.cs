@@ -28,10 +28,11 @@ namespace EvnoLia.Tests.Automacao
         private const string TraducaoCodigoErro = "5A5021FD71E53E4DBDC613A5A412EB2C";
         private const string Ecf = "B44B1BB246F9529E59B0C048B729417D";
         private const string MedidorTanque = "9735836F4F6BCFF94BBB7C0310458647";
+        private const string MetaAtendente = "C28F6ED23F054A10F575726686245C5D";
 
         public RegistrosAutomacaoTests() : base(typeof(FormRedeTEF))
         {
-            foreach (Type tela in new[] { typeof(FormCadastroTanqueCombustivel), typeof(FormNavegadorCadastroTanqueCombustivel), typeof(FormIdentificacaoAutomacao), typeof(FormCadastroTraducaoCodigoErroTEF), typeof(FormCadastroECF), typeof(FormNavegadorCadastroECF), typeof(FormCadastroMedidorTanque) })
+            foreach (Type tela in new[] { typeof(FormCadastroTanqueCombustivel), typeof(FormNavegadorCadastroTanqueCombustivel), typeof(FormIdentificacaoAutomacao), typeof(FormCadastroTraducaoCodigoErroTEF), typeof(FormCadastroECF), typeof(FormNavegadorCadastroECF), typeof(FormCadastroMedidorTanque), typeof(FormMetaAtendente) })
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
@@ -239,6 +240,37 @@ namespace EvnoLia.Tests.Automacao
             FormPadraoManutencaoFormulario edicao = Abre(programa, "id_medidor_tanque", TipoAcaoFormulario.Editar, id);
             Assert.Equal("08:30", Registro(edicao)["hora_captura_medicao_automatica_1"]);
             Assert.Equal("18:45", Registro(edicao)["hora_captura_medicao_automatica_2"]);
+            edicao.Dispose();
+        }
+
+        /// <summary>
+        /// An attendant's goal is refused with the form's messages while its period is inverted and while it has neither
+        /// quantity nor value; then it is saved and read back.
+        /// </summary>
+        [Fact]
+        public void MetaComPeriodoInvertidoOuSemMetaEhRecusadaEDepoisGravada()
+        {
+            Programa programa = Programa(MetaAtendente, "meta_atendente");
+            FormPadraoManutencaoFormulario inclusao = Abre(programa, "id_meta_atendente", TipoAcaoFormulario.Adicionar);
+            Edita(inclusao, "textEditDenominacao", "Meta dezembro");
+            Edita(inclusao, "dateEditInicioValidade", new DateTime(2026, 12, 31));
+            Edita(inclusao, "dateEditFimValidade", new DateTime(2026, 12, 1));
+            Edita(inclusao, "spinEditQuantidadeDiasMeta", 30L);
+            Clica(inclusao, "btnConfirma");
+            Assert.Contains("[Fim Validade] não pode ser menor que [Inicio Validade].", mensagens);
+
+            Edita(inclusao, "dateEditInicioValidade", new DateTime(2026, 12, 1));
+            Edita(inclusao, "dateEditFimValidade", new DateTime(2026, 12, 31));
+            Clica(inclusao, "btnConfirma");
+            Assert.Contains("É necessário informar pelo menos um dos campos [Meta Quantidade e/ou Meta Valor].", mensagens);
+            Assert.False(inclusao.IsDisposed);
+
+            Edita(inclusao, "calcEditMetaValor", 50000m);
+            long id = Inclui(inclusao, "meta_atendente", "id_meta_atendente");
+            FormPadraoManutencaoFormulario edicao = Abre(programa, "id_meta_atendente", TipoAcaoFormulario.Editar, id);
+            Assert.Equal("Meta dezembro", Registro(edicao)["denominacao"]);
+            Assert.Equal(50000.0, Registro(edicao)["meta_valor"]);
+            Assert.Equal(30L, Registro(edicao)["quantidade_dias_meta"]);
             edicao.Dispose();
         }
 

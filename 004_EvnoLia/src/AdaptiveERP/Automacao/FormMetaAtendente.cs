@@ -1,4 +1,3 @@
-using EvnoLia.AdaptiveERPUtil;
 using EvnoLia.PelvaLio;
 using System;
 using System.Data;
