@@ -6,7 +6,10 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Reflection;
+using EvnoLia.AdaptiveERP.Automacao.Util;
 using EvnoLia.PelvaLio.Util;
+using Npgsql;
 using RemObjects.SDK.Types;
 
 namespace AppServer
@@ -64,6 +67,49 @@ namespace AppServer
             var _ = UsuarioSessao;
             return !Contexto.Banco.Tabela("traducao_codigo_erro").Rows.Cast<DataRow>().Any(x => Convert.ToInt64(x["id_traducao_codigo_erro"]) != IdTraducaoCodigoErro
                 && Convert.ToInt64(x["id_tipo_concentrador_tef"]) == TipoConcentradorTEF && Equals(x["codigo_erro"], CodigoErro) && Equals(x["customizado"], "S"));
+        }
+
+        /// <summary>
+        /// The sale conditions of one kind, as FormCondicaoVendaGlobal lists them: the rows of table condicao_venda_global
+        /// (one column per property of CondicaoVendaGlobal, in lower case, and tipocondicao).
+        /// </summary>
+        public Binary ObtemCondicaoVendaGlobal(long TipoCondicao)
+        {
+            var _ = UsuarioSessao;
+            var lista = new List<CondicaoVendaGlobal>();
+            foreach (DataRow r in Contexto.Banco.Tabela("condicao_venda_global").Rows)
+            {
+                if (Convert.ToInt64(r["tipocondicao"]) != TipoCondicao)
+                    continue;
+                var c = new CondicaoVendaGlobal();
+                foreach (PropertyInfo p in typeof(CondicaoVendaGlobal).GetProperties())
+                    if (r.Table.Columns.Contains(p.Name.ToLower()) && r[p.Name.ToLower()] != DBNull.Value)
+                        p.SetValue(c, Convert.ChangeType(r[p.Name.ToLower()], Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType));
+                lista.Add(c);
+            }
+            return BinaryUtil.SerializaObjeto(lista.OrderBy(c => c.Id).ToList());
+        }
+
+        /// <summary>Writes the values that the screen adjusts into each condition of the list, with the time of the change.</summary>
+        public void GravaCondicaoVendaGlobal(Binary BinCondicoes)
+        {
+            var _ = UsuarioSessao;
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+                foreach (CondicaoVendaGlobal condicao in (List<CondicaoVendaGlobal>)BinaryUtil.DeserializaObjeto(BinCondicoes))
+                    using (var cmd = new NpgsqlCommand("UPDATE condicao_venda_global SET prioridade = @prioridade, valorporcentagemcondicao = @valor, precominimo = @minimo, "
+                        + "precomaximo = @maximo, quantidademinima = @quantidade, nivelprecoint = @nivel, nivelpreco = @nivelTexto, dataalteracao = @data WHERE id = @id", c))
+                    {
+                        cmd.Parameters.AddWithValue("prioridade", condicao.Prioridade);
+                        cmd.Parameters.AddWithValue("valor", condicao.ValorPorcentagemCondicao);
+                        cmd.Parameters.AddWithValue("minimo", condicao.PrecoMinimo);
+                        cmd.Parameters.AddWithValue("maximo", condicao.PrecoMaximo);
+                        cmd.Parameters.AddWithValue("quantidade", condicao.QuantidadeMinima);
+                        cmd.Parameters.AddWithValue("nivel", condicao.NivelPrecoInt);
+                        cmd.Parameters.AddWithValue("nivelTexto", (object)condicao.NivelPreco ?? DBNull.Value);
+                        cmd.Parameters.AddWithValue("data", DateTime.Now);
+                        cmd.Parameters.AddWithValue("id", condicao.Id);
+                        cmd.ExecuteNonQuery();
+                    }
         }
     }
 }

@@ -150,7 +150,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
             // Keeps the user's own companies plus the global rows, whose company id is 0. Rows for
             // other companies returned by the service are never shown, so they cannot be marked or
             // saved.
-            bindingSource1.DataSource = condicaoItens.Where(x=>idEmpresasUsuario.Contains(x.IdEmpresa));
+            bindingSource1.DataSource = condicaoItens.Where(x=>idEmpresasUsuario.Contains(x.IdEmpresa)).ToList();
 
             gridView1.BestFitColumns();
             gridView1.RefreshData();
