@@ -38,6 +38,7 @@ namespace EvnoLia.PelvaLio
         TipoAcaoFormularioEdicao = Editar,
         TipoAcaoFormularioVisualizacao = VisualizarDetalhes,
         E = Editar,
+        tfInclusao = Adicionar,
     }
 
     public delegate void delKeyDownHandler(Keys k);

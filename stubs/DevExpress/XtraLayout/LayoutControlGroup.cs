@@ -20,6 +20,8 @@ namespace DevExpress.XtraLayout
         }
 
         public LayoutGroupItems Items { get; private set; }
+        /// <summary>The group's default distance of item texts to controls (kept; each item's own distance is used).</summary>
+        public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public LayoutMode LayoutMode { get; set; }
         public OptionsTableLayoutGroup OptionsTableLayoutGroup { get; } = new OptionsTableLayoutGroup();
@@ -188,6 +190,11 @@ namespace DevExpress.XtraLayout
 
     public partial class LayoutControlGroup : LayoutGroup
     {
+    }
+
+    public partial class OptionsItemText
+    {
+        public int TextToControlDistance { get; set; } = 5;
     }
 
     public partial class TabbedGroup : LayoutGroup

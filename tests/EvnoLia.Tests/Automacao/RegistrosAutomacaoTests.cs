@@ -29,10 +29,11 @@ namespace EvnoLia.Tests.Automacao
         private const string Ecf = "B44B1BB246F9529E59B0C048B729417D";
         private const string MedidorTanque = "9735836F4F6BCFF94BBB7C0310458647";
         private const string MetaAtendente = "C28F6ED23F054A10F575726686245C5D";
+        private const string AreaPreparacao = "6160CF5E577C38AFC7113ED147D8A14E";
 
         public RegistrosAutomacaoTests() : base(typeof(FormRedeTEF))
         {
-            foreach (Type tela in new[] { typeof(FormCadastroTanqueCombustivel), typeof(FormNavegadorCadastroTanqueCombustivel), typeof(FormIdentificacaoAutomacao), typeof(FormCadastroTraducaoCodigoErroTEF), typeof(FormCadastroECF), typeof(FormNavegadorCadastroECF), typeof(FormCadastroMedidorTanque), typeof(FormMetaAtendente) })
+            foreach (Type tela in new[] { typeof(FormCadastroTanqueCombustivel), typeof(FormNavegadorCadastroTanqueCombustivel), typeof(FormIdentificacaoAutomacao), typeof(FormCadastroTraducaoCodigoErroTEF), typeof(FormCadastroECF), typeof(FormNavegadorCadastroECF), typeof(FormCadastroMedidorTanque), typeof(FormMetaAtendente), typeof(FormAreaPreparacao) })
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
@@ -272,6 +273,38 @@ namespace EvnoLia.Tests.Automacao
             Assert.Equal(50000.0, Registro(edicao)["meta_valor"]);
             Assert.Equal(30L, Registro(edicao)["quantidade_dias_meta"]);
             edicao.Dispose();
+        }
+
+        /// <summary>
+        /// A preparation area with an item and a category is saved and read back; the "print alone" columns are shown
+        /// only for a printer area.
+        /// </summary>
+        [Fact]
+        public void AreaDePreparacaoComItemECategoriaEhGravadaEImpressaoIndividualSoParaImpressora()
+        {
+            Programa programa = Programa(AreaPreparacao, "area_preparacao");
+            var ids = new System.Collections.Generic.Dictionary<long, long>();
+            foreach (long tipo in new[] { 1L, 2L })
+            {
+                FormPadraoManutencaoFormulario inclusao = Abre(programa, "id_area_preparacao", TipoAcaoFormulario.Adicionar);
+                Edita(inclusao, "textEdit11", "Cozinha " + tipo);
+                Edita(inclusao, "lookUpEditServidorTerminal", 1L);
+                Edita(inclusao, "lookUpEditTipoImpressora", tipo);
+                NovaLinha(inclusao, "gridViewItem", "id_item", 1L, "imprime_individual", "S");
+                NovaLinha(inclusao, "gridViewCategoria", "id_categoria_item", 2L);
+                ids[tipo] = Inclui(inclusao, "area_preparacao", "id_area_preparacao");
+            }
+
+            FormPadraoManutencaoFormulario impressora = Abre(programa, "id_area_preparacao", TipoAcaoFormulario.Editar, ids[1L]);
+            DataSet dados = Registro(impressora).Table.DataSet;
+            Assert.Equal("S", dados.Tables["item_area_preparacao"].Rows.Cast<DataRow>().Single()["imprime_individual"]);
+            Assert.Equal(2L, dados.Tables["categoria_item_area_preparacao"].Rows.Cast<DataRow>().Single()["id_categoria_item"]);
+            Assert.True(Campo<DevExpress.XtraGrid.Columns.GridColumn>(impressora, "colimprime_individual1").Visible);
+            impressora.Dispose();
+
+            FormPadraoManutencaoFormulario monitor = Abre(programa, "id_area_preparacao", TipoAcaoFormulario.Editar, ids[2L]);
+            Assert.False(Campo<DevExpress.XtraGrid.Columns.GridColumn>(monitor, "colimprime_individual1").Visible);
+            monitor.Dispose();
         }
 
         [Fact]
