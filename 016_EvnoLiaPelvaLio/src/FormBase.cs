@@ -1002,6 +1002,7 @@ namespace EvnoLia.PelvaLio
 
 
         protected void ConfiguraLookupCombo(Componentes.PelvaLioLookUpEdit lookupEdit, string listaValor) => ConfiguraLookupCombo(lookupEdit, listaValor, false, string.Empty);
+        protected void ConfiguraLookupCombo(Componentes.PelvaLioLookUpEdit lookupEdit, string listaValor, bool exibeBotaoLimpeza) => ConfiguraLookupCombo(lookupEdit, listaValor, exibeBotaoLimpeza, string.Empty);
 
         protected void ConfiguraLookupCombo(Componentes.PelvaLioLookUpEdit lookupEdit, string listaValor, bool exibeBotaoLimpeza, string textoNulo)
         {
@@ -1649,6 +1650,24 @@ namespace EvnoLia.PelvaLio
                     dicionarioCondicaoAdicionalButonEdit.Add(layoutControlItem.Control.Name, string.Empty);
                 }
                 dicionarioCondicaoAdicionalButonEdit[layoutControlItem.Control.Name] = CondicaoAdicional;
+            }
+        }
+
+        /// <summary>
+        /// Undoes ConfiguraButtonEditLOV for the item's control (its list, display, condition and
+        /// events), so that the screen can set the list up again with its own condition.
+        /// </summary>
+        protected void LimpaEventosListaValor(LayoutControlItem layoutControlItem)
+        {
+            string nome = layoutControlItem.Control.Name;
+            dicionarioListaValorButonEdit.Remove(nome);
+            dicionarioDisplayButtonEdit.Remove(nome);
+            dicionarioCondicaoAdicionalButonEdit.Remove(nome);
+            if (layoutControlItem.Control is ButtonEdit buttonEdit)
+            {
+                buttonEdit.ButtonClick -= ButtonEditLOVButtonClick;
+                buttonEdit.Validating -= ButtonEditLOVButtonValidating;
+                buttonEdit.KeyDown -= ButtonEditListaValorKeyDown;
             }
         }
 

@@ -15,6 +15,8 @@ namespace EvnoLia.PelvaLio
         /// the same id. ConfiguraMenuAcoes then shows it in the modes it lists and enables it when
         /// permitted; a click runs it and re-evaluates the menu for the record it changed.
         /// </summary>
+        protected void RegistraAcaoFormulario(AcaoFormulario acaoFormulario) => RegistraAcaoFormulario(acaoFormulario, false);
+
         protected void RegistraAcaoFormulario(AcaoFormulario acaoFormulario, bool iniciaGrupo)
         {
             logger.Trace(string.Empty);
@@ -46,11 +48,12 @@ namespace EvnoLia.PelvaLio
 
         /// <summary>
         /// The form the modules also call with a third flag; what the flag asks is not shown by any caller here (their
-        /// actions run the same either way), so the action is registered as above.
+        /// actions run the same either way), so the action is registered as above. FormGeraEFD names the two flags
+        /// bDeveReexecutarCriteria and bHabilitaAcao.
         /// </summary>
-        protected void RegistraAcaoFormulario(AcaoFormulario acaoFormulario, bool iniciaGrupo, bool flag)
+        protected void RegistraAcaoFormulario(AcaoFormulario acaoFormulario, bool bDeveReexecutarCriteria, bool bHabilitaAcao)
         {
-            RegistraAcaoFormulario(acaoFormulario, iniciaGrupo);
+            RegistraAcaoFormulario(acaoFormulario, bDeveReexecutarCriteria);
         }
     }
 }

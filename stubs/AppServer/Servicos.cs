@@ -302,6 +302,8 @@ namespace AppServer
             return BinaryUtil.SerializaObjeto(lista);
         }
 
+        /// <summary>The items of the given keys; with a filter (a button edit's typed text, key 0) the items whose code is the
+        /// text, or whose title holds it when it has a "%".</summary>
         public Binary ObtemListaValorDinamica(Binary BinParametros, string Filtro)
         {
             var _ = UsuarioSessao;
@@ -320,7 +322,7 @@ namespace AppServer
             if (chaves != null && chaves.All(c => c == 0)) chaves = null;
             if (Contexto.Dados.ListasValor.TryGetValue(tabela, out Dictionary<long, string> lista))
                 return lista.Where(i => chaves == null || chaves.Length == 0 || chaves.Contains(i.Key)).Select(i => new ItemListaValor(i.Key, i.Key.ToString(), i.Value)).ToList();
-            DataTable t = Contexto.Banco.Tabela(tabela);
+            DataTable t = Contexto.Banco.Tabela(Contexto.Dados.TabelasListaValor.TryGetValue(tabela, out string nome) ? nome : tabela);
             var itens = new List<ItemListaValor>();
             foreach (DataRow r in t.Rows)
             {

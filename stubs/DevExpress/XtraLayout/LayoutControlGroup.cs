@@ -20,8 +20,6 @@ namespace DevExpress.XtraLayout
         }
 
         public LayoutGroupItems Items { get; private set; }
-        /// <summary>The group's default distance of item texts to controls (kept; each item's own distance is used).</summary>
-        public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public LayoutMode LayoutMode { get; set; }
         public OptionsTableLayoutGroup OptionsTableLayoutGroup { get; } = new OptionsTableLayoutGroup();
@@ -32,6 +30,8 @@ namespace DevExpress.XtraLayout
         public bool AllowDrawBackground { get; set; } = true;
         public bool ShowTabPageCloseButton { get; set; }
         public TextAlignModeGroup TextAlignMode2 { get; set; }
+        /// <summary>How the items' captions line up (kept: the stand-in gives each item its own caption width).</summary>
+        public OptionsItemTextGroup OptionsItemText { get; } = new OptionsItemTextGroup();
         public int ItemCount => Items.Count;
 
         public override LayoutControl Owner
@@ -192,9 +192,9 @@ namespace DevExpress.XtraLayout
     {
     }
 
-    public partial class OptionsItemText
+    public partial class OptionsItemTextGroup
     {
-        public int TextToControlDistance { get; set; } = 5;
+        public TextAlignModeGroup TextAlignMode { get; set; }
     }
 
     public partial class TabbedGroup : LayoutGroup

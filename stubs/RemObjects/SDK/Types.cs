@@ -11,6 +11,8 @@ namespace RemObjects.SDK.Types
     {
         public Binary() { }
         public Binary(byte[] data) { if (data != null) Write(data, 0, data.Length); Position = 0; }
+        public static implicit operator byte[](Binary binary) => binary?.ToArray();
+        public static implicit operator Binary(byte[] data) => data == null ? null : new Binary(data);
     }
 
     /// <summary>Base of the structures that travel in messages; written and read property by property.</summary>
@@ -20,7 +22,7 @@ namespace RemObjects.SDK.Types
 
 namespace RemObjects.SDK
 {
-    public enum StreamingFormat { Default, Native, Standard, AnsiString, UTF8String, Utf8String, WideString }
+    public enum StreamingFormat { Default, Native, Standard, AnsiString, UTF8String, Utf8String, WideString, Variant, XmlBase64, None, Unspecified, ByRef, BaseType }
 
     public enum ParameterDirection { In, Out, InOut, Result }
 

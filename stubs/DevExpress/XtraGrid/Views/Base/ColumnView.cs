@@ -78,7 +78,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // ----- rows -----
 
-        public virtual int RowCount => Grid == null ? 0 : Grid.Rows.Count - (Grid.AllowUserToAddRows ? 1 : 0);
+        /// <summary>The data rows: not the grid's new-row line, nor a row that its list added and has not committed yet.</summary>
+        public virtual int RowCount => Grid == null ? 0 : System.Linq.Enumerable.Count(System.Linq.Enumerable.Cast<DataGridViewRow>(Grid.Rows), r => !r.IsNewRow && !(r.DataBoundItem is DataRowView v && v.IsNew));
         public int DataRowCount => RowCount;
 
         public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
@@ -149,9 +150,10 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (Grid == null)
                 return null;
-            if (rowHandle == GridControl.NewItemRowHandle && Grid.AllowUserToAddRows)
+            bool novaLinha = rowHandle == GridControl.NewItemRowHandle && Grid.AllowUserToAddRows;
+            if (novaLinha)
                 rowHandle = Grid.Rows.Count - 1;
-            if (rowHandle < 0 || rowHandle >= Grid.Rows.Count)
+            if (rowHandle < 0 || rowHandle >= (novaLinha ? Grid.Rows.Count : RowCount))
                 return null;
             return Grid.Rows[rowHandle].DataBoundItem;
         }
@@ -728,10 +730,11 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             DataGridViewColumn col = Grid.Columns[e.ColumnIndex];
             GridColumn column = ColumnOf(col);
-            if (column?.ColumnEdit != null && col is DataGridViewTextBoxColumn)
+            RepositoryItem item = column == null ? null : EditorFor(e.RowIndex, column);
+            if (item != null && col is DataGridViewTextBoxColumn)
             {
                 e.Cancel = true;
-                ShowInPlaceEditor(e.RowIndex, column, col);
+                ShowInPlaceEditor(e.RowIndex, column, col, item);
                 return;
             }
             ShownEditor?.Invoke(this, EventArgs.Empty);
@@ -739,10 +742,13 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void OnCellEndEdit() => HiddenEditor?.Invoke(this, EventArgs.Empty);
 
-        private void ShowInPlaceEditor(int rowIndex, GridColumn column, DataGridViewColumn col)
+        /// <summary>The item that makes a cell's in-place editor: the column's ColumnEdit.</summary>
+        internal virtual RepositoryItem EditorFor(int rowHandle, GridColumn column) => column.ColumnEdit;
+
+        private void ShowInPlaceEditor(int rowIndex, GridColumn column, DataGridViewColumn col, RepositoryItem item)
         {
             RemoveActiveEditor();
-            BaseEdit editor = column.ColumnEdit.CreateEditor();
+            BaseEdit editor = item.CreateEditor();
             activeEditor = editor;
             activeEditorRow = rowIndex;
             activeEditorColumn = column;
