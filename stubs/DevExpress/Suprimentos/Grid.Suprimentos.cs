@@ -1,0 +1,76 @@
+// Stand-in for DevExpress: members that part 013's (Suprimentos) screens and designers use. Called members only.
+using System;
+using System.Collections.Generic;
+
+namespace DevExpress.XtraGrid
+{
+    public partial class ControlNavigator
+    {
+        public string Name { get; set; }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public partial class GridView
+    {
+        /// <summary>Collapses every master row's details.</summary>
+        public void CollapseAllDetails()
+        {
+            for (int i = 0; i < RowCount; i++)
+                CollapseMasterRow(i);
+        }
+    }
+}
+
+namespace DevExpress.XtraLayout
+{
+    public partial class LayoutControlItem
+    {
+        /// <summary>Whether the item's control takes input.</summary>
+        public bool Enabled
+        {
+            get => Control == null || Control.Enabled;
+            set { if (Control != null) Control.Enabled = value; }
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public enum CalendarView { Default, Classic, Vista, TouchUI, Fluent }
+
+    public partial class RepositoryItemDateEdit
+    {
+        public CalendarView CalendarView { get; set; }
+    }
+}
+
+namespace DevExpress.Utils
+{
+    public partial class ToolTipController
+    {
+        public bool KeepWhileHovered { get; set; }
+    }
+}
+
+namespace DevExpress.Utils.Extensions
+{
+    public static partial class CollectionExtensions
+    {
+        /// <summary>Runs <paramref name="acao"/> on each element.</summary>
+        public static void ForEach<T>(this IEnumerable<T> itens, Action<T> acao)
+        {
+            foreach (T item in itens)
+                acao(item);
+        }
+
+        /// <summary>Removes every element that meets <paramref name="condicao"/>.</summary>
+        public static void Remove<T>(this IList<T> itens, Func<T, bool> condicao)
+        {
+            for (int i = itens.Count - 1; i >= 0; i--)
+                if (condicao(itens[i]))
+                    itens.RemoveAt(i);
+        }
+    }
+}
