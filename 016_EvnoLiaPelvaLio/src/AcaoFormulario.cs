@@ -37,6 +37,8 @@ namespace EvnoLia.PelvaLio
         TipoAcaoFormularioInclusao = Adicionar,
         TipoAcaoFormularioEdicao = Editar,
         TipoAcaoFormularioVisualizacao = VisualizarDetalhes,
+        E = Editar,
+        tfInclusao = Adicionar,
         TAF_EDITAR = Editar,
         TAF_VISUALIZAR = VisualizarDetalhes,
         Somente_leitura = VisualizarDetalhes,
