@@ -2,13 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using DevExpress.XtraBars;
 using EvnoLia.AdaptiveERP.Corporativo;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
-using RemObjects.SDK.Types;
 using EvnoLia.Tests.Patrimonio;
 using Xunit;
 
@@ -28,50 +25,31 @@ namespace EvnoLia.Tests.Corporativo
 
         public FormCadastroPaisTests() : base(typeof(FormCadastroPais))
         {
-            programa = BinaryUtil.DeserializaObjeto<ArvoreMenu>(arvore).ArvoresFilhas.SelectMany(a => a.Programas).Single(p => p.IdPrograma == IdPrograma);
-            Sessao.DicionarioService.ObterDadosProgramaGenerico(IdPrograma, programa.IdEntidade, false, true, true, true, out Binary binPrograma);
-            programa.Entidade = BinaryUtil.DeserializaObjeto<Programa>(binPrograma).Entidade;
-        }
-
-        /// <summary>The screen as FormPrincipal.criaInstanciaPrograma opens it: by the program's form name, on screen.</summary>
-        private FormPadraoManutencaoGrid Abre()
-        {
-            FormFullNameAssembly nome = Sessao.FormsAssembly[programa.FormularioNavegacao];
-            var form = (FormPadraoManutencaoGrid)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
-            form.Programa = programa;
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
-        private static void Clica(Form form, string botao)
-        {
-            ((BarItem)typeof(FormPadraoManutencaoGrid).GetField(botao, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PerformClick();
-            Application.DoEvents();
+            programa = ProgramaDoMenu(IdPrograma);
         }
 
         [Fact]
         public void PaisAdicionadoNaGradeEhGravadoELidoDeVolta()
         {
             string nome = "País " + Guid.NewGuid().ToString("N").Substring(0, 8);
-            FormPadraoManutencaoGrid tela = Abre();
+            FormPadraoManutencaoGrid tela = AbreGrade(programa);
 
             // Without its required Nome the new row is refused and nothing is sent.
-            Clica(tela, "btnNovo");
+            ClicaGrade(tela, "btnNovo");
             tela.GridView.SetRowCellValue(tela.GridView.FocusedRowHandle, "sigla", "XY");
-            Clica(tela, "btnSalvar");
+            ClicaGrade(tela, "btnSalvar");
             Assert.Contains("É necessário informar um valor para o campo [Nome].", mensagens);
             Assert.True(tela.DataSet.HasChanges());
 
             tela.GridView.SetRowCellValue(tela.GridView.FocusedRowHandle, "nome", nome);
             tela.GridView.SetRowCellValue(tela.GridView.FocusedRowHandle, "codigo_ibge", 1058L);
-            Clica(tela, "btnSalvar");
+            ClicaGrade(tela, "btnSalvar");
             Assert.Contains("Alterações gravadas com sucesso.", mensagens);
             Assert.False(tela.DataSet.HasChanges());
             tela.Close();
             Assert.True(tela.IsDisposed);
 
-            FormPadraoManutencaoGrid lida = Abre();
+            FormPadraoManutencaoGrid lida = AbreGrade(programa);
             DataRow linha = lida.DataSet.Tables["pais"].Rows.Cast<DataRow>().Single(r => nome.Equals(r["nome"]));
             Assert.True((long)linha["id_pais"] > 0);
             Assert.Equal("XY", linha["sigla"]);

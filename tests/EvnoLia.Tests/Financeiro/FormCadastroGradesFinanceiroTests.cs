@@ -33,9 +33,7 @@ namespace EvnoLia.Tests.Financeiro
 
         private FormPadraoManutencaoGrid Abre(string idPrograma)
         {
-            Programa programa = BinaryUtil.DeserializaObjeto<ArvoreMenu>(arvore).ArvoresFilhas.SelectMany(a => a.Programas).Single(p => p.IdPrograma == idPrograma);
-            Sessao.DicionarioService.ObterDadosProgramaGenerico(idPrograma, programa.IdEntidade, false, true, true, true, out Binary binPrograma);
-            programa.Entidade = BinaryUtil.DeserializaObjeto<Programa>(binPrograma).Entidade;
+            Programa programa = ProgramaDoMenu(idPrograma);
             FormFullNameAssembly nome = Sessao.FormsAssembly[programa.FormularioNavegacao];
             var form = (FormPadraoManutencaoGrid)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
             form.Programa = programa;

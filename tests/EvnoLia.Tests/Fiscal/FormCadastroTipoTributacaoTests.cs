@@ -1,14 +1,11 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using DevExpress.XtraBars;
 using EvnoLia.AdaptiveERP.Fiscal;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.Tests.Patrimonio;
-using RemObjects.SDK.Types;
 using Xunit;
 
 namespace EvnoLia.Tests.Fiscal
@@ -25,51 +22,33 @@ namespace EvnoLia.Tests.Fiscal
 
         public FormCadastroTipoTributacaoTests() : base(typeof(FormCadastroTipoTributacao))
         {
-            programa = BinaryUtil.DeserializaObjeto<ArvoreMenu>(arvore).ArvoresFilhas.SelectMany(a => a.Programas).Single(p => p.IdPrograma == IdPrograma);
-            Sessao.DicionarioService.ObterDadosProgramaGenerico(IdPrograma, programa.IdEntidade, false, true, true, true, out Binary binPrograma);
-            programa.Entidade = BinaryUtil.DeserializaObjeto<Programa>(binPrograma).Entidade;
-        }
-
-        private FormPadraoManutencaoGrid Abre()
-        {
-            FormFullNameAssembly nome = Sessao.FormsAssembly[programa.FormularioNavegacao];
-            var form = (FormPadraoManutencaoGrid)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
-            form.Programa = programa;
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
-        private static void Clica(Form form, string botao)
-        {
-            ((BarItem)typeof(FormPadraoManutencaoGrid).GetField(botao, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PerformClick();
-            Application.DoEvents();
+            programa = ProgramaDoMenu(IdPrograma);
         }
 
         [Fact]
         public void TipoTributacaoAdicionadoEhGravadoELidoDeVolta()
         {
             string denominacao = "ICMS 18% " + Guid.NewGuid().ToString("N").Substring(0, 8);
-            FormPadraoManutencaoGrid tela = Abre();
+            FormPadraoManutencaoGrid tela = AbreGrade(programa);
 
             // A new row takes the entity's defaults; without its Denominação it is refused and nothing is sent.
-            Clica(tela, "btnNovo");
+            ClicaGrade(tela, "btnNovo");
             int linha = tela.GridView.FocusedRowHandle;
             Assert.Equal(1L, tela.GridView.GetRowCellValue(linha, "tipo_imposto"));
             Assert.Equal("S", tela.GridView.GetRowCellValue(linha, "registro_ativo"));
-            Clica(tela, "btnSalvar");
+            ClicaGrade(tela, "btnSalvar");
             Assert.Contains("É necessário informar um valor para o campo [Denominação].", mensagens);
             Assert.True(tela.DataSet.HasChanges());
 
             tela.GridView.SetRowCellValue(linha, "denominacao", denominacao);
             tela.GridView.SetRowCellValue(linha, "tipo_tributacao", 4L);
             tela.GridView.SetRowCellValue(linha, "aliquota", 18m);
-            Clica(tela, "btnSalvar");
+            ClicaGrade(tela, "btnSalvar");
             Assert.Contains("Alterações gravadas com sucesso.", mensagens);
             Assert.False(tela.DataSet.HasChanges());
             tela.Close();
 
-            FormPadraoManutencaoGrid lida = Abre();
+            FormPadraoManutencaoGrid lida = AbreGrade(programa);
             DataRow lido = lida.DataSet.Tables["tipo_tributacao"].Rows.Cast<DataRow>().Single(r => denominacao.Equals(r["denominacao"]));
             Assert.True((long)lido["id_tipo_tributacao"] > 0);
             Assert.Equal(4L, lido["tipo_tributacao"]);
@@ -80,8 +59,8 @@ namespace EvnoLia.Tests.Fiscal
         [Fact]
         public void CodigosDeImpostoETributacaoSaoMostradosPeloNome()
         {
-            FormPadraoManutencaoGrid tela = Abre();
-            Clica(tela, "btnNovo");
+            FormPadraoManutencaoGrid tela = AbreGrade(programa);
+            ClicaGrade(tela, "btnNovo");
             int linha = tela.GridView.FocusedRowHandle;
             tela.GridView.SetRowCellValue(linha, "tipo_imposto", 3L);
             tela.GridView.SetRowCellValue(linha, "tipo_tributacao", 6L);

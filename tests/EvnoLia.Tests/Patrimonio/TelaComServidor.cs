@@ -5,11 +5,16 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using AppServer;
+using DevExpress.XtraBars;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
 using RemObjects.SDK.Server;
 using RemObjects.SDK.Types;
 using Xunit;
+
+// Mono's Windows Forms is not safe for windows made on several threads at once (the test host crashed when the screens'
+// tests ran beside other classes' forms): the test classes run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace EvnoLia.Tests.Patrimonio
 {
@@ -68,6 +73,33 @@ namespace EvnoLia.Tests.Patrimonio
                 }
             };
             respondeMensagens.Start();
+        }
+
+        /// <summary>The program of the user's menu tree with that id, with its entity read from the dictionary.</summary>
+        protected Programa ProgramaDoMenu(string idPrograma)
+        {
+            Programa programa = BinaryUtil.DeserializaObjeto<ArvoreMenu>(arvore).ArvoresFilhas.SelectMany(a => a.Programas).Single(p => p.IdPrograma == idPrograma);
+            Sessao.DicionarioService.ObterDadosProgramaGenerico(idPrograma, programa.IdEntidade, false, true, true, true, out Binary binPrograma);
+            programa.Entidade = BinaryUtil.DeserializaObjeto<Programa>(binPrograma).Entidade;
+            return programa;
+        }
+
+        /// <summary>A grid screen as FormPrincipal.criaInstanciaPrograma opens it: by the program's form name, on screen.</summary>
+        protected static FormPadraoManutencaoGrid AbreGrade(Programa programa)
+        {
+            FormFullNameAssembly nome = Sessao.FormsAssembly[programa.FormularioNavegacao];
+            var form = (FormPadraoManutencaoGrid)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
+            form.Programa = programa;
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>Clicks a button of the grid screen's bar (Novo, Excluir, Salvar, Atualizar).</summary>
+        protected static void ClicaGrade(Form form, string botao)
+        {
+            ((BarItem)typeof(FormPadraoManutencaoGrid).GetField(botao, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PerformClick();
+            Application.DoEvents();
         }
 
         public void Dispose()

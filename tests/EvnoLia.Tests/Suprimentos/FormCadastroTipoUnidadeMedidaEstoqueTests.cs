@@ -1,14 +1,11 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using DevExpress.XtraBars;
 using EvnoLia.AdaptiveERP.Suprimentos.Formularios;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.Tests.Patrimonio;
-using RemObjects.SDK.Types;
 using Xunit;
 
 namespace EvnoLia.Tests.Suprimentos
@@ -26,47 +23,29 @@ namespace EvnoLia.Tests.Suprimentos
 
         public FormCadastroTipoUnidadeMedidaEstoqueTests() : base(typeof(FormCadastroTipoUnidadeMedidaEstoque))
         {
-            programa = BinaryUtil.DeserializaObjeto<ArvoreMenu>(arvore).ArvoresFilhas.SelectMany(a => a.Programas).Single(p => p.IdPrograma == IdPrograma);
-            Sessao.DicionarioService.ObterDadosProgramaGenerico(IdPrograma, programa.IdEntidade, false, true, true, true, out Binary binPrograma);
-            programa.Entidade = BinaryUtil.DeserializaObjeto<Programa>(binPrograma).Entidade;
-        }
-
-        private FormPadraoManutencaoGrid Abre()
-        {
-            FormFullNameAssembly nome = Sessao.FormsAssembly[programa.FormularioNavegacao];
-            var form = (FormPadraoManutencaoGrid)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
-            form.Programa = programa;
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
-        private static void Clica(Form form, string botao)
-        {
-            ((BarItem)typeof(FormPadraoManutencaoGrid).GetField(botao, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PerformClick();
-            Application.DoEvents();
+            programa = ProgramaDoMenu(IdPrograma);
         }
 
         [Fact]
         public void TipoAdicionadoNaGradeEhGravadoELidoDeVolta()
         {
             string denominacao = "Unidade " + Guid.NewGuid().ToString("N").Substring(0, 8);
-            FormPadraoManutencaoGrid tela = Abre();
+            FormPadraoManutencaoGrid tela = AbreGrade(programa);
 
             // A new row without its required Denominação is refused and nothing is sent.
-            Clica(tela, "btnNovo");
+            ClicaGrade(tela, "btnNovo");
             Assert.Equal("N", tela.GridView.GetFocusedRowCellValue("permite_fracionamento"));
-            Clica(tela, "btnSalvar");
+            ClicaGrade(tela, "btnSalvar");
             Assert.Contains("É necessário informar um valor para o campo [Denominação].", mensagens);
             Assert.True(tela.DataSet.HasChanges());
 
             tela.GridView.SetRowCellValue(tela.GridView.FocusedRowHandle, "denominacao", denominacao);
             tela.GridView.SetRowCellValue(tela.GridView.FocusedRowHandle, "permite_fracionamento", "S");
-            Clica(tela, "btnSalvar");
+            ClicaGrade(tela, "btnSalvar");
             Assert.Contains("Alterações gravadas com sucesso.", mensagens);
             tela.Close();
 
-            FormPadraoManutencaoGrid lida = Abre();
+            FormPadraoManutencaoGrid lida = AbreGrade(programa);
             DataRow linha = lida.DataSet.Tables["tipo_unidade_medida"].Rows.Cast<DataRow>().Single(r => denominacao.Equals(r["denominacao"]));
             Assert.True((long)linha["id_tipo_unidade_medida"] > 0);
             Assert.Equal("S", linha["permite_fracionamento"]);

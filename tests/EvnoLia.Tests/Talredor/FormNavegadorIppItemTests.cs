@@ -26,9 +26,7 @@ namespace EvnoLia.Tests.Talredor
         public FormNavegadorIppItemTests() : base(typeof(FormNavegadorIppItem))
         {
             Sessao.FormsAssembly[nameof(FormIppItem)] = new FormFullNameAssembly { AssemblyIndex = Sessao.FormsAssembly[nameof(FormNavegadorIppItem)].AssemblyIndex, FullName = typeof(FormIppItem).FullName };
-            programa = BinaryUtil.DeserializaObjeto<ArvoreMenu>(arvore).ArvoresFilhas.SelectMany(a => a.Programas).Single(p => p.IdPrograma == IdPrograma);
-            Sessao.DicionarioService.ObterDadosProgramaGenerico(IdPrograma, programa.IdEntidade, false, true, true, true, out Binary binPrograma);
-            programa.Entidade = BinaryUtil.DeserializaObjeto<Programa>(binPrograma).Entidade;
+            programa = ProgramaDoMenu(IdPrograma);
         }
 
         private static BarItem Acao(Form form, string denominacao)

@@ -27,9 +27,7 @@ namespace EvnoLia.Tests.Talredor
 
         public FormNavegadorMonitoramentoSalesTests() : base(typeof(FormNavegadorMonitoramentoSales))
         {
-            programa = BinaryUtil.DeserializaObjeto<ArvoreMenu>(arvore).ArvoresFilhas.SelectMany(a => a.Programas).Single(p => p.IdPrograma == IdPrograma);
-            Sessao.DicionarioService.ObterDadosProgramaGenerico(IdPrograma, programa.IdEntidade, false, true, true, true, out Binary binPrograma);
-            programa.Entidade = BinaryUtil.DeserializaObjeto<Programa>(binPrograma).Entidade;
+            programa = ProgramaDoMenu(IdPrograma);
         }
 
         [Fact]
