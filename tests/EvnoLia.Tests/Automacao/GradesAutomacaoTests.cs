@@ -1,9 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using DevExpress.XtraBars;
 using EvnoLia.AdaptiveERP.Automacao;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
@@ -39,12 +37,6 @@ namespace EvnoLia.Tests.Automacao
             return form;
         }
 
-        private static void Clica(Form form, string botao)
-        {
-            ((BarItem)typeof(FormPadraoManutencaoGrid).GetField(botao, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PerformClick();
-            Application.DoEvents();
-        }
-
         private static DataRow Linha(FormPadraoManutencaoGrid tela, string tabela, string coluna, object valor) =>
             tela.DataSet.Tables[tabela].Rows.Cast<DataRow>().Single(r => valor.Equals(r[coluna]));
 
@@ -54,15 +46,15 @@ namespace EvnoLia.Tests.Automacao
             string denominacao = "Recebimento " + Guid.NewGuid().ToString("N").Substring(0, 8);
             FormPadraoManutencaoGrid tela = Abre("FormCadastroTipoRecebimento");
 
-            Clica(tela, "btnNovo");
+            ClicaGrade(tela, "btnNovo");
             tela.GridView.SetRowCellValue(tela.GridView.FocusedRowHandle, "troco_maximo", 50m);
-            Clica(tela, "btnSalvar");
+            ClicaGrade(tela, "btnSalvar");
             Assert.Contains("É necessário informar um valor para o campo [Denominação].", mensagens);
             Assert.True(tela.DataSet.HasChanges());
 
             tela.GridView.SetRowCellValue(tela.GridView.FocusedRowHandle, "denominacao", denominacao);
             tela.GridView.SetRowCellValue(tela.GridView.FocusedRowHandle, "permite_troco", "S");
-            Clica(tela, "btnSalvar");
+            ClicaGrade(tela, "btnSalvar");
             Assert.Contains("Alterações gravadas com sucesso.", mensagens);
             tela.Close();
 
@@ -80,9 +72,9 @@ namespace EvnoLia.Tests.Automacao
         {
             string numero = Guid.NewGuid().ToString("N").Substring(0, 12);
             FormPadraoManutencaoGrid tela = Abre("FormCadastroTerminalPosWireless");
-            Clica(tela, "btnNovo");
+            ClicaGrade(tela, "btnNovo");
             tela.GridView.SetRowCellValue(tela.GridView.FocusedRowHandle, "numero_identificacao", numero);
-            Clica(tela, "btnSalvar");
+            ClicaGrade(tela, "btnSalvar");
             Assert.Contains("Alterações gravadas com sucesso.", mensagens);
             tela.Close();
 
@@ -119,7 +111,7 @@ namespace EvnoLia.Tests.Automacao
             tela.GridView.FocusedRowHandle = tela.GridView.LocateByValue("id_item", idItem);
             tela.GridView.SetRowCellValue(tela.GridView.FocusedRowHandle, "preco", 5.799m);
             tela.GridView.SetRowCellValue(tela.GridView.FocusedRowHandle, "preco_2", -1m);
-            Clica(tela, "btnSalvar");
+            ClicaGrade(tela, "btnSalvar");
             Assert.Contains(mensagens, m => m.Contains("O Item[Gasolina Comum] não pode ter o preço alterado")
                 && m.Contains("Valor inválido para o Nível de Preço[2], Preço Anterior[5.500], Preço Atual[-1.000]."));
             Assert.Contains("Alterações gravadas com sucesso.", mensagens);

@@ -1,9 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using DevExpress.XtraBars;
 using EvnoLia.AdaptiveERP.Corporativo;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
@@ -27,31 +25,16 @@ namespace EvnoLia.Tests.Corporativo
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
-        private FormPadraoManutencaoGrid Abre(string idPrograma)
-        {
-            Programa programa = ProgramaDoMenu(idPrograma);
-            FormFullNameAssembly nome = Sessao.FormsAssembly[programa.FormularioNavegacao];
-            var form = (FormPadraoManutencaoGrid)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
-            form.Programa = programa;
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
-        private static void Clica(Form form, string botao)
-        {
-            ((BarItem)typeof(FormPadraoManutencaoGrid).GetField(botao, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PerformClick();
-            Application.DoEvents();
-        }
+        private FormPadraoManutencaoGrid Abre(string idPrograma) => AbreGrade(ProgramaDoMenu(idPrograma));
 
         /// <summary>Adds a row with the given values, saves it and gives back the row as a new screen reads it.</summary>
         private DataRow GravaELe(string idPrograma, string tabela, string coluna, object valor, params (string coluna, object valor)[] outros)
         {
             FormPadraoManutencaoGrid tela = Abre(idPrograma);
-            Clica(tela, "btnNovo");
+            ClicaGrade(tela, "btnNovo");
             foreach (var (c, v) in outros.Prepend((coluna, valor)))
                 tela.GridView.SetRowCellValue(tela.GridView.FocusedRowHandle, c, v);
-            Clica(tela, "btnSalvar");
+            ClicaGrade(tela, "btnSalvar");
             Assert.Contains("Alterações gravadas com sucesso.", mensagens);
             tela.Close();
             return Le(idPrograma, tabela, coluna, valor);
@@ -79,14 +62,14 @@ namespace EvnoLia.Tests.Corporativo
         {
             string nome = "Feriado " + Guid.NewGuid().ToString("N").Substring(0, 8);
             FormPadraoManutencaoGrid tela = Abre("6885190E624E3C19283AC187ED80EB11");
-            Clica(tela, "btnNovo");
+            ClicaGrade(tela, "btnNovo");
             tela.GridView.SetRowCellValue(tela.GridView.FocusedRowHandle, "denominacao", nome);
-            Clica(tela, "btnSalvar");
+            ClicaGrade(tela, "btnSalvar");
             Assert.Contains("É necessário informar um valor para o campo [Data].", mensagens);
             Assert.True(tela.DataSet.HasChanges());
 
             tela.GridView.SetRowCellValue(tela.GridView.FocusedRowHandle, "data", new DateTime(2026, 11, 20));
-            Clica(tela, "btnSalvar");
+            ClicaGrade(tela, "btnSalvar");
             Assert.Contains("Alterações gravadas com sucesso.", mensagens);
             tela.Close();
             DataRow linha = Le("6885190E624E3C19283AC187ED80EB11", "feriado", "denominacao", nome);

@@ -31,22 +31,7 @@ namespace EvnoLia.Tests.Financeiro
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
-        private FormPadraoManutencaoGrid Abre(string idPrograma)
-        {
-            Programa programa = ProgramaDoMenu(idPrograma);
-            FormFullNameAssembly nome = Sessao.FormsAssembly[programa.FormularioNavegacao];
-            var form = (FormPadraoManutencaoGrid)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
-            form.Programa = programa;
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
-        private static void Clica(Form form, string botao)
-        {
-            ((BarItem)typeof(FormPadraoManutencaoGrid).GetField(botao, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PerformClick();
-            Application.DoEvents();
-        }
+        private FormPadraoManutencaoGrid Abre(string idPrograma) => AbreGrade(ProgramaDoMenu(idPrograma));
 
         private static void Digita(FormPadraoManutencaoGrid tela, params (string coluna, object valor)[] valores)
         {
@@ -71,9 +56,9 @@ namespace EvnoLia.Tests.Financeiro
         {
             string nome = "Fin " + Guid.NewGuid().ToString("N").Substring(0, 8);
             FormPadraoManutencaoGrid tela = Abre(idPrograma);
-            Clica(tela, "btnNovo");
+            ClicaGrade(tela, "btnNovo");
             Digita(tela, ("denominacao", nome), (coluna, valor));
-            Clica(tela, "btnSalvar");
+            ClicaGrade(tela, "btnSalvar");
             Assert.Contains("Alterações gravadas com sucesso.", mensagens);
             tela.Close();
 
@@ -88,18 +73,18 @@ namespace EvnoLia.Tests.Financeiro
         {
             string nome = "Centro " + Guid.NewGuid().ToString("N").Substring(0, 8);
             FormPadraoManutencaoGrid tela = Abre(CentroResultado);
-            Clica(tela, "btnNovo");
-            Clica(tela, "btnSalvar");
+            ClicaGrade(tela, "btnNovo");
+            ClicaGrade(tela, "btnSalvar");
             Assert.Contains("É necessário informar um valor para o campo [Denominação].", mensagens);
 
             // An end before the start is refused by the screen's own row check, and nothing is sent.
             Digita(tela, ("denominacao", nome), ("inicio_atividade", new DateTime(2026, 3, 1)), ("fim_atividade", new DateTime(2026, 2, 1)));
-            Clica(tela, "btnSalvar");
+            ClicaGrade(tela, "btnSalvar");
             Assert.Contains("A data de Fim de Validade não pode ser menor que a data de Início de Validade", mensagens);
             Assert.DoesNotContain("Alterações gravadas com sucesso.", mensagens);
 
             Digita(tela, ("fim_atividade", new DateTime(2026, 12, 31)));
-            Clica(tela, "btnSalvar");
+            ClicaGrade(tela, "btnSalvar");
             Assert.Contains("Alterações gravadas com sucesso.", mensagens);
             tela.Close();
 
@@ -114,11 +99,11 @@ namespace EvnoLia.Tests.Financeiro
             string apuracao = "Apuração " + Guid.NewGuid().ToString("N").Substring(0, 8);
             string outro = "Estorno " + Guid.NewGuid().ToString("N").Substring(0, 8);
             FormPadraoManutencaoGrid tela = Abre(TipoMovimentoBonificacao);
-            Clica(tela, "btnNovo");
+            ClicaGrade(tela, "btnNovo");
             Digita(tela, ("denominacao", apuracao), ("tipo", 1L));
-            Clica(tela, "btnNovo");
+            ClicaGrade(tela, "btnNovo");
             Digita(tela, ("denominacao", outro), ("tipo", 4L));
-            Clica(tela, "btnSalvar");
+            ClicaGrade(tela, "btnSalvar");
             Assert.Contains("Alterações gravadas com sucesso.", mensagens);
             tela.Close();
 
@@ -131,9 +116,9 @@ namespace EvnoLia.Tests.Financeiro
         {
             string nome = "Tipo " + Guid.NewGuid().ToString("N").Substring(0, 8);
             FormPadraoManutencaoGrid tela = Abre(TipoMovimentoBonificacao);
-            Clica(tela, "btnNovo");
+            ClicaGrade(tela, "btnNovo");
             Digita(tela, ("denominacao", nome), ("tipo", tipo), ("automatico", automatico));
-            Clica(tela, "btnSalvar");
+            ClicaGrade(tela, "btnSalvar");
             tela.Close();
             return (long)Le(TipoMovimentoBonificacao, "tipo_movimento_bonificacao", nome)["id_tipo_movimento_bonificacao"];
         }
@@ -279,9 +264,9 @@ namespace EvnoLia.Tests.Financeiro
             // A result centre of the session's company, saved through its grid screen.
             string centro = "Centro " + Guid.NewGuid().ToString("N").Substring(0, 8);
             FormPadraoManutencaoGrid grade = Abre(CentroResultado);
-            Clica(grade, "btnNovo");
+            ClicaGrade(grade, "btnNovo");
             Digita(grade, ("denominacao", centro));
-            Clica(grade, "btnSalvar");
+            ClicaGrade(grade, "btnSalvar");
             grade.Close();
             long idCentro = (long)Le(CentroResultado, "centro_resultado", centro)["id_centro_resultado"];
 
