@@ -46,7 +46,8 @@ namespace AppServer
 
         private static string Nome(string identificador) => "\"" + identificador.Replace("\"", "\"\"") + "\"";
 
-        private static HashSet<string> Colunas(NpgsqlConnection c, string tabela)
+        /// <summary>The columns of a table of the current schema; none when the table does not exist.</summary>
+        internal static HashSet<string> Colunas(NpgsqlConnection c, string tabela)
         {
             var colunas = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             using (var cmd = new NpgsqlCommand("SELECT column_name FROM information_schema.columns WHERE table_schema = current_schema() AND table_name = @t", c))

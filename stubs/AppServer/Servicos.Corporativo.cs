@@ -32,8 +32,7 @@ namespace AppServer
             var _ = UsuarioSessao;
             var clientes = new List<ClienteGrupoEconomico>();
             using (NpgsqlConnection c = Contexto.Banco.Abre())
-            using (var existe = new NpgsqlCommand("SELECT count(*) FROM information_schema.columns WHERE table_schema = current_schema() AND table_name = 'cliente' AND column_name IN ('id_cliente', 'id_grupo_economico')", c))
-                if (Convert.ToInt64(existe.ExecuteScalar()) == 2)
+                if (BancoDados.Colunas(c, "cliente").IsSupersetOf(new[] { "id_cliente", "id_grupo_economico" }))
                     using (var cmd = new NpgsqlCommand("SELECT id_cliente, id_grupo_economico FROM cliente WHERE id_cliente = @id OR id_grupo_economico = (SELECT id_grupo_economico FROM cliente WHERE id_cliente = @id) ORDER BY id_cliente", c))
                     {
                         cmd.Parameters.AddWithValue("id", IdCliente);

@@ -41,7 +41,7 @@ namespace AppServer
             var _ = UsuarioSessao;
             using (NpgsqlConnection c = Contexto.Banco.Abre())
             {
-                if (!ExisteTabela(c, "tipo_despesa_receita"))
+                if (BancoDados.Colunas(c, "tipo_despesa_receita").Count == 0)
                     return 1;
                 using (var cmd = new NpgsqlCommand("SELECT COALESCE(MAX(CAST(codigo AS bigint)), 0) + 1 FROM tipo_despesa_receita WHERE codigo ~ '^[0-9]+$' AND (despesa_receita = 1) = @despesa", c))
                 {
@@ -57,7 +57,7 @@ namespace AppServer
             var _ = UsuarioSessao;
             using (NpgsqlConnection c = Contexto.Banco.Abre())
             {
-                if (!ExisteTabela(c, "tipo_despesa_receita"))
+                if (BancoDados.Colunas(c, "tipo_despesa_receita").Count == 0)
                     return true;
                 using (var cmd = new NpgsqlCommand("SELECT count(*) FROM tipo_despesa_receita WHERE despesa_receita = @tipo AND codigo = @codigo AND id_tipo_despesa_receita <> @id", c))
                 {
@@ -81,15 +81,6 @@ namespace AppServer
                 if (empresa == null || empresa is DBNull)
                     throw new Exception("Centro de resultado [" + IdCentroResultado + "] não encontrado.");
                 return Convert.ToInt64(empresa);
-            }
-        }
-
-        private static bool ExisteTabela(NpgsqlConnection c, string tabela)
-        {
-            using (var cmd = new NpgsqlCommand("SELECT to_regclass(@tabela) IS NOT NULL", c))
-            {
-                cmd.Parameters.AddWithValue("tabela", tabela);
-                return (bool)cmd.ExecuteScalar();
             }
         }
     }

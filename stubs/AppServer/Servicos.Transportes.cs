@@ -57,11 +57,7 @@ namespace AppServer
                     "DELETE FROM reboque_veiculo_transportadora WHERE id_veiculo_transportadora_tracao = @id OR id_veiculo_transportadora_reboque = @id",
                     "DELETE FROM veiculo_transportadora WHERE id_veiculo_transportadora = @id" })
                 {
-                    using (var existe = new NpgsqlCommand("SELECT to_regclass(@t) IS NOT NULL", c, t))
-                    {
-                        existe.Parameters.AddWithValue("t", sql.Split(' ')[2]);
-                        if (!(bool)existe.ExecuteScalar()) continue;
-                    }
+                    if (BancoDados.Colunas(c, sql.Split(' ')[2]).Count == 0) continue;
                     using (var cmd = new NpgsqlCommand(sql, c, t))
                     {
                         cmd.Parameters.AddWithValue("id", idVeiculoTransportadora);
@@ -142,11 +138,7 @@ namespace AppServer
             {
                 foreach (string tabela in new[] { "parcela_conhecimento_transporte", "referencia_conhecimento_transporte_dfe", "conhecimento_transporte" })
                 {
-                    using (var existe = new NpgsqlCommand("SELECT to_regclass(@t) IS NOT NULL", c, t))
-                    {
-                        existe.Parameters.AddWithValue("t", tabela);
-                        if (!(bool)existe.ExecuteScalar()) continue;
-                    }
+                    if (BancoDados.Colunas(c, tabela).Count == 0) continue;
                     using (var cmd = new NpgsqlCommand("DELETE FROM " + tabela + " WHERE id_conhecimento_transporte = @id", c, t))
                     {
                         cmd.Parameters.AddWithValue("id", idConhecimentoTransporte);
