@@ -88,6 +88,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.RowHeadersVisible = OptionsView.ShowIndicator;
             grid.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
             grid.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+            // Columns that fill the width need no horizontal bar. Mono's fill comes out a pixel wider than the grid: with
+            // the bar, rows that fit only without it brought the vertical bar, which narrowed the columns, and so on at
+            // every paint, so that the message loop never emptied.
+            grid.ScrollBars = OptionsView.ColumnAutoWidth ? ScrollBars.Vertical : ScrollBars.Both;
             grid.SelectionMode = OptionsSelection.MultiSelectMode == GridMultiSelectMode.CellSelect ? DataGridViewSelectionMode.CellSelect : DataGridViewSelectionMode.FullRowSelect;
             grid.AllowUserToOrderColumns = OptionsCustomization.AllowColumnMoving;
             grid.AllowUserToResizeColumns = OptionsCustomization.AllowColumnResizing;
