@@ -18,7 +18,7 @@ namespace EvnoLia.PelvaLio
         public FormListaParametrosEmpresa() : base("Valores do Parâmetro por Empresa")
         {
             ClientSize = new System.Drawing.Size(620, 360);
-            grid = AdicionaCampo(null, new DataGridView { ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill });
+            grid = AdicionaCampo(null, new DataGridView { ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill, ScrollBars = ScrollBars.Vertical });
             btnOk.Visible = false;
             btnCancelar.Text = "&Fechar";
         }

@@ -43,6 +43,7 @@ namespace DevExpress.XtraEditors
                 MultiSelect = false,
                 AutoGenerateColumns = false,
                 AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill,
+                ScrollBars = ScrollBars.Vertical, // filled columns need no horizontal bar (see GridView.ApplyBehavior)
                 BackgroundColor = SystemColors.Window
             };
             foreach (var field in PopupColumns())
