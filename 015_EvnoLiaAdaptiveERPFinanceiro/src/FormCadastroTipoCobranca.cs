@@ -1,8 +1,6 @@
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.PelvaLioUtil;
-using EvnoLia.Financeiro.DataModel.Cadastro;
-using EvnoLia.Financeiro.DataModel.Util;
+using EvnoLia.AdaptiveERP.Financeiro.Util;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;

@@ -184,7 +184,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 }
             }
 
-            using (FormCancelamentoChequeEmitido frm = new FormCancelamentoChequeEmitido())
+            using (FormMotivoCancelamento frm = new FormMotivoCancelamento(true))
             {
                 frm.Owner = this;
 
@@ -195,7 +195,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 // them. If a call fails partway, the cheques before it stay cancelled.
                 foreach (var PrimaryKey_row in PrimaryKeys)
                 {
-                    CoFinanceiroService.Create(Sessao.Message, Sessao.Channel).CancelaChequeEmitido((long)PrimaryKey_row[0], frm.MotivoCancelamento);
+                    CoFinanceiroService.Create(Sessao.Message, Sessao.Channel).CancelaChequeEmitido((long)PrimaryKey_row[0], frm.Motivo);
                 }
 
                 XtraMessageBox.Show(this, "Cheque cancelado com sucesso.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -253,14 +253,14 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 return;
             }
 
-            using (FormCancelamentoChequeEmitido frm = new FormCancelamentoChequeEmitido())
+            using (FormMotivoCancelamento frm = new FormMotivoCancelamento(true))
             {
                 frm.Owner = this;
 
                 if (frm.ShowDialog() != DialogResult.OK)
                     return;
 
-                CoFinanceiroService.Create(Sessao.Message, Sessao.Channel).CancelaChequeEmitido(dSChequeEmitido.cheque_emitido[0].id_cheque_emitido, frm.MotivoCancelamento);
+                CoFinanceiroService.Create(Sessao.Message, Sessao.Channel).CancelaChequeEmitido(dSChequeEmitido.cheque_emitido[0].id_cheque_emitido, frm.Motivo);
                 // The navigator is told about the change before the form closes so its list shows
                 // the new state.
                 this.RegistraAlteracaoDadosNavegador();

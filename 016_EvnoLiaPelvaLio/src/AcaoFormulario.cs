@@ -67,6 +67,9 @@ namespace EvnoLia.PelvaLio
         DELEGATE = VisualizarDetalhes,
         Apenas_Leitura = VisualizarDetalhes,
         Consultar = VisualizarDetalhes,
+        Edicao = Editar,
+        NAVEGADOR_DUAS_PERSPECTIVAS = Editar,
+        UNICA_PERSPECTIVA = VisualizarDetalhes,
     }
 
     public delegate void delKeyDownHandler(Keys k);

@@ -17,7 +17,7 @@ namespace EvnoLia.PelvaLio {
 		/// functionality of the same id; the rows become selectable by check box, and a click runs the
 		/// action with the keys of the marked rows (logged first when logar is set).
 		/// </summary>
-		protected void RegistraAcaoFormulario(AcaoFormulario acaoFormulario, bool iniciaGrupo, bool logar = false) {
+		protected void RegistraAcaoFormulario(AcaoFormulario acaoFormulario, bool iniciaGrupo = false, bool logar = false) {
 			logger.Trace(string.Empty);
 			Util.FuncionalidadeExtraPrograma funcionalidade = Programa.FuncionalidadesExtras?.FirstOrDefault(f => f.IdFuncionalidadeExtra == acaoFormulario.IdFuncionalidadeExtra);
 			BarButtonItem item = new BarButtonItem(barManager1, funcionalidade != null ? funcionalidade.Denominacao : acaoFormulario.IdFuncionalidadeExtra.ToString()) { Tag = acaoFormulario };

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.PelvaLio.Dicionario.Entidades;
-using EvnoLia.PelvaLio.Dicionario.Entidades.Transiente;
 using EvnoLia.AdaptiveERP.Financeiro;
 using EvnoLia.AdaptiveERP.Financeiro.Util;
 using EvnoLia.AdaptiveERP.Financeiro.Server;
