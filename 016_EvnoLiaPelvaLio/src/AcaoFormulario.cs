@@ -70,6 +70,8 @@ namespace EvnoLia.PelvaLio
         Edicao = Editar,
         NAVEGADOR_DUAS_PERSPECTIVAS = Editar,
         UNICA_PERSPECTIVA = VisualizarDetalhes,
+        DETALHE = VisualizarDetalhes,
+        INCLUSAO = Adicionar,
     }
 
     public delegate void delKeyDownHandler(Keys k);

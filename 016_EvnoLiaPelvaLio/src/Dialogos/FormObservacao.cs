@@ -10,6 +10,17 @@ namespace EvnoLia.PelvaLio
             txtObservacao = AdicionaCampo(null, new DevExpress.XtraEditors.MemoEdit());
         }
 
+        /// <summary>With obrigatoria, OK stays off until a text is typed.</summary>
+        public FormObservacao(bool obrigatoria, string titulo) : base(titulo)
+        {
+            txtObservacao = AdicionaCampo(null, new DevExpress.XtraEditors.MemoEdit());
+            if (obrigatoria)
+            {
+                btnOk.Enabled = false;
+                txtObservacao.TextChanged += (s, e) => btnOk.Enabled = txtObservacao.Text.Trim().Length > 0;
+            }
+        }
+
         public string Observacao
         {
             get { return txtObservacao.Text; }
