@@ -20,14 +20,14 @@ namespace EvnoLia.Tests.Financeiro
     /// bonus movement type takes from its kind); and the record form of bonus movements, opened as the navigator opens it.
     /// </summary>
     [Collection("Patrimonio")]
-    public class FormCadastroGradesFinanceiroTests : TelaComServidor
+    public partial class FormCadastroGradesFinanceiroTests : TelaComServidor
     {
         private const string CentroResultado = "7CBA50CEDDF876A4045D1B5EEDFFD54C";
         private const string TipoMovimentoBonificacao = "68E52A855FA2FC0442441E20EAE2365D";
 
         public FormCadastroGradesFinanceiroTests() : base(typeof(FormCadastroCentroResultado))
         {
-            foreach (Type tela in new[] { typeof(FormMovimentoBonificacao), typeof(FormCadastroTipoDespesaReceita), typeof(FormCadastroEspecieFinanceira), typeof(FormCadastroTipoFaturamento), typeof(FormCadastroTipoMovimentoBonificacao), typeof(FormCadastroTipoMovimentoFinanceiro) })
+            foreach (Type tela in new[] { typeof(FormMovimentoBonificacao), typeof(FormCadastroTipoDespesaReceita), typeof(FormCadastroEspecieFinanceira), typeof(FormCadastroTipoFaturamento), typeof(FormCadastroTipoMovimentoBonificacao), typeof(FormCadastroTipoMovimentoFinanceiro), typeof(FormCadastroTipoCobranca), typeof(FormNavegadorChequeEmitido), typeof(FormChequeEmitido), typeof(FormOrcamentoFinanceiro) })
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
