@@ -183,5 +183,22 @@ namespace AppServer
             var _ = UsuarioSessao;
             return BinaryUtil.SerializaObjeto(new DadosVendaChequeTroco(0, null, 0m, string.Empty));
         }
+
+        /// <summary>Every result centre (table centro_resultado) with its company and validity, as FormOrcamentoFinanceiro reads them.</summary>
+        public Binary ObtemDadosCentroResultadoGeral()
+        {
+            var _ = UsuarioSessao;
+            var centros = new System.Collections.Generic.List<CentroResultado>();
+            foreach (System.Data.DataRow r in Contexto.Banco.Tabela("centro_resultado").Rows)
+                centros.Add(new CentroResultado
+                {
+                    IdCentroResultado = Convert.ToInt64(r["id_centro_resultado"]),
+                    Denominacao = Convert.ToString(r["denominacao"]),
+                    IdEmpresa = Convert.ToInt64(r["id_empresa"]),
+                    InicioAtividado = Convert.ToDateTime(r["inicio_atividade"]),
+                    FimAtividade = r["fim_atividade"] is DBNull ? (DateTime?)null : Convert.ToDateTime(r["fim_atividade"])
+                });
+            return BinaryUtil.SerializaObjeto(centros);
+        }
     }
 }

@@ -25,6 +25,7 @@ namespace EvnoLia.Tests.Financeiro
     {
         private const string TipoCobranca = "062968F15301063455017186D0CA1573";
         private const string ChequeEmitido = "4FCF66C3FB45B72C91A2925884265804";
+        private const string OrcamentoFinanceiro = "121BB2A4D4E28915F64E7788BB77406E";
 
         [Fact]
         public void TipoCobrancaExigeContaNoBoletoERecusaContaNaLiquidacaoManual()
@@ -121,6 +122,27 @@ namespace EvnoLia.Tests.Financeiro
             cheque = AbreRegistro<FormChequeEmitido>(ChequeEmitido, "cheque_emitido", TipoAcaoFormulario.Editar, id);
             Assert.Equal(1L, ((DataRowView)cheque.BindingSourceMaster.Current).Row["situacao"]);
             cheque.Dispose();
+        }
+
+        [Fact]
+        public void OrcamentoFinanceiroEhGravadoELidoDeVolta()
+        {
+            string nome = "Orçamento " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var inclusao = AbreRegistro<FormOrcamentoFinanceiro>(OrcamentoFinanceiro, "orcamento_financeiro", TipoAcaoFormulario.Adicionar, 0);
+            Editor(inclusao, "textEdit2").EditValue = nome;
+            Editor(inclusao, "spinEdit1").EditValue = 2027m;
+            inclusao.ValidateChildren();
+            DataSet dados = (DataSet)inclusao.BindingSourceMaster.DataSource;
+            Confirma(inclusao);
+            Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+            long id = (long)dados.Tables["orcamento_financeiro"].Rows[0]["id_orcamento_financeiro"];
+
+            var edicao = AbreRegistro<FormOrcamentoFinanceiro>(OrcamentoFinanceiro, "orcamento_financeiro", TipoAcaoFormulario.Editar, id);
+            DataRow lido = ((DataRowView)edicao.BindingSourceMaster.Current).Row;
+            Assert.Equal(nome, lido["denominacao"]);
+            Assert.Equal(2027L, lido["ano"]);
+            Assert.Equal(1L, lido["id_usuario_inclusao"]);
+            edicao.Dispose();
         }
 
         private static IEnumerable<Control> Controles(Control pai) => pai.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controles(c)));
