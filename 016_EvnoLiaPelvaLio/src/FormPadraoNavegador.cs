@@ -201,7 +201,7 @@ namespace EvnoLia.PelvaLio {
                 // Negative handles are group rows, so the absolute value is shown instead of
                 // handle + 1. For example, handle -2 shows "Registro 2" and data handle 0 shows
                 // "Registro 1". With no rows it reads "Registro 0 de 0".
-                labelPaginas.Caption = "Registro " + ((gridView1.RowCount > 0) ? ((gridView1.FocusedRowHandle < 0) ? Math.Abs(gridView1.FocusedRowHandle) : gridView1.FocusedRowHandle + 1).ToString() : (0).ToString()) + " de " + gridView1.RowCount.ToString();
+                labelPaginas.Caption = "Registro " + ((gridView1.RowCount > 0) ? ((gridView1.FocusedRowHandle < 0) ? Math.Abs((long)gridView1.FocusedRowHandle) : gridView1.FocusedRowHandle + 1).ToString() : (0).ToString()) + " de " + gridView1.RowCount.ToString();
             }
 
             // First and previous are enabled only past the first data row. Group rows have

@@ -125,7 +125,7 @@ namespace EvnoLia.Tests.Financeiro
         }
 
         [Fact]
-        public void OrcamentoFinanceiroEhGravadoELidoDeVolta()
+        public void OrcamentoFinanceiroEhGravadoComUmaLinhaPorMes()
         {
             string nome = "Orçamento " + Guid.NewGuid().ToString("N").Substring(0, 8);
             var inclusao = AbreRegistro<FormOrcamentoFinanceiro>(OrcamentoFinanceiro, "orcamento_financeiro", TipoAcaoFormulario.Adicionar, 0);
@@ -142,7 +142,26 @@ namespace EvnoLia.Tests.Financeiro
             Assert.Equal(nome, lido["denominacao"]);
             Assert.Equal(2027L, lido["ano"]);
             Assert.Equal(1L, lido["id_usuario_inclusao"]);
-            edicao.Dispose();
+
+            // A line by expense category: the category is required; the monthly value fills the twelve months.
+            var abas = (DevExpress.XtraTab.XtraTabControl)typeof(FormOrcamentoFinanceiro).GetField("xtraTabControlOrcamentoFinanceiro", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(edicao);
+            abas.SelectedTabPage = abas.TabPages.Cast<DevExpress.XtraTab.XtraTabPage>().Single(p => p.Name == "xtraTabPageDetalhes");
+            Application.DoEvents();
+            Editor(edicao, "lookUpEditTipoDetalheOrcamento").EditValue = 1L;
+            Editor(edicao, "calcEditValorOrcado").EditValue = 1000m;
+            Acao(edicao, "AplicarFiltro");
+            Assert.Contains(mensagens, m => m.StartsWith("É necessário definir um valor válido para o campo ["));
+            Editor(edicao, "lookUpEditCategoriaTipoDespesa").EditValue = 2L;
+            Acao(edicao, "AplicarFiltro");
+            Acao(edicao, "GravarDetalhe");
+            Confirma(edicao);
+
+            var relido = AbreRegistro<FormOrcamentoFinanceiro>(OrcamentoFinanceiro, "orcamento_financeiro", TipoAcaoFormulario.Editar, id);
+            DataRow[] meses = ((DataSet)relido.BindingSourceMaster.DataSource).Tables["detalhe_orcamento_financeiro"].Select("id_orcamento_financeiro = " + id, "mes");
+            Assert.Equal(Enumerable.Range(1, 12).Select(m => (long)m), meses.Select(m => (long)m["mes"]));
+            Assert.All(meses, m => Assert.Equal(1000f, Convert.ToSingle(m["valor_orcado"])));
+            Assert.All(meses, m => Assert.Equal(2L, m["id_categoria_despesa_receita"]));
+            relido.Dispose();
         }
 
         private static IEnumerable<Control> Controles(Control pai) => pai.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controles(c)));

@@ -684,10 +684,6 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void OnCurrentCellChanged()
         {
             int row = FocusedRowHandle;
-            // Mono drops the current cell while it clears the rows of a new list (the rows still counted): that passing
-            // state is no focus change; the focus of the new rows is reported when it comes.
-            if (row == GridControl.InvalidRowHandle && RowCount > 0)
-                return;
             if (row != lastFocusedRow)
             {
                 int prev = lastFocusedRow;
