@@ -3,6 +3,7 @@ using EvnoLia.PelvaLio.Componentes;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.AdaptiveERP.Corporativo.Server;
 using EvnoLia.AdaptiveERP.Corporativo.Util;
+using EvnoLia.AdaptiveERP.Suprimentos;
 using DevExpress.Data;
 using DevExpress.Data.Filtering;
 using DevExpress.Utils.Menu;

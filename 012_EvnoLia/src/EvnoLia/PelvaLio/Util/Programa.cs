@@ -60,10 +60,13 @@ namespace EvnoLia.PelvaLio.Util
         public long EditarComentarios { get; set; }
 
         public TipoPermissaoPrograma PermissaoAcessar { get; set; } = TipoPermissaoPrograma.Liberado;
+        public long Acessar => (long)PermissaoAcessar;
         public TipoPermissaoPrograma PermissaoIncluir { get; set; } = TipoPermissaoPrograma.Liberado;
+        public long Incluir => (long)PermissaoIncluir;
         public TipoPermissaoPrograma PermissaoEditar { get; set; } = TipoPermissaoPrograma.Liberado;
         public long Editar => (long)PermissaoEditar;
         public TipoPermissaoPrograma PermissaoExcluir { get; set; } = TipoPermissaoPrograma.Liberado;
+        public long Excluir => (long)PermissaoExcluir;
         public TipoPermissaoPrograma PermissaoExecutar { get; set; } = TipoPermissaoPrograma.Liberado;
         public TipoPermissaoPrograma PermissaoExportar { get; set; } = TipoPermissaoPrograma.Liberado;
         public TipoPermissaoPrograma PermissaoImprimir { get; set; } = TipoPermissaoPrograma.Liberado;
