@@ -73,6 +73,43 @@ namespace AppServer
             return BinaryUtil.SerializaObjeto(contratos);
         }
 
+        /// <summary>The sales conditions of a client class (classe) or of a client: the rows of table condicao_venda that name it
+        /// (id_classe_cliente, else id_cliente), "Vigente" while today is within their validity; none while the table does not exist.</summary>
+        public Binary ObtemCondicaoVendaRelacionadaClienteClasse(long idClienteClasse, bool classe)
+        {
+            var _ = UsuarioSessao;
+            var condicoes = new List<CondicaoVendaVO>();
+            string coluna = classe ? "id_classe_cliente" : "id_cliente";
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            {
+                HashSet<string> colunas = BancoDados.Colunas(c, "condicao_venda");
+                if (colunas.Contains(coluna))
+                    using (var cmd = new NpgsqlCommand("SELECT * FROM condicao_venda WHERE " + coluna + " = @id ORDER BY 1", c))
+                    {
+                        cmd.Parameters.AddWithValue("id", idClienteClasse);
+                        using (NpgsqlDataReader r = cmd.ExecuteReader())
+                            while (r.Read())
+                            {
+                                object V(string n) => colunas.Contains(n) && !(r[n] is DBNull) ? r[n] : null;
+                                string T(string n) => Convert.ToString(V(n)) ?? string.Empty;
+                                bool B(string n) => V(n) is bool b ? b : T(n) == "S";
+                                decimal D(string n) => V(n) == null ? 0m : Convert.ToDecimal(V(n));
+                                long L(string n) => V(n) == null ? 0 : Convert.ToInt64(V(n));
+                                DateTime? inicio = V("inicio_validade") as DateTime?, fim = V("fim_validade") as DateTime?;
+                                string status = (inicio == null || inicio <= DateTime.Today) && (fim == null || fim >= DateTime.Today) ? "Vigente" : "Não Vigente";
+                                condicoes.Add(new CondicaoVendaVO(L("id_condicao_venda"), T("codigo"), T("id_classe_cliente"), T("id_cliente"), T("id_categoria_item"), T("itens"), T("itens_brinde"),
+                                    T("id_tipo_recebimento"), T("id_forma_recebimento"), T("id_grupo_empresa"), L("id_empresa"), T("id_empresa"), inicio, fim, B("aplica_condicao_domingo"),
+                                    B("aplica_condicao_segunda"), B("aplica_condicao_terca"), B("aplica_condicao_quarta"), B("aplica_condicao_quinta"), B("aplica_condicao_sexta"),
+                                    B("aplica_condicao_sabado"), B("aplica_condicao_feriado"), B("gera_pontuacao"), T("tipo_condicao"), D("valor_porcentagem_condicao"),
+                                    D("preco_minimo"), D("preco_maximo"), L("quantidade_minima"), T("nivel_preco"), B("aplica_proxima_condicao"), B("ajustar_preco"),
+                                    L("prioridade"), T("denominacao"), D("quantidade_itens_brinde"), L("limite_aplicacao_venda"), B("filtro_condicional_agregado"), status,
+                                    L("quantidade_multipla")));
+                            }
+                    }
+            }
+            return BinaryUtil.SerializaObjeto(condicoes);
+        }
+
         public void RegistraOcorrenciaContratoCredito(long IdContratoCredito, long TipoOcorrencia, string Observacao)
         {
             UsuarioDados usuario = UsuarioSessao;

@@ -24,7 +24,7 @@ namespace EvnoLia.Tests.Corporativo
     {
         public FormCadastroRegistrosTests() : base(typeof(FormCadastroAvisoCliente))
         {
-            foreach (Type tela in new[] { typeof(FormCadastroPessoaPapelVenda), typeof(FormCadastroContratoCredito) })
+            foreach (Type tela in new[] { typeof(FormCadastroPessoaPapelVenda), typeof(FormCadastroContratoCredito), typeof(FormCadastroClasseCliente) })
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
@@ -141,6 +141,59 @@ namespace EvnoLia.Tests.Corporativo
             Assert.Equal(1L, lido["tipo_liberacao_comissao"]);
             Assert.Equal(new DateTime(2026, 2, 1), lido["inicio_vigencia"]);
             edicao.Dispose();
+        }
+
+        /// <summary>
+        /// A client class: refused with the form's own message while its GUID is not 32 letters and digits, then saved
+        /// with a restricted form of payment (added in the detail grid's binding source, as the grid's new row does) and
+        /// read back in edit mode with the restriction under its new key.
+        /// </summary>
+        [Fact]
+        public void ClasseDeClienteComGuidInvalidoEhRecusadaEComRestricaoEhGravadaELidaDeVolta()
+        {
+            // The form asks the main window's menu tree whether the sales condition program is there (here it is not);
+            // the main window is not built (its constructor reads the client's settings), only its menu tree is set.
+            Form anterior = Sessao.FormPrincipal;
+            var principal = (FormPrincipal)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(FormPrincipal));
+            GC.SuppressFinalize(principal);
+            typeof(FormPrincipal).GetField("programasArvoreMenu", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(principal, new System.Collections.Generic.Dictionary<string, Programa>());
+            try
+            {
+                Sessao.FormPrincipal = principal;
+                Programa programa = Programa("4A3AF73C9BAAB6BC6DBD12A55108F608", "classe_cliente");
+                FormPadraoManutencaoFormulario inclusao = Abre(programa, "id_classe_cliente", TipoAcaoFormulario.Adicionar);
+                string guid = (string)Registro(inclusao)["guid_classe_cliente"];
+                Edita(inclusao, "textEdit1", "Frotistas");
+                Edita(inclusao, "calcEdit1", 5.0);
+                Edita(inclusao, "lookUpEdit1", 2L);
+                Edita(inclusao, "textEdit3", guid.Substring(0, 31) + "-");
+                Clica(inclusao, "btnConfirma");
+                Assert.Contains("É necessário informar um valor válido para o campo [GUID]. O campo deve ter 32 dígitos alfanuméricos", mensagens);
+                Assert.False(inclusao.IsDisposed);
+
+                Edita(inclusao, "textEdit3", guid);
+                var restricoes = (BindingSource)typeof(FormCadastroClasseCliente).GetField("fkrestricaoclasseclienteformarecebimentoclasseclienteBindingSource",
+                    BindingFlags.Instance | BindingFlags.NonPublic).GetValue(inclusao);
+                var restricao = (DataRowView)restricoes.AddNew();
+                restricao["id_forma_recebimento"] = 3L;
+                restricao.EndEdit();
+                long id = Inclui(inclusao, "classe_cliente", "id_classe_cliente");
+
+                FormPadraoManutencaoFormulario edicao = Abre(programa, "id_classe_cliente", TipoAcaoFormulario.Editar, id);
+                DataRow lido = Registro(edicao);
+                Assert.Equal("Frotistas", lido["denominacao"]);
+                Assert.Equal(5.0, lido["desconto_padrao"]);
+                Assert.Equal(2L, lido["id_tipo_cobranca"]);
+                Assert.Equal(guid, lido["guid_classe_cliente"]);
+                DataRow restricaoLida = lido.Table.DataSet.Tables["restricao_classe_cliente_forma_recebimento"].Rows.Cast<DataRow>().Single();
+                Assert.Equal(id, restricaoLida["id_classe_cliente"]);
+                Assert.Equal(3L, restricaoLida["id_forma_recebimento"]);
+                edicao.Dispose();
+            }
+            finally
+            {
+                Sessao.FormPrincipal = anterior;
+            }
         }
 
         private const string ContratoCredito = "5C307DD3588B617E7007F425064DB944";
