@@ -86,6 +86,39 @@ namespace AppServer
             return true;
         }
 
+        /// <summary>The key column that the sales conditions give each record kind whose list of linked conditions the screens open
+        /// (by the entity ids that FormCadastroClasseCliente, FormCadastroItem, FormCategoriaItem and FormCadastroCliente name).</summary>
+        private static readonly Dictionary<string, string> colunaCondicaoVenda = new Dictionary<string, string>
+        {
+            { "540849B3898548ADA7B3744747F1822E", "id_classe_cliente" }, { "867470B75B49496EA8BC952F581250B3", "id_item" },
+            { "BF5D8443CF714C208D1CF942E29101FA", "id_categoria_item" }, { "268A3A67FC884FEFBE0463117D889E75", "id_cliente" }
+        };
+
+        /// <summary>The sales conditions (rows of table condicao_venda) linked to the record (1: they name its key) and, with the
+        /// record's tags, those whose tags share one of them (2) and the other ones with tags (3); empty lists while there are none.</summary>
+        public Binary ObtemCondicoesVendaVinculas(string IdEntidade, long IdChaveEntidade, string Tags)
+        {
+            var _ = UsuarioSessao;
+            var condicoes = new Dictionary<long, List<CondicaoVenda>> { { 1, new List<CondicaoVenda>() }, { 2, new List<CondicaoVenda>() }, { 3, new List<CondicaoVenda>() } };
+            string[] tags = (Tags ?? string.Empty).Split(',').Select(t => t.Trim().ToUpper()).Where(t => t.Length > 0).ToArray();
+            DataTable tabela = Contexto.Banco.Tabela("condicao_venda");
+            foreach (DataRow r in tabela.Rows)
+            {
+                string Texto(string coluna) => tabela.Columns.Contains(coluna) ? Convert.ToString(r[coluna]) : string.Empty;
+                var condicao = new CondicaoVenda
+                {
+                    IdCondicaoVenda = Convert.ToInt64(r["id_condicao_venda"]), Codigo = Texto("codigo"),
+                    IdEmpresa = tabela.Columns.Contains("id_empresa") && !(r["id_empresa"] is DBNull) ? Convert.ToInt64(r["id_empresa"]) : 0
+                };
+                if (colunaCondicaoVenda.TryGetValue(IdEntidade, out string coluna) && tabela.Columns.Contains(coluna) && !(r[coluna] is DBNull) && Convert.ToInt64(r[coluna]) == IdChaveEntidade)
+                    condicoes[1].Add(condicao);
+                string[] tagsCondicao = Texto("tags").Split(',').Select(t => t.Trim().ToUpper()).Where(t => t.Length > 0).ToArray();
+                if (tags.Length > 0 && tagsCondicao.Length > 0)
+                    condicoes[tagsCondicao.Intersect(tags).Any() ? 2 : 3].Add(condicao);
+            }
+            return BinaryUtil.SerializaObjeto(condicoes);
+        }
+
         private IEnumerable<DataRow> Movimentos() => Contexto.Banco.Tabela("movimento_estoque").Rows.Cast<DataRow>();
     }
 }
