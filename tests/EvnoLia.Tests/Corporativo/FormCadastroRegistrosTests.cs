@@ -143,6 +143,47 @@ namespace EvnoLia.Tests.Corporativo
             edicao.Dispose();
         }
 
+        private const string ClasseCliente = "4A3AF73C9BAAB6BC6DBD12A55108F608";
+
+        /// <summary>A main window with only its menu tree: it is not built (its constructor reads the client's settings).</summary>
+        private static FormPrincipal Principal(params Programa[] programas)
+        {
+            var principal = (FormPrincipal)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(FormPrincipal));
+            GC.SuppressFinalize(principal);
+            typeof(FormPrincipal).GetField("programasArvoreMenu", BindingFlags.Instance | BindingFlags.NonPublic)
+                .SetValue(principal, programas.ToDictionary(p => p.IdPrograma));
+            return principal;
+        }
+
+        /// <summary>
+        /// The client class's sales condition tab shows only while the sales condition program is in the user's menu tree
+        /// with Acessar, Editar, Excluir and Incluir all granted; one of them not granted hides it.
+        /// </summary>
+        [Fact]
+        public void AbaCondicaoVendaDaClasseDeClienteExigeTodasAsPermissoesDoProgramaDeCondicaoVenda()
+        {
+            var condicaoVenda = new Programa { IdPrograma = "38A28E06B6734C9AAE515F86CE1DCD32" };
+            Form anterior = Sessao.FormPrincipal;
+            try
+            {
+                Programa programa = Programa(ClasseCliente, "classe_cliente");
+                foreach (TipoPermissaoPrograma excluir in new[] { TipoPermissaoPrograma.Liberado, TipoPermissaoPrograma.NaoAvaliado })
+                {
+                    condicaoVenda.PermissaoExcluir = excluir;
+                    Sessao.FormPrincipal = Principal(condicaoVenda);
+                    FormPadraoManutencaoFormulario form = Abre(programa, "id_classe_cliente", TipoAcaoFormulario.Adicionar);
+                    var aba = (DevExpress.XtraTab.XtraTabPage)typeof(FormCadastroClasseCliente).GetField("xtraTabPageCondicaoVenda",
+                        BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                    Assert.Equal(excluir == TipoPermissaoPrograma.Liberado, aba.PageVisible);
+                    form.Dispose();
+                }
+            }
+            finally
+            {
+                Sessao.FormPrincipal = anterior;
+            }
+        }
+
         /// <summary>
         /// A client class: refused with the form's own message while its GUID is not 32 letters and digits, then saved
         /// with a restricted form of payment (added in the detail grid's binding source, as the grid's new row does) and
@@ -151,16 +192,12 @@ namespace EvnoLia.Tests.Corporativo
         [Fact]
         public void ClasseDeClienteComGuidInvalidoEhRecusadaEComRestricaoEhGravadaELidaDeVolta()
         {
-            // The form asks the main window's menu tree whether the sales condition program is there (here it is not);
-            // the main window is not built (its constructor reads the client's settings), only its menu tree is set.
+            // The form asks the main window's menu tree whether the sales condition program is there (here it is not).
             Form anterior = Sessao.FormPrincipal;
-            var principal = (FormPrincipal)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(FormPrincipal));
-            GC.SuppressFinalize(principal);
-            typeof(FormPrincipal).GetField("programasArvoreMenu", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(principal, new System.Collections.Generic.Dictionary<string, Programa>());
             try
             {
-                Sessao.FormPrincipal = principal;
-                Programa programa = Programa("4A3AF73C9BAAB6BC6DBD12A55108F608", "classe_cliente");
+                Sessao.FormPrincipal = Principal();
+                Programa programa = Programa(ClasseCliente, "classe_cliente");
                 FormPadraoManutencaoFormulario inclusao = Abre(programa, "id_classe_cliente", TipoAcaoFormulario.Adicionar);
                 string guid = (string)Registro(inclusao)["guid_classe_cliente"];
                 Edita(inclusao, "textEdit1", "Frotistas");
