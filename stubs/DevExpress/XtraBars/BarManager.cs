@@ -138,7 +138,10 @@ namespace DevExpress.XtraBars
         protected override void InsertItem(int index, Bar item)
         {
             item.Manager = manager;
-            base.InsertItem(index, item);
+            // A bar that the manager already holds stays once (FormBase.RegistraComponenteAvaliacao adds the designer's
+            // bar again, which showed it twice).
+            if (!Contains(item))
+                base.InsertItem(index, item);
         }
     }
 
