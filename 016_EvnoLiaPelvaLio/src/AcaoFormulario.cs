@@ -67,6 +67,9 @@ namespace EvnoLia.PelvaLio
         DELEGATE = VisualizarDetalhes,
         Apenas_Leitura = VisualizarDetalhes,
         Consultar = VisualizarDetalhes,
+        MANUTENCAO = VisualizarDetalhes,
+        INCLUI = Adicionar,
+        Novo = Adicionar,
     }
 
     public delegate void delKeyDownHandler(Keys k);

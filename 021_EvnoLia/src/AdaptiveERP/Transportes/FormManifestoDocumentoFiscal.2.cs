@@ -1,3 +1,4 @@
+    using EvnoLia.AdaptiveERP.Fiscal.Util;
     using System;
     using System.Collections.Generic;
     using System.Data;
@@ -11,7 +12,6 @@
     using DevExpress.XtraGrid;
     using DevExpress.XtraEditors.Repository;
     using EvnoLia.PelvaLio.Componentes;
-    using EvnoLia.PelvaLio.Acesso;
     using EvnoLia.PelvaLio;
     using EvnoLia.PelvaLio.Util;
     using RemObjects.SDK.Types;
@@ -32,7 +32,7 @@
                 AdaptiveFolderDialogEx.SalvaDiretorioUsuario(folderBrowserDialog1, Sessao.ConexaoUsuario.Usuario.Conta);
                 // The service returns two outputs here. The first one is read as the list of error
                 // messages, and the second is read as the dictionary of files, keyed by file type.
-                long idManifestoDocumentoFiscalEletronico = ((dSManifestoDocumentoFiscalEletronico.manifesto_documento_fiscal_eletronicoRow)((DataRowView)(this.bindingSourceManifesto.Current)).Row).id_manifesto_documento_fiscal_eletronico;
+                long idManifestoDocumentoFiscalEletronico = ((DSManifestoDocumentoFiscalEletronico.manifesto_documento_fiscal_eletronicoRow)((DataRowView)(this.bindingSourceManifesto.Current)).Row).id_manifesto_documento_fiscal_eletronico;
 
                 Binary jsonArquivosDamdfeXML;
                 // This is pre-filled with a serialized empty dictionary. If the service call
@@ -113,7 +113,7 @@
                 // means only XML is reported as obtained.
                 if (erros.Count == 0)
                 {
-                    if (((dSManifestoDocumentoFiscalEletronico.manifesto_documento_fiscal_eletronicoRow)((DataRowView)(this.bindingSourceManifesto.Current)).Row).situacao == Convert.ToInt64(0))
+                    if (((DSManifestoDocumentoFiscalEletronico.manifesto_documento_fiscal_eletronicoRow)((DataRowView)(this.bindingSourceManifesto.Current)).Row).situacao == Convert.ToInt64(0))
                     {
                         XtraMessageBox.Show(this, "XML obtido com sucesso.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         return;
@@ -156,13 +156,13 @@
                     }
                 }
 
-                long idManifestoDocumentoFiscalEletronico = ((dSManifestoDocumentoFiscalEletronico.manifesto_documento_fiscal_eletronicoRow)((DataRowView)(this.bindingSourceManifesto.Current)).Row).id_manifesto_documento_fiscal_eletronico;
+                long idManifestoDocumentoFiscalEletronico = ((DSManifestoDocumentoFiscalEletronico.manifesto_documento_fiscal_eletronicoRow)((DataRowView)(this.bindingSourceManifesto.Current)).Row).id_manifesto_documento_fiscal_eletronico;
                 string msgRetorno = string.Empty;
                 string arquivoManifesto = string.Empty;
 
-                if (!((dSManifestoDocumentoFiscalEletronico.manifesto_documento_fiscal_eletronicoRow)((DataRowView)(this.bindingSourceManifesto.Current)).Row).Ischave_acesso_mdfeNull())
+                if (!((DSManifestoDocumentoFiscalEletronico.manifesto_documento_fiscal_eletronicoRow)((DataRowView)(this.bindingSourceManifesto.Current)).Row).Ischave_acesso_mdfeNull())
                 {
-                    arquivoManifesto = ((dSManifestoDocumentoFiscalEletronico.manifesto_documento_fiscal_eletronicoRow)((DataRowView)(this.bindingSourceManifesto.Current)).Row).chave_acesso_mdfe;
+                    arquivoManifesto = ((DSManifestoDocumentoFiscalEletronico.manifesto_documento_fiscal_eletronicoRow)((DataRowView)(this.bindingSourceManifesto.Current)).Row).chave_acesso_mdfe;
                 }
 
                 Binary jsonErros;
@@ -334,8 +334,8 @@
 
             private void ImprimirMDFe()
             {
-                long idManifestoDocumentoFiscalEletronico = ((dSManifestoDocumentoFiscalEletronico.manifesto_documento_fiscal_eletronicoRow)((DataRowView)(this.bindingSourceManifesto.Current)).Row).id_manifesto_documento_fiscal_eletronico;
-                long idSituacao = ((dSManifestoDocumentoFiscalEletronico.manifesto_documento_fiscal_eletronicoRow)((DataRowView)(this.bindingSourceManifesto.Current)).Row).situacao;
+                long idManifestoDocumentoFiscalEletronico = ((DSManifestoDocumentoFiscalEletronico.manifesto_documento_fiscal_eletronicoRow)((DataRowView)(this.bindingSourceManifesto.Current)).Row).id_manifesto_documento_fiscal_eletronico;
+                long idSituacao = ((DSManifestoDocumentoFiscalEletronico.manifesto_documento_fiscal_eletronicoRow)((DataRowView)(this.bindingSourceManifesto.Current)).Row).situacao;
 
                 // A manifest still awaiting confirmation has no DAMDFE to print, so the user is
                 // warned and nothing is requested.
@@ -365,7 +365,7 @@
                 }
 
                 long idManifestoDocumentoFiscalEletronicoSubstituto = 0;
-                long idManifestoDocumentoFiscalEletronico = ((dSManifestoDocumentoFiscalEletronico.manifesto_documento_fiscal_eletronicoRow)((DataRowView)(this.bindingSourceManifesto.Current)).Row).id_manifesto_documento_fiscal_eletronico;
+                long idManifestoDocumentoFiscalEletronico = ((DSManifestoDocumentoFiscalEletronico.manifesto_documento_fiscal_eletronicoRow)((DataRowView)(this.bindingSourceManifesto.Current)).Row).id_manifesto_documento_fiscal_eletronico;
 
                 // The server creates the substitute. Only its returned id is shown here, and this
                 // form's data is not reloaded.
@@ -385,7 +385,7 @@
                 // other manifests were numbered in the meantime.
                 spinEditNumero.EditValue = obtemDadosModeloDocumentoFiscal(idModelo).ultimoNumero + 1;
 
-                ((dSManifestoDocumentoFiscalEletronico.manifesto_documento_fiscal_eletronicoRow)((DataRowView)(this.bindingSourceManifesto.Current)).Row).numero = (obtemDadosModeloDocumentoFiscal(idModelo).ultimoNumero + 1).ToString();
+                ((DSManifestoDocumentoFiscalEletronico.manifesto_documento_fiscal_eletronicoRow)((DataRowView)(this.bindingSourceManifesto.Current)).Row).numero = (obtemDadosModeloDocumentoFiscal(idModelo).ultimoNumero + 1).ToString();
 
                 this.Refresh();
             }
@@ -438,7 +438,7 @@
                     string ids = string.Empty;
                     for (int i = 0; i < gridViewMotoristas.RowCount; i++)
                     {
-                        dSManifestoDocumentoFiscalEletronico.motorista_transportadora_mdfeRow dr = (dSManifestoDocumentoFiscalEletronico.motorista_transportadora_mdfeRow)gridViewMotoristas.GetDataRow(i);
+                        DSManifestoDocumentoFiscalEletronico.motorista_transportadora_mdfeRow dr = (DSManifestoDocumentoFiscalEletronico.motorista_transportadora_mdfeRow)gridViewMotoristas.GetDataRow(i);
                         ids += ids == string.Empty ? dr.id_motorista_transportadora.ToString() : ("," + dr.id_motorista_transportadora);
                     }
 
@@ -462,7 +462,7 @@
                         int rowHandle = gridViewMotoristas.FocusedRowHandle;
 
                         gridViewMotoristas.SetRowCellValue(rowHandle, "id_motorista_transportadora", mtrans.idMotoristaTransportadora);
-                        gridViewMotoristas.SetRowCellValue(rowHandle, "id_manifesto_documento_fiscal_eletronico", ((dSManifestoDocumentoFiscalEletronico.manifesto_documento_fiscal_eletronicoRow)((DataRowView)(this.bindingSourceManifesto.Current)).Row).id_manifesto_documento_fiscal_eletronico);
+                        gridViewMotoristas.SetRowCellValue(rowHandle, "id_manifesto_documento_fiscal_eletronico", ((DSManifestoDocumentoFiscalEletronico.manifesto_documento_fiscal_eletronicoRow)((DataRowView)(this.bindingSourceManifesto.Current)).Row).id_manifesto_documento_fiscal_eletronico);
                         gridViewMotoristas.SetRowCellValue(rowHandle, "nome", mtrans.nome);
                         gridViewMotoristas.SetRowCellValue(rowHandle, "cnpj_cpf", mtrans.cpf);
                         gridViewMotoristas.SetRowCellValue(rowHandle, "num_rg", mtrans.rg);

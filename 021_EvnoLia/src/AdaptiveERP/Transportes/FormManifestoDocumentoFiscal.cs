@@ -1,9 +1,6 @@
+using EvnoLia.AdaptiveERP.Fiscal.Util;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.PelvaLio.Criteria;
-using EvnoLia.PelvaLio.Enums;
-using EvnoLia.PelvaLio.Funcoes;
-using EvnoLia.PelvaLio.Utils;
 using EvnoLia.AdaptiveERP.Transportes.Server;
 using EvnoLia.AdaptiveERP.Transportes.Util;
 using Newtonsoft.Json.Linq;

@@ -7,94 +7,16 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
 using EvnoLia.AdaptiveERP.Transportes.Server;
-using EvnoLia.PelvaLio.ClienteServidor;
 using RemObjects.DataAbstract;
-using EvnoLia.AdaptiveERP.Cadastros.Server;
 using Newtonsoft.Json;
 using EvnoLia.AdaptiveERP.Transportes.Util;
-using EvnoLia.PelvaLio.ClienteServidor.Util;
-using EvnoLia.PelvaLio.Util.Email;
-using EvnoLia.PelvaLio.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using EvnoLia.AdaptiveERP.Cadastros;
 
 namespace EvnoLia.AdaptiveERP.Transportes
 {
 	public partial class FormManifestoDocumentoFiscal : FormPadraoManutencaoFormulario
 	{
-		private const long FE_SALVAR_DAMDFE_XML = 100107;
-		private const long FE_RECONHECER_SITUACAO_SEFAZ = 9108;
-		private const long FE_EMITIR_MDFE = 100101;
-		private const long FE_ENCERRAR = 100102;
-		private const long FE_CANCELAR = 100103;
-		private const long FE_SUBSTITUIR = 100104;
-		private const long FE_IMPRIMIR = 100105;
-		private const long FE_INCLUIR_MOTORISTA= 100106;
 
-		private PelvaLioLookUpEdit lookUpEditModeloDocumentoFiscal;
-		private DevExpress.XtraLayout.LayoutControlItem lc_uf_carregamento;
-		private DevExpress.XtraLayout.LayoutControlItem lc_uf_descarregamento;
-		private DevExpress.XtraLayout.LayoutControlItem lc_tipo_transportador;
-		private DevExpress.XtraLayout.LayoutControlItem lc_tipo_emitente;
-		private DevExpress.XtraLayout.LayoutControlItem lc_emissao;
-		private DevExpress.XtraLayout.LayoutControlItem lc_modelo_documento_fiscal;
-		private DevExpress.XtraLayout.LayoutControlItem lc_valor_total_carga;
-		private DevExpress.XtraLayout.LayoutControlItem lc_peso_total_carga;
-		private DevExpress.XtraLayout.LayoutControlItem lc_apolice_seguro;
-		private DevExpress.XtraLayout.LayoutControlItem lc_nome_apolice;
-		private DevExpress.XtraLayout.LayoutControlItem lc_processo_emissao_mdfe;
-		private DevExpress.XtraLayout.LayoutControlItem lc_codigo_numerico_mdfe;
-		private DevExpress.XtraLayout.LayoutControlItem lc_informacao_adicional_fiscal;
-		private DevExpress.XtraLayout.LayoutControlItem lc_informacao_complementar_contribuinte;
-		private DevExpress.XtraLayout.LayoutControlItem lc_mensagem_sefaz;
-		private DevExpress.XtraLayout.LayoutControlItem lc_numero_lote_mdfe;
-		private DevExpress.XtraLayout.LayoutControlItem lc_numero_protocolo_mdfe;
-		private DevExpress.XtraLayout.LayoutControlItem lc_numero_protocolo_cancelamento_mdfe;
-		private DevExpress.XtraLayout.LayoutControlItem lc_data_cancelamento_mdfe;
-		private DevExpress.XtraLayout.LayoutControlItem lc_chave_acesso_mdfe;
-		private DevExpress.XtraLayout.LayoutControlItem lc_data_autorizacao_mdfe;
-		private DevExpress.XtraLayout.LayoutControlItem lc_usuario_lancamento;
-		private DevExpress.XtraLayout.LayoutControlItem lc_data_lancamento;
-		private DevExpress.XtraLayout.LayoutControlItem lc_usuario_cancelamento;
-		private DevExpress.XtraLayout.LayoutControlItem lc_motivo_cancelamento;
-		private DevExpress.XtraLayout.LayoutControlItem lc_situacao;
-		private DevExpress.XtraLayout.LayoutControlItem lc_data_encerramento_mdfe;
-		private DevExpress.XtraLayout.LayoutControlItem lc_numero_protocolo_encerramento_mdfe;
-		private DevExpress.XtraLayout.LayoutControlItem lc_usuario_encerramento;
-		private DevExpress.XtraLayout.LayoutControlItem lc_observacao_encerramento;
-		private BindingSource bindingSourceManifesto;
-		private DSManifestoDocumentoFiscalEletronico dSManifestoDocumentoFiscalEletronico;
-		private DevExpress.XtraLayout.LayoutControlItem lc_nome_veiculo_tracao;
-		private DevExpress.XtraLayout.LayoutControlItem lc_veiculo_reboque_1;
-		private DevExpress.XtraLayout.LayoutControlItem lc_veiculo_reboque_2;
-		private DevExpress.XtraLayout.LayoutControlItem lc_veiculo_transportadora_tracao;
-		private DevExpress.XtraLayout.LayoutControlItem lc_veiculo_transportadora_reboque_1;
-		private DevExpress.XtraLayout.LayoutControlItem lc_veiculo_transportadora_reboque_2;
-		private DevExpress.XtraLayout.LayoutControlItem lc_numero;
-		private DevExpress.XtraLayout.LayoutControlItem lc_observacao;
-		private DevExpress.XtraGrid.Views.Grid.GridView gridViewValePedagio;
-		private GridView gridViewMotoristas;
-		private GridView gridViewPercurso;
-		private GridView gridViewMunicipiosCarregamento;
-		private GridView gridViewLacre;
-		private GridView gridViewAutorizacaoDownload;
-		private GridView gridViewDocumentosReferenciados;
-		private DevExpress.XtraGrid.Columns.GridColumn gridColumnCodigoFornecedor;
-		private DevExpress.XtraGrid.Columns.GridColumn gridColumnNomeFornecedor;
-		private DevExpress.XtraGrid.Columns.GridColumn gridColumnNomeResponsavel;
-		private DevExpress.XtraGrid.Columns.GridColumn gridColumnCodigoResponsavel;
-		private DevExpress.XtraEditors.SimpleButton btnReferenciarDocumentos;
-		private DevExpress.XtraGrid.Columns.GridColumn colmodelo;
-		private DevExpress.XtraGrid.Columns.GridColumn colnumero;
-		private DevExpress.XtraGrid.Columns.GridColumn colserie;
-		private DevExpress.XtraLayout.LayoutControlItem lc_produto_predominante;
-		private DevExpress.XtraLayout.LayoutControlItem lc_tipo_carga;
-		private DevExpress.XtraLayout.LayoutControlItem lc_categoria_combinacao_veicular;
-		private DevExpress.XtraLayout.LayoutControlItem lc_responsavel_ciot;
-		private DevExpress.XtraLayout.LayoutControlItem lc_nome_responsavel_ciot;
-		private DevExpress.XtraLayout.LayoutControlItem lc_codigo_ciot;
-		private DevExpress.XtraLayout.LayoutControlItem lc_hora_emissao;
-		private ITransportesService transportesService;
 
 		protected override void ConfiguraFormulario()
 		{
@@ -189,7 +111,6 @@ namespace EvnoLia.AdaptiveERP.Transportes
 				(bindingSourceManifesto.Current as DataRowView).Row["hora_emissao"] = DateTime.Now.ToString("T");
 		}
 
-		private Dictionary<long, MotoristaTransportadora> motoristas;
 
 		private void incluirMotoristaMDFe()
 		{

@@ -4,4 +4,8 @@ namespace DevExpress.Data.Mask
     public partial class NumericMaskManager
     {
     }
+
+    public partial class TimeSpanMaskManager
+    {
+    }
 }
