@@ -1,5 +1,5 @@
 // Stand-in for the application server's transport service (TransportesService, part 021's proxies): the calls that
-// FormVeiculoTransportadora and FormConhecimentoDeTransportes make, answered plainly from the PostgreSQL tables that the
+// FormVeiculoTransportadora, FormConhecimentoDeTransportes and FormManifestoDocumentoFiscal make, answered plainly from the PostgreSQL tables that the
 // screens write and the data file's lists. The fiscal work (tax calculation, SEFAZ emission) is the real server's: the
 // stand-in computes no tax and refuses what needs SEFAZ. Its data calls (GetData/UpdateData) are the shared ones of ServicoBase.
 using System;
@@ -24,6 +24,37 @@ namespace AppServer
         public void ObtemDadosVeiculoTransportadora(out Binary binMotoristas, out Binary binReboques)
         {
             var _ = UsuarioSessao;
+            binMotoristas = BinaryUtil.SerializaObjeto(Motoristas());
+            binReboques = BinaryUtil.SerializaObjeto(Veiculos());
+        }
+
+        /// <summary>The drivers (table motorista_transportadora), keyed by their id.</summary>
+        public Binary ObtemDadosMotoristas()
+        {
+            var _ = UsuarioSessao;
+            return BinaryUtil.SerializaObjeto(Motoristas());
+        }
+
+        /// <summary>The drivers linked to a traction vehicle (table motorista_veiculo_transportadora).</summary>
+        public Binary ObtemMotoristasVeiculoTracao(long idVeiculoTracao)
+        {
+            var _ = UsuarioSessao;
+            var motoristas = Motoristas();
+            return BinaryUtil.SerializaObjeto(Ligados("motorista_veiculo_transportadora", "id_veiculo_transportadora", idVeiculoTracao, "id_motorista_transportadora")
+                .Where(motoristas.ContainsKey).Select(id => motoristas[id]).ToList());
+        }
+
+        /// <summary>The trailers linked to a traction vehicle (table reboque_veiculo_transportadora).</summary>
+        public Binary ObtemReboquesVeiculoTracao(long idVeiculoTracao)
+        {
+            var _ = UsuarioSessao;
+            var veiculos = Veiculos();
+            return BinaryUtil.SerializaObjeto(Ligados("reboque_veiculo_transportadora", "id_veiculo_transportadora_tracao", idVeiculoTracao, "id_veiculo_transportadora_reboque")
+                .Where(veiculos.ContainsKey).Select(id => veiculos[id]).ToList());
+        }
+
+        private Dictionary<long, MotoristaTransportadora> Motoristas()
+        {
             var motoristas = new Dictionary<long, MotoristaTransportadora>();
             foreach (DataRow r in Contexto.Banco.Tabela("motorista_transportadora").Rows)
                 motoristas[Convert.ToInt64(r["id_motorista_transportadora"])] = new MotoristaTransportadora
@@ -33,16 +64,28 @@ namespace AppServer
                     vencimentoCNH = r.Table.Columns.Contains("vencimento_cnh") && !(r["vencimento_cnh"] is DBNull) ? Convert.ToDateTime(r["vencimento_cnh"]) : DateTime.MinValue,
                     observacao = Texto(r, "observacao"), situacao = Texto(r, "situacao")
                 };
-            var reboques = new Dictionary<long, VeiculoTransportadora>();
+            return motoristas;
+        }
+
+        private Dictionary<long, VeiculoTransportadora> Veiculos()
+        {
+            var veiculos = new Dictionary<long, VeiculoTransportadora>();
             foreach (DataRow r in Contexto.Banco.Tabela("veiculo_transportadora").Rows)
-                reboques[Convert.ToInt64(r["id_veiculo_transportadora"])] = new VeiculoTransportadora
+                veiculos[Convert.ToInt64(r["id_veiculo_transportadora"])] = new VeiculoTransportadora
                 {
                     idVeiculoTransportadora = Convert.ToInt64(r["id_veiculo_transportadora"]),
                     placa = Texto(r, "placa"), rntrc = Texto(r, "rntrc"), taraKg = Numero(r, "tara_kg"), capacidadeKg = Numero(r, "capacidade_kg"),
                     capacidadeM3 = Numero(r, "capacidade_m3"), observacao = Texto(r, "observacao"), registroAtivo = Texto(r, "registro_ativo")
                 };
-            binMotoristas = BinaryUtil.SerializaObjeto(motoristas);
-            binReboques = BinaryUtil.SerializaObjeto(reboques);
+            return veiculos;
+        }
+
+        /// <summary>The ids in column <paramref name="ligado"/> of the link table's rows whose <paramref name="coluna"/> is <paramref name="id"/>.</summary>
+        private List<long> Ligados(string tabela, string coluna, long id, string ligado)
+        {
+            return Contexto.Banco.Tabela(tabela).Rows.Cast<DataRow>()
+                .Where(r => r.Table.Columns.Contains(coluna) && !(r[coluna] is DBNull) && Convert.ToInt64(r[coluna]) == id && !(r[ligado] is DBNull))
+                .Select(r => Convert.ToInt64(r[ligado])).ToList();
         }
 
         /// <summary>Deletes the vehicle with its drivers' and trailers' links.</summary>
@@ -68,12 +111,13 @@ namespace AppServer
             }
         }
 
-        /// <summary>The model's last CT-e number in the company (the largest numero of table conhecimento_transporte).</summary>
+        /// <summary>The model's last number in the company (the largest numero of the CT-e and MDF-e tables).</summary>
         public Binary ObtemUltimaDataEmissaoModelo(long idModeloDocFiscal, long idEmpresa)
         {
             var _ = UsuarioSessao;
             long ultimo = 0;
-            foreach (DataRow r in Contexto.Banco.Tabela("conhecimento_transporte").Rows)
+            foreach (string tabela in new[] { "conhecimento_transporte", "manifesto_documento_fiscal_eletronico" })
+            foreach (DataRow r in Contexto.Banco.Tabela(tabela).Rows)
                 if (Convert.ToInt64(r["id_modelo_documento_fiscal"]) == idModeloDocFiscal && Convert.ToInt64(r["id_empresa"]) == idEmpresa
                     && long.TryParse(Convert.ToString(r["numero"]), out long n))
                     ultimo = Math.Max(ultimo, n);

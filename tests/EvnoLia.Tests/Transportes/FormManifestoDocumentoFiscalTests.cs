@@ -1,0 +1,133 @@
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using EvnoLia.AdaptiveERP.Transportes;
+using EvnoLia.PelvaLio;
+using EvnoLia.PelvaLio.Componentes;
+using EvnoLia.PelvaLio.Util;
+using EvnoLia.Tests.Patrimonio;
+using RemObjects.DataAbstract;
+using RemObjects.SDK.Types;
+using Xunit;
+
+namespace EvnoLia.Tests.Transportes
+{
+    /// <summary>
+    /// FormManifestoDocumentoFiscal (part 021, the MDF-e) as the navigator opens it, against the application-server
+    /// stand-in started in-process (database evnolia_testes): a manifest typed and saved, then read back; one refused
+    /// without its loading state; the actions that its situation allows.
+    /// </summary>
+    [Collection("Patrimonio")]
+    public class FormManifestoDocumentoFiscalTests : TelaComServidor
+    {
+        private const string IdPrograma = "3CF93D795F4AE8E8B0FADBB2139D5114";
+        private const string Tabela = "manifesto_documento_fiscal_eletronico";
+        private readonly Programa programa;
+
+        public FormManifestoDocumentoFiscalTests() : base(typeof(FormManifestoDocumentoFiscal))
+        {
+            Sessao.DicionarioService.ObterDadosProgramaGenerico(IdPrograma, Tabela, false, true, true, true, out Binary binPrograma);
+            programa = BinaryUtil.DeserializaObjeto<Programa>(binPrograma);
+        }
+
+        private FormManifestoDocumentoFiscal Abre(TipoAcaoFormulario tipoAcao, long id = 0)
+        {
+            var form = (FormManifestoDocumentoFiscal)FormBase.CriaInstanciaFormulario(null, programa);
+            form.Programa = programa;
+            form.TipoAcao = tipoAcao;
+            if (id > 0)
+            {
+                form.ChavePrimaria = new[] { "id_manifesto_documento_fiscal_eletronico" };
+                form.IdChavePrimaria = new[] { id };
+            }
+            Assert.True(form.InicializaDados(true));
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static BaseEdit Editor(Form form, string campo) =>
+            (BaseEdit)typeof(FormManifestoDocumentoFiscal).GetField(campo, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+
+        private static void Clica(Form form, string botao)
+        {
+            ((BarItem)form.GetType().BaseType.GetField(botao, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PerformClick();
+            Application.DoEvents();
+        }
+
+        private static DataRow Registro(Form form) => ((DataRowView)((FormPadraoManutencaoFormulario)form).BindingSourceMaster.Current).Row;
+
+        /// <summary>A value typed into an editor, written to the record as leaving the editor writes it.</summary>
+        private static void Digita(Form form, string campo, object valor)
+        {
+            Editor(form, campo).EditValue = valor;
+            Editor(form, campo).DataBindings["EditValue"].WriteValue();
+        }
+
+        /// <summary>The fields that a manifest needs but its loading state: unloading state, traction vehicle (as its
+        /// search sets it), cargo value and weight.</summary>
+        private static void Preenche(Form form)
+        {
+            Digita(form, "lookUpEditUFDescarregamento", 33L);
+            ((PelvaLioButtonEdit)Editor(form, "buttonEditVeiculoTracao")).Tag = 1L;
+            Editor(form, "buttonEditVeiculoTracao").DataBindings["Tag"].WriteValue();
+            Digita(form, "calcEdit1", 15000.75m);
+            Digita(form, "calcEdit2", 820m);
+            Digita(form, "textEdit1", "Peças automotivas");
+        }
+
+        /// <summary>Saves a complete manifest through the form and answers its id.</summary>
+        private long Inclui(out string numero)
+        {
+            FormManifestoDocumentoFiscal form = Abre(TipoAcaoFormulario.Adicionar);
+            numero = (string)Registro(form)["numero"];
+            Preenche(form);
+            Digita(form, "lookUpEditUFCarregamento", 35L);
+            DataSet dados = (DataSet)form.BindingSourceMaster.DataSource;
+            Clica(form, "btnConfirma");
+            Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+            return (long)dados.Tables[Tabela].Rows[0]["id_manifesto_documento_fiscal_eletronico"];
+        }
+
+        [Fact]
+        public void ManifestoIncluidoEhLidoDeVoltaComNumeroSeguinteDoModelo()
+        {
+            long id = Inclui(out string numero);
+            Assert.True(id > 0);
+
+            FormManifestoDocumentoFiscal edicao = Abre(TipoAcaoFormulario.Editar, id);
+            DataRow lido = Registro(edicao);
+            // The only model (58) was chosen by the form, its number given by the transport service.
+            Assert.Equal(58L, lido["id_modelo_documento_fiscal"]);
+            Assert.Equal(numero, lido["numero"]);
+            Assert.Equal(35L, lido["id_uf_carregamento"]);
+            Assert.Equal(33L, lido["id_uf_descarregamento"]);
+            Assert.Equal(1L, lido["id_veiculo_transportadora_tracao"]);
+            Assert.Equal(15000.75, System.Convert.ToDouble(lido["valor_total_carga"]));
+            Assert.Equal("Peças automotivas", lido["produto_predominante"]);
+            Assert.Equal(0L, lido["situacao"]);
+            Assert.False(lido.IsNull("hora_emissao"));
+            edicao.Dispose();
+
+            FormManifestoDocumentoFiscal segundo = Abre(TipoAcaoFormulario.Adicionar);
+            Assert.Equal((long.Parse(numero) + 1).ToString(), Registro(segundo)["numero"]);
+            segundo.Dispose();
+        }
+
+        [Fact]
+        public void ManifestoSemUFCarregamentoEhRecusado()
+        {
+            FormManifestoDocumentoFiscal inclusao = Abre(TipoAcaoFormulario.Adicionar);
+            Preenche(inclusao);
+            Clica(inclusao, "btnConfirma");
+
+            Assert.Contains("É necessário informar um valor para os campos destacados.", mensagens);
+            Assert.False(inclusao.IsDisposed);
+            Assert.Equal(System.Drawing.ColorTranslator.FromHtml("#FEE8EB"), Editor(inclusao, "lookUpEditUFCarregamento").BackColor);
+            Assert.True((long)Registro(inclusao)["id_manifesto_documento_fiscal_eletronico"] < 0);
+            inclusao.Dispose();
+        }
+    }
+}
