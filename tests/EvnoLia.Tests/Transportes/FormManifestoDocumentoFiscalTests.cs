@@ -1,8 +1,10 @@
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
 using EvnoLia.AdaptiveERP.Transportes;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
@@ -85,6 +87,10 @@ namespace EvnoLia.Tests.Transportes
             numero = (string)Registro(form)["numero"];
             Preenche(form);
             Digita(form, "lookUpEditUFCarregamento", 35L);
+            var lacres = (GridView)typeof(FormManifestoDocumentoFiscal).GetField("gridViewLacre", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            lacres.AddNewRow();
+            lacres.SetRowCellValue(lacres.FocusedRowHandle, "numero_lacre", "778899");
+            lacres.UpdateCurrentRow();
             DataSet dados = (DataSet)form.BindingSourceMaster.DataSource;
             Clica(form, "btnConfirma");
             Assert.Contains("Inclusão realizada com sucesso.", mensagens);
@@ -109,6 +115,9 @@ namespace EvnoLia.Tests.Transportes
             Assert.Equal("Peças automotivas", lido["produto_predominante"]);
             Assert.Equal(0L, lido["situacao"]);
             Assert.False(lido.IsNull("hora_emissao"));
+            DataRow lacre = Assert.Single(((DataSet)edicao.BindingSourceMaster.DataSource).Tables["lacre_manifesto_documento_fiscal_eletronico"].Rows.Cast<DataRow>());
+            Assert.Equal("778899", lacre["numero_lacre"]);
+            Assert.Equal(id, lacre["id_manifesto_documento_fiscal_eletronico"]);
             edicao.Dispose();
 
             FormManifestoDocumentoFiscal segundo = Abre(TipoAcaoFormulario.Adicionar);
@@ -128,6 +137,36 @@ namespace EvnoLia.Tests.Transportes
             Assert.Equal(System.Drawing.ColorTranslator.FromHtml("#FEE8EB"), Editor(inclusao, "lookUpEditUFCarregamento").BackColor);
             Assert.True((long)Registro(inclusao)["id_manifesto_documento_fiscal_eletronico"] < 0);
             inclusao.Dispose();
+        }
+    
+        /// <summary>Whether the form offers an action (its extra function) for the record it shows.</summary>
+        private static bool Habilitada(Form form, long funcionalidade) =>
+            (bool)typeof(FormManifestoDocumentoFiscal).GetMethod("VerificaFuncionalidadeExtraHabilitada", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { funcionalidade });
+
+        [Fact]
+        public void AcoesSeguemASituacaoDoManifesto()
+        {
+            long id = Inclui(out _);
+            const long emitir = 100101, encerrar = 100102, cancelar = 100103, substituir = 100104, imprimir = 100105, salvarXml = 100107, situacaoSefaz = 9108;
+            RemoteDataAdapter adaptador = Sessao.obtemRemoteDataAdapter(programa.ServicoRemoto);
+            foreach (var (situacao, habilitadas) in new[] {
+                (0L, new[] { emitir, salvarXml, situacaoSefaz }),
+                (1L, new[] { encerrar, cancelar, imprimir, salvarXml, situacaoSefaz, 100106 }),
+                (3L, new[] { substituir, imprimir, salvarXml }) })
+            {
+                // The situation as the server's emission, closing or cancelling leaves it.
+                var lido = new DataSet();
+                adaptador.Fill(lido, new[] { Tabela }, new[] { DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "id_manifesto_documento_fiscal_eletronico" }, new object[] { id }) });
+                lido.Tables[0].PrimaryKey = new[] { lido.Tables[0].Columns["id_manifesto_documento_fiscal_eletronico"] };
+                lido.AcceptChanges();
+                lido.Tables[0].Rows[0]["situacao"] = situacao;
+                adaptador.Update(lido);
+
+                FormManifestoDocumentoFiscal form = Abre(TipoAcaoFormulario.Editar, id);
+                foreach (long funcionalidade in new[] { emitir, encerrar, cancelar, substituir, imprimir, 100106, salvarXml, situacaoSefaz })
+                    Assert.True(habilitadas.Contains(funcionalidade) == Habilitada(form, funcionalidade), "situação " + situacao + ", funcionalidade " + funcionalidade);
+                form.Dispose();
+            }
         }
     }
 }

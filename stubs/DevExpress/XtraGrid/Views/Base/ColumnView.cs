@@ -378,7 +378,7 @@ namespace DevExpress.XtraGrid.Views.Base
             ValidateRow?.Invoke(this, e);
             if (!e.Valid)
             {
-                var ex = new InvalidRowExceptionEventArgs(handle, row, e.ErrorText, null);
+                var ex = new InvalidRowExceptionEventArgs(handle, row, e.ErrorText, new Exception(e.ErrorText));
                 InvalidRowException?.Invoke(this, ex);
                 if (ex.ExceptionMode == ExceptionMode.DisplayError && !string.IsNullOrEmpty(ex.ErrorText))
                     MessageBox.Show(GridControl, ex.ErrorText, ex.WindowCaption ?? "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
