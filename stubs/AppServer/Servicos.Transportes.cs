@@ -35,13 +35,13 @@ namespace AppServer
             return BinaryUtil.SerializaObjeto(Motoristas());
         }
 
-        /// <summary>The drivers linked to a traction vehicle (table motorista_veiculo_transportadora).</summary>
+        /// <summary>The drivers linked to a traction vehicle (table motorista_veiculo_transportadora, whose rows carry the
+        /// driver's data).</summary>
         public Binary ObtemMotoristasVeiculoTracao(long idVeiculoTracao)
         {
             var _ = UsuarioSessao;
-            var motoristas = Motoristas();
-            return BinaryUtil.SerializaObjeto(Ligados("motorista_veiculo_transportadora", "id_veiculo_transportadora", idVeiculoTracao, "id_motorista_transportadora")
-                .Where(motoristas.ContainsKey).Select(id => motoristas[id]).ToList());
+            return BinaryUtil.SerializaObjeto(Contexto.Banco.Tabela("motorista_veiculo_transportadora").Rows.Cast<DataRow>()
+                .Where(r => r["id_veiculo_transportadora"] is long veiculo && veiculo == idVeiculoTracao).Select(Motorista).ToList());
         }
 
         /// <summary>The trailers linked to a traction vehicle (table reboque_veiculo_transportadora).</summary>
@@ -49,23 +49,27 @@ namespace AppServer
         {
             var _ = UsuarioSessao;
             var veiculos = Veiculos();
-            return BinaryUtil.SerializaObjeto(Ligados("reboque_veiculo_transportadora", "id_veiculo_transportadora_tracao", idVeiculoTracao, "id_veiculo_transportadora_reboque")
-                .Where(veiculos.ContainsKey).Select(id => veiculos[id]).ToList());
+            return BinaryUtil.SerializaObjeto(Contexto.Banco.Tabela("reboque_veiculo_transportadora").Rows.Cast<DataRow>()
+                .Where(r => r["id_veiculo_transportadora_tracao"] is long tracao && tracao == idVeiculoTracao
+                    && r["id_veiculo_transportadora_reboque"] is long reboque && veiculos.ContainsKey(reboque))
+                .Select(r => veiculos[(long)r["id_veiculo_transportadora_reboque"]]).ToList());
         }
 
         private Dictionary<long, MotoristaTransportadora> Motoristas()
         {
             var motoristas = new Dictionary<long, MotoristaTransportadora>();
             foreach (DataRow r in Contexto.Banco.Tabela("motorista_transportadora").Rows)
-                motoristas[Convert.ToInt64(r["id_motorista_transportadora"])] = new MotoristaTransportadora
-                {
-                    idMotoristaTransportadora = Convert.ToInt64(r["id_motorista_transportadora"]),
-                    nome = Texto(r, "nome"), cpf = Texto(r, "cnpj_cpf"), rg = Texto(r, "num_rg"), numeroCNH = Texto(r, "numero_cnh"),
-                    vencimentoCNH = r.Table.Columns.Contains("vencimento_cnh") && !(r["vencimento_cnh"] is DBNull) ? Convert.ToDateTime(r["vencimento_cnh"]) : DateTime.MinValue,
-                    observacao = Texto(r, "observacao"), situacao = Texto(r, "situacao")
-                };
+                motoristas[Convert.ToInt64(r["id_motorista_transportadora"])] = Motorista(r);
             return motoristas;
         }
+
+        private static MotoristaTransportadora Motorista(DataRow r) => new MotoristaTransportadora
+        {
+            idMotoristaTransportadora = Convert.ToInt64(r["id_motorista_transportadora"]),
+            nome = Texto(r, "nome"), cpf = Texto(r, "cnpj_cpf"), rg = Texto(r, "num_rg"), numeroCNH = Texto(r, "numero_cnh"),
+            vencimentoCNH = r.Table.Columns.Contains("vencimento_cnh") && !(r["vencimento_cnh"] is DBNull) ? Convert.ToDateTime(r["vencimento_cnh"]) : DateTime.MinValue,
+            observacao = Texto(r, "observacao"), situacao = Texto(r, "situacao")
+        };
 
         private Dictionary<long, VeiculoTransportadora> Veiculos()
         {
@@ -78,14 +82,6 @@ namespace AppServer
                     capacidadeM3 = Numero(r, "capacidade_m3"), observacao = Texto(r, "observacao"), registroAtivo = Texto(r, "registro_ativo")
                 };
             return veiculos;
-        }
-
-        /// <summary>The ids in column <paramref name="ligado"/> of the link table's rows whose <paramref name="coluna"/> is <paramref name="id"/>.</summary>
-        private List<long> Ligados(string tabela, string coluna, long id, string ligado)
-        {
-            return Contexto.Banco.Tabela(tabela).Rows.Cast<DataRow>()
-                .Where(r => r.Table.Columns.Contains(coluna) && !(r[coluna] is DBNull) && Convert.ToInt64(r[coluna]) == id && !(r[ligado] is DBNull))
-                .Select(r => Convert.ToInt64(r[ligado])).ToList();
         }
 
         /// <summary>Deletes the vehicle with its drivers' and trailers' links.</summary>

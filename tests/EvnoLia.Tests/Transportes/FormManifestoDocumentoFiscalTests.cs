@@ -168,5 +168,68 @@ namespace EvnoLia.Tests.Transportes
                 form.Dispose();
             }
         }
+    
+        /// <summary>A vehicle (1 traction, 2 trailer) saved through FormVeiculoTransportadora; answers its id.</summary>
+        private long IncluiVeiculo(long tipoVeiculo)
+        {
+            Sessao.DicionarioService.ObterDadosProgramaGenerico("405DDB6502A4C72EBB858E3505323030", "veiculo_transportadora", false, true, true, true, out Binary binPrograma);
+            var programaVeiculo = BinaryUtil.DeserializaObjeto<Programa>(binPrograma);
+            Sessao.FormsAssembly[nameof(FormVeiculoTransportadora)] = new FormFullNameAssembly
+            {
+                AssemblyIndex = Sessao.FormsAssembly[nameof(FormManifestoDocumentoFiscal)].AssemblyIndex,
+                FullName = typeof(FormVeiculoTransportadora).FullName
+            };
+            var form = (FormVeiculoTransportadora)FormBase.CriaInstanciaFormulario(null, programaVeiculo);
+            form.Programa = programaVeiculo;
+            form.TipoAcao = TipoAcaoFormulario.Adicionar;
+            Assert.True(form.InicializaDados(true));
+            form.Show();
+            Application.DoEvents();
+            foreach (var (nome, valor) in new (string, object)[] { ("lookUpEdit13", 1L), ("lookUpEdit11", tipoVeiculo), ("lookUpEdit14", 3L),
+                ("lookUpEdit12", 2L), ("textEditPlaca", "MDF" + new System.Random().Next(1000, 9999)), ("lookUpEdit1", 35L), ("textEdit33", 7500m) })
+            {
+                ((BaseEdit)form.Controls.Find(nome, true).Single()).EditValue = valor;
+                if (nome == "lookUpEdit13")
+                    typeof(FormVeiculoTransportadora).GetMethod("lookUpEdit13_Validated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, System.EventArgs.Empty });
+            }
+            form.ValidateChildren();
+            DataSet dados = (DataSet)form.BindingSourceMaster.DataSource;
+            Clica(form, "btnConfirma");
+            return (long)dados.Tables["veiculo_transportadora"].Rows[0]["id_veiculo_transportadora"];
+        }
+
+        [Fact]
+        public void VeiculoTracaoTrazSeuMotoristaESeuReboque()
+        {
+            long reboque = IncluiVeiculo(2L);
+            long tracao = IncluiVeiculo(1L);
+            // The traction vehicle's driver and trailer, linked as its own screen links them.
+            RemoteDataAdapter adaptador = Sessao.obtemRemoteDataAdapter(programa.ServicoRemoto);
+            DataSet ligacoes = new DSVeiculoTransportadora();
+            ligacoes.Tables["motorista_veiculo_transportadora"].Rows.Add(null, 7L, tracao, System.DateTime.Today, null, "José Motorista", "12345678909", "123", "999", new System.DateTime(2030, 1, 1), null, "A");
+            ligacoes.Tables["reboque_veiculo_transportadora"].Rows.Add(null, tracao, reboque, System.DateTime.Today);
+            adaptador.Update(ligacoes);
+
+            long id = Inclui(out _);
+            FormManifestoDocumentoFiscal edicao = Abre(TipoAcaoFormulario.Editar, id);
+            var veiculo = (PelvaLioButtonEdit)Editor(edicao, "buttonEditVeiculoTracao");
+            veiculo.Tag = tracao;
+            veiculo.DataBindings["Tag"].WriteValue();
+            typeof(FormManifestoDocumentoFiscal).GetMethod("buttonEditVeiculoTracao_Validated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(edicao, new object[] { edicao, System.EventArgs.Empty });
+
+            DataRow motorista = Assert.Single(((DataSet)edicao.BindingSourceMaster.DataSource).Tables["motorista_transportadora_mdfe"].Rows.Cast<DataRow>());
+            Assert.Equal(7L, motorista["id_motorista_transportadora"]);
+            Assert.Equal("José Motorista", motorista["nome"]);
+            Assert.Equal("N", motorista["evento_registrado"]);
+            Assert.Equal(reboque, Registro(edicao)["id_veiculo_transportadora_reboque_1"]);
+            Clica(edicao, "btnConfirma");
+            Assert.Contains("Alteração realizada com sucesso.", mensagens);
+
+            FormManifestoDocumentoFiscal lido = Abre(TipoAcaoFormulario.Editar, id);
+            Assert.Equal(tracao, Registro(lido)["id_veiculo_transportadora_tracao"]);
+            Assert.Equal(reboque, Registro(lido)["id_veiculo_transportadora_reboque_1"]);
+            Assert.Equal("José Motorista", Assert.Single(((DataSet)lido.BindingSourceMaster.DataSource).Tables["motorista_transportadora_mdfe"].Rows.Cast<DataRow>())["nome"]);
+            lido.Dispose();
+        }
     }
 }
