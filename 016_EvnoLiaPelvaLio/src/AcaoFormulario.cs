@@ -67,6 +67,11 @@ namespace EvnoLia.PelvaLio
         DELEGATE = VisualizarDetalhes,
         Apenas_Leitura = VisualizarDetalhes,
         Consultar = VisualizarDetalhes,
+        ACAO_ALTERACAO = Editar,
+        ACAO_FORMULARIO = Editar,
+        Edicao = Editar,
+        DuranteManutencao = Editar,
+        AposSelecao = VisualizarDetalhes,
     }
 
     public delegate void delKeyDownHandler(Keys k);

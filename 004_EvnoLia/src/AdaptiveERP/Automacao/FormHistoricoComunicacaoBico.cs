@@ -1,13 +1,13 @@
 using EvnoLia.PelvaLio;
-using EvnoLia.PelvaLioUtil;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Componentes = EvnoLia.PelvaLio.Componentes;
 
 namespace EvnoLia.AdaptiveERP.Automacao
 {
+    using Componentes = EvnoLia.PelvaLio.Componentes;
+
     /// <summary>
     /// Maintenance form for one pump-nozzle communication history entry, with its alerts in a
     /// detail grid.
