@@ -68,9 +68,9 @@ namespace EvnoLia.PelvaLio
         Apenas_Leitura = VisualizarDetalhes,
         Consultar = VisualizarDetalhes,
         ACAO_ALTERACAO = Editar,
-        ACAO_FORMULARIO = Editar,
+        ACAO_FORMULARIO = VisualizarDetalhes,
         Edicao = Editar,
-        DuranteManutencao = Editar,
+        DuranteManutencao = VisualizarDetalhes,
         AposSelecao = VisualizarDetalhes,
     }
 

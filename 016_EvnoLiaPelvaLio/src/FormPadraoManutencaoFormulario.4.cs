@@ -703,12 +703,17 @@ namespace EvnoLia.PelvaLio
         /// Sets again the relation of each detail grid's binding source (under the master binding source) once the master
         /// has its current row. Mono's BindingSource resolves a relation only while the master has a current row; one set
         /// up before drops the relation's name and shows the master's rows instead. The relation is then the one whose
-        /// child table holds the grid's columns.
+        /// child table holds the grid's columns; for a detail source that no grid shows, the relation that the designer
+        /// named it after (fKmovimentocoletavalorcoletavalorBindingSource: FK_movimento_coleta_valor_coleta_valor).
         /// </summary>
         private void ReligaDetalhes(Control pai = null)
         {
             if (!(BindingSourceMaster?.Current is DataRowView mestre))
                 return;
+            if (pai == null)
+                foreach (System.Reflection.FieldInfo campo in GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Where(f => f.FieldType == typeof(BindingSource)))
+                    if (campo.GetValue(this) is BindingSource fonte && fonte.DataSource == BindingSourceMaster && fonte.List is BindingSource)
+                        fonte.DataMember = mestre.Row.Table.ChildRelations.Cast<DataRelation>().FirstOrDefault(r => string.Equals(r.RelationName.Replace("_", "") + "BindingSource", campo.Name, StringComparison.OrdinalIgnoreCase))?.RelationName ?? fonte.DataMember;
             foreach (Control controle in (pai ?? this).Controls)
                 if (!(controle is DevExpress.XtraGrid.GridControl grid))
                     ReligaDetalhes(controle);

@@ -81,5 +81,35 @@ namespace AppServer
                         cmd.ExecuteNonQuery();
                     }
         }
+
+        /// <summary>Records the collections of the list as sent (1) or received (2): their situation, with the time and user.</summary>
+        public void RegistraEnvioRecebimentoColetaValor(Binary BinListaColetaValor, long EnvioRecebimento)
+        {
+            string etapa = EnvioRecebimento == 1 ? "envio" : "recebimento";
+            foreach (ColetaValor coleta in (List<ColetaValor>)BinaryUtil.DeserializaObjeto(BinListaColetaValor))
+                SituacaoColeta(coleta.IdColetaValor, EnvioRecebimento, "data_" + etapa + " = @data, id_usuario_" + etapa + " = @usuario", DateTime.Now);
+        }
+
+        /// <summary>Takes each collection of the list back one step (sent to pending, received to sent, checked to received), clearing that step.</summary>
+        public void RegistraCancelamentoColetaValor(Binary BinListaColetaValor)
+        {
+            string[] etapas = { null, "envio", "recebimento", "conferencia" };
+            foreach (ColetaValor coleta in (List<ColetaValor>)BinaryUtil.DeserializaObjeto(BinListaColetaValor))
+                if (coleta.Situacao > 0)
+                    SituacaoColeta(coleta.IdColetaValor, coleta.Situacao - 1, "data_" + etapas[coleta.Situacao] + " = @data, id_usuario_" + etapas[coleta.Situacao] + " = NULL", DBNull.Value);
+        }
+
+        private void SituacaoColeta(long idColetaValor, long situacao, string campos, object data)
+        {
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            using (var cmd = new NpgsqlCommand("UPDATE coleta_valor SET situacao = @situacao, " + campos + " WHERE id_coleta_valor = @id", c))
+            {
+                cmd.Parameters.AddWithValue("situacao", situacao);
+                cmd.Parameters.AddWithValue("data", data);
+                cmd.Parameters.AddWithValue("usuario", UsuarioSessao.IdUsuario);
+                cmd.Parameters.AddWithValue("id", idColetaValor);
+                cmd.ExecuteNonQuery();
+            }
+        }
     }
 }

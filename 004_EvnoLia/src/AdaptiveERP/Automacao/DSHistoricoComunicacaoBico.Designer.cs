@@ -2,7 +2,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
 {
     /// <summary>
     /// Typed DataSet of FormHistoricoComunicacaoBico: the table historico_comunicacao_bico (a nozzle's communication
-    /// history entry) with the columns the form binds, and its alerts (alerta_comunicacao_bico), keyed by the entry.
+    /// history entry) with the columns the form binds, and its alerts (alerta_comunicacao_bico), keyed by the entry and the ECF.
     /// </summary>
     [global::System.Serializable]
     public partial class DSHistoricoComunicacaoBico : global::System.Data.DataSet
@@ -78,16 +78,13 @@ namespace EvnoLia.AdaptiveERP.Automacao
             public alerta_comunicacao_bicoDataTable()
             {
                 this.TableName = "alerta_comunicacao_bico";
-                global::System.Data.DataColumn id = this.Columns.Add("id_alerta_comunicacao_bico", typeof(long));
-                id.AutoIncrement = true;
-                id.AutoIncrementSeed = -1;
-                id.AutoIncrementStep = -1;
-                id.AllowDBNull = false;
-                id.Unique = true;
-                this.PrimaryKey = new[] { id };
-                this.Columns.Add("id_historico_comunicacao_bico", typeof(long));
-                this.Columns.Add("id_ecf", typeof(long));
+                this.Columns.Add("id_historico_comunicacao_bico", typeof(long)).AllowDBNull = false;
+                global::System.Data.DataColumn id_ecf = this.Columns.Add("id_ecf", typeof(long));
+                id_ecf.AllowDBNull = false;
+                // A new row is kept by the grid before its value is picked.
+                id_ecf.DefaultValue = 0L;
                 this.Columns.Add("checksum", typeof(string));
+                this.PrimaryKey = new[] { this.Columns["id_historico_comunicacao_bico"], id_ecf };
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder)
