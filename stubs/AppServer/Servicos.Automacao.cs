@@ -82,6 +82,52 @@ namespace AppServer
                     }
         }
 
+        /// <summary>
+        /// Includes the scheduled price changes of the batch (FormNavegadorAlteracaoPrecoProgramado) as rows of
+        /// alteracao_preco_programado, the table that FormAlteracaoPrecoProgramado edits, requested now by the session's user.
+        /// </summary>
+        public void GravaAltracaoPrecoProgramadoEmLote(Binary BinAlteracaoPrecoProgramado)
+        {
+            long usuario = UsuarioSessao.IdUsuario;
+            var dados = new DataSet("Dados");
+            DataTable t = dados.Tables.Add("alteracao_preco_programado");
+            t.Columns.Add("id_alteracao_preco_programado", typeof(long));
+            foreach (string coluna in new[] { "guid_alteracao_preco_programado", "hora_programada", "observacao" })
+                t.Columns.Add(coluna, typeof(string));
+            foreach (string coluna in new[] { "tipo_solicitacao", "tipo_execucao", "id_bico_combustivel", "situacao", "id_usuario_solicitacao" })
+                t.Columns.Add(coluna, typeof(long));
+            t.Columns.Add("preco", typeof(double));
+            foreach (string coluna in new[] { "inicio_validade", "fim_validade", "data_solicitacao" })
+                t.Columns.Add(coluna, typeof(DateTime));
+            string[] dias = { "domingo", "segunda", "terca", "quarta", "quinta", "sexta", "sabado", "feriado" };
+            foreach (string dia in dias)
+                t.Columns.Add("altera_preco_" + dia, typeof(string));
+            t.PrimaryKey = new[] { t.Columns[0] };
+            long novo = 0;
+            foreach (AlteracaoPrecoProgramado a in (List<AlteracaoPrecoProgramado>)BinaryUtil.DeserializaObjeto(BinAlteracaoPrecoProgramado))
+            {
+                DataRow r = t.NewRow();
+                r["id_alteracao_preco_programado"] = --novo;
+                r["guid_alteracao_preco_programado"] = Guid.NewGuid().ToString().ToUpper();
+                r["hora_programada"] = (object)a.HoraProgramada ?? DBNull.Value;
+                r["observacao"] = (object)a.Observacao ?? DBNull.Value;
+                r["tipo_solicitacao"] = a.TipoSolicitacao;
+                r["tipo_execucao"] = a.TipoExecucao;
+                r["id_bico_combustivel"] = (object)a.IdBicoCombustivel ?? DBNull.Value;
+                r["situacao"] = a.Situacao;
+                r["id_usuario_solicitacao"] = usuario;
+                r["preco"] = (double)a.Preco;
+                r["inicio_validade"] = (object)a.InicioValidade ?? DBNull.Value;
+                r["fim_validade"] = (object)a.FimValidade ?? DBNull.Value;
+                r["data_solicitacao"] = DateTime.Now;
+                bool[] marcados = { a.AlteraPrecoDomingo, a.AlteraPrecoSegunda, a.AlteraPrecoTerca, a.AlteraPrecoQuarta, a.AlteraPrecoQuinta, a.AlteraPrecoSexta, a.AlteraPrecoSabado, a.AlteraPrecoFeriado };
+                for (int i = 0; i < dias.Length; i++)
+                    r["altera_preco_" + dias[i]] = marcados[i] ? "S" : "N";
+                t.Rows.Add(r);
+            }
+            Contexto.Banco.UpdateData(new RemObjects.DataAbstract.Bin2DataStreamer().WriteDataSet(dados, true));
+        }
+
         /// <summary>Records the collections of the list as sent (1) or received (2): their situation, with the time and user.</summary>
         public void RegistraEnvioRecebimentoColetaValor(Binary BinListaColetaValor, long EnvioRecebimento)
         {

@@ -31,7 +31,7 @@ namespace EvnoLia.Tests.Automacao
 
         public ProgramacaoColetaAutomacaoTests() : base(typeof(FormAlteracaoPrecoProgramado))
         {
-            foreach (Type tela in new[] { typeof(FormRegraPontuacao), typeof(FormHistoricoComunicacaoBico), typeof(FormColetaValor) })
+            foreach (Type tela in new[] { typeof(FormNavegadorAlteracaoPrecoProgramado), typeof(FormRegraPontuacao), typeof(FormHistoricoComunicacaoBico), typeof(FormColetaValor) })
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
@@ -95,36 +95,75 @@ namespace EvnoLia.Tests.Automacao
         }
 
         /// <summary>
-        /// A programmed price change is refused without its hour, with a malformed hour and with no day marked; then
-        /// saved awaiting approval, approved (pending, with the approver), cancelled, and no longer editable.
+        /// The navigator's batch includes one scheduled change per nozzle given a price (awaiting approval, immediate);
+        /// one of them, edited into a programmed change, is refused without its hour, with a malformed hour and with
+        /// no day marked, then saved; approved (pending, with the approver), cancelled, and no longer editable.
         /// </summary>
         [Fact]
-        public void AlteracaoProgramadaEhValidadaAprovadaECancelada()
+        public void AlteracaoProgramadaEmLoteEhValidadaAprovadaECancelada()
         {
             Programa programa = Programa(AlteracaoPrecoProgramado, "alteracao_preco_programado");
-            FormPadraoManutencaoFormulario inclusao = Abre(programa, "id_alteracao_preco_programado", TipoAcaoFormulario.Adicionar);
-            Edita(inclusao, "buttonEdit1", 1L);
-            Edita(inclusao, "calcEdit1", 5.89);
-            Edita(inclusao, "lookUpEdit2", 2L);
-            Clica(inclusao, "btnConfirma");
-            Assert.Contains("[Hora Programada] deve ser informada quando o [Tipo de Execução] for [Programada].", mensagens);
-            Edita(inclusao, "textEditHoraProgramada", "8:30");
-            Clica(inclusao, "btnConfirma");
-            Assert.Contains("É necessário informar um valor valido para o campo [Hora Programada].", mensagens);
-            Edita(inclusao, "textEditHoraProgramada", "08:30");
-            Clica(inclusao, "btnConfirma");
-            Assert.Contains("Quando o [Tipo de Execução] for [Programada] é necessário informar pelo menos uma das opções [Executa Comando ...].", mensagens);
-            Assert.False(inclusao.IsDisposed);
-            Edita(inclusao, "cESegunda", "S");
-            long id = Inclui(inclusao, "alteracao_preco_programado", "id_alteracao_preco_programado");
+            FormFullNameAssembly nome = Sessao.FormsAssembly[programa.FormularioNavegacao];
+            var navegador = (FormPadraoNavegador)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
+            Assert.IsType<FormNavegadorAlteracaoPrecoProgramado>(navegador);
+            navegador.Programa = programa;
+            string lote = "Lote " + Guid.NewGuid().ToString("N");
+            // The batch dialog is filled and confirmed as soon as it shows (the fixture, which answers dialogs as messages,
+            // waits meanwhile).
+            var respostas = (Timer)typeof(TelaComServidor).GetField("respondeMensagens", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this);
+            respostas.Stop();
+            var preenche = new Timer { Interval = 10 };
+            preenche.Tick += (s, e) =>
+            {
+                var lista = Application.OpenForms.OfType<FormPreparaInclusaoAlteracaoPrecoProgramado>().FirstOrDefault(f => f.Visible);
+                if (lista == null)
+                    return;
+                preenche.Stop();
+                DataTable precos = Campo<DataTable>(lista, "precos");
+                precos.Rows[0]["preco"] = 6.19m;
+                precos.Rows[2]["preco"] = 5.99m;
+                Campo<MemoEdit>(lista, "memoEditObservacao").Text = lote;
+                lista.Controls.OfType<SimpleButton>().Single(b => b.Text == "&OK").PerformClick();
+            };
+            preenche.Start();
+            var args = new object[] { true };
+            typeof(FormNavegadorAlteracaoPrecoProgramado).GetMethod("PreparaInclusao", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(navegador, args);
+            respostas.Start();
+            Assert.False((bool)args[0]);
+            navegador.Dispose();
+
+            var adaptador = Sessao.obtemRemoteDataAdapter("AutomacaoService");
+            var dados = new DataSet();
+            adaptador.Fill(dados, new[] { "alteracao_preco_programado" }, new[] { RemObjects.DataAbstract.DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "observacao" }, new object[] { lote }) });
+            DataRow[] linhas = dados.Tables["alteracao_preco_programado"].Rows.Cast<DataRow>().OrderBy(r => (long)r["id_bico_combustivel"]).ToArray();
+            Assert.Equal(new[] { 1L, 3L }, linhas.Select(r => (long)r["id_bico_combustivel"]));
+            Assert.Equal(new[] { 6.19, 5.99 }, linhas.Select(r => Convert.ToDouble(r["preco"])));
+            Assert.All(linhas, r => Assert.Equal(0L, r["situacao"]));
+            long id = (long)linhas[0]["id_alteracao_preco_programado"];
 
             FormPadraoManutencaoFormulario edicao = Abre(programa, "id_alteracao_preco_programado", TipoAcaoFormulario.Editar, id);
-            DataRow lido = Registro(edicao);
-            Assert.Equal(0L, lido["situacao"]);
+            Edita(edicao, "lookUpEdit2", 2L);
+            Clica(edicao, "btnConfirma");
+            Assert.Contains("[Hora Programada] deve ser informada quando o [Tipo de Execução] for [Programada].", mensagens);
+            Edita(edicao, "textEditHoraProgramada", "8:30");
+            Clica(edicao, "btnConfirma");
+            Assert.Contains("É necessário informar um valor valido para o campo [Hora Programada].", mensagens);
+            Edita(edicao, "textEditHoraProgramada", "08:30");
+            Clica(edicao, "btnConfirma");
+            Assert.Contains("Quando o [Tipo de Execução] for [Programada] é necessário informar pelo menos uma das opções [Executa Comando ...].", mensagens);
+            Assert.False(edicao.IsDisposed);
+            Edita(edicao, "cESegunda", "S");
+            Clica(edicao, "btnConfirma");
+            Assert.Contains("Alteração realizada com sucesso.", mensagens);
+            edicao.Dispose();
+
+            FormPadraoManutencaoFormulario programada = Abre(programa, "id_alteracao_preco_programado", TipoAcaoFormulario.Editar, id);
+            DataRow lido = Registro(programada);
+            Assert.Equal(2L, lido["tipo_execucao"]);
             Assert.Equal("08:30", lido["hora_programada"]);
             Assert.Equal("S", lido["altera_preco_segunda"]);
-            Assert.True(Acao(edicao, "Aprovar").Enabled);
-            Acao(edicao, "Aprovar").PerformClick();
+            Assert.True(Acao(programada, "Aprovar").Enabled);
+            Acao(programada, "Aprovar").PerformClick();
             Assert.Contains("Alteração de preço programado autorizada com sucesso.", mensagens);
 
             FormPadraoManutencaoFormulario aprovada = Abre(programa, "id_alteracao_preco_programado", TipoAcaoFormulario.Editar, id);
