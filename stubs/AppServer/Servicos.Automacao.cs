@@ -128,6 +128,54 @@ namespace AppServer
             Contexto.Banco.UpdateData(new RemObjects.DataAbstract.Bin2DataStreamer().WriteDataSet(dados, true));
         }
 
+        /// <summary>The next authorization number of the customer: one past the greatest that it holds (1 for the first).</summary>
+        public long ObtemProximoNumeroAutorizacao(long IdCliente)
+        {
+            var _ = UsuarioSessao;
+            return Contexto.Banco.Tabela("autorizacao_venda").Rows.Cast<DataRow>().Where(r => Convert.ToInt64(r["id_cliente"]) == IdCliente)
+                .Select(r => Convert.ToInt64(r["numero"])).DefaultIfEmpty(0).Max() + 1;
+        }
+
+        /// <summary>The situation of the sale authorization (0 when there is none).</summary>
+        public long ObtemSituacaoAutorizacaoVenda(long IdAutorizacaoVenda)
+        {
+            var _ = UsuarioSessao;
+            DataRow r = Contexto.Banco.Tabela("autorizacao_venda").Rows.Cast<DataRow>().FirstOrDefault(x => Convert.ToInt64(x["id_autorizacao_venda"]) == IdAutorizacaoVenda);
+            return r == null ? 0 : Convert.ToInt64(r["situacao"]);
+        }
+
+        /// <summary>False, with the message, when one of the numbers (comma separated) is already the customer's.</summary>
+        public bool ValidaInclusaoAutorizacaoVenda(long IdEmpresa, long IdCliente, long IdVeiculo, string ListaNumeros, out string MensagemErro)
+        {
+            var _ = UsuarioSessao;
+            var existentes = new HashSet<long>(Contexto.Banco.Tabela("autorizacao_venda").Rows.Cast<DataRow>()
+                .Where(r => Convert.ToInt64(r["id_cliente"]) == IdCliente).Select(r => Convert.ToInt64(r["numero"])));
+            long[] repetidos = ListaNumeros.Split(',').Select(n => Convert.ToInt64(n.Trim())).Where(existentes.Contains).ToArray();
+            MensagemErro = repetidos.Length == 0 ? string.Empty : "Já existe autorização de venda do cliente com o(s) número(s) [" + string.Join(", ", repetidos) + "].";
+            return repetidos.Length == 0;
+        }
+
+        /// <summary>Includes the authorizations of the list as rows of autorizacao_venda, by the session's user, now.</summary>
+        public void IncluiAutorizacaoVenda(long IdEmpresa, Binary AutorizacaoVenda)
+        {
+            long usuario = UsuarioSessao.IdUsuario;
+            var dados = new DataSet("Dados");
+            DataTable t = dados.Tables.Add("autorizacao_venda");
+            foreach (string coluna in new[] { "id_autorizacao_venda", "id_empresa", "id_cliente", "id_veiculo_cliente", "numero", "situacao", "tipo_autorizacao", "versao_registro", "id_usuario_inclusao" })
+                t.Columns.Add(coluna, typeof(long));
+            t.Columns.Add("guid_autorizacao_venda", typeof(string));
+            foreach (string coluna in new[] { "inicio_validade", "fim_validade", "data_inclusao" })
+                t.Columns.Add(coluna, typeof(DateTime));
+            t.Columns.Add("valor_autorizado", typeof(double));
+            t.Columns.Add("litragem_autorizada", typeof(double));
+            t.PrimaryKey = new[] { t.Columns[0] };
+            long novo = 0;
+            foreach (AutorizacaoVendaVo a in (List<AutorizacaoVendaVo>)BinaryUtil.DeserializaObjeto(AutorizacaoVenda))
+                t.Rows.Add(--novo, IdEmpresa, a.IdCliente, (object)a.IdVeiculoCliente ?? DBNull.Value, a.Numero, a.Situacao, a.TipoAutorizacao, 1L, usuario,
+                    a.GuidAutorizacaoVenda, a.InicioValidade, a.FimValidade, DateTime.Now, (double)a.ValorAutorizacao, (double)a.LitragemAutorizacao);
+            Contexto.Banco.UpdateData(new RemObjects.DataAbstract.Bin2DataStreamer().WriteDataSet(dados, true));
+        }
+
         /// <summary>Records the collections of the list as sent (1) or received (2): their situation, with the time and user.</summary>
         public void RegistraEnvioRecebimentoColetaValor(Binary BinListaColetaValor, long EnvioRecebimento)
         {

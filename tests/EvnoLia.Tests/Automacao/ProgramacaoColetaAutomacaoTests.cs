@@ -27,11 +27,12 @@ namespace EvnoLia.Tests.Automacao
         private const string AlteracaoPrecoProgramado = "5A5287D8049576C1C22199EB33027BA3";
         private const string RegraPontuacao = "359C8BBA5140B1A9FABA58260578229E";
         private const string HistoricoComunicacaoBico = "DD71828FEAED01999E7D502C08E92292";
+        private const string AutorizacaoVenda = "5393DE6EF98E64FB5B17B6415D7FAE0F";
         private const string ColetaValor = "5E99FF42B76F13A13B6EE844149612E4";
 
         public ProgramacaoColetaAutomacaoTests() : base(typeof(FormAlteracaoPrecoProgramado))
         {
-            foreach (Type tela in new[] { typeof(FormNavegadorAlteracaoPrecoProgramado), typeof(FormRegraPontuacao), typeof(FormHistoricoComunicacaoBico), typeof(FormColetaValor) })
+            foreach (Type tela in new[] { typeof(FormNavegadorAlteracaoPrecoProgramado), typeof(FormRegraPontuacao), typeof(FormHistoricoComunicacaoBico), typeof(FormColetaValor), typeof(FormAutorizacaoVenda) })
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
@@ -283,6 +284,81 @@ namespace EvnoLia.Tests.Automacao
             Assert.Equal(0L, Registro(pendente)["situacao"]);
             Assert.Equal(DBNull.Value, Registro(pendente)["data_envio"]);
             pendente.Dispose();
+        }
+
+        /// <summary>
+        /// A new sale authorization opens the batch dialog: "avulsa" without a vehicle is refused; two are included with
+        /// the customer's next numbers and close the record form. One is cancelled and no longer editable; the record
+        /// form alone refuses a number that the customer already holds, with the server's message.
+        /// </summary>
+        [Fact]
+        public void AutorizacoesSaoIncluidasEmLoteCanceladasENaoRepetemNumero()
+        {
+            Programa programa = Programa(AutorizacaoVenda, "autorizacao_venda");
+            var respostas = (Timer)typeof(TelaComServidor).GetField("respondeMensagens", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this);
+            respostas.Stop();
+            var preenche = new Timer { Interval = 10 };
+            preenche.Tick += (s, e) =>
+            {
+                var lote = Application.OpenForms.OfType<FormCadastroAutorizacaoVenda>().FirstOrDefault(f => f.Visible);
+                if (lote == null)
+                    return;
+                preenche.Stop();
+                respostas.Start();
+                SimpleButton ok = lote.Controls.OfType<SimpleButton>().Single(b => b.Text == "&OK");
+                Edita(lote, "lookUpEditCliente", 2L);
+                Edita(lote, "lookUpEditTipoAutorizacao", 2L);
+                ok.PerformClick();
+                lote.DialogResult = DialogResult.None;
+                Edita(lote, "lookUpEditVeiculo", 1L);
+                Edita(lote, "spinEditQuantidade", 2);
+                Edita(lote, "calcEditLitragem", 100m);
+                ok.PerformClick();
+            };
+            preenche.Start();
+            var inclusao = (FormPadraoManutencaoFormulario)FormBase.CriaInstanciaFormulario(null, programa);
+            inclusao.Programa = programa;
+            inclusao.TipoAcao = TipoAcaoFormulario.Adicionar;
+            Assert.True(inclusao.InicializaDados(true));
+            inclusao.Show();
+            Application.DoEvents();
+            Assert.Contains("Para autorização Avulsa é obrigatório informar o veículo", mensagens);
+            Assert.True(inclusao.IsDisposed);
+
+            var dados = new DataSet();
+            Sessao.obtemRemoteDataAdapter("AutomacaoService").Fill(dados, new[] { "autorizacao_venda" }, new[] { RemObjects.DataAbstract.DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "id_cliente" }, new object[] { 2L }) });
+            DataRow[] ultimas = dados.Tables["autorizacao_venda"].Rows.Cast<DataRow>().OrderByDescending(r => (long)r["numero"]).Take(2).ToArray();
+            Assert.Equal((long)ultimas[1]["numero"] + 1, (long)ultimas[0]["numero"]);
+            Assert.Contains(mensagens, m => m == "2 autorização(ões) de venda incluída(s): números " + ultimas[1]["numero"] + " a " + ultimas[0]["numero"] + ".");
+            Assert.All(ultimas, r => Assert.Equal(1L, r["situacao"]));
+            Assert.All(ultimas, r => Assert.Equal(1L, r["id_veiculo_cliente"]));
+            Assert.All(ultimas, r => Assert.Equal(100.0, Convert.ToDouble(r["litragem_autorizada"])));
+            long id = (long)ultimas[0]["id_autorizacao_venda"];
+
+            FormPadraoManutencaoFormulario edicao = Abre(programa, "id_autorizacao_venda", TipoAcaoFormulario.Editar, id);
+            Assert.True(PodeEditar(edicao, Registro(edicao)));
+            Acao(edicao, "Cancelar").PerformClick();
+            Assert.Contains("Autorização de Venda cancelada com sucesso.", mensagens);
+            FormPadraoManutencaoFormulario cancelada = Abre(programa, "id_autorizacao_venda", TipoAcaoFormulario.VisualizarDetalhes, id);
+            Assert.Equal(2L, Registro(cancelada)["situacao"]);
+            Assert.False(Acao(cancelada, "Cancelar").Enabled);
+            Assert.False(PodeEditar(cancelada, Registro(cancelada)));
+            Assert.Contains("Não é permitido editar uma Autorização de Venda que não esteja pendente.", mensagens);
+            cancelada.Dispose();
+
+            // The batch dialog answered otherwise leaves the record form for one authorization.
+            FormPadraoManutencaoFormulario unica = Abre(programa, "id_autorizacao_venda", TipoAcaoFormulario.Adicionar);
+            Assert.False(unica.IsDisposed);
+            // Picking the customer suggests its next number; the user types one already used instead.
+            Campo<Control>(unica, "buttonEditCliente").Text = "2";
+            unica.ValidateChildren();
+            Assert.Equal((long)ultimas[0]["numero"] + 1, Convert.ToInt64(Campo<BaseEdit>(unica, "spinEditNumero").EditValue));
+            Edita(unica, "spinEditNumero", (long)ultimas[1]["numero"]);
+            ((BarItem)typeof(FormPadraoManutencaoFormulario).GetField("btnConfirma", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(unica)).PerformClick();
+            Application.DoEvents();
+            Assert.Contains("Já existe autorização de venda do cliente com o(s) número(s) [" + ultimas[1]["numero"] + "].", mensagens);
+            Assert.False(unica.IsDisposed);
+            unica.Dispose();
         }
     }
 }

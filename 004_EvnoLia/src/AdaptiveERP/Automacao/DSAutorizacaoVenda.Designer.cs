@@ -37,7 +37,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
                 this.Columns.Add("id_empresa", typeof(long));
                 this.Columns.Add("id_cliente", typeof(long));
                 this.Columns.Add("id_veiculo_cliente", typeof(long));
-                this.Columns.Add("numero", typeof(string));
+                this.Columns.Add("numero", typeof(long));
                 this.Columns.Add("situacao", typeof(long));
                 this.Columns.Add("inicio_validade", typeof(global::System.DateTime));
                 this.Columns.Add("fim_validade", typeof(global::System.DateTime));

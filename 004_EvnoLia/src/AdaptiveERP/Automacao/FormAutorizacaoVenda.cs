@@ -187,7 +187,7 @@ public class FormAutorizacaoVenda : FormPadraoManutencaoFormulario
                 string erro = string.Empty;
                 // An empty vehicle Tag is sent as 0. continuar takes the server's verdict, and
                 // erro carries the message that is shown when the server rejects the record.
-                if(!(continuar = s.ValidaInclusaoAutorizacaoVenda(IdEmpresa(), (long)buttonEditCliente.Tag, buttonEditVeiculo.Tag.ToString().Equals(string.Empty)? 0 : (long)buttonEditVeiculo.Tag, spinEditNumero.EditValue.ToString(), out erro))){
+                if(!(continuar = s.ValidaInclusaoAutorizacaoVenda(IdEmpresa(), (long)buttonEditCliente.Tag, IsNullOrDbNull(buttonEditVeiculo.Tag) || buttonEditVeiculo.Tag.ToString().Equals(string.Empty)? 0 : (long)buttonEditVeiculo.Tag, spinEditNumero.EditValue.ToString(), out erro))){
                      XtraMessageBox.Show(this,
                                         erro,
                                         "Atenção",
