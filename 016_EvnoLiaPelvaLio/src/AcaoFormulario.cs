@@ -70,6 +70,11 @@ namespace EvnoLia.PelvaLio
         MANUTENCAO = VisualizarDetalhes,
         INCLUI = Adicionar,
         Novo = Adicionar,
+        ACAO_ALTERACAO = Editar,
+        ACAO_FORMULARIO = VisualizarDetalhes,
+        Edicao = Editar,
+        DuranteManutencao = VisualizarDetalhes,
+        AposSelecao = VisualizarDetalhes,
     }
 
     public delegate void delKeyDownHandler(Keys k);
