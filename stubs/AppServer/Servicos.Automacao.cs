@@ -81,5 +81,129 @@ namespace AppServer
                         cmd.ExecuteNonQuery();
                     }
         }
+
+        /// <summary>
+        /// Includes the scheduled price changes of the batch (FormNavegadorAlteracaoPrecoProgramado) as rows of
+        /// alteracao_preco_programado, the table that FormAlteracaoPrecoProgramado edits, requested now by the session's user.
+        /// </summary>
+        public void GravaAltracaoPrecoProgramadoEmLote(Binary BinAlteracaoPrecoProgramado)
+        {
+            long usuario = UsuarioSessao.IdUsuario;
+            var dados = new DataSet("Dados");
+            DataTable t = dados.Tables.Add("alteracao_preco_programado");
+            t.Columns.Add("id_alteracao_preco_programado", typeof(long));
+            foreach (string coluna in new[] { "guid_alteracao_preco_programado", "hora_programada", "observacao" })
+                t.Columns.Add(coluna, typeof(string));
+            foreach (string coluna in new[] { "tipo_solicitacao", "tipo_execucao", "id_bico_combustivel", "situacao", "id_usuario_solicitacao" })
+                t.Columns.Add(coluna, typeof(long));
+            t.Columns.Add("preco", typeof(double));
+            foreach (string coluna in new[] { "inicio_validade", "fim_validade", "data_solicitacao" })
+                t.Columns.Add(coluna, typeof(DateTime));
+            string[] dias = { "domingo", "segunda", "terca", "quarta", "quinta", "sexta", "sabado", "feriado" };
+            foreach (string dia in dias)
+                t.Columns.Add("altera_preco_" + dia, typeof(string));
+            t.PrimaryKey = new[] { t.Columns[0] };
+            long novo = 0;
+            foreach (AlteracaoPrecoProgramado a in (List<AlteracaoPrecoProgramado>)BinaryUtil.DeserializaObjeto(BinAlteracaoPrecoProgramado))
+            {
+                DataRow r = t.NewRow();
+                r["id_alteracao_preco_programado"] = --novo;
+                r["guid_alteracao_preco_programado"] = Guid.NewGuid().ToString().ToUpper();
+                r["hora_programada"] = (object)a.HoraProgramada ?? DBNull.Value;
+                r["observacao"] = (object)a.Observacao ?? DBNull.Value;
+                r["tipo_solicitacao"] = a.TipoSolicitacao;
+                r["tipo_execucao"] = a.TipoExecucao;
+                r["id_bico_combustivel"] = (object)a.IdBicoCombustivel ?? DBNull.Value;
+                r["situacao"] = a.Situacao;
+                r["id_usuario_solicitacao"] = usuario;
+                r["preco"] = (double)a.Preco;
+                r["inicio_validade"] = (object)a.InicioValidade ?? DBNull.Value;
+                r["fim_validade"] = (object)a.FimValidade ?? DBNull.Value;
+                r["data_solicitacao"] = DateTime.Now;
+                bool[] marcados = { a.AlteraPrecoDomingo, a.AlteraPrecoSegunda, a.AlteraPrecoTerca, a.AlteraPrecoQuarta, a.AlteraPrecoQuinta, a.AlteraPrecoSexta, a.AlteraPrecoSabado, a.AlteraPrecoFeriado };
+                for (int i = 0; i < dias.Length; i++)
+                    r["altera_preco_" + dias[i]] = marcados[i] ? "S" : "N";
+                t.Rows.Add(r);
+            }
+            Contexto.Banco.UpdateData(new RemObjects.DataAbstract.Bin2DataStreamer().WriteDataSet(dados, true));
+        }
+
+        /// <summary>The next authorization number of the customer: one past the greatest that it holds (1 for the first).</summary>
+        public long ObtemProximoNumeroAutorizacao(long IdCliente)
+        {
+            var _ = UsuarioSessao;
+            return Contexto.Banco.Tabela("autorizacao_venda").Rows.Cast<DataRow>().Where(r => Convert.ToInt64(r["id_cliente"]) == IdCliente)
+                .Select(r => Convert.ToInt64(r["numero"])).DefaultIfEmpty(0).Max() + 1;
+        }
+
+        /// <summary>The situation of the sale authorization (0 when there is none).</summary>
+        public long ObtemSituacaoAutorizacaoVenda(long IdAutorizacaoVenda)
+        {
+            var _ = UsuarioSessao;
+            DataRow r = Contexto.Banco.Tabela("autorizacao_venda").Rows.Cast<DataRow>().FirstOrDefault(x => Convert.ToInt64(x["id_autorizacao_venda"]) == IdAutorizacaoVenda);
+            return r == null ? 0 : Convert.ToInt64(r["situacao"]);
+        }
+
+        /// <summary>False, with the message, when one of the numbers (comma separated) is already the customer's.</summary>
+        public bool ValidaInclusaoAutorizacaoVenda(long IdEmpresa, long IdCliente, long IdVeiculo, string ListaNumeros, out string MensagemErro)
+        {
+            var _ = UsuarioSessao;
+            var existentes = new HashSet<long>(Contexto.Banco.Tabela("autorizacao_venda").Rows.Cast<DataRow>()
+                .Where(r => Convert.ToInt64(r["id_cliente"]) == IdCliente).Select(r => Convert.ToInt64(r["numero"])));
+            long[] repetidos = ListaNumeros.Split(',').Select(n => Convert.ToInt64(n.Trim())).Where(existentes.Contains).ToArray();
+            MensagemErro = repetidos.Length == 0 ? string.Empty : "Já existe autorização de venda do cliente com o(s) número(s) [" + string.Join(", ", repetidos) + "].";
+            return repetidos.Length == 0;
+        }
+
+        /// <summary>Includes the authorizations of the list as rows of autorizacao_venda, by the session's user, now.</summary>
+        public void IncluiAutorizacaoVenda(long IdEmpresa, Binary AutorizacaoVenda)
+        {
+            long usuario = UsuarioSessao.IdUsuario;
+            var dados = new DataSet("Dados");
+            DataTable t = dados.Tables.Add("autorizacao_venda");
+            foreach (string coluna in new[] { "id_autorizacao_venda", "id_empresa", "id_cliente", "id_veiculo_cliente", "numero", "situacao", "tipo_autorizacao", "versao_registro", "id_usuario_inclusao" })
+                t.Columns.Add(coluna, typeof(long));
+            t.Columns.Add("guid_autorizacao_venda", typeof(string));
+            foreach (string coluna in new[] { "inicio_validade", "fim_validade", "data_inclusao" })
+                t.Columns.Add(coluna, typeof(DateTime));
+            t.Columns.Add("valor_autorizado", typeof(double));
+            t.Columns.Add("litragem_autorizada", typeof(double));
+            t.PrimaryKey = new[] { t.Columns[0] };
+            long novo = 0;
+            foreach (AutorizacaoVendaVo a in (List<AutorizacaoVendaVo>)BinaryUtil.DeserializaObjeto(AutorizacaoVenda))
+                t.Rows.Add(--novo, IdEmpresa, a.IdCliente, (object)a.IdVeiculoCliente ?? DBNull.Value, a.Numero, a.Situacao, a.TipoAutorizacao, 1L, usuario,
+                    a.GuidAutorizacaoVenda, a.InicioValidade, a.FimValidade, DateTime.Now, (double)a.ValorAutorizacao, (double)a.LitragemAutorizacao);
+            Contexto.Banco.UpdateData(new RemObjects.DataAbstract.Bin2DataStreamer().WriteDataSet(dados, true));
+        }
+
+        /// <summary>Records the collections of the list as sent (1) or received (2): their situation, with the time and user.</summary>
+        public void RegistraEnvioRecebimentoColetaValor(Binary BinListaColetaValor, long EnvioRecebimento)
+        {
+            string etapa = EnvioRecebimento == 1 ? "envio" : "recebimento";
+            foreach (ColetaValor coleta in (List<ColetaValor>)BinaryUtil.DeserializaObjeto(BinListaColetaValor))
+                SituacaoColeta(coleta.IdColetaValor, EnvioRecebimento, "data_" + etapa + " = @data, id_usuario_" + etapa + " = @usuario", DateTime.Now);
+        }
+
+        /// <summary>Takes each collection of the list back one step (sent to pending, received to sent, checked to received), clearing that step.</summary>
+        public void RegistraCancelamentoColetaValor(Binary BinListaColetaValor)
+        {
+            string[] etapas = { null, "envio", "recebimento", "conferencia" };
+            foreach (ColetaValor coleta in (List<ColetaValor>)BinaryUtil.DeserializaObjeto(BinListaColetaValor))
+                if (coleta.Situacao > 0)
+                    SituacaoColeta(coleta.IdColetaValor, coleta.Situacao - 1, "data_" + etapas[coleta.Situacao] + " = @data, id_usuario_" + etapas[coleta.Situacao] + " = NULL", DBNull.Value);
+        }
+
+        private void SituacaoColeta(long idColetaValor, long situacao, string campos, object data)
+        {
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            using (var cmd = new NpgsqlCommand("UPDATE coleta_valor SET situacao = @situacao, " + campos + " WHERE id_coleta_valor = @id", c))
+            {
+                cmd.Parameters.AddWithValue("situacao", situacao);
+                cmd.Parameters.AddWithValue("data", data);
+                cmd.Parameters.AddWithValue("usuario", UsuarioSessao.IdUsuario);
+                cmd.Parameters.AddWithValue("id", idColetaValor);
+                cmd.ExecuteNonQuery();
+            }
+        }
     }
 }
