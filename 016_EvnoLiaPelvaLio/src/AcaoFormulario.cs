@@ -75,6 +75,10 @@ namespace EvnoLia.PelvaLio
         Edicao = Editar,
         DuranteManutencao = VisualizarDetalhes,
         AposSelecao = VisualizarDetalhes,
+        NAVEGADOR_DUAS_PERSPECTIVAS = Editar,
+        UNICA_PERSPECTIVA = VisualizarDetalhes,
+        DETALHE = VisualizarDetalhes,
+        INCLUSAO = Adicionar,
     }
 
     public delegate void delKeyDownHandler(Keys k);
