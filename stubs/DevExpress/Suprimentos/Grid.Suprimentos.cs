@@ -12,6 +12,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             for (int i = 0; i < RowCount; i++)
                 CollapseMasterRow(i);
         }
+
+        /// <summary>The first row shown in the grid's window (0 when the grid is not shown).</summary>
+        public int TopRowIndex => Grid == null || Grid.FirstDisplayedScrollingRowIndex < 0 ? 0 : Grid.FirstDisplayedScrollingRowIndex;
     }
 }
 

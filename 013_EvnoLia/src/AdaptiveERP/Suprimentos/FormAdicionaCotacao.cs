@@ -47,7 +47,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
 
         private void ObtemDadosEmpresa()
         {
-            CoSuprimentosService srv = CoSuprimentosService.Create(Sessao.Message, Sessao.Channel);
+            var srv = CoSuprimentosService.Create(Sessao.Message, Sessao.Channel);
             var dados = BinaryUtil.DeserializaObjeto(srv.ObtemEmpresasAtivas());
             var selectedObjects = (List<ItemEmpresaAtiva>)dados;
             foreach (var item in selectedObjects)

@@ -11,6 +11,8 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
+using CategoriaItem = EvnoLia.AdaptiveERP.Fiscal.Util.CategoriaItem;
+using FormLOVCategoriaItem = EvnoLia.AdaptiveERP.Fiscal.FormLOVCategoriaItem;
 
 namespace EvnoLia.AdaptiveERP.Suprimentos
 {
