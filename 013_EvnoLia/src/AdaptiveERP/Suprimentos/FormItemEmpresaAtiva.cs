@@ -5,6 +5,7 @@ using DevExpress.XtraGrid.Columns;
 using EvnoLia.AdaptiveERP.Suprimentos.Server;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
+using UnidadeMedidaItem = EvnoLia.AdaptiveERP.Fiscal.Util.UnidadeMedidaItem;
 
 namespace EvnoLia.AdaptiveERP.Suprimentos
 {
@@ -47,7 +48,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             gridViewEmpresas.RefreshData();
             gridViewEmpresas.BestFitColumns();
             var suprimentosServer = CoSuprimentosService.Create(Sessao.Message, Sessao.Channel);
-            var listaUnidades = BinaryUtil.DeserializaObjeto(suprimentosServer.ObtemDadosUnidadeMedida(idUnidadeMedida)) as List<UnidadeMedidaItem>;
+            var listaUnidades = BinaryUtil.DeserializaObjeto(suprimentosServer.ObtemDadosUnidadeMedida(new object[] { idUnidadeMedida })) as List<UnidadeMedidaItem>;
             // Only the first unit returned is used. An empty list would throw here.
             unidadeMedida = listaUnidades[0];
             // Configura Grid

@@ -548,20 +548,23 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public GridColumn GetVisibleColumn(int visibleIndex)
         {
-            foreach (var c in VisibleColumns())
+            foreach (var c in VisibleColumns)
                 if (c.VisibleIndex == visibleIndex)
                     return c;
             return null;
         }
 
-        public List<GridColumn> VisibleColumns()
+        public List<GridColumn> VisibleColumns
         {
-            var list = new List<GridColumn>();
-            foreach (GridColumn c in Columns)
-                if (c.Visible && c.StoredVisibleIndex >= 0)
-                    list.Add(c);
-            list.Sort((a, b) => a.StoredVisibleIndex.CompareTo(b.StoredVisibleIndex));
-            return list;
+            get
+            {
+                var list = new List<GridColumn>();
+                foreach (GridColumn c in Columns)
+                    if (c.Visible && c.StoredVisibleIndex >= 0)
+                        list.Add(c);
+                list.Sort((a, b) => a.StoredVisibleIndex.CompareTo(b.StoredVisibleIndex));
+                return list;
+            }
         }
 
         internal void OnColumnsChanged()
@@ -599,7 +602,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 int focusedRow = grid.CurrentCell?.RowIndex ?? -1;
                 grid.AutoGenerateColumns = false;
                 grid.Columns.Clear();
-                foreach (GridColumn c in VisibleColumns())
+                foreach (GridColumn c in VisibleColumns)
                     grid.Columns.Add(CreateGridColumn(c));
                 ApplyBehavior(grid);
                 if (grid.DataSource != GridControl.BindingSource)
