@@ -1,8 +1,8 @@
 // Stand-in for the application server (not in the repository): SuprimentosService, the calls of part 013's screens
 // (SuprimentosService_Proxy). Stock balances and costs are worked out from the rows kept in PostgreSQL (table
 // movimento_estoque, as FormMovimentoEstoque saves them; type 2 of tipo_movimento_estoque is an exit); stock locations
-// from table local_estoque where it exists, else from the data file's list local_estoque. Its data calls are the
-// stand-in's GetData/UpdateData. Also DicionarioService's tags of a record (FormCategoriaItem's), kept while it runs.
+// from table local_estoque where it exists, else from the data file's list local_estoque; fuel tanks (the transfer's
+// locations) from table tanque_combustivel. Its data calls are the stand-in's GetData/UpdateData. Also DicionarioService's tags of a record (FormCategoriaItem's), kept while it runs.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -84,6 +84,37 @@ namespace AppServer
                 if (id == IdCategoriaItem)
                     return false;
             return true;
+        }
+
+        /// <summary>The company's fuel tanks as stock locations (table tanque_combustivel, as Automação's Cadastro Tanque
+        /// Combustível saves them: kind 2, the tank's item), the locations that FormTransferenciaCombustivel moves fuel between.</summary>
+        public Binary ObtemDadosLocalEstoquePorEmpresa(long IdEmpresa)
+        {
+            var _ = UsuarioSessao;
+            return BinaryUtil.SerializaObjeto(Contexto.Banco.Tabela("tanque_combustivel").Rows.Cast<DataRow>().Select(r => new LocalEstoque
+            {
+                IdLocalEstoque = Convert.ToInt64(r["id_tanque_combustivel"]),
+                Denominacao = Convert.ToString(r["denominacao"]),
+                Tipo = 2,
+                IdItemTanque = r.IsNull("id_item_tanque") ? (long?)null : Convert.ToInt64(r["id_item_tanque"]),
+                IdEmpresa = IdEmpresa
+            }).ToList());
+        }
+
+        /// <summary>Code and name of the items of the comma-separated ids: the data file's list item (its key is the code),
+        /// else table item.</summary>
+        public Binary ObtemDadosItemResumido(string idItem)
+        {
+            var _ = UsuarioSessao;
+            var ids = new HashSet<long>(idItem.Split(',').Select(s => Convert.ToInt64(s.Trim())));
+            var dados = new Dictionary<long, DadosItem>();
+            if (Contexto.Dados.ListasValor.TryGetValue("item", out Dictionary<long, string> lista))
+                foreach (var i in lista.Where(i => ids.Contains(i.Key)))
+                    dados[i.Key] = new DadosItem(i.Key, i.Key.ToString(), i.Value);
+            else
+                foreach (DataRow r in Contexto.Banco.Tabela("item").Rows.Cast<DataRow>().Where(r => ids.Contains(Convert.ToInt64(r["id_item"]))))
+                    dados[Convert.ToInt64(r["id_item"])] = new DadosItem(Convert.ToInt64(r["id_item"]), Convert.ToString(r["codigo"]), Convert.ToString(r["denominacao"]));
+            return BinaryUtil.SerializaObjeto(dados);
         }
 
         private IEnumerable<DataRow> Movimentos() => Contexto.Banco.Tabela("movimento_estoque").Rows.Cast<DataRow>();

@@ -118,8 +118,8 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
 
             return localEstoque
                 .Where(x =>
-                    (long)lookUpEditTanqueOrigem.EditValue == x.IdLocalEstoque &&
-                    (long)lookUpEditTanqueDestino.EditValue == x.IdLocalEstoque)
+                    (long)lookUpEditTanqueDestino.EditValue == x.IdLocalEstoque &&
+                    x.IdItemTanque == IdItem)
                     .FirstOrDefault() != null;
         }
 

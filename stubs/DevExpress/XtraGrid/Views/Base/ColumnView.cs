@@ -378,7 +378,7 @@ namespace DevExpress.XtraGrid.Views.Base
             ValidateRow?.Invoke(this, e);
             if (!e.Valid)
             {
-                var ex = new InvalidRowExceptionEventArgs(handle, row, e.ErrorText, null);
+                var ex = new InvalidRowExceptionEventArgs(handle, row, e.ErrorText, new WarningException(e.ErrorText));
                 InvalidRowException?.Invoke(this, ex);
                 if (ex.ExceptionMode == ExceptionMode.DisplayError && !string.IsNullOrEmpty(ex.ErrorText))
                     MessageBox.Show(GridControl, ex.ErrorText, ex.WindowCaption ?? "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -856,14 +856,17 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (row == null || string.IsNullOrEmpty(fieldName))
                 return;
+            // A field that neither a column nor the row has is not set (FormTransferenciaCombustivel names its columns').
             if (row is DataRowView drv)
             {
-                drv[fieldName] = value ?? DBNull.Value;
+                if (drv.Row.Table.Columns.Contains(fieldName))
+                    drv[fieldName] = value ?? DBNull.Value;
                 return;
             }
             if (row is DataRow dr)
             {
-                dr[fieldName] = value ?? DBNull.Value;
+                if (dr.Table.Columns.Contains(fieldName))
+                    dr[fieldName] = value ?? DBNull.Value;
                 return;
             }
             PropertyDescriptor pd = TypeDescriptor.GetProperties(row).Find(fieldName, true);
