@@ -2,13 +2,16 @@
 // (SuprimentosService_Proxy). Stock balances and costs are worked out from the rows kept in PostgreSQL (table
 // movimento_estoque, as FormMovimentoEstoque saves them; type 2 of tipo_movimento_estoque is an exit); stock locations
 // from table local_estoque where it exists, else from the data file's list local_estoque; fuel tanks (the transfer's
-// locations) from table tanque_combustivel. Its data calls are the stand-in's GetData/UpdateData. Also DicionarioService's tags of a record (FormCategoriaItem's), kept while it runs.
+// locations) from table tanque_combustivel; price changes in table remarcacao_item; a quotation's suppliers and items from
+// the data file's lists pessoa and item. Its data calls are the stand-in's GetData/UpdateData. Also DicionarioService's
+// tags of a record (FormCategoriaItem's), kept while it runs.
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using EvnoLia.AdaptiveERP.Suprimentos.Util;
 using EvnoLia.PelvaLio.Util;
+using Npgsql;
 using RemObjects.SDK.Types;
 
 namespace AppServer
@@ -116,6 +119,131 @@ namespace AppServer
                     dados[Convert.ToInt64(r["id_item"])] = new DadosItem(Convert.ToInt64(r["id_item"]), Convert.ToString(r["codigo"]), Convert.ToString(r["denominacao"]));
             return BinaryUtil.SerializaObjeto(dados);
         }
+
+        /// <summary>A price change of an item in a company (table remarcacao_item, made at first use; situation 1 active,
+        /// 2 cancelled, as list BBB89866EF507AF1C797B40AD6735F1C names them); its label's bar code is "2" and its key.</summary>
+        public Binary GeraRemarcacaoItemRetornaChave(long idItem, decimal quantidade, decimal preco, DateTime inicioVigencia, DateTime fimVigencia, long idEmpresa, string observacao)
+        {
+            var _ = UsuarioSessao;
+            using (NpgsqlConnection c = Remarcacoes())
+            using (var cmd = new NpgsqlCommand("INSERT INTO remarcacao_item (id_empresa, id_item, quantidade, preco, data_inicio_vigencia, data_fim_vigencia, observacao, situacao, impresso) "
+                + "VALUES (@empresa, @item, @quantidade, @preco, @inicio, @fim, @observacao, 1, FALSE) RETURNING id_remarcacao_item", c))
+            {
+                cmd.Parameters.AddWithValue("empresa", idEmpresa);
+                cmd.Parameters.AddWithValue("item", idItem);
+                cmd.Parameters.AddWithValue("quantidade", quantidade);
+                cmd.Parameters.AddWithValue("preco", preco);
+                cmd.Parameters.AddWithValue("inicio", inicioVigencia.Date);
+                // DateTime.MinValue is the client's "no end".
+                cmd.Parameters.AddWithValue("fim", fimVigencia == DateTime.MinValue ? (object)DBNull.Value : fimVigencia.Date);
+                cmd.Parameters.AddWithValue("observacao", observacao ?? string.Empty);
+                long id = Convert.ToInt64(cmd.ExecuteScalar());
+                return BinaryUtil.SerializaObjeto(new RemarcacaoGeradaInfo(id, idEmpresa, CodigoBarra(id)));
+            }
+        }
+
+        /// <summary>The company's price changes in the situation whose validity starts within the dates.</summary>
+        public Binary PesquisaRemarcacaoItem(long IdEmpresa, int Situacao, DateTime dataInicial, DateTime dataFinal)
+        {
+            var _ = UsuarioSessao;
+            var lista = new List<ResumoRemarcacaoItem>();
+            Contexto.Dados.ListasValor.TryGetValue("item", out Dictionary<long, string> itens);
+            Contexto.Dados.ListasValor.TryGetValue("BBB89866EF507AF1C797B40AD6735F1C", out Dictionary<long, string> situacoes);
+            string empresa = Contexto.Dados.Empresas.FirstOrDefault(e => e.IdEmpresa == IdEmpresa)?.Nome;
+            using (NpgsqlConnection c = Remarcacoes())
+            using (var cmd = new NpgsqlCommand("SELECT * FROM remarcacao_item WHERE id_empresa = @empresa AND situacao = @situacao "
+                + "AND data_inicio_vigencia BETWEEN @inicio AND @fim ORDER BY id_remarcacao_item", c))
+            {
+                cmd.Parameters.AddWithValue("empresa", IdEmpresa);
+                cmd.Parameters.AddWithValue("situacao", Situacao);
+                cmd.Parameters.AddWithValue("inicio", dataInicial.Date);
+                cmd.Parameters.AddWithValue("fim", dataFinal.Date);
+                using (NpgsqlDataReader r = cmd.ExecuteReader())
+                    while (r.Read())
+                    {
+                        long id = Convert.ToInt64(r["id_remarcacao_item"]), item = Convert.ToInt64(r["id_item"]);
+                        string titulo = null, situacao = null;
+                        itens?.TryGetValue(item, out titulo);
+                        situacoes?.TryGetValue(Situacao, out situacao);
+                        lista.Add(new ResumoRemarcacaoItem(IdEmpresa, item, titulo, CodigoBarra(id), empresa, Convert.ToDateTime(r["data_inicio_vigencia"]),
+                            r["data_fim_vigencia"] is DBNull ? (DateTime?)null : Convert.ToDateTime(r["data_fim_vigencia"]), situacao ?? Situacao.ToString(),
+                            Convert.ToDecimal(r["preco"]), Convert.ToDecimal(r["quantidade"]), id, Convert.ToDecimal(r["quantidade"])));
+                    }
+            }
+            return BinaryUtil.SerializaObjeto(lista);
+        }
+
+        /// <summary>Whether the price change's labels were printed, and how many: its quantity.</summary>
+        public Binary ObtemQuantidadeImpresaoRemarcacaoItem(long IdRemarcacao)
+        {
+            var _ = UsuarioSessao;
+            using (NpgsqlConnection c = Remarcacoes())
+            using (var cmd = new NpgsqlCommand("SELECT impresso, quantidade FROM remarcacao_item WHERE id_remarcacao_item = @id", c))
+            {
+                cmd.Parameters.AddWithValue("id", IdRemarcacao);
+                using (NpgsqlDataReader r = cmd.ExecuteReader())
+                {
+                    if (!r.Read())
+                        throw new Exception("Remarcação [" + IdRemarcacao + "] não encontrada.");
+                    return BinaryUtil.SerializaObjeto(new StatusImpressaoRemarcacao(r.GetBoolean(0), (int)Convert.ToDecimal(r[1])));
+                }
+            }
+        }
+
+        public void CancelarRemarcacoesItemSelecionadas(Binary binListaSelecionadas) => AlteraRemarcacoes(binListaSelecionadas, "situacao = 2");
+
+        public void AtualizaImpressaoRemarcacaoItem(Binary binListaSelecionadas) => AlteraRemarcacoes(binListaSelecionadas, "impresso = TRUE");
+
+        private void AlteraRemarcacoes(Binary lista, string alteracao)
+        {
+            var _ = UsuarioSessao;
+            using (NpgsqlConnection c = Remarcacoes())
+                foreach (ResumoRemarcacaoItem r in (List<ResumoRemarcacaoItem>)BinaryUtil.DeserializaObjeto(lista))
+                    using (var cmd = new NpgsqlCommand("UPDATE remarcacao_item SET " + alteracao + " WHERE id_remarcacao_item = @id", c))
+                    {
+                        cmd.Parameters.AddWithValue("id", r.IdRemarcacao);
+                        cmd.ExecuteNonQuery();
+                    }
+        }
+
+        private NpgsqlConnection Remarcacoes()
+        {
+            NpgsqlConnection c = Contexto.Banco.Abre();
+            using (var cmd = new NpgsqlCommand("CREATE TABLE IF NOT EXISTS remarcacao_item (id_remarcacao_item bigint GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY, "
+                + "id_empresa bigint, id_item bigint, quantidade numeric, preco numeric, data_inicio_vigencia date, data_fim_vigencia date, observacao text, "
+                + "situacao integer, impresso boolean)", c))
+                cmd.ExecuteNonQuery();
+            return c;
+        }
+
+        private static string CodigoBarra(long idRemarcacao) => "2" + idRemarcacao.ToString("D11");
+
+        /// <summary>Suppliers for a quotation: the persons of the data file's list pessoa (the key is the code), narrowed by
+        /// code and by part of the name.</summary>
+        public Binary ObtemListaFornecedores(string Codigo, string Denominacao)
+        {
+            var _ = UsuarioSessao;
+            return BinaryUtil.SerializaObjeto(Lista("pessoa", Codigo, Denominacao).Select((p, i) => new SelecaoFornecedor(p.Key, p.Key.ToString(), p.Value, string.Empty, i + 1)).ToList());
+        }
+
+        /// <summary>Items for a quotation: the data file's list item, narrowed by the search's code and part of the name.</summary>
+        public Binary ObtemListaItensEmpresaCotacao(long IdEmpresa, Binary ParametrosPesquisaItemBin)
+        {
+            var _ = UsuarioSessao;
+            var pesquisa = (ParametrosPesquisaItem)BinaryUtil.DeserializaObjeto(ParametrosPesquisaItemBin);
+            return BinaryUtil.SerializaObjeto(Lista("item", pesquisa.Codigo, pesquisa.Denominacao).Select(i => new SelecaoItem(i.Key, i.Key.ToString(), i.Value)).ToList());
+        }
+
+        /// <summary>The data file's companies, all in operation.</summary>
+        public Binary ObtemEmpresasAtivas()
+        {
+            var _ = UsuarioSessao;
+            return BinaryUtil.SerializaObjeto(Contexto.Dados.Empresas.Select(e => new ItemEmpresaAtiva { IdEmpresa = e.IdEmpresa, Empresa = e.Nome, Situacao = (long)EmpresaSituacao.AtivaOperacional }).ToList());
+        }
+
+        private IEnumerable<KeyValuePair<long, string>> Lista(string nome, string codigo, string denominacao) =>
+            (Contexto.Dados.ListasValor.TryGetValue(nome, out Dictionary<long, string> lista) ? lista : new Dictionary<long, string>())
+                .Where(i => (string.IsNullOrEmpty(codigo) || i.Key.ToString() == codigo) && (string.IsNullOrEmpty(denominacao) || i.Value.IndexOf(denominacao, StringComparison.OrdinalIgnoreCase) >= 0));
 
         private IEnumerable<DataRow> Movimentos() => Contexto.Banco.Tabela("movimento_estoque").Rows.Cast<DataRow>();
     }
