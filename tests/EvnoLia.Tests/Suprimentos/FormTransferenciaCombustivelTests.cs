@@ -101,17 +101,23 @@ namespace EvnoLia.Tests.Suprimentos
             // The origin's item is shown, and only the other tanks of that item are offered as destination.
             Assert.Equal("1 - Gasolina Comum", Editor(inclusao, "textEditItem").EditValue);
             var destinos = ((IEnumerable)((LookUpEdit)Editor(inclusao, "lookUpEditTanqueDestino")).Properties.DataSource).Cast<object>()
-                .Select(d => (long)d.GetType().GetProperty("IdLocalEstoque").GetValue(d)).ToList();
+                .Select(d => (long)((ItemListaValor)d).Id).ToList();
             Assert.Contains(tanques[1], destinos);
             Assert.DoesNotContain(tanques[0], destinos);
             Assert.DoesNotContain(tanques[2], destinos);
 
             Editor(inclusao, "lookUpEditTanqueDestino").EditValue = tanques[1];
-            Editor(inclusao, "calcEdit1").EditValue = 1500m;
             inclusao.ValidateChildren();
             DataSet dados = (DataSet)inclusao.BindingSourceMaster.DataSource;
+            // No quantity: refused with the form's message, and the transfer has no item line.
             Confirma(inclusao);
+            Assert.Contains("A quantidade deve ser preenchida!", mensagens);
+            Assert.Contains("É necessário cadastrar [Itens].", mensagens);
+            Assert.DoesNotContain("Inclusão realizada com sucesso.", mensagens);
 
+            Editor(inclusao, "calcEdit1").EditValue = 1500m;
+            inclusao.ValidateChildren();
+            Confirma(inclusao);
             Assert.Contains("Inclusão realizada com sucesso.", mensagens);
             long id = (long)dados.Tables["transferencia_estoque"].Rows[0]["id_transferencia_estoque"];
             Assert.True(id > 0);
@@ -132,18 +138,13 @@ namespace EvnoLia.Tests.Suprimentos
         }
 
         [Fact]
-        public void SemQuantidadeEhRecusadaEOutraOrigemLimpaODestinoDeOutroItem()
+        public void OutraOrigemLimpaSoODestinoDeOutroItem()
         {
             long[] tanques = Tanques(1, 1, 2);
             // The origin is validated again after the destination was chosen (ValidateChildren): a destination of the
             // origin's item stays.
-            FormTransferenciaCombustivel inclusao = Preenche("SEMQTD", tanques[0], tanques[1], null);
+            FormTransferenciaCombustivel inclusao = Preenche("ORIGEM", tanques[0], tanques[1], null);
             Assert.Equal(tanques[1], Editor(inclusao, "lookUpEditTanqueDestino").EditValue);
-            Confirma(inclusao);
-
-            Assert.Contains("A quantidade deve ser preenchida!", mensagens);
-            Assert.DoesNotContain("Inclusão realizada com sucesso.", mensagens);
-            Assert.False(inclusao.IsDisposed);
 
             // An origin of another item clears the destination and shows its own item.
             Editor(inclusao, "lookUpEditTanqueOrigem").EditValue = tanques[2];

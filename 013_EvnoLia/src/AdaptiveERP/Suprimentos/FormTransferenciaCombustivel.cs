@@ -136,7 +136,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             // itself.
             var tanqueDestino = localEstoque
                 .Where(x => x.IdItemTanque == IdItem && !(x.IdLocalEstoque == (long)lookUpEditTanqueOrigem.EditValue))
-                .Select(x => new { x.IdLocalEstoque, x.Denominacao });
+                .Select(x => new ItemListaValor(x.IdLocalEstoque, x.Denominacao));
                 
             lookUpEditTanqueDestino.Properties.DataSource = tanqueDestino;
 
