@@ -67,6 +67,14 @@ namespace EvnoLia.PelvaLio
         DELEGATE = VisualizarDetalhes,
         Apenas_Leitura = VisualizarDetalhes,
         Consultar = VisualizarDetalhes,
+        MANUTENCAO = VisualizarDetalhes,
+        INCLUI = Adicionar,
+        Novo = Adicionar,
+        ACAO_ALTERACAO = Editar,
+        ACAO_FORMULARIO = VisualizarDetalhes,
+        Edicao = Editar,
+        DuranteManutencao = VisualizarDetalhes,
+        AposSelecao = VisualizarDetalhes,
     }
 
     public delegate void delKeyDownHandler(Keys k);
