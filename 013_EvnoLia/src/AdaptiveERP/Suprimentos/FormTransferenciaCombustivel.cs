@@ -118,8 +118,8 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
 
             return localEstoque
                 .Where(x =>
-                    (long)lookUpEditTanqueOrigem.EditValue == x.IdLocalEstoque &&
-                    (long)lookUpEditTanqueDestino.EditValue == x.IdLocalEstoque)
+                    (long)lookUpEditTanqueDestino.EditValue == x.IdLocalEstoque &&
+                    x.IdItemTanque == IdItem)
                     .FirstOrDefault() != null;
         }
 
@@ -136,7 +136,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             // itself.
             var tanqueDestino = localEstoque
                 .Where(x => x.IdItemTanque == IdItem && !(x.IdLocalEstoque == (long)lookUpEditTanqueOrigem.EditValue))
-                .Select(x => new { x.IdLocalEstoque, x.Denominacao });
+                .Select(x => new ItemListaValor(x.IdLocalEstoque, x.Denominacao));
                 
             lookUpEditTanqueDestino.Properties.DataSource = tanqueDestino;
 

@@ -548,20 +548,23 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public GridColumn GetVisibleColumn(int visibleIndex)
         {
-            foreach (var c in VisibleColumns())
+            foreach (var c in VisibleColumns)
                 if (c.VisibleIndex == visibleIndex)
                     return c;
             return null;
         }
 
-        public List<GridColumn> VisibleColumns()
+        public List<GridColumn> VisibleColumns
         {
-            var list = new List<GridColumn>();
-            foreach (GridColumn c in Columns)
-                if (c.Visible && c.StoredVisibleIndex >= 0)
-                    list.Add(c);
-            list.Sort((a, b) => a.StoredVisibleIndex.CompareTo(b.StoredVisibleIndex));
-            return list;
+            get
+            {
+                var list = new List<GridColumn>();
+                foreach (GridColumn c in Columns)
+                    if (c.Visible && c.StoredVisibleIndex >= 0)
+                        list.Add(c);
+                list.Sort((a, b) => a.StoredVisibleIndex.CompareTo(b.StoredVisibleIndex));
+                return list;
+            }
         }
 
         internal void OnColumnsChanged()
@@ -599,7 +602,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 int focusedRow = grid.CurrentCell?.RowIndex ?? -1;
                 grid.AutoGenerateColumns = false;
                 grid.Columns.Clear();
-                foreach (GridColumn c in VisibleColumns())
+                foreach (GridColumn c in VisibleColumns)
                     grid.Columns.Add(CreateGridColumn(c));
                 ApplyBehavior(grid);
                 if (grid.DataSource != GridControl.BindingSource)
@@ -853,14 +856,17 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (row == null || string.IsNullOrEmpty(fieldName))
                 return;
+            // A field that neither a column nor the row has is not set (FormTransferenciaCombustivel names its columns').
             if (row is DataRowView drv)
             {
-                drv[fieldName] = value ?? DBNull.Value;
+                if (drv.Row.Table.Columns.Contains(fieldName))
+                    drv[fieldName] = value ?? DBNull.Value;
                 return;
             }
             if (row is DataRow dr)
             {
-                dr[fieldName] = value ?? DBNull.Value;
+                if (dr.Table.Columns.Contains(fieldName))
+                    dr[fieldName] = value ?? DBNull.Value;
                 return;
             }
             PropertyDescriptor pd = TypeDescriptor.GetProperties(row).Find(fieldName, true);
