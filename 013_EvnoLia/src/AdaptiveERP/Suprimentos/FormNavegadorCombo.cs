@@ -30,13 +30,13 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             FormCadastroCombo cadastroCombo = FormularioAcaoLote() as FormCadastroCombo;
 
             if (ProgramaPossuiPermissaoPara(10004L))
-                RegistraAcaoFormulario(new AcaoFormulario(10004L, new TipoAcaoFormulario[] { TipoAcaoFormulario.Consulta }, cadastroCombo.AlteraPrecoComboLote), generica: true, logar: true);
+                RegistraAcaoFormulario(new AcaoFormulario(10004L, new TipoAcaoFormulario[] { TipoAcaoFormulario.Consulta }, cadastroCombo.AlteraPrecoComboLote), true, logar: true);
 
             if (ProgramaPossuiPermissaoPara(10012L))
-                RegistraAcaoFormulario(new AcaoFormulario(10012L, new TipoAcaoFormulario[] { TipoAcaoFormulario.Consulta }, AtivarComboLote), generica: true, logar: true);
+                RegistraAcaoFormulario(new AcaoFormulario(10012L, new TipoAcaoFormulario[] { TipoAcaoFormulario.Consulta }, AtivarComboLote), true, logar: true);
 
             if (ProgramaPossuiPermissaoPara(10011L))
-                RegistraAcaoFormulario(new AcaoFormulario(10011L, new TipoAcaoFormulario[] { TipoAcaoFormulario.Consulta }, InativarComboLote), generica: true, logar: true);
+                RegistraAcaoFormulario(new AcaoFormulario(10011L, new TipoAcaoFormulario[] { TipoAcaoFormulario.Consulta }, InativarComboLote), true, logar: true);
 
         }
         public void AtivarComboLote(Form owner, List<long[]> PrimaryKeys)
