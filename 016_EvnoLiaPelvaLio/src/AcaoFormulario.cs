@@ -42,6 +42,8 @@ namespace EvnoLia.PelvaLio
         TAF_EDITAR = Editar,
         TAF_VISUALIZAR = VisualizarDetalhes,
         Somente_leitura = VisualizarDetalhes,
+        EDICAO = Editar,
+        VISUALIZACAO = VisualizarDetalhes,
         Consulta = VisualizarDetalhes,
         Inclusao = Adicionar,
         Inclusão = Adicionar,

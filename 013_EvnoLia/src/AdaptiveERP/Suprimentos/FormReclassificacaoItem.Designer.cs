@@ -220,7 +220,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             // gridControlInsumos
             // 
             this.gridControlInsumos.DataSource = this.bindingSourceInsumos;
-            ((System.Windows.Forms.Control)this.gridControlInsumos.EmbeddedNavigator).Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.gridControlInsumos.EmbeddedNavigator.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             ((System.Windows.Forms.Control)this.gridControlInsumos).Location = new System.Drawing.Point(24, 162);
             this.gridControlInsumos.MainView = this.gridViewInsumos;
             ((System.Windows.Forms.Control)this.gridControlInsumos).Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
@@ -308,7 +308,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             // gridControlProdutos
             // 
             this.gridControlProdutos.DataSource = this.bindingSourceProdutos;
-            ((System.Windows.Forms.Control)this.gridControlProdutos.EmbeddedNavigator).Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.gridControlProdutos.EmbeddedNavigator.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             ((System.Windows.Forms.Control)this.gridControlProdutos).Location = new System.Drawing.Point(584, 162);
             this.gridControlProdutos.MainView = this.gridViewProdutos;
             ((System.Windows.Forms.Control)this.gridControlProdutos).Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
@@ -525,11 +525,11 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             // gridControlMovimentos
             // 
             this.gridControlMovimentos.DataSource = this.bindingSourceMovimentoVenda;
-            ((System.Windows.Forms.Control)this.gridControlMovimentos.EmbeddedNavigator).Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.gridControlMovimentos.EmbeddedNavigator.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             ((System.Windows.Forms.Control)this.gridControlMovimentos).Location = new System.Drawing.Point(12, 12);
             this.gridControlMovimentos.MainView = this.gridViewMovimentos;
             ((System.Windows.Forms.Control)this.gridControlMovimentos).Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            ((DevExpress.XtraEditors.Container.EditorContainer)this.gridControlMovimentos).MenuManager = this.barManager1;
+            this.gridControlMovimentos.MenuManager = this.barManager1;
             ((System.Windows.Forms.Control)this.gridControlMovimentos).Name = "gridControlMovimentos";
             ((System.Windows.Forms.Control)this.gridControlMovimentos).Size = new System.Drawing.Size(1117, 408);
             ((System.Windows.Forms.Control)this.gridControlMovimentos).TabIndex = 4;
@@ -611,7 +611,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             ((System.Windows.Forms.Control)this.btnExcluirMovimentos).Location = new System.Drawing.Point(1007, 424);
             ((System.Windows.Forms.Control)this.btnExcluirMovimentos).Name = "btnExcluirMovimentos";
             ((System.Windows.Forms.Control)this.btnExcluirMovimentos).Size = new System.Drawing.Size(122, 22);
-            ((DevExpress.XtraEditors.BaseControl)this.btnExcluirMovimentos).StyleController = this.layoutControl4;
+            this.btnExcluirMovimentos.StyleController = this.layoutControl4;
             ((System.Windows.Forms.Control)this.btnExcluirMovimentos).TabIndex = 5;
             ((System.Windows.Forms.Control)this.btnExcluirMovimentos).Text = "Excluir Movimentos";
             ((System.Windows.Forms.Control)this.btnExcluirMovimentos).Click += new System.EventHandler(this.simpleButtonExcluirMovimento_Click);
@@ -621,7 +621,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             ((System.Windows.Forms.Control)this.btnAdicionarMovimentos).Location = new System.Drawing.Point(881, 424);
             ((System.Windows.Forms.Control)this.btnAdicionarMovimentos).Name = "btnAdicionarMovimentos";
             ((System.Windows.Forms.Control)this.btnAdicionarMovimentos).Size = new System.Drawing.Size(122, 22);
-            ((DevExpress.XtraEditors.BaseControl)this.btnAdicionarMovimentos).StyleController = this.layoutControl4;
+            this.btnAdicionarMovimentos.StyleController = this.layoutControl4;
             ((System.Windows.Forms.Control)this.btnAdicionarMovimentos).TabIndex = 6;
             ((System.Windows.Forms.Control)this.btnAdicionarMovimentos).Text = "Adicionar Movimentos";
             ((System.Windows.Forms.Control)this.btnAdicionarMovimentos).Click += new System.EventHandler(this.simpleButtonAdicionarMovimentos_Click);
