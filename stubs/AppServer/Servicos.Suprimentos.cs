@@ -278,6 +278,28 @@ namespace AppServer
             return BinaryUtil.SerializaObjeto(condicoes);
         }
 
+        /// <summary>The next item code: one above the greatest numeric code of tables item and combo (a combo is sold as an item).</summary>
+        public long ObtemProximoCodigoItem()
+        {
+            var _ = UsuarioSessao;
+            return new[] { "item", "combo" }.Select(t => Contexto.Banco.Tabela(t)).Where(t => t.Columns.Contains("codigo"))
+                .SelectMany(t => t.Rows.Cast<DataRow>()).Select(r => long.TryParse(Convert.ToString(r["codigo"]), out long n) ? n : 0)
+                .DefaultIfEmpty(0).Max() + 1;
+        }
+
+        /// <summary>Activates ("S") or inactivates ("N") the listed combos (column registro_ativo of table combo).</summary>
+        public bool InativarAtivarCombo(string ativo, Binary listaIdComboBN)
+        {
+            var _ = UsuarioSessao;
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            using (var cmd = new NpgsqlCommand("UPDATE combo SET registro_ativo = @ativo WHERE id_combo = ANY(@ids)", c))
+            {
+                cmd.Parameters.AddWithValue("ativo", ativo);
+                cmd.Parameters.AddWithValue("ids", ((List<long>)BinaryUtil.DeserializaObjeto(listaIdComboBN)).ToArray());
+                return cmd.ExecuteNonQuery() > 0;
+            }
+        }
+
         private IEnumerable<DataRow> Movimentos() => Contexto.Banco.Tabela("movimento_estoque").Rows.Cast<DataRow>();
     }
 }
