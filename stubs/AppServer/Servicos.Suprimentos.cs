@@ -300,6 +300,94 @@ namespace AppServer
             }
         }
 
+        /// <summary>The reclassification formulas (table formula_reclassificacao, as the item register keeps them): id and name.</summary>
+        public Binary ObtemFormulasReclassificacao()
+        {
+            var _ = UsuarioSessao;
+            return BinaryUtil.SerializaObjeto(Contexto.Banco.Tabela("formula_reclassificacao").Rows.Cast<DataRow>()
+                .ToDictionary(r => Convert.ToInt64(r["id_formula_reclassificacao"]), r => Convert.ToString(r["denominacao"])));
+        }
+
+        /// <summary>One pending reclassification (situation 1) a formula, dated today, with the formula's stock locations and
+        /// its items (table item_formula_reclassificacao: inputs 1 and products 2, at the formula's quantities, no value yet).</summary>
+        public void InserirReclassificacoes(long IdEmpresa, Binary binListaFormulasInclusao)
+        {
+            var _ = UsuarioSessao;
+            var dados = new DataSet();
+            DataTable mestre = dados.Tables.Add("reclassificacao_item");
+            mestre.PrimaryKey = new[] { mestre.Columns.Add("id_reclassificacao_item", typeof(long)) };
+            foreach (string c in new[] { "id_empresa", "id_formula_reclassificacao", "id_local_estoque_origem", "id_local_estoque_destino", "situacao" })
+                mestre.Columns.Add(c, typeof(long));
+            mestre.Columns.Add("data_apontamento", typeof(DateTime));
+            DataTable itens = dados.Tables.Add("item_reclassificacao_item");
+            itens.PrimaryKey = new[] { itens.Columns.Add("id_item_reclassificacao_item", typeof(long)) };
+            foreach (string c in new[] { "id_reclassificacao_item", "id_item", "insumo_produto" })
+                itens.Columns.Add(c, typeof(long));
+            itens.Columns.Add("quantidade", typeof(double));
+            itens.Columns.Add("valor", typeof(double));
+            DataRow[] formulas = Contexto.Banco.Tabela("formula_reclassificacao").Rows.Cast<DataRow>().ToArray();
+            DataRow[] itensFormulas = Contexto.Banco.Tabela("item_formula_reclassificacao").Rows.Cast<DataRow>().ToArray();
+            long novo = 0;
+            foreach (long idFormula in (List<long>)BinaryUtil.DeserializaObjeto(binListaFormulasInclusao))
+            {
+                DataRow formula = formulas.Single(r => Convert.ToInt64(r["id_formula_reclassificacao"]) == idFormula);
+                long id = --novo;
+                mestre.Rows.Add(id, IdEmpresa, idFormula, formula["id_local_estoque_origem"], formula["id_local_estoque_destino"], 1L, DateTime.Today);
+                foreach (DataRow i in itensFormulas.Where(r => Convert.ToInt64(r["id_formula_reclassificacao"]) == idFormula))
+                    itens.Rows.Add(--novo, id, i["id_item"], i["insumo_produto"], Convert.ToDouble(i["quantidade"]), 0d);
+            }
+            Contexto.Banco.UpdateData(new RemObjects.DataAbstract.Bin2DataStreamer().WriteDataSet(dados, true));
+        }
+
+        /// <summary>Whether the reclassification is still pending (situation 1).</summary>
+        public bool VerificaReclassificacaoItemPendente(long idReclassificacaoItem)
+        {
+            var _ = UsuarioSessao;
+            return Contexto.Banco.Tabela("reclassificacao_item").Rows.Cast<DataRow>()
+                .Any(r => Convert.ToInt64(r["id_reclassificacao_item"]) == idReclassificacaoItem && Convert.ToInt64(r["situacao"]) == 1);
+        }
+
+        /// <summary>The reclassification's items as saved, with code and name from the data file's list item, the quantity of
+        /// its formula and, as average cost, the item's balance value over quantity in the origin location at the date.</summary>
+        public Binary ObtemItensReclassificacaoId(long IdEmpresa, long idReclassificacaoItem, DateTime dataApontamento, long idLocalEstoque)
+        {
+            var _ = UsuarioSessao;
+            DataRow reclassificacao = Contexto.Banco.Tabela("reclassificacao_item").Rows.Cast<DataRow>().Single(r => Convert.ToInt64(r["id_reclassificacao_item"]) == idReclassificacaoItem);
+            DataRow[] itensFormula = Contexto.Banco.Tabela("item_formula_reclassificacao").Rows.Cast<DataRow>()
+                .Where(r => Convert.ToInt64(r["id_formula_reclassificacao"]) == Convert.ToInt64(reclassificacao["id_formula_reclassificacao"])).ToArray();
+            var itens = new List<ItemReclassificacao>();
+            foreach (DataRow r in Contexto.Banco.Tabela("item_reclassificacao_item").Rows.Cast<DataRow>().Where(r => Convert.ToInt64(r["id_reclassificacao_item"]) == idReclassificacaoItem))
+            {
+                long idItem = Convert.ToInt64(r["id_item"]), tipo = Convert.ToInt64(r["insumo_produto"]);
+                ObtemSaldoItemPorLocalEstoque(idItem, idLocalEstoque, dataApontamento, out decimal saldoQuantidade, out decimal saldoValor);
+                DataRow formula = itensFormula.FirstOrDefault(f => Convert.ToInt64(f["id_item"]) == idItem && Convert.ToInt64(f["insumo_produto"]) == tipo);
+                itens.Add(new ItemReclassificacao
+                {
+                    IdItem = idItem,
+                    Codigo = idItem.ToString(),
+                    Denominacao = Lista("item", idItem.ToString(), null).Select(i => i.Value).FirstOrDefault(),
+                    InsumoProduto = tipo,
+                    Quantidade = Convert.ToDecimal(r["quantidade"]),
+                    Valor = r.IsNull("valor") ? 0 : Convert.ToDecimal(r["valor"]),
+                    QuantidadeFormula = formula == null ? 1 : Convert.ToDecimal(formula["quantidade"]),
+                    SaldoQuantidade = saldoQuantidade,
+                    SaldoValor = saldoValor,
+                    CustoMedio = saldoQuantidade > 0 ? Math.Round(saldoValor / saldoQuantidade, 4) : 0,
+                    CasasDecimais = 3,
+                    QuantidadeEditavel = true
+                });
+            }
+            return BinaryUtil.SerializaObjeto(itens);
+        }
+
+        /// <summary>The sales movements that the reclassification refers to (table sis_referencia_reclas_movimento); none
+        /// while the terminal's sales movements are not served.</summary>
+        public Binary ObtemMovimentoVendaReclassificacao(long idReclassificacaoItem)
+        {
+            var _ = UsuarioSessao;
+            return BinaryUtil.SerializaObjeto(new Dictionary<long, MovimentoVendaTerminal>());
+        }
+
         private IEnumerable<DataRow> Movimentos() => Contexto.Banco.Tabela("movimento_estoque").Rows.Cast<DataRow>();
     }
 }

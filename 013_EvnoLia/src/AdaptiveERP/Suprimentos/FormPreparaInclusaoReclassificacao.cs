@@ -31,9 +31,9 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             get
             {
                 var marcadas = new List<long>();
-                for (int i = 0; i < lista.Items.Count; i++)
-                    if (lista.GetItemChecked(i))
-                        marcadas.Add((long)lista.Items[i].Value);
+                foreach (CheckedListBoxItem item in lista.Items)
+                    if (item.CheckState == System.Windows.Forms.CheckState.Checked)
+                        marcadas.Add(System.Convert.ToInt64(item.Value));
                 return marcadas;
             }
         }
