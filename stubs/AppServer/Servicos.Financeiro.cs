@@ -200,5 +200,111 @@ namespace AppServer
                 });
             return BinaryUtil.SerializaObjeto(centros);
         }
+
+        /// <summary>The highest numeric number of the company's spending requests (0 when none), as the result and in ultimoNumero.</summary>
+        public long ObtemUltimoNumeroSolicitacao(long IdEmpresa, out long ultimoNumero)
+        {
+            var _ = UsuarioSessao;
+            ultimoNumero = 0;
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            {
+                if (BancoDados.Colunas(c, "solicitacao_gasto").Count == 0)
+                    return 0;
+                using (var cmd = new NpgsqlCommand("SELECT COALESCE(MAX(CAST(numero AS bigint)), 0) FROM solicitacao_gasto WHERE numero ~ '^[0-9]+$' AND id_empresa = @empresa", c))
+                {
+                    cmd.Parameters.AddWithValue("empresa", IdEmpresa);
+                    ultimoNumero = Convert.ToInt64(cmd.ExecuteScalar());
+                }
+            }
+            return ultimoNumero;
+        }
+
+        /// <summary>The saved situation of the request; one not saved yet is awaiting approval (0).</summary>
+        public long ObtemSituacaoSolicitacaoGasto(long IdSolicitacaoGasto)
+        {
+            object situacao = ValorSolicitacao("SELECT situacao FROM solicitacao_gasto WHERE id_solicitacao_gasto = @id", IdSolicitacaoGasto);
+            return situacao == null || situacao is DBNull ? 0 : Convert.ToInt64(situacao);
+        }
+
+        /// <summary>True when the session's user approves the request's expense type in its company (table tipo_despesa_receita_empresa).</summary>
+        public bool VerificaUsuarioAprovador(long IdSolicitacaoGasto) =>
+            ObtemAprovador(IdSolicitacaoGasto, null) != null;
+
+        /// <summary>The approver row of the session's user for the expense type in the request's company (TipoDespesaReceitaEmpresaVO; empty when there is none).</summary>
+        public Binary ObtemTipoDespesaReceitaEmpresa(long IdTipoDespesa, long IdSolicitacaoGasto) =>
+            BinaryUtil.SerializaObjeto(ObtemAprovador(IdSolicitacaoGasto, IdTipoDespesa) ?? new TipoDespesaReceitaEmpresaVO());
+
+        private TipoDespesaReceitaEmpresaVO ObtemAprovador(long idSolicitacaoGasto, long? idTipoDespesa)
+        {
+            long usuario = UsuarioSessao.IdUsuario;
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            {
+                if (BancoDados.Colunas(c, "solicitacao_gasto").Count == 0 || BancoDados.Colunas(c, "tipo_despesa_receita_empresa").Count == 0)
+                    return null;
+                using (var cmd = new NpgsqlCommand("SELECT e.id_tipo_despesa_receita, e.id_empresa, e.valor_limite_aprovacao FROM solicitacao_gasto s JOIN tipo_despesa_receita_empresa e "
+                    + "ON e.id_tipo_despesa_receita = COALESCE(@tipo, s.id_tipo_despesa) AND e.id_empresa = s.id_empresa WHERE s.id_solicitacao_gasto = @id AND e.id_usuario_aprovador = @usuario", c))
+                {
+                    cmd.Parameters.AddWithValue("tipo", NpgsqlTypes.NpgsqlDbType.Bigint, (object)idTipoDespesa ?? DBNull.Value);
+                    cmd.Parameters.AddWithValue("id", idSolicitacaoGasto);
+                    cmd.Parameters.AddWithValue("usuario", usuario);
+                    using (NpgsqlDataReader r = cmd.ExecuteReader())
+                        return !r.Read() ? null : new TipoDespesaReceitaEmpresaVO
+                        {
+                            IdTipoDespesaReceita = r.GetInt64(0),
+                            IdEmpresa = r.GetInt64(1),
+                            IdUsuarioAprovador = usuario,
+                            ValorLimiteAprovacao = r.IsDBNull(2) ? 0m : Convert.ToDecimal(r[2])
+                        };
+                }
+            }
+        }
+
+        /// <summary>The value already approved for the expense type in the company: the approved quotes of its approved requests.</summary>
+        public decimal ObtemValorSolicitacaoGastoUtilizado(long IdTipoDespesa, long IdEmpresa)
+        {
+            var _ = UsuarioSessao;
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            {
+                if (BancoDados.Colunas(c, "orcamento_gasto").Count == 0)
+                    return 0m;
+                using (var cmd = new NpgsqlCommand("SELECT COALESCE(SUM(o.valor), 0) FROM orcamento_gasto o JOIN solicitacao_gasto s ON s.id_solicitacao_gasto = o.id_solicitacao_gasto "
+                    + "WHERE o.aprovado = 'S' AND s.situacao = 1 AND s.id_tipo_despesa = @tipo AND s.id_empresa = @empresa", c))
+                {
+                    cmd.Parameters.AddWithValue("tipo", IdTipoDespesa);
+                    cmd.Parameters.AddWithValue("empresa", IdEmpresa);
+                    return Convert.ToDecimal(cmd.ExecuteScalar());
+                }
+            }
+        }
+
+        /// <summary>The stand-in holds no incoming invoices: no request is referenced by one.</summary>
+        public bool VerificaNotaSolicitacaoGastos(long IdSolicitacaoGasto, out string Mensagem)
+        {
+            var _ = UsuarioSessao;
+            Mensagem = string.Empty;
+            return false;
+        }
+
+        /// <summary>The stand-in holds no expenses tied to spending requests: the approved sum is 0.</summary>
+        public decimal ObtemSomaValorDespesaAprovadaSolicitacaoGasto(long IdSolicitacaoGasto)
+        {
+            var _ = UsuarioSessao;
+            return 0m;
+        }
+
+        private object ValorSolicitacao(string sql, long id)
+        {
+            var _ = UsuarioSessao;
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            {
+                if (BancoDados.Colunas(c, "solicitacao_gasto").Count == 0)
+                    return null;
+                using (var cmd = new NpgsqlCommand(sql, c))
+                {
+                    cmd.Parameters.AddWithValue("id", id);
+                    return cmd.ExecuteScalar();
+                }
+            }
+        }
     }
 }
