@@ -33,6 +33,11 @@ namespace DevExpress.XtraGrid.Columns
     {
         public int RowSpan { get; set; } = 1;
     }
+
+    public partial class GridColumnImageOptions
+    {
+        public System.Drawing.StringAlignment Alignment { get; set; }
+    }
 }
 
 namespace DevExpress.Data.Mask
