@@ -12,7 +12,6 @@ using EvnoLia.PelvaLio.Componentes;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.AdaptiveERP.Fiscal.Server;
 using EvnoLia.AdaptiveERP.Fiscal.Util;
-using EvnoLia.AdaptiveERP.Transacao.Util;
 using DevExpress.XtraLayout.Utils;
 using EvnoLia.PelvaLio;
 using EvnoLia.AdaptiveERP.Transportes.Util;
@@ -215,13 +214,13 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             grid.BestFitColumns();
         }
 
-        private void habilitaBotoes(SimpleButton[] btns)
+        private void habilitaBotoes(params SimpleButton[] btns)
         {
             foreach (SimpleButton btn in btns)
                 btn.Enabled = true;
         }
 
-        private void desabilitaBotoes(SimpleButton[] btns)
+        private void desabilitaBotoes(params SimpleButton[] btns)
         {
             foreach (SimpleButton btn in btns)
                 btn.Enabled = false;
@@ -735,7 +734,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             IEnumerable<long> qEmpresaID =
                 from e in listaEmpresas
                 where e.IdEmpresa == IdEmpresa
-                select e.CUF;
+                select Convert.ToInt64(e.CUF);
 
             if (qEmpresaID.Count() == 0)
                 return 0;

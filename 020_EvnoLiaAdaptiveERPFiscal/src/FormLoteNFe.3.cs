@@ -94,7 +94,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                     if ((documentoFiscal.TipoModeloDocumentoFiscal == 4) || (documentoFiscal.TipoModeloDocumentoFiscal == 7) || (documentoFiscal.TipoModeloDocumentoFiscal == 6))
                     {
                         Sessao.ImprimeFormulario(IdEmpresa(), documentoFiscal.IdFormularioDocFiscal, documentoFiscal.IdDocumentoFiscal, false);
-                        CoFiscalService service = CoFiscalService.Create(Sessao.Message, Sessao.Channel);
+                        IFiscalService service = CoFiscalService.Create(Sessao.Message, Sessao.Channel);
                         service.MarcarImpressaoNFe(documentoFiscal.IdDocumentoFiscal);
                     }
 

@@ -48,7 +48,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                             List<EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoDanfeXml> list3 = new List<EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoDanfeXml>();
                             List<EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoDanfeXml> list4 = new List<EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoDanfeXml>();
                             Dictionary<EvnoLia.AdaptiveERP.Fiscal.Util.TipoArquivoDanfeXml, EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoDanfeXml> dictionary = new Dictionary<EvnoLia.AdaptiveERP.Fiscal.Util.TipoArquivoDanfeXml, EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoDanfeXml>();
-                            Dictionary<EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDacteXml, EvnoLia.AdaptiveERP.Transportes.Util.ArquivoDacteXml> dictionary2 = new Dictionary<EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDacteXml, EvnoLia.AdaptiveERP.Transportes.Util.ArquivoDacteXml>();
+                            Dictionary<EvnoLia.AdaptiveERP.Suprimentos.Util.TipoArquivoDacteXml, EvnoLia.AdaptiveERP.Suprimentos.Util.ArquivoDacteXml> dictionary2 = new Dictionary<EvnoLia.AdaptiveERP.Suprimentos.Util.TipoArquivoDacteXml, EvnoLia.AdaptiveERP.Suprimentos.Util.ArquivoDacteXml>();
                             Dictionary<EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDamdfeXml, EvnoLia.AdaptiveERP.Transportes.Util.ArquivoDamdfeXml> dictionary3 = new Dictionary<EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDamdfeXml, EvnoLia.AdaptiveERP.Transportes.Util.ArquivoDamdfeXml>();
                             Binary binary;
                             Binary dados = EvnoLia.PelvaLio.Util.BinaryUtil.SerializaObjeto(dictionary);
@@ -188,30 +188,30 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                                     {
                                         System.IO.Directory.CreateDirectory(text);
                                     }
-                                    dictionary2 = (Dictionary<EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDacteXml, EvnoLia.AdaptiveERP.Transportes.Util.ArquivoDacteXml>)EvnoLia.PelvaLio.Util.BinaryUtil.DeserializaObjeto(dados);
-                                    if (dictionary2.ContainsKey(EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDacteXml.xml_cte) && dictionary2[EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDacteXml.xml_cte].Arquivo.Length != 0)
+                                    dictionary2 = (Dictionary<EvnoLia.AdaptiveERP.Suprimentos.Util.TipoArquivoDacteXml, EvnoLia.AdaptiveERP.Suprimentos.Util.ArquivoDacteXml>)EvnoLia.PelvaLio.Util.BinaryUtil.DeserializaObjeto(dados);
+                                    if (dictionary2.ContainsKey(EvnoLia.AdaptiveERP.Suprimentos.Util.TipoArquivoDacteXml.xml_cte) && dictionary2[EvnoLia.AdaptiveERP.Suprimentos.Util.TipoArquivoDacteXml.xml_cte].Arquivo.Length != 0)
                                     {
-                                        System.IO.File.WriteAllBytes(System.IO.Path.Combine(text, dictionary2[EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDacteXml.xml_cte].Nome + dictionary2[EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDacteXml.xml_cte].Extensao), dictionary2[EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDacteXml.xml_cte].Arquivo);
+                                        System.IO.File.WriteAllBytes(System.IO.Path.Combine(text, dictionary2[EvnoLia.AdaptiveERP.Suprimentos.Util.TipoArquivoDacteXml.xml_cte].Nome + dictionary2[EvnoLia.AdaptiveERP.Suprimentos.Util.TipoArquivoDacteXml.xml_cte].Extensao), dictionary2[EvnoLia.AdaptiveERP.Suprimentos.Util.TipoArquivoDacteXml.xml_cte].Arquivo);
                                         num3 += 1;
                                     }
-                                    if (dictionary2.ContainsKey(EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDacteXml.xml_cdcte) && dictionary2[EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDacteXml.xml_cdcte].Arquivo.Length != 0)
+                                    if (dictionary2.ContainsKey(EvnoLia.AdaptiveERP.Suprimentos.Util.TipoArquivoDacteXml.xml_cdcte) && dictionary2[EvnoLia.AdaptiveERP.Suprimentos.Util.TipoArquivoDacteXml.xml_cdcte].Arquivo.Length != 0)
                                     {
-                                        System.IO.File.WriteAllBytes(System.IO.Path.Combine(text, dictionary2[EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDacteXml.xml_cdcte].Nome + dictionary2[EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDacteXml.xml_cdcte].Extensao), dictionary2[EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDacteXml.xml_cdcte].Arquivo);
+                                        System.IO.File.WriteAllBytes(System.IO.Path.Combine(text, dictionary2[EvnoLia.AdaptiveERP.Suprimentos.Util.TipoArquivoDacteXml.xml_cdcte].Nome + dictionary2[EvnoLia.AdaptiveERP.Suprimentos.Util.TipoArquivoDacteXml.xml_cdcte].Extensao), dictionary2[EvnoLia.AdaptiveERP.Suprimentos.Util.TipoArquivoDacteXml.xml_cdcte].Arquivo);
                                         num3 += 1;
                                     }
-                                    if (dictionary2.ContainsKey(EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDacteXml.xml_cce))
+                                    if (dictionary2.ContainsKey(EvnoLia.AdaptiveERP.Suprimentos.Util.TipoArquivoDacteXml.xml_cce))
                                     {
-                                        System.IO.File.WriteAllBytes(System.IO.Path.Combine(text, dictionary2[EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDacteXml.xml_cce].Nome + dictionary2[EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDacteXml.xml_cce].Extensao), dictionary2[EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDacteXml.xml_cce].Arquivo);
+                                        System.IO.File.WriteAllBytes(System.IO.Path.Combine(text, dictionary2[EvnoLia.AdaptiveERP.Suprimentos.Util.TipoArquivoDacteXml.xml_cce].Nome + dictionary2[EvnoLia.AdaptiveERP.Suprimentos.Util.TipoArquivoDacteXml.xml_cce].Extensao), dictionary2[EvnoLia.AdaptiveERP.Suprimentos.Util.TipoArquivoDacteXml.xml_cce].Arquivo);
                                         num2 += 1;
                                     }
-                                    if (dictionary2.ContainsKey(EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDacteXml.xml_evento))
+                                    if (dictionary2.ContainsKey(EvnoLia.AdaptiveERP.Suprimentos.Util.TipoArquivoDacteXml.xml_evento))
                                     {
-                                        System.IO.File.WriteAllBytes(System.IO.Path.Combine(text, dictionary2[EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDacteXml.xml_evento].Nome + dictionary2[EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDacteXml.xml_evento].Extensao), dictionary2[EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDacteXml.xml_evento].Arquivo);
+                                        System.IO.File.WriteAllBytes(System.IO.Path.Combine(text, dictionary2[EvnoLia.AdaptiveERP.Suprimentos.Util.TipoArquivoDacteXml.xml_evento].Nome + dictionary2[EvnoLia.AdaptiveERP.Suprimentos.Util.TipoArquivoDacteXml.xml_evento].Extensao), dictionary2[EvnoLia.AdaptiveERP.Suprimentos.Util.TipoArquivoDacteXml.xml_evento].Arquivo);
                                         num2 += 1;
                                     }
-                                    foreach (EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDacteXml tipoArquivoDacteXml in dictionary2.Keys)
+                                    foreach (EvnoLia.AdaptiveERP.Suprimentos.Util.TipoArquivoDacteXml tipoArquivoDacteXml in dictionary2.Keys)
                                     {
-                                        if (tipoArquivoDacteXml == EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDacteXml.pdf_cte || tipoArquivoDacteXml == EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDacteXml.pdf_cce)
+                                        if (tipoArquivoDacteXml == EvnoLia.AdaptiveERP.Suprimentos.Util.TipoArquivoDacteXml.pdf_cte || tipoArquivoDacteXml == EvnoLia.AdaptiveERP.Suprimentos.Util.TipoArquivoDacteXml.pdf_cce)
                                         {
                                             EvnoLia.PelvaLio.Util.PelvaLioHelper.DescompactarZip(dictionary2[tipoArquivoDacteXml].Arquivo, text);
                                         }

@@ -124,6 +124,8 @@ namespace RemObjects.SDK
             return result;
         }
 
+        /// <summary>A channel of the same session (ClientID) for another thread; its own connection.</summary>
+        public abstract ClientChannel Clone();
     }
 
     /// <summary>TCP client channel: one connection to Hostname:Port, one request at a time.</summary>
@@ -216,6 +218,11 @@ namespace RemObjects.SDK
         }
 
         public void Dispose() { Active = false; }
+
+        public override ClientChannel Clone()
+        {
+            return new IpSuperTcpClientChannel { ClientID = ClientID, Hostname = Hostname, Port = Port, MaxPackageSize = MaxPackageSize, RequestTimeout = RequestTimeout, AckWaitTimeout = AckWaitTimeout };
+        }
     }
 
     /// <summary>A frame on the connection: a 32-bit length, then the bytes.</summary>

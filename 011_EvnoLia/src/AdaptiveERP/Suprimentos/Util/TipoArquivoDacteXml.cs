@@ -12,6 +12,13 @@ namespace EvnoLia.AdaptiveERP.Suprimentos.Util
         PDFAUT,
         PDFCAN,
         ZIPXML,
-        ZIPCAN
+        ZIPCAN,
+        // the names under which the fiscal service hands a CT-e's files to the NF-e batch screen (FormLoteNFe)
+        xml_cte,
+        xml_cdcte,
+        xml_cce,
+        xml_evento,
+        pdf_cte,
+        pdf_cce
     }
 }

@@ -10,6 +10,13 @@ namespace EvnoLia.AdaptiveERP.Transportes.Util
         XML_AUTORIZACAO,
         XML_CANCELAMENTO,
         XML_INUTILIZACAO,
-        XML_ERVINCCTE
+        XML_ERVINCCTE,
+        // the names under which the fiscal service hands an MDF-e's files to the NF-e batch screen (FormLoteNFe)
+        xml_mdfe,
+        xml_cdmdfe,
+        xml_cce_cdmdfe,
+        xml_protocolo_autorizacao,
+        xml_protocolo_encerramento,
+        pdf_damdfe
     }
 }
