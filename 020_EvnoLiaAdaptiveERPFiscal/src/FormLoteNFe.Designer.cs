@@ -49,21 +49,21 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             this.btnAbortar.Enabled = false;
             this.btnVisualizarErros.Enabled = false;
 
-            this.gridColumnMarcado = Coluna("Marcado", " ");
+            this.gridColumnMarcado = Coluna("Marcado", " ", 0);
             this.gridColumnMarcado.ColumnEdit = this.repositoryItemCheckEdit1;
-            this.gridColumnEmpresa = Coluna("Empresa", "Empresa");
-            this.gridColumnEmpresaCadastro = Coluna("EmpresaCadastro", "Empresa Cadastro");
-            this.gridColumnModelo = Coluna("Modelo", "Modelo");
-            this.gridColumnNumero = Coluna("Numero", "Número");
-            this.gridColumnCliente = Coluna("Cliente", "Cliente");
-            this.gridColumnEmissao = Coluna("Emissao", "Emissão");
-            this.gridColumnValor = Coluna("Valor", "Valor");
-            this.gridColumnSituacao = Coluna("TituloSituacao", "Situação");
-            this.gridColumnChaveAcesso = Coluna("ChaveAcesso", "Chave de Acesso");
-            this.gridColumnProtocolo = Coluna("Protocolo", "Protocolo");
-            this.gridColumnProtocoloCancelamento = Coluna("ProtocoloCancelamento", "Protocolo Cancelamento");
-            this.gridColumnResultado = Coluna("Resultado", "Resultado");
-            this.gridColumnDanfeGerado = Coluna("DanfeGerado", "DANFE Gerado");
+            this.gridColumnEmpresa = Coluna("Empresa", "Empresa", 1);
+            this.gridColumnEmpresaCadastro = Coluna("EmpresaCadastro", "Empresa Cadastro", 2);
+            this.gridColumnModelo = Coluna("Modelo", "Modelo", 3);
+            this.gridColumnNumero = Coluna("Numero", "Número", 4);
+            this.gridColumnCliente = Coluna("Cliente", "Cliente", 5);
+            this.gridColumnEmissao = Coluna("Emissao", "Emissão", 6);
+            this.gridColumnValor = Coluna("Valor", "Valor", 7);
+            this.gridColumnSituacao = Coluna("TituloSituacao", "Situação", 8);
+            this.gridColumnChaveAcesso = Coluna("ChaveAcesso", "Chave de Acesso", 9);
+            this.gridColumnProtocolo = Coluna("Protocolo", "Protocolo", 10);
+            this.gridColumnProtocoloCancelamento = Coluna("ProtocoloCancelamento", "Protocolo Cancelamento", 11);
+            this.gridColumnResultado = Coluna("Resultado", "Resultado", 12);
+            this.gridColumnDanfeGerado = Coluna("DanfeGerado", "DANFE Gerado", 13);
             this.gridColumnDanfeGerado.ColumnEdit = this.repositoryItemCheckEdit1;
             this.gridColumnResultado.Visible = this.gridColumnDanfeGerado.Visible = false;
             this.gridViewDocumentos.Columns.AddRange(new GridColumn[] { this.gridColumnMarcado, this.gridColumnEmpresa, this.gridColumnEmpresaCadastro,
@@ -138,9 +138,9 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             return botao;
         }
 
-        private static GridColumn Coluna(string campo, string titulo)
+        private static GridColumn Coluna(string campo, string titulo, int ordem)
         {
-            return new GridColumn { FieldName = campo, Caption = titulo, Name = "gridColumn" + campo, Visible = true };
+            return new GridColumn { FieldName = campo, Caption = titulo, Name = "gridColumn" + campo, VisibleIndex = ordem };
         }
 
         private static LayoutControlItem Item(LayoutControlGroup grupo, System.Windows.Forms.Control controle, string texto, int x, int y, int largura, int altura = 26)

@@ -185,5 +185,27 @@ namespace AppServer
             NomeArquivo = "SINTEGRA_" + cnpj + "_" + geracao.Item1.ToString("yyyyMM");
             return BinaryUtil.SerializaObjeto(linhas);
         }
+
+        /// <summary>The electronic documents of a period for FormLoteNFe, as a file to download (ObtemDadosRelatorio). The
+        /// stand-in keeps no issued documents (issuing them is the real server's): the lot is empty.</summary>
+        public string ObtemLoteNFe(DateTime dataInicial, DateTime dataFinal, long idModeloDocFiscal, long situacao, long idEmpresa, long idEmpresaCadastro, long idCliente, bool danfeGerado)
+        {
+            var _ = UsuarioSessao;
+            string arquivo = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllBytes(arquivo, BinaryUtil.SerializaObjeto(new List<DocumentoFiscalGenerico>()).ToArray());
+            return System.IO.Path.GetFileName(arquivo);
+        }
+    }
+
+    public partial class DicionarioService
+    {
+        /// <summary>A piece of a file that a call left in the temporary folder (Sessao.DownloadDadosServidor), from Offset on.</summary>
+        public Binary ObtemDadosRelatorio(string IdDataSet, int Offset, out int TamanhoTotal)
+        {
+            var _ = UsuarioSessao;
+            byte[] dados = System.IO.File.ReadAllBytes(System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetFileName(IdDataSet)));
+            TamanhoTotal = dados.Length;
+            return BinaryUtil.SerializaObjeto(dados.Skip(Offset).Take(1 << 20).ToArray());
+        }
     }
 }
