@@ -1,6 +1,7 @@
 // Stand-in for the application server: FinanceiroService, the calls of part 015's screens that are the server's work.
 // Its data calls are the stand-in's GetData/UpdateData; the answers below read the rows that the screens saved.
 using System;
+using System.Linq;
 using EvnoLia.AdaptiveERP.Financeiro.Util;
 using EvnoLia.PelvaLio.Util;
 using Npgsql;
@@ -199,6 +200,269 @@ namespace AppServer
                     FimAtividade = r["fim_atividade"] is DBNull ? (DateTime?)null : Convert.ToDateTime(r["fim_atividade"])
                 });
             return BinaryUtil.SerializaObjeto(centros);
+        }
+
+        /// <summary>The highest numeric number of the company's spending requests (0 when none), as the result and in ultimoNumero.</summary>
+        public long ObtemUltimoNumeroSolicitacao(long IdEmpresa, out long ultimoNumero)
+        {
+            var _ = UsuarioSessao;
+            ultimoNumero = 0;
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            {
+                if (BancoDados.Colunas(c, "solicitacao_gasto").Count == 0)
+                    return 0;
+                using (var cmd = new NpgsqlCommand("SELECT COALESCE(MAX(CAST(numero AS bigint)), 0) FROM solicitacao_gasto WHERE numero ~ '^[0-9]+$' AND id_empresa = @empresa", c))
+                {
+                    cmd.Parameters.AddWithValue("empresa", IdEmpresa);
+                    ultimoNumero = Convert.ToInt64(cmd.ExecuteScalar());
+                }
+            }
+            return ultimoNumero;
+        }
+
+        /// <summary>The saved situation of the request; one not saved yet is awaiting approval (0).</summary>
+        public long ObtemSituacaoSolicitacaoGasto(long IdSolicitacaoGasto)
+        {
+            object situacao = ValorSolicitacao("SELECT situacao FROM solicitacao_gasto WHERE id_solicitacao_gasto = @id", IdSolicitacaoGasto);
+            return situacao == null || situacao is DBNull ? 0 : Convert.ToInt64(situacao);
+        }
+
+        /// <summary>True when the session's user approves the request's expense type in its company (table tipo_despesa_receita_empresa).</summary>
+        public bool VerificaUsuarioAprovador(long IdSolicitacaoGasto) =>
+            ObtemAprovador(IdSolicitacaoGasto, null) != null;
+
+        /// <summary>The approver row of the session's user for the expense type in the request's company (TipoDespesaReceitaEmpresaVO; empty when there is none).</summary>
+        public Binary ObtemTipoDespesaReceitaEmpresa(long IdTipoDespesa, long IdSolicitacaoGasto) =>
+            BinaryUtil.SerializaObjeto(ObtemAprovador(IdSolicitacaoGasto, IdTipoDespesa) ?? new TipoDespesaReceitaEmpresaVO());
+
+        private TipoDespesaReceitaEmpresaVO ObtemAprovador(long idSolicitacaoGasto, long? idTipoDespesa)
+        {
+            long usuario = UsuarioSessao.IdUsuario;
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            {
+                if (BancoDados.Colunas(c, "solicitacao_gasto").Count == 0 || BancoDados.Colunas(c, "tipo_despesa_receita_empresa").Count == 0)
+                    return null;
+                using (var cmd = new NpgsqlCommand("SELECT e.id_tipo_despesa_receita, e.id_empresa, e.valor_limite_aprovacao FROM solicitacao_gasto s JOIN tipo_despesa_receita_empresa e "
+                    + "ON e.id_tipo_despesa_receita = COALESCE(@tipo, s.id_tipo_despesa) AND e.id_empresa = s.id_empresa WHERE s.id_solicitacao_gasto = @id AND e.id_usuario_aprovador = @usuario", c))
+                {
+                    cmd.Parameters.AddWithValue("tipo", NpgsqlTypes.NpgsqlDbType.Bigint, (object)idTipoDespesa ?? DBNull.Value);
+                    cmd.Parameters.AddWithValue("id", idSolicitacaoGasto);
+                    cmd.Parameters.AddWithValue("usuario", usuario);
+                    using (NpgsqlDataReader r = cmd.ExecuteReader())
+                        return !r.Read() ? null : new TipoDespesaReceitaEmpresaVO
+                        {
+                            IdTipoDespesaReceita = r.GetInt64(0),
+                            IdEmpresa = r.GetInt64(1),
+                            IdUsuarioAprovador = usuario,
+                            ValorLimiteAprovacao = r.IsDBNull(2) ? 0m : Convert.ToDecimal(r[2])
+                        };
+                }
+            }
+        }
+
+        /// <summary>The value already approved for the expense type in the company: the approved quotes of its approved requests.</summary>
+        public decimal ObtemValorSolicitacaoGastoUtilizado(long IdTipoDespesa, long IdEmpresa)
+        {
+            var _ = UsuarioSessao;
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            {
+                if (BancoDados.Colunas(c, "orcamento_gasto").Count == 0)
+                    return 0m;
+                using (var cmd = new NpgsqlCommand("SELECT COALESCE(SUM(o.valor), 0) FROM orcamento_gasto o JOIN solicitacao_gasto s ON s.id_solicitacao_gasto = o.id_solicitacao_gasto "
+                    + "WHERE o.aprovado = 'S' AND s.situacao = 1 AND s.id_tipo_despesa = @tipo AND s.id_empresa = @empresa", c))
+                {
+                    cmd.Parameters.AddWithValue("tipo", IdTipoDespesa);
+                    cmd.Parameters.AddWithValue("empresa", IdEmpresa);
+                    return Convert.ToDecimal(cmd.ExecuteScalar());
+                }
+            }
+        }
+
+        /// <summary>The stand-in holds no incoming invoices: no request is referenced by one.</summary>
+        public bool VerificaNotaSolicitacaoGastos(long IdSolicitacaoGasto, out string Mensagem)
+        {
+            var _ = UsuarioSessao;
+            Mensagem = string.Empty;
+            return false;
+        }
+
+        /// <summary>The stand-in holds no expenses tied to spending requests: the approved sum is 0.</summary>
+        public decimal ObtemSomaValorDespesaAprovadaSolicitacaoGasto(long IdSolicitacaoGasto)
+        {
+            var _ = UsuarioSessao;
+            return 0m;
+        }
+
+        /// <summary>A company parameter of the data base, else of the data file (empty when neither holds it).</summary>
+        public string ObtemValorParametroAlfaNumerico(string IDParametro, long IdEmpresa)
+        {
+            var _ = UsuarioSessao;
+            return Contexto.Banco.ValorParametro(IDParametro, IdEmpresa, 0) ?? (Contexto.Dados.Parametros.TryGetValue(IDParametro, out string valor) ? valor : string.Empty);
+        }
+
+        /// <summary>The loans between two companies, one row per title (the lender's side receivable, the borrower's payable), made when missing.</summary>
+        private static void CriaTabelaMutuo(NpgsqlConnection c)
+        {
+            using (var cmd = new NpgsqlCommand("CREATE TABLE IF NOT EXISTS mutuo (id_mutuo bigint GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY, id_empresa_origem bigint, "
+                + "id_empresa_destino bigint, numero text, tipo bigint, valor numeric, emissao timestamp, observacao text, id_conta_origem bigint, id_conta_destino bigint, "
+                + "id_especie_financeira bigint, id_usuario_lancamento bigint, situacao bigint, id_conta_pagamento bigint, id_conta_liquidacao bigint, data_liquidacao timestamp, "
+                + "valor_liquidado numeric, documento_liquidacao text, id_especie_liquidacao bigint, predatado_liquidacao timestamp, observacao_liquidacao text, id_mutuo_origem bigint)", c))
+                cmd.ExecuteNonQuery();
+        }
+
+        /// <summary>A new open loan (type 1, original) from the selected company to the other one; its id is the title's.</summary>
+        public long InsereMutuo(long IdEmpresaSelecionada, long IdEmpresaDestino, string Numero, DateTime Emissao, decimal Valor, string Observacao,
+            long IdContaOrigem, long IdContaDestino, long IdEspecieFinanceira)
+        {
+            long usuario = UsuarioSessao.IdUsuario;
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            {
+                CriaTabelaMutuo(c);
+                using (var cmd = new NpgsqlCommand("INSERT INTO mutuo (id_empresa_origem, id_empresa_destino, numero, tipo, valor, emissao, observacao, id_conta_origem, id_conta_destino, "
+                    + "id_especie_financeira, id_usuario_lancamento, situacao) VALUES (@origem, @destino, @numero, 1, @valor, @emissao, @observacao, @contaOrigem, @contaDestino, @especie, @usuario, 1) "
+                    + "RETURNING id_mutuo", c))
+                {
+                    cmd.Parameters.AddWithValue("origem", IdEmpresaSelecionada);
+                    cmd.Parameters.AddWithValue("destino", IdEmpresaDestino);
+                    cmd.Parameters.AddWithValue("numero", Numero ?? string.Empty);
+                    cmd.Parameters.AddWithValue("valor", Valor);
+                    cmd.Parameters.AddWithValue("emissao", Emissao);
+                    cmd.Parameters.AddWithValue("observacao", Observacao ?? string.Empty);
+                    cmd.Parameters.AddWithValue("contaOrigem", IdContaOrigem);
+                    cmd.Parameters.AddWithValue("contaDestino", IdContaDestino);
+                    cmd.Parameters.AddWithValue("especie", IdEspecieFinanceira);
+                    cmd.Parameters.AddWithValue("usuario", usuario);
+                    return Convert.ToInt64(cmd.ExecuteScalar());
+                }
+            }
+        }
+
+        /// <summary>The loans between the two companies (List of Mutuo, seen from the selected one), by emission date and situation (0 all, 1 open, 2 settled).</summary>
+        public Binary ObtemMutosEmpresa(long IdEmpresaSelecionada, long IdEmpresa, DateTime DataInicial, DateTime DataFinal, long Situacao)
+        {
+            var _ = UsuarioSessao;
+            var mutuos = new System.Collections.Generic.List<Mutuo>();
+            string Nome(string lista, object id) => id is DBNull ? string.Empty
+                : Contexto.Dados.ListasValor.TryGetValue(lista, out var valores) && valores.TryGetValue(Convert.ToInt64(id), out string nome) ? nome : Convert.ToString(id);
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            {
+                CriaTabelaMutuo(c);
+                using (var cmd = new NpgsqlCommand("SELECT * FROM mutuo WHERE ((id_empresa_origem = @selecionada AND id_empresa_destino = @outra) OR (id_empresa_origem = @outra AND id_empresa_destino = @selecionada)) "
+                    + "AND (@inicio::timestamp IS NULL OR emissao >= @inicio) AND (@fim::timestamp IS NULL OR emissao <= @fim) "
+                    + "AND (@situacao = 0 OR (@situacao = 1 AND situacao = 1) OR (@situacao = 2 AND situacao IN (2, 3))) ORDER BY emissao, id_mutuo", c))
+                {
+                    cmd.Parameters.AddWithValue("selecionada", IdEmpresaSelecionada);
+                    cmd.Parameters.AddWithValue("outra", IdEmpresa);
+                    cmd.Parameters.AddWithValue("inicio", NpgsqlTypes.NpgsqlDbType.Timestamp, DataInicial == DateTime.MinValue ? (object)DBNull.Value : DataInicial.Date);
+                    cmd.Parameters.AddWithValue("fim", NpgsqlTypes.NpgsqlDbType.Timestamp, DataFinal == DateTime.MinValue ? (object)DBNull.Value : DataFinal.Date.AddDays(1).AddTicks(-1));
+                    cmd.Parameters.AddWithValue("situacao", Situacao);
+                    using (NpgsqlDataReader r = cmd.ExecuteReader())
+                        while (r.Read())
+                        {
+                            long id = Convert.ToInt64(r["id_mutuo"]);
+                            bool receber = Convert.ToInt64(r["id_empresa_origem"]) == IdEmpresaSelecionada;
+                            decimal saldo = Convert.ToDecimal(r["valor"]);
+                            string usuario = Contexto.Dados.Usuarios.FirstOrDefault(u => u.IdUsuario == Convert.ToInt64(r["id_usuario_lancamento"]))?.Nome;
+                            mutuos.Add(new Mutuo(id, id, false, receber ? 2 : 1, Convert.ToInt64(r["tipo"]), Convert.ToString(r["numero"]), receber ? 0 : saldo, receber ? saldo : 0,
+                                Convert.ToInt64(r["situacao"]), Convert.ToDateTime(r["emissao"]), Nome("conta_financeira", r["id_conta_origem"]), Nome("conta_financeira", r["id_conta_destino"]),
+                                Nome("especie_financeira", r["id_especie_financeira"]), usuario, Convert.ToString(r["observacao"]), Nome("conta_financeira", r["id_conta_pagamento"]),
+                                Nome("conta_financeira", r["id_conta_liquidacao"]), r["data_liquidacao"] is DBNull ? (DateTime?)null : Convert.ToDateTime(r["data_liquidacao"])));
+                        }
+                }
+            }
+            return BinaryUtil.SerializaObjeto(mutuos);
+        }
+
+        /// <summary>Deletes the open loans of the list.</summary>
+        public void ExcluiMutuo(Binary BinListaMutuo)
+        {
+            var _ = UsuarioSessao;
+            var mutuos = (System.Collections.Generic.List<Mutuo>)BinaryUtil.DeserializaObjeto(BinListaMutuo);
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+                foreach (Mutuo m in mutuos)
+                    using (var cmd = new NpgsqlCommand("DELETE FROM mutuo WHERE id_mutuo = @id AND situacao = 1", c))
+                    {
+                        cmd.Parameters.AddWithValue("id", m.IdTituloReceber);
+                        cmd.ExecuteNonQuery();
+                    }
+        }
+
+        /// <summary>
+        /// Settles the receivables of the list with the settlement's accounts, date and kind. The value settled is spread over
+        /// them in order; a title settled in part (situation 3) leaves a residual open title (type 2) with the rest.
+        /// </summary>
+        public void LiquidaMutuos(Binary BinLiquidacaoMutuo)
+        {
+            var _ = UsuarioSessao;
+            var liquidacao = (LiquidacaoMutuo)BinaryUtil.DeserializaObjeto(BinLiquidacaoMutuo);
+            decimal restante = liquidacao.ValorLiquidado;
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            using (NpgsqlTransaction t = c.BeginTransaction())
+            {
+                foreach (Mutuo m in liquidacao.ListaMutuo)
+                {
+                    decimal liquidado = Math.Min(restante, m.ValorAReceber);
+                    restante -= liquidado;
+                    using (var cmd = new NpgsqlCommand("UPDATE mutuo SET situacao = @situacao, id_conta_pagamento = @pagamento, id_conta_liquidacao = @liquidacao, data_liquidacao = @data, "
+                        + "valor_liquidado = @valor, documento_liquidacao = @documento, id_especie_liquidacao = @especie, predatado_liquidacao = @predatado, observacao_liquidacao = @observacao "
+                        + "WHERE id_mutuo = @id AND situacao = 1", c, t))
+                    {
+                        cmd.Parameters.AddWithValue("situacao", liquidado < m.ValorAReceber ? 3L : 2L);
+                        cmd.Parameters.AddWithValue("pagamento", liquidacao.IdContaPagamento);
+                        cmd.Parameters.AddWithValue("liquidacao", liquidacao.IdContaLiquidacao);
+                        cmd.Parameters.AddWithValue("data", liquidacao.DataLiquidacao);
+                        cmd.Parameters.AddWithValue("valor", liquidado);
+                        cmd.Parameters.AddWithValue("documento", liquidacao.DocumentoLiquidacao ?? string.Empty);
+                        cmd.Parameters.AddWithValue("especie", liquidacao.IdEspecieLiquidacao);
+                        cmd.Parameters.AddWithValue("predatado", NpgsqlTypes.NpgsqlDbType.Timestamp, (object)liquidacao.PredatadoLiquidacao ?? DBNull.Value);
+                        cmd.Parameters.AddWithValue("observacao", liquidacao.ObservacaoLiquidacao ?? string.Empty);
+                        cmd.Parameters.AddWithValue("id", m.IdTituloReceber);
+                        if (cmd.ExecuteNonQuery() == 0)
+                            throw new Exception("Mútuo [" + m.Numero + "] não está aberto.");
+                    }
+                    if (liquidado < m.ValorAReceber)
+                        using (var cmd = new NpgsqlCommand("INSERT INTO mutuo (id_empresa_origem, id_empresa_destino, numero, tipo, valor, emissao, observacao, id_conta_origem, id_conta_destino, "
+                            + "id_especie_financeira, id_usuario_lancamento, situacao, id_mutuo_origem) SELECT id_empresa_origem, id_empresa_destino, numero, 2, @resto, emissao, observacao, id_conta_origem, "
+                            + "id_conta_destino, id_especie_financeira, id_usuario_lancamento, 1, id_mutuo FROM mutuo WHERE id_mutuo = @id", c, t))
+                        {
+                            cmd.Parameters.AddWithValue("resto", m.ValorAReceber - liquidado);
+                            cmd.Parameters.AddWithValue("id", m.IdTituloReceber);
+                            cmd.ExecuteNonQuery();
+                        }
+                }
+                t.Commit();
+            }
+        }
+
+        /// <summary>Undoes the settlement of the listed loans: they are open again, and the open residual title of a partial settlement is removed.</summary>
+        public void CancelarLiquidacaoMutuos(Binary BinListaMutuo)
+        {
+            var _ = UsuarioSessao;
+            var mutuos = (System.Collections.Generic.List<Mutuo>)BinaryUtil.DeserializaObjeto(BinListaMutuo);
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+                foreach (Mutuo m in mutuos)
+                    using (var cmd = new NpgsqlCommand("DELETE FROM mutuo WHERE id_mutuo_origem = @id AND situacao = 1; UPDATE mutuo SET situacao = 1, id_conta_pagamento = NULL, "
+                        + "id_conta_liquidacao = NULL, data_liquidacao = NULL, valor_liquidado = NULL, documento_liquidacao = NULL, id_especie_liquidacao = NULL, predatado_liquidacao = NULL, "
+                        + "observacao_liquidacao = NULL WHERE id_mutuo = @id AND situacao IN (2, 3)", c))
+                    {
+                        cmd.Parameters.AddWithValue("id", m.IdTituloReceber);
+                        cmd.ExecuteNonQuery();
+                    }
+        }
+
+        private object ValorSolicitacao(string sql, long id)
+        {
+            var _ = UsuarioSessao;
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            {
+                if (BancoDados.Colunas(c, "solicitacao_gasto").Count == 0)
+                    return null;
+                using (var cmd = new NpgsqlCommand(sql, c))
+                {
+                    cmd.Parameters.AddWithValue("id", id);
+                    return cmd.ExecuteScalar();
+                }
+            }
         }
     }
 }
