@@ -60,6 +60,7 @@ namespace DevExpress.XtraGrid
             Grid.GotFocus += (s, e) => MainView?.RaiseGotFocus(e);
             Grid.LostFocus += (s, e) => MainView?.RaiseLostFocus(e);
             Grid.RowPostPaint += (s, e) => (MainView as Views.Grid.GridView)?.OnRowPostPaint(e);
+            Grid.RowValidating += (s, e) => (MainView as ColumnView)?.OnRowValidating(e);
             Controls.Add(Grid);
             Size = new Size(400, 200);
         }

@@ -6,12 +6,9 @@ using System.Linq;
 
 using DevExpress.XtraEditors;
 
-using EvnoLia.PelvaLio.CamposInteligentes;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.PelvaLio.UI;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.PelvaLio.Util.Sessao;
 
 using EvnoLia.AdaptiveERP.Automacao;
 using Newtonsoft.Json;

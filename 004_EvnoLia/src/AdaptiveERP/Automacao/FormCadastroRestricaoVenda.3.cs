@@ -1,8 +1,6 @@
 using System;
 using EvnoLia.PelvaLio;
 using DevExpress.XtraEditors;
-using EvnoLia.AdaptiveERP.AutomacaoUtil;
-using EvnoLia.AdaptiveERP.SuprimentosUtil;
 using System.Windows.Forms;
 using EvnoLia.PelvaLio.Util;
 

@@ -1,14 +1,10 @@
 using EvnoLia.AdaptiveERP.Automacao.Server;
-using EvnoLia.AdaptiveERPUtil;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.EvnoLiaUtil;
-using EvnoLia.Suprimentos;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using Newtonsoft.Json;
 using RemObjects.SDK;
-using Suprimentos.Server;
 using System;
 using System.Collections.Generic;
 using System.Data;

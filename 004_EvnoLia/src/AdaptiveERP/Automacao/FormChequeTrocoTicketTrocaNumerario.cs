@@ -132,20 +132,20 @@ namespace EvnoLia.AdaptiveERP.Automacao
             ((ChequeTroco)this.gridViewChequeTroco.GetRow(rowHandle)).Selecionado = !selecionado;
             // Only a selected post-dated cheque lets the grid accept edits, so its Valor cell can
             // be typed in; every other row stays read-only.
-            gridViewChequeTroco.OptionsBehavior.Editable = ((ChequeTroco)this.gridViewChequeTroco.GetRow(rowHandle)).Selecionado && ((ChequeTroco)this.gridViewChequeTroco.GetRow(rowHandle)).TipoValor == ChequeTroco.TipoValorEnum.POS_DEFINIDO;
+            gridViewChequeTroco.OptionsBehavior.Editable = ((ChequeTroco)this.gridViewChequeTroco.GetRow(rowHandle)).Selecionado && ((ChequeTroco)this.gridViewChequeTroco.GetRow(rowHandle)).TipoValor == ChequeTroco.TipoValorEnum.PosDefinido;
             if (gridViewChequeTroco.OptionsBehavior.Editable)
             {
                 gridViewChequeTroco.SelectCell(rowHandle, this.colValor);
             }
             // Unselecting a post-dated cheque clears its value, so selecting it again always asks
             // for the value anew.
-            if (!((ChequeTroco)this.gridViewChequeTroco.GetRow(rowHandle)).Selecionado && ((ChequeTroco)this.gridViewChequeTroco.GetRow(rowHandle)).TipoValor == ChequeTroco.TipoValorEnum.POS_DEFINIDO)
+            if (!((ChequeTroco)this.gridViewChequeTroco.GetRow(rowHandle)).Selecionado && ((ChequeTroco)this.gridViewChequeTroco.GetRow(rowHandle)).TipoValor == ChequeTroco.TipoValorEnum.PosDefinido)
             {
                 ((ChequeTroco)this.gridViewChequeTroco.GetRow(rowHandle)).Valor = 0;
             }
             // A post-dated cheque arrives with no usable value, so selecting one opens a prompt
             // while its Valor is still 0.
-            if (((ChequeTroco)this.gridViewChequeTroco.GetRow(rowHandle)).Selecionado && ((ChequeTroco)this.gridViewChequeTroco.GetRow(rowHandle)).TipoValor == ChequeTroco.TipoValorEnum.POS_DEFINIDO && ((ChequeTroco)this.gridViewChequeTroco.GetRow(rowHandle)).Valor == 0)
+            if (((ChequeTroco)this.gridViewChequeTroco.GetRow(rowHandle)).Selecionado && ((ChequeTroco)this.gridViewChequeTroco.GetRow(rowHandle)).TipoValor == ChequeTroco.TipoValorEnum.PosDefinido && ((ChequeTroco)this.gridViewChequeTroco.GetRow(rowHandle)).Valor == 0)
             {
                 // verificar o valor do cheque
                 using (FormValorChequePosDefinido formValorCheque = new FormValorChequePosDefinido())
@@ -242,10 +242,10 @@ namespace EvnoLia.AdaptiveERP.Automacao
             }
             // A selected post-dated cheque may not be left with Valor 0. The user is warned and
             // asked for the value before focus moves on.
-            if (((ChequeTroco)this.gridViewChequeTroco.GetRow(this.gridViewChequeTroco.FocusedRowHandle)).Selecionado && ((ChequeTroco)this.gridViewChequeTroco.GetRow(this.gridViewChequeTroco.FocusedRowHandle)).TipoValor == ChequeTroco.TipoValorEnum.POS_DEFINIDO && ((ChequeTroco)this.gridViewChequeTroco.GetRow(this.gridViewChequeTroco.FocusedRowHandle)).Valor == 0)
+            if (((ChequeTroco)this.gridViewChequeTroco.GetRow(this.gridViewChequeTroco.FocusedRowHandle)).Selecionado && ((ChequeTroco)this.gridViewChequeTroco.GetRow(this.gridViewChequeTroco.FocusedRowHandle)).TipoValor == ChequeTroco.TipoValorEnum.PosDefinido && ((ChequeTroco)this.gridViewChequeTroco.GetRow(this.gridViewChequeTroco.FocusedRowHandle)).Valor == 0)
             {
                 XtraMessageBox.Show(this, "Informe o Valor do Cheque.", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                if (((ChequeTroco)this.gridViewChequeTroco.GetRow(this.gridViewChequeTroco.FocusedRowHandle)).Selecionado && ((ChequeTroco)this.gridViewChequeTroco.GetRow(this.gridViewChequeTroco.FocusedRowHandle)).TipoValor == ChequeTroco.TipoValorEnum.POS_DEFINIDO && ((ChequeTroco)this.gridViewChequeTroco.GetRow(this.gridViewChequeTroco.FocusedRowHandle)).Valor == 0)
+                if (((ChequeTroco)this.gridViewChequeTroco.GetRow(this.gridViewChequeTroco.FocusedRowHandle)).Selecionado && ((ChequeTroco)this.gridViewChequeTroco.GetRow(this.gridViewChequeTroco.FocusedRowHandle)).TipoValor == ChequeTroco.TipoValorEnum.PosDefinido && ((ChequeTroco)this.gridViewChequeTroco.GetRow(this.gridViewChequeTroco.FocusedRowHandle)).Valor == 0)
                 {
                     // verificar o valor do cheque
                     using (FormValorChequePosDefinido formValorCheque = new FormValorChequePosDefinido())
@@ -272,7 +272,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
             }
             // Editability is per row, so it is recomputed whenever focus moves. Otherwise the
             // previous row's setting would carry over.
-            gridViewChequeTroco.OptionsBehavior.Editable = ((ChequeTroco)this.gridViewChequeTroco.GetRow(this.gridViewChequeTroco.FocusedRowHandle)).Selecionado && ((ChequeTroco)this.gridViewChequeTroco.GetRow(this.gridViewChequeTroco.FocusedRowHandle)).TipoValor == ChequeTroco.TipoValorEnum.POS_DEFINIDO;
+            gridViewChequeTroco.OptionsBehavior.Editable = ((ChequeTroco)this.gridViewChequeTroco.GetRow(this.gridViewChequeTroco.FocusedRowHandle)).Selecionado && ((ChequeTroco)this.gridViewChequeTroco.GetRow(this.gridViewChequeTroco.FocusedRowHandle)).TipoValor == ChequeTroco.TipoValorEnum.PosDefinido;
         }
 
         private void sBAdicionarTicket_Click(object sender, EventArgs e)
