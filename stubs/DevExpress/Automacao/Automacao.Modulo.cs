@@ -5,6 +5,11 @@ namespace DevExpress.XtraLayout
     {
         private bool enabled = true;
 
+        /// <summary>Raised by a double click on the group's caption.</summary>
+        public event System.EventHandler DoubleClick;
+
+        internal void RaiseDoubleClick(System.EventArgs e) => DoubleClick?.Invoke(this, e);
+
         /// <summary>Enables or disables the controls of the group's items (nested groups included).</summary>
         public bool Enabled
         {

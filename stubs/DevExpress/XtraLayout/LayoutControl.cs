@@ -219,6 +219,8 @@ namespace DevExpress.XtraLayout
                     return;
                 label = new Label { AutoSize = false, TextAlign = ContentAlignment.MiddleLeft, BackColor = Color.Transparent };
                 captions[item] = label;
+                if (item is LayoutGroup group)
+                    label.DoubleClick += (s, e) => group.RaiseDoubleClick(e);
                 Controls.Add(label);
             }
             label.Text = item.Text;

@@ -177,7 +177,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
             {
                 // Each tag id from the inclusion tokens becomes one record tied to this
                 // condition's uuid and to the fixed entity id used for every tag here.
-                List<Int64> lstIdTags = Sessao.GetTagIds(sTags);
+                List<Int64> lstIdTags = Sessao.GetTagIds(sTags).ToList();
                 foreach (Int64 idTag in lstIdTags)
                 {
                     SisTagRegistroCondicaoVenda sTagReg = new SisTagRegistroCondicaoVenda
@@ -195,7 +195,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
             sTags = tokenEditTagsExclusao.EditValue != null ? (String)tokenEditTagsExclusao.EditValue : String.Empty;
             if (!sTags.Equals(String.Empty))
             {
-                List<Int64> lstIdTags = Sessao.GetTagIds(sTags);
+                List<Int64> lstIdTags = Sessao.GetTagIds(sTags).ToList();
                 foreach (Int64 idTag in lstIdTags)
                 {
                     SisTagRegistroCondicaoVenda sTagReg = new SisTagRegistroCondicaoVenda

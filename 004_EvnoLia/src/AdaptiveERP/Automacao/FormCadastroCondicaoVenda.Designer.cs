@@ -1,7 +1,7 @@
-using Componentes = EvnoLia.PelvaLio.Componentes;
-
 namespace EvnoLia.AdaptiveERP.Automacao
 {
+    using Componentes = EvnoLia.PelvaLio.Componentes;
+
     partial class FormCadastroCondicaoVenda
     {
         private void InitializeComponent()

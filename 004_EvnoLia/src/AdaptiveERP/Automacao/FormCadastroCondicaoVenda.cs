@@ -6,9 +6,6 @@
   using DevExpress.XtraEditors.DXErrorProvider;
   using EvnoLia.PelvaLio;   
   using EvnoLia.PelvaLio.Componentes;
-  using EvnoLia.PelvaLio.Comunicacao;
-  using EvnoLia.PelvaLio.Utilitarios;
-  using EvnoLia.AdaptiveERPUtil;
   using EvnoLia.AdaptiveERP.Automacao.Util;
   using RemObjects.DataAbstract;
   using RemObjects.DataAbstract.Linq;

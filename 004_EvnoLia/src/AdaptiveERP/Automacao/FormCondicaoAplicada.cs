@@ -1,6 +1,5 @@
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.PelvaLio.Query;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.AdaptiveERP.Automacao.Server;
 using DevExpress.XtraEditors;
@@ -58,9 +57,8 @@ namespace EvnoLia.AdaptiveERP.Automacao
                 idEmpresasUsuario.Add(item.IdEmpresa);
             }
             bindingSourceVinculadas.DataSource = null;
-            // Where is lazy, so the company filter runs each time the binding enumerates the
-            // source, not once here.
-            bindingSourceVinculadas.DataSource = lstAplicadas.Where(x=> idEmpresasUsuario.Contains(x.IdEmpresa));
+            // The filtered list is materialized: Mono's BindingSource resets the enumerator of a query.
+            bindingSourceVinculadas.DataSource = lstAplicadas.Where(x=> idEmpresasUsuario.Contains(x.IdEmpresa)).ToList();
 
             gridViewItemVendaCondicao.RefreshData();
             gridViewItemVendaCondicao.BestFitColumns();
