@@ -75,6 +75,8 @@ namespace EvnoLia.PelvaLio
         Edicao = Editar,
         DuranteManutencao = VisualizarDetalhes,
         AposSelecao = VisualizarDetalhes,
+        SELECIONADO = Editar,
+        TODOS = VisualizarDetalhes,
         NAVEGADOR_DUAS_PERSPECTIVAS = Editar,
         UNICA_PERSPECTIVA = VisualizarDetalhes,
         DETALHE = VisualizarDetalhes,

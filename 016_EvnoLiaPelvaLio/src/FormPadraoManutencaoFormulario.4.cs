@@ -214,6 +214,8 @@ namespace EvnoLia.PelvaLio
             }
         }
 
+        protected bool doConfirma(bool exibeMensagem) => doConfirma(exibeMensagem, false);
+
         /// <summary>
         /// Overload that closes the form after a successful inclusion.
         /// </summary>
