@@ -187,9 +187,12 @@ namespace AppServer
                 cmd.Parameters.AddWithValue("p" + nomes.Count, v);
                 nomes.Add(col.ColumnName);
             }
+            // A new row's whole-number "codigo" left empty is numbered by the server: one past the table's greatest.
+            Func<string, int, string> valor = (n, i) => n == "codigo" && Inteiro(tabela.Columns[n].DataType) && linha[n] == DBNull.Value
+                ? "(SELECT COALESCE(MAX(codigo), 0) + 1 FROM " + Nome(tabela.TableName) + ")" : "@p" + i;
             cmd.CommandText = nomes.Count == 0 ? "INSERT INTO " + Nome(tabela.TableName) + " DEFAULT VALUES RETURNING *"
                 : "INSERT INTO " + Nome(tabela.TableName) + " (" + string.Join(", ", nomes.Select(Nome)) + ") VALUES ("
-                + string.Join(", ", nomes.Select((n, i) => "@p" + i)) + ") RETURNING *";
+                + string.Join(", ", nomes.Select(valor)) + ") RETURNING *";
             return cmd;
         }
 

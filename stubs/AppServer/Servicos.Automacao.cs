@@ -193,6 +193,32 @@ namespace AppServer
                     SituacaoColeta(coleta.IdColetaValor, coleta.Situacao - 1, "data_" + etapas[coleta.Situacao] + " = @data, id_usuario_" + etapas[coleta.Situacao] + " = NULL", DBNull.Value);
         }
 
+        /// <summary>The text of the sale script (column script of table script_venda); empty when there is none.</summary>
+        public string ObtemScriptVenda(long idScriptVenda)
+        {
+            var _ = UsuarioSessao;
+            DataRow r = Contexto.Banco.Tabela("script_venda").Rows.Cast<DataRow>().FirstOrDefault(x => Convert.ToInt64(x["id_script_venda"]) == idScriptVenda);
+            return r == null ? string.Empty : Convert.ToString(r["script"]);
+        }
+
+        /// <summary>Deactivates the sale condition (user and time of the deactivation).</summary>
+        public bool DesativarCondicaoVenda(long IdCondicaoVenda) => AtivacaoCondicao(IdCondicaoVenda, true);
+
+        /// <summary>Activates the sale condition again (the deactivation cleared).</summary>
+        public bool AtivarCondicaoVenda(long IdCondicaoVenda) => AtivacaoCondicao(IdCondicaoVenda, false);
+
+        private bool AtivacaoCondicao(long idCondicaoVenda, bool desativa)
+        {
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            using (var cmd = new NpgsqlCommand("UPDATE condicao_venda SET id_usuario_desativacao = @usuario, data_desativacao = @data WHERE id_condicao_venda = @id", c))
+            {
+                cmd.Parameters.AddWithValue("usuario", desativa ? (object)UsuarioSessao.IdUsuario : DBNull.Value);
+                cmd.Parameters.AddWithValue("data", desativa ? (object)DateTime.Now : DBNull.Value);
+                cmd.Parameters.AddWithValue("id", idCondicaoVenda);
+                return cmd.ExecuteNonQuery() == 1;
+            }
+        }
+
         private void SituacaoColeta(long idColetaValor, long situacao, string campos, object data)
         {
             using (NpgsqlConnection c = Contexto.Banco.Abre())
