@@ -1,0 +1,186 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using EvnoLia.AdaptiveERP.Automacao;
+using EvnoLia.PelvaLio;
+using EvnoLia.PelvaLio.Util;
+using EvnoLia.Tests.Patrimonio;
+using RemObjects.SDK.Types;
+using Xunit;
+
+namespace EvnoLia.Tests.Automacao
+{
+    /// <summary>
+    /// Part 004's sale restriction and sale condition: the record forms as their navigators open them, saved through the
+    /// session's RemoteDataAdapter and read back, with the forms' own rules and actions, against the stand-in in-process.
+    /// </summary>
+    [Collection("Patrimonio")]
+    public class RestricaoCondicaoVendaTests : TelaComServidor
+    {
+        private const string RestricaoVenda = "F1C9B94FA4E149E588E3B54D77847AD3";
+        private const string CondicaoVenda = "38A28E06B6734C9AAE515F86CE1DCD32";
+
+        public RestricaoCondicaoVendaTests() : base(typeof(FormCadastroRestricaoVenda))
+        {
+            foreach (Type tela in new[] { typeof(FormNavegadorRestricaoVenda), typeof(FormCadastroCondicaoVenda), typeof(FormNavegadorCondicaoVenda) })
+                Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
+        }
+
+        private static Programa Programa(string idPrograma, string idEntidade)
+        {
+            Sessao.DicionarioService.ObterDadosProgramaGenerico(idPrograma, idEntidade, false, true, true, true, out Binary binPrograma);
+            return BinaryUtil.DeserializaObjeto<Programa>(binPrograma);
+        }
+
+        private FormPadraoManutencaoFormulario Abre(Programa programa, string chave, TipoAcaoFormulario tipoAcao, long id = 0)
+        {
+            var form = (FormPadraoManutencaoFormulario)FormBase.CriaInstanciaFormulario(null, programa);
+            form.Programa = programa;
+            form.TipoAcao = tipoAcao;
+            if (id > 0)
+            {
+                form.ChavePrimaria = new[] { chave };
+                form.IdChavePrimaria = new[] { id };
+            }
+            Assert.True(form.InicializaDados(true), string.Join(" | ", mensagens));
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static T Campo<T>(Form form, string nome) => (T)form.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+
+        private static void Edita(Form form, string nome, object valor) => Campo<BaseEdit>(form, nome).EditValue = valor;
+
+        private static void Clica(Form form, string botao)
+        {
+            form.ValidateChildren();
+            ((BarItem)typeof(FormPadraoManutencaoFormulario).GetField(botao, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PerformClick();
+            Application.DoEvents();
+        }
+
+        private static DataRow Registro(FormPadraoManutencaoFormulario form) => ((DataRowView)form.BindingSourceMaster.Current).Row;
+
+        private static BarItem Acao(Form form, string denominacao)
+        {
+            var menu = (BarSubItem)typeof(FormPadraoManutencaoFormulario).GetField("barSubItemMenuAcoes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            return menu.ItemLinks.Cast<BarItemLink>().Select(l => l.Item).Single(i => i.Caption == denominacao);
+        }
+
+        /// <summary>
+        /// The forms' inclusion reads their program from the main window's menu (FormPrincipal.ProgramasArvoreMenu); the
+        /// fixture's main window is a plain form, so a main window holding only that program stands in while it runs.
+        /// </summary>
+        private static void ComMenuPrincipal(Programa programa, Action acao)
+        {
+            var principal = (FormPrincipal)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(FormPrincipal));
+            GC.SuppressFinalize(principal);
+            typeof(FormPrincipal).GetField("programasArvoreMenu", BindingFlags.Instance | BindingFlags.NonPublic)
+                .SetValue(principal, new System.Collections.Generic.Dictionary<string, Programa> { { programa.IdPrograma, programa } });
+            Form anterior = Sessao.FormPrincipal;
+            Sessao.FormPrincipal = principal;
+            try { acao(); }
+            finally { Sessao.FormPrincipal = anterior; }
+        }
+
+        private long Inclui(FormPadraoManutencaoFormulario form, string tabela, string chave)
+        {
+            DataSet dados = (DataSet)form.BindingSourceMaster.DataSource;
+            ComMenuPrincipal(form.Programa, () => Clica(form, "btnConfirma"));
+            Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+            long id = (long)dados.Tables[tabela].Rows[0][chave];
+            Assert.True(id > 0);
+            return id;
+        }
+
+        /// <summary>
+        /// A restriction is refused without its sale script and with no end date, then included active (the user's answer),
+        /// numbered and read back, no longer editable; deactivated through "Ações" it is inactive.
+        /// </summary>
+        [Fact]
+        public void RestricaoSemScriptEhRecusadaDepoisGravadaAtivaEDesativada()
+        {
+            Programa programa = Programa(RestricaoVenda, "restricao_venda");
+            FormPadraoManutencaoFormulario inclusao = Abre(programa, "id_restricao_venda", TipoAcaoFormulario.Adicionar);
+            Assert.IsType<FormCadastroRestricaoVenda>(inclusao);
+            string observacao = "Restrição " + Guid.NewGuid().ToString("N");
+            Edita(inclusao, "memoEditObservacao", observacao);
+            Clica(inclusao, "btnConfirma");
+            Assert.Contains(mensagens, m => m != null && m.StartsWith("É necessário informar"));
+            Assert.False(inclusao.IsDisposed);
+
+            Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(inclusao, "buttonEditScript").Tag = 1L;
+            Clica(inclusao, "btnConfirma");
+            Assert.Contains("Data de início não pode ser maior que a data de fim.", mensagens);
+            Edita(inclusao, "dateEditFimValidade", DateTime.Today.AddDays(30));
+            long id = Inclui(inclusao, "restricao_venda", "id_restricao_venda");
+            inclusao.Dispose();
+
+            // Asked whether to include it active, the user says yes: it is approved by the user and can no longer be edited.
+            Assert.Contains("Deseja gerar essa restrição ativada?", mensagens);
+            var form = (FormPadraoManutencaoFormulario)FormBase.CriaInstanciaFormulario(null, programa);
+            var linha = new DataTable();
+            linha.Columns.Add("id_usuario_aprovacao", typeof(long));
+            linha.Columns.Add("id_usuario_desativacao", typeof(long));
+            linha.Columns.Add("customizado", typeof(string));
+            bool continuar = true;
+            form.PreparaEdicao(null, linha.Rows.Add(Sessao.ConexaoUsuario.Usuario.IdUsuario, DBNull.Value, "S"), ref continuar);
+            Assert.False(continuar);
+            Assert.Contains("Só é permitido editar uma Restrição de Venda pendente.", mensagens);
+            form.Dispose();
+
+            FormPadraoManutencaoFormulario ativa = Abre(programa, "id_restricao_venda", TipoAcaoFormulario.VisualizarDetalhes, id);
+            Assert.Equal(observacao, Registro(ativa)["observacao"]);
+            Assert.Equal(Sessao.ConexaoUsuario.Usuario.IdUsuario, Registro(ativa)["id_usuario_aprovacao"]);
+            Assert.Equal("Ativa", Campo<TextEdit>(ativa, "textEditStatus").Text);
+            Assert.Equal("RV" + Registro(ativa)["codigo"], Campo<TextEdit>(ativa, "textEditCodigo").Text);
+            Assert.False(Acao(ativa, "Aprovar").Enabled);
+            Acao(ativa, "Desativar").PerformClick();
+            Application.DoEvents();
+            Assert.Contains("Restrição de venda inativada com sucesso.", mensagens);
+
+            FormPadraoManutencaoFormulario inativa = Abre(programa, "id_restricao_venda", TipoAcaoFormulario.VisualizarDetalhes, id);
+            Assert.Equal("Inativa", Campo<TextEdit>(inativa, "textEditStatus").Text);
+            Assert.False(Acao(inativa, "Desativar").Enabled);
+            inativa.Dispose();
+        }
+
+        /// <summary>
+        /// A discount condition is refused with no value, then saved with its items list and read back; deactivated through
+        /// "Ações" by the server, it shows the deactivating user.
+        /// </summary>
+        [Fact]
+        public void CondicaoDescontoSemValorEhRecusadaDepoisGravadaEDesativada()
+        {
+            Programa programa = Programa(CondicaoVenda, "condicao_venda");
+            FormPadraoManutencaoFormulario inclusao = Abre(programa, "id_condicao_venda", TipoAcaoFormulario.Adicionar);
+            Assert.IsType<FormCadastroCondicaoVenda>(inclusao);
+            string denominacao = "Condição " + Guid.NewGuid().ToString("N");
+            Edita(inclusao, "pelvaLioTextEdit2", denominacao);
+            Edita(inclusao, "lookUpEditTipoCondicao", 1L);
+            ComMenuPrincipal(programa, () => Clica(inclusao, "btnConfirma"));
+            Assert.Contains("O campo Valor/Porcentagem deve ser maior que zero.", mensagens);
+            Assert.False(inclusao.IsDisposed);
+
+            Edita(inclusao, "calcEditValorPorcentagem", 5m);
+            long id = Inclui(inclusao, "condicao_venda", "id_condicao_venda");
+            inclusao.Dispose();
+
+            FormPadraoManutencaoFormulario edicao = Abre(programa, "id_condicao_venda", TipoAcaoFormulario.Editar, id);
+            Assert.Equal(denominacao, Registro(edicao)["denominacao"]);
+            Assert.Equal(5m, Convert.ToDecimal(Registro(edicao)["valor_porcentagem_condicao"]));
+            Assert.Equal(1L, Registro(edicao)["tipo_condicao"]);
+            Acao(edicao, "Desativar").PerformClick();
+            Application.DoEvents();
+            Assert.Contains("Condição de venda desativada com sucesso.", mensagens);
+
+            FormPadraoManutencaoFormulario desativada = Abre(programa, "id_condicao_venda", TipoAcaoFormulario.VisualizarDetalhes, id);
+            Assert.Equal(Sessao.ConexaoUsuario.Usuario.IdUsuario, Registro(desativada)["id_usuario_desativacao"]);
+            desativada.Dispose();
+        }
+    }
+}
