@@ -55,21 +55,19 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             calcEditValorLiquidado.Properties.ReadOnly = !permiteLiquidarParcialmente;
         }
 
-        private static bool Vazio(BaseEdit editor) => editor.EditValue == null || editor.EditValue == DBNull.Value;
-
         private void btnOK_Click(object sender, EventArgs e)
         {
             foreach (var (editor, campo) in new (BaseEdit, string)[] { (lookUpEditContaPagamento, "Conta de Pagamento"), (lookUpEditContaLiquidacao, "Conta de Liquidação"),
                 (dateEditDataLiquidacao, "Data de Liquidação"), (lookUpEditEspecie, "Espécie") })
             {
-                if (Vazio(editor))
+                if (IsNullOrDbNull(editor.EditValue))
                 {
                     XtraMessageBox.Show(this, "É necessário informar o campo [" + campo + "].", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     editor.Focus();
                     return;
                 }
             }
-            if (Vazio(calcEditValorLiquidado) || ValorLiquidado <= 0 || ValorLiquidado > valorTotal)
+            if (IsNullOrDbNull(calcEditValorLiquidado.EditValue) || ValorLiquidado <= 0 || ValorLiquidado > valorTotal)
             {
                 XtraMessageBox.Show(this, "O Valor Liquidado deve ser maior que zero e não pode ser maior que " + valorTotal.ToString("N2") + ".", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 calcEditValorLiquidado.Focus();
