@@ -25,7 +25,7 @@ namespace EvnoLia.Tests.AppServer
         public AppServerTests()
         {
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Dados.json"), arquivoDados, true);
-            var banco = new BancoDados(Program.ConexaoPadrao.Replace("Database=evnolia", "Database=evnolia_testes"));
+            var banco = new BancoDados(Program.ConexaoPadrao.Replace("Database=evnolia", "Database=" + (Environment.GetEnvironmentVariable("EVNOLIA_BANCO_TESTES") ?? "evnolia_testes")));
             banco.CriaBanco();
             var contexto = new Contexto { Dados = Dados.Carrega(arquivoDados), Banco = banco, Versao = "1.0" };
             servidor = Program.CriaServidor(contexto, 0, null);
