@@ -1,7 +1,5 @@
 using RemObjects.DataAbstract;
-using RemObjects.DataAbstract.SourceDesign;
 using RemObjects.DataAbstract.Schema;
-using RemObjects.DataAbstract.SqlDom;
 using RemObjects.DataAbstract.Rtl;
 
 namespace EvnoLia.AdaptiveERP.Financeiro {

@@ -4,10 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.PelvaLio.Conexao;
-using EvnoLia.PelvaLio.Service;
-using EvnoLia.PelvaLio.VisualForms;
-using EvnoLia.PelvaLio.VisualComponents;
 using EvnoLia.AdaptiveERP.Financeiro.Server;
 using EvnoLia.AdaptiveERP.Financeiro.Util;
 using DevExpress.XtraEditors;
@@ -21,8 +17,6 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraTab;
 using System.Drawing.Printing;
 using EvnoLia.AdaptiveERP.Automacao;
-using EvnoLia.PelvaLio.Data.DataHelper.BoletoHelper.Buider;
-using EvnoLia.AdaptiveERPUtil;
 using NLog;
 
 namespace EvnoLia.AdaptiveERP.Financeiro
@@ -282,14 +276,14 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
                 // Requested-value contracts prefill the last posted value and stay editable.
                 // Monthly contracts, or contracts without multiple charges, lock the amount.
-                if (contratoFornecimento.TipoValor == ContratoFornecimentoVO.TipoValorContratoEnum.Solicitado)
+                if (contratoFornecimento.TipoValor == ContratoFornecimentoVO.TipoValorContratoEnum.Variavel)
                 {
                     ((DSDespesaReceita.despesa_receitaRow)((DataRowView)despesareceitaBindingSource.Current).Row).valor_despesa_receita = Convert.ToDouble(contratoFornecimento.UltimoValorLancado);
                     calcEditValorDespesaReceita.EditValue = contratoFornecimento.UltimoValorLancado;
                     calcEditValorDespesaReceita.Properties.ReadOnly = false;
                     calcEditValorDespesaReceita.Properties.Buttons[0].Visible = true;
                 }
-                else if (contratoFornecimento.TipoValor == ContratoFornecimentoVO.TipoValorContratoEnum.Mensal || !contratoFornecimento.PermiteMultiplasCobrancas)
+                else if (contratoFornecimento.TipoValor == ContratoFornecimentoVO.TipoValorContratoEnum.Fixo || !contratoFornecimento.PermiteMultiplasCobrancas)
                 {
                     calcEditValorDespesaReceita.Properties.ReadOnly = true;
                     calcEditValorDespesaReceita.Properties.Buttons[0].Visible = false;
@@ -470,7 +464,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 }
             }
 
-            if (contratoFornecimento.TipoValor == ContratoFornecimentoVO.TipoValorContratoEnum.Solicitado)
+            if (contratoFornecimento.TipoValor == ContratoFornecimentoVO.TipoValorContratoEnum.Variavel)
             {
                 calcEditValorDespesaReceita.EditValue = contratoFornecimento.UltimoValorLancado;
                 calcEditValorDespesaReceita.Properties.ReadOnly = false;
@@ -479,7 +473,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             else
             {
                 calcEditValorDespesaReceita.EditValue = contratoFornecimento.ValorContrato;
-                if (contratoFornecimento.TipoValor == ContratoFornecimentoVO.TipoValorContratoEnum.Mensal || !contratoFornecimento.PermiteMultiplasCobrancas)
+                if (contratoFornecimento.TipoValor == ContratoFornecimentoVO.TipoValorContratoEnum.Fixo || !contratoFornecimento.PermiteMultiplasCobrancas)
                 {
                     calcEditValorDespesaReceita.Properties.ReadOnly = true;
                     calcEditValorDespesaReceita.Properties.Buttons[0].Visible = false;

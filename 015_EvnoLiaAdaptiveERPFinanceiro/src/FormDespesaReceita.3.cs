@@ -550,7 +550,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro {
 					return false;
 				}
 
-				EspecieFinanceira especieFinanceira = ObtemEspecieFinanceira((long)lookEspecieFinanceira.EditValue);
+				EspecieFinanceiraVO especieFinanceira = ObtemEspecieFinanceira((long)lookEspecieFinanceira.EditValue);
 
 				// A species used for cheque payments also requires the document number and the
 				// post-dated cheque date.

@@ -15,7 +15,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 
-using EvnoLia.PelvaLio.DataAbstractDataAccess;
 
 namespace EvnoLia.AdaptiveERP.Financeiro {
     /// <summary>
@@ -1196,6 +1195,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro {
             // gridControlParcelas
             //
             this.gridControlParcelas.DataSource = this.fKparceladespesareceitadespesareceitaBindingSource;
+            this.gridControlParcelas.EmbeddedNavigator.Buttons.CustomButtons.Add(new DevExpress.XtraEditors.NavigatorCustomButton(-1, -1, true, false, "Editar Parcela", "Edit"));
             this.gridControlParcelas.EmbeddedNavigator.ButtonClick += new DevExpress.XtraEditors.NavigatorButtonClickEventHandler(this.gridControlParcelas_EmbeddedNavigator_ButtonClick);
             this.gridControlParcelas.Location = new System.Drawing.Point(3, 187);
             this.gridControlParcelas.MainView = this.gridViewParcela;

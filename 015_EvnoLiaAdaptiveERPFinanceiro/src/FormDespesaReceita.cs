@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -16,26 +15,18 @@ using DevExpress.XtraTab;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
 using EvnoLia.AdaptiveERP.Financeiro.Util;
-using EvnoLia.AdaptiveERP.ReceitaFederal;
 using EvnoLia.AdaptiveERP.Financeiro.Server;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.AdaptiveERP.Financeiro.Boleto.Util;
-using EvnoLia.AdaptiveERP.Financeiro.Boleto;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Views.Base.ViewInfo;
-using EvnoLia.AdaptiveERP.Financeiro.Service.Domain.Manager;
-using EvnoLia.AdaptiveERP.Financeiro.Boleto.Util.VO;
-using EvnoLia.AdaptiveERP.Arquitetura.Business.Manager;
 using System.Transactions;
-using EvnoLia.AdaptiveERP.Financeiro.View.SolicitacaoGastos;
-using EvnoLia.AdaptiveERP.Financeiro.Service.Domain.Manager.Exception;
-using EvnoLia.AdaptiveERP.Matematica.Util.Anexo;
-using EvnoLia.AdaptiveERP.Financeiro.Util.ControleSaldoCCT;
 
 namespace EvnoLia.AdaptiveERP.Financeiro
 {
     public partial class FormDespesaReceita : FormPadraoManutencaoFormulario
     {
+        private static readonly NLog.Logger logger = NLog.LogManager.GetCurrentClassLogger();
+
         private const string ID_ENTIDADE_DESPESA = "84644A8F5EAA41799C35B8DE639A65B1";
         private const string ID_LISTA_TIPO_COBRANCA_DESPESA = "CF0A448F7FD54A0684851863A7D3BC70";
         private const string ID_LISTA_TIPO_COBRANCA_RECEITA = "B1056473433B4CD881E0E705007BB358";

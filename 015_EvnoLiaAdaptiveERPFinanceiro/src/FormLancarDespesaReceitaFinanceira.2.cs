@@ -10,7 +10,6 @@ using EvnoLia.AdaptiveERP.Financeiro.Server;
 using EvnoLia.AdaptiveERP.Financeiro.Util;
 
 using Google.Authenticator;
-using DevExpress.Internal;
 
 using RemObjects.SDK;
 using EvnoLia.AdaptiveERP.Automacao.Server;
@@ -20,16 +19,6 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 {
     public partial class FormLancarDespesaReceitaFinanceira : FormBase
     {
-        public enum EOrigemChamada
-        {
-            DespesaReceita = 0,
-            Transferencia = 1,
-            CentroCusto = 2,
-            Receita = 3,
-            ConciliacaoFinanceira = 4,
-            ValeBrinde = 5
-        }
-
         private bool ValidaCamposObrigatoriosTransferencia()
         {
             if (btnContaOrigem.Text.Equals(string.Empty))
@@ -49,7 +38,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             // 0 means the user has no link to that account.
             if (Sessao.DicionarioService.ObtemValorParametroAlfanumerico("financeiro.validar_acesso_usuario_conta_financeira", IdImpresa).Equals("S"))
             {
-                string retorno = CoFinanceiroService.Create(Sessao.Message, Sessao.Channel).ObtemDadosUsuarioContaFinanceira((long)btnContaOrigem.Tag, Sessao.ConexaoUsuario.Usuario.IdUsuario);
+                var retorno = CoFinanceiroService.Create(Sessao.Message, Sessao.Channel).ObtemDadosUsuarioContaFinanceira((long)btnContaOrigem.Tag, Sessao.ConexaoUsuario.Usuario.IdUsuario);
                 UsuarioContaFinanceira origem = (UsuarioContaFinanceira)BinaryUtil.DeserializaObjeto(retorno);
 
                 if (origem.PermiteMovimentos.Equals(false) || origem.IdUsuario.Equals(0))
@@ -126,7 +115,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             // reuse the cached object, even if the server data has changed since.
             if (!cacheTipoDespesaReceita.ContainsKey(idTipoDespesaReceita))
             {
-                string retorno = CoFinanceiroService.Create(Sessao.Message, Sessao.Channel).ObtemTipoDespesaReceita(idTipoDespesaReceita);
+                var retorno = CoFinanceiroService.Create(Sessao.Message, Sessao.Channel).ObtemTipoDespesaReceita(idTipoDespesaReceita);
                 cacheTipoDespesaReceita.Add(idTipoDespesaReceita, (TipoDespesaReceitaVO)BinaryUtil.DeserializaObjeto(retorno));
             }
 
@@ -139,7 +128,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             // form.
             if (!cachePessoa.ContainsKey(idPessoa))
             {
-                string retorno = CoFinanceiroService.Create(Sessao.Message, Sessao.Channel).ObterDadosBancariosPessoa(idPessoa);
+                var retorno = CoFinanceiroService.Create(Sessao.Message, Sessao.Channel).ObterDadosBancariosPessoa(idPessoa);
                 cachePessoa.Add(idPessoa, (PessoaDadosBancarios)BinaryUtil.DeserializaObjeto(retorno));
             }
 
@@ -189,7 +178,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
         private bool AdicionarLinha() // Quando for editar não precisa de teste para Duplicidade, pois não esta sendo adicionado mas sim atualizando
         {
             //Despesa-Receita - Despesa-Receita
-            if (origemChamada == EOrigemChamada.DespesaReceita 
+            if (origemChamada == EOrigemChamada.Despesa 
                 || origemChamada == EOrigemChamada.Receita 
                 || origemChamada == EOrigemChamada.ConciliacaoFinanceira
                 || origemChamada == EOrigemChamada.ValeBrinde)
@@ -393,7 +382,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             // of the form.
             if (!cacheTipoCobranca.ContainsKey(idTipoCobranca))
             {
-                string retorno = CoFinanceiroService.Create(Sessao.Message, Sessao.Channel).ObtemDadosTipoCobranca(idTipoCobranca);
+                var retorno = CoFinanceiroService.Create(Sessao.Message, Sessao.Channel).ObtemDadosTipoCobranca(idTipoCobranca);
                 cacheTipoCobranca.Add(idTipoCobranca, (TipoCobranca)BinaryUtil.DeserializaObjeto(retorno));
             }
 

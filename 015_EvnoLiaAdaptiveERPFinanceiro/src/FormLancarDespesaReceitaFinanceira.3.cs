@@ -3,7 +3,6 @@ namespace EvnoLia.AdaptiveERP.Financeiro
     using EvnoLia.AdaptiveERP.Financeiro.Server;
     using EvnoLia.AdaptiveERP.Financeiro.Util;
     using EvnoLia.PelvaLio;
-    using EvnoLia.PelvaLio.Table;
     using EvnoLia.PelvaLio.Util;
     using System;
     using System.Collections.Generic;
@@ -42,7 +41,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             // Limpar runs before DespesaReceita is set from IdPrograma, and the layout below
             // depends on DespesaReceita. Transfer programs leave it untouched, so transfer layouts
             // show whenever it is neither Receita nor Despesa.
-            Limpar(limparContaFinanceira: true);
+            Limpar(true);
             // Only the expense and revenue programs set the origin here. For the other listed
             // programs, origemChamada stays as set by the caller or by the dialog above.
             switch (IdPrograma)
@@ -429,7 +428,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 // Only entries that are still open or that failed last time are sent. Entries
                 // already saved are skipped, so pressing OK again after a partial failure does not
                 // record them twice.
-                if (lancamento.Situacao == (long)EStatusLancamento.Aberto || lancamento.Situacao == (long)EStatusLancamento.Erro)
+                if (lancamento.Situacao == (long)ESituacaoLancLote.Pendente || lancamento.Situacao == (long)ESituacaoLancLote.Erro)
                 {
                     if (origemChamada == EOrigemChamada.ConciliacaoFinanceira || origemChamada == EOrigemChamada.Despesa || origemChamada == EOrigemChamada.Receita)
                     {
@@ -512,15 +511,15 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                             // An entry being retried after an error keeps its Erro status even
                             // when the server accepts it this time. The check further down still
                             // counts it, so the form stays open.
-                            if (lancamento.Situacao == (long)EStatusLancamento.Aberto)
+                            if (lancamento.Situacao == (long)ESituacaoLancLote.Pendente)
                             {
-                                lancamento.Situacao = (long)EStatusLancamento.Sucesso;
+                                lancamento.Situacao = (long)ESituacaoLancLote.Salvo;
                             }
                         }
                         catch (Exception ex)
                         {
                             lancamento.Mensagem = ex.Message;
-                            lancamento.Situacao = (long)EStatusLancamento.Erro;
+                            lancamento.Situacao = (long)ESituacaoLancLote.Erro;
                         }
                     }
                     else
@@ -566,15 +565,15 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                             {
                                 throw new Exception(errorService);
                             }
-                            if (lancamento.Situacao == (long)EStatusLancamento.Aberto)
+                            if (lancamento.Situacao == (long)ESituacaoLancLote.Pendente)
                             {
-                                lancamento.Situacao = (long)EStatusLancamento.Sucesso;
+                                lancamento.Situacao = (long)ESituacaoLancLote.Salvo;
                             }
                         }
                         catch (Exception ex)
                         {
                             lancamento.Mensagem = ex.Message;
-                            lancamento.Situacao = (long)EStatusLancamento.Erro;
+                            lancamento.Situacao = (long)ESituacaoLancLote.Erro;
                         }
                     }
                 }
@@ -582,7 +581,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             this.gridViewReg.RefreshData();
             // This check comes before the empty-batch check, so the form only closes with OK when
             // every entry in the batch has been sent successfully.
-            if (loteLancamentos.Where(l => l.Situacao == (long)EStatusLancamento.Erro || l.Situacao == (long)EStatusLancamento.Aberto).Count() > 0)
+            if (loteLancamentos.Where(l => l.Situacao == (long)ESituacaoLancLote.Erro || l.Situacao == (long)ESituacaoLancLote.Pendente).Count() > 0)
             {
                 WarningMsg("Processo concluído, porém contém erros. Por favor clique no botão [Visualizar Erro] nos registros com ícone vermelho no gride");
                 return;

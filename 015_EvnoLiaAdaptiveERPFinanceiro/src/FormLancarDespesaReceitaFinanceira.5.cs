@@ -3,18 +3,14 @@ using EvnoLia.PelvaLio;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
-using EvnoLia.AdaptiveERP.FinanceiroUtil;
 using DevExpress.XtraLayout.Utils;
-using EvnoLia.AdaptiveERP.AdaptiveERPUtil;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using DevExpress.Utils.Menu;
-using static EvnoLia.AdaptiveERP.AdaptiveERPUtil.CRUtil;
 using DevExpress.XtraBars.Helpers;
 using System.Drawing.Drawing2D;
 using DevExpress.XtraEditors.Repository;
-using DataManager = EvnoLia.PelvaLio.DataManager;
 using EvnoLia.AdaptiveERP.Financeiro;
 using System.Transactions;
 

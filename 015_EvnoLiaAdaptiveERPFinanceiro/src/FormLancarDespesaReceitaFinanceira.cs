@@ -290,7 +290,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 			// origin returns true without checks and leaves situacaoRegistro unchanged from its
 			// earlier value.
 			if (origemChamada == EOrigemChamada.ConciliacaoFinanceira
-				|| origemChamada == EOrigemChamada.Manual
+				|| origemChamada == EOrigemChamada.Despesa
 				|| origemChamada == EOrigemChamada.Receita
 				|| origemChamada == EOrigemChamada.ValeBrinde)
 			{
@@ -299,13 +299,13 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 					// Only Manual calls the entry a "Despesa". Reconciliation, Receita and voucher
 					// entries are all worded as "Receita", even though the voucher path presets
 					// PROGRAMA_DESPESA.
-					XtraMessageBox.Show(this, "É necessário informar uma Empresa destino da " + (origemChamada == EOrigemChamada.Manual ? "Despesa" : "Receita") + ".", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					XtraMessageBox.Show(this, "É necessário informar uma Empresa destino da " + (origemChamada == EOrigemChamada.Despesa ? "Despesa" : "Receita") + ".", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					lookUpEditEmpresa.Focus();
 					return false;
 				}
 				if (buttonEditTipoDespesaReceita.EditValue == null)
 				{
-					XtraMessageBox.Show(this, "É necessário informar o tipo de " + (origemChamada == EOrigemChamada.Manual ? "Despesa" : "Receita") + ".", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					XtraMessageBox.Show(this, "É necessário informar o tipo de " + (origemChamada == EOrigemChamada.Despesa ? "Despesa" : "Receita") + ".", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					buttonEditTipoDespesaReceita.Focus();
 					return false;
 				}
@@ -323,13 +323,13 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 				}
 				if (dateData.EditValue == null)
 				{
-					XtraMessageBox.Show(this, "É necessário informar a Data de Entrada da " + (origemChamada == EOrigemChamada.Manual ? "Despesa" : "Receita") + ".", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					XtraMessageBox.Show(this, "É necessário informar a Data de Entrada da " + (origemChamada == EOrigemChamada.Despesa ? "Despesa" : "Receita") + ".", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					dateData.Focus();
 					return false;
 				}
 				if (dateVencimento.EditValue == null)
 				{
-					XtraMessageBox.Show(this, "É necessário informar a Data de Vencimento da " + (origemChamada == EOrigemChamada.Manual ? "Despesa" : "Receita") + ".", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					XtraMessageBox.Show(this, "É necessário informar a Data de Vencimento da " + (origemChamada == EOrigemChamada.Despesa ? "Despesa" : "Receita") + ".", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					dateVencimento.Focus();
 					return false;
 				}

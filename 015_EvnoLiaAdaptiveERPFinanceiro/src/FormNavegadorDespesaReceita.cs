@@ -1,19 +1,13 @@
 using EvnoLia.PelvaLio;
-using EvnoLia.PelvaLio.Dominios;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using EvnoLia.AdaptiveERPUtil.Login;
 
-using EvnoLia.AdaptiveERPUtil;
-using EvnoLia.PelvaLio.Controles;
 using EvnoLia.PelvaLio.Util;
-using DevExpress.Data.ChartDataSources;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
-using DevExpress.XtraEditors.Menu;
 
 namespace EvnoLia.AdaptiveERP.Financeiro
 {

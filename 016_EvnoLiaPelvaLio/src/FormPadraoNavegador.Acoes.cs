@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
 
 namespace EvnoLia.PelvaLio {
@@ -45,6 +46,17 @@ namespace EvnoLia.PelvaLio {
 				ConfiguraColunaMarcado(true);
 				barSubItemAcoes.Visibility = BarItemVisibility.Always;
 			}
+		}
+
+		/// <summary>
+		/// A screen's own command (FormNavegadorDespesaReceita's batch entry, the item navigators' batch edit): the bar
+		/// button at that place on the navigator's bar, and its item at that place in the rows' menu.
+		/// </summary>
+		protected void AdicionaBotaoMenu(int posicaoBarra, BarItem botao, int posicaoMenu, DXMenuItem itemMenu) {
+			logger.Trace(string.Empty);
+			barManager1.Items.Add(botao);
+			bar1.ItemLinks.Insert(Math.Min(posicaoBarra, bar1.ItemLinks.Count), botao);
+			menuPadrao?.Items.Insert(Math.Min(posicaoMenu, menuPadrao.Items.Count), itemMenu);
 		}
 	}
 }

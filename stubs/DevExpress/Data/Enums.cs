@@ -36,4 +36,18 @@ namespace DevExpress.Data
     }
 
     public delegate void RowDeletingEventHandler(object sender, RowDeletingEventArgs e);
+
+    public partial class RowDeletedEventArgs : EventArgs
+    {
+        public RowDeletedEventArgs(int rowHandle, object row)
+        {
+            RowHandle = rowHandle;
+            Row = row;
+        }
+
+        public int RowHandle { get; private set; }
+        public object Row { get; private set; }
+    }
+
+    public delegate void RowDeletedEventHandler(object sender, RowDeletedEventArgs e);
 }

@@ -46,3 +46,113 @@ namespace DevExpress.Data.Mask
     {
     }
 }
+
+namespace DevExpress.XtraGrid
+{
+    /// <summary>A group's summary shown under a column (FormLancarDespesaReceitaFinanceira's total of the batch).</summary>
+    public partial class GridGroupSummaryItem : GridSummaryItem
+    {
+        public GridGroupSummaryItem() { }
+
+        public GridGroupSummaryItem(DevExpress.Data.SummaryItemType summaryType, string fieldName, Columns.GridColumn showInGroupColumnFooter, string displayFormat)
+            : base(summaryType, fieldName, displayFormat)
+        {
+            ShowInGroupColumnFooter = showInGroupColumnFooter;
+        }
+
+        public Columns.GridColumn ShowInGroupColumnFooter { get; set; }
+    }
+
+    public partial class GridColumnSummaryItem
+    {
+        public GridColumnSummaryItem(DevExpress.Data.SummaryItemType summaryType, string fieldName, string displayFormat, object tag) : base(summaryType, fieldName, displayFormat)
+        {
+            Tag = tag;
+        }
+    }
+
+    public partial class ControlNavigatorButtons
+    {
+        public bool EnabledAutoRepeat { get; set; } = true;
+        /// <summary>The buttons a screen adds beside the standard ones; a click raises the navigator's ButtonClick.</summary>
+        public System.Collections.ObjectModel.Collection<XtraEditors.NavigatorCustomButton> CustomButtons { get; } = new System.Collections.ObjectModel.Collection<XtraEditors.NavigatorCustomButton>();
+    }
+
+    public partial class NavigatorButton : XtraEditors.NavigatorButtonBase
+    {
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public partial class GridGroupSummaryItemCollection
+    {
+        public void AddRange(GridSummaryItem[] items)
+        {
+            foreach (GridSummaryItem item in items)
+                Add(item);
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    public partial class NavigatorButtonBase
+    {
+        public bool Visible { get; set; } = true;
+        public object Tag { get; set; }
+    }
+
+    /// <summary>A screen's own navigator button (type Custom), known by its Tag.</summary>
+    public partial class NavigatorCustomButton : XtraGrid.NavigatorButton
+    {
+        public NavigatorCustomButton(int imageIndex, int index, bool enabled, bool visible, string hint, object tag)
+        {
+            ButtonType = NavigatorButtonType.Custom;
+            ImageIndex = imageIndex;
+            Enabled = enabled;
+            Visible = visible;
+            Hint = hint;
+            Tag = tag;
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public enum ScrollVisibility { Never, Always, Auto, Horizontal, Vertical }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    [System.Flags]
+    public enum ScrollStyleFlags { None = 0, LiveVertScroll = 1, LiveHorzScroll = 2 }
+
+    public partial class GridView
+    {
+        public Base.ScrollVisibility HorzScrollVisibility { get; set; } = Base.ScrollVisibility.Auto;
+        public ScrollStyleFlags ScrollStyle { get; set; }
+    }
+}
+
+namespace DevExpress.Utils
+{
+    public partial class ImageCollection
+    {
+        /// <summary>Inserts the image under <paramref name="name"/>; a missing resource image is a blank placeholder.</summary>
+        public void InsertImage(Image image, string name, System.Type resourceType, int index)
+        {
+            InsertGalleryImage(name, null, image, index);
+        }
+    }
+}
+
+namespace DevExpress.XtraLayout
+{
+    public enum MoveFocusDirectionGroup { Default, AcrossThenDown, DownThenAcross }
+
+    public partial class LayoutControlGroup
+    {
+        public MoveFocusDirectionGroup MoveFocusDirection { get; set; }
+    }
+}

@@ -295,7 +295,6 @@ namespace DevExpress.XtraGrid
 
     public partial class NavigatorButton
     {
-        public bool Visible { get; set; } = true;
         public bool Enabled { get; set; } = true;
         public string Hint { get; set; }
     }

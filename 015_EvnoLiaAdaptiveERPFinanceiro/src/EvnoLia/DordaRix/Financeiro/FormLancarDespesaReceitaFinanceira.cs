@@ -1,5 +1,4 @@
 using EvnoLia.AdaptiveERP.Util;
-using EvnoLia.Automacao;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.Utils.Extensions;
@@ -15,24 +14,15 @@ using Microsoft.Win32;
 using System.Linq;
 using RemObjects.DataAbstract;
 using DevExpress.Data.Filtering;
-using EvnoLia.AdaptiveERP.Util.Financeiro.Despesa;
-using EvnoLia.AdaptiveERP.Util.Financeiro.Transferencia;
 using EvnoLia.PelvaLio.Componentes;
 using RemObjects.SDK.Server;
-using EvnoLia.AdaptiveERP.Util.Financeiro.Receita;
-using EvnoLia.AdaptiveERP.Util.Financeiro.Despesa.Parcela;
 using DevExpress.XtraLayout.Helpers;
-using EvnoLia.AdaptiveERP.Util.Financeiro.Entidade;
-using EvnoLia.AdaptiveERP.Cadastros;
 using EvnoLia.AdaptiveERP.Financeiro.Util;
-using EvnoLia.AdaptiveERP.Cadastros.Util;
 using EvnoLia.PelvaLio;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 using static EvnoLia.AdaptiveERP.Financeiro.FormLancarDespesaReceitaFinanceira;
 using System.Text.RegularExpressions;
-using EvnoLia.PelvaLio.Componentes.Enum;
-using EvnoLia.AdaptiveERP.Financeiro.View;
 
 namespace EvnoLia.AdaptiveERP.Financeiro
 {
@@ -60,7 +50,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
                         // Expense and income origins fill the expense/income editors; any other
                         // origin fills the transfer editors.
-                        if (origemChamada == EOrigemChamada.ConciliacaoFinanceira || origemChamada == EOrigemChamada.None || origemChamada == EOrigemChamada.Receita)
+                        if (origemChamada == EOrigemChamada.ConciliacaoFinanceira || origemChamada == EOrigemChamada.Despesa || origemChamada == EOrigemChamada.Receita)
                         {
                             // Fields are enabled before values are set so the editors accept the
                             // loaded data.

@@ -72,6 +72,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event EventHandler ColumnFilterChanged;
         public event EventHandler RowCountChanged;
         public event DevExpress.Data.RowDeletingEventHandler RowDeleting;
+        public event DevExpress.Data.RowDeletedEventHandler RowDeleted;
 
         /// <summary>The DataGridView that shows this view (null when the view is not shown).</summary>
         protected internal DataGridView Grid => GridControl != null && GridControl.MainView == this ? GridControl.Grid : null;
@@ -318,6 +319,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 drv.Delete();
             else
                 GridControl.BindingSource.Remove(row);
+            RowDeleted?.Invoke(this, new DevExpress.Data.RowDeletedEventArgs(rowHandle, row));
             RowCountChanged?.Invoke(this, EventArgs.Empty);
         }
 
