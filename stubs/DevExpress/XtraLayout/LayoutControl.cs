@@ -47,6 +47,8 @@ namespace DevExpress.XtraLayout
 
         public LayoutControl()
         {
+            // A layout nested in another may take a transparent background (FormDespesaReceita's instalments).
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             AutoScroll = true;
             Root = new LayoutControlGroup { Name = "Root", GroupBordersVisible = false, TextVisible = false };
         }
