@@ -113,7 +113,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
             // The batch button shows for super admins, or for users holding permission
             // LANCAMENTO_LOTE on this program.
-            barLancamentoLote.Visibility = PelvaLio.Sessao.ConexaoUsuario.Usuario.TipoUsuario == PelvaLio.Util.TipoUsuario.SuperAdmin || ProgramaPossuiPermissaoPara(LANCAMENTO_LOTE) ? BarItemVisibility.Always : BarItemVisibility.Never;
+            barLancamentoLote.Visibility = PelvaLio.Sessao.ConexaoUsuario.Usuario.TipoUsuario == PelvaLio.Util.TipoUsuario.SuperUsuario || ProgramaPossuiPermissaoPara(LANCAMENTO_LOTE) ? BarItemVisibility.Always : BarItemVisibility.Never;
 
             // The online banking indicator only matters for bank transfers.
             lci_internet_banking.Visibility = Programa.IdPrograma == PROGRAMA_TRANSFERENCIA_BANCARIA ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;

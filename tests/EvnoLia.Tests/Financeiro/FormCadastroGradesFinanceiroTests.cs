@@ -27,7 +27,7 @@ namespace EvnoLia.Tests.Financeiro
 
         public FormCadastroGradesFinanceiroTests() : base(typeof(FormCadastroCentroResultado))
         {
-            foreach (Type tela in new[] { typeof(FormMovimentoBonificacao), typeof(FormCadastroTipoDespesaReceita), typeof(FormCadastroEspecieFinanceira), typeof(FormCadastroTipoFaturamento), typeof(FormCadastroTipoMovimentoBonificacao), typeof(FormCadastroTipoMovimentoFinanceiro), typeof(FormCadastroTipoCobranca), typeof(FormNavegadorChequeEmitido), typeof(FormChequeEmitido), typeof(FormOrcamentoFinanceiro), typeof(FormCadastroSolicitacaoGasto), typeof(FormMutuo), typeof(FormNavegadorDespesaReceita), typeof(FormDespesaReceita) })
+            foreach (Type tela in new[] { typeof(FormMovimentoBonificacao), typeof(FormCadastroTipoDespesaReceita), typeof(FormCadastroEspecieFinanceira), typeof(FormCadastroTipoFaturamento), typeof(FormCadastroTipoMovimentoBonificacao), typeof(FormCadastroTipoMovimentoFinanceiro), typeof(FormCadastroTipoCobranca), typeof(FormNavegadorChequeEmitido), typeof(FormChequeEmitido), typeof(FormOrcamentoFinanceiro), typeof(FormCadastroSolicitacaoGasto), typeof(FormMutuo), typeof(FormNavegadorDespesaReceita), typeof(FormDespesaReceita), typeof(FormTransferenciaFinanceira) })
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
@@ -127,7 +127,7 @@ namespace EvnoLia.Tests.Financeiro
             AbreRegistro<FormMovimentoBonificacao>("5A190A66E6B2C30F8504664D0E524EBF", "movimento_bonificacao", tipoAcao, id);
 
         /// <summary>The record form as the navigator opens it (AdicionaRegistro, EditaRegistro), on screen.</summary>
-        private T AbreRegistro<T>(string idPrograma, string entidade, TipoAcaoFormulario tipoAcao, long id) where T : FormPadraoManutencaoFormulario
+        private T AbreRegistro<T>(string idPrograma, string entidade, TipoAcaoFormulario tipoAcao, long id, string chave = null) where T : FormPadraoManutencaoFormulario
         {
             Sessao.DicionarioService.ObterDadosProgramaGenerico(idPrograma, entidade, false, true, true, true, out Binary binPrograma);
             Programa programa = BinaryUtil.DeserializaObjeto<Programa>(binPrograma);
@@ -136,7 +136,7 @@ namespace EvnoLia.Tests.Financeiro
             form.TipoAcao = tipoAcao;
             if (id > 0)
             {
-                form.ChavePrimaria = new[] { "id_" + entidade };
+                form.ChavePrimaria = new[] { chave ?? "id_" + entidade };
                 form.IdChavePrimaria = new[] { id };
             }
             Assert.True(form.InicializaDados(true));

@@ -12,7 +12,7 @@ namespace EvnoLia.Tests.Financeiro
         private const string NavegadorDespesa = "8FF2DE0F833F49AEB489890803783C47";
 
         private FormDespesaReceita AbreDespesa(TipoAcaoFormulario tipoAcao, long id = 0) =>
-            AbreRegistro<FormDespesaReceita>(NavegadorDespesa, "84644A8F5EAA41799C35B8DE639A65B1", tipoAcao, id);
+            AbreRegistro<FormDespesaReceita>(NavegadorDespesa, "84644A8F5EAA41799C35B8DE639A65B1", tipoAcao, id, "id_despesa_receita");
 
         [Fact]
         public void DespesaEhIncluidaELidaDeVoltaEParcelaSemTipoDeCobrancaRecusada()
