@@ -3,13 +3,13 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 public partial class FormCadastroContaFinanceira : EvnoLia.PelvaLio.FormPadraoManutencaoFormulario {
         private void InitializeComponentPart2()
         {
-            ((DevExpress.XtraEditors.Repository.BaseRepositoryItemCheckEdit)this.checkEdit5.Properties).Caption = "";
+            this.checkEdit5.Properties.Caption = "";
             this.checkEdit5.Size = new System.Drawing.Size(412, 20);
             ((DevExpress.XtraEditors.BaseControl)this.checkEdit5).StyleController = this.layoutControl1;
             this.checkEdit5.TabIndex = 13;
             this.checkEdit4.Location = new System.Drawing.Point(222, 189);
             this.checkEdit4.Name = "checkEdit4";
-            ((DevExpress.XtraEditors.Repository.BaseRepositoryItemCheckEdit)this.checkEdit4.Properties).Caption = "";
+            this.checkEdit4.Properties.Caption = "";
             this.checkEdit4.Size = new System.Drawing.Size(410, 20);
             ((DevExpress.XtraEditors.BaseControl)this.checkEdit4).StyleController = this.layoutControl1;
             this.checkEdit4.TabIndex = 12;
@@ -46,13 +46,13 @@ public partial class FormCadastroContaFinanceira : EvnoLia.PelvaLio.FormPadraoMa
             this.buttonEdit1.TabIndex = 17;
             this.checkEdit3.Location = new System.Drawing.Point(834, 165);
             this.checkEdit3.Name = "checkEdit3";
-            ((DevExpress.XtraEditors.Repository.BaseRepositoryItemCheckEdit)this.checkEdit3.Properties).Caption = "";
+            this.checkEdit3.Properties.Caption = "";
             this.checkEdit3.Size = new System.Drawing.Size(412, 20);
             ((DevExpress.XtraEditors.BaseControl)this.checkEdit3).StyleController = this.layoutControl1;
             this.checkEdit3.TabIndex = 11;
             this.checkEdit2.Location = new System.Drawing.Point(222, 990);
             this.checkEdit2.Name = "checkEdit2";
-            ((DevExpress.XtraEditors.Repository.BaseRepositoryItemCheckEdit)this.checkEdit2.Properties).Caption = "";
+            this.checkEdit2.Properties.Caption = "";
             this.checkEdit2.Properties.ValueChecked = "S";
             this.checkEdit2.Properties.ValueUnchecked = "N";
             this.checkEdit2.Size = new System.Drawing.Size(1024, 20);
@@ -60,7 +60,7 @@ public partial class FormCadastroContaFinanceira : EvnoLia.PelvaLio.FormPadraoMa
             this.checkEdit2.TabIndex = 54;
             this.checkEdit1.Location = new System.Drawing.Point(222, 165);
             this.checkEdit1.Name = "checkEdit1";
-            ((DevExpress.XtraEditors.Repository.BaseRepositoryItemCheckEdit)this.checkEdit1.Properties).Caption = "";
+            this.checkEdit1.Properties.Caption = "";
             this.checkEdit1.Properties.ValueChecked = "S";
             this.checkEdit1.Properties.ValueUnchecked = "N";
             this.checkEdit1.Size = new System.Drawing.Size(410, 20);
@@ -295,18 +295,18 @@ public partial class FormCadastroContaFinanceira : EvnoLia.PelvaLio.FormPadraoMa
             ((DevExpress.XtraEditors.BaseControl)this.spinEdit71).StyleController = this.layoutControl1;
             this.spinEdit71.TabIndex = 49;
             ((DevExpress.XtraLayout.BaseLayoutItem)this.layoutControlGroup1).CustomizationFormText = "layoutControlGroup1";
-            ((DevExpress.XtraLayout.Utils.BaseItemCollection)this.layoutControlGroup1.Items).AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { this.emptySpaceItem1, this.layoutControlGroup2, this.layoutControlGroup3, this.layoutControlGroup4, this.layoutControlGroup8, this.layoutControlGroup11, this.emptySpaceItem2 });
+            this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { this.emptySpaceItem1, this.layoutControlGroup2, this.layoutControlGroup3, this.layoutControlGroup4, this.layoutControlGroup8, this.layoutControlGroup11, this.emptySpaceItem2 });
             ((DevExpress.XtraLayout.BaseLayoutItem)this.layoutControlGroup1).Name = "Root";
             ((DevExpress.XtraLayout.BaseLayoutItem)this.layoutControlGroup1).Size = new System.Drawing.Size(1270, 1034);
             ((DevExpress.XtraLayout.BaseLayoutItem)this.layoutControlGroup1).TextVisible = false;
-            ((DevExpress.XtraLayout.LayoutControlItem)this.emptySpaceItem1).AllowHotTrack = false;
+            this.emptySpaceItem1.AllowHotTrack = false;
             ((DevExpress.XtraLayout.BaseLayoutItem)this.emptySpaceItem1).CustomizationFormText = "emptySpaceItem1";
             ((DevExpress.XtraLayout.BaseLayoutItem)this.emptySpaceItem1).Location = new System.Drawing.Point(0, 450);
             ((DevExpress.XtraLayout.BaseLayoutItem)this.emptySpaceItem1).Name = "emptySpaceItem1";
             ((DevExpress.XtraLayout.BaseLayoutItem)this.emptySpaceItem1).Size = new System.Drawing.Size(1250, 10);
             ((DevExpress.XtraLayout.BaseLayoutItem)this.emptySpaceItem1).TextSize = new System.Drawing.Size(0, 0);
             ((DevExpress.XtraLayout.BaseLayoutItem)this.layoutControlGroup2).CustomizationFormText = "Dados do Banco";
-            ((DevExpress.XtraLayout.Utils.BaseItemCollection)this.layoutControlGroup2.Items).AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { this.layoutControlItem3, this.layoutControlItem15, this.lc_banco, this.layoutControlItem7, this.layoutControlItem10, this.layoutControlItem9, this.layoutControlItem8, this.layoutControlItem11, this.lc_ultimo_cheque, this.lc_agencia, this.lc_numero_conta });
+            this.layoutControlGroup2.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { this.layoutControlItem3, this.layoutControlItem15, this.lc_banco, this.layoutControlItem7, this.layoutControlItem10, this.layoutControlItem9, this.layoutControlItem8, this.layoutControlItem11, this.lc_ultimo_cheque, this.lc_agencia, this.lc_numero_conta });
             ((DevExpress.XtraLayout.BaseLayoutItem)this.layoutControlGroup2).Location = new System.Drawing.Point(0, 261);
             ((DevExpress.XtraLayout.BaseLayoutItem)this.layoutControlGroup2).Name = "layoutControlGroup2";
             ((DevExpress.XtraLayout.BaseLayoutItem)this.layoutControlGroup2).Size = new System.Drawing.Size(1250, 189);
@@ -388,7 +388,7 @@ public partial class FormCadastroContaFinanceira : EvnoLia.PelvaLio.FormPadraoMa
             ((DevExpress.XtraLayout.BaseLayoutItem)this.lc_numero_conta).Text = "numero_conta";
             ((DevExpress.XtraLayout.BaseLayoutItem)this.lc_numero_conta).TextSize = new System.Drawing.Size(186, 13);
             ((DevExpress.XtraLayout.BaseLayoutItem)this.layoutControlGroup3).CustomizationFormText = "Dados da Conta";
-            ((DevExpress.XtraLayout.Utils.BaseItemCollection)this.layoutControlGroup3.Items).AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { this.layoutControlItem16, this.layoutControlItem1, this.layoutControlItem2, this.layoutControlItem12, this.layoutControlItem18, this.layoutControlItem19, this.lc_id_conta_contabil, this.layoutControlItem13, this.layoutControlItem17, this.lc_pessoa_conta, this.lc_nome_pessoa_conta, this.habilita_cobranca_bancaria, this.habilita_pagamento_fornecedor, this.lc_id_formulario_cheque, this.tipo_integracao_conta, this.habilita_conciliacao_automatica, this.emptySpaceItem5 });
+            this.layoutControlGroup3.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { this.layoutControlItem16, this.layoutControlItem1, this.layoutControlItem2, this.layoutControlItem12, this.layoutControlItem18, this.layoutControlItem19, this.lc_id_conta_contabil, this.layoutControlItem13, this.layoutControlItem17, this.lc_pessoa_conta, this.lc_nome_pessoa_conta, this.habilita_cobranca_bancaria, this.habilita_pagamento_fornecedor, this.lc_id_formulario_cheque, this.tipo_integracao_conta, this.habilita_conciliacao_automatica, this.emptySpaceItem5 });
             ((DevExpress.XtraLayout.BaseLayoutItem)this.layoutControlGroup3).Location = new System.Drawing.Point(0, 0);
             ((DevExpress.XtraLayout.BaseLayoutItem)this.layoutControlGroup3).Name = "layoutControlGroup3";
             ((DevExpress.XtraLayout.BaseLayoutItem)this.layoutControlGroup3).Size = new System.Drawing.Size(1250, 261);
@@ -492,13 +492,13 @@ public partial class FormCadastroContaFinanceira : EvnoLia.PelvaLio.FormPadraoMa
             ((DevExpress.XtraLayout.BaseLayoutItem)this.habilita_conciliacao_automatica).Name = "habilita_conciliacao_automatica";
             ((DevExpress.XtraLayout.BaseLayoutItem)this.habilita_conciliacao_automatica).Size = new System.Drawing.Size(613, 24);
             ((DevExpress.XtraLayout.BaseLayoutItem)this.habilita_conciliacao_automatica).TextSize = new System.Drawing.Size(186, 13);
-            ((DevExpress.XtraLayout.LayoutControlItem)this.emptySpaceItem5).AllowHotTrack = false;
+            this.emptySpaceItem5.AllowHotTrack = false;
             ((DevExpress.XtraLayout.BaseLayoutItem)this.emptySpaceItem5).Location = new System.Drawing.Point(0, 192);
             ((DevExpress.XtraLayout.BaseLayoutItem)this.emptySpaceItem5).Name = "emptySpaceItem5";
             ((DevExpress.XtraLayout.BaseLayoutItem)this.emptySpaceItem5).Size = new System.Drawing.Size(613, 24);
             ((DevExpress.XtraLayout.BaseLayoutItem)this.emptySpaceItem5).TextSize = new System.Drawing.Size(0, 0);
             ((DevExpress.XtraLayout.BaseLayoutItem)this.layoutControlGroup4).CustomizationFormText = "Registro";
-            ((DevExpress.XtraLayout.Utils.BaseItemCollection)this.layoutControlGroup4.Items).AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { this.layoutControlItem14 });
+            this.layoutControlGroup4.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { this.layoutControlItem14 });
             ((DevExpress.XtraLayout.BaseLayoutItem)this.layoutControlGroup4).Location = new System.Drawing.Point(0, 945);
             ((DevExpress.XtraLayout.BaseLayoutItem)this.layoutControlGroup4).Name = "layoutControlGroup4";
             ((DevExpress.XtraLayout.BaseLayoutItem)this.layoutControlGroup4).Size = new System.Drawing.Size(1250, 69);

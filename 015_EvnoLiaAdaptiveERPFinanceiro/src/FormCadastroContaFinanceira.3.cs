@@ -5,7 +5,6 @@ using System.Windows;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLiaDAT;
 using DevExpress.XtraEditors.Repository;
 
 namespace EvnoLia.AdaptiveERP.Financeiro

@@ -12,7 +12,6 @@ using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Card;
 
 namespace EvnoLia.AdaptiveERP.Financeiro
 {
@@ -166,7 +165,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
         private void XtraTabControl1_SelectedPageChanged(object sender, TabPageChangedEventArgs e)
         {
-            if ((e.Page.TabControl.SelectedTabPageIndex == 4) && (this.TipoAcao != TipoAcaoFormulario.IncluirRegistro))
+            if ((e.Page.TabControl.SelectedTabPageIndex == 4) && (this.TipoAcao != TipoAcaoFormulario.Adicionar))
             {
                 AtualizarListaGridEmpresasConvenio();
                

@@ -7,9 +7,9 @@ using EvnoLia.PelvaLio.Componentes;
 namespace EvnoLia.AdaptiveERP.Financeiro
 {
     /// <summary>
-    /// Asks the authenticator's code of the user for an account (FormTransferenciaFinanceira, FormPagamentoFinanceiro: the
-    /// caller checks it against the user's secret for that account). The title names the account and the user. OK only
-    /// with a code typed. Written from its callers.
+    /// Asks a password: the user's authenticator code for an account (FormTransferenciaFinanceira, FormPagamentoFinanceiro:
+    /// the caller checks it against the user's secret for that account; the title names the account and the user), and,
+    /// through FormPasswordIdez, an account's login password. OK only with a text typed. Written from its callers.
     /// </summary>
     public class FormSenha : FormBase
     {
@@ -21,14 +21,14 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             Text = titulo;
         }
 
-        /// <summary>The code typed.</summary>
+        /// <summary>The text typed.</summary>
         public string Senha { get { return textEditSenha.Text.Trim(); } }
 
         private void btnOK_Click(object sender, EventArgs e)
         {
             if (Senha.Length == 0)
             {
-                XtraMessageBox.Show(this, "Informe o código do autenticador.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                XtraMessageBox.Show(this, "Informe a senha.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 textEditSenha.Focus();
                 return;
             }
@@ -40,7 +40,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             textEditSenha = new PelvaLioTextEdit { Name = "textEditSenha", Location = new System.Drawing.Point(130, 12), Width = 160 };
             textEditSenha.Properties.PasswordChar = '*';
             SuspendLayout();
-            Controls.Add(new Label { Text = "Código", Location = new System.Drawing.Point(12, 15), AutoSize = true });
+            Controls.Add(new Label { Text = "Senha", Location = new System.Drawing.Point(12, 15), AutoSize = true });
             Controls.Add(textEditSenha);
             var btnOK = new SimpleButton { Name = "btnOK", Text = "OK", Location = new System.Drawing.Point(134, 48), Size = new System.Drawing.Size(75, 23) };
             btnOK.Click += btnOK_Click;

@@ -46,6 +46,33 @@ namespace EvnoLia.PelvaLio
             this.nomeUsuario = nomeUsuario;
         }
 
+        /// <summary>The user's token for one financial account (FormCadastroContaFinanceira's users): saved on the account by the Financeiro service.</summary>
+        private long idContaFinanceira;
+
+        public FormGerarTokenUsuario(long idContaFinanceira, long idUsuario, string nomeUsuario) : this(idUsuario, nomeUsuario)
+        {
+            this.idContaFinanceira = idContaFinanceira;
+        }
+
+        /// <summary>FinanceiroService.AtualizaTokenUsuarioContaFinanceira, sent as the module's proxy sends it (the framework holds no module proxy).</summary>
+        private void SalvaTokenContaFinanceira(string tokenCriptografado)
+        {
+            RemObjects.SDK.IMessage mensagem = Sessao.Message.Clone();
+            try
+            {
+                mensagem.InitializeRequestMessage(Sessao.Channel, "FinanceiroServerLibrary", "FinanceiroService", "AtualizaTokenUsuarioContaFinanceira");
+                mensagem.WriteInt64("IdContaFinanceira", idContaFinanceira);
+                mensagem.WriteInt64("IdUsuario", idUsuario);
+                mensagem.WriteAnsiString("Token", tokenCriptografado);
+                mensagem.FinalizeMessage();
+                Sessao.Channel.Dispatch(mensagem);
+            }
+            finally
+            {
+                mensagem.Clear();
+            }
+        }
+
         private void FormGerarTokenUsuario_Load(object sender, EventArgs e)
         {
             logger.Trace(string.Empty);
@@ -58,7 +85,8 @@ namespace EvnoLia.PelvaLio
             logger.Trace(string.Empty);
             logger.Debug("DicionarioService.VerificarExistenciaTokenUsuario");
             // Overwriting is only confirmed here. Nothing is saved until validation succeeds.
-            if (Sessao.DicionarioService.VerificarExistenciaTokenUsuario(idUsuario))
+            // An account's token: the account's screen has already asked before overwriting it.
+            if (idContaFinanceira == 0 && Sessao.DicionarioService.VerificarExistenciaTokenUsuario(idUsuario))
             {
                 if (XtraMessageBox.Show(this, "Token já cadastrado para esse Usuario. Deseja alterar? A alteraçăo vai sobrepor o token atual.", "Atençăo", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                     return;
@@ -114,7 +142,10 @@ namespace EvnoLia.PelvaLio
                 logger.Debug("DicionarioService.SalvarTokenUsuario");
                 // Only a secret the authenticator app has just proved it holds gets stored, so an
                 // existing secret is replaced only after a successful check.
-                Sessao.DicionarioService.SalvarTokenUsuario(idUsuario, token.EncryptRijndael());
+                if (idContaFinanceira != 0)
+                    SalvaTokenContaFinanceira(token.EncryptRijndael());
+                else
+                    Sessao.DicionarioService.SalvarTokenUsuario(idUsuario, token.EncryptRijndael());
                 XtraMessageBox.Show(this, "Token cadastrado com sucesso.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 DialogResult = DialogResult.OK;
             }

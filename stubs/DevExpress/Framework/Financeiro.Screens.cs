@@ -156,3 +156,12 @@ namespace DevExpress.XtraLayout
         public MoveFocusDirectionGroup MoveFocusDirection { get; set; }
     }
 }
+
+namespace DevExpress.XtraTab
+{
+    public partial class XtraTabPage
+    {
+        /// <summary>The tab control that holds the page.</summary>
+        public XtraTabControl TabControl => Parent as XtraTabControl;
+    }
+}
