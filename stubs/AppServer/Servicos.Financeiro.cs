@@ -523,5 +523,13 @@ namespace AppServer
             }
             MensagemErro = string.Empty;
         }
+
+        /// <summary>Whether the expense was made by an incoming consumption invoice (NF-e): the stand-in holds no such invoices, so none was.</summary>
+        public bool VerificaDespesaReceitaConsumo(long IdDespesaReceita, out string DadosNFEConsumo)
+        {
+            var _ = UsuarioSessao;
+            DadosNFEConsumo = string.Empty;
+            return false;
+        }
 }
 }

@@ -27,6 +27,7 @@ namespace EvnoLia.Tests.Financeiro
             nova["id_pessoa"] = 2L;
             nova["valor_despesa_receita"] = 320.5;
             nova["numero_documento"] = documento;
+            nova["data_despesa_receita"] = new DateTime(2026, 3, 10);
             DataSet dados = (DataSet)inclusao.BindingSourceMaster.DataSource;
             mensagens.Clear();
             Confirma(inclusao);
@@ -39,6 +40,11 @@ namespace EvnoLia.Tests.Financeiro
             Assert.Equal(320.5, Convert.ToDouble(lida["valor_despesa_receita"]));
             Assert.Equal(1L, lida["situacao"]);
             Assert.Equal(1L, lida["id_empresa"]);
+            Assert.Equal(new DateTime(2026, 3, 10), lida["data_despesa_receita"]);
+            // The edit form's Load asks the server whether a consumption invoice made the expense, then ends setting up the
+            // instalments' grid (typed in the side fields, not in the grid).
+            var parcelas = (DevExpress.XtraGrid.GridControl)typeof(FormDespesaReceita).GetField("gridControlParcelas", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(edicao);
+            Assert.False(parcelas.EmbeddedNavigator.Buttons.Append.Visible);
             edicao.Dispose();
         }
     }
