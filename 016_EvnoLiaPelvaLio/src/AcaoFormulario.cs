@@ -49,6 +49,7 @@ namespace EvnoLia.PelvaLio
         Inclusão = Adicionar,
         Alterar = Editar,
         Manuntenção = Editar,
+        Manter = Editar,
         Pesquisar = VisualizarDetalhes,
         ConsultarRegistro = VisualizarDetalhes,
         Complementacao = VisualizarDetalhes,

@@ -1004,17 +1004,17 @@ namespace EvnoLia.PelvaLio
         protected void ConfiguraLookupCombo(Componentes.PelvaLioLookUpEdit lookupEdit, string listaValor) => ConfiguraLookupCombo(lookupEdit, listaValor, false, string.Empty);
         protected void ConfiguraLookupCombo(Componentes.PelvaLioLookUpEdit lookupEdit, string listaValor, bool exibeBotaoLimpeza) => ConfiguraLookupCombo(lookupEdit, listaValor, exibeBotaoLimpeza, string.Empty);
 
-        protected void ConfiguraLookupCombo(Componentes.PelvaLioLookUpEdit lookupEdit, string listaValor, bool exibeBotaoLimpeza, string textoNulo)
+        protected void ConfiguraLookupCombo(Componentes.PelvaLioLookUpEdit lookupEdit, string listaValor, bool selecaoTodosVisivel, string textoSelecaoTodos)
         {
             logger.Trace(string.Empty);
 
-            ConfiguraLookupCombo(lookupEdit, listaValor, exibeBotaoLimpeza, textoNulo, string.Empty);
+            ConfiguraLookupCombo(lookupEdit, listaValor, selecaoTodosVisivel, textoSelecaoTodos, string.Empty);
         }
-        protected void ConfiguraLookupCombo(Componentes.PelvaLioLookUpEdit lookupEdit, string listaValor, bool exibeBotaoLimpeza, string textoNulo, string condicaoAdicional)
+        protected void ConfiguraLookupCombo(Componentes.PelvaLioLookUpEdit lookupEdit, string listaValor, bool selecaoTodosVisivel, string textoSelecaoTodos, string condicaoAdicional)
         {
             logger.Trace(string.Empty);
 
-            lookupEdit.Configurar(listaValor, IdEmpresa(), exibeBotaoLimpeza, textoNulo, condicaoAdicional);
+            lookupEdit.Configurar(listaValor, IdEmpresa(), selecaoTodosVisivel, textoSelecaoTodos, condicaoAdicional);
         }
 
         protected void ConfiguraLookupComboGrid(GridColumn coluna, string campoDetalhe, string condicaoAdicional)

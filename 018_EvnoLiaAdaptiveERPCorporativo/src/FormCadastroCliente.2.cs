@@ -9,7 +9,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraTab.ViewInfo;
 
-using CorporativoUtil = EvnoLia.AdaptiveERP.Corporativo.Util;
 using DevExpress.XtraGrid.Views.Grid;
 using EvnoLia.AdaptiveERP.Corporativo.Util;
 using EvnoLia.PelvaLio;
@@ -21,9 +20,9 @@ namespace EvnoLia.AdaptiveERP.Corporativo
   {
     private readonly Dictionary<long, string> cachePessoa = new Dictionary<long, string>();
 
-    private Dictionary<long, CorporativoUtil.MotoristaClienteRestricao> motoristaCliente = new Dictionary<long, CorporativoUtil.MotoristaClienteRestricao>();
+    private Dictionary<long, MotoristaClienteRestricao> motoristaCliente = new Dictionary<long, MotoristaClienteRestricao>();
 
-    private Dictionary<long, CorporativoUtil.VeiculoClienteRestricao> veiculosCliente = new Dictionary<long, CorporativoUtil.VeiculoClienteRestricao>();
+    private Dictionary<long, VeiculoClienteRestricao> veiculosCliente = new Dictionary<long, VeiculoClienteRestricao>();
 
     public FormCadastroCliente()
     {
@@ -181,8 +180,8 @@ namespace EvnoLia.AdaptiveERP.Corporativo
 
         // The restriction lists are rebuilt from the loaded vehicle and driver rows, each starting
         // unselected; Add throws if an id appears twice in the detail tables.
-        motoristaCliente = new Dictionary<long, CorporativoUtil.MotoristaClienteRestricao>();
-        veiculosCliente = new Dictionary<long, CorporativoUtil.VeiculoClienteRestricao>();
+        motoristaCliente = new Dictionary<long, MotoristaClienteRestricao>();
+        veiculosCliente = new Dictionary<long, VeiculoClienteRestricao>();
 
         foreach (DSCliente.veiculo_clienteRow veiculo in dSCliente.veiculo_cliente.Rows)
         {

@@ -3,6 +3,7 @@ using System.Linq;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
 using EvnoLia.PelvaLio.Util;
+using EvnoLia.AdaptiveERP.Suprimentos;
 using EvnoLia.AdaptiveERP.Corporativo.Server;
 using EvnoLia.AdaptiveERP.Corporativo.Util;
 using DevExpress.XtraEditors;

@@ -1,7 +1,6 @@
 #nullable enable
 
 using System.ComponentModel;
-using PelvaLio.Componente;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;

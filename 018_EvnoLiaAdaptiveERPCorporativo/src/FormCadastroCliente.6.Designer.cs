@@ -3,7 +3,6 @@ using EvnoLia.PelvaLio;
 using RemObjects.DataAbstract;
 using RemObjects.DataAbstract.Linq;
 using DevExpress.XtraEditors.Controls;
-using RemObjects.DataAbstract.Attributes;
 using RemObjects.SDK;
 using DevExpress.XtraEditors;
 

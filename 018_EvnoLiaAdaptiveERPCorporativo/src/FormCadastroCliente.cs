@@ -5,12 +5,7 @@ using System.Data.Common;
 using System.Windows.Forms;
 using EvnoLia.PelvaLio.Componentes;
 using EvnoLia.PelvaLio.Util;
-using Corporativo.Comercial;
-using CorporativoUtil.Comercial;
-using static EvnoLia.PelvaLio.Util.DataUtil;
-using CorporativoUtil;
 using EvnoLia.PelvaLio;
-using Corporativo;
 
 namespace EvnoLia.AdaptiveERP.Corporativo
 {

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using EvnoLia.PelvaLio;
-using EvnoLia.AdaptiveERP.Model;
 using DevExpress.XtraEditors;
 
 public partial class FormCadastroCliente

@@ -81,7 +81,7 @@ namespace EvnoLia.PelvaLio.Util
         /// <param name="complemento"></param>
         /// <param name="senhaCriptografada"></param>
         /// <returns></returns>
-        public static string GeraHashSenha(string senha, string complemento, bool senhaCriptografada)
+        public static string GeraHashSenha(string senha, string complemento, bool senhaCriptografada = false)
         {
 
             if (!senhaCriptografada)
