@@ -123,11 +123,12 @@ namespace EvnoLia.AdaptiveERP.Corporativo
       AdicionaLigacaoDetalhe("restricao_item_cliente", gridViewRestricaoItem);
 
       // Only while inserting is the vehicle lookup narrowed to this customer's id; when editing,
-      // the condition stays empty and the lookup is not filtered.
+      // the condition stays empty and the lookup is not filtered. While inserting, the new row is
+      // still the binding source's pending one (not yet in the table).
       string condicaoVeiculoCliente = string.Empty;
       if (TipoAcao == TipoAcaoFormulario.Incluir)
       {
-        condicaoVeiculoCliente = string.Concat("id_cliente = ", dSCliente.cliente[0].id_cliente);
+        condicaoVeiculoCliente = string.Concat("id_cliente = ", ((DataRowView)clienteBindingSource.Current).Row["id_cliente"]);
       }
       string condicaoIdentificador = string.Empty;
       // While inserting, the identifier lookup hides identifiers still open on any customer,

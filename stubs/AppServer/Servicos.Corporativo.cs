@@ -10,7 +10,7 @@ using RemObjects.SDK.Types;
 
 namespace AppServer
 {
-    public class CorporativoService : ServicoBase
+    public partial class CorporativoService : ServicoBase
     {
         public CorporativoService(Contexto contexto) : base(contexto) { }
 

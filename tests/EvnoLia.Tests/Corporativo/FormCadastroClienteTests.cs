@@ -1,0 +1,158 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using EvnoLia.AdaptiveERP.Corporativo;
+using EvnoLia.PelvaLio;
+using EvnoLia.PelvaLio.Util;
+using RemObjects.SDK.Types;
+using EvnoLia.Tests.Patrimonio;
+using Xunit;
+
+namespace EvnoLia.Tests.Corporativo
+{
+    /// <summary>
+    /// Cadastro Cliente (FormCadastroCliente) as the navigator opens it, against the application-server stand-in
+    /// in-process: a client saved with its vehicle and read back; the checks its saving rests on.
+    /// </summary>
+    [Collection("Patrimonio")]
+    public class FormCadastroClienteTests : TelaComServidor
+    {
+        private const string CadastroCliente = "2B9BAEF90865F76CF385694E0949F175";
+
+        /// <summary>The clients of persons 2 and 3 are made anew by each run (a client's key is its person's).</summary>
+        public FormCadastroClienteTests() : base(typeof(FormCadastroCliente))
+        {
+            string banco = global::AppServer.Program.ConexaoPadrao.Replace("Database=evnolia", "Database=" + (Environment.GetEnvironmentVariable("EVNOLIA_BANCO_TESTES") ?? "evnolia_testes"));
+            using (var c = new Npgsql.NpgsqlConnection(banco))
+            using (var cmd = new Npgsql.NpgsqlCommand("DO $$ BEGIN IF to_regclass('veiculo_cliente') IS NOT NULL THEN DELETE FROM veiculo_cliente WHERE id_cliente IN (2, 3); END IF; "
+                + "IF to_regclass('cliente') IS NOT NULL THEN DELETE FROM cliente WHERE id_cliente IN (2, 3); END IF; END $$", c))
+            {
+                c.Open();
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>The record form as the navigator opens it (AdicionaRegistro, EditaRegistro), on screen.</summary>
+        private static FormPadraoManutencaoFormulario Abre(TipoAcaoFormulario tipoAcao, long id = 0)
+        {
+            Sessao.DicionarioService.ObterDadosProgramaGenerico(CadastroCliente, "cliente", false, true, true, true, out Binary binPrograma);
+            Programa programa = BinaryUtil.DeserializaObjeto<Programa>(binPrograma);
+            var form = (FormPadraoManutencaoFormulario)FormBase.CriaInstanciaFormulario(null, programa);
+            form.Programa = programa;
+            form.TipoAcao = tipoAcao;
+            if (id > 0)
+            {
+                form.ChavePrimaria = new[] { "id_cliente" };
+                form.IdChavePrimaria = new[] { id };
+            }
+            Assert.True(form.InicializaDados(true));
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>Types the value into the editor and leaves it, its tab page brought to the front first (as the user does).</summary>
+        private static void Edita(Form form, string nome, object valor)
+        {
+            var editor = (BaseEdit)form.Controls.Find(nome, true).Single();
+            for (Control c = editor; c != null; c = c.Parent)
+                if (c is DevExpress.XtraTab.XtraTabPage pagina)
+                    ((DevExpress.XtraTab.XtraTabControl)pagina.Parent).SelectedTabPage = pagina;
+            Application.DoEvents();
+            editor.EditValue = valor;
+            form.ValidateChildren();
+        }
+
+        private static void Confirma(Form form)
+        {
+            form.ValidateChildren();
+            ((BarItem)typeof(FormPadraoManutencaoFormulario).GetField("btnConfirma", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PerformClick();
+            Application.DoEvents();
+        }
+
+        private static DataSet Dados(FormPadraoManutencaoFormulario form) => (DataSet)form.BindingSourceMaster.DataSource;
+
+        /// <summary>
+        /// A vehicle added through the vehicle grid's binding source, with what its new row gets: the GUID and "active"
+        /// defaults and the client's key (Mono's related view keeps the key the pending client had when it was bound).
+        /// </summary>
+        private static void NovoVeiculo(Form form, long cliente, string placa)
+        {
+            var fonte = (BindingSource)typeof(FormCadastroCliente).GetField("fKveiculoclienteclienteBindingSource", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            var veiculo = (DataRowView)fonte.AddNew();
+            veiculo["guid_veiculo_cliente"] = PelvaLioHelper.GeraGUID();
+            veiculo["registro_ativo"] = "S";
+            veiculo["id_cliente"] = cliente;
+            veiculo["placa"] = placa;
+            veiculo.EndEdit();
+        }
+
+        /// <summary>A main window with an empty menu tree: the form asks it for the credit contract and sales condition programs.</summary>
+        private static FormPrincipal Principal()
+        {
+            var principal = (FormPrincipal)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(FormPrincipal));
+            GC.SuppressFinalize(principal);
+            typeof(FormPrincipal).GetField("programasArvoreMenu", BindingFlags.Instance | BindingFlags.NonPublic)
+                .SetValue(principal, new System.Collections.Generic.Dictionary<string, Programa>());
+            return principal;
+        }
+
+        /// <summary>
+        /// A new client (person 2) with a vehicle: refused while "Restringir Empresa" is set without a company, then
+        /// included and read back in edit mode with its vehicle; a second client with the same active plate is refused
+        /// with the plate named.
+        /// </summary>
+        [Fact]
+        public void ClienteComVeiculoEhGravadoELidoDeVoltaEPlacaRepetidaOuRestricaoSemEmpresaEhRecusada()
+        {
+            Form anterior = Sessao.FormPrincipal;
+            try
+            {
+                Sessao.FormPrincipal = Principal();
+                FormPadraoManutencaoFormulario inclusao = Abre(TipoAcaoFormulario.Adicionar);
+                Edita(inclusao, "buttonEditCodigoPessoa", 2L);
+                Edita(inclusao, "lookUpEdit2", 2L);
+                Edita(inclusao, "calcEdit1", 3.0);
+                Edita(inclusao, "checkEdit7", "S");
+                NovoVeiculo(inclusao, 2, "ABC1D23");
+
+                Confirma(inclusao);
+                Assert.Contains("Informe pelo menos 1 empresa para a qual deseja restringir esse cliente. Ou desmarque a opçăo Restringir Empresa.", mensagens);
+                Assert.False(inclusao.IsDisposed);
+
+                Edita(inclusao, "checkEdit7", "N");
+                DataSet dados = Dados(inclusao);
+                Confirma(inclusao);
+                Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+                Assert.True(inclusao.IsDisposed);
+                Assert.Equal(2L, dados.Tables["cliente"].Rows[0]["id_cliente"]);
+
+                FormPadraoManutencaoFormulario edicao = Abre(TipoAcaoFormulario.Editar, 2);
+                DataRow lido = ((DataRowView)edicao.BindingSourceMaster.Current).Row;
+                Assert.Equal(2L, lido["id_classe_cliente"]);
+                Assert.Equal(3.0, lido["desconto_padrao"]);
+                Assert.Equal("N", lido["restringir_empresa"]);
+                DataRow veiculoLido = Dados(edicao).Tables["veiculo_cliente"].Rows.Cast<DataRow>().Single();
+                Assert.Equal("ABC1D23", veiculoLido["placa"]);
+                Assert.True((long)veiculoLido["id_veiculo_cliente"] > 0);
+                edicao.Dispose();
+
+                FormPadraoManutencaoFormulario outro = Abre(TipoAcaoFormulario.Adicionar);
+                Edita(outro, "buttonEditCodigoPessoa", 3L);
+                NovoVeiculo(outro, 3, "ABC1D23");
+                Confirma(outro);
+                Assert.Contains("As placas [ABC1D23] já foram cadastradas em outro cliente.", mensagens);
+                Assert.False(outro.IsDisposed);
+                outro.Dispose();
+            }
+            finally
+            {
+                Sessao.FormPrincipal = anterior;
+            }
+        }
+    }
+}
