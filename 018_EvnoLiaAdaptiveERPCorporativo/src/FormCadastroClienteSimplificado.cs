@@ -174,7 +174,7 @@ namespace EvnoLia.AdaptiveERP.Corporativo
 		/// </summary>
 		private void gridViewEnderecoPessoa_ValidateRow( object sender , ValidateRowEventArgs e )
 		{
-			DSPessoa.endereco_pessoaRow enderecoPessoa = ( ( e.Row as DataRowView).Row as DSPessoa.endereco_pessoaRow ) ;
+			DSClienteSimplificado.endereco_pessoaRow enderecoPessoa = ( ( e.Row as DataRowView).Row as DSClienteSimplificado.endereco_pessoaRow ) ;
 
 
 			if ( enderecoPessoa.id_tipo_endereco == 1 )
@@ -183,7 +183,7 @@ namespace EvnoLia.AdaptiveERP.Corporativo
 				{
 					if ( gridViewEnderecoPessoa.GetDataRow(i) != null )
 					{
-						DSPessoa.endereco_pessoaRow enderecoPessoaWeb = ( gridViewEnderecoPessoa.GetDataRow(i) as DSPessoa.endereco_pessoaRow ) ;
+						DSClienteSimplificado.endereco_pessoaRow enderecoPessoaWeb = ( gridViewEnderecoPessoa.GetDataRow(i) as DSClienteSimplificado.endereco_pessoaRow ) ;
 
 						if ( ( enderecoPessoaWeb.id_tipo_endereco == 1 ) && ( enderecoPessoaWeb.registro_ativo.Equals("S") ) && ( enderecoPessoa.id_endereco_pessoa != enderecoPessoaWeb.id_endereco_pessoa ) )
 						{

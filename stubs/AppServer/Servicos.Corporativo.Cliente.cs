@@ -1,9 +1,12 @@
 // Stand-in for the application server: the CorporativoService calls of part 018's client screens (FormCadastroCliente),
 // answered from the tables those screens save.
+using System;
 using System.Collections.Generic;
+using System.Data;
 using EvnoLia.AdaptiveERP.Corporativo.Util;
 using EvnoLia.PelvaLio.Util;
 using Npgsql;
+using RemObjects.DataAbstract;
 using RemObjects.SDK.Types;
 
 namespace AppServer
@@ -46,6 +49,94 @@ namespace AppServer
                             pessoa = new Pessoa { GuidPessoa = g };
                     }
             return BinaryUtil.SerializaObjeto(pessoa);
+        }
+    
+        /// <summary>The next person code: one past the greatest numeric code of table pessoa (1 while it holds none).</summary>
+        public long ObtemProximoCodigoPessoa()
+        {
+            var _ = UsuarioSessao;
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            {
+                if (!BancoDados.Colunas(c, "pessoa").Contains("codigo"))
+                    return 1;
+                using (var cmd = new NpgsqlCommand("SELECT COALESCE(MAX(CAST(codigo AS numeric)), 0) + 1 FROM pessoa WHERE codigo ~ '^[0-9]+$'", c))
+                    return Convert.ToInt64(cmd.ExecuteScalar());
+            }
+        }
+
+        /// <summary>
+        /// Records a client entered on the simplified screen: the person (table pessoa, numbered here) with its addresses
+        /// and fiscal activity codes, then the client of the same id (table cliente) with the client entity's defaults and
+        /// the values given; the view vwfw_cliente_simplificado joins the two for the screen's list.
+        /// </summary>
+        public void EnviaClienteSimplificado(Binary BinClienteSimplificado)
+        {
+            UsuarioDados usuario = UsuarioSessao;
+            var cs = (ClienteSimplificado)BinaryUtil.DeserializaObjeto(BinClienteSimplificado);
+            var pessoa = new DataSet();
+            DataTable p = Tabela(pessoa, "pessoa", ("id_pessoa", typeof(long)), ("guid_pessoa", typeof(string)), ("codigo", typeof(string)), ("nome", typeof(string)),
+                ("natureza", typeof(long)), ("fantasia_codinome", typeof(string)), ("id_municipio", typeof(long)), ("observacao", typeof(string)), ("cnpj_cpf", typeof(string)),
+                ("inscricao_estadual", typeof(string)), ("inscricao_municipal", typeof(string)), ("num_rg", typeof(string)), ("orgao_expedicao_rg", typeof(string)),
+                ("data_expedicao_rg", typeof(DateTime)), ("nascimento", typeof(DateTime)), ("sexo", typeof(long)), ("email_nfe", typeof(string)), ("situacao", typeof(long)));
+            p.Rows.Add(-1L, cs.GuidPessoa, cs.Codigo, cs.Nome, cs.Natureza, cs.FantasiaCodinome, cs.IdMunicipio, cs.Observacao, cs.CnpjCPF, cs.InscricaoEstadual,
+                cs.InscricaoMunicipal, cs.NumRG, cs.OrgaoExpedicaoRG, (object)cs.DataExpedicaoRG ?? DBNull.Value, (object)cs.Nascimento ?? DBNull.Value, cs.Sexo, cs.EmailNfe, 1L);
+            DataTable e = Tabela(pessoa, "endereco_pessoa", ("id_endereco_pessoa", typeof(long)), ("uuid_endereco_pessoa", typeof(Guid)), ("id_pessoa", typeof(long)),
+                ("id_tipo_endereco", typeof(long)), ("cep", typeof(string)), ("id_tipo_logradouro", typeof(long)), ("logradouro", typeof(string)), ("complemento", typeof(string)),
+                ("numero", typeof(string)), ("bairro", typeof(string)), ("id_municipio", typeof(long)), ("telefone", typeof(string)), ("registro_ativo", typeof(string)));
+            long n = 0;
+            foreach (EnderecoPessoa en in cs.ListaEnderecoPessoa ?? new List<EnderecoPessoa>())
+                e.Rows.Add(--n, Guid.NewGuid(), -1L, long.Parse(en.TipoEndereco), en.Cep, long.Parse(en.TipoLogradouro), en.Logradouro, en.Complemento, en.Numero, en.Bairro,
+                    long.Parse(en.Municipio), en.Telefone, "S");
+            DataTable cf = Tabela(pessoa, "codigo_fiscal_pessoa", ("id_pessoa", typeof(long)), ("id_codigo_fiscal", typeof(long)), ("principal", typeof(string)),
+                ("inicio_validade", typeof(DateTime)), ("fim_validade", typeof(DateTime)));
+            cf.PrimaryKey = new[] { cf.Columns[0], cf.Columns[1] };
+            foreach (CodigoFiscalPessoa c in cs.ListaCodigoFiscalPessoa ?? new List<CodigoFiscalPessoa>())
+                cf.Rows.Add(-1L, c.IdCodigoFiscal, c.Principal, c.InicioValidade, (object)c.FimValidade ?? DBNull.Value);
+            DataSet gravada = streamer.ReadDataSet(Contexto.Banco.UpdateData(streamer.WriteDataSet(pessoa, false)));
+            long idPessoa = Convert.ToInt64(gravada.Tables["pessoa"].Rows[0]["id_pessoa"]);
+
+            // The client: the entity's defaults, then what the screen gave.
+            var cliente = new DataSet();
+            DataTable cl = cliente.Tables.Add("cliente");
+            DataRow linha = cl.NewRow();
+            foreach (KeyValuePair<string, EvnoLia.PelvaLio.Util.CampoEntidade> campo in Contexto.Dados.Entidades["cliente"].Campos)
+            {
+                if (campo.Value.CampoDetalhe)
+                    continue;
+                Type tipo = Type.GetType(campo.Value.TipoValor) ?? typeof(string);
+                cl.Columns.Add(campo.Key, tipo);
+                string padrao = campo.Value.ValorPadrao;
+                object valor = padrao == "@DATA_HORA_ATUAL" ? DateTime.Now : padrao == "@DATA_ATUAL" ? DateTime.Today : padrao == "@USUARIO" ? usuario.IdUsuario
+                    : padrao == "@EMPRESA" ? (object)EmpresaSessao : string.IsNullOrEmpty(padrao) ? null : Convert.ChangeType(padrao, tipo, System.Globalization.CultureInfo.InvariantCulture);
+                linha[campo.Key] = valor ?? DBNull.Value;
+            }
+            cl.PrimaryKey = new[] { cl.Columns["id_cliente"] };
+            linha["id_cliente"] = idPessoa;
+            linha["id_classe_cliente"] = (object)cs.IdClasseCliente ?? DBNull.Value;
+            linha["tipo_cliente"] = cs.TipoCliente;
+            linha["desconto_padrao"] = (double)cs.DescontoPadrao;
+            linha["acrescimo_padrao"] = (double)cs.AcrescimoPadrao;
+            linha["id_tipo_faturamento"] = (object)cs.IdTipoFaturamento ?? DBNull.Value;
+            cl.Rows.Add(linha);
+            Contexto.Banco.UpdateData(streamer.WriteDataSet(cliente, false));
+
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            using (var cmd = new NpgsqlCommand("CREATE OR REPLACE VIEW vwfw_cliente_simplificado AS SELECT p.id_pessoa, p.guid_pessoa, p.codigo, p.nome, p.natureza, "
+                + "p.fantasia_codinome, p.id_municipio, p.observacao, p.cnpj_cpf, p.num_rg, p.nascimento, p.inscricao_estadual, p.inscricao_municipal, p.orgao_expedicao_rg, "
+                + "p.data_expedicao_rg, p.sexo, p.email_nfe, c.id_classe_cliente, c.tipo_cliente, c.desconto_padrao, c.acrescimo_padrao, c.id_tipo_faturamento, c.situacao, "
+                + "c.id_tipo_cobranca FROM pessoa p JOIN cliente c ON c.id_cliente = p.id_pessoa", c))
+                cmd.ExecuteNonQuery();
+        }
+
+        private readonly Bin2DataStreamer streamer = new Bin2DataStreamer();
+
+        private static DataTable Tabela(DataSet ds, string nome, params (string Nome, Type Tipo)[] colunas)
+        {
+            DataTable t = ds.Tables.Add(nome);
+            foreach (var c in colunas)
+                t.Columns.Add(c.Nome, c.Tipo);
+            t.PrimaryKey = new[] { t.Columns[0] };
+            return t;
         }
     }
 }

@@ -8,6 +8,7 @@ using DevExpress.XtraEditors;
 using EvnoLia.AdaptiveERP.Corporativo;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
+using RemObjects.DataAbstract;
 using RemObjects.SDK.Types;
 using EvnoLia.Tests.Patrimonio;
 using Xunit;
@@ -22,10 +23,16 @@ namespace EvnoLia.Tests.Corporativo
     public class FormCadastroClienteTests : TelaComServidor
     {
         private const string CadastroCliente = "2B9BAEF90865F76CF385694E0949F175";
+        private const string ClienteSimplificado = "951340A88CA059F326573E2F721D36BB";
 
         /// <summary>The clients of persons 2 and 3 are made anew by each run (a client's key is its person's).</summary>
         public FormCadastroClienteTests() : base(typeof(FormCadastroCliente))
         {
+            Sessao.FormsAssembly[nameof(FormCadastroClienteSimplificado)] = new FormFullNameAssembly
+            {
+                AssemblyIndex = Sessao.ModulosCarregados.IndexOf(typeof(FormCadastroClienteSimplificado).Assembly),
+                FullName = typeof(FormCadastroClienteSimplificado).FullName
+            };
             string banco = global::AppServer.Program.ConexaoPadrao.Replace("Database=evnolia", "Database=" + (Environment.GetEnvironmentVariable("EVNOLIA_BANCO_TESTES") ?? "evnolia_testes"));
             using (var c = new Npgsql.NpgsqlConnection(banco))
             using (var cmd = new Npgsql.NpgsqlCommand("DO $$ BEGIN IF to_regclass('veiculo_cliente') IS NOT NULL THEN DELETE FROM veiculo_cliente WHERE id_cliente IN (2, 3); END IF; "
@@ -37,16 +44,16 @@ namespace EvnoLia.Tests.Corporativo
         }
 
         /// <summary>The record form as the navigator opens it (AdicionaRegistro, EditaRegistro), on screen.</summary>
-        private static FormPadraoManutencaoFormulario Abre(TipoAcaoFormulario tipoAcao, long id = 0)
+        private static FormPadraoManutencaoFormulario Abre(TipoAcaoFormulario tipoAcao, long id = 0, string idPrograma = CadastroCliente, string entidade = "cliente", string chave = "id_cliente")
         {
-            Sessao.DicionarioService.ObterDadosProgramaGenerico(CadastroCliente, "cliente", false, true, true, true, out Binary binPrograma);
+            Sessao.DicionarioService.ObterDadosProgramaGenerico(idPrograma, entidade, false, true, true, true, out Binary binPrograma);
             Programa programa = BinaryUtil.DeserializaObjeto<Programa>(binPrograma);
             var form = (FormPadraoManutencaoFormulario)FormBase.CriaInstanciaFormulario(null, programa);
             form.Programa = programa;
             form.TipoAcao = tipoAcao;
             if (id > 0)
             {
-                form.ChavePrimaria = new[] { "id_cliente" };
+                form.ChavePrimaria = new[] { chave };
                 form.IdChavePrimaria = new[] { id };
             }
             Assert.True(form.InicializaDados(true));
@@ -148,6 +155,57 @@ namespace EvnoLia.Tests.Corporativo
                 Assert.Contains("As placas [ABC1D23] já foram cadastradas em outro cliente.", mensagens);
                 Assert.False(outro.IsDisposed);
                 outro.Dispose();
+            }
+            finally
+            {
+                Sessao.FormPrincipal = anterior;
+            }
+        }
+    
+        /// <summary>
+        /// Cadastro Cliente Simplificado: refused without a name (the form's message); with name and city the person and
+        /// its client are sent to the server (EnviaClienteSimplificado), the form closes, and the client is read back both
+        /// on the simplified screen and on Cadastro Cliente (with the client entity's defaults).
+        /// </summary>
+        [Fact]
+        public void ClienteSimplificadoSemNomeEhRecusadoEComNomeEhEnviadoELidoDeVolta()
+        {
+            Form anterior = Sessao.FormPrincipal;
+            try
+            {
+                Sessao.FormPrincipal = Principal();
+                FormPadraoManutencaoFormulario inclusao = Abre(TipoAcaoFormulario.Adicionar, 0, ClienteSimplificado, "vwfw_cliente_simplificado", "id_pessoa");
+                string codigo = (string)((DataRowView)inclusao.BindingSourceMaster.Current).Row["codigo"];
+                Edita(inclusao, "lookUpEditMunicipio", 3550308L);
+                Edita(inclusao, "lookUpEditTipoCliente", 2L);
+                Confirma(inclusao);
+                Assert.Contains("É necessário informar um valor para o campo [Nome]", mensagens);
+                Assert.False(inclusao.IsDisposed);
+
+                string nome = "Transportadora " + codigo;
+                Edita(inclusao, "textEditNome", nome);
+                Edita(inclusao, "lookUpEditClasseCliente", 1L);
+                Confirma(inclusao);
+                Assert.Contains("Cliente incluído com sucesso.", mensagens);
+                Assert.True(inclusao.IsDisposed);
+
+                var lidos = new DataSet();
+                Sessao.obtemRemoteDataAdapter("CorporativoService").Fill(lidos, new[] { "vwfw_cliente_simplificado" },
+                    new[] { DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "codigo" }, new object[] { codigo }) });
+                long id = Convert.ToInt64(lidos.Tables[0].Rows.Cast<DataRow>().Single()["id_pessoa"]);
+
+                FormPadraoManutencaoFormulario simplificado = Abre(TipoAcaoFormulario.Editar, id, ClienteSimplificado, "vwfw_cliente_simplificado", "id_pessoa");
+                DataRow lido = ((DataRowView)simplificado.BindingSourceMaster.Current).Row;
+                Assert.Equal(nome, lido["nome"]);
+                Assert.Equal(3550308L, lido["id_municipio"]);
+                Assert.Equal(2L, lido["tipo_cliente"]);
+                simplificado.Dispose();
+
+                FormPadraoManutencaoFormulario cliente = Abre(TipoAcaoFormulario.Editar, id);
+                DataRow clienteLido = ((DataRowView)cliente.BindingSourceMaster.Current).Row;
+                Assert.Equal(1L, clienteLido["id_classe_cliente"]);
+                Assert.Equal("N", clienteLido["exige_veiculo"]);
+                cliente.Dispose();
             }
             finally
             {
