@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using EvnoLia.AdaptiveERP.Corporativo.Util;
 using EvnoLia.PelvaLio.Util;
 using Npgsql;
@@ -65,7 +66,7 @@ namespace AppServer
         }
 
         /// <summary>
-        /// Records a client entered on the simplified screen: the person (table pessoa, numbered here) with its addresses
+        /// Records a client entered on the simplified screen: the person (table pessoa, numbered past every known person) with its addresses
         /// and fiscal activity codes, then the client of the same id (table cliente) with the client entity's defaults and
         /// the values given; the view vwfw_cliente_simplificado joins the two for the screen's list.
         /// </summary>
@@ -78,20 +79,20 @@ namespace AppServer
                 ("natureza", typeof(long)), ("fantasia_codinome", typeof(string)), ("id_municipio", typeof(long)), ("observacao", typeof(string)), ("cnpj_cpf", typeof(string)),
                 ("inscricao_estadual", typeof(string)), ("inscricao_municipal", typeof(string)), ("num_rg", typeof(string)), ("orgao_expedicao_rg", typeof(string)),
                 ("data_expedicao_rg", typeof(DateTime)), ("nascimento", typeof(DateTime)), ("sexo", typeof(long)), ("email_nfe", typeof(string)), ("situacao", typeof(long)));
-            p.Rows.Add(-1L, cs.GuidPessoa, cs.Codigo, cs.Nome, cs.Natureza, cs.FantasiaCodinome, cs.IdMunicipio, cs.Observacao, cs.CnpjCPF, cs.InscricaoEstadual,
+            p.Rows.Add(ProximaPessoa(), cs.GuidPessoa, cs.Codigo, cs.Nome, cs.Natureza, cs.FantasiaCodinome, cs.IdMunicipio, cs.Observacao, cs.CnpjCPF, cs.InscricaoEstadual,
                 cs.InscricaoMunicipal, cs.NumRG, cs.OrgaoExpedicaoRG, (object)cs.DataExpedicaoRG ?? DBNull.Value, (object)cs.Nascimento ?? DBNull.Value, cs.Sexo, cs.EmailNfe, 1L);
             DataTable e = Tabela(pessoa, "endereco_pessoa", ("id_endereco_pessoa", typeof(long)), ("uuid_endereco_pessoa", typeof(Guid)), ("id_pessoa", typeof(long)),
                 ("id_tipo_endereco", typeof(long)), ("cep", typeof(string)), ("id_tipo_logradouro", typeof(long)), ("logradouro", typeof(string)), ("complemento", typeof(string)),
                 ("numero", typeof(string)), ("bairro", typeof(string)), ("id_municipio", typeof(long)), ("telefone", typeof(string)), ("registro_ativo", typeof(string)));
             long n = 0;
             foreach (EnderecoPessoa en in cs.ListaEnderecoPessoa ?? new List<EnderecoPessoa>())
-                e.Rows.Add(--n, Guid.NewGuid(), -1L, long.Parse(en.TipoEndereco), en.Cep, long.Parse(en.TipoLogradouro), en.Logradouro, en.Complemento, en.Numero, en.Bairro,
+                e.Rows.Add(--n, Guid.NewGuid(), p.Rows[0]["id_pessoa"], long.Parse(en.TipoEndereco), en.Cep, long.Parse(en.TipoLogradouro), en.Logradouro, en.Complemento, en.Numero, en.Bairro,
                     long.Parse(en.Municipio), en.Telefone, "S");
             DataTable cf = Tabela(pessoa, "codigo_fiscal_pessoa", ("id_pessoa", typeof(long)), ("id_codigo_fiscal", typeof(long)), ("principal", typeof(string)),
                 ("inicio_validade", typeof(DateTime)), ("fim_validade", typeof(DateTime)));
             cf.PrimaryKey = new[] { cf.Columns[0], cf.Columns[1] };
             foreach (CodigoFiscalPessoa c in cs.ListaCodigoFiscalPessoa ?? new List<CodigoFiscalPessoa>())
-                cf.Rows.Add(-1L, c.IdCodigoFiscal, c.Principal, c.InicioValidade, (object)c.FimValidade ?? DBNull.Value);
+                cf.Rows.Add(p.Rows[0]["id_pessoa"], c.IdCodigoFiscal, c.Principal, c.InicioValidade, (object)c.FimValidade ?? DBNull.Value);
             DataSet gravada = streamer.ReadDataSet(Contexto.Banco.UpdateData(streamer.WriteDataSet(pessoa, false)));
             long idPessoa = Convert.ToInt64(gravada.Tables["pessoa"].Rows[0]["id_pessoa"]);
 
@@ -126,6 +127,19 @@ namespace AppServer
                 + "p.data_expedicao_rg, p.sexo, p.email_nfe, c.id_classe_cliente, c.tipo_cliente, c.desconto_padrao, c.acrescimo_padrao, c.id_tipo_faturamento, c.situacao, "
                 + "c.id_tipo_cobranca FROM pessoa p JOIN cliente c ON c.id_cliente = p.id_pessoa", c))
                 cmd.ExecuteNonQuery();
+        }
+
+        /// <summary>A new person's id: past every person and client the server knows (table pessoa, table cliente, whose
+        /// key is its person's, and the list of persons), so that the client of the same id is new too.</summary>
+        private long ProximaPessoa()
+        {
+            long maior = Contexto.Dados.ListasValor.TryGetValue("pessoa", out Dictionary<long, string> pessoas) && pessoas.Count > 0 ? pessoas.Keys.Max() : 0;
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+                foreach (string[] tabela in new[] { new[] { "pessoa", "id_pessoa" }, new[] { "cliente", "id_cliente" } })
+                    if (BancoDados.Colunas(c, tabela[0]).Contains(tabela[1]))
+                        using (var cmd = new NpgsqlCommand("SELECT COALESCE(MAX(" + tabela[1] + "), 0) FROM " + tabela[0], c))
+                            maior = Math.Max(maior, Convert.ToInt64(cmd.ExecuteScalar()));
+            return maior + 1;
         }
 
         private readonly Bin2DataStreamer streamer = new Bin2DataStreamer();
