@@ -1,7 +1,7 @@
 // Stand-in for the application server's transport service (TransportesService, part 021's proxies): the calls that
 // FormVeiculoTransportadora, FormConhecimentoDeTransportes and FormManifestoDocumentoFiscal make, answered plainly from the PostgreSQL tables that the
-// screens write and the data file's lists. The fiscal work (tax calculation, SEFAZ emission) is the real server's: the
-// stand-in computes no tax and refuses what needs SEFAZ. Its data calls (GetData/UpdateData) are the shared ones of ServicoBase.
+// screens write and the data file's lists. The tax calculation is the real server's: the stand-in computes no tax. The
+// emission of a CT-e or MDF-e goes to a plain SEFAZ stand-in (Servicos.Transportes.Emissao.cs). Its data calls (GetData/UpdateData) are the shared ones of ServicoBase.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -15,7 +15,7 @@ using RemObjects.SDK.Types;
 
 namespace AppServer
 {
-    public class TransportesService : ServicoBase
+    public partial class TransportesService : ServicoBase
     {
         public TransportesService(Contexto contexto) : base(contexto) { }
 
