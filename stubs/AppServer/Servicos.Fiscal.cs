@@ -1,6 +1,7 @@
 // Stand-in for the application server (not in the repository): the calls of the Fiscal module's service (part 020) that
 // its screens make, answered plainly from the tables that those screens save (PostgreSQL). The fiscal work itself
-// (SEFAZ, SPED, the Sintegra records of the documents) is the real server's: the stand-in's Sintegra file holds only its
+// (the NF-e's SEFAZ, SPED, the Sintegra records of the documents) is the real server's (the batch of CT-e and MDF-e and
+// their SEFAZ stand-in: Servicos.Fiscal.Lote.cs, Sefaz.cs): the stand-in's Sintegra file holds only its
 // opening record (10, the company and the period) and its closing record (90). The stand-in's companies have no head
 // office: each is its own, and the others are its branches.
 using System;
@@ -14,7 +15,7 @@ using RemObjects.SDK.Types;
 
 namespace AppServer
 {
-    public class FiscalService : ServicoBase
+    public partial class FiscalService : ServicoBase
     {
         public FiscalService(Contexto contexto) : base(contexto) { }
 
@@ -184,16 +185,6 @@ namespace AppServer
             linhas.Add("90" + cnpj.PadLeft(14, '0') + Campo("ISENTO", 14) + "99" + (linhas.Count + 1).ToString().PadLeft(8, '0') + new string(' ', 85) + "1");
             NomeArquivo = "SINTEGRA_" + cnpj + "_" + geracao.Item1.ToString("yyyyMM");
             return BinaryUtil.SerializaObjeto(linhas);
-        }
-
-        /// <summary>The electronic documents of a period for FormLoteNFe, as a file to download (ObtemDadosRelatorio). The
-        /// stand-in keeps no issued documents (issuing them is the real server's): the lot is empty.</summary>
-        public string ObtemLoteNFe(DateTime dataInicial, DateTime dataFinal, long idModeloDocFiscal, long situacao, long idEmpresa, long idEmpresaCadastro, long idCliente, bool danfeGerado)
-        {
-            var _ = UsuarioSessao;
-            string arquivo = System.IO.Path.GetTempFileName();
-            System.IO.File.WriteAllBytes(arquivo, BinaryUtil.SerializaObjeto(new List<DocumentoFiscalGenerico>()).ToArray());
-            return System.IO.Path.GetFileName(arquivo);
         }
     }
 

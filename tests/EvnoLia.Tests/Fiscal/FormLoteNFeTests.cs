@@ -52,8 +52,10 @@ namespace EvnoLia.Tests.Fiscal
             Clica("btnPesquisar");
             Assert.Contains("Informe a Situação.", mensagens);
 
-            // The stand-in issues no documents: the lot it hands over (as a file downloaded through the session) is empty.
+            // A month with no documents: the lot that the stand-in hands over (as a file downloaded through the session) is empty.
             Campo<PelvaLioLookUpEdit>("lookUpEditSituacao").EditValue = 1L;
+            Campo<PelvaLioDateEdit>("dateEditInicial").DateTime = new DateTime(2001, 1, 1);
+            Campo<PelvaLioDateEdit>("dateEditFinal").DateTime = new DateTime(2001, 1, 31);
             Clica("btnPesquisar");
             Assert.Contains("Não foram encontrados documentos para esta pesquisa.", mensagens);
         }
