@@ -27,7 +27,7 @@ namespace EvnoLia.Tests.Financeiro
 
         public FormCadastroGradesFinanceiroTests() : base(typeof(FormCadastroCentroResultado))
         {
-            foreach (Type tela in new[] { typeof(FormMovimentoBonificacao), typeof(FormCadastroTipoDespesaReceita), typeof(FormCadastroEspecieFinanceira), typeof(FormCadastroTipoFaturamento), typeof(FormCadastroTipoMovimentoBonificacao), typeof(FormCadastroTipoMovimentoFinanceiro), typeof(FormCadastroTipoCobranca), typeof(FormNavegadorChequeEmitido), typeof(FormChequeEmitido), typeof(FormOrcamentoFinanceiro), typeof(FormCadastroSolicitacaoGasto), typeof(FormMutuo), typeof(FormNavegadorDespesaReceita), typeof(FormDespesaReceita), typeof(FormTransferenciaFinanceira), typeof(FormCadastroContaFinanceira) })
+            foreach (Type tela in new[] { typeof(FormMovimentoBonificacao), typeof(FormCadastroTipoDespesaReceita), typeof(FormCadastroEspecieFinanceira), typeof(FormCadastroTipoFaturamento), typeof(FormCadastroTipoMovimentoBonificacao), typeof(FormCadastroTipoMovimentoFinanceiro), typeof(FormCadastroTipoCobranca), typeof(FormNavegadorChequeEmitido), typeof(FormChequeEmitido), typeof(FormOrcamentoFinanceiro), typeof(FormCadastroSolicitacaoGasto), typeof(FormMutuo), typeof(FormNavegadorDespesaReceita), typeof(FormDespesaReceita), typeof(FormTransferenciaFinanceira), typeof(FormCadastroContaFinanceira), typeof(FormConferenciaMovimentoFinanceiro) })
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
