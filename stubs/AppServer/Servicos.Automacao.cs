@@ -201,6 +201,13 @@ namespace AppServer
             return r == null ? string.Empty : Convert.ToString(r["script"]);
         }
 
+        /// <summary>Whether a sale restriction (a row of restricao_venda) names the sale script.</summary>
+        public bool VerificaExistenciaVinculoScriptVendaRestricaoVenda(long idScriptVenda)
+        {
+            var _ = UsuarioSessao;
+            return Contexto.Banco.Tabela("restricao_venda").Rows.Cast<DataRow>().Any(x => x["id_script_venda"] != DBNull.Value && Convert.ToInt64(x["id_script_venda"]) == idScriptVenda);
+        }
+
         /// <summary>Deactivates the sale condition (user and time of the deactivation).</summary>
         public bool DesativarCondicaoVenda(long IdCondicaoVenda) => AtivacaoCondicao(IdCondicaoVenda, true);
 
