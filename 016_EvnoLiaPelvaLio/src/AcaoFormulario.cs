@@ -84,6 +84,7 @@ namespace EvnoLia.PelvaLio
         DETALHE = VisualizarDetalhes,
         INCLUSAO = Adicionar,
         Copia = Adicionar,
+        Navegar = VisualizarDetalhes,
     }
 
     public delegate void delKeyDownHandler(Keys k);

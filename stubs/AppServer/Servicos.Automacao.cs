@@ -208,6 +208,56 @@ namespace AppServer
             return Contexto.Banco.Tabela("restricao_venda").Rows.Cast<DataRow>().Any(x => x["id_script_venda"] != DBNull.Value && Convert.ToInt64(x["id_script_venda"]) == idScriptVenda);
         }
 
+        /// <summary>The kind of the pump automation (the title of its tipo in list tipo_automacao_bomba, from table
+        /// automacao_bomba); empty when the database holds no such automation.</summary>
+        public string ObtemTipoAutomacao(long IdAutomacaoBombaa)
+        {
+            var _ = UsuarioSessao;
+            DataRow r = Contexto.Banco.Tabela("automacao_bomba").Rows.Cast<DataRow>().FirstOrDefault(x => Convert.ToInt64(x["id_automacao_bomba"]) == IdAutomacaoBombaa);
+            return r == null || r["tipo"] == DBNull.Value || !Contexto.Dados.ListasValor["tipo_automacao_bomba"].TryGetValue(Convert.ToInt64(r["tipo"]), out string tipo) ? string.Empty : tipo;
+        }
+
+        /// <summary>What keeps the nozzle busy (its unsettled fuellings): the stand-in keeps no fuellings (the pumps' side is not
+        /// rebuilt), so none.</summary>
+        public Binary ObtemStatusUtilizacaoBico(long IdBicoCOmbustivel)
+        {
+            var _ = UsuarioSessao;
+            return BinaryUtil.SerializaObjeto(string.Empty);
+        }
+
+        /// <summary>Moves the nozzle to another tank: the new tank and the initial meter reading, which is also the current one.</summary>
+        public void TrocaTanqueBico(long IdBico, long IdNovoTanque, decimal EncerranteInicial)
+        {
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            using (var cmd = new NpgsqlCommand("UPDATE bico_combustivel SET id_tanque = @tanque, encerrante_inicial = @encerrante, encerrante_atual = @encerrante WHERE id_bico_combustivel = @id", c))
+            {
+                cmd.Parameters.AddWithValue("tanque", IdNovoTanque);
+                cmd.Parameters.AddWithValue("encerrante", EncerranteInicial);
+                cmd.Parameters.AddWithValue("id", IdBico);
+                var _ = UsuarioSessao;
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>Moves the old nozzle's communication history of the period (the nozzle's records the stand-in keeps) to
+        /// the new nozzle.</summary>
+        public void RealizarTrocaBico(long idBicoAntigo, long idBicoNovo, DateTime dataInicial, DateTime dataFinal)
+        {
+            var _ = UsuarioSessao;
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            {
+                if (!BancoDados.Colunas(c, "historico_comunicacao_bico").Any()) return;
+                using (var cmd = new NpgsqlCommand("UPDATE historico_comunicacao_bico SET id_bico_combustivel = @novo WHERE id_bico_combustivel = @antigo AND data_historico >= @inicio AND data_historico < @fim", c))
+                {
+                    cmd.Parameters.AddWithValue("novo", idBicoNovo);
+                    cmd.Parameters.AddWithValue("antigo", idBicoAntigo);
+                    cmd.Parameters.AddWithValue("inicio", dataInicial.Date);
+                    cmd.Parameters.AddWithValue("fim", dataFinal.Date.AddDays(1));
+                    cmd.ExecuteNonQuery();
+                }
+            }
+        }
+
         /// <summary>Deactivates the sale condition (user and time of the deactivation).</summary>
         public bool DesativarCondicaoVenda(long IdCondicaoVenda) => AtivacaoCondicao(IdCondicaoVenda, true);
 

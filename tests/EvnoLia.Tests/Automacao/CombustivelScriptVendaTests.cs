@@ -23,9 +23,12 @@ namespace EvnoLia.Tests.Automacao
     public class CombustivelScriptVendaTests : TelaComServidor
     {
         private const string ScriptVenda = "990D30F6C9414F45218D74FE3F26FEC1";
+        private const string BicoCombustivel = "77121A0CAD8793634B9AA031EBF69C7E";
 
         public CombustivelScriptVendaTests() : base(typeof(FormCadastroScriptVenda))
         {
+            foreach (Type tela in new[] { typeof(FormCadastroBicoCombustivel), typeof(FormNavegadorCadastroBicoCombustivel) })
+                Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
         private static Programa Programa(string idPrograma, string idEntidade)
@@ -60,6 +63,13 @@ namespace EvnoLia.Tests.Automacao
             form.ValidateChildren();
             ((BarItem)typeof(FormPadraoManutencaoFormulario).GetField(botao, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PerformClick();
             Application.DoEvents();
+        }
+
+        /// <summary>The "Ações" menu's item of that caption.</summary>
+        private static BarItem Acao(Form form, string denominacao)
+        {
+            var menu = (BarSubItem)typeof(FormPadraoManutencaoFormulario).GetField("barSubItemMenuAcoes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            return menu.ItemLinks.Cast<BarItemLink>().Select(l => l.Item).Single(i => i.Caption == denominacao);
         }
 
         private static DataRow Registro(FormPadraoManutencaoFormulario form) => ((DataRowView)form.BindingSourceMaster.Current).Row;
@@ -110,6 +120,63 @@ namespace EvnoLia.Tests.Automacao
             Assert.False(continuar);
             Assert.Contains("Existe restrição de venda vinculada a esse script, não é permitido editar o mesmo.", mensagens);
             form.Dispose();
+        }
+    
+        /// <summary>
+        /// Without the technical functions the nozzles' navigator refuses a new nozzle with its message; with the nozzle key a
+        /// nozzle is included on a tank and read back, its tank swap offered while it is active and its migration only once
+        /// it is inactive.
+        /// </summary>
+        [Fact]
+        public void BicoSoEhIncluidoComAFuncionalidadeTecnicaEGravadoNoTanque()
+        {
+            Programa programa = Programa(BicoCombustivel, "bico_combustivel");
+            FormFullNameAssembly nome = Sessao.FormsAssembly[programa.FormularioNavegacao];
+            var navegador = (FormPadraoNavegador)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
+            Assert.IsType<FormNavegadorCadastroBicoCombustivel>(navegador);
+            var args = new object[] { true };
+            typeof(FormNavegadorCadastroBicoCombustivel).GetMethod("PreparaInclusao", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(navegador, args);
+            Assert.False((bool)args[0]);
+            Assert.Contains("Não é permitido adicionar um bico de combustível sem que as funções técnicas estejam habilitadas.", mensagens);
+            navegador.Dispose();
+
+            Sessao.FuncionalidadesTecnicasHabilitada = true;
+            Sessao.FuncionalidadesTecnicas.Add("28f9bd61-3f0e-32c0-0078-babdba3e8813");
+            try
+            {
+                FormPadraoManutencaoFormulario inclusao = Abre(programa, "id_bico_combustivel", TipoAcaoFormulario.Adicionar);
+                Assert.True(Campo<BaseEdit>(inclusao, "textEditdenominacao").Enabled);
+                string denominacao = "Bico " + Guid.NewGuid().ToString("N");
+                Edita(inclusao, "spinEditNumero", 7L);
+                Edita(inclusao, "textEditdenominacao", denominacao);
+                Edita(inclusao, "lookUpEdit2", 1L);
+                Edita(inclusao, "calcEdit1", 1500.5m);
+                DataSet dados = (DataSet)inclusao.BindingSourceMaster.DataSource;
+                Clica(inclusao, "btnConfirma");
+                Assert.True(mensagens.Contains("Inclusão realizada com sucesso."), string.Join(" | ", mensagens));
+                long id = (long)dados.Tables["bico_combustivel"].Rows[0]["id_bico_combustivel"];
+
+                FormPadraoManutencaoFormulario edicao = Abre(programa, "id_bico_combustivel", TipoAcaoFormulario.Editar, id);
+                Assert.Equal(denominacao, Registro(edicao)["denominacao"]);
+                Assert.Equal(1L, Registro(edicao)["id_tanque"]);
+                Assert.Equal(1500.5m, Convert.ToDecimal(Registro(edicao)["encerrante_inicial"]));
+                Assert.True(Acao(edicao, "Trocar Tanque").Enabled);
+                Assert.False(Acao(edicao, "Migrar Movimentação").Enabled);
+                Edita(edicao, "checkEditRegistroAtivo", "N");
+                Clica(edicao, "btnConfirma");
+                edicao.Dispose();
+
+                FormPadraoManutencaoFormulario inativo = Abre(programa, "id_bico_combustivel", TipoAcaoFormulario.Editar, id);
+                Assert.Equal("N", Registro(inativo)["registro_ativo"]);
+                Assert.False(Acao(inativo, "Trocar Tanque").Enabled);
+                Assert.True(Acao(inativo, "Migrar Movimentação").Enabled);
+                inativo.Dispose();
+            }
+            finally
+            {
+                Sessao.FuncionalidadesTecnicas.Clear();
+                Sessao.FuncionalidadesTecnicasHabilitada = false;
+            }
         }
     }
 }

@@ -16,11 +16,7 @@ using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using EvnoLia.AdaptiveERP.Automacao.Server;
-using EvnoLia.AdaptiveERP.GridSuprimentos.Server;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.PelvaLio.Componentes.ReportUtils;
-using EvnoLia.PelvaLio.Componentes.SuprimentosControles.Util;
-using EvnoLia.PelvaLio.Util.Thread;
 
 namespace EvnoLia.AdaptiveERP.Automacao
 {
