@@ -225,6 +225,75 @@ namespace AppServer
             return BinaryUtil.SerializaObjeto(string.Empty);
         }
 
+        /// <summary>Closes the fuel book (its closing date, today).</summary>
+        public void EncerrarLMC(long IdLMC) => ExecutaLmc("UPDATE lmc SET data_encerramento = @hoje WHERE id_lmc = @id", IdLMC);
+
+        /// <summary>Opens the closed fuel book again (its closing date cleared).</summary>
+        public void ReabrirLMC(long IdLmc) => ExecutaLmc("UPDATE lmc SET data_encerramento = NULL WHERE id_lmc = @id", IdLmc);
+
+        /// <summary>Whether the fuel book has no closing date.</summary>
+        public bool VerificaLMCAberto(long IdLMC)
+        {
+            var _ = UsuarioSessao;
+            return Contexto.Banco.Tabela("lmc").Rows.Cast<DataRow>().Any(x => Convert.ToInt64(x["id_lmc"]) == IdLMC && x["data_encerramento"] == DBNull.Value);
+        }
+
+        /// <summary>
+        /// The book's next day's movement (a draft on the next page): the day after its last movement, or its opening day when
+        /// it has none. Refused for a closed book, for a day after today and past the book's last page.
+        /// </summary>
+        public void GeraNovoMovimentoLMC(long IdEmpresa, long IdLMC)
+        {
+            var _ = UsuarioSessao;
+            DataRow lmc = Contexto.Banco.Tabela("lmc").Rows.Cast<DataRow>().FirstOrDefault(x => Convert.ToInt64(x["id_lmc"]) == IdLMC && Convert.ToInt64(x["id_empresa"]) == IdEmpresa);
+            if (lmc == null || lmc["data_encerramento"] != DBNull.Value)
+                throw new Exception("O L.M.C. informado não está aberto nesta empresa.");
+            DataRow[] movimentos = Contexto.Banco.Tabela("movimento_lmc").Rows.Cast<DataRow>().Where(x => Convert.ToInt64(x["id_lmc"]) == IdLMC).ToArray();
+            DateTime data = movimentos.Length == 0 ? Convert.ToDateTime(lmc["data_abertura"]).Date : movimentos.Max(x => Convert.ToDateTime(x["data_movimento"])).Date.AddDays(1);
+            long pagina = movimentos.Length == 0 ? 1 : movimentos.Max(x => Convert.ToInt64(x["pagina"])) + 1;
+            if (data > DateTime.Today)
+                throw new Exception("O L.M.C. " + lmc["numero_ordem_livro"] + " já tem movimento até " + data.AddDays(-1).ToShortDateString() + ".");
+            if (pagina > Convert.ToInt64(lmc["quantidade_pagina"]))
+                throw new Exception("O L.M.C. " + lmc["numero_ordem_livro"] + " não tem mais páginas: encerre-o e abra um novo livro.");
+            var ds = new DataSet();
+            DataTable t = ds.Tables.Add("movimento_lmc");
+            t.Columns.Add("id_movimento_lmc", typeof(long));
+            t.Columns.Add("id_lmc", typeof(long));
+            t.Columns.Add("data_movimento", typeof(DateTime));
+            t.Columns.Add("pagina", typeof(long));
+            t.Columns.Add("situacao", typeof(long));
+            t.Columns.Add("observacao", typeof(string));
+            t.Columns.Add("impresso", typeof(string));
+            t.PrimaryKey = new[] { t.Columns[0] };
+            t.Rows.Add(-1L, IdLMC, data, pagina, 1L, DBNull.Value, "N");
+            Contexto.Banco.UpdateData(new RemObjects.DataAbstract.Bin2DataStreamer().WriteDataSet(ds, true));
+        }
+
+        /// <summary>The next day's movement of each open book of the company whose movements are not yet up to today.</summary>
+        public void GeraMovimentoLMCTodos(long IdEmpresa)
+        {
+            var _ = UsuarioSessao;
+            foreach (DataRow lmc in Contexto.Banco.Tabela("lmc").Rows.Cast<DataRow>().Where(x => Convert.ToInt64(x["id_empresa"]) == IdEmpresa && x["data_encerramento"] == DBNull.Value))
+            {
+                long id = Convert.ToInt64(lmc["id_lmc"]);
+                DataRow[] movimentos = Contexto.Banco.Tabela("movimento_lmc").Rows.Cast<DataRow>().Where(x => Convert.ToInt64(x["id_lmc"]) == id).ToArray();
+                if (movimentos.Length == 0 || movimentos.Max(x => Convert.ToDateTime(x["data_movimento"])).Date < DateTime.Today)
+                    GeraNovoMovimentoLMC(IdEmpresa, id);
+            }
+        }
+
+        private void ExecutaLmc(string sql, long idLmc)
+        {
+            var _ = UsuarioSessao;
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            using (var cmd = new NpgsqlCommand(sql, c))
+            {
+                cmd.Parameters.AddWithValue("hoje", DateTime.Today);
+                cmd.Parameters.AddWithValue("id", idLmc);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
         /// <summary>Moves the nozzle to another tank: the new tank and the initial meter reading, which is also the current one.</summary>
         public void TrocaTanqueBico(long IdBico, long IdNovoTanque, decimal EncerranteInicial)
         {

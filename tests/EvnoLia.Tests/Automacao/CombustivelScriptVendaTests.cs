@@ -24,10 +24,12 @@ namespace EvnoLia.Tests.Automacao
     {
         private const string ScriptVenda = "990D30F6C9414F45218D74FE3F26FEC1";
         private const string BicoCombustivel = "77121A0CAD8793634B9AA031EBF69C7E";
+        private const string Lmc = "8CA7C03B97A387AD1830A891F55224B8";
+        private const string MovimentoLmc = "56608F1FB170530A8472EDBDBA68C1D2";
 
         public CombustivelScriptVendaTests() : base(typeof(FormCadastroScriptVenda))
         {
-            foreach (Type tela in new[] { typeof(FormCadastroBicoCombustivel), typeof(FormNavegadorCadastroBicoCombustivel) })
+            foreach (Type tela in new[] { typeof(FormCadastroBicoCombustivel), typeof(FormNavegadorCadastroBicoCombustivel), typeof(FormCadastroLMC), typeof(FormNavegadorMovimentoLMC) })
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
@@ -177,6 +179,78 @@ namespace EvnoLia.Tests.Automacao
                 Sessao.FuncionalidadesTecnicas.Clear();
                 Sessao.FuncionalidadesTecnicasHabilitada = false;
             }
+        }
+    
+        /// <summary>
+        /// The movements' navigator asks which book through its dialog and has the server make that book's next day, one
+        /// page each, while it stays within today; the book is saved from its record form and reopened only once closed.
+        /// </summary>
+        [Fact]
+        public void MovimentoLmcEhGeradoDiaADiaAteHojeNoLivroAberto()
+        {
+            Programa programa = Programa(Lmc, "lmc");
+            FormPadraoManutencaoFormulario inclusao = Abre(programa, "id_lmc", TipoAcaoFormulario.Adicionar);
+            Assert.IsType<FormCadastroLMC>(inclusao);
+            long numero = DateTime.Now.Ticks % 9000 + 1;
+            Edita(inclusao, "sENumeroOrdemLivro", numero);
+            Campo<Control>(inclusao, "bEIdCombustivel").Text = "1";
+            Edita(inclusao, "dateEdit1", DateTime.Today.AddDays(-1));
+            Edita(inclusao, "sEQuantidadePaginas", 300);
+            DataSet dados = (DataSet)inclusao.BindingSourceMaster.DataSource;
+            Clica(inclusao, "btnConfirma");
+            Assert.True(mensagens.Contains("Inclusão realizada com sucesso."), string.Join(" | ", mensagens));
+            long id = (long)dados.Tables["lmc"].Rows[0]["id_lmc"];
+
+            FormPadraoManutencaoFormulario edicao = Abre(programa, "id_lmc", TipoAcaoFormulario.Editar, id);
+            Assert.Equal(numero, Registro(edicao)["numero_ordem_livro"]);
+            Assert.Equal(1L, Registro(edicao)["id_combustivel"]);
+            Assert.True(Acao(edicao, "Imprimir Termo Abertura").Enabled);
+            Assert.False(Acao(edicao, "Reabrir L.M.C.").Enabled);
+            edicao.Dispose();
+
+            Programa movimentos = Programa(MovimentoLmc, "movimento_lmc");
+            FormFullNameAssembly nome = Sessao.FormsAssembly[movimentos.FormularioNavegacao];
+            var navegador = (FormPadraoNavegador)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
+            navegador.Programa = movimentos;
+            var respostas = (Timer)typeof(TelaComServidor).GetField("respondeMensagens", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this);
+            for (int i = 0; i < 3; i++)
+            {
+                respostas.Stop();
+                var escolhe = new Timer { Interval = 10 };
+                escolhe.Tick += (s, e) =>
+                {
+                    var dialogo = Application.OpenForms.OfType<FormPreparaInclusaoMovimentoLMC>().FirstOrDefault(f => f.Visible);
+                    if (dialogo == null)
+                        return;
+                    escolhe.Stop();
+                    respostas.Start();
+                    var livros = Campo<ComboBoxEdit>(dialogo, "comboBoxEditLMC");
+                    livros.SelectedIndex = livros.Properties.Items.IndexOf(livros.Properties.Items.Cast<object>().Single(l => l.ToString().StartsWith("Livro " + numero + " ")));
+                    dialogo.Controls.OfType<SimpleButton>().Single(b => b.Text == "&OK").PerformClick();
+                };
+                escolhe.Start();
+                var args = new object[] { true };
+                typeof(FormNavegadorMovimentoLMC).GetMethod("PreparaInclusao", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(navegador, args);
+                respostas.Start();
+                Assert.False((bool)args[0]);
+            }
+            navegador.Dispose();
+            Assert.Contains(mensagens, m => m != null && m.Contains("O L.M.C. " + numero + " já tem movimento até " + DateTime.Today.ToShortDateString() + "."));
+
+            var lidos = new DataSet();
+            Sessao.obtemRemoteDataAdapter("AutomacaoService").Fill(lidos, new[] { "movimento_lmc" }, new[] { RemObjects.DataAbstract.DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "id_lmc" }, new object[] { id }) });
+            DataRow[] dias = lidos.Tables[0].Rows.Cast<DataRow>().OrderBy(r => (DateTime)r["data_movimento"]).ToArray();
+            Assert.Equal(new[] { DateTime.Today.AddDays(-1), DateTime.Today }, dias.Select(r => (DateTime)r["data_movimento"]));
+            Assert.Equal(new[] { 1L, 2L }, dias.Select(r => (long)r["pagina"]));
+            Assert.All(dias, r => Assert.Equal(1L, r["situacao"]));
+
+            EvnoLia.AdaptiveERP.Automacao.Server.CoAutomacaoService.Create(Sessao.Message, Sessao.Channel).EncerrarLMC(id);
+            FormPadraoManutencaoFormulario encerrado = Abre(programa, "id_lmc", TipoAcaoFormulario.Editar, id);
+            Assert.True(Acao(encerrado, "Reabrir L.M.C.").Enabled);
+            Acao(encerrado, "Reabrir L.M.C.").PerformClick();
+            Application.DoEvents();
+            Assert.Contains("L.M.C. foi reaberto com sucesso.", mensagens);
+            Assert.True(EvnoLia.AdaptiveERP.Automacao.Server.CoAutomacaoService.Create(Sessao.Message, Sessao.Channel).VerificaLMCAberto(id));
         }
     }
 }

@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using EvnoLia.PelvaLio;
-using EvnoLia.PelvaLio.DataAbstract;
 namespace EvnoLia.AdaptiveERP.Automacao
 {
     public class FormCadastroLMC : FormPadraoManutencaoFormulario
