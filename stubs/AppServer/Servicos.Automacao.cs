@@ -282,6 +282,171 @@ namespace AppServer
             }
         }
 
+        /// <summary>The user's stored choice for the LMC batch's print kind (parameter IdParametro), else the one given.</summary>
+        public long VerificaFiltroAcaoLMCLote(string IdParametro, long AcaoAtual)
+        {
+            string valor = Contexto.Banco.ValorParametro(IdParametro, 0, UsuarioSessao.IdUsuario);
+            return string.IsNullOrEmpty(valor) ? AcaoAtual : Convert.ToInt64(valor);
+        }
+
+        /// <summary>Keeps the user's choice for the LMC batch's print kind (a row of table parametro).</summary>
+        public void AtualizaStatusFiltroAcaoLMCLote(string IdParametro, long Valor)
+        {
+            long usuario = UsuarioSessao.IdUsuario;
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+                if (BancoDados.Colunas(c, "parametro").Count > 0)
+                    using (var cmd = new NpgsqlCommand("DELETE FROM parametro WHERE id_parametro = @p AND id_empresa = 0 AND id_usuario = @u", c))
+                    {
+                        cmd.Parameters.AddWithValue("p", IdParametro);
+                        cmd.Parameters.AddWithValue("u", usuario);
+                        cmd.ExecuteNonQuery();
+                    }
+            var ds = new DataSet();
+            DataTable t = ds.Tables.Add("parametro");
+            t.Columns.Add("id_parametro", typeof(string));
+            t.Columns.Add("id_empresa", typeof(long));
+            t.Columns.Add("id_usuario", typeof(long));
+            t.Columns.Add("valor", typeof(string));
+            t.PrimaryKey = new[] { t.Columns[0], t.Columns[1], t.Columns[2] };
+            t.Rows.Add(IdParametro, 0L, usuario, Valor.ToString());
+            Contexto.Banco.UpdateData(new RemObjects.DataAbstract.Bin2DataStreamer().WriteDataSet(ds, true));
+        }
+
+        /// <summary>
+        /// The tanks' measurements of the company's LMC movements of the period (of a fuel and a situation when given): one per
+        /// tank of the book's fuel. A confirmed movement shows what was kept at its confirmation (table medicao_tanque_lmc);
+        /// a draft opens with the tank's last kept closing stock, and its book and physical closing stock equal that (the
+        /// stand-in keeps no fuel receipts or sales).
+        /// </summary>
+        public Binary ObtemMedicaoTanqueLMC(long IdEmpresa, DateTime DataInicial, DateTime DataFinal, long IdCombustivel, long Situacao)
+        {
+            var _ = UsuarioSessao;
+            DataRow[] livros = Contexto.Banco.Tabela("lmc").Rows.Cast<DataRow>().Where(l => Convert.ToInt64(l["id_empresa"]) == IdEmpresa).ToArray();
+            DataRow[] movimentos = Contexto.Banco.Tabela("movimento_lmc").Rows.Cast<DataRow>().ToArray();
+            DataRow[] medicoes = Contexto.Banco.Tabela("medicao_tanque_lmc").Rows.Cast<DataRow>().ToArray();
+            DataRow[] tanques = Contexto.Banco.Tabela("tanque_combustivel").Rows.Cast<DataRow>().ToArray();
+            Dictionary<long, string> itens = Contexto.Dados.ListasValor["item"];
+            Dictionary<long, string> situacoes = Contexto.Dados.ListasValor["F7D210F1DCBF4A648D439364555BA20F"];
+            var lista = new List<MedicaoTanqueLMC>();
+            foreach (DataRow m in movimentos.OrderBy(x => Convert.ToDateTime(x["data_movimento"])))
+            {
+                DataRow l = livros.FirstOrDefault(x => Equals(x["id_lmc"], m["id_lmc"]));
+                DateTime data = Convert.ToDateTime(m["data_movimento"]).Date;
+                long situacao = Convert.ToInt64(m["situacao"]);
+                if (l == null || data < DataInicial.Date || data > DataFinal.Date || (IdCombustivel != 0 && Convert.ToInt64(l["id_combustivel"]) != IdCombustivel) || (Situacao != 0 && situacao != Situacao))
+                    continue;
+                long combustivel = Convert.ToInt64(l["id_combustivel"]);
+                foreach (DataRow t in tanques.Where(x => x["id_item_tanque"] != DBNull.Value && Convert.ToInt64(x["id_item_tanque"]) == combustivel))
+                {
+                    long idTanque = Convert.ToInt64(t["id_tanque_combustivel"]);
+                    var medicao = new MedicaoTanqueLMC
+                    {
+                        Lmc = Convert.ToString(l["numero_ordem_livro"]),
+                        Combustivel = itens.TryGetValue(combustivel, out string nome) ? nome : combustivel.ToString(),
+                        DataMovimento = data,
+                        IdMovimentoLMC = Convert.ToInt64(m["id_movimento_lmc"]),
+                        IdTanque = idTanque,
+                        NumeroTanque = Convert.ToInt64(t["numero_tanque"]),
+                        ObservacaoMovimentoLMC = Convert.ToString(m["observacao"]),
+                        SituacaoMovimentoLMC = situacao,
+                        TituloSituacaoMovimentoLMC = situacoes.TryGetValue(situacao, out string titulo) ? titulo : string.Empty,
+                        QuantidadeDiasUltimoMovimento = movimentos.Count(x => Equals(x["id_lmc"], m["id_lmc"]) && Convert.ToInt64(x["situacao"]) != 1 && Convert.ToDateTime(x["data_movimento"]).Date >= data),
+                        QuantidadeDiasLMC = livros.Count(x => Convert.ToInt64(x["id_combustivel"]) == combustivel && Convert.ToDateTime(x["data_abertura"]) > Convert.ToDateTime(l["data_abertura"])),
+                    };
+                    DataRow guardada = medicoes.FirstOrDefault(x => Equals(x["id_movimento_lmc"], m["id_movimento_lmc"]) && Convert.ToInt64(x["id_tanque"]) == idTanque);
+                    if (guardada != null)
+                    {
+                        medicao.EstoqueAbertura = Convert.ToDecimal(guardada["estoque_abertura"]);
+                        medicao.EstoqueEscritural = Convert.ToDecimal(guardada["estoque_escritural"]);
+                        medicao.EstoqueFisicoFechamento = Convert.ToDecimal(guardada["estoque_fisico_fechamento"]);
+                        medicao.Perda = Convert.ToDecimal(guardada["perda"]);
+                        medicao.Sobra = Convert.ToDecimal(guardada["sobra"]);
+                    }
+                    else
+                    {
+                        DataRow anterior = medicoes.Where(x => Convert.ToInt64(x["id_tanque"]) == idTanque && Convert.ToDateTime(x["data_movimento"]).Date < data)
+                            .OrderByDescending(x => Convert.ToDateTime(x["data_movimento"])).FirstOrDefault();
+                        medicao.EstoqueAbertura = anterior == null ? 0 : Convert.ToDecimal(anterior["estoque_fisico_fechamento"]);
+                        medicao.EstoqueEscritural = medicao.EstoqueAbertura + medicao.TotalRecebido - medicao.VendaDia;
+                        medicao.EstoqueFisicoFechamento = medicao.EstoqueEscritural;
+                    }
+                    lista.Add(medicao);
+                }
+            }
+            return BinaryUtil.SerializaObjeto(lista);
+        }
+
+        /// <summary>
+        /// Confirms the movements (their tanks' measurements and note kept) or takes them back to draft: unconfirming one takes
+        /// back with it the book's later confirmed movements, and their kept measurements are dropped.
+        /// </summary>
+        public void AlteraSituacaoMovimentoLMCEmLote(Binary BinMovimentoLMC, long Situacao)
+        {
+            var _ = UsuarioSessao;
+            var lista = (Dictionary<long, List<MedicaoTanqueLMC>>)BinaryUtil.DeserializaObjeto(BinMovimentoLMC);
+            DataRow[] movimentos = Contexto.Banco.Tabela("movimento_lmc").Rows.Cast<DataRow>().ToArray();
+            var ds = new DataSet();
+            DataTable t = ds.Tables.Add("medicao_tanque_lmc");
+            t.Columns.Add("id_medicao_tanque_lmc", typeof(long));
+            t.Columns.Add("id_movimento_lmc", typeof(long));
+            t.Columns.Add("id_tanque", typeof(long));
+            t.Columns.Add("data_movimento", typeof(DateTime));
+            foreach (string coluna in new[] { "estoque_abertura", "total_recebido", "venda_dia", "entrada_transferencia", "saida_transferencia", "estoque_escritural", "estoque_fisico_fechamento", "perda", "sobra" })
+                t.Columns.Add(coluna, typeof(decimal));
+            t.PrimaryKey = new[] { t.Columns[0] };
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+                foreach (KeyValuePair<long, List<MedicaoTanqueLMC>> movimento in lista)
+                {
+                    DataRow m = movimentos.Single(x => Convert.ToInt64(x["id_movimento_lmc"]) == movimento.Key);
+                    long[] ids = Situacao == 1
+                        ? movimentos.Where(x => Equals(x["id_lmc"], m["id_lmc"]) && Convert.ToDateTime(x["data_movimento"]) >= Convert.ToDateTime(m["data_movimento"])).Select(x => Convert.ToInt64(x["id_movimento_lmc"])).ToArray()
+                        : new[] { movimento.Key };
+                    if (BancoDados.Colunas(c, "medicao_tanque_lmc").Count > 0)
+                        using (var cmd = new NpgsqlCommand("DELETE FROM medicao_tanque_lmc WHERE id_movimento_lmc = ANY(@ids)", c))
+                        {
+                            cmd.Parameters.AddWithValue("ids", ids);
+                            cmd.ExecuteNonQuery();
+                        }
+                    using (var cmd = new NpgsqlCommand("UPDATE movimento_lmc SET situacao = @s" + (Situacao == 1 ? "" : ", observacao = @o") + " WHERE id_movimento_lmc = ANY(@ids)", c))
+                    {
+                        cmd.Parameters.AddWithValue("s", Situacao);
+                        cmd.Parameters.AddWithValue("o", (object)movimento.Value[0].ObservacaoMovimentoLMC ?? DBNull.Value);
+                        cmd.Parameters.AddWithValue("ids", ids);
+                        cmd.ExecuteNonQuery();
+                    }
+                    if (Situacao != 1)
+                        foreach (MedicaoTanqueLMC x in movimento.Value)
+                            t.Rows.Add(-t.Rows.Count - 1L, movimento.Key, x.IdTanque, x.DataMovimento, x.EstoqueAbertura, x.TotalRecebido, x.VendaDia, x.EntradaTransferencia, x.SaidaTransferencia, x.EstoqueEscritural, x.EstoqueFisicoFechamento, x.Perda, x.Sobra);
+                }
+            if (t.Rows.Count > 0)
+                Contexto.Banco.UpdateData(new RemObjects.DataAbstract.Bin2DataStreamer().WriteDataSet(ds, true));
+        }
+
+        /// <summary>Deletes the draft movements.</summary>
+        public void ExcluiMovimentoLMCEmLote(Binary BinMovimentoLMC)
+        {
+            var _ = UsuarioSessao;
+            var lista = (Dictionary<long, List<MedicaoTanqueLMC>>)BinaryUtil.DeserializaObjeto(BinMovimentoLMC);
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            using (var cmd = new NpgsqlCommand("DELETE FROM movimento_lmc WHERE situacao = 1 AND id_movimento_lmc = ANY(@ids)", c))
+            {
+                cmd.Parameters.AddWithValue("ids", lista.Keys.ToArray());
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>Marks the movements printed (situation 3).</summary>
+        public void MarcaMovimentoLMCImpresso(Binary ListaID)
+        {
+            var _ = UsuarioSessao;
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            using (var cmd = new NpgsqlCommand("UPDATE movimento_lmc SET situacao = 3, impresso = 'S' WHERE id_movimento_lmc = ANY(@ids)", c))
+            {
+                cmd.Parameters.AddWithValue("ids", ((List<long>)BinaryUtil.DeserializaObjeto(ListaID)).ToArray());
+                cmd.ExecuteNonQuery();
+            }
+        }
+
         private void ExecutaLmc(string sql, long idLmc)
         {
             var _ = UsuarioSessao;

@@ -5,6 +5,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using EvnoLia.AdaptiveERP.Automacao.Util;
 using EvnoLia.AdaptiveERP.Automacao;
 using EvnoLia.AdaptiveERP.Fiscal;
 using EvnoLia.PelvaLio;
@@ -26,10 +28,11 @@ namespace EvnoLia.Tests.Automacao
         private const string BicoCombustivel = "77121A0CAD8793634B9AA031EBF69C7E";
         private const string Lmc = "8CA7C03B97A387AD1830A891F55224B8";
         private const string MovimentoLmc = "56608F1FB170530A8472EDBDBA68C1D2";
+        private const string GeraMovimentoLmc = "86DEDAB5CE3A087A358550B3DB5C1345";
 
         public CombustivelScriptVendaTests() : base(typeof(FormCadastroScriptVenda))
         {
-            foreach (Type tela in new[] { typeof(FormCadastroBicoCombustivel), typeof(FormNavegadorCadastroBicoCombustivel), typeof(FormCadastroLMC), typeof(FormNavegadorMovimentoLMC) })
+            foreach (Type tela in new[] { typeof(FormCadastroBicoCombustivel), typeof(FormNavegadorCadastroBicoCombustivel), typeof(FormCadastroLMC), typeof(FormNavegadorMovimentoLMC), typeof(FormGeraMovimentoLMC) })
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
@@ -251,6 +254,80 @@ namespace EvnoLia.Tests.Automacao
             Application.DoEvents();
             Assert.Contains("L.M.C. foi reaberto com sucesso.", mensagens);
             Assert.True(EvnoLia.AdaptiveERP.Automacao.Server.CoAutomacaoService.Create(Sessao.Message, Sessao.Channel).VerificaLMCAberto(id));
+        }
+    
+        /// <summary>Rows of one table saved through the session's RemoteDataAdapter; the first column is the key.</summary>
+        private static void Grava(string tabela, string[] colunas, Type[] tipos, params object[][] linhas)
+        {
+            var dados = new DataSet();
+            DataTable t = dados.Tables.Add(tabela);
+            for (int i = 0; i < colunas.Length; i++)
+                t.Columns.Add(colunas[i], tipos[i]);
+            t.PrimaryKey = new[] { t.Columns[0] };
+            foreach (object[] linha in linhas)
+                t.Rows.Add(linha);
+            Sessao.obtemRemoteDataAdapter("AutomacaoService").Update(dados);
+        }
+
+        /// <summary>
+        /// The LMC movements' screen opens a day's draft with the tank's last kept closing stock; a physical stock whose loss
+        /// passes the legal 0.6 % is refused with the form's message, a smaller one is confirmed and kept with its loss.
+        /// </summary>
+        [Fact]
+        public void MedicaoComPerdaAcimaDoLimiteEhRecusadaEDentroDeleConfirmada()
+        {
+            long numeroTanque = DateTime.Now.Ticks % 900 + 100;
+            Grava("tanque_combustivel", new[] { "id_tanque_combustivel", "denominacao", "numero_tanque", "id_item_tanque" }, new[] { typeof(long), typeof(string), typeof(long), typeof(long) },
+                new object[] { -1L, "Tanque LMC " + numeroTanque, numeroTanque, 2L });
+            long idTanque = (long)LinhaDe("tanque_combustivel", "numero_tanque", numeroTanque)["id_tanque_combustivel"];
+            long numeroLivro = DateTime.Now.Ticks % 9000 + 1;
+            Grava("lmc", new[] { "id_lmc", "numero_ordem_livro", "id_empresa", "id_combustivel", "data_abertura", "quantidade_pagina" }, new[] { typeof(long), typeof(long), typeof(long), typeof(long), typeof(DateTime), typeof(long) },
+                new object[] { -1L, numeroLivro, 1L, 2L, DateTime.Today, 100L });
+            long idLmc = (long)LinhaDe("lmc", "numero_ordem_livro", numeroLivro)["id_lmc"];
+            EvnoLia.AdaptiveERP.Automacao.Server.CoAutomacaoService.Create(Sessao.Message, Sessao.Channel).GeraNovoMovimentoLMC(1, idLmc);
+            long idMovimento = (long)LinhaDe("movimento_lmc", "id_lmc", idLmc)["id_movimento_lmc"];
+            // Yesterday's kept closing stock of the tank opens today's movement.
+            Grava("medicao_tanque_lmc", new[] { "id_medicao_tanque_lmc", "id_movimento_lmc", "id_tanque", "data_movimento", "estoque_fisico_fechamento" }, new[] { typeof(long), typeof(long), typeof(long), typeof(DateTime), typeof(decimal) },
+                new object[] { -1L, 0L, idTanque, DateTime.Today.AddDays(-1), 10000m });
+
+            FormFullNameAssembly nome = Sessao.FormsAssembly[nameof(FormGeraMovimentoLMC)];
+            var tela = (FormBase)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
+            tela.Programa = ProgramaDoMenu(GeraMovimentoLmc);
+            tela.Show();
+            Application.DoEvents();
+            Campo<BaseEdit>(tela, "dateEditDataInicial").EditValue = DateTime.Today;
+            Campo<BaseEdit>(tela, "dateEditDataFinal").EditValue = DateTime.Today;
+            Campo<SimpleButton>(tela, "sBPesquisar").PerformClick();
+            GridView grade = Campo<GridView>(tela, "gridViewMedicaoTanqueLMC");
+            int linha = Enumerable.Range(0, grade.RowCount).Single(i => ((MedicaoTanqueLMC)grade.GetRow(i)).IdMovimentoLMC == idMovimento && ((MedicaoTanqueLMC)grade.GetRow(i)).IdTanque == idTanque);
+            Assert.Equal(10000m, ((MedicaoTanqueLMC)grade.GetRow(linha)).EstoqueEscritural);
+            grade.FocusedRowHandle = linha;
+            tela.GetType().GetMethod("gridViewMedicaoTanqueLMC_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { grade, new KeyEventArgs(Keys.Space) });
+
+            // The limits are on the movement's book stock, the sum of its tanks' (rows that earlier runs left add theirs).
+            decimal escritural = Enumerable.Range(0, grade.RowCount).Select(i => (MedicaoTanqueLMC)grade.GetRow(i)).Where(m => m.IdMovimentoLMC == idMovimento).Sum(m => m.EstoqueEscritural);
+            grade.SetRowCellValue(linha, "EstoqueFisicoFechamento", 10000m - escritural / 100);
+            Campo<SimpleButton>(tela, "sBConfirmar").PerformClick();
+            Assert.True(mensagens.Any(m => m != null && m.Contains("ultrapassa o limite permitido por legislação, e estipulado pelo Parâmetro")), string.Join(" | ", mensagens));
+            Assert.Equal(1L, LinhaDe("movimento_lmc", "id_movimento_lmc", idMovimento)["situacao"]);
+
+            grade.SetRowCellValue(linha, "EstoqueFisicoFechamento", 10000m - escritural / 500);
+            Campo<SimpleButton>(tela, "sBConfirmar").PerformClick();
+            Assert.Contains("Movimentos de L.M.C. confirmados com sucesso.", mensagens);
+            Assert.Equal(2L, LinhaDe("movimento_lmc", "id_movimento_lmc", idMovimento)["situacao"]);
+            linha = Enumerable.Range(0, grade.RowCount).Single(i => ((MedicaoTanqueLMC)grade.GetRow(i)).IdMovimentoLMC == idMovimento && ((MedicaoTanqueLMC)grade.GetRow(i)).IdTanque == idTanque);
+            Assert.Equal(2L, ((MedicaoTanqueLMC)grade.GetRow(linha)).SituacaoMovimentoLMC);
+            Assert.Equal(10000m - escritural / 500, ((MedicaoTanqueLMC)grade.GetRow(linha)).EstoqueFisicoFechamento);
+            Assert.Equal(escritural / 500, ((MedicaoTanqueLMC)grade.GetRow(linha)).Perda);
+            tela.Close();
+        }
+
+        /// <summary>The row of the table whose column holds the value.</summary>
+        private static DataRow LinhaDe(string tabela, string coluna, object valor)
+        {
+            var dados = new DataSet();
+            Sessao.obtemRemoteDataAdapter("AutomacaoService").Fill(dados, new[] { tabela }, new[] { RemObjects.DataAbstract.DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { coluna }, new[] { valor }) });
+            return dados.Tables[0].Rows.Cast<DataRow>().Single();
         }
     }
 }

@@ -321,10 +321,10 @@ namespace EvnoLia.AdaptiveERP.Automacao
         {
             dateEditDataInicial.EditValue = Sessao.DataTrabalho;
             dateEditDataFinal.EditValue = Sessao.DataTrabalho;
-            ConfiguraLookupCombo(lookUpEditEmpresa, ID_LV_EMPRESA, true, "Selecione a empresa",  wherePadrao:"registro_ativo = 'S'");
+            ConfiguraLookupCombo(lookUpEditEmpresa, ID_LV_EMPRESA, true, "Selecione a empresa",  condicaoAdicional:"registro_ativo = 'S'");
             // The fuel lookup offers only items that have at least one active stock location tied
             // to them.
-            ConfiguraButtonEditLOV(ID_LV_ITEM, lc_codigo_combustivel, lc_denominacao_combustivel,wherePadrao: "EXISTS(" +
+            ConfiguraButtonEditLOV(ID_LV_ITEM, lc_codigo_combustivel, lc_denominacao_combustivel,CondicaoAdicional: "EXISTS(" +
                                                                                                                   "SELECT 1 " +
                                                                                                                     "FROM local_estoque AS le " +
                                                                                                                    "WHERE le.id_item_tanque = vw_item.id_item " +
@@ -1213,9 +1213,9 @@ namespace EvnoLia.AdaptiveERP.Automacao
             }
             else if (Convert.ToInt64(radioGroupTipoImpressao.EditValue) == IMPRESSAO_DIRETO)
             {
-                Sessao.ImprimeFormularioContinuo(  IdEmpresa(), formularioMovimentoLmc, listaIdMovimentoLmc, imprimiSemCabecalhoPadrao: false,
-                                                   exibirUmaCopiaDoExtratoMassa: false, forcarVerificacaoFormularioContinuo: true,
-                                                    nomeImpressora: string.Empty);
+                Sessao.ImprimeFormularioContinuo(  IdEmpresa(), formularioMovimentoLmc, listaIdMovimentoLmc, gravaArquivo: false,
+                                                   exibirVideo: false, imprimirDireto: true,
+                                                    tipoArquivo: string.Empty);
             }
             else
             {

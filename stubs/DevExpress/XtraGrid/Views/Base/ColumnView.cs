@@ -640,6 +640,8 @@ namespace DevExpress.XtraGrid.Views.Base
             col.Width = Math.Max(c.MinWidth, c.Width);
             col.ReadOnly = c.ReadOnly || (edit != null && edit.ReadOnly);
             col.Frozen = c.Fixed == FixedStyle.Left;
+            // A frozen column keeps its width: Windows Forms refuses a grid that fills its width with frozen columns.
+            if (col.Frozen) col.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
             col.SortMode = c.OptionsColumn.AllowSort ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;
             col.ToolTipText = c.ToolTip;
             col.Tag = c;
@@ -870,6 +872,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 return;
             }
             PropertyDescriptor pd = TypeDescriptor.GetProperties(row).Find(fieldName, true);
+            // A value of another number type is converted to the property's, as the grid does (0d set on a decimal property).
+            if (pd != null && value is IConvertible && !(value is DBNull) && !pd.PropertyType.IsInstanceOfType(value))
+                value = Convert.ChangeType(value, Nullable.GetUnderlyingType(pd.PropertyType) ?? pd.PropertyType);
             if (pd != null && !pd.IsReadOnly)
                 pd.SetValue(row, value is DBNull ? null : value);
         }
