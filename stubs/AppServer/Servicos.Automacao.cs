@@ -225,6 +225,64 @@ namespace AppServer
             return BinaryUtil.SerializaObjeto(string.Empty);
         }
 
+        /// <summary>
+        /// The company items' prices (table vwfw_item_empresa_preco: levels 1 to 5) of the item, company and category given (0:
+        /// any); the data file's companies all stand in its one company group, so a group picks them all.
+        /// </summary>
+        public Binary ObtemItensPrecos(long IdItem, long IdEmpresa, long GrupoEmpresa, long IdCategoriaItem)
+        {
+            var _ = UsuarioSessao;
+            DataTable t = Contexto.Banco.Tabela("vwfw_item_empresa_preco");
+            var lista = new List<ItemPreco>();
+            Func<DataRow, string, decimal> preco = (r, c) => r[c] == DBNull.Value ? 0 : Convert.ToDecimal(r[c]);
+            foreach (DataRow r in t.Rows.Cast<DataRow>().OrderBy(x => Convert.ToString(x["codigo"])))
+            {
+                long item = Convert.ToInt64(r["id_item"]), empresa = Convert.ToInt64(r["id_empresa"]);
+                if ((IdItem != 0 && item != IdItem) || (IdEmpresa != 0 && empresa != IdEmpresa)
+                    || (IdCategoriaItem != 0 && (!t.Columns.Contains("id_categoria_item") || !Equals(r["id_categoria_item"], IdCategoriaItem))))
+                    continue;
+                lista.Add(new ItemPreco
+                {
+                    IdItem = item,
+                    IdEmpresa = empresa,
+                    Empresa = Contexto.Dados.Empresas.FirstOrDefault(e => e.IdEmpresa == empresa)?.Denominacao,
+                    Codigo = Convert.ToString(r["codigo"]),
+                    Denominacao = Convert.ToString(r["denominacao"]),
+                    Preco1 = preco(r, "preco"),
+                    Preco2 = preco(r, "preco_2"),
+                    Preco3 = preco(r, "preco_3"),
+                    Preco4 = preco(r, "preco_4"),
+                    Preco5 = preco(r, "preco_5"),
+                    QtdCasasDecimalItem = r["qtd_casas_decimal_item"] == DBNull.Value ? 2 : Convert.ToInt32(r["qtd_casas_decimal_item"]),
+                });
+            }
+            return BinaryUtil.SerializaObjeto(lista);
+        }
+
+        /// <summary>The items' new prices of the levels chosen, kept as their prices (table vwfw_item_empresa_preco).</summary>
+        public void GravaAlteracaoPrecoItem(Binary listaAlteracaoPrecoItem, Binary listaNivelPrecoSelecionado)
+        {
+            var _ = UsuarioSessao;
+            var itens = (Dictionary<long, ItemPreco>)BinaryUtil.DeserializaObjeto(listaAlteracaoPrecoItem);
+            var niveis = (bool[])BinaryUtil.DeserializaObjeto(listaNivelPrecoSelecionado);
+            string[] colunas = { "preco", "preco_2", "preco_3", "preco_4", "preco_5" };
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            using (NpgsqlTransaction tr = c.BeginTransaction())
+            {
+                foreach (ItemPreco item in itens.Values)
+                    for (int i = 0; i < colunas.Length; i++)
+                        if (niveis[i])
+                            using (var cmd = new NpgsqlCommand("UPDATE vwfw_item_empresa_preco SET " + colunas[i] + " = @p, " + colunas[i] + "_atual = @p WHERE id_item = @i AND id_empresa = @e", c, tr))
+                            {
+                                cmd.Parameters.AddWithValue("p", item.NovoPreco[i]);
+                                cmd.Parameters.AddWithValue("i", item.IdItem);
+                                cmd.Parameters.AddWithValue("e", item.IdEmpresa);
+                                cmd.ExecuteNonQuery();
+                            }
+                tr.Commit();
+            }
+        }
+
         /// <summary>Closes the fuel book (its closing date, today).</summary>
         public void EncerrarLMC(long IdLMC) => ExecutaLmc("UPDATE lmc SET data_encerramento = @hoje WHERE id_lmc = @id", IdLMC);
 

@@ -1,4 +1,5 @@
-// Stand-in for DevExpress: members that part 004's fuel screens (FormGeraMovimentoLMC) use. Called members only.
+// Stand-in for DevExpress: members that part 004's fuel and price screens (FormGeraMovimentoLMC, FormAlteracaoPrecoItem)
+// use. Called members only.
 using System.Collections.Generic;
 
 namespace DevExpress.XtraGrid
@@ -38,5 +39,27 @@ namespace DevExpress.XtraGrid.Views.Grid
     public partial class GridView
     {
         public DevExpress.XtraGrid.StyleFormatConditionCollection FormatConditions { get; } = new DevExpress.XtraGrid.StyleFormatConditionCollection();
+    }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public partial class RepositoryItemTextEdit
+    {
+        /// <summary>Whether the text is drawn as HTML (the stand-in draws plain text).</summary>
+        public DevExpress.Utils.DefaultBoolean AllowHtmlDraw { get; set; }
+
+        /// <summary>Whether the wheel changes the value (spin editors).</summary>
+        public bool AllowMouseWheel { get; set; } = true;
+    }
+
+    /// <summary>A font picker in a grid or bar: a combo box of the machine's font families.</summary>
+    public class RepositoryItemFontEdit : RepositoryItemComboBox
+    {
+        public RepositoryItemFontEdit()
+        {
+            foreach (System.Drawing.FontFamily familia in System.Drawing.FontFamily.Families)
+                Items.Add(familia.Name);
+        }
     }
 }

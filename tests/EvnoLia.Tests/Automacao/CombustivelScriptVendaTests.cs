@@ -29,10 +29,11 @@ namespace EvnoLia.Tests.Automacao
         private const string Lmc = "8CA7C03B97A387AD1830A891F55224B8";
         private const string MovimentoLmc = "56608F1FB170530A8472EDBDBA68C1D2";
         private const string GeraMovimentoLmc = "86DEDAB5CE3A087A358550B3DB5C1345";
+        private const string AlteracaoPrecoItem = "7B6A37C5A313382463F83A9775260331";
 
         public CombustivelScriptVendaTests() : base(typeof(FormCadastroScriptVenda))
         {
-            foreach (Type tela in new[] { typeof(FormCadastroBicoCombustivel), typeof(FormNavegadorCadastroBicoCombustivel), typeof(FormCadastroLMC), typeof(FormNavegadorMovimentoLMC), typeof(FormGeraMovimentoLMC) })
+            foreach (Type tela in new[] { typeof(FormCadastroBicoCombustivel), typeof(FormNavegadorCadastroBicoCombustivel), typeof(FormCadastroLMC), typeof(FormNavegadorMovimentoLMC), typeof(FormGeraMovimentoLMC), typeof(FormAlteracaoPrecoItem) })
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
@@ -319,6 +320,57 @@ namespace EvnoLia.Tests.Automacao
             Assert.Equal(2L, ((MedicaoTanqueLMC)grade.GetRow(linha)).SituacaoMovimentoLMC);
             Assert.Equal(10000m - escritural / 500, ((MedicaoTanqueLMC)grade.GetRow(linha)).EstoqueFisicoFechamento);
             Assert.Equal(escritural / 500, ((MedicaoTanqueLMC)grade.GetRow(linha)).Perda);
+            tela.Close();
+        }
+
+        /// <summary>
+        /// The price screen lists the company's items; changing with nothing marked is refused with its message; a manual
+        /// price typed in the level dialog for the marked item is saved as its level-1 price.
+        /// </summary>
+        [Fact]
+        public void PrecoManualDoItemMarcadoEhGravadoNoNivelEscolhido()
+        {
+            long idItem = DateTime.Now.Ticks % 100000000 + 1000;
+            Grava("vwfw_item_empresa_preco", new[] { "id_item", "id_empresa", "codigo", "denominacao", "qtd_casas_decimal_item", "preco", "preco_atual" },
+                new[] { typeof(long), typeof(long), typeof(string), typeof(string), typeof(long), typeof(decimal), typeof(decimal) },
+                new object[] { idItem, 1L, "P" + idItem, "Item preço " + idItem, 2L, 5.00m, 5.00m });
+
+            FormFullNameAssembly nome = Sessao.FormsAssembly[nameof(FormAlteracaoPrecoItem)];
+            var tela = (FormBase)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
+            tela.Programa = ProgramaDoMenu(AlteracaoPrecoItem);
+            tela.Show();
+            Application.DoEvents();
+            Campo<BaseEdit>(tela, "checkEditNivel1").EditValue = true;
+            Campo<SimpleButton>(tela, "sBPesquisar").PerformClick();
+            GridView grade = Campo<GridView>(tela, "gridViewAlteraPreco");
+            // The company's items (rows that earlier runs left are listed too): this one with its level-1 price.
+            int linha = Enumerable.Range(0, grade.RowCount).Single(i => ((ItemPreco)grade.GetRow(i)).IdItem == idItem);
+            Assert.Equal(5.00m, ((ItemPreco)grade.GetRow(linha)).Preco1);
+
+            Campo<SimpleButton>(tela, "sBAlterarPreco").PerformClick();
+            Assert.Contains("É necessário selecionar um ou mais itens.", mensagens);
+
+            grade.SetRowCellValue(linha, "Marcado", true);
+            var respostas = (Timer)typeof(TelaComServidor).GetField("respondeMensagens", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this);
+            respostas.Stop();
+            var preenche = new Timer { Interval = 10 };
+            preenche.Tick += (s, e) =>
+            {
+                var niveis = Application.OpenForms.OfType<FormNivelPreco>().FirstOrDefault(f => f.Visible);
+                if (niveis == null)
+                    return;
+                preenche.Stop();
+                respostas.Start();
+                Campo<CalcEdit>(niveis, "calcEditValor").Value = 7.49m;
+                niveis.Controls.OfType<SimpleButton>().Single(b => b.Text == "&OK").PerformClick();
+            };
+            preenche.Start();
+            Campo<SimpleButton>(tela, "sBPrecoManual").PerformClick();
+            respostas.Start();
+            Assert.Equal(7.49m, ((ItemPreco)grade.GetRow(linha)).NovoPreco1);
+            Campo<SimpleButton>(tela, "sBAlterarPreco").PerformClick();
+            Assert.True(mensagens.Contains("Preço alterado com sucesso."), string.Join(" | ", mensagens));
+            Assert.Equal(7.49m, Convert.ToDecimal(LinhaDe("vwfw_item_empresa_preco", "id_item", idItem)["preco"]));
             tela.Close();
         }
 
