@@ -331,9 +331,15 @@ namespace EvnoLia.Tests.Automacao
         public void PrecoManualDoItemMarcadoEhGravadoNoNivelEscolhido()
         {
             long idItem = DateTime.Now.Ticks % 100000000 + 1000;
-            Grava("vwfw_item_empresa_preco", new[] { "id_item", "id_empresa", "codigo", "denominacao", "qtd_casas_decimal_item", "preco", "preco_atual" },
-                new[] { typeof(long), typeof(long), typeof(string), typeof(string), typeof(long), typeof(decimal), typeof(decimal) },
-                new object[] { idItem, 1L, "P" + idItem, "Item preço " + idItem, 2L, 5.00m, 5.00m });
+            DataSet precos = new DSItemEmpresaPreco();
+            DataRow nova = precos.Tables["vwfw_item_empresa_preco"].NewRow();
+            nova["id_item"] = idItem;
+            nova["id_empresa"] = 1L;
+            nova["codigo"] = "P" + idItem;
+            nova["qtd_casas_decimal_item"] = 2L;
+            nova["preco"] = nova["preco_atual"] = 5.00m;
+            precos.Tables["vwfw_item_empresa_preco"].Rows.Add(nova);
+            Sessao.obtemRemoteDataAdapter("AutomacaoService").Update(precos);
 
             FormFullNameAssembly nome = Sessao.FormsAssembly[nameof(FormAlteracaoPrecoItem)];
             var tela = (FormBase)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
