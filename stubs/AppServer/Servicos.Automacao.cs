@@ -283,6 +283,27 @@ namespace AppServer
             }
         }
 
+        /// <summary>
+        /// The items for a sale incentive: those of the categories given (table item, by id_categoria_item) and, with a number
+        /// of days and companies, those not sold in the companies for that many days. The stand-in keeps no sales, so no item
+        /// has sold: by days, every item (table item, else the data file's item list) comes, never sold.
+        /// </summary>
+        public Binary ObtemDadosItemCategoriaSemVenda(string IdCategoriaItem, string IdEmpresa, long DiaSemvenda)
+        {
+            var _ = UsuarioSessao;
+            long[] categorias = (IdCategoriaItem ?? string.Empty).Split(new[] { ',', ' ' }, StringSplitOptions.RemoveEmptyEntries).Select(long.Parse).ToArray();
+            DataTable t = Contexto.Banco.Tabela("item");
+            var itens = t.Rows.Count > 0
+                ? t.Rows.Cast<DataRow>().Select(r => new { Id = Convert.ToInt64(r["id_item"]), Codigo = Convert.ToString(r["codigo"]), Nome = Convert.ToString(r["denominacao"]), Categoria = t.Columns.Contains("id_categoria_item") && r["id_categoria_item"] != DBNull.Value ? Convert.ToInt64(r["id_categoria_item"]) : 0L }).ToList()
+                : Contexto.Dados.ListasValor["item"].Select(i => new { Id = i.Key, Codigo = i.Key.ToString(), Nome = i.Value, Categoria = 0L }).ToList();
+            Dictionary<long, string> nomesCategoria = Contexto.Banco.Tabela("categoria_item").Rows.Cast<DataRow>().ToDictionary(r => Convert.ToInt64(r[0]), r => Convert.ToString(r["denominacao"]));
+            var lista = new List<LovIncentivoVenda>();
+            foreach (var i in itens)
+                if (categorias.Contains(i.Categoria) || (DiaSemvenda > 0 && !string.IsNullOrEmpty(IdEmpresa)))
+                    lista.Add(new LovIncentivoVenda(i.Id, i.Codigo, i.Nome, i.Categoria, nomesCategoria.TryGetValue(i.Categoria, out string nome) ? nome : string.Empty, DateTime.MinValue, DiaSemvenda));
+            return BinaryUtil.SerializaObjeto(lista);
+        }
+
         /// <summary>Closes the fuel book (its closing date, today).</summary>
         public void EncerrarLMC(long IdLMC) => ExecutaLmc("UPDATE lmc SET data_encerramento = @hoje WHERE id_lmc = @id", IdLMC);
 

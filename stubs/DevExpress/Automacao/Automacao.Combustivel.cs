@@ -1,5 +1,5 @@
-// Stand-in for DevExpress: members that part 004's fuel and price screens (FormGeraMovimentoLMC, FormAlteracaoPrecoItem)
-// use. Called members only.
+// Stand-in for DevExpress: members that part 004's fuel, price and incentive screens (FormGeraMovimentoLMC, FormAlteracaoPrecoItem,
+// FormCadastroIncentivoVenda) use. Called members only.
 using System.Collections.Generic;
 
 namespace DevExpress.XtraGrid
@@ -61,5 +61,21 @@ namespace DevExpress.XtraEditors.Repository
             foreach (System.Drawing.FontFamily familia in System.Drawing.FontFamily.Families)
                 Items.Add(familia.Name);
         }
+    }
+}
+
+namespace DevExpress.Data
+{
+    /// <summary>A data source that asks its owner for rows as a grid scrolls (FormCadastroIncentivoVenda declares one and
+    /// binds nothing to it).</summary>
+    public class VirtualServerModeSource : System.ComponentModel.Component, System.ComponentModel.ISupportInitialize
+    {
+        public VirtualServerModeSource(System.ComponentModel.IContainer container)
+        {
+            container?.Add(this);
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

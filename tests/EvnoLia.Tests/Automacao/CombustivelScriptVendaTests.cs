@@ -30,10 +30,11 @@ namespace EvnoLia.Tests.Automacao
         private const string MovimentoLmc = "56608F1FB170530A8472EDBDBA68C1D2";
         private const string GeraMovimentoLmc = "86DEDAB5CE3A087A358550B3DB5C1345";
         private const string AlteracaoPrecoItem = "7B6A37C5A313382463F83A9775260331";
+        private const string IncentivoVenda = "07DBC242A065087105EEE9B1699E2C0C";
 
         public CombustivelScriptVendaTests() : base(typeof(FormCadastroScriptVenda))
         {
-            foreach (Type tela in new[] { typeof(FormCadastroBicoCombustivel), typeof(FormNavegadorCadastroBicoCombustivel), typeof(FormCadastroLMC), typeof(FormNavegadorMovimentoLMC), typeof(FormGeraMovimentoLMC), typeof(FormAlteracaoPrecoItem) })
+            foreach (Type tela in new[] { typeof(FormCadastroBicoCombustivel), typeof(FormNavegadorCadastroBicoCombustivel), typeof(FormCadastroLMC), typeof(FormNavegadorMovimentoLMC), typeof(FormGeraMovimentoLMC), typeof(FormAlteracaoPrecoItem), typeof(FormCadastroIncentivoVenda) })
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
@@ -378,6 +379,57 @@ namespace EvnoLia.Tests.Automacao
             Assert.True(mensagens.Contains("Preço alterado com sucesso."), string.Join(" | ", mensagens));
             Assert.Equal(7.49m, Convert.ToDecimal(LinhaDe("vwfw_item_empresa_preco", "id_item", idItem)["preco"]));
             tela.Close();
+        }
+
+        /// <summary>
+        /// A sale incentive is refused with no items; the items not sold for 30 days in the company, checked in the search's
+        /// list, are added and the incentive is included and read back with them, pending.
+        /// </summary>
+        [Fact]
+        public void IncentivoSemItensEhRecusadoEComItensDaPesquisaGravado()
+        {
+            Programa programa = Programa(IncentivoVenda, "incentivo_venda");
+            FormPadraoManutencaoFormulario inclusao = Abre(programa, "id_incentivo_venda", TipoAcaoFormulario.Adicionar);
+            Assert.IsType<FormCadastroIncentivoVenda>(inclusao);
+            string denominacao = "Incentivo " + Guid.NewGuid().ToString("N");
+            Edita(inclusao, "textEditDenominacao", denominacao);
+            Clica(inclusao, "btnConfirma");
+            Assert.Contains("Não é permitido incluir um incentivo de venda sem item(s).", mensagens);
+
+            // The items' tab, where the search stands.
+            Campo<DevExpress.XtraTab.XtraTabControl>(inclusao, "xtraTabControlDados").SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(inclusao, "xtraTabPageItemIncentivo");
+            Application.DoEvents();
+            Edita(inclusao, "spinEditDiasSemVenda", 30m);
+            Edita(inclusao, "checkedComboBoxEditEmpresas", "1");
+            var respostas = (Timer)typeof(TelaComServidor).GetField("respondeMensagens", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this);
+            respostas.Stop();
+            var escolhe = new Timer { Interval = 10 };
+            escolhe.Tick += (s, e) =>
+            {
+                var lista = Application.OpenForms.OfType<FormLOVIncentivoVendaItem>().FirstOrDefault(f => f.Visible);
+                if (lista == null)
+                    return;
+                escolhe.Stop();
+                respostas.Start();
+                Campo<CheckedListBox>(lista, "checkedListBoxItens").SetItemChecked(1, true);
+                lista.Controls.OfType<SimpleButton>().Single(b => b.Text == "&OK").PerformClick();
+            };
+            escolhe.Start();
+            Campo<SimpleButton>(inclusao, "lci_pesquisa").PerformClick();
+            respostas.Start();
+
+            DataSet dados = (DataSet)inclusao.BindingSourceMaster.DataSource;
+            Assert.Equal(new[] { 2L }, dados.Tables["item_incentivo_venda"].Rows.Cast<DataRow>().Select(r => (long)r["id_item"]));
+            Clica(inclusao, "btnConfirma");
+            Assert.True(mensagens.Contains("Inclusão realizada com sucesso."), string.Join(" | ", mensagens));
+            long id = (long)dados.Tables["incentivo_venda"].Rows[0]["id_incentivo_venda"];
+
+            FormPadraoManutencaoFormulario edicao = Abre(programa, "id_incentivo_venda", TipoAcaoFormulario.Editar, id);
+            Assert.Equal(denominacao, Registro(edicao)["denominacao"]);
+            Assert.Equal(1L, Registro(edicao)["situacao"]);
+            DataSet lidos = (DataSet)edicao.BindingSourceMaster.DataSource;
+            Assert.Equal(new[] { 2L }, lidos.Tables["item_incentivo_venda"].Rows.Cast<DataRow>().Select(r => (long)r["id_item"]));
+            edicao.Dispose();
         }
 
         /// <summary>The row of the table whose column holds the value.</summary>

@@ -210,7 +210,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
             {
                 // A confirmed incentive opened in inclusion mode becomes read-only for name, start
                 // date, stores and items.
-                if (((DSIncentivoVenda.incentivo_vendaRow)dSIncentivoVenda.incentivo_venda.Rows[0]).situacao == SC_CONFIRMADO)
+                if (((DSIncentivoVenda.incentivo_vendaRow)((DataRowView)incentivovendaBindingSource.Current).Row).situacao == SC_CONFIRMADO)
                 {
                     DesativarControle(new BaseEdit[] {
                         textEditDenominacao,
