@@ -304,6 +304,37 @@ namespace AppServer
             return BinaryUtil.SerializaObjeto(lista);
         }
 
+        /// <summary>The company's value collections of the situation whose date falls in the period (of that number, when
+        /// given), from table coleta_valor.</summary>
+        public Binary ObtemDadosColetaValor(long IdEmpresa, long Situacao, DateTime DataInicial, DateTime DataFinal, string Numero)
+        {
+            var _ = UsuarioSessao;
+            Dictionary<long, string> situacoes = Contexto.Dados.ListasValor["situacao_coleta_valor"];
+            Func<object, DateTime?> data = v => v == DBNull.Value ? (DateTime?)null : Convert.ToDateTime(v);
+            var lista = new List<ColetaValor>();
+            foreach (DataRow r in Contexto.Banco.Tabela("coleta_valor").Rows.Cast<DataRow>().OrderBy(x => Convert.ToDateTime(x["data_coleta"])))
+            {
+                DateTime dia = Convert.ToDateTime(r["data_coleta"]).Date;
+                if (Convert.ToInt64(r["id_empresa"]) != IdEmpresa || Convert.ToInt64(r["situacao"]) != Situacao || dia < DataInicial.Date || dia > DataFinal.Date
+                    || (!string.IsNullOrWhiteSpace(Numero) && Convert.ToString(r["numero"]) != Numero.Trim()))
+                    continue;
+                lista.Add(new ColetaValor
+                {
+                    IdColetaValor = Convert.ToInt64(r["id_coleta_valor"]),
+                    IdEmpresa = IdEmpresa,
+                    Empresa = Contexto.Dados.Empresas.FirstOrDefault(e => e.IdEmpresa == IdEmpresa)?.Denominacao,
+                    Numero = Convert.ToString(r["numero"]),
+                    DataColeta = Convert.ToDateTime(r["data_coleta"]),
+                    Situacao = Situacao,
+                    TituloSituacao = situacoes.TryGetValue(Situacao, out string titulo) ? titulo : string.Empty,
+                    DataEnvio = data(r["data_envio"]),
+                    DataRecebimento = data(r["data_recebimento"]),
+                    DataConferencia = data(r["data_conferencia"]),
+                });
+            }
+            return BinaryUtil.SerializaObjeto(lista);
+        }
+
         /// <summary>Closes the fuel book (its closing date, today).</summary>
         public void EncerrarLMC(long IdLMC) => ExecutaLmc("UPDATE lmc SET data_encerramento = @hoje WHERE id_lmc = @id", IdLMC);
 

@@ -31,10 +31,11 @@ namespace EvnoLia.Tests.Automacao
         private const string GeraMovimentoLmc = "86DEDAB5CE3A087A358550B3DB5C1345";
         private const string AlteracaoPrecoItem = "7B6A37C5A313382463F83A9775260331";
         private const string IncentivoVenda = "07DBC242A065087105EEE9B1699E2C0C";
+        private const string ProcessamentoLoteColetaValor = "C00C6503811005F04EEF0B255211540B";
 
         public CombustivelScriptVendaTests() : base(typeof(FormCadastroScriptVenda))
         {
-            foreach (Type tela in new[] { typeof(FormCadastroBicoCombustivel), typeof(FormNavegadorCadastroBicoCombustivel), typeof(FormCadastroLMC), typeof(FormNavegadorMovimentoLMC), typeof(FormGeraMovimentoLMC), typeof(FormAlteracaoPrecoItem), typeof(FormCadastroIncentivoVenda) })
+            foreach (Type tela in new[] { typeof(FormCadastroBicoCombustivel), typeof(FormNavegadorCadastroBicoCombustivel), typeof(FormCadastroLMC), typeof(FormNavegadorMovimentoLMC), typeof(FormGeraMovimentoLMC), typeof(FormAlteracaoPrecoItem), typeof(FormCadastroIncentivoVenda), typeof(FormProcessamentoLoteColetaValor) })
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
@@ -430,6 +431,47 @@ namespace EvnoLia.Tests.Automacao
             DataSet lidos = (DataSet)edicao.BindingSourceMaster.DataSource;
             Assert.Equal(new[] { 2L }, lidos.Tables["item_incentivo_venda"].Rows.Cast<DataRow>().Select(r => (long)r["id_item"]));
             edicao.Dispose();
+        }
+
+        /// <summary>
+        /// The collections' batch finds the company's pending collection of the day by its number; receiving a pending one is
+        /// refused with the screen's message; sent, it is recorded as sent by the user.
+        /// </summary>
+        [Fact]
+        public void LoteDeColetaPendenteNaoEhRecebidoEEhEnviado()
+        {
+            string numero = "LC" + DateTime.Now.Ticks % 1000000000;
+            DataSet coletas = new DSColetaValor();
+            DataRow nova = coletas.Tables["coleta_valor"].NewRow();
+            nova["id_empresa"] = 1L;
+            nova["numero"] = numero;
+            nova["data_coleta"] = DateTime.Now;
+            nova["situacao"] = 0L;
+            coletas.Tables["coleta_valor"].Rows.Add(nova);
+            Sessao.obtemRemoteDataAdapter("AutomacaoService").Update(coletas);
+
+            FormFullNameAssembly nome = Sessao.FormsAssembly[nameof(FormProcessamentoLoteColetaValor)];
+            var tela = (FormBase)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
+            tela.Programa = ProgramaDoMenu(ProcessamentoLoteColetaValor);
+            tela.Show();
+            Application.DoEvents();
+            Campo<BaseEdit>(tela, "lookUpEditEmpresa").EditValue = 1L;
+            Campo<BaseEdit>(tela, "lookUpEditSituacao").EditValue = 0L;
+            Campo<BaseEdit>(tela, "textEditNumero").EditValue = numero;
+            Campo<SimpleButton>(tela, "simpleButtonPesquisar").PerformClick();
+            GridView grade = Campo<GridView>(tela, "gridViewColetaValor");
+            Assert.True(grade.RowCount == 1, string.Join(" | ", mensagens));
+            Assert.Equal("Pendente", ((ColetaValor)grade.GetRow(0)).TituloSituacao);
+            Campo<SimpleButton>(tela, "simpleButtonMarcarTodos").PerformClick();
+
+            Campo<SimpleButton>(tela, "simpleButtonReceber").PerformClick();
+            Assert.Contains("Só é permitido receber coletas de valores com a situação [Enviada].", mensagens);
+            Campo<SimpleButton>(tela, "simpleButtonEnviar").PerformClick();
+            Assert.True(mensagens.Contains("Coletas de valores enviadas com sucesso."), string.Join(" | ", mensagens));
+            DataRow coleta = LinhaDe("coleta_valor", "numero", numero);
+            Assert.Equal(1L, coleta["situacao"]);
+            Assert.Equal(Sessao.ConexaoUsuario.Usuario.IdUsuario, coleta["id_usuario_envio"]);
+            tela.Close();
         }
 
         /// <summary>The row of the table whose column holds the value.</summary>
