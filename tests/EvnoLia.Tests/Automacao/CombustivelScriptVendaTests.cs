@@ -338,8 +338,10 @@ namespace EvnoLia.Tests.Automacao
             nova["id_item"] = idItem;
             nova["id_empresa"] = 1L;
             nova["codigo"] = "P" + idItem;
+            nova["denominacao"] = "Item preço " + idItem;
             nova["qtd_casas_decimal_item"] = 2L;
-            nova["preco"] = nova["preco_atual"] = 5.00m;
+            foreach (string nivel in new[] { "", "_2", "_3", "_4", "_5" })
+                nova["preco" + nivel] = nova["preco" + nivel + "_atual"] = 5.00m;
             precos.Tables["vwfw_item_empresa_preco"].Rows.Add(nova);
             Sessao.obtemRemoteDataAdapter("AutomacaoService").Update(precos);
 
