@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
+using DevExpress.XtraGrid.Views.Grid;
 
 namespace EvnoLia.PelvaLio {
 	/// <summary>
@@ -45,6 +47,22 @@ namespace EvnoLia.PelvaLio {
 				ConfiguraColunaMarcado(true);
 				barSubItemAcoes.Visibility = BarItemVisibility.Always;
 			}
+		}
+
+		/// <summary>The navigator's grid view: a screen reads the listed rows from it.</summary>
+		protected GridView ObtemGridView() {
+			return gridView1;
+		}
+
+		/// <summary>
+		/// A screen's own button: placed in the navigator's bar at posicaoBarra and, as itemMenu, in the rows' menu at
+		/// posicaoMenu (each at the end when the position lies beyond it).
+		/// </summary>
+		protected void AdicionaBotaoMenu(int posicaoBarra, BarButtonItem botao, int posicaoMenu, DXMenuItem itemMenu) {
+			barManager1.Items.Add(botao);
+			bar1.LinksPersistInfo.Insert(Math.Min(posicaoBarra, bar1.LinksPersistInfo.Count), new LinkPersistInfo(botao));
+			menuPadrao.Items.Insert(Math.Min(posicaoMenu, menuPadrao.Items.Count), itemMenu);
+			barManager1.ForceLinkCreate();
 		}
 	}
 }

@@ -16,7 +16,7 @@ using RemObjects.SDK.Types;
 
 namespace AppServer
 {
-    public class SuprimentosService : ServicoBase
+    public partial class SuprimentosService : ServicoBase
     {
         public SuprimentosService(Contexto contexto) : base(contexto) { }
 

@@ -39,7 +39,7 @@ namespace AppServer
             return Contexto.Banco.GetData(aTableNameArray, aTableRequestInfoArray);
         }
 
-        public Binary UpdateData(Binary aDelta)
+        public virtual Binary UpdateData(Binary aDelta)
         {
             var _ = UsuarioSessao;
             return Contexto.Banco.UpdateData(aDelta);

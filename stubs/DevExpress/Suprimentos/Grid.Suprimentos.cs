@@ -69,3 +69,42 @@ namespace DevExpress.Utils.Extensions
         }
     }
 }
+
+namespace DevExpress.XtraGrid.Columns
+{
+    public enum AutoFilterCondition { Default, Like, Equals, Contains, BeginsWith }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public partial class GridView
+    {
+        /// <summary>Filters the rows by the column's value (Equals: the same value; otherwise the value within the text), as
+        /// the auto filter row would; over a DataTable source.</summary>
+        public void SetAutoFilterValue(DevExpress.XtraGrid.Columns.GridColumn column, object value, DevExpress.XtraGrid.Columns.AutoFilterCondition condition)
+        {
+            string texto = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture).Replace("'", "''");
+            ActiveFilterString = value == null ? string.Empty : condition == DevExpress.XtraGrid.Columns.AutoFilterCondition.Equals
+                ? "[" + column.FieldName + "] = '" + texto + "'" : "Convert([" + column.FieldName + "], 'System.String') LIKE '%" + texto + "%'";
+        }
+
+        /// <summary>Scrolls the grid so that the row is shown.</summary>
+        public void MakeRowVisible(int rowHandle)
+        {
+            if (Grid != null && rowHandle >= 0 && rowHandle < Grid.RowCount && !Grid.Rows[rowHandle].Displayed)
+                Grid.FirstDisplayedScrollingRowIndex = rowHandle;
+        }
+    }
+}
+
+namespace DevExpress.Utils
+{
+    public partial class ImageCollection
+    {
+        /// <summary>Puts the image (a resource of <paramref name="resourceType"/>) at that position.</summary>
+        public void InsertImage(System.Drawing.Image image, string name, Type resourceType, int index)
+        {
+            Images.Insert(Math.Min(index, Images.Count), image);
+        }
+    }
+}

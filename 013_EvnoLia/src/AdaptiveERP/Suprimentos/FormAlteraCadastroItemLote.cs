@@ -17,6 +17,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Control = System.Windows.Forms.Control;
+using Suprimentos.DialogForm;
 
 namespace EvnoLia.AdaptiveERP.Suprimentos
 {

@@ -27,7 +27,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos.Formularios
             // Acts on the first row of the item table, which is the record this form edits.
             DSItem.itemRow itemRow = (this.dSItem.item.Rows[0] as DSItem.itemRow);
 
-            CoSuprimentosService sp = CoSuprimentosService.Create(Sessao.Message, Sessao.Channel);
+            var sp = CoSuprimentosService.Create(Sessao.Message, Sessao.Channel);
             sp.AtivaDesativaItem(itemRow.id_item, true);
 
             // Tells the navigator that the data changed, before the form closes.
@@ -46,7 +46,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos.Formularios
             DSItem.itemRow itemRow = (this.dSItem.item.Rows[0] as DSItem.itemRow);
 
             RemObjects.SDK.Types.Binary retornoCombo;
-            CoSuprimentosService sp = CoSuprimentosService.Create(Sessao.Message, Sessao.Channel);
+            var sp = CoSuprimentosService.Create(Sessao.Message, Sessao.Channel);
             // Asks the server whether an active bundle contains this item; when it does, the
             // bundle identifiers come back in retornoCombo and are passed unchanged to the bundle
             // call below.
@@ -59,13 +59,13 @@ namespace EvnoLia.AdaptiveERP.Suprimentos.Formularios
                 if (result == DialogResult.No)
                     return;
 
-                CoSuprimentosService spc = CoSuprimentosService.Create(Sessao.Message, Sessao.Channel);
+                var spc = CoSuprimentosService.Create(Sessao.Message, Sessao.Channel);
                 // The bundles are turned off before the item, so that if this call throws, the
                 // item is left active.
                 spc.InativarAtivarCombo("N", retornoCombo);
             }
 
-            CoSuprimentosService sppc = CoSuprimentosService.Create(Sessao.Message, Sessao.Channel);
+            var sppc = CoSuprimentosService.Create(Sessao.Message, Sessao.Channel);
             sppc.AtivaDesativaItem(itemRow.id_item, false);
 
             base.RegistraAlteracaoDadosNavegador();
@@ -105,6 +105,8 @@ namespace EvnoLia.AdaptiveERP.Suprimentos.Formularios
             {
                 // The next code comes from the server and is shown as text in the code field.
                 textEditCodigo.Text = CoSuprimentosService.Create(Sessao.Message, Sessao.Channel).ObtemProximoCodigoItem().ToString();
+                // Validated as on leaving the field, so that the code reaches the record that is saved.
+                textEditCodigo.DoValidate();
             }
             if (textEditDenominacao.Text.Equals(string.Empty))
             {

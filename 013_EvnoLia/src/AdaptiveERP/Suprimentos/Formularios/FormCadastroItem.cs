@@ -15,7 +15,6 @@ using System.Data;
 using System.Windows.Forms;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.AdaptiveERP.Suprimentos.RN;
 using EvnoLia.AdaptiveERP.Suprimentos.Server;
 using RemObjects.SDK;
 

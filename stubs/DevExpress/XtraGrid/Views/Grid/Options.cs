@@ -7,7 +7,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
     public enum NewItemRowPosition { None, Top, Bottom }
     public enum DetailMode { Default, Classic, Embedded }
-    public enum ShowFilterPanelMode { Default, ShowAlways, Never }
     public enum GridEditingMode { Default, Inplace, EditForm, EditFormInplace, EditFormInplaceHideCurrentRow }
 
     public partial class GridOptionsView : ColumnViewOptionsView

@@ -1,0 +1,167 @@
+// Stand-in for the application server (not in the repository): SuprimentosService's calls of the item register
+// (FormCadastroItem, its navigator and FormItemEmpresaAtiva), answered from the rows kept in PostgreSQL: table item as
+// the form saves it, item_empresa (an item's row per company, made when a new item is saved), movimento_estoque,
+// item_combo/combo, Talredor's ipp_item; units of measure and stock locations from the data file's lists (or the tables
+// of those names).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Text.RegularExpressions;
+using EvnoLia.AdaptiveERP.Fiscal.Util;
+using EvnoLia.AdaptiveERP.Suprimentos.Util;
+using EvnoLia.PelvaLio.Util;
+using Npgsql;
+using RemObjects.SDK.Types;
+using LocalEstoque = EvnoLia.AdaptiveERP.Suprimentos.Util.LocalEstoque;
+
+namespace AppServer
+{
+    public partial class SuprimentosService
+    {
+        /// <summary>The companies where a new item can be activated: the data file's companies, all operational.</summary>
+        public Binary ObtemEmpresasUsuario() => ObtemEmpresasAtivas();
+
+        /// <summary>The inactive companies: none (the data file's companies are all operational).</summary>
+        public Binary ObtemEmpresasInativas()
+        {
+            var _ = UsuarioSessao;
+            return BinaryUtil.SerializaObjeto(new List<ItemEmpresaAtiva>());
+        }
+
+        /// <summary>The asked units of measure: title from the data file's list unidade_medida (else the table), three decimals.</summary>
+        public Binary ObtemDadosUnidadeMedida(object[] idUnidadeMedida)
+        {
+            var _ = UsuarioSessao;
+            var ids = idUnidadeMedida.Select(Convert.ToInt64).ToList();
+            return BinaryUtil.SerializaObjeto(ids.Select(id => new UnidadeMedidaItem
+            {
+                IdUnidadeMedida = id,
+                Denominacao = Titulos("unidade_medida").TryGetValue(id, out string t) ? t : id.ToString(),
+                DecimaisQuantidade = 3,
+                FatorMedida = 1
+            }).ToList());
+        }
+
+        /// <summary>All stock locations: table local_estoque, else the data file's list (ordinary locations, kind 1).</summary>
+        public Binary ObtemDadosLocalEstoqueGeral()
+        {
+            var _ = UsuarioSessao;
+            DataTable t = Contexto.Banco.Tabela("local_estoque");
+            List<LocalEstoque> locais = t.Rows.Count > 0
+                ? t.Rows.Cast<DataRow>().Select(r => new LocalEstoque { IdLocalEstoque = Convert.ToInt64(r["id_local_estoque"]), Denominacao = Convert.ToString(r["denominacao"]), Tipo = Convert.ToInt64(r["tipo"]) }).ToList()
+                : Titulos("local_estoque").Select(i => new LocalEstoque { IdLocalEstoque = i.Key, Denominacao = i.Value, Tipo = 1 }).ToList();
+            return BinaryUtil.SerializaObjeto(locais);
+        }
+
+        /// <summary>The caption of the item's fiscal code: NBS for a service (tipo_item 2), else NCM.</summary>
+        public void ObtemCodigoFiscal(long IdItem, out string LabelCodigoFiscal)
+        {
+            var _ = UsuarioSessao;
+            DataRow item = Item(IdItem);
+            LabelCodigoFiscal = item != null && !item.IsNull("tipo_item") && Convert.ToInt64(item["tipo_item"]) == 2 ? "NBS" : "NCM";
+        }
+
+        /// <summary>Whether a Talredor item (table ipp_item) is linked to the item.</summary>
+        public bool VerificaItemIntegradoTalredor(long idItem, long idEmpresa)
+        {
+            var _ = UsuarioSessao;
+            DataTable t = Contexto.Banco.Tabela("ipp_item");
+            return t.Columns.Contains("id_item") && t.Rows.Cast<DataRow>().Any(r => !r.IsNull("id_item") && Convert.ToInt64(r["id_item"]) == idItem);
+        }
+
+        /// <summary>Whether the item has stock movements (table movimento_estoque).</summary>
+        public bool VerificaExistenciaMovimentoEstoqueParaItem(long IdItem)
+        {
+            var _ = UsuarioSessao;
+            return Movimentos().Any(r => Convert.ToInt64(r["id_item"]) == IdItem);
+        }
+
+        /// <summary>Activates or inactivates the item (column registro_ativo of table item).</summary>
+        public void AtivaDesativaItem(long IdItem, bool Ativa)
+        {
+            var _ = UsuarioSessao;
+            Executa("UPDATE item SET registro_ativo = @a WHERE id_item = @i", ("a", Ativa ? "S" : "N"), ("i", IdItem));
+        }
+
+        /// <summary>Whether an active combo holds the item; its combos' ids in listaIdsCombo.</summary>
+        public bool ValidarComboVinculadoItem(long IdItem, out Binary listaIdsCombo)
+        {
+            var _ = UsuarioSessao;
+            DataTable itens = Contexto.Banco.Tabela("item_combo");
+            var ativos = new HashSet<long>(Contexto.Banco.Tabela("combo").Rows.Cast<DataRow>().Where(r => Convert.ToString(r["registro_ativo"]) == "S").Select(r => Convert.ToInt64(r["id_combo"])));
+            List<long> combos = itens.Rows.Cast<DataRow>().Where(r => !r.IsNull("id_item") && Convert.ToInt64(r["id_item"]) == IdItem)
+                .Select(r => Convert.ToInt64(r["id_combo"])).Where(ativos.Contains).Distinct().ToList();
+            listaIdsCombo = BinaryUtil.SerializaObjeto(combos);
+            return combos.Count > 0;
+        }
+
+        /// <summary>Deletes the item, its rows per company and its detail rows.</summary>
+        public void ExcluiItem(long IdItem)
+        {
+            var _ = UsuarioSessao;
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            using (NpgsqlTransaction t = c.BeginTransaction())
+            {
+                foreach (string tabela in new[] { "item_empresa", "embalagem_item", "fabricante_item", "unidade_alternativa_item", "tipo_despesa_item_consumo", "dados_nutricionais_item", "item_fidelidade", "item" })
+                    if (BancoDados.Colunas(c, tabela).Contains("id_item"))
+                        using (var cmd = new NpgsqlCommand("DELETE FROM \"" + tabela + "\" WHERE id_item = @i", c, t))
+                        {
+                            cmd.Parameters.AddWithValue("i", IdItem);
+                            cmd.ExecuteNonQuery();
+                        }
+                t.Commit();
+            }
+        }
+
+        /// <summary>The item's change history: none is kept.</summary>
+        public Binary ObtemAlteracoesItem(long IDItem)
+        {
+            var _ = UsuarioSessao;
+            return BinaryUtil.SerializaObjeto(new List<AlteracaoItem>());
+        }
+
+        /// <summary>As the data service; a new item's companies, which the form sends as one row of vwfw_inclusao_item_empresa
+        /// holding a tuple per company "(id_item, id_empresa, ...)", become the item's rows in table item_empresa (active).</summary>
+        public override Binary UpdateData(Binary aDelta)
+        {
+            Binary resposta = base.UpdateData(aDelta);
+            DataTable inclusao = new RemObjects.DataAbstract.Bin2DataStreamer().ReadDataSet(resposta).Tables["vwfw_inclusao_item_empresa"];
+            if (inclusao == null || inclusao.Rows.Count == 0)
+                return resposta;
+            var dados = new DataSet();
+            DataTable itemEmpresa = dados.Tables.Add("item_empresa");
+            itemEmpresa.PrimaryKey = new[] { itemEmpresa.Columns.Add("id_item_empresa", typeof(long)) };
+            itemEmpresa.Columns.Add("id_item", typeof(long));
+            itemEmpresa.Columns.Add("id_empresa", typeof(long));
+            itemEmpresa.Columns.Add("registro_ativo", typeof(string));
+            long novo = 0;
+            foreach (DataRow r in inclusao.Rows)
+                foreach (Match m in Regex.Matches(Convert.ToString(r["values"]), @"\((-?\d+), (\d+),"))
+                    itemEmpresa.Rows.Add(--novo, Convert.ToInt64(r["id_item"]), Convert.ToInt64(m.Groups[2].Value), "S");
+            Contexto.Banco.UpdateData(new RemObjects.DataAbstract.Bin2DataStreamer().WriteDataSet(dados, true));
+            return resposta;
+        }
+
+        private DataRow Item(long idItem) => Contexto.Banco.Tabela("item").Rows.Cast<DataRow>().FirstOrDefault(r => Convert.ToInt64(r["id_item"]) == idItem);
+
+        private Dictionary<long, string> Titulos(string lista)
+        {
+            if (Contexto.Dados.ListasValor.TryGetValue(lista, out Dictionary<long, string> itens))
+                return itens;
+            DataTable t = Contexto.Banco.Tabela(lista);
+            return t.Rows.Cast<DataRow>().ToDictionary(r => Convert.ToInt64(r[0]), r => Convert.ToString(r[1]));
+        }
+
+        private void Executa(string sql, params (string nome, object valor)[] parametros)
+        {
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            using (var cmd = new NpgsqlCommand(sql, c))
+            {
+                foreach (var p in parametros)
+                    cmd.Parameters.AddWithValue(p.nome, p.valor);
+                cmd.ExecuteNonQuery();
+            }
+        }
+    }
+}
