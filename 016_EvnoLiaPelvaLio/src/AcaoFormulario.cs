@@ -83,6 +83,7 @@ namespace EvnoLia.PelvaLio
         UNICA_PERSPECTIVA = VisualizarDetalhes,
         DETALHE = VisualizarDetalhes,
         INCLUSAO = Adicionar,
+        taExterna = Editar,
     }
 
     public delegate void delKeyDownHandler(Keys k);

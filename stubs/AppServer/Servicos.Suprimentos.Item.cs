@@ -1,5 +1,5 @@
 // Stand-in for the application server (not in the repository): SuprimentosService's calls of the item register
-// (FormCadastroItem, its navigator and FormItemEmpresaAtiva), answered from the rows kept in PostgreSQL: table item as
+// (FormCadastroItem, its navigator and FormItemEmpresaAtiva) and of an item's row in a company (FormCadastroItemEmpresa), answered from the rows kept in PostgreSQL: table item as
 // the form saves it, item_empresa (an item's row per company, made when a new item is saved), movimento_estoque,
 // item_combo/combo, Talredor's ipp_item; units of measure and stock locations from the data file's lists (or the tables
 // of those names).
@@ -131,16 +131,52 @@ namespace AppServer
                 return resposta;
             var dados = new DataSet();
             DataTable itemEmpresa = dados.Tables.Add("item_empresa");
-            itemEmpresa.PrimaryKey = new[] { itemEmpresa.Columns.Add("id_item_empresa", typeof(long)) };
-            itemEmpresa.Columns.Add("id_item", typeof(long));
-            itemEmpresa.Columns.Add("id_empresa", typeof(long));
+            itemEmpresa.PrimaryKey = new[] { itemEmpresa.Columns.Add("id_item", typeof(long)), itemEmpresa.Columns.Add("id_empresa", typeof(long)) };
             itemEmpresa.Columns.Add("registro_ativo", typeof(string));
-            long novo = 0;
+            // The row starts with zero prices, margins, commissions, balances and cost, as the inclusion's values carry them.
+            string[] zerados = { "preco", "preco_2", "preco_3", "preco_4", "preco_5", "margem_minima", "margem_desejada", "comissao_venda", "valor_comissao_venda", "saldo_quantidade", "saldo_valor", "custo_unitario" };
+            foreach (string c in zerados)
+                itemEmpresa.Columns.Add(c, typeof(decimal)).DefaultValue = 0m;
             foreach (DataRow r in inclusao.Rows)
                 foreach (Match m in Regex.Matches(Convert.ToString(r["values"]), @"\((-?\d+), (\d+),"))
-                    itemEmpresa.Rows.Add(--novo, Convert.ToInt64(r["id_item"]), Convert.ToInt64(m.Groups[2].Value), "S");
+                {
+                    DataRow linha = itemEmpresa.NewRow();
+                    linha["id_item"] = Convert.ToInt64(r["id_item"]);
+                    linha["id_empresa"] = Convert.ToInt64(m.Groups[2].Value);
+                    linha["registro_ativo"] = "S";
+                    itemEmpresa.Rows.Add(linha);
+                }
             Contexto.Banco.UpdateData(new RemObjects.DataAbstract.Bin2DataStreamer().WriteDataSet(dados, true));
             return resposta;
+        }
+
+        /// <summary>Whether the item has stock movements in the company (table movimento_estoque).</summary>
+        public bool VerificaMovimentacaoEstoque(long IdItem, long IdEmpresa)
+        {
+            var _ = UsuarioSessao;
+            return Movimentos().Any(r => Convert.ToInt64(r["id_item"]) == IdItem && Convert.ToInt64(r["id_empresa"]) == IdEmpresa);
+        }
+
+        /// <summary>Whether the item is a fuel: it has the fuel regulator's product code (column codigo_anp of table item).</summary>
+        public bool VerificaItemCombustivel(long IdItem)
+        {
+            var _ = UsuarioSessao;
+            DataRow item = Item(IdItem);
+            return item != null && item.Table.Columns.Contains("codigo_anp") && !string.IsNullOrWhiteSpace(Convert.ToString(item["codigo_anp"]));
+        }
+
+        /// <summary>Activates or inactivates the item in the company (column registro_ativo of table item_empresa).</summary>
+        public void AtivaDesativaItemEmpresa(long IdEmpresa, long IdItem, bool Ativa)
+        {
+            var _ = UsuarioSessao;
+            Executa("UPDATE item_empresa SET registro_ativo = @a WHERE id_item = @i AND id_empresa = @e", ("a", Ativa ? "S" : "N"), ("i", IdItem), ("e", IdEmpresa));
+        }
+
+        /// <summary>The item's price changes in the company: none is kept.</summary>
+        public Binary ObtemAlteracaoPrecoItemEmpresa(long IdItem, long IdEmpresa)
+        {
+            var _ = UsuarioSessao;
+            return BinaryUtil.SerializaObjeto(new List<AlteracaoPrecoItemEmpresa>());
         }
 
         private DataRow Item(long idItem) => Contexto.Banco.Tabela("item").Rows.Cast<DataRow>().FirstOrDefault(r => Convert.ToInt64(r["id_item"]) == idItem);

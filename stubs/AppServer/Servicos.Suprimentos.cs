@@ -20,15 +20,16 @@ namespace AppServer
     {
         public SuprimentosService(Contexto contexto) : base(contexto) { }
 
-        /// <summary>Each asked item's stock control kind (column tipo_controle_estoque of table item; 0, none, where it has none).</summary>
+        /// <summary>Each asked item's stock control kind in the company (column tipo_controle_estoque of table item_empresa, as the
+        /// item's register in the company sets it; 0, none, where it has none).</summary>
         public Binary ObtemTipoControleEstoque(long IdEmpresa, string ids)
         {
             var _ = UsuarioSessao;
-            DataTable itens = Contexto.Banco.Tabela("item");
+            DataTable itens = Contexto.Banco.Tabela("item_empresa");
             var tipos = new Dictionary<long, long>();
             foreach (long id in ids.Split(',').Select(s => Convert.ToInt64(s.Trim())))
             {
-                DataRow r = itens.Columns.Contains("tipo_controle_estoque") ? itens.Rows.Cast<DataRow>().FirstOrDefault(l => Convert.ToInt64(l["id_item"]) == id) : null;
+                DataRow r = itens.Columns.Contains("tipo_controle_estoque") ? itens.Rows.Cast<DataRow>().FirstOrDefault(l => Convert.ToInt64(l["id_item"]) == id && Convert.ToInt64(l["id_empresa"]) == IdEmpresa) : null;
                 tipos[id] = r == null || r.IsNull("tipo_controle_estoque") ? 0L : Convert.ToInt64(r["tipo_controle_estoque"]);
             }
             return BinaryUtil.SerializaObjeto(tipos);

@@ -83,7 +83,7 @@ public partial class FormCadastroItemEmpresa : PelvaLio.FormPadraoManutencaoForm
         ((DevExpress.XtraLayout.BaseLayoutItem)lc_codigo_item_empresa).Name = "lc_codigo_item_empresa";
         ((DevExpress.XtraLayout.BaseLayoutItem)lc_codigo_item_empresa).Size = new System.Drawing.Size(331, 26);
         ((DevExpress.XtraLayout.BaseLayoutItem)lc_codigo_item_empresa).TextSize = new System.Drawing.Size(205, 16);
-        ((DevExpress.XtraLayout.LayoutControlItem)emptySpaceItem11).AllowHotTrack = false;
+        ((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem11).AllowHotTrack = false;
         ((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem11).Location = new System.Drawing.Point(331, 26);
         ((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem11).Name = "emptySpaceItem11";
         ((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem11).Size = new System.Drawing.Size(685, 26);
@@ -190,7 +190,7 @@ public partial class FormCadastroItemEmpresa : PelvaLio.FormPadraoManutencaoForm
         ((DevExpress.XtraLayout.BaseLayoutItem)lc_preco_2).Name = "lc_preco_2";
         ((DevExpress.XtraLayout.BaseLayoutItem)lc_preco_2).Size = new System.Drawing.Size(509, 26);
         ((DevExpress.XtraLayout.BaseLayoutItem)lc_preco_2).TextSize = new System.Drawing.Size(205, 16);
-        ((DevExpress.XtraLayout.LayoutControlItem)emptySpaceItem8).AllowHotTrack = false;
+        ((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem8).AllowHotTrack = false;
         ((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem8).CustomizationFormText = "emptySpaceItem8";
         ((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem8).Location = new System.Drawing.Point(507, 52);
         ((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem8).Name = "emptySpaceItem8";
@@ -238,7 +238,7 @@ public partial class FormCadastroItemEmpresa : PelvaLio.FormPadraoManutencaoForm
         ((DevExpress.XtraLayout.BaseLayoutItem)lc_id_tipo_tributacao_icms_saida).Name = "lc_id_tipo_tributacao_icms_saida";
         ((DevExpress.XtraLayout.BaseLayoutItem)lc_id_tipo_tributacao_icms_saida).Size = new System.Drawing.Size(508, 26);
         ((DevExpress.XtraLayout.BaseLayoutItem)lc_id_tipo_tributacao_icms_saida).TextSize = new System.Drawing.Size(205, 16);
-        ((DevExpress.XtraLayout.LayoutControlItem)emptySpaceItem10).AllowHotTrack = false;
+        ((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem10).AllowHotTrack = false;
         ((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem10).Location = new System.Drawing.Point(508, 78);
         ((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem10).Name = "emptySpaceItem10";
         ((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem10).Size = new System.Drawing.Size(508, 26);
@@ -300,7 +300,7 @@ public partial class FormCadastroItemEmpresa : PelvaLio.FormPadraoManutencaoForm
         ((DevExpress.XtraLayout.BaseLayoutItem)lc_formula_reclassificacao).Name = "lc_formula_reclassificacao";
         ((DevExpress.XtraLayout.BaseLayoutItem)lc_formula_reclassificacao).Size = new System.Drawing.Size(587, 26);
         ((DevExpress.XtraLayout.BaseLayoutItem)lc_formula_reclassificacao).TextSize = new System.Drawing.Size(205, 16);
-        ((DevExpress.XtraLayout.LayoutControlItem)emptySpaceItem7).AllowHotTrack = false;
+        ((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem7).AllowHotTrack = false;
         ((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem7).CustomizationFormText = "emptySpaceItem7";
         ((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem7).Location = new System.Drawing.Point(0, 1188);
         ((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem7).Name = "emptySpaceItem7";
@@ -324,7 +324,7 @@ public partial class FormCadastroItemEmpresa : PelvaLio.FormPadraoManutencaoForm
         ((DevExpress.XtraLayout.BaseLayoutItem)lc_nome_usuario_alt).Name = "lc_nome_usuario_alt";
         ((DevExpress.XtraLayout.BaseLayoutItem)lc_nome_usuario_alt).Size = new System.Drawing.Size(507, 26);
         ((DevExpress.XtraLayout.BaseLayoutItem)lc_nome_usuario_alt).TextSize = new System.Drawing.Size(205, 16);
-        ((DevExpress.XtraLayout.LayoutControlItem)emptySpaceItem9).AllowHotTrack = false;
+        ((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem9).AllowHotTrack = false;
         ((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem9).CustomizationFormText = "emptySpaceItem9";
         ((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem9).Location = new System.Drawing.Point(0, 26);
         ((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem9).Name = "emptySpaceItem9";
@@ -379,7 +379,7 @@ public partial class FormCadastroItemEmpresa : PelvaLio.FormPadraoManutencaoForm
         ((DevExpress.XtraLayout.BaseLayoutItem)lc_estoque_padrao).Name = "lc_estoque_padrao";
         ((DevExpress.XtraLayout.BaseLayoutItem)lc_estoque_padrao).Size = new System.Drawing.Size(485, 26);
         ((DevExpress.XtraLayout.BaseLayoutItem)lc_estoque_padrao).TextSize = new System.Drawing.Size(205, 16);
-        ((DevExpress.XtraLayout.LayoutControlItem)emptySpaceItem12).AllowHotTrack = false;
+        ((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem12).AllowHotTrack = false;
         ((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem12).Location = new System.Drawing.Point(0, 52);
         ((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem12).Name = "emptySpaceItem12";
         ((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem12).Size = new System.Drawing.Size(485, 30);
@@ -466,11 +466,11 @@ public partial class FormCadastroItemEmpresa : PelvaLio.FormPadraoManutencaoForm
         ((System.Windows.Forms.Control)layoutControl4).TabIndex = 0;
         ((System.Windows.Forms.Control)layoutControl4).Text = "layoutControl4";
         gridControl1.DataSource = fKfornecedoritemempresaitemBindingSource;
-        ((System.Windows.Forms.Control)gridControl1.EmbeddedNavigator).Margin = new System.Windows.Forms.Padding(4);
+        gridControl1.EmbeddedNavigator.Margin = new System.Windows.Forms.Padding(4);
         ((System.Windows.Forms.Control)gridControl1).Location = new System.Drawing.Point(12, 12);
         gridControl1.MainView = gridViewFornecedorItem;
         ((System.Windows.Forms.Control)gridControl1).Margin = new System.Windows.Forms.Padding(4);
-        ((DevExpress.XtraEditors.Container.EditorContainer)gridControl1).MenuManager = barManager1;
+        gridControl1.MenuManager = barManager1;
         ((System.Windows.Forms.Control)gridControl1).Name = "gridControl1";
         ((System.Windows.Forms.Control)gridControl1).Size = new System.Drawing.Size(1057, 704);
         ((System.Windows.Forms.Control)gridControl1).TabIndex = 4;

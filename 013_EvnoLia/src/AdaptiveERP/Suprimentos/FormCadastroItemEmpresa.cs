@@ -3,9 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.AdaptiveERP.FinanceiroUtil;
 using Newtonsoft.Json;
-using EvnoLia.AdaptiveERPUtil;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -61,7 +59,6 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
         /// </summary>
         private bool? itemCombustivel = null;
 
-        private IContainer components;
         private EmptySpaceItem emptySpaceItem3;
         private LayoutControl layoutControl1;
         private XtraTabControl xtraTabControl1;

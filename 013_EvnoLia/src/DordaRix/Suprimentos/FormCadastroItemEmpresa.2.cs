@@ -3,7 +3,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTab;
-using SuprimentosUtil.Components;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Data;

@@ -51,7 +51,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             // With calculation type 2 (contribution margin), a margin above 100% is refused. The
             // minimum margin is checked before the desired margin, so only the first violation is
             // reported.
-            if (this.tipoCalculoPrecoVenda.Equals(2))
+            if (this.tipoCalculoPrecoVenda.Equals(2L))
             {
                 if (Convert.ToDecimal(this.calcEditMargemMinima.EditValue) > 100)
                 {

@@ -28,7 +28,16 @@ namespace DevExpress.XtraLayout.Utils
         public static readonly Padding Empty = new Padding(0);
     }
 
-    public partial class LayoutGroupItemCollection : System.Collections.ObjectModel.Collection<BaseLayoutItem>
+    public partial class BaseItemCollection : System.Collections.ObjectModel.Collection<BaseLayoutItem>
+    {
+        public void AddRange(BaseLayoutItem[] items)
+        {
+            foreach (var i in items)
+                Add(i);
+        }
+    }
+
+    public partial class LayoutGroupItemCollection : BaseItemCollection
     {
     }
 }

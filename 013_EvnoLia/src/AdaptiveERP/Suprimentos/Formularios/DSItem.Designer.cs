@@ -125,6 +125,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos.Formularios
             {
                 this.TableName = "item";
                 Chave(this, "id_item");
+                this.Columns.Add("denominacao", typeof(string));
                 this.Columns.Add("guid_item", typeof(string));
                 this.Columns.Add("codigo", typeof(string));
                 this.Columns.Add("codigo_barra", typeof(string));
@@ -133,7 +134,6 @@ namespace EvnoLia.AdaptiveERP.Suprimentos.Formularios
                 this.Columns.Add("codigo_anp", typeof(string));
                 this.Columns.Add("denominacao_anp", typeof(string));
                 this.Columns.Add("codigo_servico", typeof(long));
-                this.Columns.Add("denominacao", typeof(string));
                 this.Columns.Add("denominacao_reduzida", typeof(string));
                 this.Columns.Add("id_categoria_item", typeof(long));
                 this.Columns.Add("id_unidade_medida", typeof(long));
