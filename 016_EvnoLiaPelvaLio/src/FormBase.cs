@@ -1442,7 +1442,7 @@ namespace EvnoLia.PelvaLio
             return true;
         }
 
-        protected void VisualizaDetalhe(long idEmpresa, Programa prog, long[] idChavePrimaria, bool popup)
+        protected void VisualizaDetalhe(long idEmpresa, Programa prog, long[] idChavePrimaria, bool popup = false)
         {
             logger.Trace(string.Empty);
             string[] chavePrimaria;

@@ -598,7 +598,7 @@ namespace EvnoLia.PelvaLio
         /// into every table, optionally first dropping the field mappings and grid handlers so they
         /// can be registered again. Returns false when the record is missing or editing is refused.
         /// </summary>
-        public bool InicializaDados(bool limparCampos)
+        public bool InicializaDados(bool limparCampos = true)
         {
             logger.Trace(string.Empty);
             if (TipoAcao == TipoAcaoFormulario.Adicionar)

@@ -108,3 +108,84 @@ namespace DevExpress.Utils
         }
     }
 }
+
+namespace DevExpress.Utils
+{
+    /// <summary>The tip of an object under the mouse: its key and text.</summary>
+    public partial class ToolTipControlInfo
+    {
+        public ToolTipControlInfo(object obj, string text)
+        {
+            Object = obj;
+            Text = text;
+        }
+
+        public object Object { get; }
+        public string Text { get; }
+    }
+
+    public partial class ToolTipControllerGetActiveObjectInfoEventArgs : EventArgs
+    {
+        public ToolTipControllerGetActiveObjectInfoEventArgs(System.Windows.Forms.Control selectedControl, System.Drawing.Point controlMousePosition)
+        {
+            SelectedControl = selectedControl;
+            ControlMousePosition = controlMousePosition;
+        }
+
+        public System.Windows.Forms.Control SelectedControl { get; }
+        public System.Drawing.Point ControlMousePosition { get; }
+        public ToolTipControlInfo Info { get; set; }
+    }
+
+    public delegate void ToolTipControllerGetActiveObjectInfoEventHandler(object sender, ToolTipControllerGetActiveObjectInfoEventArgs e);
+
+    public partial class ToolTipController
+    {
+        /// <summary>Asked for the tip of the object under the mouse.</summary>
+        public event ToolTipControllerGetActiveObjectInfoEventHandler GetActiveObjectInfo;
+    }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    /// <summary>An image cell's editor: shows the image of the cell (from Images by index), with its buttons.</summary>
+    public partial class RepositoryItemImageEdit : RepositoryItemPopupBase
+    {
+        public object Images { get; set; }
+    }
+}
+
+namespace DevExpress.XtraGrid.Columns
+{
+    public partial class OptionsColumn
+    {
+        public bool ShowInExpressionEditor { get; set; } = true;
+    }
+
+}
+
+namespace DevExpress.XtraGrid
+{
+    public partial class GridColumnSummaryItem
+    {
+        public GridColumnSummaryItem(DevExpress.Data.SummaryItemType summaryType, string fieldName, string displayFormat, object tag) : this(summaryType, fieldName, displayFormat)
+        {
+            Tag = tag;
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    /// <summary>The images a picture cell shows while it has none yet and when its image can't be read.</summary>
+    public partial class PictureEditImageOptions
+    {
+        public System.Drawing.Image Image { get; set; }
+    }
+
+    public partial class RepositoryItemPictureEdit
+    {
+        public PictureEditImageOptions ErrorImageOptions { get; } = new PictureEditImageOptions();
+        public PictureEditImageOptions InitialImageOptions { get; } = new PictureEditImageOptions();
+    }
+}

@@ -9,17 +9,12 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.Utils;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.AdaptiveERP.Suprimentos.Navegador;
-using EvnoLia.AdaptiveERP.Suprimentos.DocumentoEstoque;
-using EvnoLia.PelvaLio.Componentes.Layout;
 using EvnoLia.AdaptiveERP.Suprimentos.Util;
 using EvnoLia.PelvaLio.Util;
 using System.Linq;
 using EvnoLia.AdaptiveERP.Suprimentos.Server;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using EvnoLia.AdaptiveERP.Suprimentos.EntregaProdutos;
-using EvnoLia.PelvaLio.Util.DSEntidadesTableAdapters;
 using RemObjects.SDK.Types;
 
 namespace EvnoLia.AdaptiveERP.Suprimentos

@@ -13,7 +13,6 @@ using System.Linq;
 using EvnoLia.PelvaLio;
 using EvnoLia.AdaptiveERP.Suprimentos.Server;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.AdaptiveERP.Suprimentos.Report;
 
 namespace EvnoLia.AdaptiveERP.Suprimentos
 {

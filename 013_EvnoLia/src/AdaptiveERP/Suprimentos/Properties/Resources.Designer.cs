@@ -50,7 +50,8 @@ namespace EvnoLia.AdaptiveERP.Suprimentos.Properties {
         internal static System.Drawing.Bitmap apply_16x161 {
             get {
                 object obj = ResourceManager.GetObject("apply_16x161", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                // The image is not in the repository: a blank one (FormInventarioEstoque copies it when it opens).
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
         
@@ -99,7 +100,8 @@ namespace EvnoLia.AdaptiveERP.Suprimentos.Properties {
         internal static System.Drawing.Bitmap warning_16x16 {
             get {
                 object obj = ResourceManager.GetObject("warning_16x16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                // The image is not in the repository: a blank one (FormInventarioEstoque copies it when it opens).
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
         

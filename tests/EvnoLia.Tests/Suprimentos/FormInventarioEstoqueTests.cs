@@ -1,0 +1,143 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using EvnoLia.AdaptiveERP.Suprimentos;
+using EvnoLia.AdaptiveERP.Suprimentos.Formularios;
+using EvnoLia.PelvaLio;
+using EvnoLia.PelvaLio.Util;
+using EvnoLia.Tests.Patrimonio;
+using Xunit;
+
+namespace EvnoLia.Tests.Suprimentos
+{
+    /// <summary>
+    /// The stock inventory as program Navegador Inventario opens it: "Novo Registro" through its dialog
+    /// (FormPreparaInclusaoInventarioEstoque), then FormInventarioEstoque, against the stand-in started in-process.
+    /// </summary>
+    [Collection("Patrimonio")]
+    public class FormInventarioEstoqueTests : TelaComServidor
+    {
+        private const string IdPrograma = "8AD66CC43B5039706B657EBC9EEDFAE4";
+        private readonly Programa programa;
+
+        public FormInventarioEstoqueTests() : base(typeof(FormInventarioEstoque))
+        {
+            Sessao.FormsAssembly[nameof(FormNavegadorInventario)] = new FormFullNameAssembly { AssemblyIndex = Sessao.FormsAssembly[nameof(FormInventarioEstoque)].AssemblyIndex, FullName = typeof(FormNavegadorInventario).FullName };
+            programa = ProgramaDoMenu(IdPrograma);
+            // The session's working date, as the main window sets it at login.
+            Sessao.DataTrabalho = DateTime.Today;
+        }
+
+        private static T Campo<T>(Form form, string nome) => (T)form.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+
+        /// <summary>An item of this run with 10 units entered and 3 taken out of location 1 (company 1) before today.</summary>
+        private long ItemComMovimentos()
+        {
+            DataSet item = new DSItem();
+            DataRow linha = item.Tables["item"].NewRow();
+            linha["denominacao"] = "ITEM INVENTARIO " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            linha["codigo"] = Guid.NewGuid().ToString("N").Substring(0, 8);
+            linha["id_unidade_medida"] = 1L;
+            linha["id_categoria_item"] = 1L;
+            item.Tables["item"].Rows.Add(linha);
+            Sessao.obtemRemoteDataAdapter(programa.ServicoRemoto).Update(item);
+            long id = (long)item.Tables["item"].Rows[0]["id_item"];
+            DataSet movimentos = new DSMovimentoEstoque();
+            DataTable tabela = movimentos.Tables["movimento_estoque"];
+            foreach (var (tipo, quantidade, valor) in new[] { (1L, 10m, 50m), (2L, 3m, 15m) })
+            {
+                DataRow m = tabela.NewRow();
+                m["id_empresa"] = 1L;
+                m["data_movimento"] = DateTime.Today.AddDays(-1);
+                m["id_tipo_movimento_estoque"] = tipo;
+                m["id_local_estoque"] = 1L;
+                m["id_item"] = id;
+                m["quantidade"] = quantidade;
+                m["valor"] = valor;
+                tabela.Rows.Add(m);
+            }
+            Sessao.obtemRemoteDataAdapter(programa.ServicoRemoto).Update(movimentos);
+            return id;
+        }
+
+        /// <summary>"Novo Registro" in the navigator with the dialog filled in (today, location 1, general, manual count, no
+        /// adjustment) and OK; answers the inventory form it opens.</summary>
+        private FormInventarioEstoque NovoInventario()
+        {
+            // The navigator opens the inventory inside the main window (an MDI child): it is shown, as the program's is.
+            Sessao.FormPrincipal.Show();
+            FormFullNameAssembly nome = Sessao.FormsAssembly[programa.FormularioNavegacao];
+            var navegador = (FormNavegadorInventario)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
+            navegador.Programa = programa;
+            navegador.Show();
+            Application.DoEvents();
+
+            var respostaPadrao = (Timer)typeof(TelaComServidor).GetField("respondeMensagens", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this);
+            respostaPadrao.Stop();
+            using (var dialogo = new Timer { Interval = 50 })
+            {
+                dialogo.Tick += (s, e) =>
+                {
+                    var prepara = Application.OpenForms.OfType<FormPreparaInclusaoInventarioEstoque>().FirstOrDefault(f => f.Modal);
+                    if (prepara == null)
+                        return;
+                    dialogo.Stop();
+                    Campo<BaseEdit>(prepara, "dateEditDataInventario").EditValue = DateTime.Today;
+                    Campo<BaseEdit>(prepara, "lookUpEditLocalEstoque").EditValue = 1L;
+                    Campo<BaseEdit>(prepara, "lookUpEditTipoInventario").EditValue = 1L;
+                    Campo<BaseEdit>(prepara, "lookUpEditTipoContagem").EditValue = 1L;
+                    Campo<BaseEdit>(prepara, "lookUpEditTipoAjuste").EditValue = 1L;
+                    Campo<SimpleButton>(prepara, "sBOk").PerformClick();
+                    respostaPadrao.Start();
+                };
+                dialogo.Start();
+                ((BarItem)typeof(FormPadraoNavegador).GetField("btnAdicionaRegistro", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(navegador)).PerformClick();
+                Application.DoEvents();
+            }
+            respostaPadrao.Start();
+            // The navigator opens it for editing in the main window (an MDI child).
+            FormInventarioEstoque inventario = Sessao.FormPrincipal.MdiChildren.OfType<FormInventarioEstoque>().Single();
+            navegador.Close();
+            return inventario;
+        }
+
+        /// <summary>
+        /// A new inventory is included through the dialog, in progress, and opened for editing with the items that moved in
+        /// its location, each with its balance at the inventory's date worked out from the stock movements.
+        /// </summary>
+        [Fact]
+        public void InventarioNovoAbreComOsItensDoLocalESeusSaldos()
+        {
+            long idItem = ItemComMovimentos();
+            FormInventarioEstoque inventario = NovoInventario();
+
+            DataSet dados = (DataSet)inventario.BindingSourceMaster.DataSource;
+            DataRow mestre = dados.Tables["inventario_estoque"].Rows[0];
+            Assert.True((long)mestre["id_inventario_estoque"] > 0);
+            Assert.Equal(1L, mestre["situacao"]);
+            Assert.Equal(1L, mestre["id_local_estoque"]);
+            Assert.Equal(DateTime.Today, (DateTime)mestre["data_inventario"]);
+            DataRow item = dados.Tables["item_inventario_estoque"].Rows.Cast<DataRow>().Single(r => (long)r["id_item"] == idItem);
+            Assert.Equal(7m, Convert.ToDecimal(item["saldo_quantidade"]));
+            inventario.Dispose();
+        }
+
+        /// <summary>An inventory with no count is refused when confirmed, with the form's message, and stays in progress.</summary>
+        [Fact]
+        public void InventarioSemContagemNaoEhConfirmado()
+        {
+            FormInventarioEstoque inventario = NovoInventario();
+            mensagens.Clear();
+            var menu = (BarSubItem)typeof(FormPadraoManutencaoFormulario).GetField("barSubItemMenuAcoes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(inventario);
+            menu.ItemLinks.Cast<BarItemLink>().Select(l => l.Item).Single(i => i.Caption == "Confirmar Inventário").PerformClick();
+            Application.DoEvents();
+            Assert.Contains("É necessário informar uma Contagem de Inventário.", mensagens);
+            Assert.Equal(1L, ((DataSet)inventario.BindingSourceMaster.DataSource).Tables["inventario_estoque"].Rows[0]["situacao"]);
+            inventario.Dispose();
+        }
+    }
+}
