@@ -189,3 +189,17 @@ namespace DevExpress.XtraEditors.Repository
         public PictureEditImageOptions InitialImageOptions { get; } = new PictureEditImageOptions();
     }
 }
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    /// <summary>How the keyboard moves the focus between rows and cells.</summary>
+    public partial class GridOptionsNavigation
+    {
+        public bool AutoMoveRowFocus { get; set; } = true;
+    }
+
+    public partial class GridView
+    {
+        public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
+    }
+}

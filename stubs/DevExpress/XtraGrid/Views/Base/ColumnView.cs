@@ -3,6 +3,7 @@
 // row is the DataGridView's current row; values are read from and written to the bound rows; a column's
 // ColumnEdit gives its in-place editor and its text.
 using System;
+using DevExpress.XtraEditors.Controls;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;

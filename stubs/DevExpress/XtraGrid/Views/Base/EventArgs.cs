@@ -14,7 +14,6 @@ namespace DevExpress.XtraGrid.Views.Base
     public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
     public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
     public delegate void RowObjectEventHandler(object sender, RowObjectEventArgs e);
-    public delegate void BaseContainerValidateEditorEventHandler(object sender, BaseContainerValidateEditorEventArgs e);
     public delegate void InvalidValueExceptionEventHandler(object sender, InvalidValueExceptionEventArgs e);
 
     public partial class FocusedRowChangedEventArgs : EventArgs
@@ -113,18 +112,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Value { get; private set; }
     }
 
-    public partial class BaseContainerValidateEditorEventArgs : EventArgs
-    {
-        public BaseContainerValidateEditorEventArgs(object value)
-        {
-            Value = value;
-        }
-
-        public object Value { get; set; }
-        public bool Valid { get; set; } = true;
-        public string ErrorText { get; set; }
-    }
-
     public partial class CustomColumnDataEventArgs : EventArgs
     {
         public CustomColumnDataEventArgs(GridColumn column, int listSourceRowIndex, object row, object value, bool isGetData)
@@ -172,5 +159,22 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public int RowHandle { get; private set; }
         public GridColumn Column { get; private set; }
+    }
+}
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public delegate void BaseContainerValidateEditorEventHandler(object sender, BaseContainerValidateEditorEventArgs e);
+
+    public partial class BaseContainerValidateEditorEventArgs : EventArgs
+    {
+        public BaseContainerValidateEditorEventArgs(object value)
+        {
+            Value = value;
+        }
+
+        public object Value { get; set; }
+        public bool Valid { get; set; } = true;
+        public string ErrorText { get; set; }
     }
 }
