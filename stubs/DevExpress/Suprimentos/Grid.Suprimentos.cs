@@ -75,6 +75,13 @@ namespace DevExpress.XtraGrid.Columns
     public enum AutoFilterCondition { Default, Like, Equals, Contains, BeginsWith }
 }
 
+namespace DevExpress.XtraGrid.Views.Base
+{
+    /// <summary>When the filter panel shows (the views' OptionsView.ShowFilterPanelMode; it stood in Views.Grid, where no
+    /// caller names it).</summary>
+    public enum ShowFilterPanelMode { Default, ShowAlways, Never }
+}
+
 namespace DevExpress.XtraGrid.Views.Grid
 {
     public partial class GridView

@@ -1,22 +1,23 @@
 using System.Collections.Generic;
-using System.Linq;
 using DevExpress.XtraEditors;
 using EvnoLia.PelvaLio;
 
 namespace EvnoLia.AdaptiveERP.Suprimentos
 {
     /// <summary>
-    /// Dialog of the errors that an inventory count's import or check found (written from its callers, FormInventarioEstoque
-    /// and FormIncluirItemContagemInventario): one message a line; the second argument is the kind of list the callers pass
-    /// (1, errors).
+    /// Dialog that lists the messages of an import that the server refused (written from its callers: the CT-e, NF-e,
+    /// inventory and transfer imports), one a line; the second argument is the kind of import, kept.
     /// </summary>
     public class FormListaErrosImportacao : FormDialogoSimples
     {
-        public FormListaErrosImportacao(List<string> erros, long tipoLista) : base("Erros")
+        public FormListaErrosImportacao(List<string> erros, long tipo) : base("Erros da Importação")
         {
-            ClientSize = new System.Drawing.Size(620, 360);
+            ClientSize = new System.Drawing.Size(560, 360);
+            Tipo = tipo;
+            AdicionaCampo(null, new MemoEdit { Height = 280, Width = 520, Text = string.Join(System.Environment.NewLine, erros), ReadOnly = true });
             btnCancelar.Visible = false;
-            AdicionaCampo(null, new MemoEdit { Height = 300, EditValue = string.Join(System.Environment.NewLine, erros ?? new List<string>()) }).Properties.ReadOnly = true;
         }
+
+        public long Tipo { get; }
     }
 }

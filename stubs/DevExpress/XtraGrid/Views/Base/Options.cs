@@ -5,7 +5,6 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused }
     public enum FindPanelVisibility { Default, Always, Never }
-    public enum ShowFilterPanelMode { Default, ShowAlways, Never }
 
     public partial class ColumnViewOptionsBehavior
     {
