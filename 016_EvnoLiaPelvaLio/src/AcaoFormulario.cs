@@ -86,6 +86,7 @@ namespace EvnoLia.PelvaLio
         INCLUSAO = Adicionar,
         Copia = Adicionar,
         Navegar = VisualizarDetalhes,
+        taExterna = Editar,
     }
 
     public delegate void delKeyDownHandler(Keys k);
