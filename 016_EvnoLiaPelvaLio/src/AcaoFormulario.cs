@@ -85,6 +85,9 @@ namespace EvnoLia.PelvaLio
         DETALHE = VisualizarDetalhes,
         INCLUSAO = Adicionar,
         Navegacao = VisualizarDetalhes,
+        Copia = Adicionar,
+        Navegar = VisualizarDetalhes,
+        taExterna = Editar,
     }
 
     public delegate void delKeyDownHandler(Keys k);

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
+using DevExpress.XtraGrid.Views.Grid;
 
 namespace EvnoLia.PelvaLio {
 	/// <summary>
@@ -48,15 +49,20 @@ namespace EvnoLia.PelvaLio {
 			}
 		}
 
+		/// <summary>The navigator's grid view: a screen reads the listed rows from it.</summary>
+		protected GridView ObtemGridView() {
+			return gridView1;
+		}
+
 		/// <summary>
-		/// A screen's own command (FormNavegadorDespesaReceita's batch entry, the item navigators' batch edit): the bar
-		/// button at that place on the navigator's bar, and its item at that place in the rows' menu.
+		/// A screen's own button: placed in the navigator's bar at posicaoBarra and, as itemMenu, in the rows' menu at
+		/// posicaoMenu (each at the end when the position lies beyond it).
 		/// </summary>
-		protected void AdicionaBotaoMenu(int posicaoBarra, BarItem botao, int posicaoMenu, DXMenuItem itemMenu) {
-			logger.Trace(string.Empty);
+		protected void AdicionaBotaoMenu(int posicaoBarra, BarButtonItem botao, int posicaoMenu, DXMenuItem itemMenu) {
 			barManager1.Items.Add(botao);
-			bar1.ItemLinks.Insert(Math.Min(posicaoBarra, bar1.ItemLinks.Count), botao);
-			menuPadrao?.Items.Insert(Math.Min(posicaoMenu, menuPadrao.Items.Count), itemMenu);
+			bar1.LinksPersistInfo.Insert(Math.Min(posicaoBarra, bar1.LinksPersistInfo.Count), new LinkPersistInfo(botao));
+			menuPadrao.Items.Insert(Math.Min(posicaoMenu, menuPadrao.Items.Count), itemMenu);
+			barManager1.ForceLinkCreate();
 		}
 	}
 }

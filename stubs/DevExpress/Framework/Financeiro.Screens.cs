@@ -63,14 +63,6 @@ namespace DevExpress.XtraGrid
         public Columns.GridColumn ShowInGroupColumnFooter { get; set; }
     }
 
-    public partial class GridColumnSummaryItem
-    {
-        public GridColumnSummaryItem(DevExpress.Data.SummaryItemType summaryType, string fieldName, string displayFormat, object tag) : base(summaryType, fieldName, displayFormat)
-        {
-            Tag = tag;
-        }
-    }
-
     public partial class ControlNavigatorButtons
     {
         public bool EnabledAutoRepeat { get; set; } = true;
@@ -132,18 +124,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public Base.ScrollVisibility HorzScrollVisibility { get; set; } = Base.ScrollVisibility.Auto;
         public ScrollStyleFlags ScrollStyle { get; set; }
-    }
-}
-
-namespace DevExpress.Utils
-{
-    public partial class ImageCollection
-    {
-        /// <summary>Inserts the image under <paramref name="name"/>; a missing resource image is a blank placeholder.</summary>
-        public void InsertImage(Image image, string name, System.Type resourceType, int index)
-        {
-            InsertGalleryImage(name, null, image, index);
-        }
     }
 }
 
