@@ -9,6 +9,7 @@ using System.Reflection;
 using EvnoLia.AdaptiveERP.Automacao.Util;
 using EvnoLia.PelvaLio.Util;
 using Npgsql;
+using RemObjects.DataAbstract.Server;
 using RemObjects.SDK.Types;
 
 namespace AppServer
@@ -217,6 +218,188 @@ namespace AppServer
                 cmd.Parameters.AddWithValue("id", idCondicaoVenda);
                 return cmd.ExecuteNonQuery() == 1;
             }
+        }
+
+        /// <summary>
+        /// The company's cash movements of the terminals (movimento_numerario_terminal of its movimento_venda_terminal) that a
+        /// collection may take: with the receipt date in the period and the filters given (-1: any), not in the list (the
+        /// collection's own) nor in another collection.
+        /// </summary>
+        public Binary ObtemDadosMovimentoNumerarioColetaValor(long IdEmpresa, DateTime DataInicial, DateTime DataFinal, long TipoMovimento, long Situacao, long NumeroComprovante, long NumeroMovimento, string ListaIdMovimentoNumerario)
+        {
+            var _ = UsuarioSessao;
+            long[] excluidos = VendasTerminal.Ids(ListaIdMovimentoNumerario);
+            DataTable movimentos = VendasTerminal.Consulta(Contexto.Banco,
+                "SELECT n.*, m.numero_movimento, m.situacao, m.id_usuario FROM movimento_numerario_terminal n "
+                + "JOIN movimento_venda_terminal m ON m.id_movimento_venda_terminal = n.id_movimento_venda_terminal "
+                + "WHERE m.id_empresa = @empresa AND n.data_comprovante >= @inicio AND n.data_comprovante < @fim "
+                + "AND (@tipo = -1 OR n.tipo_movimento = @tipo) AND (@situacao = -1 OR m.situacao = @situacao) "
+                + "AND (@comprovante = -1 OR n.numero_comprovante = @comprovante) AND (@numero = -1 OR m.numero_movimento = @numero) "
+                + "ORDER BY n.data_comprovante, n.id_movimento_numerario_terminal",
+                new[] { "movimento_numerario_terminal", "movimento_venda_terminal" }, ("empresa", IdEmpresa), ("inicio", DataInicial.Date), ("fim", DataFinal.Date.AddDays(1)),
+                ("tipo", TipoMovimento), ("situacao", Situacao), ("comprovante", NumeroComprovante), ("numero", NumeroMovimento));
+            var emColeta = new HashSet<long>(Contexto.Banco.Tabela("movimento_coleta_valor").Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["id_movimento_numerario_terminal"])));
+            var lista = new List<MovimentoNumerarioColetaValor>();
+            foreach (DataRow r in movimentos.Rows)
+            {
+                long id = Convert.ToInt64(r["id_movimento_numerario_terminal"]);
+                if (excluidos.Contains(id) || emColeta.Contains(id))
+                    continue;
+                lista.Add(new MovimentoNumerarioColetaValor
+                {
+                    IdMovimentoNumerario = id,
+                    NumeroComprovante = Convert.ToInt64(r["numero_comprovante"]),
+                    DataComprovante = Convert.ToDateTime(r["data_comprovante"]),
+                    TipoMovimento = Convert.ToInt64(r["tipo_movimento"]),
+                    TituloTipoMovimento = VendasTerminal.Titulo(Contexto.Dados, ID_LV_TIPO_MOVIMENTO_NUMERARIO, r["tipo_movimento"]),
+                    ValorMovimento = Convert.ToDecimal(r["valor_movimento"]),
+                    NumeroMovimento = Convert.ToInt64(r["numero_movimento"]),
+                    Situacao = Convert.ToInt64(r["situacao"]),
+                    TituloSituacao = VendasTerminal.Titulo(Contexto.Dados, ID_LV_SITUACAO_MOVIMENTO_VENDA, r["situacao"]),
+                    Usuario = VendasTerminal.NomeUsuario(Contexto.Dados, r["id_usuario"])
+                });
+            }
+            return BinaryUtil.SerializaObjeto(lista);
+        }
+
+        private const string ID_LV_TIPO_MOVIMENTO_NUMERARIO = "BFDDF9F1E7A448FB8D15E1C5855BB7B8";
+        private const string ID_LV_SITUACAO_MOVIMENTO_VENDA = "66F4981AE076496DA6AF8FCC129A41E3";
+        private const string ID_LV_SITUACAO_CONFERENCIA = "80E4A8E85FD946A187C46D889272CB26";
+
+        /// <summary>The movements of the collection (movimento_coleta_valor) with their cash movement's data, for the check.</summary>
+        public Binary ObtemDadosMovimentoColetaValor(long IdColetaValor)
+        {
+            var _ = UsuarioSessao;
+            var lista = new List<MovimentoColetaValor>();
+            foreach (DataRow r in MovimentosColeta(IdColetaValor).Rows)
+                lista.Add(new MovimentoColetaValor
+                {
+                    IdColetaValor = IdColetaValor,
+                    IdMovimentoNumerarioTerminal = Convert.ToInt64(r["id_movimento_numerario_terminal"]),
+                    NumeroComprovante = r.IsNull("numero_comprovante") ? 0 : Convert.ToInt64(r["numero_comprovante"]),
+                    NumeroDocumento = Convert.ToString(r["numero_documento"]),
+                    DataComprovante = r.IsNull("data_comprovante") ? DateTime.MinValue : Convert.ToDateTime(r["data_comprovante"]),
+                    TipoMovimento = r.IsNull("tipo_movimento") ? 0 : Convert.ToInt64(r["tipo_movimento"]),
+                    ValorMovimento = r.IsNull("valor_movimento") ? 0 : Convert.ToDecimal(r["valor_movimento"]),
+                    ValorConferencia = r.IsNull("valor_conferencia") ? 0 : Convert.ToDecimal(r["valor_conferencia"]),
+                    ValorDiferenca = r.IsNull("valor_diferenca") ? 0 : Convert.ToDecimal(r["valor_diferenca"]),
+                    SituacaoConferenciaColeta = r.IsNull("situacao_conferencia_coleta") ? 0 : Convert.ToInt64(r["situacao_conferencia_coleta"]),
+                    Observacao = Convert.ToString(r["observacao"])
+                });
+            return BinaryUtil.SerializaObjeto(lista);
+        }
+
+        /// <summary>
+        /// Records the check of the collection: each movement of the list with its counted value, difference, situation and
+        /// note; the collection checked (3), by the session's user, now.
+        /// </summary>
+        public void RegistraConferenciaColetaValor(long IdColetaValor, Binary BinColetaValor)
+        {
+            var movimentos = (List<MovimentoColetaValor>)BinaryUtil.DeserializaObjeto(BinColetaValor);
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+                foreach (MovimentoColetaValor m in movimentos)
+                    using (var cmd = new NpgsqlCommand("UPDATE movimento_coleta_valor SET valor_conferencia = @valor, valor_diferenca = @diferenca, "
+                        + "situacao_conferencia_coleta = @situacao, observacao = @observacao WHERE id_coleta_valor = @coleta AND id_movimento_numerario_terminal = @movimento", c))
+                    {
+                        cmd.Parameters.AddWithValue("valor", (double)m.ValorConferencia);
+                        cmd.Parameters.AddWithValue("diferenca", (double)m.ValorDiferenca);
+                        cmd.Parameters.AddWithValue("situacao", m.SituacaoConferenciaColeta);
+                        cmd.Parameters.AddWithValue("observacao", (object)m.Observacao ?? DBNull.Value);
+                        cmd.Parameters.AddWithValue("coleta", IdColetaValor);
+                        cmd.Parameters.AddWithValue("movimento", m.IdMovimentoNumerarioTerminal);
+                        cmd.ExecuteNonQuery();
+                    }
+            SituacaoColeta(IdColetaValor, 3, "data_conferencia = @data, id_usuario_conferencia = @usuario", DateTime.Now);
+        }
+
+        /// <summary>The payment form's receipt type (table forma_recebimento) with that type's rules (table tipo_recebimento).</summary>
+        public Binary ObtemDadosTipoRecebimento(long IdFormaRecebimento, long IdServidorTerminal)
+        {
+            var _ = UsuarioSessao;
+            DataRow forma = Contexto.Banco.Tabela("forma_recebimento").Rows.Cast<DataRow>().FirstOrDefault(r => Convert.ToInt64(r["id_forma_recebimento"]) == IdFormaRecebimento);
+            if (forma == null || forma.IsNull("id_tipo_recebimento"))
+                throw new Exception("Forma de recebimento [" + IdFormaRecebimento + "] sem tipo de recebimento.");
+            long idTipo = Convert.ToInt64(forma["id_tipo_recebimento"]);
+            DataRow tipo = Contexto.Banco.Tabela("tipo_recebimento").Rows.Cast<DataRow>().FirstOrDefault(r => Convert.ToInt64(r["id_tipo_recebimento"]) == idTipo);
+            Func<string, bool> sim = coluna => tipo != null && tipo.Table.Columns.Contains(coluna) && Equals(tipo[coluna], "S");
+            return BinaryUtil.SerializaObjeto(new DadosTipoRecebimento
+            {
+                IdTipoRecebimento = idTipo,
+                ExigeCredito = sim("exige_credito"),
+                RecebeComRestricao = sim("recebe_com_restricao"),
+                PermiteTroco = sim("permite_troco"),
+                PermiteConsumidor = sim("permite_consumidor"),
+                TrocoMaximo = tipo != null && tipo.Table.Columns.Contains("troco_maximo") && !tipo.IsNull("troco_maximo") ? Convert.ToDecimal(tipo["troco_maximo"]) : 0
+            });
+        }
+
+        /// <summary>The items sold in the period with the sale condition applied (condicao_venda_item_venda), with their sale's data.</summary>
+        public Binary ObtemItensVendaCondicoesAplicadas(long IdCondicaoVenda, DateTime DataInicio, DateTime DataTermino)
+        {
+            var _ = UsuarioSessao;
+            DataTable itens = VendasTerminal.Consulta(Contexto.Banco,
+                "SELECT v.id_empresa, v.id_cliente, v.numero_cupom, v.data_cupom, i.id_item, a.desconto, a.acrescimo FROM condicao_venda_item_venda a "
+                + "JOIN item_venda_cf i ON i.id_item_venda_cf = a.id_item_venda_cf JOIN venda_cf v ON v.id_venda_cf = i.id_venda_cf "
+                + "WHERE a.id_condicao_venda = @condicao AND v.data_cupom >= @inicio AND v.data_cupom < @fim ORDER BY v.data_cupom, i.sequencia_item",
+                new[] { "condicao_venda_item_venda", "item_venda_cf", "venda_cf" }, ("condicao", IdCondicaoVenda), ("inicio", DataInicio.Date), ("fim", DataTermino.Date.AddDays(1)));
+            var lista = itens.Rows.Cast<DataRow>().Select(r => new ItemVendaCondicaoAplicada
+            {
+                IdEmpresa = Convert.ToInt64(r["id_empresa"]),
+                Empresa = Contexto.Dados.Empresas.FirstOrDefault(e => e.IdEmpresa == Convert.ToInt64(r["id_empresa"]))?.Nome,
+                Cliente = r.IsNull("id_cliente") ? string.Empty : VendasTerminal.Titulo(Contexto.Dados, "cliente", r["id_cliente"]),
+                Item = VendasTerminal.Titulo(Contexto.Dados, "item", r["id_item"]),
+                NumeroCupom = Convert.ToInt64(r["numero_cupom"]),
+                DataCupom = Convert.ToDateTime(r["data_cupom"]),
+                Desconto = r.IsNull("desconto") ? 0 : Convert.ToDecimal(r["desconto"]),
+                Acrescimo = r.IsNull("acrescimo") ? 0 : Convert.ToDecimal(r["acrescimo"])
+            }).ToList();
+            return BinaryUtil.SerializaObjeto(lista);
+        }
+
+        /// <summary>Table vwfw_movimento_coleta_valor (a view the server holds): the collection's movements with their cash
+        /// movement's data and the titles of type and check situation; the other tables as the data service reads them.</summary>
+        public override Binary GetData(string[] aTableNameArray, TableRequestInfo[] aTableRequestInfoArray)
+        {
+            int i = Array.IndexOf(aTableNameArray, "vwfw_movimento_coleta_valor");
+            if (i < 0)
+                return base.GetData(aTableNameArray, aTableRequestInfoArray);
+            var _ = UsuarioSessao;
+            var ds = new DataSet("Dados");
+            for (int t = 0; t < aTableNameArray.Length; t++)
+            {
+                if (t == i)
+                {
+                    DataParameter coleta = aTableRequestInfoArray?[t]?.Parameters?.FirstOrDefault(p => p.Name == "id_coleta_valor");
+                    DataTable visao = MovimentosColeta(coleta == null ? (long?)null : Convert.ToInt64(coleta.Value));
+                    visao.TableName = "vwfw_movimento_coleta_valor";
+                    visao.Columns.Add("titulo_tipo_movimento", typeof(string));
+                    visao.Columns.Add("titulo_situacao_conferencia_col", typeof(string));
+                    foreach (DataRow r in visao.Rows)
+                    {
+                        r["titulo_tipo_movimento"] = VendasTerminal.Titulo(Contexto.Dados, ID_LV_TIPO_MOVIMENTO_NUMERARIO, r["tipo_movimento"]);
+                        r["titulo_situacao_conferencia_col"] = VendasTerminal.Titulo(Contexto.Dados, ID_LV_SITUACAO_CONFERENCIA, r["situacao_conferencia_coleta"]);
+                    }
+                    ds.Tables.Add(visao);
+                }
+                else
+                {
+                    DataTable lida = new RemObjects.DataAbstract.Bin2DataStreamer().ReadDataSet(base.GetData(new[] { aTableNameArray[t] }, new[] { aTableRequestInfoArray?[t] })).Tables[0];
+                    lida.DataSet.Tables.Remove(lida);
+                    ds.Tables.Add(lida);
+                }
+            }
+            return new RemObjects.DataAbstract.Bin2DataStreamer().WriteDataSet(ds, false);
+        }
+
+        private DataTable MovimentosColeta(long? idColetaValor)
+        {
+            DataTable t = VendasTerminal.Consulta(Contexto.Banco,
+                "SELECT mc.id_movimento_coleta_valor, mc.id_coleta_valor, mc.id_movimento_numerario_terminal, CAST(n.numero_comprovante AS text) AS numero_comprovante, "
+                + "n.numero_documento, n.data_comprovante, n.tipo_movimento, n.valor_movimento, mc.valor_conferencia, mc.valor_diferenca, mc.situacao_conferencia_coleta, mc.observacao "
+                + "FROM movimento_coleta_valor mc JOIN movimento_numerario_terminal n ON n.id_movimento_numerario_terminal = mc.id_movimento_numerario_terminal "
+                + "WHERE (@coleta = -1 OR mc.id_coleta_valor = @coleta) ORDER BY mc.id_movimento_coleta_valor",
+                new[] { "movimento_coleta_valor", "movimento_numerario_terminal" }, ("coleta", idColetaValor ?? -1L));
+            return t;
         }
 
         private void SituacaoColeta(long idColetaValor, long situacao, string campos, object data)

@@ -380,12 +380,70 @@ namespace AppServer
             return BinaryUtil.SerializaObjeto(itens);
         }
 
-        /// <summary>The sales movements that the reclassification refers to (table sis_referencia_reclas_movimento); none
-        /// while the terminal's sales movements are not served.</summary>
+        /// <summary>The sales movements that the reclassification refers to (table sis_referencia_reclas_movimento: the
+        /// reclassification in id_chave_registro_a, the terminal's movement in id_chave_registro_b).</summary>
         public Binary ObtemMovimentoVendaReclassificacao(long idReclassificacaoItem)
         {
             var _ = UsuarioSessao;
-            return BinaryUtil.SerializaObjeto(new Dictionary<long, MovimentoVendaTerminal>());
+            return MovimentosVenda("JOIN sis_referencia_reclas_movimento r ON r.id_chave_registro_b = m.id_movimento_venda_terminal WHERE r.id_chave_registro_a = @reclassificacao",
+                new[] { "sis_referencia_reclas_movimento" }, ("reclassificacao", idReclassificacaoItem));
+        }
+
+        /// <summary>The company's terminal sales movements of the period that sold one of the products (item_venda_cf of
+        /// their sales, not cancelled).</summary>
+        public Binary ObtemDadosMovimentoVendaTerminalData(long IdEmpresa, DateTime DataInicial, DateTime DataFinal, string listaProdutos)
+        {
+            var _ = UsuarioSessao;
+            return MovimentosVenda("WHERE m.id_empresa = @empresa AND m.data_movimento >= @inicio AND m.data_movimento < @fim AND EXISTS (SELECT 1 FROM venda_cf v "
+                + "JOIN item_venda_cf i ON i.id_venda_cf = v.id_venda_cf WHERE v.id_movimento_venda_terminal = m.id_movimento_venda_terminal "
+                + "AND i.id_item = ANY(@produtos) AND COALESCE(i.cancelado, 'N') <> 'S')", new[] { "venda_cf", "item_venda_cf" },
+                ("empresa", IdEmpresa), ("inicio", DataInicial.Date), ("fim", DataFinal.Date.AddDays(1)), ("produtos", VendasTerminal.Ids(listaProdutos)));
+        }
+
+        /// <summary>Per product, the quantity and value sold in the movements (item_venda_cf of their sales, not cancelled).</summary>
+        public Binary ObtemValoresItensMovimentoVendaTerminal(long IdEmpresa, string listaMovimentos, string listaItens)
+        {
+            var _ = UsuarioSessao;
+            DataTable somas = VendasTerminal.Consulta(Contexto.Banco, "SELECT i.id_item, SUM(i.quantidade) AS quantidade, SUM(i.total_item) AS valor FROM item_venda_cf i "
+                + "JOIN venda_cf v ON v.id_venda_cf = i.id_venda_cf WHERE v.id_movimento_venda_terminal = ANY(@movimentos) AND i.id_item = ANY(@itens) "
+                + "AND COALESCE(i.cancelado, 'N') <> 'S' GROUP BY i.id_item", new[] { "venda_cf", "item_venda_cf" },
+                ("movimentos", VendasTerminal.Ids(listaMovimentos)), ("itens", VendasTerminal.Ids(listaItens)));
+            var itens = new Dictionary<long, ItemReclassificacao>();
+            foreach (DataRow r in somas.Rows)
+                itens[Convert.ToInt64(r["id_item"])] = new ItemReclassificacao { IdItem = Convert.ToInt64(r["id_item"]), Quantidade = Convert.ToDecimal(r["quantidade"]), ValorVenda = Convert.ToDecimal(r["valor"]) };
+            return BinaryUtil.SerializaObjeto(itens);
+        }
+
+        /// <summary>Removes the reclassification's references to the movements of the list.</summary>
+        public void ExcluirMovimentosReclassificacao(Binary binListaExcluir, long idReclassificacao)
+        {
+            var _ = UsuarioSessao;
+            var ids = ((List<long>)BinaryUtil.DeserializaObjeto(binListaExcluir)).ToArray();
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            {
+                if (BancoDados.Colunas(c, "sis_referencia_reclas_movimento").Count == 0) return;
+                using (var cmd = new NpgsqlCommand("DELETE FROM sis_referencia_reclas_movimento WHERE id_chave_registro_a = @reclassificacao AND id_chave_registro_b = ANY(@movimentos)", c))
+                {
+                    cmd.Parameters.AddWithValue("reclassificacao", idReclassificacao);
+                    cmd.Parameters.AddWithValue("movimentos", ids);
+                    cmd.ExecuteNonQuery();
+                }
+            }
+        }
+
+        private Binary MovimentosVenda(string condicao, string[] tabelas, params (string, object)[] parametros)
+        {
+            DataTable lidos = VendasTerminal.Consulta(Contexto.Banco, "SELECT m.* FROM movimento_venda_terminal m " + condicao + " ORDER BY m.data_movimento, m.numero_movimento",
+                new[] { "movimento_venda_terminal" }.Concat(tabelas).ToArray(), parametros);
+            var movimentos = new Dictionary<long, MovimentoVendaTerminal>();
+            foreach (DataRow r in lidos.Rows)
+            {
+                object confirmacao = lidos.Columns.Contains("data_confirmacao") ? r["data_confirmacao"] : DBNull.Value;
+                movimentos[Convert.ToInt64(r["id_movimento_venda_terminal"])] = new MovimentoVendaTerminal(Convert.ToInt64(r["id_movimento_venda_terminal"]),
+                    Convert.ToInt64(r["numero_movimento"]), Convert.ToDateTime(r["data_movimento"]), VendasTerminal.NomeUsuario(Contexto.Dados, r["id_usuario"]),
+                    r.IsNull("venda_produto") ? 0 : Convert.ToDecimal(r["venda_produto"]), confirmacao == DBNull.Value ? (DateTime?)null : Convert.ToDateTime(confirmacao), false);
+            }
+            return BinaryUtil.SerializaObjeto(movimentos);
         }
 
         private IEnumerable<DataRow> Movimentos() => Contexto.Banco.Tabela("movimento_estoque").Rows.Cast<DataRow>();

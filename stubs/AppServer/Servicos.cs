@@ -33,7 +33,7 @@ namespace AppServer
 
         protected long EmpresaSessao => Session.TryGetValue("IdEmpresa", out object id) ? (long)id : 0;
 
-        public Binary GetData(string[] aTableNameArray, TableRequestInfo[] aTableRequestInfoArray)
+        public virtual Binary GetData(string[] aTableNameArray, TableRequestInfo[] aTableRequestInfoArray)
         {
             var _ = UsuarioSessao;
             return Contexto.Banco.GetData(aTableNameArray, aTableRequestInfoArray);

@@ -65,6 +65,9 @@ namespace DevExpress.XtraEditors.Controls
         public CheckedListBoxItem Add(object value, string description) { var i = new CheckedListBoxItem(value, description); base.Add(i); return i; }
         public CheckedListBoxItem Add(object value, string description, CheckState state, bool enabled) { var i = new CheckedListBoxItem(value, description, state, enabled); base.Add(i); return i; }
 
+        /// <summary>The item at the position (else C# takes the indexer by value below for a position too).</summary>
+        public new CheckedListBoxItem this[int index] { get => base[index]; set => base[index] = value; }
+
         public CheckedListBoxItem this[object value]
         {
             get

@@ -1,0 +1,347 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using EvnoLia.AdaptiveERP.Automacao;
+using EvnoLia.AdaptiveERP.Automacao.Util;
+using EvnoLia.AdaptiveERP.Suprimentos;
+using EvnoLia.AdaptiveERP.Suprimentos.Util;
+using EvnoLia.PelvaLio;
+using EvnoLia.PelvaLio.Util;
+using EvnoLia.Tests.Patrimonio;
+using RemObjects.SDK.Types;
+using Xunit;
+
+namespace EvnoLia.Tests.Automacao
+{
+    /// <summary>
+    /// The calls that screens make on the sales terminals' data (movements, cash movements, sales and their items), answered
+    /// by the application-server stand-in in-process from the rows that the terminals' movements keep; the rows are put in
+    /// their tables through the session's data adapter, as the terminals' movement screen saves them.
+    /// </summary>
+    [Collection("Patrimonio")]
+    public class VendasTerminalTests : TelaComServidor
+    {
+        private const string ColetaValor = "5E99FF42B76F13A13B6EE844149612E4";
+        private const string RegraPontuacao = "359C8BBA5140B1A9FABA58260578229E";
+        private const string Reclassificacao = "BD7374AC0A19959B267B22CB9C5B44A5";
+
+        public VendasTerminalTests() : base(typeof(FormColetaValor))
+        {
+            foreach (Type tela in new[] { typeof(FormRegraPontuacao), typeof(FormReclassificacaoItem) })
+                Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
+        }
+
+        private static Programa Programa(string idPrograma, string idEntidade)
+        {
+            Sessao.DicionarioService.ObterDadosProgramaGenerico(idPrograma, idEntidade, false, true, true, true, out Binary binPrograma);
+            return BinaryUtil.DeserializaObjeto<Programa>(binPrograma);
+        }
+
+        private static FormPadraoManutencaoFormulario Abre(Programa programa, string chave, TipoAcaoFormulario tipoAcao, long id = 0)
+        {
+            var form = (FormPadraoManutencaoFormulario)FormBase.CriaInstanciaFormulario(null, programa);
+            form.Programa = programa;
+            form.TipoAcao = tipoAcao;
+            if (id > 0)
+            {
+                form.ChavePrimaria = new[] { chave };
+                form.IdChavePrimaria = new[] { id };
+            }
+            Assert.True(form.InicializaDados(true));
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static T Campo<T>(object form, string nome) => (T)form.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+
+        private static IEnumerable<Control> Todos(Control c) => c.Controls.Cast<Control>().SelectMany(f => new[] { f }.Concat(Todos(f)));
+
+        private static void Invoca(object form, string metodo) => form.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+
+        private static void Clica(object form, string metodo) => form.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+
+        private static BarItem Acao(Form form, string denominacao)
+        {
+            var menu = (BarSubItem)typeof(FormPadraoManutencaoFormulario).GetField("barSubItemMenuAcoes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            return menu.ItemLinks.Cast<BarItemLink>().Select(l => l.Item).Single(i => i.Caption == denominacao);
+        }
+
+        /// <summary>Runs the step with the dialog of type T handled as it shows (the fixture's answerer waits meanwhile);
+        /// message boxes are answered Yes and kept.</summary>
+        private void ComDialogo<T>(Action<T> trata, Action passo) where T : Form
+        {
+            var respostas = (Timer)typeof(TelaComServidor).GetField("respondeMensagens", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this);
+            respostas.Stop();
+            var tratados = new HashSet<Form>();
+            try
+            {
+                using (var responde = new Timer { Interval = 20 })
+                {
+                    responde.Tick += (s, e) =>
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !tratados.Contains(f)).ToList())
+                        {
+                            tratados.Add(f);
+                            if (f is T dialogo)
+                                f.BeginInvoke((Action)(() =>
+                                {
+                                    try { trata(dialogo); }
+                                    catch (Exception ex) { mensagens.Add(ex.ToString()); dialogo.DialogResult = DialogResult.Cancel; }
+                                }));
+                            else
+                            {
+                                mensagens.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f));
+                                f.DialogResult = DialogResult.Yes;
+                            }
+                        }
+                    };
+                    responde.Start();
+                    passo();
+                    Application.DoEvents();
+                }
+            }
+            finally
+            {
+                respostas.Start();
+            }
+        }
+
+        /// <summary>A closed terminal movement of company 1 of today (number given), with cash movements (type, receipt
+        /// number, value) and one sale with items (item, quantity, total); gives the movement's id.</summary>
+        private long GravaMovimento(long numero, (long tipo, long comprovante, decimal valor)[] numerarios, (long item, decimal quantidade, decimal total)[] itens, long? condicao = null)
+        {
+            var dados = new DataSet();
+            DataTable movimento = dados.Tables.Add("movimento_venda_terminal");
+            movimento.PrimaryKey = new[] { movimento.Columns.Add("id_movimento_venda_terminal", typeof(long)) };
+            foreach (string c in new[] { "id_empresa", "numero_movimento", "situacao", "id_usuario" })
+                movimento.Columns.Add(c, typeof(long));
+            movimento.Columns.Add("data_movimento", typeof(DateTime));
+            movimento.Columns.Add("venda_produto", typeof(double));
+            movimento.Rows.Add(-1L, 1L, numero, 2L, Sessao.ConexaoUsuario.Usuario.IdUsuario, DateTime.Today, (double)itens.Sum(i => i.total));
+            DataTable numerario = dados.Tables.Add("movimento_numerario_terminal");
+            numerario.PrimaryKey = new[] { numerario.Columns.Add("id_movimento_numerario_terminal", typeof(long)) };
+            foreach (string c in new[] { "id_movimento_venda_terminal", "tipo_movimento", "numero_comprovante" })
+                numerario.Columns.Add(c, typeof(long));
+            numerario.Columns.Add("numero_documento", typeof(string));
+            numerario.Columns.Add("data_comprovante", typeof(DateTime));
+            numerario.Columns.Add("valor_movimento", typeof(double));
+            long n = -1;
+            foreach (var m in numerarios)
+                numerario.Rows.Add(n--, -1L, m.tipo, m.comprovante, "D" + m.comprovante, DateTime.Now, (double)m.valor);
+            DataTable venda = dados.Tables.Add("venda_cf");
+            venda.PrimaryKey = new[] { venda.Columns.Add("id_venda_cf", typeof(long)) };
+            foreach (string c in new[] { "id_movimento_venda_terminal", "id_empresa", "id_cliente", "numero_cupom" })
+                venda.Columns.Add(c, typeof(long));
+            venda.Columns.Add("data_cupom", typeof(DateTime));
+            venda.Rows.Add(-1L, -1L, 1L, 1L, numero * 10, DateTime.Now);
+            DataTable item = dados.Tables.Add("item_venda_cf");
+            item.PrimaryKey = new[] { item.Columns.Add("id_item_venda_cf", typeof(long)) };
+            foreach (string c in new[] { "id_venda_cf", "sequencia_item", "id_item" })
+                item.Columns.Add(c, typeof(long));
+            item.Columns.Add("quantidade", typeof(double));
+            item.Columns.Add("total_item", typeof(double));
+            item.Columns.Add("cancelado", typeof(string));
+            long s = 0;
+            foreach (var i in itens)
+                item.Rows.Add(--s, -1L, -s, i.item, (double)i.quantidade, (double)i.total, "N");
+            if (condicao != null)
+            {
+                DataTable aplicada = dados.Tables.Add("condicao_venda_item_venda");
+                aplicada.PrimaryKey = new[] { aplicada.Columns.Add("id_condicao_venda_item_venda", typeof(long)) };
+                aplicada.Columns.Add("id_item_venda_cf", typeof(long));
+                aplicada.Columns.Add("id_condicao_venda", typeof(long));
+                aplicada.Columns.Add("desconto", typeof(double));
+                aplicada.Columns.Add("acrescimo", typeof(double));
+                aplicada.Rows.Add(-1L, -1L, condicao.Value, 1.5, 0d);
+            }
+            Sessao.obtemRemoteDataAdapter("AutomacaoService").Update(dados);
+            return Convert.ToInt64(dados.Tables["movimento_venda_terminal"].Rows[0]["id_movimento_venda_terminal"]);
+        }
+
+        /// <summary>
+        /// Coleta Valor's "Movimentos" tab searches the terminals' cash movements: a filter that no movement meets is answered
+        /// with the form's message; the day's movements are listed, all marked and taken into the collection (the view shows
+        /// them with their type's title) and are not offered again. Sent and received, the collection is checked through the
+        /// check dialog (values adjusted to the movements'): checked, by the user, with the counted values kept.
+        /// </summary>
+        [Fact]
+        public void ColetaPesquisaMovimentosDoTerminalEhConferida()
+        {
+            long numero = DateTime.Now.Ticks % 1000000000;
+            GravaMovimento(numero, new[] { (1L, numero, 120.50m), (6L, numero + 1, 80m) }, new[] { (1L, 2m, 10m) });
+            Programa programa = Programa(ColetaValor, "coleta_valor");
+            FormPadraoManutencaoFormulario inclusao = Abre(programa, "id_coleta_valor", TipoAcaoFormulario.Adicionar);
+            Campo<BaseEdit>(inclusao, "textEdit1").EditValue = "C-" + numero;
+            DataSet dadosInclusao = (DataSet)inclusao.BindingSourceMaster.DataSource;
+            inclusao.ValidateChildren();
+            ((BarItem)typeof(FormPadraoManutencaoFormulario).GetField("btnConfirma", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(inclusao)).PerformClick();
+            Application.DoEvents();
+            long id = (long)dadosInclusao.Tables["coleta_valor"].Rows[0]["id_coleta_valor"];
+
+            var coleta = (FormColetaValor)Abre(programa, "id_coleta_valor", TipoAcaoFormulario.Editar, id);
+            Campo<DateEdit>(coleta, "dateEditDataInicial").DateTime = DateTime.Today;
+            Campo<DateEdit>(coleta, "dateEditDataFinal").DateTime = DateTime.Today;
+            Campo<SpinEdit>(coleta, "spinEditNumeroMovimento").Value = numero + 1;
+            Invoca(coleta, "doPesquisa");
+            Assert.Contains("Não existem movimentos para os parâmetros informados.", mensagens);
+
+            Campo<SpinEdit>(coleta, "spinEditNumeroMovimento").Value = numero;
+            List<MovimentoNumerarioColetaValor> oferecidos = null;
+            ComDialogo<FormListaMovimentoNumerarioColetaValor>(lista =>
+            {
+                oferecidos = Campo<BindingSource>(lista, "bindingSourceMovimentoNumerario").Cast<MovimentoNumerarioColetaValor>().ToList();
+                Clica(lista, "simpleButtonMarcarTodos_Click");
+                Clica(lista, "simpleButtonOK_Click");
+            }, () => Invoca(coleta, "doPesquisa"));
+            Assert.Equal(new[] { 120.50m, 80m }, oferecidos.Select(m => m.ValorMovimento));
+            Assert.Equal(new[] { "Sangria", "Depósito" }, oferecidos.Select(m => m.TituloTipoMovimento));
+            Assert.All(oferecidos, m => Assert.Equal("Fechado", m.TituloSituacao));
+            DataTable visao = ((DataSet)coleta.BindingSourceMaster.DataSource).Tables["vwfw_movimento_coleta_valor"];
+            Assert.Equal(new[] { "Sangria", "Depósito" }, visao.Rows.Cast<DataRow>().Select(r => (string)r["titulo_tipo_movimento"]));
+            int antes = mensagens.Count;
+            Invoca(coleta, "doPesquisa");
+            Assert.Contains("Não existem movimentos para os parâmetros informados.", mensagens.Skip(antes));
+            coleta.Dispose();
+
+            foreach (string passo in new[] { "Enviar Coleta", "Receber Coleta" })
+                Acao(Abre(programa, "id_coleta_valor", TipoAcaoFormulario.VisualizarDetalhes, id), passo).PerformClick();
+            FormPadraoManutencaoFormulario recebida = Abre(programa, "id_coleta_valor", TipoAcaoFormulario.VisualizarDetalhes, id);
+            ComDialogo<FormConferenciaMovimentoColetaValor>(conferencia =>
+            {
+                Clica(conferencia, "simpleButtonMarcarTodos_Click");
+                Clica(conferencia, "simpleButtonAjustarAutomatico_Click");
+                Clica(conferencia, "simpleButtonConfirmar_Click");
+            }, () => Acao(recebida, "Conferir Coleta").PerformClick());
+            Assert.Contains("Coleta de valores conferida com sucesso.", mensagens);
+
+            FormPadraoManutencaoFormulario conferida = Abre(programa, "id_coleta_valor", TipoAcaoFormulario.VisualizarDetalhes, id);
+            DataSet lidos = (DataSet)conferida.BindingSourceMaster.DataSource;
+            Assert.Equal(3L, lidos.Tables["coleta_valor"].Rows[0]["situacao"]);
+            Assert.Equal(Sessao.ConexaoUsuario.Usuario.IdUsuario, lidos.Tables["coleta_valor"].Rows[0]["id_usuario_conferencia"]);
+            Assert.Equal(new[] { 120.50, 80.0 }, lidos.Tables["movimento_coleta_valor"].Rows.Cast<DataRow>().OrderBy(r => (long)r["id_movimento_coleta_valor"]).Select(r => (double)r["valor_conferencia"]));
+            conferida.Dispose();
+        }
+
+        /// <summary>A row of the named table through the session's data adapter (its key numbered by the database); gives the key.</summary>
+        private static long Grava(string tabela, params (string coluna, object valor)[] valores)
+        {
+            var dados = new DataSet();
+            DataTable t = dados.Tables.Add(tabela);
+            t.PrimaryKey = new[] { t.Columns.Add("id_" + tabela, typeof(long)) };
+            DataRow r = t.NewRow();
+            r[0] = -1L;
+            foreach (var v in valores)
+            {
+                t.Columns.Add(v.coluna, v.valor.GetType());
+                r[v.coluna] = v.valor;
+            }
+            t.Rows.Add(r);
+            Sessao.obtemRemoteDataAdapter("AutomacaoService").Update(dados);
+            return (long)t.Rows[0][0];
+        }
+
+        /// <summary>
+        /// Regra Pontuacao: picking a payment form fills the rule's receipt type with the one that the payment form names (the
+        /// server's answer), over what was chosen before.
+        /// </summary>
+        [Fact]
+        public void FormaRecebimentoDaRegraTrazSeuTipoRecebimento()
+        {
+            long forma = Grava("forma_recebimento", ("denominacao", "Contrato " + Guid.NewGuid().ToString("N").Substring(0, 6)), ("id_tipo_recebimento", 6L));
+            FormPadraoManutencaoFormulario regra = Abre(Programa(RegraPontuacao, "regra_pontuacao"), "id_regra_pontuacao", TipoAcaoFormulario.Adicionar);
+            Campo<BaseEdit>(regra, "lookUpEditTipoRecebimento").EditValue = 1L;
+            var botao = Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(regra, "buttonEditFormaRecebimento");
+            botao.EditValue = forma.ToString();
+            botao.Tag = forma;
+            Assert.Equal(6L, Campo<BaseEdit>(regra, "lookUpEditTipoRecebimento").EditValue);
+            regra.Dispose();
+        }
+
+        /// <summary>
+        /// A sale condition's history of use (FormCondicaoAplicada, the condition's "Histórico de Aplicações"): the items sold
+        /// this month with the condition applied, with their coupon, item and discount; none for another period.
+        /// </summary>
+        [Fact]
+        public void HistoricoDaCondicaoListaItensVendidosComEla()
+        {
+            long condicao = DateTime.Now.Ticks % 1000000000;
+            GravaMovimento(condicao, new (long, long, decimal)[0], new[] { (2L, 1m, 5.99m) }, condicao);
+            var historico = new FormCondicaoAplicada(condicao, "7");
+            historico.Show();
+            Application.DoEvents();
+            ItemVendaCondicaoAplicada aplicada = Campo<BindingSource>(historico, "bindingSourceVinculadas").Cast<ItemVendaCondicaoAplicada>().Single();
+            Assert.Equal(condicao * 10, aplicada.NumeroCupom);
+            Assert.Equal(1.5m, aplicada.Desconto);
+            Assert.Equal(1L, aplicada.IdEmpresa);
+            Campo<DateEdit>(historico, "dateEditDataInicio").DateTime = DateTime.Today.AddMonths(-3);
+            Campo<DateEdit>(historico, "dateEditDataTermino").DateTime = DateTime.Today.AddMonths(-2);
+            Clica(historico, "simpleButton1_Click");
+            Assert.Empty(Campo<BindingSource>(historico, "bindingSourceVinculadas").Cast<object>());
+            historico.Dispose();
+        }
+
+        /// <summary>
+        /// A pending reclassification takes a terminal's sales movement (Adicionar Movimentos: the day's movements that sold
+        /// its product): the product's quantity is the one sold; saved, the movement is read back with it, and removed
+        /// (Excluir Movimento) it is no longer.
+        /// </summary>
+        [Fact]
+        public void ReclassificacaoTomaMovimentoDeVendaDoTerminal()
+        {
+            long numero = DateTime.Now.Ticks % 1000000000;
+            long idFormula = Grava("formula_reclassificacao", ("denominacao", "F" + numero), ("id_local_estoque_origem", 1L), ("id_local_estoque_destino", 2L));
+            var dados = new DataSet();
+            DataTable itens = dados.Tables.Add("item_formula_reclassificacao");
+            itens.PrimaryKey = new[] { itens.Columns.Add("id_item_formula_reclassificacao", typeof(long)) };
+            foreach (string c in new[] { "id_formula_reclassificacao", "id_item", "insumo_produto" })
+                itens.Columns.Add(c, typeof(long));
+            itens.Columns.Add("quantidade", typeof(decimal));
+            itens.Rows.Add(-1L, idFormula, 1L, 1L, 2m);
+            itens.Rows.Add(-2L, idFormula, 2L, 2L, 1m);
+            Sessao.obtemRemoteDataAdapter("SuprimentosService").Update(dados);
+            var suprimentos = EvnoLia.AdaptiveERP.Suprimentos.Server.CoSuprimentosService.Create(Sessao.Message, Sessao.Channel);
+            suprimentos.InserirReclassificacoes(1, BinaryUtil.SerializaObjeto(new List<long> { idFormula }));
+            var lidos = new DataSet();
+            Sessao.obtemRemoteDataAdapter("SuprimentosService").Fill(lidos, new[] { "reclassificacao_item" },
+                new[] { RemObjects.DataAbstract.DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "id_formula_reclassificacao" }, new object[] { idFormula }) });
+            long id = (long)lidos.Tables[0].Rows[0]["id_reclassificacao_item"];
+            long movimento = GravaMovimento(numero, new (long, long, decimal)[0], new[] { (2L, 3m, 30m), (9L, 1m, 4m) });
+            GravaMovimento(numero + 1, new (long, long, decimal)[0], new[] { (9L, 1m, 4m) });
+
+            Programa programa = Programa(Reclassificacao, "reclassificacao_item");
+            var edicao = (FormReclassificacaoItem)Abre(programa, "id_reclassificacao_item", TipoAcaoFormulario.Editar, id);
+            List<MovimentoVendaTerminal> oferecidos = null;
+            ComDialogo<FormSelecionarMovimentoVendaReclassificacao>(dialogo =>
+            {
+                Todos(dialogo).OfType<SimpleButton>().Single(b => b.Text == "&Pesquisar").PerformClick();
+                oferecidos = Campo<List<MovimentoVendaTerminal>>(dialogo, "encontrados");
+                var lista = Todos(dialogo).OfType<CheckedListBoxControl>().Single();
+                for (int i = 0; i < lista.Items.Count; i++)
+                    lista.SetItemChecked(i, oferecidos[i].IdMovimentoVendaTerminal == movimento);
+                Todos(dialogo).OfType<SimpleButton>().Single(b => b.Text == "&OK").PerformClick();
+            }, () => Clica(edicao, "simpleButtonAdicionarMovimentos_Click"));
+            Assert.Contains(oferecidos, m => m.IdMovimentoVendaTerminal == movimento && m.Numero == numero);
+            Assert.DoesNotContain(oferecidos, m => m.Numero == numero + 1);
+            var produtos = (BindingSource)typeof(FormReclassificacaoItem).GetField("bindingSourceProdutos", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(edicao);
+            Assert.Equal(3m, produtos.Cast<ItemReclassificacao>().Single().Quantidade);
+            edicao.ValidateChildren();
+            ((BarItem)typeof(FormPadraoManutencaoFormulario).GetField("btnConfirma", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(edicao)).PerformClick();
+            Application.DoEvents();
+
+            var reaberta = (FormReclassificacaoItem)Abre(programa, "id_reclassificacao_item", TipoAcaoFormulario.Editar, id);
+            var movimentos = Campo<Dictionary<long, MovimentoVendaTerminal>>(reaberta, "movimentos");
+            Assert.Equal(new[] { movimento }, movimentos.Keys);
+            movimentos[movimento].Selecionado = true;
+            Clica(reaberta, "simpleButtonExcluirMovimento_Click");
+            reaberta.Dispose();
+            Assert.Empty(Campo<Dictionary<long, MovimentoVendaTerminal>>(Abre(programa, "id_reclassificacao_item", TipoAcaoFormulario.Editar, id), "movimentos"));
+        }
+    }
+}
