@@ -39,6 +39,8 @@ namespace EvnoLia.PelvaLio
         TipoAcaoFormularioVisualizacao = VisualizarDetalhes,
         E = Editar,
         tfInclusao = Adicionar,
+        INCLUIR = Adicionar,
+        ALTERAR = Editar,
         TAF_EDITAR = Editar,
         TAF_VISUALIZAR = VisualizarDetalhes,
         Somente_leitura = VisualizarDetalhes,

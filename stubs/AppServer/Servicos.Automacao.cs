@@ -402,6 +402,172 @@ namespace AppServer
             return t;
         }
 
+        /// <summary>
+        /// A sale of a terminal (venda_cf) as FormDadosVenda shows it: the customer (list cliente), coupon, vehicle and driver,
+        /// its items (item_venda_cf: titles from list item), payments (recebimento_venda_cf: payment form titles from list
+        /// forma_recebimento) and applied conditions. No contingency is pending in the stand-in.
+        /// </summary>
+        public Binary ObtemVendaCF(long IdVenda, out bool ContingenciaNaoEmitida)
+        {
+            var _ = UsuarioSessao;
+            ContingenciaNaoEmitida = false;
+            DataRow v = Contexto.Banco.Tabela("venda_cf").Rows.Cast<DataRow>().FirstOrDefault(r => Convert.ToInt64(r["id_venda_cf"]) == IdVenda);
+            if (v == null)
+                throw new Exception("Venda [" + IdVenda + "] não encontrada.");
+            Func<DataRow, string, object> c = (r, coluna) => r.Table.Columns.Contains(coluna) && !r.IsNull(coluna) ? r[coluna] : null;
+            DataRow movimento = Contexto.Banco.Tabela("movimento_venda_terminal").Rows.Cast<DataRow>().FirstOrDefault(r => Equals(c(v, "id_movimento_venda_terminal"), r["id_movimento_venda_terminal"]));
+            long idCliente = Convert.ToInt64(c(v, "id_cliente") ?? 0L);
+            var venda = new DadosVendaVO
+            {
+                IdVenda = IdVenda,
+                IdEmpresa = Convert.ToInt64(c(v, "id_empresa") ?? 0L),
+                IdServidorTerminal = Convert.ToInt64(c(v, "id_servidor_terminal") ?? 0L),
+                IdCliente = idCliente,
+                IdClienteOriginal = idCliente,
+                CodigoCliente = idCliente.ToString(),
+                NomeCliente = VendasTerminal.Titulo(Contexto.Dados, "cliente", idCliente),
+                NumeroCupom = Convert.ToInt64(c(v, "numero_cupom") ?? 0L),
+                DataCupom = Convert.ToDateTime(c(v, "data_cupom") ?? DateTime.MinValue),
+                DataMovimento = Convert.ToDateTime((movimento == null ? null : c(movimento, "data_movimento")) ?? c(v, "data_cupom") ?? DateTime.Today).Date,
+                TipoTransacao = Convert.ToInt64(c(v, "tipo_transacao") ?? 1L),
+                TipoVenda = Convert.ToInt64(c(v, "tipo_venda") ?? 1L),
+                IdVeiculo = c(v, "id_veiculo_cliente") == null ? (long?)null : Convert.ToInt64(c(v, "id_veiculo_cliente")),
+                Placa = Convert.ToString(c(v, "placa_cupom")),
+                Motorista = Convert.ToString(c(v, "motorista")),
+                NumeroAutorizacao = Convert.ToString(c(v, "numero_autorizacao")),
+                Odometro = Convert.ToDecimal(c(v, "odometro") ?? 0m),
+                Quilometragem = Convert.ToDecimal(c(v, "quilometragem") ?? 0m),
+                Opcional1 = Convert.ToString(c(v, "opcional_1")),
+                Itens = new List<ItemDadosVendaVO>(),
+                Recebimentos = new List<RecebimentoDadosVendaVO>(),
+                PrevendaComanda = new List<PrevendaComandaVO>(),
+                ImpostosRetidos = new List<ImpostosRetidos>(),
+                CondicoesVendaAplicadaItemVenda = new List<CondicaoVendaAplicadaItemVenda>()
+            };
+            if (venda.IdVeiculo != null)
+                venda.PlacaVeiculo = venda.DenominacaoVeiculo = VendasTerminal.Titulo(Contexto.Dados, "veiculo_cliente", venda.IdVeiculo);
+            foreach (DataRow i in Contexto.Banco.Tabela("item_venda_cf").Rows.Cast<DataRow>().Where(r => Convert.ToInt64(r["id_venda_cf"]) == IdVenda).OrderBy(r => Convert.ToInt64(c(r, "sequencia_item") ?? 0L)))
+            {
+                decimal quantidade = Convert.ToDecimal(c(i, "quantidade") ?? 0m), total = Convert.ToDecimal(c(i, "total_item") ?? 0m);
+                venda.Itens.Add(new ItemDadosVendaVO
+                {
+                    IdItemVenda = Convert.ToInt64(i["id_item_venda_cf"]),
+                    IdVendaCF = IdVenda,
+                    SequenciaItem = Convert.ToInt64(c(i, "sequencia_item") ?? 0L),
+                    IdItem = Convert.ToInt64(c(i, "id_item") ?? 0L),
+                    CodigoItem = Convert.ToString(c(i, "id_item")),
+                    DescricaoItem = VendasTerminal.Titulo(Contexto.Dados, "item", c(i, "id_item")),
+                    Quantidade = quantidade,
+                    Preco = quantidade == 0 ? total : Math.Round(total / quantidade, 3),
+                    PrecoOriginal = quantidade == 0 ? total : Math.Round(total / quantidade, 3),
+                    TotalBruto = total,
+                    TotalItem = total,
+                    Cancelado = Convert.ToString(c(i, "cancelado") ?? "N"),
+                    DataVenda = venda.DataCupom
+                });
+            }
+            venda.TotalVenda = venda.Itens.Where(i => i.Cancelado == "N").Sum(i => i.TotalItem);
+            foreach (DataRow r in Contexto.Banco.Tabela("recebimento_venda_cf").Rows.Cast<DataRow>().Where(r => Convert.ToInt64(r["id_venda_cf"]) == IdVenda))
+            {
+                long forma = Convert.ToInt64(c(r, "id_forma_recebimento") ?? 0L);
+                DataRow tipo = Contexto.Banco.Tabela("forma_recebimento").Rows.Cast<DataRow>().FirstOrDefault(f => Convert.ToInt64(f["id_forma_recebimento"]) == forma);
+                venda.Recebimentos.Add(new RecebimentoDadosVendaVO
+                {
+                    IdRecebimentoVenda = Convert.ToInt64(r["id_recebimento_venda_cf"]),
+                    IdFormaRecebimento = forma,
+                    CodigoFormaRecebimento = forma.ToString(),
+                    DenominacaoFormaRecebimento = tipo != null && c(tipo, "denominacao") != null ? Convert.ToString(tipo["denominacao"]) : VendasTerminal.Titulo(Contexto.Dados, "forma_recebimento", forma),
+                    IdTipoRecebimento = tipo == null ? 0 : Convert.ToInt64(c(tipo, "id_tipo_recebimento") ?? 0L),
+                    ValorRecebido = Convert.ToDecimal(c(r, "valor_recebido") ?? 0m),
+                    ValorTroco = Convert.ToDecimal(c(r, "valor_troco") ?? 0m),
+                    Cancelado = Convert.ToString(c(r, "cancelado") ?? "N"),
+                    Automatico = Convert.ToString(c(r, "automatico") ?? "S"),
+                    Cmc7 = Convert.ToString(c(r, "cmc7") ?? string.Empty),
+                    Nsu = Convert.ToString(c(r, "nsu"))
+                });
+            }
+            return BinaryUtil.SerializaObjeto(venda);
+        }
+
+        /// <summary>The customer's data that a sale's change checks (table cliente where it holds the customer: active, the
+        /// "exige_*" columns "S"; otherwise an active customer with no requirement), its name from list cliente.</summary>
+        public Binary ObtemDadosClienteAlteracaoVenda(long IdCliente, long IdEmpresa)
+        {
+            var _ = UsuarioSessao;
+            DataRow r = Contexto.Banco.Tabela("cliente").Rows.Cast<DataRow>().FirstOrDefault(x => Convert.ToInt64(x["id_cliente"]) == IdCliente);
+            Func<string, bool> sim = coluna => r != null && r.Table.Columns.Contains(coluna) && Equals(r[coluna], "S");
+            return BinaryUtil.SerializaObjeto(new DadosClienteAlteracaoVenda
+            {
+                IdCliente = IdCliente,
+                Codigo = IdCliente.ToString(),
+                Nome = VendasTerminal.Titulo(Contexto.Dados, "cliente", IdCliente),
+                Ativo = r == null || !r.Table.Columns.Contains("ativo") || !Equals(r["ativo"], "N"),
+                ExigePlacaVeiculo = sim("exige_placa_veiculo"),
+                ExigeNomeMotorista = sim("exige_nome_motorista"),
+                ExigeOdometro = sim("exige_odometro"),
+                ExigeNumeroRequisicao = sim("exige_numero_requisicao"),
+                ExigeRequisicao = sim("exige_requisicao")
+            });
+        }
+
+        /// <summary>
+        /// Saves a sale changed in FormDadosVenda: its customer, vehicle and driver's data (venda_cf) and its payments
+        /// (recebimento_venda_cf: new ones included, the others' cancellation kept, those no longer in the sale removed).
+        /// Answers the sale's financial surcharge and discount (the payments' not cancelled).
+        /// </summary>
+        public Binary GravaDadosVendaCF(long IdEmpresa, Binary BinVenda, bool RecalcularDescontoAcrescimo)
+        {
+            var _ = UsuarioSessao;
+            var venda = (DadosVendaVO)BinaryUtil.DeserializaObjeto(BinVenda);
+            var dados = new DataSet("Dados");
+            DataTable t = dados.Tables.Add("venda_cf");
+            t.PrimaryKey = new[] { t.Columns.Add("id_venda_cf", typeof(long)) };
+            t.Columns.Add("id_cliente", typeof(long));
+            t.Columns.Add("id_veiculo_cliente", typeof(long));
+            foreach (string coluna in new[] { "placa_cupom", "motorista", "numero_autorizacao", "opcional_1" })
+                t.Columns.Add(coluna, typeof(string));
+            t.Columns.Add("odometro", typeof(double));
+            t.Columns.Add("quilometragem", typeof(double));
+            DataRow linha = t.Rows.Add(venda.IdVenda);
+            t.AcceptChanges();
+            linha.ItemArray = new object[] { venda.IdVenda, venda.IdCliente, (object)venda.IdVeiculo ?? DBNull.Value, venda.Placa, venda.Motorista, venda.NumeroAutorizacao,
+                venda.Opcional1, (double)venda.Odometro, (double)venda.Quilometragem };
+            DataTable recebimentos = dados.Tables.Add("recebimento_venda_cf");
+            recebimentos.PrimaryKey = new[] { recebimentos.Columns.Add("id_recebimento_venda_cf", typeof(long)) };
+            recebimentos.Columns.Add("id_venda_cf", typeof(long));
+            recebimentos.Columns.Add("id_forma_recebimento", typeof(long));
+            recebimentos.Columns.Add("valor_recebido", typeof(double));
+            recebimentos.Columns.Add("valor_troco", typeof(double));
+            foreach (string coluna in new[] { "cancelado", "automatico", "cmc7", "nsu" })
+                recebimentos.Columns.Add(coluna, typeof(string));
+            var mantidos = new HashSet<long>(venda.Recebimentos.Select(r => r.IdRecebimentoVenda));
+            foreach (DataRow r in Contexto.Banco.Tabela("recebimento_venda_cf").Rows.Cast<DataRow>().Where(r => Convert.ToInt64(r["id_venda_cf"]) == venda.IdVenda))
+            {
+                long id = Convert.ToInt64(r["id_recebimento_venda_cf"]);
+                DataRow existente = recebimentos.Rows.Add(id, venda.IdVenda);
+                existente.AcceptChanges();
+                if (!mantidos.Contains(id))
+                    existente.Delete();
+            }
+            long novo = 0;
+            foreach (RecebimentoDadosVendaVO r in venda.Recebimentos)
+            {
+                object[] valores = { r.IdRecebimentoVenda > 0 ? r.IdRecebimentoVenda : --novo, venda.IdVenda, r.IdFormaRecebimento, (double)r.ValorRecebido, (double)r.ValorTroco, r.Cancelado, r.Automatico, r.Cmc7, r.Nsu };
+                DataRow existente = r.IdRecebimentoVenda > 0 ? recebimentos.Rows.Find(r.IdRecebimentoVenda) : null;
+                if (existente != null)
+                    existente.ItemArray = valores;
+                else
+                    recebimentos.Rows.Add(valores);
+            }
+            Contexto.Banco.UpdateData(new RemObjects.DataAbstract.Bin2DataStreamer().WriteDataSet(dados, true));
+            List<RecebimentoDadosVendaVO> validos = venda.Recebimentos.Where(r => r.Cancelado == "N").ToList();
+            return BinaryUtil.SerializaObjeto(new Dictionary<string, decimal>
+            {
+                { "acrescimo_financeiro", validos.Sum(r => r.AcrescimoFinanceiro) },
+                { "desconto_financeiro", validos.Sum(r => r.DescontoFinanceiro) }
+            });
+        }
+
         private void SituacaoColeta(long idColetaValor, long situacao, string campos, object data)
         {
             using (NpgsqlConnection c = Contexto.Banco.Abre())

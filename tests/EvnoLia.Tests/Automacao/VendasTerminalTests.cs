@@ -8,6 +8,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using EvnoLia.AdaptiveERP.Automacao;
+using EvnoLia.AdaptiveERP.Automacao.Server;
 using EvnoLia.AdaptiveERP.Automacao.Util;
 using EvnoLia.AdaptiveERP.Suprimentos;
 using EvnoLia.AdaptiveERP.Suprimentos.Util;
@@ -30,6 +31,7 @@ namespace EvnoLia.Tests.Automacao
         private const string ColetaValor = "5E99FF42B76F13A13B6EE844149612E4";
         private const string RegraPontuacao = "359C8BBA5140B1A9FABA58260578229E";
         private const string Reclassificacao = "BD7374AC0A19959B267B22CB9C5B44A5";
+        private const string DadosVenda = "E639441D1A997A8920BD65AA47F598B9";
 
         public VendasTerminalTests() : base(typeof(FormColetaValor))
         {
@@ -342,6 +344,52 @@ namespace EvnoLia.Tests.Automacao
             Clica(reaberta, "simpleButtonExcluirMovimento_Click");
             reaberta.Dispose();
             Assert.Empty(Campo<Dictionary<long, MovimentoVendaTerminal>>(Abre(programa, "id_reclassificacao_item", TipoAcaoFormulario.Editar, id), "movimentos"));
+        }
+
+        /// <summary>
+        /// Dados Venda (FormDadosVenda, as the cheque and sales queries open it on the server's sale): the sale's items and
+        /// payment are shown; changed to a customer that requires the vehicle's plate, OK is refused with the form's message
+        /// until the plate is typed; a payment cancelled; OK hands the sale back, and saved it reads back with the new
+        /// customer, plate and the payment cancelled.
+        /// </summary>
+        [Fact]
+        public void DadosDaVendaTrocamClienteComSuasExigenciasEGravam()
+        {
+            long numero = DateTime.Now.Ticks % 1000000000;
+            long cliente = Grava("cliente", ("ativo", "S"), ("exige_placa_veiculo", "S"));
+            long movimento = GravaMovimento(numero, new (long, long, decimal)[0], new[] { (1L, 10m, 59.9m) });
+            var lidos = new DataSet();
+            Sessao.obtemRemoteDataAdapter("AutomacaoService").Fill(lidos, new[] { "venda_cf" },
+                new[] { RemObjects.DataAbstract.DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "id_movimento_venda_terminal" }, new object[] { movimento }) });
+            long idVenda = (long)lidos.Tables[0].Rows[0]["id_venda_cf"];
+            Grava("recebimento_venda_cf", ("id_venda_cf", idVenda), ("id_forma_recebimento", 1L), ("valor_recebido", 59.9), ("valor_troco", 0.0), ("cancelado", "N"), ("automatico", "S"), ("cmc7", ""));
+            var automacao = CoAutomacaoService.Create(Sessao.Message, Sessao.Channel);
+
+            var venda = (DadosVendaVO)BinaryUtil.DeserializaObjeto(automacao.ObtemVendaCF(idVenda, out bool _));
+            var form = new FormDadosVenda(venda, true, Programa(DadosVenda, ""), new List<long>());
+            form.Show();
+            Application.DoEvents();
+            Assert.Equal(59.9m, Campo<BindingSource>(form, "bindingSourceItemVenda").Cast<ItemDadosVendaVO>().Single().TotalItem);
+            Assert.Equal(1L, Campo<BindingSource>(form, "bindingSourceRecebimentoVenda").Cast<RecebimentoDadosVendaVO>().Single().IdFormaRecebimento);
+            var botao = Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(form, "buttonEditCliente");
+            botao.EditValue = cliente.ToString();
+            botao.Tag = cliente;
+            Clica(form, "btnConfirmar_Click");
+            Assert.Contains("É necessário informar a Placa do Veículo.", mensagens);
+            Assert.Equal(DialogResult.None, form.DialogResult);
+
+            Campo<BaseEdit>(form, "txtPlaca").EditValue = "ABC1D23";
+            Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewRecebimentos").FocusedRowHandle = 0;
+            Clica(form, "btnCancelarRecebimento_Click");
+            Clica(form, "btnConfirmar_Click");
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            automacao.GravaDadosVendaCF(1, BinaryUtil.SerializaObjeto(form.Venda), false);
+            form.Dispose();
+
+            var gravada = (DadosVendaVO)BinaryUtil.DeserializaObjeto(automacao.ObtemVendaCF(idVenda, out bool _));
+            Assert.Equal(cliente, gravada.IdCliente);
+            Assert.Equal("ABC1D23", gravada.Placa);
+            Assert.Equal("S", gravada.Recebimentos.Single().Cancelado);
         }
     }
 }

@@ -1,5 +1,4 @@
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.PelvaLio.FwDevExpress.Controls;
 
 #pragma warning disable 1591
 
@@ -44,28 +43,28 @@ namespace EvnoLia.AdaptiveERP.Automacao {
             ((DevExpress.XtraEditors.BaseControl)(this.lookUpEditTipoTransacao)).StyleController = this.layoutControl1;
             resources.ApplyResources(this.btnEstornarCancelamento, "btnEstornarCancelamento");
             this.btnEstornarCancelamento.Name = "btnEstornarCancelamento";
-            ((DevExpress.XtraEditors.BaseControl)(this.btnEstornarCancelamento)).StyleController = this.layoutControl1;
+            this.btnEstornarCancelamento.StyleController = this.layoutControl1;
             this.btnEstornarCancelamento.Click += new System.EventHandler(this.btnEstornarCancelamento_Click);
             // 
             // btnCancelarRecebimento
             // 
             resources.ApplyResources(this.btnCancelarRecebimento, "btnCancelarRecebimento");
             this.btnCancelarRecebimento.Name = "btnCancelarRecebimento";
-            ((DevExpress.XtraEditors.BaseControl)(this.btnCancelarRecebimento)).StyleController = this.layoutControl1;
+            this.btnCancelarRecebimento.StyleController = this.layoutControl1;
             this.btnCancelarRecebimento.Click += new System.EventHandler(this.btnCancelarRecebimento_Click);
             // 
             // btnRemoverRecebimento
             // 
             resources.ApplyResources(this.btnRemoverRecebimento, "btnRemoverRecebimento");
             this.btnRemoverRecebimento.Name = "btnRemoverRecebimento";
-            ((DevExpress.XtraEditors.BaseControl)(this.btnRemoverRecebimento)).StyleController = this.layoutControl1;
+            this.btnRemoverRecebimento.StyleController = this.layoutControl1;
             this.btnRemoverRecebimento.Click += new System.EventHandler(this.btnRemoverRecebimento_Click);
             // 
             // btnAdicionarRecebimento
             // 
             resources.ApplyResources(this.btnAdicionarRecebimento, "btnAdicionarRecebimento");
             this.btnAdicionarRecebimento.Name = "btnAdicionarRecebimento";
-            ((DevExpress.XtraEditors.BaseControl)(this.btnAdicionarRecebimento)).StyleController = this.layoutControl1;
+            this.btnAdicionarRecebimento.StyleController = this.layoutControl1;
             this.btnAdicionarRecebimento.Click += new System.EventHandler(this.btnAdicionarRecebimento_Click);
             // 
             // gridControl2

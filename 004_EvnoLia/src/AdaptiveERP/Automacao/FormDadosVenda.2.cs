@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using System.Xml.XPath;
 using EvnoLia.PelvaLio;
-using EvnoLia.PelvaLio.Sessao;
 using EvnoLia.PelvaLio.Util;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

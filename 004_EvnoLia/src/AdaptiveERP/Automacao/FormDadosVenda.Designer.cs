@@ -2,10 +2,6 @@ namespace EvnoLia.AdaptiveERP.Automacao
 {
     partial class FormDadosVenda
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        System.ComponentModel.IContainer components = null;
 
         #region Windows Form Designer generated code
 

@@ -10,22 +10,10 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using Newtonsoft.Json;
-using EvnoLia.AdaptiveERP.Automacao.Gateway;
 using EvnoLia.AdaptiveERP.Automacao.Util;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.PelvaLio.Constantes;
-using EvnoLia.PelvaLio.Infraestrutura.Impressora.Factory;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.PelvaLio.Util.StartUp;
-using EvnoLia.PelvaLio.Util.Transaction;
-using EvnoLia.AdaptiveERP.Suprimentos.Compartilhados;
-using EvnoLia.AdaptiveERP.Suprimentos.Fiscal.Geral;
-using EvnoLia.AdaptiveERP.Suprimentos.Fiscal.NotaFiscalEletronica.AdaptiveSpedDao;
-using EvnoLia.AdaptiveERP.Suprimentos.Util.DadosVenda;
-using EvnoLia.AdaptiveERP.Suprimentos.Vendas.PedidoVenda.Util;
-using EvnoLia.AdaptiveERP.Util.Constantes;
-using EvnoLia.AdaptiveERP.Util.ValidacaoVendaGateway;
 
 namespace EvnoLia.AdaptiveERP.Automacao
 {
