@@ -232,13 +232,16 @@ namespace EvnoLia.Tests.Automacao
         }
 
         /// <summary>A row of the named table through the session's data adapter (its key numbered by the database); gives the key.</summary>
-        private static long Grava(string tabela, params (string coluna, object valor)[] valores)
+        private static long Grava(string tabela, params (string coluna, object valor)[] valores) => Grava(tabela, -1L, valores);
+
+        /// <summary>A row of the named table with that key (numbered by the database when not positive); gives the key.</summary>
+        private static long Grava(string tabela, long id, params (string coluna, object valor)[] valores)
         {
             var dados = new DataSet();
             DataTable t = dados.Tables.Add(tabela);
             t.PrimaryKey = new[] { t.Columns.Add("id_" + tabela, typeof(long)) };
             DataRow r = t.NewRow();
-            r[0] = -1L;
+            r[0] = id;
             foreach (var v in valores)
             {
                 t.Columns.Add(v.coluna, v.valor.GetType());
@@ -356,7 +359,8 @@ namespace EvnoLia.Tests.Automacao
         public void DadosDaVendaTrocamClienteComSuasExigenciasEGravam()
         {
             long numero = DateTime.Now.Ticks % 1000000000;
-            long cliente = Grava("cliente", ("ativo", "S"), ("exige_placa_veiculo", "S"));
+            // A key of its own: other screens' tests put customers in this table with theirs.
+            long cliente = Grava("cliente", 1000000000 + numero, ("ativo", "S"), ("exige_placa_veiculo", "S"));
             long movimento = GravaMovimento(numero, new (long, long, decimal)[0], new[] { (1L, 10m, 59.9m) });
             var lidos = new DataSet();
             Sessao.obtemRemoteDataAdapter("AutomacaoService").Fill(lidos, new[] { "venda_cf" },
