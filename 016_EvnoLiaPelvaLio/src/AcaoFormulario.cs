@@ -86,6 +86,9 @@ namespace EvnoLia.PelvaLio
         UNICA_PERSPECTIVA = VisualizarDetalhes,
         DETALHE = VisualizarDetalhes,
         INCLUSAO = Adicionar,
+        Copia = Adicionar,
+        Navegar = VisualizarDetalhes,
+        taExterna = Editar,
     }
 
     public delegate void delKeyDownHandler(Keys k);

@@ -69,3 +69,144 @@ namespace DevExpress.Utils.Extensions
         }
     }
 }
+
+namespace DevExpress.XtraGrid.Columns
+{
+    public enum AutoFilterCondition { Default, Like, Equals, Contains, BeginsWith }
+}
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    /// <summary>When the filter panel shows (the views' OptionsView.ShowFilterPanelMode; it stood in Views.Grid, where no
+    /// caller names it).</summary>
+    public enum ShowFilterPanelMode { Default, ShowAlways, Never }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public partial class GridView
+    {
+        /// <summary>Filters the rows by the column's value (Equals: the same value; otherwise the value within the text), as
+        /// the auto filter row would; over a DataTable source.</summary>
+        public void SetAutoFilterValue(DevExpress.XtraGrid.Columns.GridColumn column, object value, DevExpress.XtraGrid.Columns.AutoFilterCondition condition)
+        {
+            string texto = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture).Replace("'", "''");
+            ActiveFilterString = value == null ? string.Empty : condition == DevExpress.XtraGrid.Columns.AutoFilterCondition.Equals
+                ? "[" + column.FieldName + "] = '" + texto + "'" : "Convert([" + column.FieldName + "], 'System.String') LIKE '%" + texto + "%'";
+        }
+
+        /// <summary>Scrolls the grid so that the row is shown.</summary>
+        public void MakeRowVisible(int rowHandle)
+        {
+            if (Grid != null && rowHandle >= 0 && rowHandle < Grid.RowCount && !Grid.Rows[rowHandle].Displayed)
+                Grid.FirstDisplayedScrollingRowIndex = rowHandle;
+        }
+    }
+}
+
+namespace DevExpress.Utils
+{
+    public partial class ImageCollection
+    {
+        /// <summary>Puts the image (a resource of <paramref name="resourceType"/>) at that position.</summary>
+        public void InsertImage(System.Drawing.Image image, string name, Type resourceType, int index)
+        {
+            Images.Insert(Math.Min(index, Images.Count), image);
+        }
+    }
+}
+
+namespace DevExpress.Utils
+{
+    /// <summary>The tip of an object under the mouse: its key and text.</summary>
+    public partial class ToolTipControlInfo
+    {
+        public ToolTipControlInfo(object obj, string text)
+        {
+            Object = obj;
+            Text = text;
+        }
+
+        public object Object { get; }
+        public string Text { get; }
+    }
+
+    public partial class ToolTipControllerGetActiveObjectInfoEventArgs : EventArgs
+    {
+        public ToolTipControllerGetActiveObjectInfoEventArgs(System.Windows.Forms.Control selectedControl, System.Drawing.Point controlMousePosition)
+        {
+            SelectedControl = selectedControl;
+            ControlMousePosition = controlMousePosition;
+        }
+
+        public System.Windows.Forms.Control SelectedControl { get; }
+        public System.Drawing.Point ControlMousePosition { get; }
+        public ToolTipControlInfo Info { get; set; }
+    }
+
+    public delegate void ToolTipControllerGetActiveObjectInfoEventHandler(object sender, ToolTipControllerGetActiveObjectInfoEventArgs e);
+
+    public partial class ToolTipController
+    {
+        /// <summary>Asked for the tip of the object under the mouse.</summary>
+        public event ToolTipControllerGetActiveObjectInfoEventHandler GetActiveObjectInfo;
+    }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    /// <summary>An image cell's editor: shows the image of the cell (from Images by index), with its buttons.</summary>
+    public partial class RepositoryItemImageEdit : RepositoryItemPopupBase
+    {
+        public object Images { get; set; }
+    }
+}
+
+namespace DevExpress.XtraGrid.Columns
+{
+    public partial class OptionsColumn
+    {
+        public bool ShowInExpressionEditor { get; set; } = true;
+    }
+
+}
+
+namespace DevExpress.XtraGrid
+{
+    public partial class GridColumnSummaryItem
+    {
+        public GridColumnSummaryItem(DevExpress.Data.SummaryItemType summaryType, string fieldName, string displayFormat, object tag) : this(summaryType, fieldName, displayFormat)
+        {
+            Tag = tag;
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    /// <summary>The images a picture cell shows while it has none yet and when its image can't be read.</summary>
+    public partial class PictureEditImageOptions
+    {
+        public System.Drawing.Image Image { get; set; }
+    }
+
+    public partial class RepositoryItemPictureEdit
+    {
+        public PictureEditImageOptions ErrorImageOptions { get; } = new PictureEditImageOptions();
+        public PictureEditImageOptions InitialImageOptions { get; } = new PictureEditImageOptions();
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    /// <summary>How the keyboard moves the focus between rows and cells.</summary>
+    public partial class GridOptionsNavigation
+    {
+        public bool AutoMoveRowFocus { get; set; } = true;
+    }
+
+    public partial class GridView
+    {
+        public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
+    }
+}
