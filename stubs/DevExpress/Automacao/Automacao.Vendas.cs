@@ -48,8 +48,6 @@ namespace DevExpress.XtraGrid
 {
     public partial class GridColumnSummaryItem
     {
-        public GridColumnSummaryItem(DevExpress.Data.SummaryItemType summaryType, string fieldName, string displayFormat, object tag) : base(summaryType, fieldName, displayFormat) { Tag = tag; }
-
         public GridColumnSummaryItem(DevExpress.Data.SummaryItemType summaryType, DevExpress.Data.SummaryMode mode, string fieldName, string displayFormat) : base(summaryType, fieldName, displayFormat) { Mode = mode; }
 
         public DevExpress.Data.SummaryMode Mode { get; set; }
