@@ -284,8 +284,9 @@ namespace EvnoLia.Tests.Automacao
                 new object[] { -1L, "Tanque LMC " + numeroTanque, numeroTanque, 2L });
             long idTanque = (long)LinhaDe("tanque_combustivel", "numero_tanque", numeroTanque)["id_tanque_combustivel"];
             long numeroLivro = DateTime.Now.Ticks % 9000 + 1;
-            Grava("lmc", new[] { "id_lmc", "numero_ordem_livro", "id_empresa", "id_combustivel", "data_abertura", "quantidade_pagina" }, new[] { typeof(long), typeof(long), typeof(long), typeof(long), typeof(DateTime), typeof(long) },
-                new object[] { -1L, numeroLivro, 1L, 2L, DateTime.Today, 100L });
+            // The book is open (no closing date): the column is sent, so the table has it when this test makes it.
+            Grava("lmc", new[] { "id_lmc", "numero_ordem_livro", "id_empresa", "id_combustivel", "data_abertura", "quantidade_pagina", "data_encerramento" }, new[] { typeof(long), typeof(long), typeof(long), typeof(long), typeof(DateTime), typeof(long), typeof(DateTime) },
+                new object[] { -1L, numeroLivro, 1L, 2L, DateTime.Today, 100L, DBNull.Value });
             long idLmc = (long)LinhaDe("lmc", "numero_ordem_livro", numeroLivro)["id_lmc"];
             EvnoLia.AdaptiveERP.Automacao.Server.CoAutomacaoService.Create(Sessao.Message, Sessao.Channel).GeraNovoMovimentoLMC(1, idLmc);
             long idMovimento = (long)LinhaDe("movimento_lmc", "id_lmc", idLmc)["id_movimento_lmc"];
