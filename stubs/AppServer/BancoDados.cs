@@ -31,10 +31,15 @@ namespace AppServer
                 using (var cmd = new NpgsqlCommand("SELECT 1 FROM pg_database WHERE datname = @nome", c))
                 {
                     cmd.Parameters.AddWithValue("nome", nome);
-                    if (cmd.ExecuteScalar() != null) return;
+                    if (cmd.ExecuteScalar() == null)
+                        using (var cria = new NpgsqlCommand("CREATE DATABASE " + Nome(nome), c)) cria.ExecuteNonQuery();
                 }
-                using (var cmd = new NpgsqlCommand("CREATE DATABASE " + Nome(nome), c)) cmd.ExecuteNonQuery();
             }
+            // The rows that the database starts with (Dados.sql beside the program).
+            string dados = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Dados.sql");
+            if (System.IO.File.Exists(dados))
+                using (NpgsqlConnection c = Abre())
+                using (var cmd = new NpgsqlCommand(System.IO.File.ReadAllText(dados), c)) cmd.ExecuteNonQuery();
         }
 
         internal NpgsqlConnection Abre()
@@ -257,13 +262,15 @@ namespace AppServer
             return streamer.WriteDataSet(ds, false);
         }
 
-        /// <summary>All rows of the named table; an empty table when it does not exist.</summary>
-        public DataTable Tabela(string nome)
+        /// <summary>All rows of the named table that meet the condition (the client's own SQL, as the real server takes it); an
+        /// empty table when it does not exist.</summary>
+        public DataTable Tabela(string nome, string condicao = null)
         {
             var tabela = new DataTable(nome);
             using (NpgsqlConnection c = Abre())
                 if (Colunas(c, nome).Count > 0)
-                    using (var cmd = new NpgsqlCommand("SELECT * FROM " + Nome(nome), c)) new NpgsqlDataAdapter(cmd).Fill(tabela);
+                    using (var cmd = new NpgsqlCommand("SELECT * FROM " + Nome(nome) + (string.IsNullOrWhiteSpace(condicao) ? "" : " WHERE " + condicao), c))
+                        new NpgsqlDataAdapter(cmd).Fill(tabela);
             return tabela;
         }
 

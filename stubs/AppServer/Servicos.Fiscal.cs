@@ -195,6 +195,29 @@ namespace AppServer
             System.IO.File.WriteAllBytes(arquivo, BinaryUtil.SerializaObjeto(new List<DocumentoFiscalGenerico>()).ToArray());
             return System.IO.Path.GetFileName(arquivo);
         }
+
+        /// <summary>The company's fiscal documents issued in the period, of the model type, origin and destination asked (0: any),
+        /// each with its items: tables documento_fiscal and item_documento_fiscal, whose columns carry the documents' exchange
+        /// names (tipo_modelo: the type of the document's model).</summary>
+        public Binary ObtemDocumentoFiscal(long IdEmpresa, long TipoModelo, DateTime EmissaoInicial, DateTime EmissaoFinal, long IdPessoaOrigem, long IdPessoaDestino)
+        {
+            List<DocumentoFiscal> documentos = Linhas<DocumentoFiscal>("SELECT * FROM documento_fiscal WHERE id_empresa = @e AND emissao::date BETWEEN @i AND @f"
+                + " AND @t IN (0, tipo_modelo) AND @o IN (0, id_pessoa_origem) AND @d IN (0, id_pessoa_destino) ORDER BY emissao, numero",
+                ("e", IdEmpresa), ("i", EmissaoInicial.Date), ("f", EmissaoFinal.Date), ("t", TipoModelo), ("o", IdPessoaOrigem), ("d", IdPessoaDestino));
+            foreach (DocumentoFiscal documento in documentos)
+                documento.ListaItens = Linhas<ItemDocumentoFiscal>("SELECT * FROM item_documento_fiscal WHERE id_documento_fiscal = @id ORDER BY sequencia_item",
+                    ("id", documento.IdDocumentoFiscal));
+            return BinaryUtil.SerializaObjeto(documentos);
+        }
+
+        /// <summary>The rows of the query, each read into T by its columns' names (T's exchange names).</summary>
+        private List<T> Linhas<T>(string sql, params (string nome, object valor)[] parametros)
+        {
+            var tabela = new DataTable();
+            Executa(sql, cmd => new NpgsqlDataAdapter(cmd).Fill(tabela), parametros);
+            return tabela.Rows.Cast<DataRow>().Select(r => Newtonsoft.Json.Linq.JObject.FromObject(tabela.Columns.Cast<DataColumn>()
+                .Where(c => r[c] != DBNull.Value).ToDictionary(c => c.ColumnName, c => r[c])).ToObject<T>()).ToList();
+        }
     }
 
     public partial class DicionarioService

@@ -293,12 +293,12 @@ namespace AppServer
             return Contexto.Banco.Navegador(tabela, Contexto.Dados.Programas.First(x => x.IdPrograma == IdPrograma).SqlNavegador, Condicao);
         }
 
-        /// <summary>A list of values is the data file's list of that name, else the table of that name: its first column is the
-        /// key, its second the title.</summary>
+        /// <summary>A list of values is the data file's list of that name, else the rows of the table of that name that meet the
+        /// additional condition: its first column is the key, its second the title.</summary>
         public Binary ObtemDadosListaValor(string IDListaValor, long IdEmpresa, string CondicaoAdicional)
         {
             var _ = UsuarioSessao;
-            var lista = new ListaValor { IdListaValor = IDListaValor, Tabela = IDListaValor, TituloListaValor = IDListaValor, ListaValorEstatica = Itens(IDListaValor, null) };
+            var lista = new ListaValor { IdListaValor = IDListaValor, Tabela = IDListaValor, TituloListaValor = IDListaValor, ListaValorEstatica = Itens(IDListaValor, null, CondicaoAdicional) };
             return BinaryUtil.SerializaObjeto(lista);
         }
 
@@ -316,13 +316,13 @@ namespace AppServer
             return BinaryUtil.SerializaObjeto(resposta);
         }
 
-        private List<ItemListaValor> Itens(string tabela, long[] chaves)
+        private List<ItemListaValor> Itens(string tabela, long[] chaves, string condicao = null)
         {
             // Key 0 is the client's search by typed text (no key): the whole list.
             if (chaves != null && chaves.All(c => c == 0)) chaves = null;
             if (Contexto.Dados.ListasValor.TryGetValue(tabela, out Dictionary<long, string> lista))
                 return lista.Where(i => chaves == null || chaves.Length == 0 || chaves.Contains(i.Key)).Select(i => new ItemListaValor(i.Key, i.Key.ToString(), i.Value)).ToList();
-            DataTable t = Contexto.Banco.Tabela(Contexto.Dados.TabelasListaValor.TryGetValue(tabela, out string nome) ? nome : tabela);
+            DataTable t = Contexto.Banco.Tabela(Contexto.Dados.TabelasListaValor.TryGetValue(tabela, out string nome) ? nome : tabela, condicao);
             var itens = new List<ItemListaValor>();
             foreach (DataRow r in t.Rows)
             {

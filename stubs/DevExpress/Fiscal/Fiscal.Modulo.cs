@@ -33,9 +33,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>Fits the columns to their contents (the visible rows only or all alike here).</summary>
         public void BestFitColumns(bool visibleRowsOnly) => BestFitColumns();
 
-        /// <summary>The index of the named relation among the row's child relations, or -1.</summary>
+        /// <summary>The index of the named relation among the row's child relations (0 for a row's list property of that name),
+        /// or -1.</summary>
         public int GetRelationIndex(int rowHandle, string relationName) =>
-            GetDataRow(rowHandle)?.Table.ChildRelations.IndexOf(relationName) ?? -1;
+            GetDataRow(rowHandle)?.Table.ChildRelations.IndexOf(relationName)
+            ?? (GetRow(rowHandle) is object linha && System.ComponentModel.TypeDescriptor.GetProperties(linha)[relationName] != null ? 0 : -1);
     }
 }
 

@@ -3,7 +3,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public partial class GridView
     {
-        /// <summary>The detail view open under a master row; detail rows are not drawn here, so there is none.</summary>
-        public DevExpress.XtraGrid.Views.Base.BaseView GetDetailView(int rowHandle, int relationIndex) => null;
+        /// <summary>The detail view open under a master row: the first level's view, which shows the focused row's detail rows.</summary>
+        public DevExpress.XtraGrid.Views.Base.BaseView GetDetailView(int rowHandle, int relationIndex) =>
+            relationIndex == 0 && rowHandle == FocusedRowHandle ? GridControl?.Detalhe?.MainView : null;
     }
 }

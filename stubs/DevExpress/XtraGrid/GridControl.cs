@@ -75,7 +75,6 @@ namespace DevExpress.XtraGrid
         public GridLevelNode LevelTree { get; } = new GridLevelNode();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public PersistentRepository ExternalRepository { get; set; }
-        public bool UseEmbeddedNavigator { get; set; }
         public object MenuManager { get; set; }
         public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
@@ -237,6 +236,7 @@ namespace DevExpress.XtraGrid
                 cv.BuildColumns();
             else
                 Grid.DataSource = BindingSource;
+            MostraDetalhe();
             DataSourceChanged?.Invoke(this, EventArgs.Empty);
         }
     }

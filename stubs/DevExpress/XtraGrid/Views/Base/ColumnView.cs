@@ -722,7 +722,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowIndex, column, GetRowCellValue(rowIndex, column)));
         }
 
-        /// <summary>Before the grid edits a cell: ShowingEditor may stop it; a ColumnEdit gives its own editor.</summary>
+        /// <summary>Before the grid edits a cell: ShowingEditor may stop it; a ColumnEdit (or the editor a handler gives the cell) gives
+        /// its own editor.</summary>
         internal void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
         {
             var showing = new CancelEventArgs();
@@ -735,7 +736,8 @@ namespace DevExpress.XtraGrid.Views.Base
             DataGridViewColumn col = Grid.Columns[e.ColumnIndex];
             GridColumn column = ColumnOf(col);
             RepositoryItem item = column == null ? null : EditorFor(e.RowIndex, column);
-            if (item != null && col is DataGridViewTextBoxColumn)
+            // A cell that a handler gave another editor than its column's is edited in that editor, whatever the column.
+            if (item != null && (col is DataGridViewTextBoxColumn || item != column.ColumnEdit))
             {
                 e.Cancel = true;
                 ShowInPlaceEditor(e.RowIndex, column, col, item);
