@@ -207,6 +207,16 @@ namespace DevExpress.XtraEditors
             properties.RaiseValidating(this, e);
         }
 
+        /// <summary>Mono's DataView tells its bindings nothing when a value of a new (detached) row is set in code, as a form's
+        /// Load does: the editor reads its bindings again when it comes into view.</summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (Visible)
+                foreach (Binding binding in DataBindings)
+                    binding.ReadValue();
+        }
+
         /// <summary>Hands an inner control's keys and clicks on to the editor's own events.</summary>
         protected void ForwardEvents(Control inner)
         {
