@@ -16,12 +16,15 @@ namespace DevExpress.XtraGrid
         private void MostraDetalhe()
         {
             GridLevelNode nivel = LevelTree.Nodes.FirstOrDefault(n => n.LevelTemplate != null && !string.IsNullOrEmpty(n.RelationName));
-            if (nivel == null || Detalhe != null)
+            if (nivel == null)
                 return;
-            Detalhe = new GridControl { Dock = DockStyle.Bottom, Height = Height * 2 / 5 };
-            Controls.Add(Detalhe);
-            Detalhe.MainView = nivel.LevelTemplate;
-            BindingSource.CurrentChanged += (s, e) => Detalhe.DataSource = LinhasDetalhe(nivel.RelationName);
+            if (Detalhe == null)
+            {
+                Detalhe = new GridControl { Dock = DockStyle.Bottom, Height = Height * 2 / 5 };
+                Controls.Add(Detalhe);
+                Detalhe.MainView = nivel.LevelTemplate;
+                BindingSource.CurrentChanged += (s, e) => Detalhe.DataSource = LinhasDetalhe(nivel.RelationName);
+            }
             Detalhe.DataSource = LinhasDetalhe(nivel.RelationName);
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -7,6 +8,8 @@ using EvnoLia.AdaptiveERP.Contabilizacao;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.Tests.Patrimonio;
+using Npgsql;
+using Program = AppServer.Program;
 using Xunit;
 
 namespace EvnoLia.Tests.Contabilizacao
@@ -58,9 +61,64 @@ namespace EvnoLia.Tests.Contabilizacao
             Campo<BaseEdit>("dateEditFinal").EditValue = new DateTime(2024, 6, 2);
             Assert.Equal("É necessário marcar uma opção de geração.", Contabiliza());
 
-            // Export needs the company's ETL parameter, which is not set.
+            // Export needs the company's ETL parameter: the example data sets it, a company may set it empty.
             Campo<CheckEdit>("chkExportar").Checked = true;
-            Assert.StartsWith("O valor do parâmetro [ETL de Exportação da Contabilização] não foi definido.", Contabiliza());
+            Parametro("");
+            try { Assert.StartsWith("O valor do parâmetro [ETL de Exportação da Contabilização] não foi definido.", Contabiliza()); }
+            finally { Parametro(null); }
+            tela.Close();
+        }
+
+        /// <summary>Sets company 1's value of the export ETL parameter (null: none) in the table the stand-in reads.</summary>
+        private static void Parametro(string valor)
+        {
+            using (var c = new NpgsqlConnection(Program.ConexaoPadrao.Replace("Database=evnolia", "Database=" + (Environment.GetEnvironmentVariable("EVNOLIA_BANCO_TESTES") ?? "evnolia_testes"))))
+            {
+                c.Open();
+                foreach (string sql in new[] { "CREATE TABLE IF NOT EXISTS parametro (id_parametro text, id_empresa bigint, id_usuario bigint, valor text)",
+                    "DELETE FROM parametro WHERE id_parametro = 'contabilizacao.etl_exportacao_contabilizacao' AND id_empresa = 1",
+                    valor == null ? null : "INSERT INTO parametro VALUES ('contabilizacao.etl_exportacao_contabilizacao', 1, 0, @v)" })
+                    if (sql != null)
+                        using (var cmd = new NpgsqlCommand(sql, c))
+                        {
+                            cmd.Parameters.AddWithValue("v", valor ?? string.Empty);
+                            cmd.ExecuteNonQuery();
+                        }
+            }
+        }
+
+        [Fact]
+        public void AEtlDoParametroExportaOsMovimentosDaEmpresaNoPeriodo()
+        {
+            // A movement of company 1 in the period, saved as the Movimento Contábil screen saves it.
+            var movimento = new EvnoLia.AdaptiveERP.ContabilizacaoUtil.DSMovimentoContabil();
+            System.Data.DataTable tabela = movimento.Tables["movimento_contabil"];
+            var linha = tabela.NewRow();
+            linha["id_movimento_contabil"] = -1L;
+            linha["id_empresa"] = 1L;
+            linha["id_detalhe_evento"] = 1000L;
+            linha["data_movimento"] = new DateTime(2024, 7, 15);
+            linha["documento"] = "NF-EXPORTA";
+            tabela.Rows.Add(linha);
+            Sessao.obtemRemoteDataAdapter("ContabilizacaoService").Update(movimento);
+
+            // Exportar Arquivo's calls, as the form makes them for company 1 (its folder dialog needs the client's own
+            // executable, which the test host has not): the parameter's ETL, run with the company and the period.
+            string idEtl = Sessao.DicionarioService.ObtemValorParametroAlfanumerico("contabilizacao.etl_exportacao_contabilizacao", 1);
+            var etl = ((List<ETL>)BinaryUtil.DeserializaObjeto(Sessao.DicionarioService.ObtemDadosETLPorIdETL(idEtl)))[0];
+            var parametros = new Dictionary<string, object> { { "id_empresa", 1L }, { "data_inicial", new DateTime(2024, 7, 1) }, { "data_final", new DateTime(2024, 7, 31) } };
+            var arquivos = (Dictionary<string, object>)BinaryUtil.DeserializaObjeto(Sessao.DicionarioService.ExportaDadosETL(BinaryUtil.SerializaObjeto(etl), BinaryUtil.SerializaObjeto(parametros)));
+
+            // The ETL's file: the company's movements of the period, one a line.
+            List<string> linhas = (List<string>)Assert.Single(arquivos, a => a.Key == "movimento_contabil.txt").Value;
+            Assert.Contains(linhas, l => l.Contains(";1;2024-07-15;NF-EXPORTA;"));
+            Assert.All(linhas, l => Assert.Equal("1", l.Split(';')[1]));
+            Assert.All(linhas, l => Assert.StartsWith("2024-07-", l.Split(';')[2]));
+
+            // A script that does not compile is refused with the compiler's message.
+            etl.Script = "linhas sem ponto e vírgula";
+            Exception erro = Assert.ThrowsAny<Exception>(() => Sessao.DicionarioService.ExportaDadosETL(BinaryUtil.SerializaObjeto(etl), BinaryUtil.SerializaObjeto(parametros)));
+            Assert.Contains("Erro ao compilar o script da ETL [", erro.Message);
             tela.Close();
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -26,12 +27,15 @@ namespace EvnoLia.Tests.SincronizadorETL
         private readonly string arquivoDados = Path.GetTempFileName();
         private readonly IpSuperTcpServerChannel servidor;
         private readonly ConsultaIpPublico ipPublico;
+        private readonly BancoDados banco = new BancoDados(Program.ConexaoPadrao.Replace("Database=evnolia", "Database=" + (Environment.GetEnvironmentVariable("EVNOLIA_BANCO_TESTES") ?? "evnolia_testes")));
 
         public SincronizadorETLTests()
         {
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DadosEtl.json"), arquivoDados, true);
             DadosEtl.Atual = DadosEtl.Carrega(arquivoDados);
-            servidor = Program.CriaServidor(new Contexto(), 0, null);
+            // The example synchronizer's export ETL reads the database.
+            banco.CriaBanco();
+            servidor = Program.CriaServidor(new Contexto { Banco = banco }, 0, null);
             servidor.Open();
             ipPublico = ConsultaIpPublico.Abre(0);
 
@@ -42,6 +46,7 @@ namespace EvnoLia.Tests.SincronizadorETL
             File.WriteAllText(config, File.ReadAllText(config).Replace("127.0.0.1:8098", "127.0.0.1:" + ipPublico.Porta));
             Directory.CreateDirectory(Path.Combine(pasta, "entrada"));
             Directory.CreateDirectory(Path.Combine(pasta, "processados"));
+            Directory.CreateDirectory(Path.Combine(pasta, "saida"));
             File.WriteAllLines(Path.Combine(pasta, "entrada", "vendas.txt"), new[] { "data;item;quantidade;valor", "2026-12-14;ETANOL;25,500;104,29" });
         }
 
@@ -94,7 +99,10 @@ namespace EvnoLia.Tests.SincronizadorETL
 
         private static string Texto(StringBuilder saida) { lock (saida) return saida.ToString(); }
 
-        private int Historicos() { lock (DadosEtl.Atual) return DadosEtl.Atual.Historicos.Count; }
+        /// <summary>The runs of the example's import schedule (its export schedule runs each cycle too).</summary>
+        private HistoricoSincronizador[] Importacoes() { lock (DadosEtl.Atual) return DadosEtl.Atual.Historicos.Where(h => h.IdEtlSincronizador == DadosEtl.Atual.ETLSincronizadores[0].IdEtlSincronizador).ToArray(); }
+
+        private int Historicos() => Importacoes().Length;
 
         [Theory]
         [InlineData(ETLSincronizador.FormatoArquivo.ARQUIVO, "vendas.txt")]
@@ -113,7 +121,7 @@ namespace EvnoLia.Tests.SincronizadorETL
 
             Executa(() => Historicos() > 0 && File.Exists(Path.Combine(pasta, "processados", arquivo)), null);
 
-            var historico = DadosEtl.Atual.Historicos.Single();
+            var historico = Importacoes().Single();
             Assert.Equal(arquivo, historico.NomeArquivo);
             Assert.Contains("2 linha(s)", historico.Mensagem);
             Assert.NotNull(DadosEtl.Atual.Sincronizadores[0].UltimaImportacao);
@@ -142,7 +150,25 @@ namespace EvnoLia.Tests.SincronizadorETL
                 return Historicos() > 0;
             }, null);
 
-            Assert.Equal("vendas.txt", DadosEtl.Atual.Historicos.Single().NomeArquivo);
+            Assert.Equal("vendas.txt", Importacoes().Single().NomeArquivo);
+        }
+
+        [Fact]
+        public void WritesTheExportEtlsFileFromTheDatabaseIntoTheOutputFolder()
+        {
+            EscreveIni("Servidor=127.0.0.1;Porta=" + servidor.Port + ";ChaveSeguranca=EvnoLia");
+            string arquivo = Path.Combine(pasta, "saida", "movimento_contabil.txt");
+            Func<HistoricoSincronizador> exportacao = () => { lock (DadosEtl.Atual) return DadosEtl.Atual.Historicos.FirstOrDefault(h => h.IdEtlSincronizador == DadosEtl.Atual.ETLSincronizadores[1].IdEtlSincronizador); };
+
+            Executa(() => exportacao() != null, null);
+
+            Assert.Equal("ETL Exportada com Sucesso", exportacao().Mensagem);
+            Assert.Equal(HistoricoSincronizador.ResultadoEnum.SUCESSO, exportacao().Resultado);
+            Assert.NotNull(DadosEtl.Atual.Sincronizadores[0].UltimaExportacao);
+            // One line per accounting movement of the database (none before a client saves the first).
+            DataTable movimentos = banco.Tabela("movimento_contabil");
+            Assert.Equal(movimentos.Rows.Cast<DataRow>().OrderBy(r => Convert.ToInt64(r["id_movimento_contabil"])).Select(r => Convert.ToString(r["id_movimento_contabil"]) + ";").ToArray(),
+                File.ReadAllLines(arquivo).Select(l => l.Substring(0, l.IndexOf(';') + 1)).ToArray());
         }
 
         [Theory]
