@@ -263,14 +263,22 @@ namespace AppServer
         }
 
         /// <summary>All rows of the named table that meet the condition (the client's own SQL, as the real server takes it); an
-        /// empty table when it does not exist.</summary>
+        /// empty table when it does not exist. A condition written for the real server's own list query, naming what the table
+        /// does not hold, is left out.</summary>
         public DataTable Tabela(string nome, string condicao = null)
         {
             var tabela = new DataTable(nome);
             using (NpgsqlConnection c = Abre())
                 if (Colunas(c, nome).Count > 0)
-                    using (var cmd = new NpgsqlCommand("SELECT * FROM " + Nome(nome) + (string.IsNullOrWhiteSpace(condicao) ? "" : " WHERE " + condicao), c))
-                        new NpgsqlDataAdapter(cmd).Fill(tabela);
+                    try
+                    {
+                        using (var cmd = new NpgsqlCommand("SELECT * FROM " + Nome(nome) + (string.IsNullOrWhiteSpace(condicao) ? "" : " WHERE " + condicao), c))
+                            new NpgsqlDataAdapter(cmd).Fill(tabela);
+                    }
+                    catch (PostgresException e) when (e.SqlState == PostgresErrorCodes.UndefinedColumn || e.SqlState == PostgresErrorCodes.UndefinedTable)
+                    {
+                        return Tabela(nome);
+                    }
             return tabela;
         }
 

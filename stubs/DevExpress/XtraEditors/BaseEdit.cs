@@ -208,13 +208,14 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>Mono's DataView tells its bindings nothing when a value of a new (detached) row is set in code, as a form's
-        /// Load does: the editor reads its bindings again when it comes into view.</summary>
+        /// Load does: the editor reads its bindings on such a row again when it comes into view.</summary>
         protected override void OnVisibleChanged(EventArgs e)
         {
             base.OnVisibleChanged(e);
-            if (Visible)
+            if (Visible && !IsDisposed && !Disposing)
                 foreach (Binding binding in DataBindings)
-                    binding.ReadValue();
+                    if (binding.BindingManagerBase?.Current is System.Data.DataRowView linha && linha.IsNew)
+                        binding.ReadValue();
         }
 
         /// <summary>Hands an inner control's keys and clicks on to the editor's own events.</summary>

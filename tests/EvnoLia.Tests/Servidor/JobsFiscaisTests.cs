@@ -101,12 +101,15 @@ namespace EvnoLia.Tests.Servidor
         [Fact]
         public void GeracaoSintegraShowsThePeriodItsDialogGaveTheNewRecord()
         {
+            // The period dialog is answered OK here (the fixture answers the other windows).
+            var respondeFixture = (Timer)typeof(TelaComServidor).GetField("respondeMensagens", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this);
+            respondeFixture.Stop();
             var resposta = new Timer { Interval = 50 };
             resposta.Tick += (s, e) => { foreach (Form dialogo in Application.OpenForms.OfType<FormPreparaInclusaoSintegra>().ToList()) dialogo.DialogResult = DialogResult.OK; };
             resposta.Start();
             FormPadraoManutencaoFormulario form;
             try { form = AbreInclusao("D417E90688C09AC25093F4E1393F822D"); }
-            finally { resposta.Dispose(); }
+            finally { resposta.Dispose(); respondeFixture.Start(); }
 
             var inicio = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-1);
             Assert.Equal(inicio, Campo<BaseEdit>(form, "dateEditInicial").EditValue);

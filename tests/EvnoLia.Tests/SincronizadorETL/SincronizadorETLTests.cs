@@ -104,6 +104,16 @@ namespace EvnoLia.Tests.SincronizadorETL
 
         private int Historicos() => Importacoes().Length;
 
+        /// <summary>The example's import ran and its cycle ended (Ctrl+C then does not meet a cycle's server call).</summary>
+        private bool CicloDaImportacaoTerminou()
+        {
+            lock (DadosEtl.Atual)
+            {
+                HistoricoSincronizador importacao = Importacoes().FirstOrDefault();
+                return importacao != null && DadosEtl.Atual.Sincronizadores[0].UltimoCicloSincronizador >= importacao.Data;
+            }
+        }
+
         [Theory]
         [InlineData(ETLSincronizador.FormatoArquivo.ARQUIVO, "vendas.txt")]
         [InlineData(ETLSincronizador.FormatoArquivo.COMPACTADO, "vendas.zip")]
@@ -119,7 +129,7 @@ namespace EvnoLia.Tests.SincronizadorETL
             }
             EscreveIni("Servidor=127.0.0.1;Porta=" + servidor.Port + ";ChaveSeguranca=EvnoLia");
 
-            Executa(() => Historicos() > 0 && File.Exists(Path.Combine(pasta, "processados", arquivo)), null);
+            Executa(() => CicloDaImportacaoTerminou() && File.Exists(Path.Combine(pasta, "processados", arquivo)), null);
 
             var historico = Importacoes().Single();
             Assert.Equal(arquivo, historico.NomeArquivo);
@@ -147,7 +157,7 @@ namespace EvnoLia.Tests.SincronizadorETL
                 lock (DadosEtl.Atual) ciclo = DadosEtl.Atual.Sincronizadores[0].UltimoCicloSincronizador;
                 if (ciclo != ultimoCiclo && ++ciclos == 3) File.Move(guardado, entrada);
                 ultimoCiclo = ciclo;
-                return Historicos() > 0;
+                return CicloDaImportacaoTerminou();
             }, null);
 
             Assert.Equal("vendas.txt", Importacoes().Single().NomeArquivo);
@@ -160,7 +170,7 @@ namespace EvnoLia.Tests.SincronizadorETL
             string arquivo = Path.Combine(pasta, "saida", "movimento_contabil.txt");
             Func<HistoricoSincronizador> exportacao = () => { lock (DadosEtl.Atual) return DadosEtl.Atual.Historicos.FirstOrDefault(h => h.IdEtlSincronizador == DadosEtl.Atual.ETLSincronizadores[1].IdEtlSincronizador); };
 
-            Executa(() => exportacao() != null, null);
+            Executa(() => exportacao() != null && DadosEtl.Atual.Sincronizadores[0].UltimoCicloSincronizador >= exportacao().Data, null);
 
             Assert.Equal("ETL Exportada com Sucesso", exportacao().Mensagem);
             Assert.Equal(HistoricoSincronizador.ResultadoEnum.SUCESSO, exportacao().Resultado);
