@@ -248,6 +248,30 @@ namespace AppServer
             }
         }
 
+        /// <summary>Deletes, in one transaction, the rows of each table (details first, the record's table last) whose key columns
+        /// hold the values; a table that lacks them is left alone. The record's row must exist.</summary>
+        public void ExcluiRegistro(List<string> tabelas, string[] chave, long[] valores)
+        {
+            using (NpgsqlConnection c = Abre())
+            using (NpgsqlTransaction t = c.BeginTransaction())
+            {
+                for (int i = 0; i < tabelas.Count; i++)
+                {
+                    HashSet<string> colunas = Colunas(c, tabelas[i]);
+                    if (!chave.All(colunas.Contains))
+                    {
+                        if (i == tabelas.Count - 1) throw new DataException("No rows were affected by this delete.");
+                        continue;
+                    }
+                    var cmd = new NpgsqlCommand("DELETE FROM " + Nome(tabelas[i]) + " WHERE " + string.Join(" AND ", chave.Select((k, n) => Nome(k) + " = @k" + n)));
+                    for (int n = 0; n < chave.Length; n++) cmd.Parameters.AddWithValue("k" + n, valores[n]);
+                    if (Executa(c, t, cmd, null) == 0 && i == tabelas.Count - 1)
+                        throw new DataException("No rows were affected by this delete.");
+                }
+                t.Commit();
+            }
+        }
+
         /// <summary>Table SQLResult: the rows of the navigator's SQL (else of the named table) that meet the navigator's condition
         /// (the client's own SQL, as the real server takes it); empty when the table does not exist.</summary>
         public Binary Navegador(string nome, string sql, string condicao)

@@ -253,7 +253,7 @@ namespace AppServer
         {
             var _ = UsuarioSessao;
             BinFiltros = BinaryUtil.SerializaObjeto(Filtros(idEntidade));
-            BinVisoes = BinaryUtil.SerializaObjeto(new Dictionary<string, VisaoEntidade>());
+            BinVisoes = BinaryUtil.SerializaObjeto(Visoes(idEntidade));
             IdUltimoFiltroUtilizado = IdUltimaVisaoUtilizada = string.Empty;
         }
 
@@ -291,6 +291,44 @@ namespace AppServer
             Programa p = ProgramaDados(IdPrograma);
             string tabela = p.Entidade != null ? p.Entidade.NomeTabela : p.IdEntidade;
             return Contexto.Banco.Navegador(tabela, Contexto.Dados.Programas.First(x => x.IdPrograma == IdPrograma).SqlNavegador, Condicao);
+        }
+
+        /// <summary>Deletes the program's record of that key, with the rows of its detail fields that carry the key.</summary>
+        public void ExcluiRegistroEntidade(string IDPrograma, string[] ChavePrimaria, long[] IDChavePrimaria)
+        {
+            Programa p = ProgramaDados(IDPrograma);
+            string Tabela(Entidade e, string id) => e != null && e.NomeTabela.Length > 0 ? e.NomeTabela : id;
+            var tabelas = (p.Entidade?.Campos.Values ?? Enumerable.Empty<CampoEntidade>())
+                .Where(c => c.CampoDetalhe && Contexto.Dados.Entidades.ContainsKey(c.IdEntidadeDetalhe))
+                .Select(c => Tabela(Entidade(c.IdEntidadeDetalhe), c.IdEntidadeDetalhe)).ToList();
+            tabelas.Add(Tabela(p.Entidade, p.IdEntidade));
+            Contexto.Banco.ExcluiRegistro(tabelas, ChavePrimaria, IDChavePrimaria);
+        }
+
+        /// <summary>The record's log of changes: the stand-in keeps none, so table SQLResult is empty.</summary>
+        public Binary ObtemLogAlteracoesRegistro(long IdTabela, string ChavePrimaria)
+        {
+            var _ = UsuarioSessao;
+            var ds = new DataSet("Dados");
+            ds.Tables.Add("SQLResult");
+            return new RemObjects.DataAbstract.Bin2DataStreamer().WriteDataSet(ds, false);
+        }
+
+        /// <summary>The navigator's views, by entity, kept in the session as its filters are.</summary>
+        private Dictionary<string, VisaoEntidade> Visoes(string idEntidade)
+            => (Dictionary<string, VisaoEntidade>)Session.GetOrAdd("Visoes." + idEntidade, k => new Dictionary<string, VisaoEntidade>());
+
+        public void SalvaVisaoEntidade(string IdEntidade, Binary binVisao)
+        {
+            var _ = UsuarioSessao;
+            var visao = BinaryUtil.DeserializaObjeto<VisaoEntidade>(binVisao);
+            Visoes(IdEntidade)[visao.IdVisao] = visao;
+        }
+
+        public void ExcluiVisaoEntidade(string IdEntidade, string IdVisaoEntidade)
+        {
+            var _ = UsuarioSessao;
+            Visoes(IdEntidade).Remove(IdVisaoEntidade);
         }
 
         /// <summary>A list of values is the data file's list of that name, else the rows of the table of that name that meet the

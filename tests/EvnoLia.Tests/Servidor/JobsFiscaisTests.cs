@@ -101,11 +101,19 @@ namespace EvnoLia.Tests.Servidor
         [Fact]
         public void GeracaoSintegraShowsThePeriodItsDialogGaveTheNewRecord()
         {
-            // The period dialog is answered OK here (the fixture answers the other windows).
+            // The period dialog is answered OK here, any other window Yes, as the fixture does.
             var respondeFixture = (Timer)typeof(TelaComServidor).GetField("respondeMensagens", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this);
             respondeFixture.Stop();
             var resposta = new Timer { Interval = 50 };
-            resposta.Tick += (s, e) => { foreach (Form dialogo in Application.OpenForms.OfType<FormPreparaInclusaoSintegra>().ToList()) dialogo.DialogResult = DialogResult.OK; };
+            resposta.Tick += (s, e) =>
+            {
+                foreach (Form dialogo in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    if (!(dialogo is FormPreparaInclusaoSintegra))
+                        mensagens.Add(dialogo.Text);
+                    dialogo.DialogResult = dialogo is FormPreparaInclusaoSintegra ? DialogResult.OK : DialogResult.Yes;
+                }
+            };
             resposta.Start();
             FormPadraoManutencaoFormulario form;
             try { form = AbreInclusao("D417E90688C09AC25093F4E1393F822D"); }

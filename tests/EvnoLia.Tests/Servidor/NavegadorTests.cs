@@ -1,0 +1,62 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraGrid.Views.Grid;
+using EvnoLia.AdaptiveERP.Contabilizacao;
+using EvnoLia.PelvaLio;
+using EvnoLia.PelvaLio.Util;
+using EvnoLia.Tests.Patrimonio;
+using Xunit;
+
+namespace EvnoLia.Tests.Servidor
+{
+    /// <summary>The framework's record list (FormPadraoNavegador) as the menu opens it, against the server stand-in in-process.</summary>
+    [Collection("Patrimonio")]
+    public class NavegadorTests : TelaComServidor
+    {
+        public NavegadorTests() : base(typeof(FormMovimentoContabil)) { }
+
+        private static T Campo<T>(FormPadraoNavegador navegador, string nome) => (T)typeof(FormPadraoNavegador).GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(navegador);
+
+        [Fact]
+        public void ExcluirRegistroDeletesTheFocusedRecordOnTheServer()
+        {
+            // A movement, saved as its record form saves it.
+            var movimento = new EvnoLia.AdaptiveERP.ContabilizacaoUtil.DSMovimentoContabil();
+            DataTable tabela = movimento.Tables["movimento_contabil"];
+            DataRow linha = tabela.NewRow();
+            linha["id_movimento_contabil"] = -1L;
+            linha["id_empresa"] = 1L;
+            linha["id_detalhe_evento"] = 1000L;
+            linha["data_movimento"] = new DateTime(2024, 8, 1);
+            linha["documento"] = "NF-EXCLUI-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            tabela.Rows.Add(linha);
+            Sessao.obtemRemoteDataAdapter("ContabilizacaoService").Update(movimento);
+            long id = (long)tabela.Rows[0]["id_movimento_contabil"];
+
+            Programa programa = ProgramaDoMenu("B3AC6AED281B02BD2A834B9F8FB9D333");
+            // The program's Formulario is the framework's navigator, made by its parameterless constructor as the main window does.
+            Assert.Equal("FormPadraoNavegador", programa.FormularioNavegacao);
+            var navegador = new FormPadraoNavegador();
+            navegador.Programa = programa;
+            navegador.Show();
+            Application.DoEvents();
+            var grade = Campo<GridView>(navegador, "gridView1");
+            grade.FocusedRowHandle = Enumerable.Range(0, grade.DataRowCount).Single(i => Convert.ToInt64(grade.GetDataRow(i)["id_movimento_contabil"]) == id);
+
+            Campo<BarItem>(navegador, "btnExcluiRegistro").PerformClick();
+            Application.DoEvents();
+
+            Assert.Contains("Registro excluído com sucesso.", mensagens);
+            Assert.DoesNotContain(Enumerable.Range(0, grade.DataRowCount), i => Convert.ToInt64(grade.GetDataRow(i)["id_movimento_contabil"]) == id);
+            var lido = new EvnoLia.AdaptiveERP.ContabilizacaoUtil.DSMovimentoContabil();
+            Sessao.obtemRemoteDataAdapter("ContabilizacaoService").Fill(lido, new[] { "movimento_contabil" },
+                new[] { RemObjects.DataAbstract.DataAbstractUtils.NewTableRequestInfo(string.Empty, -1, false, new[] { "id_movimento_contabil" }, new object[] { id }) });
+            Assert.DoesNotContain(lido.Tables["movimento_contabil"].Rows.Cast<DataRow>(), r => (long)r["id_movimento_contabil"] == id);
+            navegador.Close();
+        }
+    }
+}
