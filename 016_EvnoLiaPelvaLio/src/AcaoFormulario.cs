@@ -49,6 +49,7 @@ namespace EvnoLia.PelvaLio
         Inclusão = Adicionar,
         Alterar = Editar,
         Manuntenção = Editar,
+        Manter = Editar,
         Pesquisar = VisualizarDetalhes,
         ConsultarRegistro = VisualizarDetalhes,
         Complementacao = VisualizarDetalhes,
@@ -83,6 +84,9 @@ namespace EvnoLia.PelvaLio
         UNICA_PERSPECTIVA = VisualizarDetalhes,
         DETALHE = VisualizarDetalhes,
         INCLUSAO = Adicionar,
+        Copia = Adicionar,
+        Navegar = VisualizarDetalhes,
+        taExterna = Editar,
     }
 
     public delegate void delKeyDownHandler(Keys k);
