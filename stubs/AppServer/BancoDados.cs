@@ -31,10 +31,15 @@ namespace AppServer
                 using (var cmd = new NpgsqlCommand("SELECT 1 FROM pg_database WHERE datname = @nome", c))
                 {
                     cmd.Parameters.AddWithValue("nome", nome);
-                    if (cmd.ExecuteScalar() != null) return;
+                    if (cmd.ExecuteScalar() == null)
+                        using (var cria = new NpgsqlCommand("CREATE DATABASE " + Nome(nome), c)) cria.ExecuteNonQuery();
                 }
-                using (var cmd = new NpgsqlCommand("CREATE DATABASE " + Nome(nome), c)) cmd.ExecuteNonQuery();
             }
+            // The rows that the database starts with (Dados.sql beside the program).
+            string dados = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Dados.sql");
+            if (System.IO.File.Exists(dados))
+                using (NpgsqlConnection c = Abre())
+                using (var cmd = new NpgsqlCommand(System.IO.File.ReadAllText(dados), c)) cmd.ExecuteNonQuery();
         }
 
         internal NpgsqlConnection Abre()
@@ -243,6 +248,30 @@ namespace AppServer
             }
         }
 
+        /// <summary>Deletes, in one transaction, the rows of each table (details first, the record's table last) whose key columns
+        /// hold the values; a table that lacks them is left alone. The record's row must exist.</summary>
+        public void ExcluiRegistro(List<string> tabelas, string[] chave, long[] valores)
+        {
+            using (NpgsqlConnection c = Abre())
+            using (NpgsqlTransaction t = c.BeginTransaction())
+            {
+                for (int i = 0; i < tabelas.Count; i++)
+                {
+                    HashSet<string> colunas = Colunas(c, tabelas[i]);
+                    if (!chave.All(colunas.Contains))
+                    {
+                        if (i == tabelas.Count - 1) throw new DataException("No rows were affected by this delete.");
+                        continue;
+                    }
+                    var cmd = new NpgsqlCommand("DELETE FROM " + Nome(tabelas[i]) + " WHERE " + string.Join(" AND ", chave.Select((k, n) => Nome(k) + " = @k" + n)));
+                    for (int n = 0; n < chave.Length; n++) cmd.Parameters.AddWithValue("k" + n, valores[n]);
+                    if (Executa(c, t, cmd, null) == 0 && i == tabelas.Count - 1)
+                        throw new DataException("No rows were affected by this delete.");
+                }
+                t.Commit();
+            }
+        }
+
         /// <summary>Table SQLResult: the rows of the navigator's SQL (else of the named table) that meet the navigator's condition
         /// (the client's own SQL, as the real server takes it); empty when the table does not exist.</summary>
         public Binary Navegador(string nome, string sql, string condicao)
@@ -257,13 +286,23 @@ namespace AppServer
             return streamer.WriteDataSet(ds, false);
         }
 
-        /// <summary>All rows of the named table; an empty table when it does not exist.</summary>
-        public DataTable Tabela(string nome)
+        /// <summary>All rows of the named table that meet the condition (the client's own SQL, as the real server takes it); an
+        /// empty table when it does not exist. A condition written for the real server's own list query, naming what the table
+        /// does not hold, is left out.</summary>
+        public DataTable Tabela(string nome, string condicao = null)
         {
             var tabela = new DataTable(nome);
             using (NpgsqlConnection c = Abre())
                 if (Colunas(c, nome).Count > 0)
-                    using (var cmd = new NpgsqlCommand("SELECT * FROM " + Nome(nome), c)) new NpgsqlDataAdapter(cmd).Fill(tabela);
+                    try
+                    {
+                        using (var cmd = new NpgsqlCommand("SELECT * FROM " + Nome(nome) + (string.IsNullOrWhiteSpace(condicao) ? "" : " WHERE " + condicao), c))
+                            new NpgsqlDataAdapter(cmd).Fill(tabela);
+                    }
+                    catch (PostgresException e) when (e.SqlState == PostgresErrorCodes.UndefinedColumn || e.SqlState == PostgresErrorCodes.UndefinedTable)
+                    {
+                        return Tabela(nome);
+                    }
             return tabela;
         }
 
