@@ -177,7 +177,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             this.lookUpEditBanco.Location = new System.Drawing.Point(135, 84);
             this.lookUpEditBanco.Name = "lookUpEditBanco";
             this.lookUpEditBanco.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo, "", -1, true, false, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), new DevExpress.Utils.SerializableAppearanceObject(), new DevExpress.Utils.SerializableAppearanceObject(), new DevExpress.Utils.SerializableAppearanceObject(), new DevExpress.Utils.SerializableAppearanceObject(), "", null, null, DevExpress.Utils.ToolTipAnchor.Default)});
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo, "", -1, true, false, false, DevExpress.XtraEditors.Controls.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), new DevExpress.Utils.SerializableAppearanceObject(), new DevExpress.Utils.SerializableAppearanceObject(), new DevExpress.Utils.SerializableAppearanceObject(), new DevExpress.Utils.SerializableAppearanceObject(), "", null, null, DevExpress.Utils.ToolTipAnchor.Default)});
             this.lookUpEditBanco.Properties.ReadOnly = true;
             this.lookUpEditBanco.Size = new System.Drawing.Size(92, 20);
             this.lookUpEditBanco.StyleController = this.layoutControl1;
@@ -213,7 +213,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             // 
             this.tECMC7NSU.Location = new System.Drawing.Point(135, 60);
             this.tECMC7NSU.Name = "tECMC7NSU";
-            this.tECMC7NSU.Properties.CharacterCasing = DevExpress.XtraEditors.Controls.CharacterCasing.Upper;
+            this.tECMC7NSU.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.tECMC7NSU.Properties.Validating += new System.ComponentModel.CancelEventHandler(this.textEditCMC7_Properties_Validating);
             this.tECMC7NSU.Size = new System.Drawing.Size(472, 20);
             this.tECMC7NSU.StyleController = this.layoutControl1;
@@ -266,7 +266,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             this.lookUpEditNatureza.Location = new System.Drawing.Point(135, 12);
             this.lookUpEditNatureza.Name = "lookUpEditNatureza";
             this.lookUpEditNatureza.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo, "", -1, true, false, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), new DevExpress.Utils.SerializableAppearanceObject(), new DevExpress.Utils.SerializableAppearanceObject(), new DevExpress.Utils.SerializableAppearanceObject(), new DevExpress.Utils.SerializableAppearanceObject(), "", null, null, DevExpress.Utils.ToolTipAnchor.Default)});
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo, "", -1, true, false, false, DevExpress.XtraEditors.Controls.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), new DevExpress.Utils.SerializableAppearanceObject(), new DevExpress.Utils.SerializableAppearanceObject(), new DevExpress.Utils.SerializableAppearanceObject(), new DevExpress.Utils.SerializableAppearanceObject(), "", null, null, DevExpress.Utils.ToolTipAnchor.Default)});
             this.lookUpEditNatureza.Properties.NullText = "";
             this.lookUpEditNatureza.Properties.ReadOnly = true;
             this.lookUpEditNatureza.Size = new System.Drawing.Size(472, 20);

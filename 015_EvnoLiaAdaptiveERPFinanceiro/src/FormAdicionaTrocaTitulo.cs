@@ -12,7 +12,6 @@ using EvnoLia.AdaptiveERP.Financeiro.Server;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.AdaptiveERP.Financeiro.Util;
 using EvnoLia.PelvaLio;
-using EvnoLia.PelvaLio.Controles;
 
 namespace EvnoLia.AdaptiveERP.Financeiro
 {
@@ -332,7 +331,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
         private long ObtemIdBanco(Int64 Codigo)
         {
-            ICoFinanceiro coFinanceiro = CoFinanceiroService.Create(EvnoLia.PelvaLio.Sessao.Message, EvnoLia.PelvaLio.Sessao.Channel);
+            IFinanceiroService coFinanceiro = CoFinanceiroService.Create(EvnoLia.PelvaLio.Sessao.Message, EvnoLia.PelvaLio.Sessao.Channel);
             return coFinanceiro.ObtemIdBanco(Codigo);
         }
 
@@ -377,7 +376,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             string idTitulo = string.Empty;
             if (this.Natureza == N_CHEQUE_PRE || this.Natureza == N_CHEQUE_VISTA)
             {
-                ICoFinanceiro coFinanceiro = CoFinanceiroService.Create(EvnoLia.PelvaLio.Sessao.Message, EvnoLia.PelvaLio.Sessao.Channel);
+                IFinanceiroService coFinanceiro = CoFinanceiroService.Create(EvnoLia.PelvaLio.Sessao.Message, EvnoLia.PelvaLio.Sessao.Channel);
                 if (coFinanceiro.VerificaExistenciaCMC7(IdEmpresa(), tECMC7NSU.Text, out idTitulo))
                 {
                     XtraMessageBox.Show(this, "CMC7 informado já existe em um título financeiro com Situação Aberto ou Rascunho.", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);

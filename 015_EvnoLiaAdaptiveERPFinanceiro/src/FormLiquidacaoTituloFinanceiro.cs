@@ -458,7 +458,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             // The account list is limited to active accounts of the current company and leaves out
             // credit-card accounts. The filter is built as plain text from the company id and the
             // enum value.
-            ConfiguraButtonEditLOV(ID_LISTA_CONTA, layoutControlItem1, layoutControlItem2, "id_empresa = " + IdEmpresa() + " AND registro_ativo = 'S' AND tipo <> " + (long)ContaFinanceiraVO.TipoConta.CartaoCredito);
+            ConfiguraButtonEditLOV(ID_LISTA_CONTA, layoutControlItem1, layoutControlItem2, "id_empresa = " + IdEmpresa() + " AND registro_ativo = 'S' AND tipo <> " + (long)TipoContaFinanceira.CartaoDebitoCredito);
 
             ConfiguraLookupCombo(lookUpEditEspecieLiquidacao, ID_LISTA_ESPECIE, false, "Selecione uma Espécie");
 

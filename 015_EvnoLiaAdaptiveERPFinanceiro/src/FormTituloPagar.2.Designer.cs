@@ -2,7 +2,6 @@ using EvnoLia.PelvaLio.Componentes;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraFilterEditor;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using System;

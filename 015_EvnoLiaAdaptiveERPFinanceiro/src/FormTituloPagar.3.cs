@@ -1,7 +1,6 @@
 using EvnoLia.AdaptiveERP.Financeiro.Util;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.PelvaLio.Extensoes;
 using EvnoLia.PelvaLio.Util;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;

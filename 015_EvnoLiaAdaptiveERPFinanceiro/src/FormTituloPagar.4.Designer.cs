@@ -1,17 +1,4 @@
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.PelvaLio.Componentes.Util.AdapFWPopups;
-using EvnoLia.PelvaLio.Componentes.Util;
-using EvnoLia.PelvaLio.Controllers;
-using EvnoLia.PelvaLio.CustomControls;
-using EvnoLia.PelvaLio.CustomControls.AdapFWNavigator;
-using EvnoLia.PelvaLio.CustomControls.AdapFWControlAbas;
-using EvnoLia.PelvaLio.CustomControls.AdapFWLigacao;
-using EvnoLia.PelvaLio.Dados;
-using EvnoLia.PelvaLio.Dados.Models;
-using EvnoLia.PelvaLio.Dados.Repositorio;
-using EvnoLia.PelvaLio.Exceptions;
-using EvnoLia.PelvaLio.Criptografia;
-using EvnoLia.PelvaLio.Filtros;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -22,13 +9,9 @@ using DevExpress.XtraEditors;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using RemObjects.DataAbstract;
-using EvnoLia.PelvaLio.Utils;
-using EvnoLia.PelvaLio.Dados.Interfaces;
 using System.Runtime.Remoting;
-using EvnoLia.PelvaLio.App.Helpers;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Helpers;
-using EvnoLia.PelvaLio.Editores.Exports;
 
 namespace EvnoLia.AdaptiveERP.Financeiro
 {

@@ -9,11 +9,8 @@ using System.Drawing.Drawing2D;
 using EvnoLia.AdaptiveERP.Financeiro.Server;
 using EvnoLia.AdaptiveERP.Financeiro.Util;
 using EvnoLia.PelvaLio;
-using EvnoLia.PelvaLio.Biblioteca;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.PelvaLio.Exceptions;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.AdaptiveFramework;
 using EvnoLia.AdaptiveERP.Financeiro;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -21,7 +18,6 @@ using DevExpress.XtraEditors.Repository;
 using System.Security.Cryptography;
 using RemObjects.DataAbstract;
 using NLog;
-using EvnoLia.AdaptiveERP.Financeiro.Util.Email;
 using Google.Authenticator;
 using Newtonsoft.Json;
 
@@ -616,7 +612,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             // The separator is appended so that a sibling folder sharing the same start, like
             // "C:\Docs2\a.pdf", does not pass the check for "C:\Docs". A root such as "C:\"
             // already ends in a separator and is used as it is.
-            string prefixo = Path.EndsInDirectorySeparator(baseCompleta) ? baseCompleta : baseCompleta + Path.DirectorySeparatorChar;
+            string prefixo = baseCompleta.EndsWith(Path.DirectorySeparatorChar.ToString()) ? baseCompleta : baseCompleta + Path.DirectorySeparatorChar;
             // The comparison ignores case because Windows paths are case-insensitive.
             if (!destino.StartsWith(prefixo, StringComparison.OrdinalIgnoreCase))
             {

@@ -152,9 +152,18 @@ namespace EvnoLia.PelvaLio
                 }
                 if (UploadDocumentoAnexo(IdChavePrimaria[IdChavePrimaria.Length - 1], Programa, dialogo.FileNames, out List<SisDocumento> novos))
                 {
+                    PosAdicionarAnexo();
                     configuraMenuAnexos();
                 }
             }
+        }
+
+        /// <summary>
+        /// Called after documents are attached to the record; a form whose record has related
+        /// records (a title's movements) attaches them there too.
+        /// </summary>
+        protected virtual void PosAdicionarAnexo()
+        {
         }
 
         private void FormPadraoManutencaoFormulario_Load(object sender, EventArgs e)

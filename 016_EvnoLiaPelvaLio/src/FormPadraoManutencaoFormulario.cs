@@ -48,10 +48,10 @@ namespace EvnoLia.PelvaLio
 
 		private IContainer components;
 		private Bar bar1;
-		private BarDockControl barDockControlTop;
-		private BarDockControl barDockControlBottom;
-		private BarDockControl barDockControlLeft;
-		private BarDockControl barDockControlRight;
+		protected BarDockControl barDockControlTop;
+		protected BarDockControl barDockControlBottom;
+		protected BarDockControl barDockControlLeft;
+		protected BarDockControl barDockControlRight;
 		protected BarManager barManager1;
 		private BarButtonItem btnConfirma;
 		private BarSubItem barSubItemMenuAcoes;

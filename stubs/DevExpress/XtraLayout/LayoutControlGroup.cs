@@ -188,6 +188,18 @@ namespace DevExpress.XtraLayout
         public LayoutGroup Page { get; private set; }
     }
 
+    public delegate void LayoutTabPageChangingEventHandler(object sender, LayoutTabPageChangingEventArgs e);
+
+    /// <summary>Raised before a tab page is selected; Cancel keeps the current one.</summary>
+    public partial class LayoutTabPageChangingEventArgs : LayoutTabPageChangedEventArgs
+    {
+        public LayoutTabPageChangingEventArgs(LayoutGroup prevPage, LayoutGroup page) : base(prevPage, page)
+        {
+        }
+
+        public bool Cancel { get; set; }
+    }
+
     public partial class LayoutControlGroup : LayoutGroup
     {
     }
@@ -214,7 +226,7 @@ namespace DevExpress.XtraLayout
         public LayoutGroupItems TabPages => Items;
 
         public event LayoutTabPageChangedEventHandler SelectedPageChanged;
-        public event LayoutTabPageChangedEventHandler SelectedPageChanging;
+        public event LayoutTabPageChangingEventHandler SelectedPageChanging;
 
         public int SelectedTabPageIndex
         {
@@ -224,7 +236,10 @@ namespace DevExpress.XtraLayout
                 if (value < 0 || value >= Items.Count || value == selectedIndex)
                     return;
                 var prev = SelectedTabPage;
-                SelectedPageChanging?.Invoke(this, new LayoutTabPageChangedEventArgs(prev, Items[value] as LayoutGroup));
+                var changing = new LayoutTabPageChangingEventArgs(prev, Items[value] as LayoutGroup);
+                SelectedPageChanging?.Invoke(this, changing);
+                if (changing.Cancel)
+                    return;
                 selectedIndex = value;
                 Relayout();
                 SelectedPageChanged?.Invoke(this, new LayoutTabPageChangedEventArgs(prev, SelectedTabPage));

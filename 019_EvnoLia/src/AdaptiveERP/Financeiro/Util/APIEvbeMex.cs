@@ -686,6 +686,9 @@ namespace EvnoLia.AdaptiveERP.Financeiro.Util
             get { return dataLiquidacao; }
         }
 
+        /// <summary>The due date of what stays open after a partial settlement.</summary>
+        public DateTime DataVencimento { get; set; }
+
         private DateTime dataVencimentoReal;
 
         public DateTime DataVencimentoReal

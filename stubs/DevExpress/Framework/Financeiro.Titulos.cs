@@ -1,0 +1,31 @@
+// Stand-in for DevExpress: members that the títulos screens of part 015 (FormTituloPagar and its
+// neighbours) set in their designers, added to the partial classes of the stand-in.
+namespace DevExpress.XtraGrid.Columns
+{
+    public partial class OptionsColumnEditForm
+    {
+        public DevExpress.Utils.DefaultBoolean Visible { get; set; }
+    }
+}
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public partial class EditorButton
+    {
+        /// <summary>The full constructor with the image and its place given apart and four appearances.</summary>
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, ImageLocation imageLocation, System.Drawing.Image image, DevExpress.Utils.KeyShortcut shortcut, DevExpress.Utils.SerializableAppearanceObject appearance, DevExpress.Utils.SerializableAppearanceObject appearanceHovered, DevExpress.Utils.SerializableAppearanceObject appearancePressed, DevExpress.Utils.SerializableAppearanceObject appearanceDisabled, string toolTip, object tag, DevExpress.Utils.SuperToolTip superTip, DevExpress.Utils.ToolTipAnchor toolTipAnchor)
+            : this(kind, caption, width, enabled, visible, isLeft, new EditorButtonImageOptions { Image = image }, shortcut, appearance, appearanceHovered, appearancePressed, appearanceDisabled, toolTip, tag, superTip, toolTipAnchor)
+        {
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public partial class RepositoryItemCalcEdit
+    {
+        public bool AllowMouseWheel { get; set; } = true;
+
+        public int DropDownRows { get; set; }
+    }
+}
