@@ -2,14 +2,16 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 {
     /// <summary>
     /// The rest of the typed DataSet whose table class DSTituloFinanceiro.cs holds (its InitClass, InitVars, row events):
-    /// the DataSet with titulo_financeiro and the detail alteracao_carteira_titulo (the columns FormTituloCheque's grid names,
-    /// with the relation its binding source names), the column fields, the row with the columns the forms read, and the
+    /// the DataSet with titulo_financeiro and its details ocorrencia_financeira (FormTituloPagar's occurrences grid) and
+    /// alteracao_carteira_titulo (FormTituloCheque's grid), with the columns the grids name and the relations their binding
+    /// sources name, the column fields, the row with the columns the forms read, and the
     /// row event types. Written from the callers; the part holds no designer file for it.
     /// </summary>
     public partial class DSTituloFinanceiro
     {
         private titulo_financeiroDataTable tabletitulo_financeiro;
         private alteracao_carteira_tituloDataTable tablealteracao_carteira_titulo;
+        private ocorrencia_financeiraDataTable tableocorrencia_financeira;
 
         public DSTituloFinanceiro()
         {
@@ -18,6 +20,9 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             base.Tables.Add(this.tabletitulo_financeiro);
             this.tablealteracao_carteira_titulo = new alteracao_carteira_tituloDataTable();
             base.Tables.Add(this.tablealteracao_carteira_titulo);
+            this.tableocorrencia_financeira = new ocorrencia_financeiraDataTable();
+            base.Tables.Add(this.tableocorrencia_financeira);
+            this.Relations.Add("FK_titulo_financeiro_ocorrencia_financeira", this.tabletitulo_financeiro.Columns["id_titulo_financeiro"], this.tableocorrencia_financeira.Columns["id_titulo_financeiro"], false);
             this.Relations.Add("FK_alteracao_carteira_titulo_titulo_financeiro", this.tabletitulo_financeiro.Columns["id_titulo_financeiro"], this.tablealteracao_carteira_titulo.Columns["id_titulo_financeiro"], false);
         }
 
@@ -29,6 +34,11 @@ namespace EvnoLia.AdaptiveERP.Financeiro
         public alteracao_carteira_tituloDataTable alteracao_carteira_titulo
         {
             get { return this.tablealteracao_carteira_titulo; }
+        }
+
+        public ocorrencia_financeiraDataTable ocorrencia_financeira
+        {
+            get { return this.tableocorrencia_financeira; }
         }
 
         public delegate void titulo_financeiroRowChangeEventHandler(object sender, titulo_financeiroRowChangeEvent e);
@@ -718,6 +728,34 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             protected override global::System.Data.DataTable CreateInstance()
             {
                 return new alteracao_carteira_tituloDataTable();
+            }
+        }
+
+        public class ocorrencia_financeiraDataTable : global::System.Data.DataTable
+        {
+            public ocorrencia_financeiraDataTable()
+            {
+                this.TableName = "ocorrencia_financeira";
+                global::System.Data.DataColumn id = this.Columns.Add("id_ocorrencia_financeira", typeof(long));
+                id.AutoIncrement = true;
+                id.AutoIncrementSeed = -1;
+                id.AutoIncrementStep = -1;
+                id.AllowDBNull = false;
+                id.Unique = true;
+                this.PrimaryKey = new[] { id };
+                this.Columns.Add("id_titulo_financeiro", typeof(long));
+                this.Columns.Add("id_tipo_ocorrencia_financeira", typeof(long));
+                this.Columns.Add("data_ocorrencia", typeof(global::System.DateTime));
+                this.Columns.Add("id_usuario_ocorrencia", typeof(long));
+                this.Columns.Add("id_tipo_finalidade", typeof(long));
+                this.Columns.Add("id_tipo_forma", typeof(long));
+                this.Columns.Add("data_pagamento", typeof(global::System.DateTime));
+                this.Columns.Add("observacao_ocorrencia", typeof(string));
+            }
+
+            protected override global::System.Data.DataTable CreateInstance()
+            {
+                return new ocorrencia_financeiraDataTable();
             }
         }
     }

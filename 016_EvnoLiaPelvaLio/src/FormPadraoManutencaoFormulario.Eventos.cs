@@ -19,8 +19,9 @@ namespace EvnoLia.PelvaLio
     public partial class FormPadraoManutencaoFormulario : FormBase
     {
         /// <summary>
-        /// The program's entity, read once from the session's cache (which asks the server the
-        /// first time).
+        /// The program's entity: the one the program carries, which its navigator may adjust before
+        /// "Novo Registro" (a default chosen in an inclusion dialog), else the session's cache (which
+        /// asks the server the first time).
         /// </summary>
         private Entidade entidade
         {
@@ -28,7 +29,7 @@ namespace EvnoLia.PelvaLio
             {
                 if (e == null)
                 {
-                    e = Sessao.ObtemDadosEntidade(IdEmpresa(), Programa.IdEntidade);
+                    e = Programa.Entidade ?? Sessao.ObtemDadosEntidade(IdEmpresa(), Programa.IdEntidade);
                 }
                 return e;
             }

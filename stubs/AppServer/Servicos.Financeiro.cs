@@ -9,7 +9,7 @@ using RemObjects.SDK.Types;
 
 namespace AppServer
 {
-    public class FinanceiroService : ServicoBase
+    public partial class FinanceiroService : ServicoBase
     {
         public FinanceiroService(Contexto contexto) : base(contexto) { }
 

@@ -1,5 +1,6 @@
 // Stand-in for DevExpress: members that the títulos screens of part 015 (FormTituloPagar and its
 // neighbours) set in their designers, added to the partial classes of the stand-in.
+using System;
 namespace DevExpress.XtraGrid.Columns
 {
     public partial class OptionsColumnEditForm
@@ -27,5 +28,28 @@ namespace DevExpress.XtraEditors.Repository
         public bool AllowMouseWheel { get; set; } = true;
 
         public int DropDownRows { get; set; }
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    public partial class CalcEdit
+    {
+        /// <summary>
+        /// A number given to the editor (a bound double column, an int) is kept as a decimal, as the calculator's
+        /// value is. Before, a bound double read back after the editor's own decimal counted as a change and
+        /// raised EditValueChanged again while the row was being refreshed (FormTituloPagar's value handler then
+        /// wrote the row inside that refresh, and adding the new title failed in the data view).
+        /// </summary>
+        public override object EditValue
+        {
+            get { return base.EditValue; }
+            set
+            {
+                if (value != null && !(value is DBNull) && !(value is string))
+                    value = Convert.ToDecimal(value);
+                base.EditValue = value;
+            }
+        }
     }
 }

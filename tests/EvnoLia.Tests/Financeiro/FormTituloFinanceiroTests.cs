@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraGrid.Views.Grid;
+using EvnoLia.AdaptiveERP.Financeiro;
+using EvnoLia.PelvaLio;
+using EvnoLia.PelvaLio.Util;
+using Xunit;
+
+namespace EvnoLia.Tests.Financeiro
+{
+    /// <summary>
+    /// Financial titles: FormTituloPagar opened as its navigator's "Novo Registro" opens it (the nature chosen in
+    /// FormPreparaInclusaoTituloPagar), and its settlement through FormLiquidacaoTituloFinanceiro, against the
+    /// application-server stand-in in-process.
+    /// </summary>
+    public partial class FormCadastroGradesFinanceiroTests
+    {
+        private const string TituloPagar = "DF9464A5E9EAA5FA658DFF57E2AEF694";
+
+        /// <summary>A collection type with manual settlement, saved through its own form; gives back its id.</summary>
+        private long NovoTipoCobrancaManual()
+        {
+            var tipo = AbreRegistro<FormCadastroTipoCobranca>(TipoCobranca, "tipo_cobranca", TipoAcaoFormulario.Adicionar, 0);
+            Editor(tipo, "textEdit1").EditValue = "Manual " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Editor(tipo, "lookTipoLiquidacao").EditValue = 1L;
+            tipo.ValidateChildren();
+            DataSet dados = (DataSet)tipo.BindingSourceMaster.DataSource;
+            Confirma(tipo);
+            tipo.Dispose();
+            return (long)dados.Tables["tipo_cobranca"].Rows[0]["id_tipo_cobranca"];
+        }
+
+        /// <summary>A value typed into the form's editor and left (its bindings write it to the row, as leaving the field does).</summary>
+        private static void Digita(Form form, string editor, object valor)
+        {
+            DevExpress.XtraEditors.BaseEdit campo = Editor(form, editor);
+            campo.EditValue = valor;
+            foreach (Binding b in campo.DataBindings)
+                b.WriteValue();
+            Application.DoEvents();
+        }
+
+        private static List<DataRow> Linhas(FormPadraoNavegador navegador)
+        {
+            var grade = (GridView)typeof(FormPadraoNavegador).GetField("gridView1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(navegador);
+            return Enumerable.Range(0, grade.DataRowCount).Select(grade.GetDataRow).ToList();
+        }
+
+        /// <summary>A payable title of 1500 (nature Captação de Recursos) included through the navigator; gives back its id.</summary>
+        private long NovoTituloPagar(string numero, bool semTipoCaptacao = false)
+        {
+            long tipoCobranca = NovoTipoCobrancaManual();
+            Programa programa = ProgramaDoMenu(TituloPagar);
+            FormFullNameAssembly nome = Sessao.FormsAssembly[programa.FormularioNavegacao];
+            var navegador = (FormNavegadorTituloAPagar)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
+            navegador.Programa = programa;
+            navegador.Show();
+            Application.DoEvents();
+
+            var dialogos = new Dictionary<Type, Action<Form>>
+            {
+                [typeof(FormPreparaInclusaoTituloPagar)] = f =>
+                {
+                    var captacao = (DevExpress.XtraEditors.SimpleButton)f.GetType().GetField("simpleButtonCaptacaoRecursos", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                    Assert.True(captacao.Visible && captacao.Enabled);
+                    captacao.PerformClick();
+                },
+            };
+            ComDialogos(dialogos, () => ((BarItem)typeof(FormPadraoNavegador).GetField("btnAdicionaRegistro", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(navegador)).PerformClick());
+            FormTituloPagar titulo = Application.OpenForms.OfType<FormTituloPagar>().Last();
+            DataRow novo = ((DataRowView)titulo.BindingSourceMaster.Current).Row;
+            Assert.Equal(108L, novo["natureza_titulo"]);
+            Assert.Equal(1L, novo["pagar_receber"]);
+            Digita(titulo, "textEdit2", numero);
+            Digita(titulo, "calcValorPrincipal", 1500m);
+            if (semTipoCaptacao)
+            {
+                Confirma(titulo);
+                Assert.Contains("É necessário informar um valor para o campo [Tipo de Captação de Recursos].", mensagens);
+            }
+            Digita(titulo, "lookUpEditTipoCaptacaoRecurso", 2L);
+            // The lists of values (creditor, collection type): the key that the chosen item puts on the row.
+            novo["id_credor_devedor"] = 1L;
+            novo["id_tipo_cobranca"] = tipoCobranca;
+            mensagens.Clear();
+            Confirma(titulo);
+            Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+
+            DataRow listado = Linhas(navegador).Single(r => numero.Equals(r["numero_titulo"]));
+            Assert.Equal(1500.0, Convert.ToDouble(listado["valor_titulo"]));
+            Assert.Equal(1L, Convert.ToInt64(listado["situacao"]));
+            navegador.Close();
+            return Convert.ToInt64(listado["id_titulo_financeiro"]);
+        }
+
+        [Fact]
+        public void TituloPagarEhIncluidoPeloNavegadorComANaturezaEscolhida()
+        {
+            string numero = "TP" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            long id = NovoTituloPagar(numero, semTipoCaptacao: true);
+
+            var edicao = AbreRegistro<FormTituloPagar>(TituloPagar, "titulo_financeiro", TipoAcaoFormulario.Editar, id);
+            DataRow lido = ((DataRowView)edicao.BindingSourceMaster.Current).Row;
+            Assert.Equal(numero, lido["numero_titulo"]);
+            Assert.Equal(1L, lido["id_credor_devedor"]);
+            Assert.Equal(1500.0, Convert.ToDouble(lido["valor_titulo"]));
+            edicao.Dispose();
+        }
+    }
+}
