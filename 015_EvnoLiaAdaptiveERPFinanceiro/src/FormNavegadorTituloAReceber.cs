@@ -1,14 +1,11 @@
 using EvnoLia.PelvaLio;
-using EvnoLia.PelvaLio.Dominios;
 using EvnoLia.PelvaLio.Util;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors;
-using EvnoLia.PelvaLio.Controles;
 using EvnoLia.AdaptiveERP.Financeiro.Util;
-using EvnoLia.AdaptiveERPUtil.Login;
 
 namespace EvnoLia.AdaptiveERP.Financeiro
 {

@@ -3,11 +3,9 @@ using DevExpress.XtraLayout.Utils;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using AutomacaoInterface;
 using DevExpress.XtraEditors;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Server;
-using Financeiro;
 
 namespace EvnoLia.AdaptiveERP.Financeiro
 {

@@ -16,7 +16,6 @@ using Image = System.Drawing.Image;
 using System.Diagnostics;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using EvnoLia.AdaptiveERP.Financeiro.BaseClasses;
 
 namespace EvnoLia.AdaptiveERP.Financeiro
 {

@@ -110,13 +110,13 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             Binary binResult;
             string nomeMotorista;
 
-            CoFinanceiroService cofiservice = CoFinanceiroService.Create(Sessao.Message, Sessao.Channel);
+            IFinanceiroService cofiservice = CoFinanceiroService.Create(Sessao.Message, Sessao.Channel);
             // The signature and the driver's name come back together in one call. The image bytes
             // are serialized inside the Binary and must be deserialized before display.
             cofiservice.BuscaAssinaturaDigitalPorTitulo(((this.titulofinanceiroBindingSource.Current as System.Data.DataRowView).Row as DSTituloFinanceiro.titulo_financeiroRow).id_titulo_financeiro, out binResult, out nomeMotorista);
             byte[] img = (byte[])BinaryUtil.DeserializaObjeto(binResult);
 
-            FormAssinaturaDigital formAssiDigi = new FormAssinaturaDigital();
+            EvnoLia.AdaptiveERP.Automacao.FormAssinaturaDigital formAssiDigi = new EvnoLia.AdaptiveERP.Automacao.FormAssinaturaDigital();
 
             // The signature form is shown only when recebeImagem accepts the bytes. Otherwise the
             // user is told the entry has no signature.
@@ -207,7 +207,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 if (tituloFinanceiroRow.natureza_titulo == NATUREZA_CARTAO_CREDITO ||
                     tituloFinanceiroRow.natureza_titulo == NATUREZA_CARTAO_DEBITO)
                 {
-                    CoFinanceiroService cofinanceiroService = CoFinanceiroService.Create(Sessao.Message, Sessao.Channel);
+                    IFinanceiroService cofinanceiroService = CoFinanceiroService.Create(Sessao.Message, Sessao.Channel);
 
                     #region Deserializa FormaRecebimento
                     Binary binResult = cofinanceiroService.ObtemFormaRecebimento((long)lookUpEditFormaRecebimento.EditValue);
@@ -280,7 +280,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                         // marked, the loop does nothing but the success message is still shown.
                         foreach (SisDocumento anexo in anexos)
                         {
-                            SisDocumento documento = (SisDocumento)BinaryUtil.DeserializaObjeto(Sessao.DicionarioService.DownloadDocumento(anexo.UuidDocumento, anexo.Nome, ref errorMsg));
+                            SisDocumento documento = (SisDocumento)BinaryUtil.DeserializaObjeto(Sessao.DicionarioService.DownloadDocumento(anexo.UuidDocumento, anexo.Nome, out errorMsg));
 
                             try
                             {
@@ -362,7 +362,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 // already written stay on disk.
                 foreach (string uudi in uudis.Keys)
                 {
-                    SisDocumento documento = (SisDocumento)BinaryUtil.DeserializaObjeto(Sessao.DicionarioService.DownloadDocumento(uudi, uudis[uudi], ref errorMsg));
+                    SisDocumento documento = (SisDocumento)BinaryUtil.DeserializaObjeto(Sessao.DicionarioService.DownloadDocumento(uudi, uudis[uudi], out errorMsg));
                     try
                     {
                         File.WriteAllBytes(CaminhoArquivoAnexo(this.folderBrowserDialog1.SelectedPath, uudis[uudi]), PelvaLioHelper.DescompactarArquivo(documento.ArquivoZipado));

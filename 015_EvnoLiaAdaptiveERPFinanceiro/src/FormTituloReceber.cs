@@ -1,6 +1,4 @@
 using EvnoLia.AdaptiveERP.Financeiro.Server;
-using EvnoLia.AdaptiveERP.Prod.Server;
-using EvnoLia.AdaptiveERPUtil;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
 using DevExpress.Data.Filtering;
@@ -11,9 +9,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
-using FinanceiroUtil.Properties;
 using NLog;
-using NLog.Fluent;
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -1,4 +1,3 @@
-using EvnoLia.PelvaLio.Comum;
 using EvnoLia.PelvaLio;
 using DevExpress.XtraEditors;
 
@@ -8,7 +7,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro {
         /// Must run last: it ends initialization and resumes layout for all controls.
         /// </summary>
         void InitializeComponentPart4() {
-            ((DevExpress.XtraLayout.LayoutControlItem)this.emptySpaceItem11).AllowHotTrack = false;
+            this.emptySpaceItem11.AllowHotTrack = false;
             ((DevExpress.XtraLayout.BaseLayoutItem)this.emptySpaceItem11).Location = new System.Drawing.Point(0, 72);
             ((DevExpress.XtraLayout.BaseLayoutItem)this.emptySpaceItem11).Name = "emptySpaceItem11";
             ((DevExpress.XtraLayout.BaseLayoutItem)this.emptySpaceItem11).Size = new System.Drawing.Size(827, 398);

@@ -84,6 +84,10 @@ namespace EvnoLia.PelvaLio
         DETALHE = VisualizarDetalhes,
         INCLUSAO = Adicionar,
         Navegacao = VisualizarDetalhes,
+        taInclusao = Adicionar,
+        taEdicao = Editar,
+        taVisualizacao = VisualizarDetalhes,
+        Excluir = VisualizarDetalhes,
     }
 
     public delegate void delKeyDownHandler(Keys k);

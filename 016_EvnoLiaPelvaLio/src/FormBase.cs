@@ -1451,6 +1451,12 @@ namespace EvnoLia.PelvaLio
             this.VisualizaDetalhe(idEmpresa, prog, chavePrimaria, idChavePrimaria, popup);
         }
 
+        /// <summary>Opens the record of the given keys in its program's form, as a window of the main one (not a popup).</summary>
+        protected void VisualizaDetalhe(long idEmpresa, Programa prog, string[] chavePrimaria, long[] idChavePrimaria)
+        {
+            VisualizaDetalhe(idEmpresa, prog, chavePrimaria, idChavePrimaria, false);
+        }
+
         /// <summary>
         /// This delegates to the static method so the code can also be reached from
         /// VisualizaDetalhe(long, string, long).

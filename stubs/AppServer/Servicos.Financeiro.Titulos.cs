@@ -173,6 +173,31 @@ namespace AppServer
             Executa("UPDATE titulo_financeiro SET situacao = 8, data_liquidacao = @data WHERE id_titulo_financeiro = @id", ("data", DataLiquidacao.Date), ("id", IdTituloPai));
         }
 
+        /// <summary>A restriction on receiving from the client (its credit limit); the stand-in holds no credit limits, so
+        /// there is none (an empty message).</summary>
+        public string ValidaRecebimentoCliente(long idCredorDevedor, long idEmpresa, long idTipoRecebimento, decimal valorTitulo)
+        {
+            var _ = UsuarioSessao;
+            return string.Empty;
+        }
+
+        /// <summary>The client's situation (table pessoa, column situacao: 1 active, 2 inactive; 1 when not recorded);
+        /// the stand-in records no exemption from the check.</summary>
+        public long ValidaSituacaoCliente(long IdEmpresa, long idCredorDevedor, out bool desativarVerificacaoCreditoSituacao)
+        {
+            var _ = UsuarioSessao;
+            desativarVerificacaoCreditoSituacao = false;
+            DataRow pessoa = Linha("pessoa", "id_pessoa", idCredorDevedor);
+            return pessoa == null || !pessoa.Table.Columns.Contains("situacao") || pessoa["situacao"] is DBNull ? 1 : Convert.ToInt64(pessoa["situacao"]);
+        }
+
+        /// <summary>Whether the title went in a bank collection file; the stand-in sends none, so it did not.</summary>
+        public bool VerificaTituloRemessa(long IdTitulo)
+        {
+            var _ = UsuarioSessao;
+            return false;
+        }
+
         private DataRow Linha(string tabela, string chave, long id)
         {
             DataTable t = Contexto.Banco.Tabela(tabela);

@@ -27,7 +27,7 @@ namespace EvnoLia.Tests.Financeiro
 
         public FormCadastroGradesFinanceiroTests() : base(typeof(FormCadastroCentroResultado))
         {
-            foreach (Type tela in new[] { typeof(FormMovimentoBonificacao), typeof(FormCadastroTipoDespesaReceita), typeof(FormCadastroEspecieFinanceira), typeof(FormCadastroTipoFaturamento), typeof(FormCadastroTipoMovimentoBonificacao), typeof(FormCadastroTipoMovimentoFinanceiro), typeof(FormCadastroTipoCobranca), typeof(FormNavegadorChequeEmitido), typeof(FormChequeEmitido), typeof(FormOrcamentoFinanceiro), typeof(FormCadastroSolicitacaoGasto), typeof(FormNavegadorTituloAPagar), typeof(FormTituloPagar), typeof(FormPreparaInclusaoTituloPagar) })
+            foreach (Type tela in new[] { typeof(FormMovimentoBonificacao), typeof(FormCadastroTipoDespesaReceita), typeof(FormCadastroEspecieFinanceira), typeof(FormCadastroTipoFaturamento), typeof(FormCadastroTipoMovimentoBonificacao), typeof(FormCadastroTipoMovimentoFinanceiro), typeof(FormCadastroTipoCobranca), typeof(FormNavegadorChequeEmitido), typeof(FormChequeEmitido), typeof(FormOrcamentoFinanceiro), typeof(FormCadastroSolicitacaoGasto), typeof(FormNavegadorTituloAPagar), typeof(FormTituloPagar), typeof(FormPreparaInclusaoTituloPagar), typeof(FormNavegadorTituloAReceber), typeof(FormTituloReceber), typeof(FormPreparaInclusaoTituloReceber) })
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 

@@ -21,6 +21,7 @@ namespace EvnoLia.Tests.Financeiro
     public partial class FormCadastroGradesFinanceiroTests
     {
         private const string TituloPagar = "DF9464A5E9EAA5FA658DFF57E2AEF694";
+        private const string TituloReceber = "E0FA58631AE65435A4776E40CEE4C58E";
 
         /// <summary>A collection type with manual settlement, saved through its own form; gives back its id.</summary>
         private long NovoTipoCobrancaManual()
@@ -35,13 +36,15 @@ namespace EvnoLia.Tests.Financeiro
             return (long)dados.Tables["tipo_cobranca"].Rows[0]["id_tipo_cobranca"];
         }
 
-        /// <summary>A value typed into the form's editor and left (its bindings write it to the row, as leaving the field does).</summary>
+        /// <summary>A value typed into the form's editor and left: its bindings write it to the row and the editor's Validated
+        /// handlers run, as leaving the field does.</summary>
         private static void Digita(Form form, string editor, object valor)
         {
             DevExpress.XtraEditors.BaseEdit campo = Editor(form, editor);
             campo.EditValue = valor;
             foreach (Binding b in campo.DataBindings)
                 b.WriteValue();
+            typeof(Control).GetMethod("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(campo, new object[] { EventArgs.Empty });
             Application.DoEvents();
         }
 
@@ -96,6 +99,48 @@ namespace EvnoLia.Tests.Financeiro
             Assert.Equal(1L, Convert.ToInt64(listado["situacao"]));
             navegador.Close();
             return Convert.ToInt64(listado["id_titulo_financeiro"]);
+        }
+
+        [Fact]
+        public void TituloReceberEhIncluidoPeloNavegadorComANaturezaEscolhida()
+        {
+            long tipoCobranca = NovoTipoCobrancaManual();
+            string numero = "TR" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Programa programa = ProgramaDoMenu(TituloReceber);
+            FormFullNameAssembly nome = Sessao.FormsAssembly[programa.FormularioNavegacao];
+            var navegador = (FormNavegadorTituloAReceber)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
+            navegador.Programa = programa;
+            navegador.Show();
+            Application.DoEvents();
+            var dialogos = new Dictionary<Type, Action<Form>>
+            {
+                [typeof(FormPreparaInclusaoTituloReceber)] = f =>
+                {
+                    var aplicacao = (DevExpress.XtraEditors.SimpleButton)f.GetType().GetField("btnAplicacaoRecurso", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                    Assert.True(aplicacao.Visible && aplicacao.Enabled);
+                    aplicacao.PerformClick();
+                },
+            };
+            ComDialogos(dialogos, () => ((BarItem)typeof(FormPadraoNavegador).GetField("btnAdicionaRegistro", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(navegador)).PerformClick());
+            FormTituloReceber titulo = Application.OpenForms.OfType<FormTituloReceber>().Last();
+            DataRow novo = ((DataRowView)titulo.BindingSourceMaster.Current).Row;
+            Assert.Equal(208L, novo["natureza_titulo"]);
+            Assert.Equal(2L, novo["pagar_receber"]);
+            Digita(titulo, "textEdit2", numero);
+            Digita(titulo, "calcEditValorPrincipal", 800m);
+            novo["id_credor_devedor"] = 2L;
+            novo["id_tipo_cobranca"] = tipoCobranca;
+            Confirma(titulo);
+            Assert.Contains("É necessário informar um valor para o campo [Tipo de Aplicação de Recursos].", mensagens);
+            Digita(titulo, "lookUpEditTipoAplicacaoRecurso", 1L);
+            mensagens.Clear();
+            Confirma(titulo);
+            Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+
+            DataRow listado = Linhas(navegador).Single(r => numero.Equals(r["numero_titulo"]));
+            Assert.Equal(800.0, Convert.ToDouble(listado["valor_titulo"]));
+            Assert.Equal(2L, Convert.ToInt64(listado["id_credor_devedor"]));
+            navegador.Close();
         }
 
         [Fact]
