@@ -2,8 +2,8 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 {
     /// <summary>
     /// The rest of the typed DataSet whose table class DSTituloFinanceiro.cs holds (its InitClass, InitVars, row events):
-    /// the DataSet with titulo_financeiro and its details ocorrencia_financeira (FormTituloPagar's occurrences grid) and
-    /// alteracao_carteira_titulo (FormTituloCheque's grid), with the columns the grids name and the relations their binding
+    /// the DataSet with titulo_financeiro and its details ocorrencia_financeira (FormTituloPagar's occurrences grid),
+    /// vwfw_movimento_cheque and alteracao_carteira_titulo (FormTituloCheque's grids), with the columns the grids name and the relations their binding
     /// sources name, the column fields, the row with the columns the forms read, and the
     /// row event types. Written from the callers; the part holds no designer file for it.
     /// </summary>
@@ -12,6 +12,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
         private titulo_financeiroDataTable tabletitulo_financeiro;
         private alteracao_carteira_tituloDataTable tablealteracao_carteira_titulo;
         private ocorrencia_financeiraDataTable tableocorrencia_financeira;
+        private vwfw_movimento_chequeDataTable tablevwfw_movimento_cheque;
 
         public DSTituloFinanceiro()
         {
@@ -23,6 +24,9 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             this.tableocorrencia_financeira = new ocorrencia_financeiraDataTable();
             base.Tables.Add(this.tableocorrencia_financeira);
             this.Relations.Add("FK_titulo_financeiro_ocorrencia_financeira", this.tabletitulo_financeiro.Columns["id_titulo_financeiro"], this.tableocorrencia_financeira.Columns["id_titulo_financeiro"], false);
+            this.tablevwfw_movimento_cheque = new vwfw_movimento_chequeDataTable();
+            base.Tables.Add(this.tablevwfw_movimento_cheque);
+            this.Relations.Add("FK_vwfw_movimento_cheque_titulo_financeiro", this.tabletitulo_financeiro.Columns["id_titulo_financeiro"], this.tablevwfw_movimento_cheque.Columns["id_titulo_financeiro"], false);
             this.Relations.Add("FK_alteracao_carteira_titulo_titulo_financeiro", this.tabletitulo_financeiro.Columns["id_titulo_financeiro"], this.tablealteracao_carteira_titulo.Columns["id_titulo_financeiro"], false);
         }
 
@@ -756,6 +760,52 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             protected override global::System.Data.DataTable CreateInstance()
             {
                 return new ocorrencia_financeiraDataTable();
+            }
+        }
+
+        public class vwfw_movimento_chequeDataTable : global::System.Data.DataTable
+        {
+            public vwfw_movimento_chequeDataTable()
+            {
+                this.TableName = "vwfw_movimento_cheque";
+                global::System.Data.DataColumn id = this.Columns.Add("id_movimento_cheque", typeof(long));
+                id.AllowDBNull = false;
+                id.Unique = true;
+                this.PrimaryKey = new[] { id };
+                this.Columns.Add("sequencia_movimento_cheque", typeof(long));
+                this.Columns.Add("id_titulo_financeiro", typeof(long));
+                this.Columns.Add("tipo_cheque", typeof(long));
+                this.Columns.Add("cnpj_cpf_devedor", typeof(string));
+                this.Columns.Add("nome_devedor", typeof(string));
+                this.Columns.Add("numero_titulo", typeof(string));
+                this.Columns.Add("valor_titulo", typeof(double));
+                this.Columns.Add("data_emissao", typeof(global::System.DateTime));
+                this.Columns.Add("data_vencimento", typeof(global::System.DateTime));
+                this.Columns.Add("nome_banco", typeof(string));
+                this.Columns.Add("agencia_cheque", typeof(string));
+                this.Columns.Add("conta_corrente_cheque", typeof(string));
+                this.Columns.Add("denominacao_carteira", typeof(string));
+                this.Columns.Add("tipo_movimento", typeof(long));
+                this.Columns.Add("confirmado", typeof(string));
+                this.Columns.Add("id_deposito_cheque", typeof(long));
+                this.Columns.Add("id_alinea_bancaria", typeof(long));
+                this.Columns.Add("id_conta_movimento", typeof(long));
+                this.Columns.Add("codigo_conta_movimento", typeof(string));
+                this.Columns.Add("denominacao_conta_movimento", typeof(string));
+                this.Columns.Add("id_especie_movimento", typeof(long));
+                this.Columns.Add("denominacao_especie_movimento", typeof(string));
+                this.Columns.Add("documento_movimento", typeof(string));
+                this.Columns.Add("observacao_movimento", typeof(string));
+                this.Columns.Add("id_movimento_financeiro", typeof(long));
+                this.Columns.Add("data_lancamento", typeof(global::System.DateTime));
+                this.Columns.Add("id_usuario_lancamento", typeof(long));
+                this.Columns.Add("data_movimento", typeof(global::System.DateTime));
+                this.Columns.Add("nome_usuario_lancamento", typeof(string));
+            }
+
+            protected override global::System.Data.DataTable CreateInstance()
+            {
+                return new vwfw_movimento_chequeDataTable();
             }
         }
     }

@@ -1,8 +1,5 @@
 using EvnoLia.PelvaLio;
-using EvnoLia.PelvaLio.Controles;
-using EvnoLia.PelvaLio.Dominios;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.AdaptiveERPUtil.Login;
 using RemObjects.SDK;
 using System.Collections.Generic;
 using System.Data;

@@ -264,7 +264,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 // unknown nature or a failure while printing is shown as a warning instead of
                 // being thrown.
                 Sessao.ImprimeFormulario(IdEmpresa(), Sessao.DicionarioService.
-                    ObtemValorParametroAlfanumerico(NaturezaTituloFinanceiro.FormularioNatureza[(titulofinanceiroBindingSource.Current as DataRowView).Row.Field<string>("natureza_titulo")],
+                    ObtemValorParametroAlfanumerico(NaturezaTituloFinanceiro.FormularioNatureza[(titulofinanceiroBindingSource.Current as DataRowView).Row.Field<long>("natureza_titulo")],
                                       IdEmpresa()), (titulofinanceiroBindingSource.Current as DataRowView).Row.Field<Int64>("id_titulo_financeiro"));
             }
             catch (Exception e)
@@ -334,7 +334,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                         string descricao = null;
                         foreach (SisDocumento documento in listaDocumentoDownload)
                         {
-                            SisDocumento retorno = (SisDocumento)BinaryUtil.DeserializaObjeto(Sessao.DicionarioService.DownloadDocumento(documento.UuidDocumento, documento.Nome, ref descricao));
+                            SisDocumento retorno = (SisDocumento)BinaryUtil.DeserializaObjeto(Sessao.DicionarioService.DownloadDocumento(documento.UuidDocumento, documento.Nome, out descricao));
                             try
                             {
                                 // The attachment is unzipped and written under the chosen folder.
@@ -408,7 +408,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                     foreach (string uuid in dicUuidNome.Keys)
                     {
                         // Obtém documento do Server
-                        SisDocumento retorno = (SisDocumento)BinaryUtil.DeserializaObjeto(Sessao.DicionarioService.DownloadDocumento(uuid, dicUuidNome[uuid], ref descricao));
+                        SisDocumento retorno = (SisDocumento)BinaryUtil.DeserializaObjeto(Sessao.DicionarioService.DownloadDocumento(uuid, dicUuidNome[uuid], out descricao));
                         // Tenta gravar no disco
                         try
                         {
@@ -446,7 +446,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             // The separator is appended so that a sibling folder sharing the same prefix is not
             // accepted. Without it, "C:\Docs2\a.txt" would pass a check against "C:\Docs". A root
             // such as "C:\" already ends in a separator and is left as it is.
-            string prefixo = Path.EndsInDirectorySeparator(baseCompleta) ? baseCompleta : baseCompleta + Path.DirectorySeparatorChar;
+            string prefixo = baseCompleta.EndsWith(Path.DirectorySeparatorChar.ToString()) ? baseCompleta : baseCompleta + Path.DirectorySeparatorChar;
             // The comparison ignores case because Windows paths are case-insensitive. An absolute
             // name such as "D:\a.txt" replaces the base in Path.Combine and is also rejected here.
             if (!caminho.StartsWith(prefixo, StringComparison.OrdinalIgnoreCase))

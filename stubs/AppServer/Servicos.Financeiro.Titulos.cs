@@ -198,6 +198,31 @@ namespace AppServer
             return false;
         }
 
+        /// <summary>Whether the CMC7 line is already on an open (1) or draft (9) title of the company.</summary>
+        public bool VerificaExistenciaCMC7(long IdEmpresa, string CMC7, out string mensagem)
+        {
+            var _ = UsuarioSessao;
+            mensagem = string.Empty;
+            foreach (DataRow r in Contexto.Banco.Tabela("titulo_financeiro").Rows)
+            {
+                long situacao = Convert.ToInt64(r["situacao"]);
+                if (Convert.ToInt64(r["id_empresa"]) == IdEmpresa && (situacao == 1 || situacao == 9) && string.Equals(Convert.ToString(r["cmc7"]), CMC7))
+                {
+                    mensagem = "Título " + r["numero_titulo"] + " (" + r["id_titulo_financeiro"] + ")";
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>The client's credit limit for a cheque; the stand-in holds no credit limits, so the cheque fits.</summary>
+        public bool VerificaLimiteCreditoCliente(long IdEmpresa, long NaturazaTitulo, long IdPessoa, decimal ValorTitulo, out string MensagemErro)
+        {
+            var _ = UsuarioSessao;
+            MensagemErro = string.Empty;
+            return true;
+        }
+
         private DataRow Linha(string tabela, string chave, long id)
         {
             DataTable t = Contexto.Banco.Tabela(tabela);
