@@ -9,7 +9,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraTab.ViewInfo;
 
-using CorporativoUtil = EvnoLia.AdaptiveERP.Corporativo.Util;
 using DevExpress.XtraGrid.Views.Grid;
 using EvnoLia.AdaptiveERP.Corporativo.Util;
 using EvnoLia.PelvaLio;
@@ -21,9 +20,9 @@ namespace EvnoLia.AdaptiveERP.Corporativo
   {
     private readonly Dictionary<long, string> cachePessoa = new Dictionary<long, string>();
 
-    private Dictionary<long, CorporativoUtil.MotoristaClienteRestricao> motoristaCliente = new Dictionary<long, CorporativoUtil.MotoristaClienteRestricao>();
+    private Dictionary<long, MotoristaClienteRestricao> motoristaCliente = new Dictionary<long, MotoristaClienteRestricao>();
 
-    private Dictionary<long, CorporativoUtil.VeiculoClienteRestricao> veiculosCliente = new Dictionary<long, CorporativoUtil.VeiculoClienteRestricao>();
+    private Dictionary<long, VeiculoClienteRestricao> veiculosCliente = new Dictionary<long, VeiculoClienteRestricao>();
 
     public FormCadastroCliente()
     {
@@ -124,11 +123,12 @@ namespace EvnoLia.AdaptiveERP.Corporativo
       AdicionaLigacaoDetalhe("restricao_item_cliente", gridViewRestricaoItem);
 
       // Only while inserting is the vehicle lookup narrowed to this customer's id; when editing,
-      // the condition stays empty and the lookup is not filtered.
+      // the condition stays empty and the lookup is not filtered. While inserting, the new row is
+      // still the binding source's pending one (not yet in the table).
       string condicaoVeiculoCliente = string.Empty;
       if (TipoAcao == TipoAcaoFormulario.Incluir)
       {
-        condicaoVeiculoCliente = string.Concat("id_cliente = ", dSCliente.cliente[0].id_cliente);
+        condicaoVeiculoCliente = string.Concat("id_cliente = ", ((DataRowView)clienteBindingSource.Current).Row["id_cliente"]);
       }
       string condicaoIdentificador = string.Empty;
       // While inserting, the identifier lookup hides identifiers still open on any customer,
@@ -181,8 +181,8 @@ namespace EvnoLia.AdaptiveERP.Corporativo
 
         // The restriction lists are rebuilt from the loaded vehicle and driver rows, each starting
         // unselected; Add throws if an id appears twice in the detail tables.
-        motoristaCliente = new Dictionary<long, CorporativoUtil.MotoristaClienteRestricao>();
-        veiculosCliente = new Dictionary<long, CorporativoUtil.VeiculoClienteRestricao>();
+        motoristaCliente = new Dictionary<long, MotoristaClienteRestricao>();
+        veiculosCliente = new Dictionary<long, VeiculoClienteRestricao>();
 
         foreach (DSCliente.veiculo_clienteRow veiculo in dSCliente.veiculo_cliente.Rows)
         {
