@@ -4,7 +4,7 @@ namespace EvnoLia.AdaptiveERP.Util
     /// Helpers of the modules' screens. Written from its callers (the cheque screens of parts 004 and 015):
     /// only the CMC7 check digit that they compare with the digits read from a cheque's CMC7 line.
     /// </summary>
-    public static class AdaptiveERPHelper
+    public static partial class AdaptiveERPHelper
     {
         /// <summary>
         /// Check digit of a CMC7 field: modulus 10, the digits weighted 2, 1, 2, ... from the right, each

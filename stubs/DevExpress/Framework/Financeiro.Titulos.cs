@@ -1,13 +1,6 @@
 // Stand-in for DevExpress: members that the títulos screens of part 015 (FormTituloPagar and its
 // neighbours) set in their designers, added to the partial classes of the stand-in.
 using System;
-namespace DevExpress.XtraGrid.Columns
-{
-    public partial class OptionsColumnEditForm
-    {
-        public DevExpress.Utils.DefaultBoolean Visible { get; set; }
-    }
-}
 
 namespace DevExpress.XtraEditors.Controls
 {
