@@ -1,4 +1,3 @@
-using EvnoLia.AdaptiveERP.Financeiro.Dao;
 using EvnoLia.AdaptiveERP.Financeiro.Server;
 using EvnoLia.AdaptiveERP.Financeiro.Util;
 using EvnoLia.PelvaLio;

@@ -1,7 +1,7 @@
 using EvnoLia.AdaptiveERP.Financeiro.Util;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.PelvaLio.Sessao;
+using static EvnoLia.PelvaLio.Sessao;
 using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraEditors;

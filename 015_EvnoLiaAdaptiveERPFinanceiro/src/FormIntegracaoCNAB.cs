@@ -1,6 +1,5 @@
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.PelvaLio.Dados;
 using EvnoLia.PelvaLio.Componentes;
 using EvnoLia.AdaptiveERP.Financeiro.Util;
 using EvnoLia.AdaptiveERP.Financeiro.Server;

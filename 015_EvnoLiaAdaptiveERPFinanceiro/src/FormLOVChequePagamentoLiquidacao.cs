@@ -1,7 +1,6 @@
 using EvnoLia.AdaptiveERP.Financeiro.Server;
 using EvnoLia.AdaptiveERP.Financeiro.Util;
 using EvnoLia.PelvaLio;
-using EvnoLia.PelvaLio.UIWin;
 using EvnoLia.PelvaLio.Util;
 using DevExpress.XtraEditors;
 

@@ -46,3 +46,42 @@ namespace DevExpress.XtraEditors
         }
     }
 }
+
+namespace DevExpress.XtraGrid
+{
+    public partial class GridColumnSummaryItem
+    {
+        /// <summary>A column total of the given kind over the rows the mode names (all, the selected ones).</summary>
+        public GridColumnSummaryItem(DevExpress.Data.SummaryItemType summaryType, DevExpress.Data.SummaryMode mode)
+        {
+            SummaryType = summaryType;
+            Mode = mode;
+        }
+
+        public DevExpress.Data.SummaryMode Mode { get; set; }
+    }
+
+    /// <summary>A group total of a field, shown under a column of the group's footer.</summary>
+    public partial class GridGroupSummaryItem : GridSummaryItem
+    {
+        public GridGroupSummaryItem(DevExpress.Data.SummaryItemType summaryType, string fieldName, DevExpress.XtraGrid.Columns.GridColumn showInGroupColumnFooter, string displayFormat)
+            : base(summaryType, fieldName, displayFormat)
+        {
+            ShowInGroupColumnFooter = showInGroupColumnFooter;
+        }
+
+        public DevExpress.XtraGrid.Columns.GridColumn ShowInGroupColumnFooter { get; set; }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public partial class GridGroupSummaryItemCollection
+    {
+        public void AddRange(DevExpress.XtraGrid.GridSummaryItem[] items)
+        {
+            foreach (var item in items)
+                Add(item);
+        }
+    }
+}

@@ -9,7 +9,7 @@ namespace DevExpress.XtraEditors.Controls
     public enum PictureSizeMode { Clip, Stretch, Zoom, Squeeze, StretchHorizontal, StretchVertical }
     public enum CheckBoxStyle { Default, SvgCheckBox1, SvgToggle1, SvgRadio1, SvgStar1, SvgHeart1, Radio, Custom }
     public enum CheckStyles { Standard, Radio, UserDefined }
-    public enum CameraMenuItemVisibility { Auto, Always, Never }
+    public enum CameraMenuItemVisibility { Auto, Always, Never, Disabled }
     public enum PictureStoreMode { Default, Image, ByteArray }
     public enum ShowDropDown { SingleClick, DoubleClick, Never }
     public enum PopupSizeMode { Default, UseEditorWidth, UseAllColumnsWidth }

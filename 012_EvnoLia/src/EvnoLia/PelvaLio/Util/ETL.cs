@@ -112,6 +112,9 @@ namespace EvnoLia.PelvaLio.Util
         /// </summary>
         public string Script { get; set; }
 
+        /// <summary>The script run before the ETL (a bank remittance's ETL fills the titles' typed line with it).</summary>
+        public string ScriptPre { get; set; }
+
         /// <summary>
         /// The queries whose readers an import with queries or an export receives; an import
         /// without queries reads files instead.
