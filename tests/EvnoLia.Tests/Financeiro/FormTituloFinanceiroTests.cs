@@ -48,8 +48,12 @@ namespace EvnoLia.Tests.Financeiro
             Application.DoEvents();
         }
 
+        /// <summary>The navigator's rows after "Atualizar Registros" (on a new database the stand-in makes the table with the
+        /// first title saved, after the navigator read its empty list).</summary>
         private static List<DataRow> Linhas(FormPadraoNavegador navegador)
         {
+            ((BarItem)typeof(FormPadraoNavegador).GetField("btnAtualizaRegistros", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(navegador)).PerformClick();
+            Application.DoEvents();
             var grade = (GridView)typeof(FormPadraoNavegador).GetField("gridView1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(navegador);
             return Enumerable.Range(0, grade.DataRowCount).Select(grade.GetDataRow).ToList();
         }
