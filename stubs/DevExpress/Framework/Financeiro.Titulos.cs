@@ -57,8 +57,6 @@ namespace DevExpress.XtraGrid
             SummaryType = summaryType;
             Mode = mode;
         }
-
-        public DevExpress.Data.SummaryMode Mode { get; set; }
     }
 
     /// <summary>A group total of a field, shown under a column of the group's footer.</summary>

@@ -111,11 +111,13 @@ namespace RemObjects.DataAbstract
         /// <summary>A table request whose rows are those where each named column equals its value.</summary>
         public static TableRequestInfo NewTableRequestInfo(string userFilter, int maxRecords, bool includeSchema, string[] parameterNames) => NewTableRequestInfo(userFilter, maxRecords, includeSchema, parameterNames, new object[parameterNames.Length]);
 
-        public static TableRequestInfo NewTableRequestInfo(string userFilter, int maxRecords, bool includeSchema, string[] parameterNames, object[] parameterValues)
+        /// <summary>The parameters carry the names callers give them (FormConsultaCheques: sCondition, iWithDetailLevel,
+        /// bSuppressRelated, arrFilterPK, arrFilterValues); the second is kept as the request's MaxRecords (-1: all rows).</summary>
+        public static TableRequestInfo NewTableRequestInfo(string sCondition, int iWithDetailLevel, bool bSuppressRelated, string[] arrFilterPK, object[] arrFilterValues)
         {
-            var parameters = new DataParameter[parameterNames?.Length ?? 0];
-            for (int i = 0; i < parameters.Length; i++) parameters[i] = new DataParameter(parameterNames[i], parameterValues[i]);
-            return new TableRequestInfo { UserFilter = userFilter ?? string.Empty, MaxRecords = maxRecords, IncludeSchema = includeSchema, Parameters = parameters };
+            var parameters = new DataParameter[arrFilterPK?.Length ?? 0];
+            for (int i = 0; i < parameters.Length; i++) parameters[i] = new DataParameter(arrFilterPK[i], arrFilterValues[i]);
+            return new TableRequestInfo { UserFilter = sCondition ?? string.Empty, MaxRecords = iWithDetailLevel, IncludeSchema = bSuppressRelated, Parameters = parameters };
         }
     }
 }
