@@ -86,10 +86,14 @@ namespace EvnoLia.PelvaLio
         UNICA_PERSPECTIVA = VisualizarDetalhes,
         DETALHE = VisualizarDetalhes,
         INCLUSAO = Adicionar,
-        Navegacao = VisualizarDetalhes,
         Copia = Adicionar,
         Navegar = VisualizarDetalhes,
         taExterna = Editar,
+        Navegacao = VisualizarDetalhes,
+        taInclusao = Adicionar,
+        taEdicao = Editar,
+        taVisualizacao = VisualizarDetalhes,
+        Excluir = VisualizarDetalhes,
     }
 
     public delegate void delKeyDownHandler(Keys k);

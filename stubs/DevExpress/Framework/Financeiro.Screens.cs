@@ -49,20 +49,6 @@ namespace DevExpress.Data.Mask
 
 namespace DevExpress.XtraGrid
 {
-    /// <summary>A group's summary shown under a column (FormLancarDespesaReceitaFinanceira's total of the batch).</summary>
-    public partial class GridGroupSummaryItem : GridSummaryItem
-    {
-        public GridGroupSummaryItem() { }
-
-        public GridGroupSummaryItem(DevExpress.Data.SummaryItemType summaryType, string fieldName, Columns.GridColumn showInGroupColumnFooter, string displayFormat)
-            : base(summaryType, fieldName, displayFormat)
-        {
-            ShowInGroupColumnFooter = showInGroupColumnFooter;
-        }
-
-        public Columns.GridColumn ShowInGroupColumnFooter { get; set; }
-    }
-
     public partial class ControlNavigatorButtons
     {
         public bool EnabledAutoRepeat { get; set; } = true;
@@ -72,18 +58,6 @@ namespace DevExpress.XtraGrid
 
     public partial class NavigatorButton : XtraEditors.NavigatorButtonBase
     {
-    }
-}
-
-namespace DevExpress.XtraGrid.Views.Grid
-{
-    public partial class GridGroupSummaryItemCollection
-    {
-        public void AddRange(GridSummaryItem[] items)
-        {
-            foreach (GridSummaryItem item in items)
-                Add(item);
-        }
     }
 }
 
