@@ -3,7 +3,8 @@
 // movimento_estoque, as FormMovimentoEstoque saves them; type 2 of tipo_movimento_estoque is an exit); stock locations
 // from table local_estoque where it exists, else from the data file's list local_estoque; fuel tanks (the transfer's
 // locations) from table tanque_combustivel; price changes in table remarcacao_item; a quotation's suppliers and items from
-// the data file's lists pessoa and item. Its data calls are the stand-in's GetData/UpdateData. Also DicionarioService's
+// the data file's lists pessoa and item; negative balances from movimento_estoque; price labels from the company's price
+// table vwfw_item_empresa_preco. Its data calls are the stand-in's GetData/UpdateData. Also DicionarioService's
 // tags of a record (FormCategoriaItem's), kept while it runs.
 using System;
 using System.Collections.Generic;
@@ -386,6 +387,80 @@ namespace AppServer
         {
             var _ = UsuarioSessao;
             return BinaryUtil.SerializaObjeto(new Dictionary<long, MovimentoVendaTerminal>());
+        }
+
+        /// <summary>The items whose balance in the location ends a day below zero between the dates (or from the location's
+        /// last inventory, table inventario_estoque): one row an item and day, with the balance, the last and the average
+        /// cost, and as adjustment the quantity that brings it back to zero at the last cost.</summary>
+        public Binary ObtemItensSaldoNegativo(long IdLocalEstoque, DateTime MovimentoInicial, DateTime MovimentoFinal, long IdInventarioEstoque, bool UtilizarUltimaDataInventario)
+        {
+            var _ = UsuarioSessao;
+            DateTime inicio = MovimentoInicial.Date;
+            if (UtilizarUltimaDataInventario)
+                inicio = Contexto.Banco.Tabela("inventario_estoque").Rows.Cast<DataRow>()
+                    .Where(r => Convert.ToInt64(r["id_local_estoque"]) == IdLocalEstoque && !r.IsNull("data_inventario"))
+                    .Select(r => Convert.ToDateTime(r["data_inventario"]).Date).DefaultIfEmpty(DateTime.MinValue).Max();
+            Contexto.Dados.ListasValor.TryGetValue("item", out Dictionary<long, string> nomes);
+            var lista = new List<ItemSaldoNegativo>();
+            foreach (IGrouping<long, DataRow> item in Movimentos().Where(r => Convert.ToInt64(r["id_local_estoque"]) == IdLocalEstoque
+                && Convert.ToDateTime(r["data_movimento"]).Date <= MovimentoFinal.Date).GroupBy(r => Convert.ToInt64(r["id_item"])))
+            {
+                decimal quantidade = 0, valor = 0;
+                ObtemUltimoCustoItem(Convert.ToInt64(item.First()["id_empresa"]), item.Key, out decimal ultimoCusto);
+                foreach (IGrouping<DateTime, DataRow> dia in item.GroupBy(r => Convert.ToDateTime(r["data_movimento"]).Date).OrderBy(d => d.Key))
+                {
+                    foreach (DataRow r in dia)
+                    {
+                        decimal sinal = Convert.ToInt64(r["id_tipo_movimento_estoque"]) == 2 ? -1 : 1;
+                        quantidade += sinal * Convert.ToDecimal(r["quantidade"]);
+                        valor += sinal * (r.IsNull("valor") ? 0 : Convert.ToDecimal(r["valor"]));
+                    }
+                    if (dia.Key < inicio || quantidade >= 0)
+                        continue;
+                    string nome = null;
+                    nomes?.TryGetValue(item.Key, out nome);
+                    lista.Add(new ItemSaldoNegativo
+                    {
+                        DataSaldo = dia.Key, DataAjuste = dia.Key, IdLocalEstoque = IdLocalEstoque, IdItem = item.Key, CodigoItem = item.Key.ToString(),
+                        DenominacaoItem = nome, SaldoQuantidade = quantidade, SaldoValor = valor, UltimoCusto = ultimoCusto,
+                        CustoMedio = Math.Round(valor / quantidade, 4), QuantidadeAjuste = -quantidade, ValorAjuste = -quantidade * ultimoCusto
+                    });
+                }
+            }
+            return BinaryUtil.SerializaObjeto(lista.OrderBy(i => i.IdItem).ThenBy(i => i.DataSaldo).ToList());
+        }
+
+        /// <summary>The items of the company's price table (vwfw_item_empresa_preco, as Automação's Alteração Preço Item Empresa
+        /// keeps it) at the asked price level (1 when none; columns preco, preco_2 ... preco_5, the former one in its _atual
+        /// column), narrowed by code, by description (a LIKE pattern) and by the categories of table item (the list "0,0" is
+        /// all); the table holds no dates of change nor invoices, so those filters narrow nothing here.</summary>
+        public Binary ObtemItemEtiquetaPreco(Binary filtros)
+        {
+            var _ = UsuarioSessao;
+            var p = (PesquisaItem)BinaryUtil.DeserializaObjeto(filtros);
+            string nivel = p.NivelPreco > 1 ? "_" + p.NivelPreco : string.Empty;
+            long[] categorias = (p.IdListaCategoriaItem ?? "0,0").Split(',').Select(c => Convert.ToInt64(c.Trim())).Where(c => c != 0).ToArray();
+            DataTable tabelaItens = Contexto.Banco.Tabela("item");
+            Contexto.Dados.ListasValor.TryGetValue("categoria_item", out Dictionary<long, string> nomesCategoria);
+            string descricao = (p.Descricao ?? string.Empty).Trim('%');
+            var lista = new List<ItemEtiquetaPreco>();
+            foreach (DataRow r in Contexto.Banco.Tabela("vwfw_item_empresa_preco").Rows.Cast<DataRow>().Where(r => Convert.ToInt64(r["id_empresa"]) == p.IdEmpresa))
+            {
+                long idItem = Convert.ToInt64(r["id_item"]);
+                string codigo = r.IsNull("codigo") ? idItem.ToString() : Convert.ToString(r["codigo"]);
+                DataRow item = tabelaItens.Columns.Contains("id_categoria_item") ? tabelaItens.Rows.Cast<DataRow>().FirstOrDefault(i => Convert.ToInt64(i["id_item"]) == idItem) : null;
+                long? categoria = item == null || item.IsNull("id_categoria_item") ? (long?)null : Convert.ToInt64(item["id_categoria_item"]);
+                if ((p.Codigo ?? string.Empty) != string.Empty && codigo != p.Codigo
+                    || descricao.Length > 0 && Convert.ToString(r["denominacao"]).IndexOf(descricao, StringComparison.OrdinalIgnoreCase) < 0
+                    || categorias.Length > 0 && (categoria == null || !categorias.Contains(categoria.Value))
+                    || r.IsNull("preco" + nivel))
+                    continue;
+                string nomeCategoria = null;
+                if (categoria != null) nomesCategoria?.TryGetValue(categoria.Value, out nomeCategoria);
+                lista.Add(new ItemEtiquetaPreco(idItem, codigo, codigo, Convert.ToString(r["denominacao"]), Convert.ToDecimal(r["preco" + nivel + "_atual"] is DBNull ? r["preco" + nivel] : r["preco" + nivel + "_atual"]),
+                    Convert.ToDecimal(r["preco" + nivel]), nomeCategoria, null, null));
+            }
+            return BinaryUtil.SerializaObjeto(lista);
         }
 
         private IEnumerable<DataRow> Movimentos() => Contexto.Banco.Tabela("movimento_estoque").Rows.Cast<DataRow>();

@@ -104,10 +104,9 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
         /// <param name="checkedComboBoxEdit">Campo Desejado</param>
         private string doObtemValorCampoMultiplaEscolha(DevExpress.XtraEditors.CheckedComboBoxEdit checkedComboBoxEdit)
         {
-            // An empty selection is sent as "0,0" so the query always receives a list value rather
-            // than an empty string; the editor is assumed to hold a string here, since a null
-            // EditValue would throw on Equals.
-            return !checkedComboBoxEdit.EditValue.Equals(string.Empty) ? (string)checkedComboBoxEdit.EditValue : "0,0";
+            // An empty selection (no value, or an empty string) is sent as "0,0" so the query always
+            // receives a list value rather than an empty string.
+            return checkedComboBoxEdit.EditValue != null && !checkedComboBoxEdit.EditValue.Equals(string.Empty) ? (string)checkedComboBoxEdit.EditValue : "0,0";
         }
 
         /// <summary>
