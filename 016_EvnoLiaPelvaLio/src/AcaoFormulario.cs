@@ -83,6 +83,7 @@ namespace EvnoLia.PelvaLio
         UNICA_PERSPECTIVA = VisualizarDetalhes,
         DETALHE = VisualizarDetalhes,
         INCLUSAO = Adicionar,
+        Exibir = VisualizarDetalhes,
     }
 
     public delegate void delKeyDownHandler(Keys k);

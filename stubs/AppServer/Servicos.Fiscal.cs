@@ -14,7 +14,7 @@ using RemObjects.SDK.Types;
 
 namespace AppServer
 {
-    public class FiscalService : ServicoBase
+    public partial class FiscalService : ServicoBase
     {
         public FiscalService(Contexto contexto) : base(contexto) { }
 
@@ -194,6 +194,34 @@ namespace AppServer
             string arquivo = System.IO.Path.GetTempFileName();
             System.IO.File.WriteAllBytes(arquivo, BinaryUtil.SerializaObjeto(new List<DocumentoFiscalGenerico>()).ToArray());
             return System.IO.Path.GetFileName(arquivo);
+        }
+    }
+
+    public partial class FiscalService
+    {
+        /// <summary>The units of measure asked (each once): table unidade_medida where it holds the unit (its kind, factor and
+        /// decimal places), else the data file's list unidade_medida (a kind of its own, factor 1, three decimal places).</summary>
+        public Binary ObtemDadosUnidadeMedida(object[] idUnidadeMedida)
+        {
+            var _ = UsuarioSessao;
+            DataTable tabela = Contexto.Banco.Tabela("unidade_medida");
+            Contexto.Dados.ListasValor.TryGetValue("unidade_medida", out Dictionary<long, string> lista);
+            var unidades = new List<UnidadeMedidaItem>();
+            foreach (long id in idUnidadeMedida.Select(Convert.ToInt64).Distinct())
+            {
+                DataRow r = tabela.Rows.Cast<DataRow>().FirstOrDefault(u => Convert.ToInt64(u["id_unidade_medida"]) == id);
+                string titulo = null;
+                if (r == null && (lista == null || !lista.TryGetValue(id, out titulo)))
+                    throw new Exception("Unidade de medida [" + id + "] não encontrada.");
+                unidades.Add(r == null
+                    ? new UnidadeMedidaItem { IdUnidadeMedida = id, IdTipoUnidadeMedida = id, Denominacao = titulo, DecimaisQuantidade = 3, FatorMedida = 1 }
+                    : new UnidadeMedidaItem
+                    {
+                        IdUnidadeMedida = id, IdTipoUnidadeMedida = Convert.ToInt64(r["id_tipo_unidade_medida"]), Denominacao = Convert.ToString(r["denominacao"]),
+                        DecimaisQuantidade = Convert.ToInt64(r["decimais_quantidade"]), FatorMedida = Convert.ToDecimal(r["fator_medida"])
+                    });
+            }
+            return BinaryUtil.SerializaObjeto(unidades);
         }
     }
 

@@ -463,6 +463,61 @@ namespace AppServer
             return BinaryUtil.SerializaObjeto(lista);
         }
 
+        /// <summary>The company's next purchase order number: one above the greatest of table pedido_compra.</summary>
+        public long ObtemProximoNumeroPedidoCompra(long IdEmpresa)
+        {
+            var _ = UsuarioSessao;
+            return Contexto.Banco.Tabela("pedido_compra").Rows.Cast<DataRow>().Where(r => Convert.ToInt64(r["id_empresa"]) == IdEmpresa && !r.IsNull("numero_pedido"))
+                .Select(r => Convert.ToInt64(r["numero_pedido"])).DefaultIfEmpty(0).Max() + 1;
+        }
+
+        /// <summary>The purchase data of the comma-separated items: code and name from the data file's list item, the item's
+        /// unit (column id_unidade_medida of table item, else the list unidade_medida's first, UN) and three decimal places.</summary>
+        public Binary ObtemDadosItemPedidoCompraPorItens(string ListaIds)
+        {
+            var _ = UsuarioSessao;
+            DataTable itens = Contexto.Banco.Tabela("item");
+            Contexto.Dados.ListasValor.TryGetValue("unidade_medida", out Dictionary<long, string> unidades);
+            var lista = new List<ItemPedidoCompra>();
+            foreach (long id in ListaIds.Split(',').Select(s => Convert.ToInt64(s.Trim())).Distinct())
+            {
+                DataRow r = itens.Columns.Contains("id_unidade_medida") ? itens.Rows.Cast<DataRow>().FirstOrDefault(i => Convert.ToInt64(i["id_item"]) == id) : null;
+                long unidade = r == null || r.IsNull("id_unidade_medida") ? unidades.Keys.Min() : Convert.ToInt64(r["id_unidade_medida"]);
+                unidades.TryGetValue(unidade, out string sigla);
+                lista.Add(new ItemPedidoCompra
+                {
+                    IdItem = id, CodigoItem = id.ToString(), DenominacaoItem = Lista("item", id.ToString(), null).Select(i => i.Value).FirstOrDefault(),
+                    IdUnidadeMedida = unidade, UnidadeMedida = sigla, QuantidadeCasaDecimais = 3
+                });
+            }
+            return BinaryUtil.SerializaObjeto(lista);
+        }
+
+        /// <summary>The item's planning in the company (table item_empresa: quantidade_multipla_compra, estoque_seguranca,
+        /// tempo_reposicao); an item not planned there buys in any quantity (multiple 0).</summary>
+        public Binary ObtemDadosItemEmpresaPlanejamento(long IdItem, long IdEmpresa)
+        {
+            var _ = UsuarioSessao;
+            DataTable t = Contexto.Banco.Tabela("item_empresa");
+            DataRow r = t.Rows.Cast<DataRow>().FirstOrDefault(i => Convert.ToInt64(i["id_item"]) == IdItem && Convert.ToInt64(i["id_empresa"]) == IdEmpresa);
+            decimal Valor(string c) => r == null || !t.Columns.Contains(c) || r.IsNull(c) ? 0 : Convert.ToDecimal(r[c]);
+            return BinaryUtil.SerializaObjeto(new ItemEmpresa(IdItem, Lista("item", IdItem.ToString(), null).Select(i => i.Value).FirstOrDefault(), IdEmpresa,
+                Contexto.Dados.Empresas.FirstOrDefault(e => e.IdEmpresa == IdEmpresa)?.Nome, r != null, Valor("estoque_seguranca"), (long)Valor("tempo_reposicao"), Valor("quantidade_multipla_compra")));
+        }
+
+        /// <summary>The incoming invoices (table nota_fiscal_entrada, their numbers) whose items name the order
+        /// (item_nota_fiscal_entrada.id_pedido_compra), parted by commas; empty when none does.</summary>
+        public Binary VerificaUtilizacaoPedidoCompra(long IdPedidoCompra)
+        {
+            var _ = UsuarioSessao;
+            DataTable itens = Contexto.Banco.Tabela("item_nota_fiscal_entrada");
+            var notas = new HashSet<long>(itens.Columns.Contains("id_pedido_compra")
+                ? itens.Rows.Cast<DataRow>().Where(r => !r.IsNull("id_pedido_compra") && Convert.ToInt64(r["id_pedido_compra"]) == IdPedidoCompra).Select(r => Convert.ToInt64(r["id_nota_fiscal_entrada"]))
+                : Enumerable.Empty<long>());
+            return BinaryUtil.SerializaObjeto(string.Join(", ", Contexto.Banco.Tabela("nota_fiscal_entrada").Rows.Cast<DataRow>()
+                .Where(r => notas.Contains(Convert.ToInt64(r["id_nota_fiscal_entrada"]))).Select(r => Convert.ToString(r["numero"]))));
+        }
+
         private IEnumerable<DataRow> Movimentos() => Contexto.Banco.Tabela("movimento_estoque").Rows.Cast<DataRow>();
     }
 }

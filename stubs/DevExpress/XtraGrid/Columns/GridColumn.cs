@@ -86,7 +86,19 @@ namespace DevExpress.XtraGrid.Columns
         public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
         public UnboundColumnType UnboundType { get; set; }
         public string UnboundExpression { get; set; }
-        public UnboundColumnType UnboundDataType { get => UnboundType; set => UnboundType = value; }
+        private Type unboundDataType;
+        /// <summary>The unbound column's value type (as DevExpress takes it); sets the matching UnboundType.</summary>
+        public Type UnboundDataType
+        {
+            get => unboundDataType;
+            set
+            {
+                unboundDataType = value;
+                UnboundType = value == null ? UnboundColumnType.Bound : value == typeof(string) ? UnboundColumnType.String : value == typeof(bool) ? UnboundColumnType.Boolean
+                    : value == typeof(DateTime) ? UnboundColumnType.DateTime : value == typeof(int) || value == typeof(long) ? UnboundColumnType.Integer
+                    : value == typeof(decimal) || value == typeof(double) ? UnboundColumnType.Decimal : UnboundColumnType.Object;
+            }
+        }
         public ColumnSortOrder SortOrder { get; set; }
         public int SortIndex { get; set; } = -1;
         public ColumnSortMode SortMode { get; set; }

@@ -4,6 +4,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
@@ -87,11 +88,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             base.ApplyBehavior(grid);
             grid.RowHeadersVisible = OptionsView.ShowIndicator;
             grid.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
-            grid.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+            // Windows Forms refuses Fill while a column is frozen (a column fixed at the left): such a grid keeps its widths.
+            bool preenche = OptionsView.ColumnAutoWidth && !grid.Columns.Cast<DataGridViewColumn>().Any(c => c.Frozen);
+            grid.AutoSizeColumnsMode = preenche ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             // Columns that fill the width need no horizontal bar. Mono's fill comes out a pixel wider than the grid: with
             // the bar, rows that fit only without it brought the vertical bar, which narrowed the columns, and so on at
             // every paint, so that the message loop never emptied.
-            grid.ScrollBars = OptionsView.ColumnAutoWidth ? ScrollBars.Vertical : ScrollBars.Both;
+            grid.ScrollBars = preenche ? ScrollBars.Vertical : ScrollBars.Both;
             grid.SelectionMode = OptionsSelection.MultiSelectMode == GridMultiSelectMode.CellSelect ? DataGridViewSelectionMode.CellSelect : DataGridViewSelectionMode.FullRowSelect;
             grid.AllowUserToOrderColumns = OptionsCustomization.AllowColumnMoving;
             grid.AllowUserToResizeColumns = OptionsCustomization.AllowColumnResizing;

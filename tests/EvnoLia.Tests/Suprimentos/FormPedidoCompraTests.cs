@@ -1,0 +1,117 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using EvnoLia.AdaptiveERP.Suprimentos;
+using EvnoLia.PelvaLio;
+using EvnoLia.PelvaLio.Util;
+using EvnoLia.Tests.Patrimonio;
+using Xunit;
+
+namespace EvnoLia.Tests.Suprimentos
+{
+    /// <summary>
+    /// FormPedidoCompra as the navigator of program Pedido Compra opens it ("Novo Registro", "Editar Registro"), its
+    /// actions from the form's Ações menu, against the application-server stand-in started in-process, logged in as ADMIN.
+    /// </summary>
+    [Collection("Patrimonio")]
+    public class FormPedidoCompraTests : TelaComServidor
+    {
+        private const string IdPrograma = "4663D033BAC88C6BA1ECA385841969DE";
+        private readonly Programa programa;
+
+        public FormPedidoCompraTests() : base(typeof(FormPedidoCompra))
+        {
+            programa = ProgramaDoMenu(IdPrograma);
+        }
+
+        private FormPedidoCompra Abre(TipoAcaoFormulario tipoAcao, long id = 0, bool abre = true)
+        {
+            var form = (FormPedidoCompra)FormBase.CriaInstanciaFormulario(null, programa);
+            form.Programa = programa;
+            form.TipoAcao = tipoAcao;
+            if (id > 0)
+            {
+                form.ChavePrimaria = new[] { "id_pedido_compra" };
+                form.IdChavePrimaria = new[] { id };
+            }
+            Assert.Equal(abre, form.InicializaDados(true));
+            if (!abre)
+                return form;
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static void Confirma(Form form)
+        {
+            ((BarItem)typeof(FormPadraoManutencaoFormulario).GetField("btnConfirma", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>An item line added to the order as the detail grid adds it: item, purchase unit, quantity and price.</summary>
+        private static void AdicionaItem(FormPedidoCompra form, long idItem, double quantidade, double preco)
+        {
+            var dados = (DataSet)form.BindingSourceMaster.DataSource;
+            DataRow linha = dados.Tables["item_pedido_compra"].NewRow();
+            linha["id_pedido_compra"] = ((DataRowView)form.BindingSourceMaster.Current).Row["id_pedido_compra"];
+            linha["id_item"] = idItem;
+            linha["id_unidade_medida_compra"] = 1L;
+            linha["quantidade_compra"] = quantidade;
+            linha["quantidade_convertida"] = quantidade;
+            linha["preco"] = preco;
+            dados.Tables["item_pedido_compra"].Rows.Add(linha);
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void PedidoIncluidoEhConfirmadoENaoEditaMais()
+        {
+            FormPedidoCompra inclusao = Abre(TipoAcaoFormulario.Adicionar);
+            DataRow pedido = ((DataRowView)inclusao.BindingSourceMaster.Current).Row;
+            long numero = (long)pedido["numero_pedido"];
+            Assert.True(numero > 0);
+            // The supplier typed by its code and left (its lookup finds it).
+            var fornecedor = (BaseEdit)inclusao.Controls.Find("buttonEditCodigoFornecedor", true).Single();
+            fornecedor.Text = "1";
+            typeof(Control).GetMethod("OnValidating", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(fornecedor, new object[] { new System.ComponentModel.CancelEventArgs() });
+            typeof(Control).GetMethod("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(fornecedor, new object[] { EventArgs.Empty });
+            inclusao.BindingSourceMaster.EndEdit();
+            AdicionaItem(inclusao, 1, 10, 2.5);
+            var dados = (DataSet)inclusao.BindingSourceMaster.DataSource;
+            Confirma(inclusao);
+            Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+            long id = (long)dados.Tables["pedido_compra"].Rows[0]["id_pedido_compra"];
+            Assert.True(id > 0);
+
+            // Reopened: the supplier, the item line and the total; a second line of the same item is refused.
+            FormPedidoCompra edicao = Abre(TipoAcaoFormulario.Editar, id);
+            DataSet lidos = (DataSet)edicao.BindingSourceMaster.DataSource;
+            Assert.Equal(1L, lidos.Tables["pedido_compra"].Rows[0]["id_fornecedor"]);
+            Assert.Equal(0L, lidos.Tables["pedido_compra"].Rows[0]["situacao"]);
+            Assert.Equal(25m, ((CalcEdit)edicao.Controls.Find("calcEditTotal", true).Single()).Value);
+            AdicionaItem(edicao, 1, 1, 1);
+            Confirma(edicao);
+            Assert.Contains("Só é permitido itens distintos em um pedido de compra. Verifique os itens repetidos.", mensagens);
+            edicao.Dispose();
+
+            // Confirmed through its action, the order is no longer opened for editing.
+            FormPedidoCompra confirmacao = Abre(TipoAcaoFormulario.Editar, id);
+            var acoes = (BarSubItem)typeof(FormPadraoManutencaoFormulario).GetField("barSubItemMenuAcoes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(confirmacao);
+            acoes.ItemLinks.Cast<BarItemLink>().Select(l => l.Item).Single(i => i.Caption == "Confirmar Pedido de Compra").PerformClick();
+            Application.DoEvents();
+            Assert.Contains("Pedido de Compra confirmado com sucesso.", mensagens);
+            Abre(TipoAcaoFormulario.Editar, id, false).Dispose();
+            Assert.Contains("Não é permitido editar um pedido de compra que não esteja em aberto.", mensagens);
+            FormPedidoCompra lida = Abre(TipoAcaoFormulario.VisualizarDetalhes, id);
+            DataRow confirmado = ((DataSet)lida.BindingSourceMaster.DataSource).Tables["pedido_compra"].Rows[0];
+            Assert.Equal(2L, confirmado["situacao"]);
+            Assert.Equal(1L, confirmado["id_usuario_confirmacao"]);
+            Assert.Equal(numero, confirmado["numero_pedido"]);
+            lida.Dispose();
+        }
+    }
+}
