@@ -84,6 +84,7 @@ namespace EvnoLia.PelvaLio
         DETALHE = VisualizarDetalhes,
         INCLUSAO = Adicionar,
         Exibir = VisualizarDetalhes,
+        tacaoInclusao = Adicionar,
     }
 
     public delegate void delKeyDownHandler(Keys k);

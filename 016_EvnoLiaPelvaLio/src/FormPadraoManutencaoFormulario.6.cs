@@ -416,6 +416,11 @@ namespace EvnoLia.PelvaLio
             this.acao = acao;
         }
 
+        /// <summary>An action shown in one kind of action only.</summary>
+        public AcaoFormulario(long IdFuncaoExtra, TipoAcaoFormulario tipoAcaoVisivel, AcaoFormularioDelegate acao) : this(IdFuncaoExtra, new[] { tipoAcaoVisivel }, acao)
+        {
+        }
+
         public AcaoFormulario(long IdFuncaoExtra, TipoAcaoFormulario[] tipoAcoesVisiveis, AcaoFormularioDelegateWithOwner acao)
         {
             this.idFuncionalidadeExtra = IdFuncaoExtra;

@@ -518,6 +518,107 @@ namespace AppServer
                 .Where(r => notas.Contains(Convert.ToInt64(r["id_nota_fiscal_entrada"]))).Select(r => Convert.ToString(r["numero"]))));
         }
 
+        /// <summary>The company's next quotation number: one above the greatest of table cotacao.</summary>
+        public long ObtemProximoCodigoCotacao(long IdEmpresa)
+        {
+            var _ = UsuarioSessao;
+            return Contexto.Banco.Tabela("cotacao").Rows.Cast<DataRow>().Where(r => Convert.ToInt64(r["id_empresa"]) == IdEmpresa && !r.IsNull("numero"))
+                .Select(r => Convert.ToInt64(r["numero"])).DefaultIfEmpty(0).Max() + 1;
+        }
+
+        /// <summary>Each quotation item's stock figures in the company (all its locations, or the item's own location):
+        /// balance, average daily exits between the dates, the suggestion for the days asked (demand times days, less the
+        /// balance and what pending purchase orders bring, never below zero), average and last cost, the unit. A new item's
+        /// quantity starts at the suggestion.</summary>
+        public Binary ObtemDadosItensCotacao(long IdEmpresa, Binary ListaItens, DateTime DataInicio, DateTime DataTermino, int DiasSugestao)
+        {
+            var _ = UsuarioSessao;
+            var itens = (Dictionary<string, ItemCotacao>)BinaryUtil.DeserializaObjeto(ListaItens);
+            DataRow[] movimentos = Movimentos().Where(r => Convert.ToInt64(r["id_empresa"]) == IdEmpresa).ToArray();
+            Dictionary<long, decimal> pendentes = QuantidadesPedidosPendentes(IdEmpresa);
+            Contexto.Dados.ListasValor.TryGetValue("unidade_medida", out Dictionary<long, string> unidades);
+            decimal dias = Math.Max(1, (decimal)(DataTermino.Date - DataInicio.Date).TotalDays + 1);
+            foreach (ItemCotacao item in itens.Values)
+            {
+                DataRow[] doItem = movimentos.Where(r => Convert.ToInt64(r["id_item"]) == item.IdItem
+                    && (item.IdLocalEstoque == 0 || Convert.ToInt64(r["id_local_estoque"]) == item.IdLocalEstoque)).ToArray();
+                decimal saldo = 0, valor = 0, saidas = 0;
+                foreach (DataRow r in doItem)
+                {
+                    bool saida = Convert.ToInt64(r["id_tipo_movimento_estoque"]) == 2;
+                    saldo += (saida ? -1 : 1) * Convert.ToDecimal(r["quantidade"]);
+                    valor += (saida ? -1 : 1) * (r.IsNull("valor") ? 0 : Convert.ToDecimal(r["valor"]));
+                    DateTime data = Convert.ToDateTime(r["data_movimento"]).Date;
+                    if (saida && data >= DataInicio.Date && data <= DataTermino.Date)
+                        saidas += Convert.ToDecimal(r["quantidade"]);
+                }
+                ObtemUltimoCustoItem(IdEmpresa, item.IdItem, out decimal ultimoCusto);
+                pendentes.TryGetValue(item.IdItem, out decimal pendente);
+                item.Saldo = saldo;
+                item.DemandaMedia = Math.Round(saidas / dias, 3);
+                item.QuantidadeItemPedidoPendente = pendente;
+                item.Sugestao = Math.Max(0, Math.Round(item.DemandaMedia * DiasSugestao - saldo - pendente, 3));
+                item.SugestaoAjustada = item.Sugestao;
+                item.CustoMedio = saldo > 0 ? Math.Round(valor / saldo, 4) : 0;
+                item.UltimoCusto = ultimoCusto;
+                item.QuantidadeCasaDecimais = 3;
+                if (unidades != null && unidades.Count > 0)
+                {
+                    item.IdUnidadeMedida = unidades.Keys.Min();
+                    item.UnidadeMedida = unidades[item.IdUnidadeMedida];
+                }
+                if (item.Quantidade == 0)
+                    item.Quantidade = item.Sugestao;
+            }
+            return BinaryUtil.SerializaObjeto(itens);
+        }
+
+        /// <summary>As ObtemDadosItensCotacao, and each item's suppliers get their code and name from the data file's list
+        /// pessoa (a saved quotation's lines name only their ids).</summary>
+        public Binary ObtemDadosItensFornecedorCotacao(long IdEmpresa, Binary ListaItens, DateTime DataInicio, DateTime DataTermino, int DiasSugestao, bool Inicio)
+        {
+            var itens = (Dictionary<string, ItemCotacao>)BinaryUtil.DeserializaObjeto(ObtemDadosItensCotacao(IdEmpresa, ListaItens, DataInicio, DataTermino, DiasSugestao));
+            foreach (ItemCotacao item in itens.Values)
+            {
+                var nomes = Lista("item", item.IdItem.ToString(), null).Select(i => i.Value);
+                item.CodigoItem = item.IdItem.ToString();
+                item.DescricaoItem = nomes.FirstOrDefault() ?? item.DescricaoItem;
+                foreach (SelecaoFornecedor f in item.Fornecedores.Values)
+                {
+                    f.Codigo = f.IdFornecedor.ToString();
+                    f.DescricaoFornecedor = Lista("pessoa", f.Codigo, null).Select(i => i.Value).FirstOrDefault() ?? f.DescricaoFornecedor;
+                }
+            }
+            return BinaryUtil.SerializaObjeto(itens);
+        }
+
+        /// <summary>What the company's pending and confirmed purchase orders still bring, per item (converted quantity less
+        /// the cancelled part).</summary>
+        private Dictionary<long, decimal> QuantidadesPedidosPendentes(long IdEmpresa)
+        {
+            var pedidos = new HashSet<long>(Contexto.Banco.Tabela("pedido_compra").Rows.Cast<DataRow>()
+                .Where(r => Convert.ToInt64(r["id_empresa"]) == IdEmpresa && !r.IsNull("situacao") && (Convert.ToInt64(r["situacao"]) == 0 || Convert.ToInt64(r["situacao"]) == 2))
+                .Select(r => Convert.ToInt64(r["id_pedido_compra"])));
+            DataTable itens = Contexto.Banco.Tabela("item_pedido_compra");
+            return itens.Rows.Cast<DataRow>().Where(r => pedidos.Contains(Convert.ToInt64(r["id_pedido_compra"])))
+                .GroupBy(r => Convert.ToInt64(r["id_item"]))
+                .ToDictionary(g => g.Key, g => g.Sum(r => (r.IsNull("quantidade_convertida") ? 0 : Convert.ToDecimal(r["quantidade_convertida"]))
+                    - (itens.Columns.Contains("quantidade_cancelada") && !r.IsNull("quantidade_cancelada") ? Convert.ToDecimal(r["quantidade_cancelada"]) : 0)));
+        }
+
+        /// <summary>Sets the quotation's situation (column situacao of table cotacao); false when no such quotation.</summary>
+        public bool AlterarSituacaoCotacao(long idCotacao, long situacao)
+        {
+            var _ = UsuarioSessao;
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            using (var cmd = new NpgsqlCommand("UPDATE cotacao SET situacao = @situacao WHERE id_cotacao = @id", c))
+            {
+                cmd.Parameters.AddWithValue("situacao", situacao);
+                cmd.Parameters.AddWithValue("id", idCotacao);
+                return cmd.ExecuteNonQuery() > 0;
+            }
+        }
+
         private IEnumerable<DataRow> Movimentos() => Contexto.Banco.Tabela("movimento_estoque").Rows.Cast<DataRow>();
     }
 }

@@ -110,9 +110,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public partial class GridColumnSortInfoCollection
     {
-        public void AddRange(GridColumnSortInfo[] sortInfos)
+        public void AddRange(Columns.GridColumnSortInfo[] sortInfos)
         {
-            foreach (GridColumnSortInfo sortInfo in sortInfos)
+            foreach (Columns.GridColumnSortInfo sortInfo in sortInfos)
                 Add(sortInfo);
         }
     }

@@ -13,6 +13,19 @@ namespace DevExpress.XtraGrid.Views.Grid
                 CollapseMasterRow(i);
         }
 
+    }
+
+    public partial class GridOptionsSelection
+    {
+        /// <summary>Group rows are not drawn: kept only.</summary>
+        public Utils.DefaultBoolean ShowCheckBoxSelectorInGroupRow { get; set; }
+    }
+
+    public partial class GridView
+    {
+        /// <summary>The column headers' height (kept; the headers keep Windows Forms' height).</summary>
+        public int ColumnPanelRowHeight { get; set; }
+
         /// <summary>The first row shown in the grid's window (0 when the grid is not shown).</summary>
         public int TopRowIndex => Grid == null || Grid.FirstDisplayedScrollingRowIndex < 0 ? 0 : Grid.FirstDisplayedScrollingRowIndex;
     }
@@ -20,6 +33,12 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 namespace DevExpress.XtraLayout
 {
+    public partial class LayoutControlGroup
+    {
+        /// <summary>Whether a double click on the caption collapses the group (groups are not collapsed here).</summary>
+        public bool ExpandOnDoubleClick { get; set; }
+    }
+
     public partial class LayoutControlItem
     {
         /// <summary>Whether the item's control takes input.</summary>

@@ -1,7 +1,6 @@
 #region Imports
 
 using EvnoLia.PelvaLio;
-using EvnoLia.PelvaLio.DAO;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.AdaptiveERP.Suprimentos.Server;
 using EvnoLia.AdaptiveERP.Suprimentos.Util;

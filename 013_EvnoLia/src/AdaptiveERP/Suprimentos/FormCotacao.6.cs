@@ -8,12 +8,8 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Newtonsoft.Json;
 using RemObjects.DataAbstract.Store;
 using EvnoLia.PelvaLio;
-using EvnoLia.AdaptiveERP.Sistema.Dialogs;
 using EvnoLia.AdaptiveERP.Financeiro;
 using EvnoLia.AdaptiveERP.Fiscal;
-using EvnoLia.AdaptiveERP.Sistema.Web;
-using EvnoLia.AdaptiveERP.Sistema;
-using EvnoLia.AdaptiveERP.Contabilidade;
 using EvnoLia.AdaptiveERP.Suprimentos.Util;
 
 namespace EvnoLia.AdaptiveERP.Suprimentos

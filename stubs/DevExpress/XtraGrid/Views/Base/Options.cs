@@ -1,9 +1,13 @@
 // Stand-in for DevExpress: option sets of the column views.
 using DevExpress.Utils;
 
-namespace DevExpress.XtraGrid.Views.Base
+namespace DevExpress.Utils
 {
     public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused }
+}
+
+namespace DevExpress.XtraGrid.Views.Base
+{
     public enum FindPanelVisibility { Default, Always, Never }
 
     public partial class ColumnViewOptionsBehavior

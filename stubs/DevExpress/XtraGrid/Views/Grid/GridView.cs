@@ -241,18 +241,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
     }
 
-    public partial class GridColumnSortInfo
-    {
-        public GridColumnSortInfo(GridColumn column, ColumnSortOrder sortOrder)
-        {
-            Column = column;
-            SortOrder = sortOrder;
-        }
-
-        public GridColumn Column { get; private set; }
-        public ColumnSortOrder SortOrder { get; private set; }
-    }
-
     public partial class GridColumnSortInfoCollection : System.Collections.ObjectModel.Collection<GridColumnSortInfo>
     {
         public void Add(GridColumn column, ColumnSortOrder sortOrder) => Add(new GridColumnSortInfo(column, sortOrder));
@@ -266,5 +254,21 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public partial class GridGroupSummaryItemCollection : System.Collections.ObjectModel.Collection<GridSummaryItem>
     {
+    }
+}
+
+namespace DevExpress.XtraGrid.Columns
+{
+    /// <summary>A column's place in the view's sort (in XtraGrid.Columns, where the designers name it).</summary>
+    public partial class GridColumnSortInfo
+    {
+        public GridColumnSortInfo(GridColumn column, ColumnSortOrder sortOrder)
+        {
+            Column = column;
+            SortOrder = sortOrder;
+        }
+
+        public GridColumn Column { get; private set; }
+        public ColumnSortOrder SortOrder { get; private set; }
     }
 }

@@ -1,0 +1,145 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using EvnoLia.AdaptiveERP.Suprimentos;
+using EvnoLia.AdaptiveERP.Suprimentos.Util;
+using EvnoLia.PelvaLio;
+using EvnoLia.PelvaLio.Util;
+using EvnoLia.Tests.Patrimonio;
+using Xunit;
+
+namespace EvnoLia.Tests.Suprimentos
+{
+    /// <summary>
+    /// FormCotacao as the navigator of program Cotacao opens it ("Novo Registro" asks the items and suppliers in
+    /// FormIncluirItemFornecedorCotacao, "Editar Registro"), its actions from the form's Ações menu, against the
+    /// application-server stand-in started in-process, logged in as ADMIN.
+    /// </summary>
+    [Collection("Patrimonio")]
+    public class FormCotacaoTests : TelaComServidor
+    {
+        private const string IdPrograma = "9A3A783E327083D6FF499660BC391B1C";
+        private readonly Programa programa;
+
+        public FormCotacaoTests() : base(typeof(FormCotacao))
+        {
+            programa = ProgramaDoMenu(IdPrograma);
+        }
+
+        private FormCotacao Abre(TipoAcaoFormulario tipoAcao, long id = 0)
+        {
+            var form = (FormCotacao)FormBase.CriaInstanciaFormulario(null, programa);
+            form.Programa = programa;
+            form.TipoAcao = tipoAcao;
+            if (id > 0)
+            {
+                form.ChavePrimaria = new[] { "id_cotacao" };
+                form.IdChavePrimaria = new[] { id };
+            }
+            Assert.True(form.InicializaDados(true));
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>A new quotation: its dialog answered with the items and suppliers given, then confirmed with OK.</summary>
+        private FormCotacao Inclui(Dictionary<long, SelecaoItem> itens, Dictionary<long, SelecaoFornecedor> fornecedores)
+        {
+            // The fixture answers modal windows with Yes: it waits while this dialog is filled in.
+            var respostas = (Timer)typeof(TelaComServidor).GetField("respondeMensagens", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this);
+            respostas.Stop();
+            var dialogo = new Timer { Interval = 50 };
+            dialogo.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(d => d.Modal).ToList())
+                {
+                    if (f is FormIncluirItemFornecedorCotacao inclusao)
+                    {
+                        inclusao.Item = itens;
+                        inclusao.Fornecedor = fornecedores;
+                        // Its grids show the lists again, as after its pickers.
+                        typeof(FormIncluirItemFornecedorCotacao).GetMethod("FormIncluirItemFornecedorCotacao_Load", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(inclusao, new object[] { inclusao, EventArgs.Empty });
+                        ((SimpleButton)f.Controls.Find("sBConfirmar", true).Single()).PerformClick();
+                    }
+                    else
+                    {
+                        // Any other message meanwhile is answered as the fixture answers it.
+                        FieldInfo texto = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        mensagens.Add(texto != null ? (string)texto.GetValue(f) : f.Text);
+                        f.DialogResult = DialogResult.Yes;
+                    }
+                }
+            };
+            dialogo.Start();
+            try
+            {
+                return Abre(TipoAcaoFormulario.Adicionar);
+            }
+            finally
+            {
+                dialogo.Dispose();
+                respostas.Start();
+            }
+        }
+
+        private static List<ItemCotacao> Itens(FormCotacao form) =>
+            ((BindingSource)typeof(FormCotacao).GetField("bindingSourceGrid", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).List.OfType<ItemCotacao>().ToList();
+
+        private static void Confirma(Form form)
+        {
+            ((BarItem)typeof(FormPadraoManutencaoFormulario).GetField("btnConfirma", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PerformClick();
+            Application.DoEvents();
+        }
+
+        private static void Acao(Form form, string acao)
+        {
+            var acoes = (BarSubItem)typeof(FormPadraoManutencaoFormulario).GetField("barSubItemMenuAcoes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            acoes.ItemLinks.Cast<BarItemLink>().Select(l => l.Item).Single(i => i.Caption == acao).PerformClick();
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void CotacaoIncluidaComItensEFornecedoresPassaParaCotacao()
+        {
+            FormCotacao inclusao = Inclui(new Dictionary<long, SelecaoItem> { { 1, new SelecaoItem(1, "1", "Gasolina Comum") } },
+                new Dictionary<long, SelecaoFornecedor> { { 1, new SelecaoFornecedor(1, "1", "Distribuidora Central Ltda", string.Empty, 1) }, { 3, new SelecaoFornecedor(3, "3", "João Lima", string.Empty, 2) } });
+            Assert.False(inclusao.IsDisposed);
+            DataSet dados = (DataSet)inclusao.BindingSourceMaster.DataSource;
+            long numero = (long)((DataRowView)inclusao.BindingSourceMaster.Current).Row["numero"];
+            Assert.True(numero > 0);
+            ItemCotacao item = Itens(inclusao).Single();
+            Assert.Equal(1L, item.IdItem);
+            item.Quantidade = 100;
+            Confirma(inclusao);
+            Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+            long id = (long)dados.Tables["cotacao"].Rows[0]["id_cotacao"];
+            Assert.True(id > 0);
+
+            // Reopened: the item with its quantity and both suppliers; a zero quantity is refused when passed on.
+            FormCotacao edicao = Abre(TipoAcaoFormulario.Editar, id);
+            DataTable linhas = ((DataSet)edicao.BindingSourceMaster.DataSource).Tables["item_cotacao"];
+            Assert.Equal(new[] { 1L, 3L }, linhas.Rows.Cast<DataRow>().Select(r => (long)r["id_fornecedor"]).OrderBy(f => f));
+            ItemCotacao lido = Itens(edicao).Single();
+            Assert.Equal(100m, lido.Quantidade);
+            Assert.Equal("Gasolina Comum", lido.DescricaoItem);
+            lido.Quantidade = 0;
+            Acao(edicao, "Passar para Cotação");
+            Assert.Contains("A quantidade do item [1-Gasolina Comum] deve ser maior que 0 ou o mesmo deve ser excluído.", mensagens);
+            Assert.DoesNotContain(mensagens, m => m.Contains("Em Cotação"));
+            lido.Quantidade = 100;
+            Acao(edicao, "Passar para Cotação");
+            Assert.Contains("Cotação alterada para \"Em Cotação\" com sucesso!", mensagens);
+
+            FormCotacao lida = Abre(TipoAcaoFormulario.VisualizarDetalhes, id);
+            DataRow cotacao = ((DataSet)lida.BindingSourceMaster.DataSource).Tables["cotacao"].Rows[0];
+            Assert.Equal(2L, cotacao["situacao"]);
+            Assert.Equal(numero, cotacao["numero"]);
+            lida.Dispose();
+        }
+    }
+}
