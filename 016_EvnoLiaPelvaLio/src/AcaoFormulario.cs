@@ -85,6 +85,7 @@ namespace EvnoLia.PelvaLio
         INCLUSAO = Adicionar,
         Exibir = VisualizarDetalhes,
         tacaoInclusao = Adicionar,
+        tacaoAlteracao = Editar,
     }
 
     public delegate void delKeyDownHandler(Keys k);

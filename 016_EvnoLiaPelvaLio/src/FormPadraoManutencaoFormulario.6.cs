@@ -421,6 +421,11 @@ namespace EvnoLia.PelvaLio
         {
         }
 
+        /// <summary>An action shown in two kinds of action.</summary>
+        public AcaoFormulario(long IdFuncaoExtra, TipoAcaoFormulario tipoAcaoVisivel, TipoAcaoFormulario outroTipoAcaoVisivel, AcaoFormularioDelegate acao) : this(IdFuncaoExtra, new[] { tipoAcaoVisivel, outroTipoAcaoVisivel }, acao)
+        {
+        }
+
         public AcaoFormulario(long IdFuncaoExtra, TipoAcaoFormulario[] tipoAcoesVisiveis, AcaoFormularioDelegateWithOwner acao)
         {
             this.idFuncionalidadeExtra = IdFuncaoExtra;

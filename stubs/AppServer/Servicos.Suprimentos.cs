@@ -619,6 +619,112 @@ namespace AppServer
             }
         }
 
+        /// <summary>Whether some program of the data file offers the extra function.</summary>
+        public bool VerificaExistenciaFuncionalidadeExtra(long IdFuncionalidadeExtra)
+        {
+            var _ = UsuarioSessao;
+            return Contexto.Dados.Programas.Any(p => p.FuncionalidadesExtras != null && p.FuncionalidadesExtras.Any(f => f.IdFuncionalidadeExtra == IdFuncionalidadeExtra));
+        }
+
+        /// <summary>The model's last number and latest issue date among the company's freight documents (table
+        /// conhecimento_transporte); none yet gives 0 and no date.</summary>
+        public void ObtemUltimaDataEmissaoModelo(long IdEmpresa, long idModeloDocFiscal, out DateTime ultimaDataEmissao, out long ultimoNumero)
+        {
+            var _ = UsuarioSessao;
+            DataRow[] doModelo = Contexto.Banco.Tabela("conhecimento_transporte").Rows.Cast<DataRow>()
+                .Where(r => !r.IsNull("id_modelo_documento_fiscal") && Convert.ToInt64(r["id_modelo_documento_fiscal"]) == idModeloDocFiscal && Convert.ToInt64(r["id_empresa"]) == IdEmpresa).ToArray();
+            ultimoNumero = doModelo.Select(r => long.TryParse(Convert.ToString(r["numero"]), out long n) ? n : 0).DefaultIfEmpty(0).Max();
+            ultimaDataEmissao = doModelo.Where(r => !r.IsNull("data_emissao")).Select(r => Convert.ToDateTime(r["data_emissao"])).DefaultIfEmpty(DateTime.MinValue).Max();
+        }
+
+        /// <summary>A fiscal document model of the data file's list modelo_documento_fiscal (its key is the model's code):
+        /// received documents are not issued by the company; 57, the electronic CT-e, is of kind 11 (the others 2, a paper
+        /// CT), as FormConhecimentoTransporte's rules name them.</summary>
+        public Binary ObtemDadosModeloDocumentoFiscal(long IdModelo)
+        {
+            var _ = UsuarioSessao;
+            if (!Contexto.Dados.ListasValor["modelo_documento_fiscal"].TryGetValue(IdModelo, out string nome))
+                throw new Exception("Modelo de documento fiscal [" + IdModelo + "] não encontrado.");
+            return BinaryUtil.SerializaObjeto(new ModeloDocumentoFiscal { IdModeloDocumentoFiscal = IdModelo, Codigo = IdModelo.ToString(), Denominacao = nome, Tipo = ObtemTipoModeloDocumentoFiscal(IdModelo), EmissaoPropria = false });
+        }
+
+        public long ObtemTipoModeloDocumentoFiscal(long IdModeloDocFiscal)
+        {
+            var _ = UsuarioSessao;
+            return IdModeloDocFiscal == 57 ? 11 : 2;
+        }
+
+        /// <summary>A person of the data file's list pessoa, with the municipality that its list municipio_pessoa gives.</summary>
+        public Binary ObtemDadosPessoa(long IdPessoa)
+        {
+            var _ = UsuarioSessao;
+            if (!Contexto.Dados.ListasValor["pessoa"].TryGetValue(IdPessoa, out string nome))
+                throw new Exception("Pessoa [" + IdPessoa + "] não encontrada.");
+            long.TryParse(Contexto.Dados.ListasValor["municipio_pessoa"].TryGetValue(IdPessoa, out string municipio) ? municipio : "0", out long idMunicipio);
+            return BinaryUtil.SerializaObjeto(new Pessoa(IdPessoa, IdPessoa.ToString(), nome, string.Empty, string.Empty, idMunicipio, string.Empty, idMunicipio / 100000, idMunicipio));
+        }
+
+        /// <summary>A municipality of the data file's list municipio (its key is the IBGE code, whose first two digits are the state).</summary>
+        public Binary ObtemDadosMunicipio(long IdMunicipio)
+        {
+            var _ = UsuarioSessao;
+            Contexto.Dados.ListasValor["municipio"].TryGetValue(IdMunicipio, out string nome);
+            return BinaryUtil.SerializaObjeto(new Municipio(IdMunicipio, string.Empty, nome, IdMunicipio, IdMunicipio / 100000, 0, 0));
+        }
+
+        /// <summary>The CFOPs asked, from the data file's lists of CFOPs (the key is the code; 1 and 2 begin entries); none
+        /// raises a financial title on its own.</summary>
+        public Binary ObtemDadosCfop(object[] idCfop)
+        {
+            var _ = UsuarioSessao;
+            var lista = new List<CfopVO>();
+            foreach (long id in idCfop.Select(Convert.ToInt64))
+            {
+                string nome = new[] { "cfop", "A56ADE9DE83B42F386FAC88264AEF25D" }.Select(l => Contexto.Dados.ListasValor.TryGetValue(l, out var cfops) && cfops.TryGetValue(id, out string n) ? n : null)
+                    .FirstOrDefault(n => n != null) ?? throw new Exception("CFOP [" + id + "] não encontrado.");
+                long entradaSaida = id.ToString().StartsWith("1") || id.ToString().StartsWith("2") ? 0 : 1;
+                lista.Add(new CfopVO(id, id.ToString(), id.ToString(), nome, 3, default(TipoItem), default(OrigemDestino), entradaSaida, 0, false));
+            }
+            return BinaryUtil.SerializaObjeto(lista);
+        }
+
+        /// <summary>The incoming invoices whose freight the document carries: its references (table sis_referencia_registro_frete,
+        /// a the document, b the invoice) to rows of table nota_fiscal_entrada.</summary>
+        public Binary ObtemNFEFrete(long IdFrete)
+        {
+            var _ = UsuarioSessao;
+            var notas = new HashSet<long>(Contexto.Banco.Tabela("sis_referencia_registro_frete").Rows.Cast<DataRow>()
+                .Where(r => Convert.ToInt64(r["id_chave_registro_a"]) == IdFrete).Select(r => Convert.ToInt64(r["id_chave_registro_b"])));
+            return BinaryUtil.SerializaObjeto(NotasEntrada(r => notas.Contains(Convert.ToInt64(r["id_nota_fiscal_entrada"]))));
+        }
+
+        /// <summary>The company's incoming invoices (table nota_fiscal_entrada) of the supplier, model and number asked (0 is
+        /// any) issued between the dates.</summary>
+        public Binary ObtemNFEPesquisa(long IdEmpresa, long idFornecedor, long idModeloDocFiscal, DateTime emissaoInicial, DateTime emissaoFinal, long numero)
+        {
+            var _ = UsuarioSessao;
+            return BinaryUtil.SerializaObjeto(NotasEntrada(r => Convert.ToInt64(r["id_empresa"]) == IdEmpresa
+                && (idFornecedor == 0 || Convert.ToInt64(r["id_fornecedor"]) == idFornecedor) && (idModeloDocFiscal == 0 || Convert.ToInt64(r["id_modelo_documento_fiscal"]) == idModeloDocFiscal)
+                && (numero == 0 || Convert.ToString(r["numero"]) == numero.ToString())
+                && Convert.ToDateTime(r["data_emissao"]).Date >= emissaoInicial.Date && Convert.ToDateTime(r["data_emissao"]).Date <= emissaoFinal.Date));
+        }
+
+        private List<ResumoNotaFiscalEntrada> NotasEntrada(Func<DataRow, bool> filtro)
+        {
+            Contexto.Dados.ListasValor.TryGetValue("modelo_documento_fiscal", out Dictionary<long, string> modelos);
+            return Contexto.Banco.Tabela("nota_fiscal_entrada").Rows.Cast<DataRow>().Where(filtro).Select(r =>
+            {
+                string modelo = null, fornecedor = null;
+                modelos?.TryGetValue(Convert.ToInt64(r["id_modelo_documento_fiscal"]), out modelo);
+                Contexto.Dados.ListasValor["pessoa"].TryGetValue(Convert.ToInt64(r["id_fornecedor"]), out fornecedor);
+                return new ResumoNotaFiscalEntrada
+                {
+                    IdNotaFiscalEntrada = Convert.ToInt64(r["id_nota_fiscal_entrada"]), Numero = long.TryParse(Convert.ToString(r["numero"]), out long n) ? n : 0,
+                    Emissao = Convert.ToDateTime(r["data_emissao"]), ModeloDocumento = modelo, Fornecedor = fornecedor
+                };
+            }).ToList();
+        }
+
         private IEnumerable<DataRow> Movimentos() => Contexto.Banco.Tabela("movimento_estoque").Rows.Cast<DataRow>();
     }
 }

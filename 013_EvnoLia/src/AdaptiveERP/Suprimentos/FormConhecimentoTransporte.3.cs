@@ -1,8 +1,6 @@
 using EvnoLia.AdaptiveERP.Suprimentos.Server;
 using EvnoLia.AdaptiveERP.Suprimentos.Util;
 using EvnoLia.PelvaLio;
-using EvnoLia.PelvaLio.Data;
-using EvnoLia.PelvaLio.Reports;
 using EvnoLia.PelvaLio.Util;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -13,6 +11,8 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Util = EvnoLia.AdaptiveERP.Suprimentos.Util;
+using TipoCobranca = EvnoLia.AdaptiveERP.Financeiro.Util.TipoCobranca;
+using TipoTributacao = EvnoLia.AdaptiveERP.Fiscal.Util.TipoTributacao;
 
 namespace EvnoLia.AdaptiveERP.Suprimentos
 {
@@ -284,7 +284,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             if (!cacheCFOP.ContainsKey(idCfop))
             {
                 ISuprimentosService service = CoSuprimentosService.Create(Sessao.Message, Sessao.Channel);
-                cacheCFOP.Add(idCfop, (BinaryUtil.DeserializaObjeto(service.ObtemDadosCfop(idCfop)) as List<CfopVO>)[0]);
+                cacheCFOP.Add(idCfop, (BinaryUtil.DeserializaObjeto(service.ObtemDadosCfop(new object[] { idCfop })) as List<CfopVO>)[0]);
             }
             return cacheCFOP[idCfop];
         }
@@ -323,7 +323,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             // financial account and a financial kind. The first missing one stops validation.
             for (int i = 0; i < gridViewParcelas.RowCount; i++)
             {
-                if (obtemDadosTipoCobranca((long)gridViewParcelas.GetRowCellValue(i, colid_tipo_cobranca)).TipoLiquidacao == TipoLiquidacao.ESPECIE)
+                if (obtemDadosTipoCobranca((long)gridViewParcelas.GetRowCellValue(i, colid_tipo_cobranca)).TipoLiquidacao == EvnoLia.AdaptiveERP.Financeiro.Util.ETipoLiquidacao.Especie)
                 {
                     if (gridViewParcelas.GetRowCellValue(i, colid_conta_financeira) is DBNull)
                     {
@@ -477,11 +477,11 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                     // This writes into the cached TipoTributacao instance, so later reads of the
                     // same id in this form see a reduction of 0 when the CST has no base
                     // reduction.
-                    tipoTributacao.ReducaoBaseCalculo = cst.PossuiReducaoBase ? tipoTributacao.ReducaoBaseCalculo : 0;
+                    tipoTributacao.ReducaoBase = cst.PossuiReducaoBase ? tipoTributacao.ReducaoBase : 0;
 
                     // Example: freight 1000.00 with a 20% reduction gives a reduced base of 1000 *
                     // 80 / 100 = 800.00.
-                    CE_BASE_ICMS_REDUZIDA.EditValue = Math.Round(((double)CE_BASE_ICMS.EditValue * ((100d - (double)tipoTributacao.ReducaoBaseCalculo) / 100)), 2);
+                    CE_BASE_ICMS_REDUZIDA.EditValue = Math.Round(((double)CE_BASE_ICMS.EditValue * ((100d - (double)tipoTributacao.ReducaoBase) / 100)), 2);
 
                 }
                 else
@@ -491,7 +491,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                     CE_BASE_ICMS.EditValue = BaseIcms;
                     if (cst.PossuiReducaoBase)
                     {
-                        CE_BASE_ICMS_REDUZIDA.EditValue = Math.Round((Convert.ToDouble(CE_BASE_ICMS.EditValue) * ((100F - Convert.ToDouble(tipoTributacao.ReducaoBaseCalculo)) / 100)), 2);
+                        CE_BASE_ICMS_REDUZIDA.EditValue = Math.Round((Convert.ToDouble(CE_BASE_ICMS.EditValue) * ((100F - Convert.ToDouble(tipoTributacao.ReducaoBase)) / 100)), 2);
 
                     }
                     else if (CE_BASE_ICMS.IsModified)
@@ -527,9 +527,9 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                             {
                                 valorProtudoPisCofins = Math.Round(valorProtudoPisCofins - Convert.ToDouble(CE_ICMS.Value), 2);
                             }
-                            // The PIS base uses the PIS type's own ReducaoBaseCalculo, not the
+                            // The PIS base uses the PIS type's own ReducaoBase, not the
                             // ICMS one.
-                            CE_BASE_PIS.EditValue = Math.Round((Convert.ToDouble(valorProtudoPisCofins) * (100F - Convert.ToDouble(tipoTributacao.ReducaoBaseCalculo)) / 100), 2);
+                            CE_BASE_PIS.EditValue = Math.Round((Convert.ToDouble(valorProtudoPisCofins) * (100F - Convert.ToDouble(tipoTributacao.ReducaoBase)) / 100), 2);
                         }
                         else
                         {
@@ -558,7 +558,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                             {
                                 valorProtudoPisCofins = Math.Round(valorProtudoPisCofins - Convert.ToDouble(CE_ICMS.EditValue), 2);
                             }
-                            CE_BASE_COFINS.EditValue = Math.Round(valorProtudoPisCofins * (100d - (double)tipoTributacao.ReducaoBaseCalculo) / 100, 2);
+                            CE_BASE_COFINS.EditValue = Math.Round(valorProtudoPisCofins * (100d - (double)tipoTributacao.ReducaoBase) / 100, 2);
                         }
                         else
                         {
@@ -579,7 +579,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             if (!cacheTipoTributacao.ContainsKey(idTipoTributacao))
             {
                 ISuprimentosService service = CoSuprimentosService.Create(Sessao.Message, Sessao.Channel);
-                cacheTipoTributacao.Add(idTipoTributacao, (BinaryUtil.DeserializaObjeto(service.ObtemDadosTipoTributacao(idTipoTributacao)) as List<TipoTributacao>)[0]);
+                cacheTipoTributacao.Add(idTipoTributacao, (BinaryUtil.DeserializaObjeto(service.ObtemDadosTipoTributacao(new object[] { idTipoTributacao })) as List<TipoTributacao>)[0]);
             }
 
             return cacheTipoTributacao[idTipoTributacao];
@@ -593,7 +593,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             if (!cacheCST.ContainsKey(idCst))
             {
                 ISuprimentosService service = CoSuprimentosService.Create(Sessao.Message, Sessao.Channel);
-                cacheCST.Add(idCst, (BinaryUtil.DeserializaObjeto(service.ObtemDadosCst(idCst)) as List<Cst>)[0]);
+                cacheCST.Add(idCst, (BinaryUtil.DeserializaObjeto(service.ObtemDadosCst(new object[] { idCst })) as List<Cst>)[0]);
             }
 
             return cacheCST[idCst];

@@ -1,5 +1,6 @@
 using EvnoLia.AdaptiveERP.Suprimentos.Server;
 using EvnoLia.AdaptiveERP.Suprimentos.Util;
+using TipoTributacao = EvnoLia.AdaptiveERP.Fiscal.Util.TipoTributacao;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
 using EvnoLia.PelvaLio.Util;

@@ -3,11 +3,6 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
     partial class FormConhecimentoTransporte
     {
         /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary>
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
         /// </summary>

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using EvnoLia.PelvaLio;
 using System.Data;
 using EvnoLia.AdaptiveERP.Suprimentos.Server;
-using EvnoLia.PelvaLio.Data;
 using EvnoLia.PelvaLio.Componentes;
 using EvnoLia.AdaptiveERP.Fiscal.Server;
 using DevExpress.XtraEditors;
@@ -19,6 +18,10 @@ using EvnoLia.AdaptiveERP.Suprimentos.Util;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using EvnoLia.AdaptiveERP.Fiscal.Util;
+using CfopVO = EvnoLia.AdaptiveERP.Suprimentos.Util.CfopVO;
+using Cst = EvnoLia.AdaptiveERP.Suprimentos.Util.Cst;
+using Pessoa = EvnoLia.AdaptiveERP.Suprimentos.Util.Pessoa;
+using TipoCobranca = EvnoLia.AdaptiveERP.Financeiro.Util.TipoCobranca;
 
 namespace EvnoLia.AdaptiveERP.Suprimentos
 {
