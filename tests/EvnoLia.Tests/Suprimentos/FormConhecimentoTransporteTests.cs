@@ -56,7 +56,14 @@ namespace EvnoLia.Tests.Suprimentos
         public void ConhecimentoRecebidoEhGravadoELidoDeVoltaEEntradaAntesDaEmissaoEhRecusada()
         {
             string numero = (DateTime.Now.Ticks % 100000000).ToString();
-            FormConhecimentoTransporte inclusao = Abre(TipoAcaoFormulario.Adicionar);
+            // "Novo Registro" in the program's navigator opens the form.
+            var navegador = new FormPadraoNavegador { Programa = programa };
+            navegador.Show();
+            Application.DoEvents();
+            ((BarItem)typeof(FormPadraoNavegador).GetField("btnAdicionaRegistro", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(navegador)).PerformClick();
+            Application.DoEvents();
+            Assert.Empty(mensagens);
+            FormConhecimentoTransporte inclusao = Application.OpenForms.OfType<FormConhecimentoTransporte>().Single();
             Editor(inclusao, "lookUpEditModeloDocumento").EditValue = 57L;
             Editor(inclusao, "textEditNumero").EditValue = numero;
             Editor(inclusao, "dateEditEmissao").EditValue = new DateTime(2024, 6, 12);
