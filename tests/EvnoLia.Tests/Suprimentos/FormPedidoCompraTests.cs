@@ -70,7 +70,14 @@ namespace EvnoLia.Tests.Suprimentos
         [Fact]
         public void PedidoIncluidoEhConfirmadoENaoEditaMais()
         {
-            FormPedidoCompra inclusao = Abre(TipoAcaoFormulario.Adicionar);
+            // "Novo Registro" in the program's navigator opens the form.
+            var navegador = new FormPadraoNavegador { Programa = programa };
+            navegador.Show();
+            Application.DoEvents();
+            ((BarItem)typeof(FormPadraoNavegador).GetField("btnAdicionaRegistro", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(navegador)).PerformClick();
+            Application.DoEvents();
+            Assert.Empty(mensagens);
+            FormPedidoCompra inclusao = Application.OpenForms.OfType<FormPedidoCompra>().Single();
             DataRow pedido = ((DataRowView)inclusao.BindingSourceMaster.Current).Row;
             long numero = (long)pedido["numero_pedido"];
             Assert.True(numero > 0);
