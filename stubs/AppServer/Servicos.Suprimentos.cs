@@ -725,6 +725,68 @@ namespace AppServer
             }).ToList();
         }
 
+        public long ObtemProximoNumeroPedidoCompraEmpresa(long IdEmpresa) => ObtemProximoNumeroPedidoCompra(IdEmpresa);
+
+        /// <summary>A supplier: a person of the data file's list pessoa (no e-mail kept).</summary>
+        public Binary ObtemDadosFornecedor(long IdFornecedor)
+        {
+            var _ = UsuarioSessao;
+            if (!Contexto.Dados.ListasValor["pessoa"].TryGetValue(IdFornecedor, out string nome))
+                throw new Exception("Fornecedor [" + IdFornecedor + "] não encontrado.");
+            return BinaryUtil.SerializaObjeto(new Fornecedor(IdFornecedor, IdFornecedor.ToString(), nome, string.Empty, string.Empty));
+        }
+
+        /// <summary>The largest replenishment time (days) of the comma-separated items in the company (table item_empresa,
+        /// column tempo_reposicao); 0 when none is planned.</summary>
+        public long ObtemMaiorReposicaoItens(long IdEmpresa, string listaItens)
+        {
+            var _ = UsuarioSessao;
+            var itens = new HashSet<long>(listaItens.Split(',').Select(i => Convert.ToInt64(i.Trim())));
+            DataTable t = Contexto.Banco.Tabela("item_empresa");
+            return !t.Columns.Contains("tempo_reposicao") ? 0 : t.Rows.Cast<DataRow>()
+                .Where(r => Convert.ToInt64(r["id_empresa"]) == IdEmpresa && itens.Contains(Convert.ToInt64(r["id_item"])) && !r.IsNull("tempo_reposicao"))
+                .Select(r => Convert.ToInt64(r["tempo_reposicao"])).DefaultIfEmpty(0).Max();
+        }
+
+        /// <summary>The purchase orders of an approved quotation, written as FormPedidoCompra saves them (tables pedido_compra
+        /// and item_pedido_compra, pending, linked to the quotation); their numbers, parted by commas.</summary>
+        public string GeraPedidoCompra(Binary BinPedidoCompra, long IdCotacao)
+        {
+            long usuario = UsuarioSessao.IdUsuario;
+            var dados = new DataSet();
+            DataTable mestre = dados.Tables.Add("pedido_compra");
+            mestre.PrimaryKey = new[] { mestre.Columns.Add("id_pedido_compra", typeof(long)) };
+            foreach (string c in new[] { "id_empresa", "numero_pedido", "situacao", "validade", "prazo_pagamento", "id_fornecedor", "id_cotacao", "id_usuario_inclusao" })
+                mestre.Columns.Add(c, typeof(long));
+            foreach (string c in new[] { "emissao", "data_inclusao", "data_entrega" })
+                mestre.Columns.Add(c, typeof(DateTime));
+            mestre.Columns.Add("observacao", typeof(string));
+            DataTable itens = dados.Tables.Add("item_pedido_compra");
+            itens.PrimaryKey = new[] { itens.Columns.Add("id_item_pedido_compra", typeof(long)) };
+            foreach (string c in new[] { "id_pedido_compra", "id_item", "id_unidade_medida_compra", "prazo_entrega" })
+                itens.Columns.Add(c, typeof(long));
+            foreach (string c in new[] { "quantidade_compra", "quantidade_convertida", "preco", "quantidade_cancelada", "sugestao_demanda_continua", "sugestao_demanda_continua_ajust", "sugestao_dias", "sugestao_dias_ajustado" })
+                itens.Columns.Add(c, typeof(double));
+            foreach (string c in new[] { "permite_entrega_fracionada", "aceita_preco_diferente", "aceita_quantidade_diferente" })
+                itens.Columns.Add(c, typeof(string));
+            dados.Relations.Add("FK_item_pedido_compra_pedido_compra", mestre.Columns["id_pedido_compra"], itens.Columns["id_pedido_compra"], false);
+            var pedidos = (List<PedidoCompra>)BinaryUtil.DeserializaObjeto(BinPedidoCompra);
+            long novo = 0;
+            foreach (PedidoCompra p in pedidos)
+            {
+                long id = --novo;
+                mestre.Rows.Add(id, p.IdEmpresa, p.NumeroPedido, 0L, p.Validade, p.PrazoPagamento, (object)p.IdFornecedor ?? DBNull.Value, IdCotacao, usuario,
+                    p.Emissao, DateTime.Now, p.DataEntrega, p.Observacao);
+                foreach (ItemPedidoCompra i in p.ListaItem)
+                    itens.Rows.Add(--novo, id, i.IdItem, i.IdUnidadeMedidaCompra == 0 ? i.IdUnidadeMedida : i.IdUnidadeMedidaCompra, i.PrazoEntrega,
+                        (double)(i.QuantidadeCompra == 0 ? i.QuantidadeSolicitada : i.QuantidadeCompra), (double)(i.QuantidadeCompra == 0 ? i.QuantidadeSolicitada : i.QuantidadeCompra),
+                        (double)i.Preco, 0d, (double)i.SugestaoDemandaContinua, (double)i.SugestaDemandaContinuaAjustada, (double)i.SugestaoDias, (double)i.SugestaDiasAjustados,
+                        i.PermiteEntregaFracionada ? "S" : "N", i.AceitaPrecoDiferente ? "S" : "N", i.AceitaQuantidadeDiferente ? "S" : "N");
+            }
+            Contexto.Banco.UpdateData(new RemObjects.DataAbstract.Bin2DataStreamer().WriteDataSet(dados, true));
+            return string.Join(", ", pedidos.Select(p => p.NumeroPedido));
+        }
+
         private IEnumerable<DataRow> Movimentos() => Contexto.Banco.Tabela("movimento_estoque").Rows.Cast<DataRow>();
     }
 }

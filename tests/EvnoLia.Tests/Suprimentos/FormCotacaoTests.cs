@@ -11,6 +11,7 @@ using EvnoLia.AdaptiveERP.Suprimentos.Util;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.Tests.Patrimonio;
+using RemObjects.DataAbstract;
 using Xunit;
 
 namespace EvnoLia.Tests.Suprimentos
@@ -47,10 +48,10 @@ namespace EvnoLia.Tests.Suprimentos
             return form;
         }
 
-        /// <summary>A new quotation: its dialog answered with the items and suppliers given, then confirmed with OK.</summary>
-        private FormCotacao Inclui(Dictionary<long, SelecaoItem> itens, Dictionary<long, SelecaoFornecedor> fornecedores)
+        /// <summary>Runs the action while a timer answers the modal dialog of type T with the given handler and any other
+        /// message as the fixture does (which would answer the dialog with Yes: it waits meanwhile).</summary>
+        private void ComDialogo<T>(Action<T> responde, Action acao) where T : Form
         {
-            // The fixture answers modal windows with Yes: it waits while this dialog is filled in.
             var respostas = (Timer)typeof(TelaComServidor).GetField("respondeMensagens", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this);
             respostas.Stop();
             var dialogo = new Timer { Interval = 50 };
@@ -58,17 +59,10 @@ namespace EvnoLia.Tests.Suprimentos
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(d => d.Modal).ToList())
                 {
-                    if (f is FormIncluirItemFornecedorCotacao inclusao)
-                    {
-                        inclusao.Item = itens;
-                        inclusao.Fornecedor = fornecedores;
-                        // Its grids show the lists again, as after its pickers.
-                        typeof(FormIncluirItemFornecedorCotacao).GetMethod("FormIncluirItemFornecedorCotacao_Load", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(inclusao, new object[] { inclusao, EventArgs.Empty });
-                        ((SimpleButton)f.Controls.Find("sBConfirmar", true).Single()).PerformClick();
-                    }
+                    if (f is T procurado)
+                        responde(procurado);
                     else
                     {
-                        // Any other message meanwhile is answered as the fixture answers it.
                         FieldInfo texto = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                         mensagens.Add(texto != null ? (string)texto.GetValue(f) : f.Text);
                         f.DialogResult = DialogResult.Yes;
@@ -78,13 +72,28 @@ namespace EvnoLia.Tests.Suprimentos
             dialogo.Start();
             try
             {
-                return Abre(TipoAcaoFormulario.Adicionar);
+                acao();
             }
             finally
             {
                 dialogo.Dispose();
                 respostas.Start();
             }
+        }
+
+        /// <summary>A new quotation: its dialog answered with the items and suppliers given, then confirmed with OK.</summary>
+        private FormCotacao Inclui(Dictionary<long, SelecaoItem> itens, Dictionary<long, SelecaoFornecedor> fornecedores)
+        {
+            FormCotacao inclusao = null;
+            ComDialogo<FormIncluirItemFornecedorCotacao>(d =>
+            {
+                d.Item = itens;
+                d.Fornecedor = fornecedores;
+                // Its grids show the lists again, as after its pickers.
+                typeof(FormIncluirItemFornecedorCotacao).GetMethod("FormIncluirItemFornecedorCotacao_Load", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(d, new object[] { d, EventArgs.Empty });
+                ((SimpleButton)d.Controls.Find("sBConfirmar", true).Single()).PerformClick();
+            }, () => inclusao = Abre(TipoAcaoFormulario.Adicionar));
+            return inclusao;
         }
 
         private static List<ItemCotacao> Itens(FormCotacao form) =>
@@ -140,6 +149,42 @@ namespace EvnoLia.Tests.Suprimentos
             Assert.Equal(2L, cotacao["situacao"]);
             Assert.Equal(numero, cotacao["numero"]);
             lida.Dispose();
+
+            // The suppliers' prices typed in, it goes on to approval; approved without a chosen supplier it is refused; with
+            // the second supplier chosen, its purchase order is generated through FormAdicionaPedidoCompra.
+            FormCotacao precos = Abre(TipoAcaoFormulario.Editar, id);
+            ItemCotacao cotado = Itens(precos).Single();
+            cotado.PrecoFornecedor1 = 5.10m;
+            cotado.PrecoFornecedor2 = 4.90m;
+            Acao(precos, "Passar para Aprovação");
+            Assert.Contains("Cotação alterada para \"Aguardando Aprovação\" com sucesso!", mensagens);
+
+            FormCotacao aprovacao = Abre(TipoAcaoFormulario.Editar, id);
+            Acao(aprovacao, "Aprovar");
+            Assert.Contains("Selecione pelo menos um preço de um fornecedor.", mensagens);
+            Itens(aprovacao).Single().SelecionadoFornecedor2 = true;
+            ComDialogo<FormAdicionaPedidoCompra>(d =>
+            {
+                // The order's items are delivered in one day.
+                foreach (ItemPedidoCompra i in (List<ItemPedidoCompra>)typeof(FormAdicionaPedidoCompra).GetField("itensPedidoCompra", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(d))
+                    i.PrazoEntrega = 1;
+                ((SimpleButton)d.Controls.Find("simpleButtonGerarPedido", true).Single()).PerformClick();
+            }, () => Acao(aprovacao, "Aprovar"));
+            Assert.Contains(mensagens, m => m.StartsWith("Pedido(s) de compra gerado(s) [") && m.EndsWith("] com sucesso."));
+            Assert.Contains("Cotação alterada para \"Aprovada\" com sucesso!", mensagens);
+
+            DataSet pedidos = new DSPedidoCompra();
+            Sessao.obtemRemoteDataAdapter("SuprimentosService").Fill(pedidos, new[] { "pedido_compra" },
+                new[] { DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "id_cotacao" }, new object[] { id }) });
+            DataRow pedido = pedidos.Tables["pedido_compra"].Rows.Cast<DataRow>().Single();
+            Sessao.obtemRemoteDataAdapter("SuprimentosService").Fill(pedidos, new[] { "item_pedido_compra" },
+                new[] { DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "id_pedido_compra" }, new object[] { pedido["id_pedido_compra"] }) });
+            Assert.Equal(3L, pedido["id_fornecedor"]);
+            Assert.Equal(0L, pedido["situacao"]);
+            DataRow itemPedido = pedidos.Tables["item_pedido_compra"].Rows.Cast<DataRow>().Single(r => (long)r["id_pedido_compra"] == (long)pedido["id_pedido_compra"]);
+            Assert.Equal(1L, itemPedido["id_item"]);
+            Assert.Equal(100d, itemPedido["quantidade_compra"]);
+            Assert.Equal(4.90d, (double)itemPedido["preco"], 6);
         }
     }
 }
