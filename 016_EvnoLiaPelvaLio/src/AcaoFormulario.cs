@@ -87,6 +87,9 @@ namespace EvnoLia.PelvaLio
         Exibir = VisualizarDetalhes,
         tacaoInclusao = Adicionar,
         tacaoAlteracao = Editar,
+        Copia = Adicionar,
+        Navegar = VisualizarDetalhes,
+        taExterna = Editar,
     }
 
     public delegate void delKeyDownHandler(Keys k);
