@@ -416,6 +416,16 @@ namespace EvnoLia.PelvaLio
             this.acao = acao;
         }
 
+        /// <summary>An action shown in one kind of action only.</summary>
+        public AcaoFormulario(long IdFuncaoExtra, TipoAcaoFormulario tipoAcaoVisivel, AcaoFormularioDelegate acao) : this(IdFuncaoExtra, new[] { tipoAcaoVisivel }, acao)
+        {
+        }
+
+        /// <summary>An action shown in two kinds of action.</summary>
+        public AcaoFormulario(long IdFuncaoExtra, TipoAcaoFormulario tipoAcaoVisivel, TipoAcaoFormulario outroTipoAcaoVisivel, AcaoFormularioDelegate acao) : this(IdFuncaoExtra, new[] { tipoAcaoVisivel, outroTipoAcaoVisivel }, acao)
+        {
+        }
+
         public AcaoFormulario(long IdFuncaoExtra, TipoAcaoFormulario[] tipoAcoesVisiveis, AcaoFormularioDelegateWithOwner acao)
         {
             this.idFuncionalidadeExtra = IdFuncaoExtra;

@@ -211,6 +211,34 @@ namespace AppServer
         }
     }
 
+    public partial class FiscalService
+    {
+        /// <summary>The units of measure asked (each once): table unidade_medida where it holds the unit (its kind, factor and
+        /// decimal places), else the data file's list unidade_medida (a kind of its own, factor 1, three decimal places).</summary>
+        public Binary ObtemDadosUnidadeMedida(object[] idUnidadeMedida)
+        {
+            var _ = UsuarioSessao;
+            DataTable tabela = Contexto.Banco.Tabela("unidade_medida");
+            Contexto.Dados.ListasValor.TryGetValue("unidade_medida", out Dictionary<long, string> lista);
+            var unidades = new List<UnidadeMedidaItem>();
+            foreach (long id in idUnidadeMedida.Select(Convert.ToInt64).Distinct())
+            {
+                DataRow r = tabela.Rows.Cast<DataRow>().FirstOrDefault(u => Convert.ToInt64(u["id_unidade_medida"]) == id);
+                string titulo = null;
+                if (r == null && (lista == null || !lista.TryGetValue(id, out titulo)))
+                    throw new Exception("Unidade de medida [" + id + "] não encontrada.");
+                unidades.Add(r == null
+                    ? new UnidadeMedidaItem { IdUnidadeMedida = id, IdTipoUnidadeMedida = id, Denominacao = titulo, DecimaisQuantidade = 3, FatorMedida = 1 }
+                    : new UnidadeMedidaItem
+                    {
+                        IdUnidadeMedida = id, IdTipoUnidadeMedida = Convert.ToInt64(r["id_tipo_unidade_medida"]), Denominacao = Convert.ToString(r["denominacao"]),
+                        DecimaisQuantidade = Convert.ToInt64(r["decimais_quantidade"]), FatorMedida = Convert.ToDecimal(r["fator_medida"])
+                    });
+            }
+            return BinaryUtil.SerializaObjeto(unidades);
+        }
+    }
+
     public partial class DicionarioService
     {
         /// <summary>A piece of a file that a call left in the temporary folder (Sessao.DownloadDadosServidor), from Offset on.</summary>

@@ -3,7 +3,8 @@
 // movimento_estoque, as FormMovimentoEstoque saves them; type 2 of tipo_movimento_estoque is an exit); stock locations
 // from table local_estoque where it exists, else from the data file's list local_estoque; fuel tanks (the transfer's
 // locations) from table tanque_combustivel; price changes in table remarcacao_item; a quotation's suppliers and items from
-// the data file's lists pessoa and item. Its data calls are the stand-in's GetData/UpdateData. Also DicionarioService's
+// the data file's lists pessoa and item; negative balances from movimento_estoque; price labels from the company's price
+// table vwfw_item_empresa_preco. Its data calls are the stand-in's GetData/UpdateData. Also DicionarioService's
 // tags of a record (FormCategoriaItem's), kept while it runs.
 using System;
 using System.Collections.Generic;
@@ -445,6 +446,404 @@ namespace AppServer
                     r.IsNull("venda_produto") ? 0 : Convert.ToDecimal(r["venda_produto"]), confirmacao == DBNull.Value ? (DateTime?)null : Convert.ToDateTime(confirmacao), false);
             }
             return BinaryUtil.SerializaObjeto(movimentos);
+        }
+
+        /// <summary>The items whose balance in the location ends a day below zero between the dates (or from the location's
+        /// last inventory, table inventario_estoque): one row an item and day, with the balance, the last and the average
+        /// cost, and as adjustment the quantity that brings it back to zero at the last cost.</summary>
+        public Binary ObtemItensSaldoNegativo(long IdLocalEstoque, DateTime MovimentoInicial, DateTime MovimentoFinal, long IdInventarioEstoque, bool UtilizarUltimaDataInventario)
+        {
+            var _ = UsuarioSessao;
+            DateTime inicio = MovimentoInicial.Date;
+            if (UtilizarUltimaDataInventario)
+                inicio = Contexto.Banco.Tabela("inventario_estoque").Rows.Cast<DataRow>()
+                    .Where(r => Convert.ToInt64(r["id_local_estoque"]) == IdLocalEstoque && !r.IsNull("data_inventario"))
+                    .Select(r => Convert.ToDateTime(r["data_inventario"]).Date).DefaultIfEmpty(DateTime.MinValue).Max();
+            Contexto.Dados.ListasValor.TryGetValue("item", out Dictionary<long, string> nomes);
+            var lista = new List<ItemSaldoNegativo>();
+            foreach (IGrouping<long, DataRow> item in Movimentos().Where(r => Convert.ToInt64(r["id_local_estoque"]) == IdLocalEstoque
+                && Convert.ToDateTime(r["data_movimento"]).Date <= MovimentoFinal.Date).GroupBy(r => Convert.ToInt64(r["id_item"])))
+            {
+                decimal quantidade = 0, valor = 0;
+                ObtemUltimoCustoItem(Convert.ToInt64(item.First()["id_empresa"]), item.Key, out decimal ultimoCusto);
+                foreach (IGrouping<DateTime, DataRow> dia in item.GroupBy(r => Convert.ToDateTime(r["data_movimento"]).Date).OrderBy(d => d.Key))
+                {
+                    foreach (DataRow r in dia)
+                    {
+                        decimal sinal = Convert.ToInt64(r["id_tipo_movimento_estoque"]) == 2 ? -1 : 1;
+                        quantidade += sinal * Convert.ToDecimal(r["quantidade"]);
+                        valor += sinal * (r.IsNull("valor") ? 0 : Convert.ToDecimal(r["valor"]));
+                    }
+                    if (dia.Key < inicio || quantidade >= 0)
+                        continue;
+                    string nome = null;
+                    nomes?.TryGetValue(item.Key, out nome);
+                    lista.Add(new ItemSaldoNegativo
+                    {
+                        DataSaldo = dia.Key, DataAjuste = dia.Key, IdLocalEstoque = IdLocalEstoque, IdItem = item.Key, CodigoItem = item.Key.ToString(),
+                        DenominacaoItem = nome, SaldoQuantidade = quantidade, SaldoValor = valor, UltimoCusto = ultimoCusto,
+                        CustoMedio = Math.Round(valor / quantidade, 4), QuantidadeAjuste = -quantidade, ValorAjuste = -quantidade * ultimoCusto
+                    });
+                }
+            }
+            return BinaryUtil.SerializaObjeto(lista.OrderBy(i => i.IdItem).ThenBy(i => i.DataSaldo).ToList());
+        }
+
+        /// <summary>The items of the company's price table (vwfw_item_empresa_preco, as Automação's Alteração Preço Item Empresa
+        /// keeps it) at the asked price level (1 when none; columns preco, preco_2 ... preco_5, the former one in its _atual
+        /// column), narrowed by code, by description (a LIKE pattern) and by the categories of table item (the list "0,0" is
+        /// all); the table holds no dates of change nor invoices, so those filters narrow nothing here.</summary>
+        public Binary ObtemItemEtiquetaPreco(Binary filtros)
+        {
+            var _ = UsuarioSessao;
+            var p = (PesquisaItem)BinaryUtil.DeserializaObjeto(filtros);
+            string nivel = p.NivelPreco > 1 ? "_" + p.NivelPreco : string.Empty;
+            long[] categorias = (p.IdListaCategoriaItem ?? "0,0").Split(',').Select(c => Convert.ToInt64(c.Trim())).Where(c => c != 0).ToArray();
+            DataTable tabelaItens = Contexto.Banco.Tabela("item");
+            Contexto.Dados.ListasValor.TryGetValue("categoria_item", out Dictionary<long, string> nomesCategoria);
+            string descricao = (p.Descricao ?? string.Empty).Trim('%');
+            var lista = new List<ItemEtiquetaPreco>();
+            foreach (DataRow r in Contexto.Banco.Tabela("vwfw_item_empresa_preco").Rows.Cast<DataRow>().Where(r => Convert.ToInt64(r["id_empresa"]) == p.IdEmpresa))
+            {
+                long idItem = Convert.ToInt64(r["id_item"]);
+                string codigo = r.IsNull("codigo") ? idItem.ToString() : Convert.ToString(r["codigo"]);
+                DataRow item = tabelaItens.Columns.Contains("id_categoria_item") ? tabelaItens.Rows.Cast<DataRow>().FirstOrDefault(i => Convert.ToInt64(i["id_item"]) == idItem) : null;
+                long? categoria = item == null || item.IsNull("id_categoria_item") ? (long?)null : Convert.ToInt64(item["id_categoria_item"]);
+                if ((p.Codigo ?? string.Empty) != string.Empty && codigo != p.Codigo
+                    || descricao.Length > 0 && Convert.ToString(r["denominacao"]).IndexOf(descricao, StringComparison.OrdinalIgnoreCase) < 0
+                    || categorias.Length > 0 && (categoria == null || !categorias.Contains(categoria.Value))
+                    || r.IsNull("preco" + nivel))
+                    continue;
+                string nomeCategoria = null;
+                if (categoria != null) nomesCategoria?.TryGetValue(categoria.Value, out nomeCategoria);
+                lista.Add(new ItemEtiquetaPreco(idItem, codigo, codigo, Convert.ToString(r["denominacao"]), Convert.ToDecimal(r["preco" + nivel + "_atual"] is DBNull ? r["preco" + nivel] : r["preco" + nivel + "_atual"]),
+                    Convert.ToDecimal(r["preco" + nivel]), nomeCategoria, null, null));
+            }
+            return BinaryUtil.SerializaObjeto(lista);
+        }
+
+        /// <summary>The company's next purchase order number: one above the greatest of table pedido_compra.</summary>
+        public long ObtemProximoNumeroPedidoCompra(long IdEmpresa)
+        {
+            var _ = UsuarioSessao;
+            return Contexto.Banco.Tabela("pedido_compra").Rows.Cast<DataRow>().Where(r => Convert.ToInt64(r["id_empresa"]) == IdEmpresa && !r.IsNull("numero_pedido"))
+                .Select(r => Convert.ToInt64(r["numero_pedido"])).DefaultIfEmpty(0).Max() + 1;
+        }
+
+        /// <summary>The purchase data of the comma-separated items: code and name from the data file's list item, the item's
+        /// unit (column id_unidade_medida of table item, else the list unidade_medida's first, UN) and three decimal places.</summary>
+        public Binary ObtemDadosItemPedidoCompraPorItens(string ListaIds)
+        {
+            var _ = UsuarioSessao;
+            DataTable itens = Contexto.Banco.Tabela("item");
+            Contexto.Dados.ListasValor.TryGetValue("unidade_medida", out Dictionary<long, string> unidades);
+            var lista = new List<ItemPedidoCompra>();
+            foreach (long id in ListaIds.Split(',').Select(s => Convert.ToInt64(s.Trim())).Distinct())
+            {
+                DataRow r = itens.Columns.Contains("id_unidade_medida") ? itens.Rows.Cast<DataRow>().FirstOrDefault(i => Convert.ToInt64(i["id_item"]) == id) : null;
+                long unidade = r == null || r.IsNull("id_unidade_medida") ? unidades.Keys.Min() : Convert.ToInt64(r["id_unidade_medida"]);
+                unidades.TryGetValue(unidade, out string sigla);
+                lista.Add(new ItemPedidoCompra
+                {
+                    IdItem = id, CodigoItem = id.ToString(), DenominacaoItem = Lista("item", id.ToString(), null).Select(i => i.Value).FirstOrDefault(),
+                    IdUnidadeMedida = unidade, UnidadeMedida = sigla, QuantidadeCasaDecimais = 3
+                });
+            }
+            return BinaryUtil.SerializaObjeto(lista);
+        }
+
+        /// <summary>The item's planning in the company (table item_empresa: quantidade_multipla_compra, estoque_seguranca,
+        /// tempo_reposicao); an item not planned there buys in any quantity (multiple 0).</summary>
+        public Binary ObtemDadosItemEmpresaPlanejamento(long IdItem, long IdEmpresa)
+        {
+            var _ = UsuarioSessao;
+            DataTable t = Contexto.Banco.Tabela("item_empresa");
+            DataRow r = t.Rows.Cast<DataRow>().FirstOrDefault(i => Convert.ToInt64(i["id_item"]) == IdItem && Convert.ToInt64(i["id_empresa"]) == IdEmpresa);
+            decimal Valor(string c) => r == null || !t.Columns.Contains(c) || r.IsNull(c) ? 0 : Convert.ToDecimal(r[c]);
+            return BinaryUtil.SerializaObjeto(new ItemEmpresa(IdItem, Lista("item", IdItem.ToString(), null).Select(i => i.Value).FirstOrDefault(), IdEmpresa,
+                Contexto.Dados.Empresas.FirstOrDefault(e => e.IdEmpresa == IdEmpresa)?.Nome, r != null, Valor("estoque_seguranca"), (long)Valor("tempo_reposicao"), Valor("quantidade_multipla_compra")));
+        }
+
+        /// <summary>The incoming invoices (table nota_fiscal_entrada, their numbers) whose items name the order
+        /// (item_nota_fiscal_entrada.id_pedido_compra), parted by commas; empty when none does.</summary>
+        public Binary VerificaUtilizacaoPedidoCompra(long IdPedidoCompra)
+        {
+            var _ = UsuarioSessao;
+            DataTable itens = Contexto.Banco.Tabela("item_nota_fiscal_entrada");
+            var notas = new HashSet<long>(itens.Columns.Contains("id_pedido_compra")
+                ? itens.Rows.Cast<DataRow>().Where(r => !r.IsNull("id_pedido_compra") && Convert.ToInt64(r["id_pedido_compra"]) == IdPedidoCompra).Select(r => Convert.ToInt64(r["id_nota_fiscal_entrada"]))
+                : Enumerable.Empty<long>());
+            return BinaryUtil.SerializaObjeto(string.Join(", ", Contexto.Banco.Tabela("nota_fiscal_entrada").Rows.Cast<DataRow>()
+                .Where(r => notas.Contains(Convert.ToInt64(r["id_nota_fiscal_entrada"]))).Select(r => Convert.ToString(r["numero"]))));
+        }
+
+        /// <summary>The company's next quotation number: one above the greatest of table cotacao.</summary>
+        public long ObtemProximoCodigoCotacao(long IdEmpresa)
+        {
+            var _ = UsuarioSessao;
+            return Contexto.Banco.Tabela("cotacao").Rows.Cast<DataRow>().Where(r => Convert.ToInt64(r["id_empresa"]) == IdEmpresa && !r.IsNull("numero"))
+                .Select(r => Convert.ToInt64(r["numero"])).DefaultIfEmpty(0).Max() + 1;
+        }
+
+        /// <summary>Each quotation item's stock figures in the company (all its locations, or the item's own location):
+        /// balance, average daily exits between the dates, the suggestion for the days asked (demand times days, less the
+        /// balance and what pending purchase orders bring, never below zero), average and last cost, the unit. A new item's
+        /// quantity starts at the suggestion.</summary>
+        public Binary ObtemDadosItensCotacao(long IdEmpresa, Binary ListaItens, DateTime DataInicio, DateTime DataTermino, int DiasSugestao)
+        {
+            var _ = UsuarioSessao;
+            var itens = (Dictionary<string, ItemCotacao>)BinaryUtil.DeserializaObjeto(ListaItens);
+            DataRow[] movimentos = Movimentos().Where(r => Convert.ToInt64(r["id_empresa"]) == IdEmpresa).ToArray();
+            Dictionary<long, decimal> pendentes = QuantidadesPedidosPendentes(IdEmpresa);
+            Contexto.Dados.ListasValor.TryGetValue("unidade_medida", out Dictionary<long, string> unidades);
+            decimal dias = Math.Max(1, (decimal)(DataTermino.Date - DataInicio.Date).TotalDays + 1);
+            foreach (ItemCotacao item in itens.Values)
+            {
+                DataRow[] doItem = movimentos.Where(r => Convert.ToInt64(r["id_item"]) == item.IdItem
+                    && (item.IdLocalEstoque == 0 || Convert.ToInt64(r["id_local_estoque"]) == item.IdLocalEstoque)).ToArray();
+                decimal saldo = 0, valor = 0, saidas = 0;
+                foreach (DataRow r in doItem)
+                {
+                    bool saida = Convert.ToInt64(r["id_tipo_movimento_estoque"]) == 2;
+                    saldo += (saida ? -1 : 1) * Convert.ToDecimal(r["quantidade"]);
+                    valor += (saida ? -1 : 1) * (r.IsNull("valor") ? 0 : Convert.ToDecimal(r["valor"]));
+                    DateTime data = Convert.ToDateTime(r["data_movimento"]).Date;
+                    if (saida && data >= DataInicio.Date && data <= DataTermino.Date)
+                        saidas += Convert.ToDecimal(r["quantidade"]);
+                }
+                ObtemUltimoCustoItem(IdEmpresa, item.IdItem, out decimal ultimoCusto);
+                pendentes.TryGetValue(item.IdItem, out decimal pendente);
+                item.Saldo = saldo;
+                item.DemandaMedia = Math.Round(saidas / dias, 3);
+                item.QuantidadeItemPedidoPendente = pendente;
+                item.Sugestao = Math.Max(0, Math.Round(item.DemandaMedia * DiasSugestao - saldo - pendente, 3));
+                item.SugestaoAjustada = item.Sugestao;
+                item.CustoMedio = saldo > 0 ? Math.Round(valor / saldo, 4) : 0;
+                item.UltimoCusto = ultimoCusto;
+                item.QuantidadeCasaDecimais = 3;
+                if (unidades != null && unidades.Count > 0)
+                {
+                    item.IdUnidadeMedida = unidades.Keys.Min();
+                    item.UnidadeMedida = unidades[item.IdUnidadeMedida];
+                }
+                if (item.Quantidade == 0)
+                    item.Quantidade = item.Sugestao;
+            }
+            return BinaryUtil.SerializaObjeto(itens);
+        }
+
+        /// <summary>As ObtemDadosItensCotacao, and each item's suppliers get their code and name from the data file's list
+        /// pessoa (a saved quotation's lines name only their ids).</summary>
+        public Binary ObtemDadosItensFornecedorCotacao(long IdEmpresa, Binary ListaItens, DateTime DataInicio, DateTime DataTermino, int DiasSugestao, bool Inicio)
+        {
+            var itens = (Dictionary<string, ItemCotacao>)BinaryUtil.DeserializaObjeto(ObtemDadosItensCotacao(IdEmpresa, ListaItens, DataInicio, DataTermino, DiasSugestao));
+            foreach (ItemCotacao item in itens.Values)
+            {
+                var nomes = Lista("item", item.IdItem.ToString(), null).Select(i => i.Value);
+                item.CodigoItem = item.IdItem.ToString();
+                item.DescricaoItem = nomes.FirstOrDefault() ?? item.DescricaoItem;
+                foreach (SelecaoFornecedor f in item.Fornecedores.Values)
+                {
+                    f.Codigo = f.IdFornecedor.ToString();
+                    f.DescricaoFornecedor = Lista("pessoa", f.Codigo, null).Select(i => i.Value).FirstOrDefault() ?? f.DescricaoFornecedor;
+                }
+            }
+            return BinaryUtil.SerializaObjeto(itens);
+        }
+
+        /// <summary>What the company's pending and confirmed purchase orders still bring, per item (converted quantity less
+        /// the cancelled part).</summary>
+        private Dictionary<long, decimal> QuantidadesPedidosPendentes(long IdEmpresa)
+        {
+            var pedidos = new HashSet<long>(Contexto.Banco.Tabela("pedido_compra").Rows.Cast<DataRow>()
+                .Where(r => Convert.ToInt64(r["id_empresa"]) == IdEmpresa && !r.IsNull("situacao") && (Convert.ToInt64(r["situacao"]) == 0 || Convert.ToInt64(r["situacao"]) == 2))
+                .Select(r => Convert.ToInt64(r["id_pedido_compra"])));
+            DataTable itens = Contexto.Banco.Tabela("item_pedido_compra");
+            return itens.Rows.Cast<DataRow>().Where(r => pedidos.Contains(Convert.ToInt64(r["id_pedido_compra"])))
+                .GroupBy(r => Convert.ToInt64(r["id_item"]))
+                .ToDictionary(g => g.Key, g => g.Sum(r => (r.IsNull("quantidade_convertida") ? 0 : Convert.ToDecimal(r["quantidade_convertida"]))
+                    - (itens.Columns.Contains("quantidade_cancelada") && !r.IsNull("quantidade_cancelada") ? Convert.ToDecimal(r["quantidade_cancelada"]) : 0)));
+        }
+
+        /// <summary>Sets the quotation's situation (column situacao of table cotacao); false when no such quotation.</summary>
+        public bool AlterarSituacaoCotacao(long idCotacao, long situacao)
+        {
+            var _ = UsuarioSessao;
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            using (var cmd = new NpgsqlCommand("UPDATE cotacao SET situacao = @situacao WHERE id_cotacao = @id", c))
+            {
+                cmd.Parameters.AddWithValue("situacao", situacao);
+                cmd.Parameters.AddWithValue("id", idCotacao);
+                return cmd.ExecuteNonQuery() > 0;
+            }
+        }
+
+        /// <summary>Whether some program of the data file offers the extra function.</summary>
+        public bool VerificaExistenciaFuncionalidadeExtra(long IdFuncionalidadeExtra)
+        {
+            var _ = UsuarioSessao;
+            return Contexto.Dados.Programas.Any(p => p.FuncionalidadesExtras != null && p.FuncionalidadesExtras.Any(f => f.IdFuncionalidadeExtra == IdFuncionalidadeExtra));
+        }
+
+        /// <summary>The model's last number and latest issue date among the company's freight documents (table
+        /// conhecimento_transporte); none yet gives 0 and no date.</summary>
+        public void ObtemUltimaDataEmissaoModelo(long IdEmpresa, long idModeloDocFiscal, out DateTime ultimaDataEmissao, out long ultimoNumero)
+        {
+            var _ = UsuarioSessao;
+            DataRow[] doModelo = Contexto.Banco.Tabela("conhecimento_transporte").Rows.Cast<DataRow>()
+                .Where(r => !r.IsNull("id_modelo_documento_fiscal") && Convert.ToInt64(r["id_modelo_documento_fiscal"]) == idModeloDocFiscal && Convert.ToInt64(r["id_empresa"]) == IdEmpresa).ToArray();
+            ultimoNumero = doModelo.Select(r => long.TryParse(Convert.ToString(r["numero"]), out long n) ? n : 0).DefaultIfEmpty(0).Max();
+            ultimaDataEmissao = doModelo.Where(r => !r.IsNull("data_emissao")).Select(r => Convert.ToDateTime(r["data_emissao"])).DefaultIfEmpty(DateTime.MinValue).Max();
+        }
+
+        /// <summary>A fiscal document model of the data file's list modelo_documento_fiscal (its key is the model's code):
+        /// received documents are not issued by the company; 57, the electronic CT-e, is of kind 11 (the others 2, a paper
+        /// CT), as FormConhecimentoTransporte's rules name them.</summary>
+        public Binary ObtemDadosModeloDocumentoFiscal(long IdModelo)
+        {
+            var _ = UsuarioSessao;
+            if (!Contexto.Dados.ListasValor["modelo_documento_fiscal"].TryGetValue(IdModelo, out string nome))
+                throw new Exception("Modelo de documento fiscal [" + IdModelo + "] não encontrado.");
+            return BinaryUtil.SerializaObjeto(new ModeloDocumentoFiscal { IdModeloDocumentoFiscal = IdModelo, Codigo = IdModelo.ToString(), Denominacao = nome, Tipo = ObtemTipoModeloDocumentoFiscal(IdModelo), EmissaoPropria = false });
+        }
+
+        public long ObtemTipoModeloDocumentoFiscal(long IdModeloDocFiscal)
+        {
+            var _ = UsuarioSessao;
+            return IdModeloDocFiscal == 57 ? 11 : 2;
+        }
+
+        /// <summary>A person of the data file's list pessoa, with the municipality that its list municipio_pessoa gives.</summary>
+        public Binary ObtemDadosPessoa(long IdPessoa)
+        {
+            var _ = UsuarioSessao;
+            if (!Contexto.Dados.ListasValor["pessoa"].TryGetValue(IdPessoa, out string nome))
+                throw new Exception("Pessoa [" + IdPessoa + "] não encontrada.");
+            long.TryParse(Contexto.Dados.ListasValor["municipio_pessoa"].TryGetValue(IdPessoa, out string municipio) ? municipio : "0", out long idMunicipio);
+            return BinaryUtil.SerializaObjeto(new Pessoa(IdPessoa, IdPessoa.ToString(), nome, string.Empty, string.Empty, idMunicipio, string.Empty, idMunicipio / 100000, idMunicipio));
+        }
+
+        /// <summary>A municipality of the data file's list municipio (its key is the IBGE code, whose first two digits are the state).</summary>
+        public Binary ObtemDadosMunicipio(long IdMunicipio)
+        {
+            var _ = UsuarioSessao;
+            Contexto.Dados.ListasValor["municipio"].TryGetValue(IdMunicipio, out string nome);
+            return BinaryUtil.SerializaObjeto(new Municipio(IdMunicipio, string.Empty, nome, IdMunicipio, IdMunicipio / 100000, 0, 0));
+        }
+
+        /// <summary>The CFOPs asked, from the data file's lists of CFOPs (the key is the code; 1 and 2 begin entries); none
+        /// raises a financial title on its own.</summary>
+        public Binary ObtemDadosCfop(object[] idCfop)
+        {
+            var _ = UsuarioSessao;
+            var lista = new List<CfopVO>();
+            foreach (long id in idCfop.Select(Convert.ToInt64))
+            {
+                string nome = new[] { "cfop", "A56ADE9DE83B42F386FAC88264AEF25D" }.Select(l => Contexto.Dados.ListasValor.TryGetValue(l, out var cfops) && cfops.TryGetValue(id, out string n) ? n : null)
+                    .FirstOrDefault(n => n != null) ?? throw new Exception("CFOP [" + id + "] não encontrado.");
+                long entradaSaida = id.ToString().StartsWith("1") || id.ToString().StartsWith("2") ? 0 : 1;
+                lista.Add(new CfopVO(id, id.ToString(), id.ToString(), nome, 3, default(TipoItem), default(OrigemDestino), entradaSaida, 0, false));
+            }
+            return BinaryUtil.SerializaObjeto(lista);
+        }
+
+        /// <summary>The incoming invoices whose freight the document carries: its references (table sis_referencia_registro_frete,
+        /// a the document, b the invoice) to rows of table nota_fiscal_entrada.</summary>
+        public Binary ObtemNFEFrete(long IdFrete)
+        {
+            var _ = UsuarioSessao;
+            var notas = new HashSet<long>(Contexto.Banco.Tabela("sis_referencia_registro_frete").Rows.Cast<DataRow>()
+                .Where(r => Convert.ToInt64(r["id_chave_registro_a"]) == IdFrete).Select(r => Convert.ToInt64(r["id_chave_registro_b"])));
+            return BinaryUtil.SerializaObjeto(NotasEntrada(r => notas.Contains(Convert.ToInt64(r["id_nota_fiscal_entrada"]))));
+        }
+
+        /// <summary>The company's incoming invoices (table nota_fiscal_entrada) of the supplier, model and number asked (0 is
+        /// any) issued between the dates.</summary>
+        public Binary ObtemNFEPesquisa(long IdEmpresa, long idFornecedor, long idModeloDocFiscal, DateTime emissaoInicial, DateTime emissaoFinal, long numero)
+        {
+            var _ = UsuarioSessao;
+            return BinaryUtil.SerializaObjeto(NotasEntrada(r => Convert.ToInt64(r["id_empresa"]) == IdEmpresa
+                && (idFornecedor == 0 || Convert.ToInt64(r["id_fornecedor"]) == idFornecedor) && (idModeloDocFiscal == 0 || Convert.ToInt64(r["id_modelo_documento_fiscal"]) == idModeloDocFiscal)
+                && (numero == 0 || Convert.ToString(r["numero"]) == numero.ToString())
+                && Convert.ToDateTime(r["data_emissao"]).Date >= emissaoInicial.Date && Convert.ToDateTime(r["data_emissao"]).Date <= emissaoFinal.Date));
+        }
+
+        private List<ResumoNotaFiscalEntrada> NotasEntrada(Func<DataRow, bool> filtro)
+        {
+            Contexto.Dados.ListasValor.TryGetValue("modelo_documento_fiscal", out Dictionary<long, string> modelos);
+            return Contexto.Banco.Tabela("nota_fiscal_entrada").Rows.Cast<DataRow>().Where(filtro).Select(r =>
+            {
+                string modelo = null, fornecedor = null;
+                modelos?.TryGetValue(Convert.ToInt64(r["id_modelo_documento_fiscal"]), out modelo);
+                Contexto.Dados.ListasValor["pessoa"].TryGetValue(Convert.ToInt64(r["id_fornecedor"]), out fornecedor);
+                return new ResumoNotaFiscalEntrada
+                {
+                    IdNotaFiscalEntrada = Convert.ToInt64(r["id_nota_fiscal_entrada"]), Numero = long.TryParse(Convert.ToString(r["numero"]), out long n) ? n : 0,
+                    Emissao = Convert.ToDateTime(r["data_emissao"]), ModeloDocumento = modelo, Fornecedor = fornecedor
+                };
+            }).ToList();
+        }
+
+        public long ObtemProximoNumeroPedidoCompraEmpresa(long IdEmpresa) => ObtemProximoNumeroPedidoCompra(IdEmpresa);
+
+        /// <summary>A supplier: a person of the data file's list pessoa (no e-mail kept).</summary>
+        public Binary ObtemDadosFornecedor(long IdFornecedor)
+        {
+            var _ = UsuarioSessao;
+            if (!Contexto.Dados.ListasValor["pessoa"].TryGetValue(IdFornecedor, out string nome))
+                throw new Exception("Fornecedor [" + IdFornecedor + "] não encontrado.");
+            return BinaryUtil.SerializaObjeto(new Fornecedor(IdFornecedor, IdFornecedor.ToString(), nome, string.Empty, string.Empty));
+        }
+
+        /// <summary>The largest replenishment time (days) of the comma-separated items in the company (table item_empresa,
+        /// column tempo_reposicao); 0 when none is planned.</summary>
+        public long ObtemMaiorReposicaoItens(long IdEmpresa, string listaItens)
+        {
+            var _ = UsuarioSessao;
+            var itens = new HashSet<long>(listaItens.Split(',').Select(i => Convert.ToInt64(i.Trim())));
+            DataTable t = Contexto.Banco.Tabela("item_empresa");
+            return !t.Columns.Contains("tempo_reposicao") ? 0 : t.Rows.Cast<DataRow>()
+                .Where(r => Convert.ToInt64(r["id_empresa"]) == IdEmpresa && itens.Contains(Convert.ToInt64(r["id_item"])) && !r.IsNull("tempo_reposicao"))
+                .Select(r => Convert.ToInt64(r["tempo_reposicao"])).DefaultIfEmpty(0).Max();
+        }
+
+        /// <summary>The purchase orders of an approved quotation, written as FormPedidoCompra saves them (tables pedido_compra
+        /// and item_pedido_compra, pending, linked to the quotation); their numbers, parted by commas.</summary>
+        public string GeraPedidoCompra(Binary BinPedidoCompra, long IdCotacao)
+        {
+            long usuario = UsuarioSessao.IdUsuario;
+            var dados = new DataSet();
+            DataTable mestre = dados.Tables.Add("pedido_compra");
+            mestre.PrimaryKey = new[] { mestre.Columns.Add("id_pedido_compra", typeof(long)) };
+            foreach (string c in new[] { "id_empresa", "numero_pedido", "situacao", "validade", "prazo_pagamento", "id_fornecedor", "id_cotacao", "id_usuario_inclusao" })
+                mestre.Columns.Add(c, typeof(long));
+            foreach (string c in new[] { "emissao", "data_inclusao", "data_entrega" })
+                mestre.Columns.Add(c, typeof(DateTime));
+            mestre.Columns.Add("observacao", typeof(string));
+            DataTable itens = dados.Tables.Add("item_pedido_compra");
+            itens.PrimaryKey = new[] { itens.Columns.Add("id_item_pedido_compra", typeof(long)) };
+            foreach (string c in new[] { "id_pedido_compra", "id_item", "id_unidade_medida_compra", "prazo_entrega" })
+                itens.Columns.Add(c, typeof(long));
+            foreach (string c in new[] { "quantidade_compra", "quantidade_convertida", "preco", "quantidade_cancelada", "sugestao_demanda_continua", "sugestao_demanda_continua_ajust", "sugestao_dias", "sugestao_dias_ajustado" })
+                itens.Columns.Add(c, typeof(double));
+            foreach (string c in new[] { "permite_entrega_fracionada", "aceita_preco_diferente", "aceita_quantidade_diferente" })
+                itens.Columns.Add(c, typeof(string));
+            dados.Relations.Add("FK_item_pedido_compra_pedido_compra", mestre.Columns["id_pedido_compra"], itens.Columns["id_pedido_compra"], false);
+            var pedidos = (List<PedidoCompra>)BinaryUtil.DeserializaObjeto(BinPedidoCompra);
+            long novo = 0;
+            foreach (PedidoCompra p in pedidos)
+            {
+                long id = --novo;
+                mestre.Rows.Add(id, p.IdEmpresa, p.NumeroPedido, 0L, p.Validade, p.PrazoPagamento, (object)p.IdFornecedor ?? DBNull.Value, IdCotacao, usuario,
+                    p.Emissao, DateTime.Now, p.DataEntrega, p.Observacao);
+                foreach (ItemPedidoCompra i in p.ListaItem)
+                    itens.Rows.Add(--novo, id, i.IdItem, i.IdUnidadeMedidaCompra == 0 ? i.IdUnidadeMedida : i.IdUnidadeMedidaCompra, i.PrazoEntrega,
+                        (double)(i.QuantidadeCompra == 0 ? i.QuantidadeSolicitada : i.QuantidadeCompra), (double)(i.QuantidadeCompra == 0 ? i.QuantidadeSolicitada : i.QuantidadeCompra),
+                        (double)i.Preco, 0d, (double)i.SugestaoDemandaContinua, (double)i.SugestaDemandaContinuaAjustada, (double)i.SugestaoDias, (double)i.SugestaDiasAjustados,
+                        i.PermiteEntregaFracionada ? "S" : "N", i.AceitaPrecoDiferente ? "S" : "N", i.AceitaQuantidadeDiferente ? "S" : "N");
+            }
+            Contexto.Banco.UpdateData(new RemObjects.DataAbstract.Bin2DataStreamer().WriteDataSet(dados, true));
+            return string.Join(", ", pedidos.Select(p => p.NumeroPedido));
         }
 
         private IEnumerable<DataRow> Movimentos() => Contexto.Banco.Tabela("movimento_estoque").Rows.Cast<DataRow>();
