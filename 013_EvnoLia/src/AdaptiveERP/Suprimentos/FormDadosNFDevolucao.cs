@@ -8,6 +8,7 @@ using EvnoLia.AdaptiveERP.Suprimentos.Util;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
 using EvnoLia.PelvaLio.Util;
+using UnidadeMedidaItem = EvnoLia.AdaptiveERP.Fiscal.Util.UnidadeMedidaItem;
 
 namespace EvnoLia.AdaptiveERP.Suprimentos;
 

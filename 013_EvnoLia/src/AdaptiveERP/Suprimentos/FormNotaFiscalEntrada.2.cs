@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using EvnoLia.PelvaLio;
 using EvnoLia.AdaptiveERP.Financeiro;
 using EvnoLia.AdaptiveERP.Fiscal;
-using EvnoLia.SuprimentosUtil;
 using System.Data;
 #endregion
 

@@ -22,12 +22,7 @@ using System.Xml.Serialization;
 using System.IO;
 using System.Linq;
 using DevExpress.XtraEditors.Controls;
-using ApplicationContext = EvnoLia.PelvaLio.ApplicationContext;
-using SuprGraphicUtility = EvnoLia.AdaptiveERP.Suprimentos.Util.GraphicUtility;
-using EvnoLia.AdaptiveERP.Fiscal.Dominio;
 using EvnoLia.AdaptiveERP.Financeiro.Util;
-using static EvnoLia.PelvaLio.Util.Constantes;
-using EvnoLia.AdaptiveERP.Suprimentos.Dominio;
 
 namespace EvnoLia.AdaptiveERP.Suprimentos
 {

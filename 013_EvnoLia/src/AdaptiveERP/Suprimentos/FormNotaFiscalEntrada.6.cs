@@ -13,21 +13,13 @@ using EvnoLia.AdaptiveERP.Util;
 using EvnoLia.AdaptiveERP.Fiscal.Util;
 using EvnoLia.AdaptiveERP.Financeiro.Util;
 using EvnoLia.AdaptiveERP.Suprimentos.Util;
-using EvnoLia.PelvaLio.Forms;
+using Item = EvnoLia.AdaptiveERP.Fiscal.Util.Item;
+using LocalEstoque = EvnoLia.AdaptiveERP.Fiscal.Util.LocalEstoque;
+using TipoLiquidacao = EvnoLia.AdaptiveERP.Financeiro.Util.ETipoLiquidacao;
 using RemObjects.SDK.Types;
 using System.IO;
 using DevExpress.XtraGrid;
-using EvnoLia.PelvaLio.Regras;
-using EvnoLia.PelvaLio.Controles;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.AdaptiveERP.Commom.Util;
-using EvnoLia.PelvaLio.Services;
-using Suprimentos.Util;
-using EvnoLia.AdaptiveERP.Fiscal.Util.Exceptions;
-using EvnoLia.PelvaLio.Util.Exceptions;
-using EvnoLia.AdaptiveERP.Util.Exceptions;
-using EvnoLia.AdaptiveERP.Suprimentos.Util.Exceptions;
-using EvnoLia.PelvaLio.Sessoes;
 
 namespace EvnoLia.AdaptiveERP.Suprimentos
 {

@@ -16,6 +16,8 @@
     using EvnoLia.AdaptiveERP.Suprimentos.Server;
     using EvnoLia.AdaptiveERP.Fiscal.Util;
     using EvnoLia.AdaptiveERP.Suprimentos.Util;
+    using EspecieFinanceiraVO = EvnoLia.AdaptiveERP.Financeiro.Util.EspecieFinanceiraVO;
+    using TipoLiquidacao = EvnoLia.AdaptiveERP.Financeiro.Util.ETipoLiquidacao;
     using System.Linq;
 
     namespace EvnoLia.AdaptiveERP.Suprimentos

@@ -6,28 +6,17 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.AdaptiveERP.FiscalUtil;
 using EvnoLia.PelvaLio.Componentes;
 using DevExpress.XtraGrid.Columns;
-using EvnoLia.AdaptiveERP.SuprimentosUtil;
 using EvnoLia.AdaptiveERP.Suprimentos.Util;
 using EvnoLia.AdaptiveERP.Suprimentos.Server;
 using DevExpress.XtraEditors.Mask;
-using EvnoLia.AdaptiveERP.FinanceiroUtil;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 using System.IO;
-using EvnoLia.AdaptiveERP.Suprimentos.Server.Computadores;
-using EvnoLia.AdaptiveERP.Cadastro.Server;
-using EvnoLia.AdaptiveERPUtil;
-using EvnoLia.PelvaLio.Relatorio;
-using Fiscal;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.Data.Filtering;
-using EvnoLia.PelvaLio.Util.Core;
 using Newtonsoft.Json;
-using EvnoLia.AdaptiveERP.Suprimentos.Util.CO;
-using Request = EvnoLia.PelvaLio.Serializable.Request;
 
 
 namespace EvnoLia.AdaptiveERP.Suprimentos

@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using TipoCobranca = EvnoLia.AdaptiveERP.Financeiro.Util.TipoCobranca;
 
 namespace EvnoLia.AdaptiveERP.Suprimentos
 {
