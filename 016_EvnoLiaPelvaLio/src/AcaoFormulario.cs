@@ -47,6 +47,8 @@ namespace EvnoLia.PelvaLio
         EDICAO = Editar,
         VISUALIZACAO = VisualizarDetalhes,
         Consulta = VisualizarDetalhes,
+        CONSULTA = VisualizarDetalhes,
+        Exclusao = VisualizarDetalhes,
         Inclusao = Adicionar,
         Inclusão = Adicionar,
         Alterar = Editar,

@@ -1,10 +1,8 @@
-using AdaptiveERPUtil;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
-using FiscalUtil;
 using System.Drawing;
 using System.Windows.Forms;
 

@@ -3,9 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using EvnoLia.PelvaLio;
-using EvnoLia.AdaptiveERP.GlobalFiscalUtil;
 
-using EvnoLia.AdaptiveERP.Fiscal.RDOFiscal;
 #endregion
 
 namespace EvnoLia.AdaptiveERP.Fiscal
@@ -425,8 +423,8 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             // 
             // gridControl1
             // 
-            this.gridControl1.DataMember = "itemnotafiscalsaida";
-            this.gridControl1.DataSource = this.gridControlMasterBindingSource;
+            this.gridControl1.DataMember = "FK_item_nfs_nota_fiscal_saida";
+            this.gridControl1.DataSource = this.notafiscalsaidaBindingSource;
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
             // 
             // gridView1

@@ -7,20 +7,14 @@ using EvnoLia.PelvaLio.Util;
 using System;
 using EvnoLia.AdaptiveERP.Util;
 using EvnoLia.AdaptiveERP.Financeiro.Server;
-using EvnoLia.AdaptiveERP.Base.Util;
-using EvnoLia.AdaptiveERP.Base.Server;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraBars;
-using EvnoLia.AdaptiveERP.Util.Server;
 using EvnoLia.AdaptiveERP.Fiscal.Server;
 using DevExpress.XtraEditors;
 using EvnoLia.AdaptiveERP.Fiscal.Util;
-using static EvnoLia.AdaptiveERP.Fiscal.Util.NFEUtil;
-using EvnoLia.AdaptiveERP.Util_PAF;
 using RemObjects.SDK.Server;
-using EvnoLia.AdaptiveERP.Frente;
 
 namespace EvnoLia.AdaptiveERP.Fiscal {
     public partial class FormNotaFiscalSaida : FormPadraoManutencaoFormulario

@@ -9,11 +9,8 @@ using System.Windows.Forms;
 using System.Xml;
 using EvnoLia.AdaptiveERP.Fiscal.Server;
 using EvnoLia.AdaptiveERP.Fiscal.Util;
-using EvnoLia.AdaptiveERP.Fiscal.Util.AdaptiveDFe.DFe;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.PelvaLio.Dados;
-using EvnoLia.PelvaLio.Structs;
 using EvnoLia.PelvaLio.Util;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -97,7 +94,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 					string mensagem2;
 					bool possuiNFCeEmContingenciaOffline;
 					bool NFCongingenciaProcessadaComSucesso;
-					if (this.fiscalService.ProcessaProximaNFCeContingencia(IdEmpresa(), idNotaFiscalSaida, Sessao.ConexaoUsuario.Empresas[IdEmpresa()].CUF, out mensagem2, out possuiNFCeEmContingenciaOffline, out NFCongingenciaProcessadaComSucesso))
+					if (this.fiscalService.ProcessaProximaNFCeContingencia(IdEmpresa(), idNotaFiscalSaida, long.Parse(Sessao.ConexaoUsuario.Empresas[IdEmpresa()].CUF), out mensagem2, out possuiNFCeEmContingenciaOffline, out NFCongingenciaProcessadaComSucesso))
 					{
 						InfoMsg("NFC-e em contingência processada com sucesso." + ((mensagem2 == string.Empty) ? string.Empty : ("Retorno: " + mensagem2)));
 						RegistraAlteracaoDadosNavegador();
@@ -382,7 +379,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 				idCfop = "fiscal.id_cfop_padrao_fe_nfs_complementar";
 				origemDestinoCFOP = OrigemDestino.Fora_do_estado;
 			}
-			long idCfopPadrao = fiscalService.ObtemValorParametroInteiro(idCfop, dSNotaFiscalSaida.nota_fiscal_saida[0].id_empresa);
+			long idCfopPadrao = Sessao.DicionarioService.ObtemValorParametroInteiro(idCfop, dSNotaFiscalSaida.nota_fiscal_saida[0].id_empresa);
 			// The projection is lazy; ToList below runs ObtemDadosItem once per item when the
 			// dialog is built.
 			var itensComplementar = dSNotaFiscalSaida.item_nfs.Select(i => new ItemNFSComplementar
@@ -527,7 +524,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 					evento.DocumentoRecebedor = formEvento.DocumentoRecebedor;
 					evento.ImagemComprovante = formEvento.ByteImagem;
 
-					registraEventoEntrega(TipoEventoDFe.ENTREGA_REGISTRADA, evento);
+					registraEventoEntrega(EvnoLia.AdaptiveERP.Fiscal.Util.AdaptiveDFe.DFe.TipoEventoDFe.ENTREGA_REGISTRADA, evento);
 				}
 			}
 		}
@@ -542,7 +539,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 			// Cancellation events need no dialog; only the event type is sent.
 			EventoEntregaNFS evento = new EventoEntregaNFS();
 			evento.TipoEventoEntrega = TipoEventoEntrega.CancelaRegistroCompravanteEntrega;
-			registraEventoEntrega(TipoEventoDFe.CANCELA_ENTREGA_REGISTRADA, evento);
+			registraEventoEntrega(EvnoLia.AdaptiveERP.Fiscal.Util.AdaptiveDFe.DFe.TipoEventoDFe.CANCELA_ENTREGA_REGISTRADA, evento);
 		}
 
 		private void geraEventoInsucessoEntregaNFe()
@@ -564,7 +561,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 					evento.JustificativaInsucesso = formEvento.Justificativa;
 					evento.ImagemComprovante = formEvento.ByteImagem;
 
-					registraEventoEntrega(TipoEventoDFe.INSUCESSO_ENTREGA, evento);
+					registraEventoEntrega(EvnoLia.AdaptiveERP.Fiscal.Util.AdaptiveDFe.DFe.TipoEventoDFe.INSUCESSO_ENTREGA, evento);
 				}
 			}
 		}
@@ -578,7 +575,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 
 			EventoEntregaNFS evento = new EventoEntregaNFS();
 			evento.TipoEventoEntrega = TipoEventoEntrega.CancelaInsucessoEntrega;
-			registraEventoEntrega(TipoEventoDFe.CANCELA_INSUCESSO_ENTREGA, evento);
+			registraEventoEntrega(EvnoLia.AdaptiveERP.Fiscal.Util.AdaptiveDFe.DFe.TipoEventoDFe.CANCELA_INSUCESSO_ENTREGA, evento);
 		}
 		#endregion
 	}

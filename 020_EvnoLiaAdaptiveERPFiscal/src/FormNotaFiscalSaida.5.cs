@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Linq;
 using System.Data.Common;
 using System.Text.RegularExpressions;
-using EvnoLia.AdaptiveERP.Fiscal.UI.ConsultaSimplificadaServidorCTE;
 
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
@@ -22,15 +21,15 @@ using Newtonsoft.Json;
 
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.PelvaLio.Comum.Dados;
-using EvnoLia.PelvaLio.Comum;
 
 using EvnoLia.AdaptiveERP.Util;
 using EvnoLia.AdaptiveERP.Fiscal;
 using EvnoLia.AdaptiveERP.Fiscal.Util;
 using EvnoLia.AdaptiveERP.Fiscal.Server;
-using EvnoLia.PelvaLio.Util.Impressao;
 using EvnoLia.AdaptiveERP.Fiscal.Util.AdaptiveDFe;
+
+using SituacaoNotaFiscalSaida = EvnoLia.AdaptiveERP.Fiscal.Util.SituacaoNotaFiscalEletronica;
+using TipoModeloFiscal = EvnoLia.AdaptiveERP.Fiscal.Util.TipoModeloDocumentoFiscal;
 
 namespace EvnoLia.AdaptiveERP.Fiscal
 {
@@ -710,7 +709,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                 return;
             }
             //Bug 14233
-            if (ObtemDadosCliente((long)buttonEditCliente.Tag).CUF == Sessao.ConexaoUsuario.Empresas[IdEmpresa()].CUF)
+            if (ObtemDadosCliente((long)buttonEditCliente.Tag).CUF.ToString() == Sessao.ConexaoUsuario.Empresas[IdEmpresa()].CUF)
             {
                 ConfiguraLookupCombo(lUECFOP, ID_LISTA_VALOR_CFOP, false, "Selecione uma opção", "origem_destino = " + ((long)OrigemDestino.InternaDentroEstado).ToString());
             }

@@ -1,6 +1,4 @@
-using EvnoLia.AdaptiveERP.Vendas.Util;
 using DevExpress.Utils;
-using DevExpress.XtraEditors.Calendar;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
@@ -12,17 +10,17 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using EvnoLia.AdaptiveERP.CadastroBase;
 using EvnoLia.AdaptiveERP.Fiscal.Server;
 using EvnoLia.AdaptiveERP.Fiscal.Util;
 using EvnoLia.AdaptiveERP.Financeiro.Util;
-using EvnoLia.AdaptiveERP.PontoVenda.Util;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
 using EvnoLia.PelvaLio.Util;
 using Newtonsoft.Json;
 using RemObjects.SDK;
 using System.IO;
+
+using TipoSituacaoNotaFiscalSaida = EvnoLia.AdaptiveERP.Fiscal.Util.SituacaoNotaFiscalEletronica;
 
 namespace EvnoLia.AdaptiveERP.Fiscal
 {

@@ -1,5 +1,4 @@
 using DevExpress.Utils;
-using DevExpress.Utils.DragDrop;
 using DevExpress.Utils.Filtering;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking;
@@ -10,31 +9,17 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.Handler;
 using DevExpress.XtraLayout;
 using DevExpress.XtraTab;
 using System.Windows.Forms;
 using EvnoLia.AdaptiveERP.Fiscal;
-using EvnoLia.AdaptiveERP.BaseDados;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.PelvaLio.Dados;
-using EvnoLia.PelvaLio.ExecucaoRotinas;
-using EvnoLia.PelvaLio.Utilidades;
-using EvnoLia.PelvaLio.Classes;
 using DevExpress.XtraLayout.Utils;
-using EvnoLia.ERP.Base.BaseDados;
-using FiscalUtil;
 using System.ComponentModel;
-using EvnoLia.AdaptiveERP.ExecucaoRotina.Utilidades;
 using System.Text.Json;
-using EvnoLia.AdaptiveERP.LogPlusClasses;
-using EvnoLia.AdaptiveERP.LogPlusClasses.ObjetosDeNegocio.Estruturas.Base;
-using TransportesUtil;
 using DevExpress.Data;
 using NLog;
-using EvnoLia.PelvaLio.ExecucaoRotinas.Utilidades;
-using AdaptiveERPUtil;
 
 namespace EvnoLia.AdaptiveERP.Fiscal
 {
@@ -51,7 +36,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             gridControlItens = new DevExpress.XtraGrid.GridControl();
             fKitemnfsnotafiscalsaidaBindingSource = new System.Windows.Forms.BindingSource(components);
             notafiscalsaidaBindingSource = new System.Windows.Forms.BindingSource(components);
-            dSNotaFiscalSaida = new EvnoLia.AdaptiveERP.BaseDados.DSNotaFiscalSaida();
+            dSNotaFiscalSaida = new DSNotaFiscalSaida();
             gridViewItens = new DevExpress.XtraGrid.Views.Grid.GridView();
             colid_item_nfs = new DevExpress.XtraGrid.Columns.GridColumn();
             colid_nota_fiscal_saida = new DevExpress.XtraGrid.Columns.GridColumn();

@@ -1,5 +1,4 @@
 using EvnoLia.PelvaLio;
-using EvnoLia.AdaptiveERP.FiscalUtil;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using System;
@@ -9,7 +8,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Data;
 using RemObjects.DataAbstract;
-using EvnoLia.AdaptiveERP.Utilitarios;
 
 namespace EvnoLia.AdaptiveERP.Fiscal
 {

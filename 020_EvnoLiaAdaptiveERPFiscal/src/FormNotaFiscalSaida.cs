@@ -11,18 +11,13 @@ using DevExpress.XtraTab;
 
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.PelvaLio.Controles;
 using EvnoLia.PelvaLio.Componentes;
 
 using EvnoLia.AdaptiveERP.Fiscal.Util;
 using EvnoLia.AdaptiveERP.Financeiro.Util;
-using EvnoLia.AdaptiveERP.Logistica.Util;
 using EvnoLia.AdaptiveERP.Transportes.Util;
 using EvnoLia.AdaptiveERP.Util;
-using EvnoLia.AdaptiveERP.Venda.Util;
 using EvnoLia.AdaptiveERP.Financeiro;
-using EvnoLia.AdaptiveERP.Logistica;
-using EvnoLia.AdaptiveERP.Venda;
 
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Export;
@@ -83,6 +78,28 @@ namespace EvnoLia.AdaptiveERP.Fiscal
         private const long FE_CANCELAMENTO_COMPROVANTE_ENTREGA_NFE = 9123;
         private const long FE_INSUCESSO_ENTREGA_NFE = 9124;
         private const long FE_CANCELAMENTO_INSUCESSO_ENTREGA_NFE = 9125;
+        /// <summary>
+        /// The codes under the names that VerificaFuncionalidadeExtraHabilitada reads: the same action under its other
+        /// name takes its code; the rest follow the 91xx run.
+        /// </summary>
+        private const long FE_CONFIRMAR = FE_CONFIRMAR_NFS;
+        private const long FE_AUTORIZAR = FE_EMITIR_NFE;
+        private const long FE_CANCELAR_SEFAZ = FE_CANCELAR_NFE;
+        private const long FE_CONSULTAR_SEFAZ = FE_RECONHECER_CANCELAMENTO_EXTEMPORANEO;
+        private const long FE_CARTA_CORRECAO = FE_EMITIR_CARTA_CORRECAO;
+        private const long FE_VERIFICAR_DANFE_XML = FE_SALVAR_DANFE_XML;
+        private const long FE_INSERIR_INF_ENTREGA = FE_COMPROVANTE_ENTREGA_NFE;
+        private const long FE_INSERIR_INF_ENTREGA_RECEBIDA = FE_CANCELAMENTO_COMPROVANTE_ENTREGA_NFE;
+        private const long FE_INSERIR_INF_ENTREGA_NAO_RECEBIDA = FE_INSUCESSO_ENTREGA_NFE;
+        private const long FE_CANCELAR_INF_ENTREGA = FE_CANCELAMENTO_INSUCESSO_ENTREGA_NFE;
+        private const long FE_DESCONFIRMAR = 9126;
+        private const long FE_AUTORIZAR_VALIDADE_TITULO = 9127;
+        private const long FE_AUTORIZAR_REIMPRIMIR = 9128;
+        private const long FE_CARTA_CORRECAO_ENCERRAR = 9129;
+        private const long FE_NFE_NFCE_FINNFE_CORRECAO = 9130;
+        private const long FE_FINALIZAR_COM_EVENTO_INF_ENTREGA = 9131;
+        private const long FE_INSERIR_LACRE = 9132;
+        private const long FE_RATEAR = 9133;
 
         /// <summary>
         /// Status codes of the invoice as stored in its status column. The values skip 3, 5 to 8

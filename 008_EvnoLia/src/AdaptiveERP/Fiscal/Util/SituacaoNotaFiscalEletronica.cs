@@ -8,6 +8,9 @@ namespace EvnoLia.AdaptiveERP.Fiscal.Util
     public enum SituacaoNotaFiscalEletronica : long
     {
         PendenteEnvio = 0,
+        Pendente = 0,
+        Aberta = 0,
+        Confirmada = 1,
         Completo = 1,
         Cancelada = 2,
         Denegada = 4,

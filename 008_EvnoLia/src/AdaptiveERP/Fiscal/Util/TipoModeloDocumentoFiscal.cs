@@ -9,6 +9,9 @@ namespace EvnoLia.AdaptiveERP.Fiscal.Util
         NFe = 4,
         NotaFiscalEletronica = 4,
         NFCe = 6,
-        NFSe = 7
+        NFSe = 7,
+        NFE = NFe,
+        NFSE = NFSe,
+        NFSE_SIMPLES = NFSe
     }
 }

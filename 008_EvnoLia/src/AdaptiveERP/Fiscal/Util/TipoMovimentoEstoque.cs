@@ -8,6 +8,9 @@ namespace EvnoLia.AdaptiveERP.Fiscal.Util
     [Serializable]
     public class TipoMovimentoEstoque
     {
+        /// <summary>The CFOP's stock movement code (CfopVO.TipoMovimentoEstoque) that moves stock in and out.</summary>
+        public const long MovimentaEntradaSaidaEstoque = 1;
+
         private long idTipoMovimentoEstoque;
         private string denominacao;
         private long entradaSaida;

@@ -14,6 +14,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal.Util
         CancelaRegistroCompravanteEntrega = 2,
         InsucessoEntrega = 3,
         EntregaNaoRealizada = 3,
-        CancelaInsucessoEntrega = 4
+        CancelaInsucessoEntrega = 4,
+        CanceladoInsucessoEntrega = 4
     }
 }

@@ -15,6 +15,8 @@ using EvnoLia.AdaptiveERP.Util;
 using EvnoLia.AdaptiveERP.Fiscal.Util;
 using EvnoLia.AdaptiveERP.Fiscal.Server;
 
+using TipoEventoEntregaNFS = EvnoLia.AdaptiveERP.Fiscal.Util.TipoEventoEntrega;
+
 namespace EvnoLia.AdaptiveERP.Fiscal
 {
   public partial class FormNotaFiscalSaida : FormPadraoManutencaoFormulario

@@ -230,7 +230,12 @@ namespace EvnoLia.AdaptiveERP.Fiscal.Util.AdaptiveDFe
             /// <summary>
             /// Evento de autorização do CT-e (Simplificado).
             /// </summary>
-            AutorizacaoCTeSimp = 21
+            AutorizacaoCTeSimp = 21,
+
+            ENTREGA_REGISTRADA = EventoComprovanteEntregaNFe,
+            CANCELA_ENTREGA_REGISTRADA = EventoCancelamentoComprovanteEntregaNFe,
+            INSUCESSO_ENTREGA = EventoInsucessoEntregaNFe,
+            CANCELA_INSUCESSO_ENTREGA = EventoCancelamentoInsucessoEntregaNFe
 
         }
 
