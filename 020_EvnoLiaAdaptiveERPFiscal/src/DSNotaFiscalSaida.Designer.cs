@@ -91,7 +91,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                 this.Columns.Add("data_cancelamento", typeof(global::System.DateTime));
                 this.Columns.Add("data_impressao", typeof(global::System.DateTime));
                 this.Columns.Add("emissao", typeof(global::System.DateTime));
-                this.Columns.Add("guid_venda", typeof(string));
+                this.Columns.Add("guid_venda", typeof(string)).DefaultValue = "";
                 this.Columns.Add("id_cliente", typeof(long));
                 this.Columns.Add("id_empresa", typeof(long));
                 this.Columns.Add("id_modelo_documento_fiscal", typeof(long));
@@ -105,6 +105,38 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                 this.Columns.Add("numero_protocolo_cancelamen_nfe", typeof(string));
                 this.Columns.Add("numero_protocolo_nfe", typeof(string));
                 this.Columns.Add("situacao", typeof(long));
+                this.Columns.Add("base_icms_substituicao", typeof(double));
+                this.Columns.Add("codigo_numerico_nfe", typeof(string));
+                this.Columns.Add("data_autorizacao_nfe", typeof(global::System.DateTime));
+                this.Columns.Add("data_cancelamento_nfe", typeof(global::System.DateTime));
+                this.Columns.Add("data_impressao_usuario_cliente", typeof(global::System.DateTime));
+                this.Columns.Add("data_lancamento", typeof(global::System.DateTime));
+                this.Columns.Add("despesa_acessoria", typeof(string));
+                this.Columns.Add("frete", typeof(double));
+                this.Columns.Add("hora_saida", typeof(global::System.DateTime));
+                this.Columns.Add("icms_substituicao", typeof(double));
+                this.Columns.Add("id_modelo_documento_fiscal_nfc", typeof(long));
+                this.Columns.Add("id_usuario_cliente_impressao", typeof(long));
+                this.Columns.Add("id_usuario_lancamento", typeof(long));
+                this.Columns.Add("id_veiculo_transportadora", typeof(long));
+                this.Columns.Add("indicador_consumidor_final", typeof(long));
+                this.Columns.Add("informacao_adicional_fiscal", typeof(string));
+                this.Columns.Add("informacao_complementar_contrib", typeof(string));
+                this.Columns.Add("ipi", typeof(double));
+                this.Columns.Add("mensagem_sefaz", typeof(string));
+                this.Columns.Add("numero_cupom", typeof(long));
+                this.Columns.Add("numero_serie_ecf", typeof(long));
+                this.Columns.Add("observacao", typeof(string));
+                this.Columns.Add("peso_bruto", typeof(double));
+                this.Columns.Add("peso_liquido", typeof(double));
+                this.Columns.Add("processo_emissao_nfe", typeof(string));
+                this.Columns.Add("saida", typeof(global::System.DateTime));
+                this.Columns.Add("seguro", typeof(double));
+                this.Columns.Add("tipo_modalidade_frete", typeof(long));
+                this.Columns.Add("total_nota", typeof(double));
+                this.Columns.Add("total_produto", typeof(double));
+                this.Columns.Add("total_servico", typeof(double));
+                this.Columns.Add("volumes_transportados", typeof(string));
                 this.Columns["id_nota_fiscal_saida"].AllowDBNull = false;
                 this.Columns["id_nota_fiscal_saida"].AutoIncrement = true;
                 this.Columns["id_nota_fiscal_saida"].AutoIncrementSeed = -1;
@@ -206,6 +238,134 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             public long situacao { get { return (long)this.Valor("situacao"); } set { this["situacao"] = value; } }
             public bool IssituacaoNull() { return this.IsNull("situacao"); }
             public void SetsituacaoNull() { this["situacao"] = global::System.Convert.DBNull; }
+
+            public double base_icms_substituicao { get { return (double)this.Valor("base_icms_substituicao"); } set { this["base_icms_substituicao"] = value; } }
+            public bool Isbase_icms_substituicaoNull() { return this.IsNull("base_icms_substituicao"); }
+            public void Setbase_icms_substituicaoNull() { this["base_icms_substituicao"] = global::System.Convert.DBNull; }
+
+            public string codigo_numerico_nfe { get { return (string)this.Valor("codigo_numerico_nfe"); } set { this["codigo_numerico_nfe"] = value; } }
+            public bool Iscodigo_numerico_nfeNull() { return this.IsNull("codigo_numerico_nfe"); }
+            public void Setcodigo_numerico_nfeNull() { this["codigo_numerico_nfe"] = global::System.Convert.DBNull; }
+
+            public global::System.DateTime data_autorizacao_nfe { get { return (global::System.DateTime)this.Valor("data_autorizacao_nfe"); } set { this["data_autorizacao_nfe"] = value; } }
+            public bool Isdata_autorizacao_nfeNull() { return this.IsNull("data_autorizacao_nfe"); }
+            public void Setdata_autorizacao_nfeNull() { this["data_autorizacao_nfe"] = global::System.Convert.DBNull; }
+
+            public global::System.DateTime data_cancelamento_nfe { get { return (global::System.DateTime)this.Valor("data_cancelamento_nfe"); } set { this["data_cancelamento_nfe"] = value; } }
+            public bool Isdata_cancelamento_nfeNull() { return this.IsNull("data_cancelamento_nfe"); }
+            public void Setdata_cancelamento_nfeNull() { this["data_cancelamento_nfe"] = global::System.Convert.DBNull; }
+
+            public global::System.DateTime data_impressao_usuario_cliente { get { return (global::System.DateTime)this.Valor("data_impressao_usuario_cliente"); } set { this["data_impressao_usuario_cliente"] = value; } }
+            public bool Isdata_impressao_usuario_clienteNull() { return this.IsNull("data_impressao_usuario_cliente"); }
+            public void Setdata_impressao_usuario_clienteNull() { this["data_impressao_usuario_cliente"] = global::System.Convert.DBNull; }
+
+            public global::System.DateTime data_lancamento { get { return (global::System.DateTime)this.Valor("data_lancamento"); } set { this["data_lancamento"] = value; } }
+            public bool Isdata_lancamentoNull() { return this.IsNull("data_lancamento"); }
+            public void Setdata_lancamentoNull() { this["data_lancamento"] = global::System.Convert.DBNull; }
+
+            public string despesa_acessoria { get { return (string)this.Valor("despesa_acessoria"); } set { this["despesa_acessoria"] = value; } }
+            public bool Isdespesa_acessoriaNull() { return this.IsNull("despesa_acessoria"); }
+            public void Setdespesa_acessoriaNull() { this["despesa_acessoria"] = global::System.Convert.DBNull; }
+
+            public double frete { get { return (double)this.Valor("frete"); } set { this["frete"] = value; } }
+            public bool IsfreteNull() { return this.IsNull("frete"); }
+            public void SetfreteNull() { this["frete"] = global::System.Convert.DBNull; }
+
+            public global::System.DateTime hora_saida { get { return (global::System.DateTime)this.Valor("hora_saida"); } set { this["hora_saida"] = value; } }
+            public bool Ishora_saidaNull() { return this.IsNull("hora_saida"); }
+            public void Sethora_saidaNull() { this["hora_saida"] = global::System.Convert.DBNull; }
+
+            public double icms_substituicao { get { return (double)this.Valor("icms_substituicao"); } set { this["icms_substituicao"] = value; } }
+            public bool Isicms_substituicaoNull() { return this.IsNull("icms_substituicao"); }
+            public void Seticms_substituicaoNull() { this["icms_substituicao"] = global::System.Convert.DBNull; }
+
+            public long id_modelo_documento_fiscal_nfc { get { return (long)this.Valor("id_modelo_documento_fiscal_nfc"); } set { this["id_modelo_documento_fiscal_nfc"] = value; } }
+            public bool Isid_modelo_documento_fiscal_nfcNull() { return this.IsNull("id_modelo_documento_fiscal_nfc"); }
+            public void Setid_modelo_documento_fiscal_nfcNull() { this["id_modelo_documento_fiscal_nfc"] = global::System.Convert.DBNull; }
+
+            public long id_usuario_cliente_impressao { get { return (long)this.Valor("id_usuario_cliente_impressao"); } set { this["id_usuario_cliente_impressao"] = value; } }
+            public bool Isid_usuario_cliente_impressaoNull() { return this.IsNull("id_usuario_cliente_impressao"); }
+            public void Setid_usuario_cliente_impressaoNull() { this["id_usuario_cliente_impressao"] = global::System.Convert.DBNull; }
+
+            public long id_usuario_lancamento { get { return (long)this.Valor("id_usuario_lancamento"); } set { this["id_usuario_lancamento"] = value; } }
+            public bool Isid_usuario_lancamentoNull() { return this.IsNull("id_usuario_lancamento"); }
+            public void Setid_usuario_lancamentoNull() { this["id_usuario_lancamento"] = global::System.Convert.DBNull; }
+
+            public long id_veiculo_transportadora { get { return (long)this.Valor("id_veiculo_transportadora"); } set { this["id_veiculo_transportadora"] = value; } }
+            public bool Isid_veiculo_transportadoraNull() { return this.IsNull("id_veiculo_transportadora"); }
+            public void Setid_veiculo_transportadoraNull() { this["id_veiculo_transportadora"] = global::System.Convert.DBNull; }
+
+            public long indicador_consumidor_final { get { return (long)this.Valor("indicador_consumidor_final"); } set { this["indicador_consumidor_final"] = value; } }
+            public bool Isindicador_consumidor_finalNull() { return this.IsNull("indicador_consumidor_final"); }
+            public void Setindicador_consumidor_finalNull() { this["indicador_consumidor_final"] = global::System.Convert.DBNull; }
+
+            public string informacao_adicional_fiscal { get { return (string)this.Valor("informacao_adicional_fiscal"); } set { this["informacao_adicional_fiscal"] = value; } }
+            public bool Isinformacao_adicional_fiscalNull() { return this.IsNull("informacao_adicional_fiscal"); }
+            public void Setinformacao_adicional_fiscalNull() { this["informacao_adicional_fiscal"] = global::System.Convert.DBNull; }
+
+            public string informacao_complementar_contrib { get { return (string)this.Valor("informacao_complementar_contrib"); } set { this["informacao_complementar_contrib"] = value; } }
+            public bool Isinformacao_complementar_contribNull() { return this.IsNull("informacao_complementar_contrib"); }
+            public void Setinformacao_complementar_contribNull() { this["informacao_complementar_contrib"] = global::System.Convert.DBNull; }
+
+            public double ipi { get { return (double)this.Valor("ipi"); } set { this["ipi"] = value; } }
+            public bool IsipiNull() { return this.IsNull("ipi"); }
+            public void SetipiNull() { this["ipi"] = global::System.Convert.DBNull; }
+
+            public string mensagem_sefaz { get { return (string)this.Valor("mensagem_sefaz"); } set { this["mensagem_sefaz"] = value; } }
+            public bool Ismensagem_sefazNull() { return this.IsNull("mensagem_sefaz"); }
+            public void Setmensagem_sefazNull() { this["mensagem_sefaz"] = global::System.Convert.DBNull; }
+
+            public long numero_cupom { get { return (long)this.Valor("numero_cupom"); } set { this["numero_cupom"] = value; } }
+            public bool Isnumero_cupomNull() { return this.IsNull("numero_cupom"); }
+            public void Setnumero_cupomNull() { this["numero_cupom"] = global::System.Convert.DBNull; }
+
+            public long numero_serie_ecf { get { return (long)this.Valor("numero_serie_ecf"); } set { this["numero_serie_ecf"] = value; } }
+            public bool Isnumero_serie_ecfNull() { return this.IsNull("numero_serie_ecf"); }
+            public void Setnumero_serie_ecfNull() { this["numero_serie_ecf"] = global::System.Convert.DBNull; }
+
+            public string observacao { get { return (string)this.Valor("observacao"); } set { this["observacao"] = value; } }
+            public bool IsobservacaoNull() { return this.IsNull("observacao"); }
+            public void SetobservacaoNull() { this["observacao"] = global::System.Convert.DBNull; }
+
+            public double peso_bruto { get { return (double)this.Valor("peso_bruto"); } set { this["peso_bruto"] = value; } }
+            public bool Ispeso_brutoNull() { return this.IsNull("peso_bruto"); }
+            public void Setpeso_brutoNull() { this["peso_bruto"] = global::System.Convert.DBNull; }
+
+            public double peso_liquido { get { return (double)this.Valor("peso_liquido"); } set { this["peso_liquido"] = value; } }
+            public bool Ispeso_liquidoNull() { return this.IsNull("peso_liquido"); }
+            public void Setpeso_liquidoNull() { this["peso_liquido"] = global::System.Convert.DBNull; }
+
+            public string processo_emissao_nfe { get { return (string)this.Valor("processo_emissao_nfe"); } set { this["processo_emissao_nfe"] = value; } }
+            public bool Isprocesso_emissao_nfeNull() { return this.IsNull("processo_emissao_nfe"); }
+            public void Setprocesso_emissao_nfeNull() { this["processo_emissao_nfe"] = global::System.Convert.DBNull; }
+
+            public global::System.DateTime saida { get { return (global::System.DateTime)this.Valor("saida"); } set { this["saida"] = value; } }
+            public bool IssaidaNull() { return this.IsNull("saida"); }
+            public void SetsaidaNull() { this["saida"] = global::System.Convert.DBNull; }
+
+            public double seguro { get { return (double)this.Valor("seguro"); } set { this["seguro"] = value; } }
+            public bool IsseguroNull() { return this.IsNull("seguro"); }
+            public void SetseguroNull() { this["seguro"] = global::System.Convert.DBNull; }
+
+            public long tipo_modalidade_frete { get { return (long)this.Valor("tipo_modalidade_frete"); } set { this["tipo_modalidade_frete"] = value; } }
+            public bool Istipo_modalidade_freteNull() { return this.IsNull("tipo_modalidade_frete"); }
+            public void Settipo_modalidade_freteNull() { this["tipo_modalidade_frete"] = global::System.Convert.DBNull; }
+
+            public double total_nota { get { return (double)this.Valor("total_nota"); } set { this["total_nota"] = value; } }
+            public bool Istotal_notaNull() { return this.IsNull("total_nota"); }
+            public void Settotal_notaNull() { this["total_nota"] = global::System.Convert.DBNull; }
+
+            public double total_produto { get { return (double)this.Valor("total_produto"); } set { this["total_produto"] = value; } }
+            public bool Istotal_produtoNull() { return this.IsNull("total_produto"); }
+            public void Settotal_produtoNull() { this["total_produto"] = global::System.Convert.DBNull; }
+
+            public double total_servico { get { return (double)this.Valor("total_servico"); } set { this["total_servico"] = value; } }
+            public bool Istotal_servicoNull() { return this.IsNull("total_servico"); }
+            public void Settotal_servicoNull() { this["total_servico"] = global::System.Convert.DBNull; }
+
+            public string volumes_transportados { get { return (string)this.Valor("volumes_transportados"); } set { this["volumes_transportados"] = value; } }
+            public bool Isvolumes_transportadosNull() { return this.IsNull("volumes_transportados"); }
+            public void Setvolumes_transportadosNull() { this["volumes_transportados"] = global::System.Convert.DBNull; }
         }
 
         public partial class item_nfsDataTable : global::System.Data.TypedTableBase<item_nfsRow>
@@ -238,6 +398,54 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                 this.Columns.Add("rateio_seguro", typeof(string));
                 this.Columns.Add("total_item", typeof(double));
                 this.Columns.Add("valor_unitario", typeof(double));
+                this.Columns.Add("aliquota_cofins", typeof(double));
+                this.Columns.Add("aliquota_csll", typeof(double));
+                this.Columns.Add("aliquota_fcp", typeof(double));
+                this.Columns.Add("aliquota_icms_desoneracao", typeof(double));
+                this.Columns.Add("aliquota_icms_efet", typeof(double));
+                this.Columns.Add("aliquota_icms_monofasico", typeof(double));
+                this.Columns.Add("aliquota_inss", typeof(double));
+                this.Columns.Add("aliquota_ir", typeof(double));
+                this.Columns.Add("aliquota_iss", typeof(double));
+                this.Columns.Add("aliquota_pis", typeof(double));
+                this.Columns.Add("base_cofins", typeof(double));
+                this.Columns.Add("base_csll", typeof(double));
+                this.Columns.Add("base_fcp", typeof(double));
+                this.Columns.Add("base_fcp_st", typeof(double));
+                this.Columns.Add("base_icms_efet", typeof(double));
+                this.Columns.Add("base_icms_efet_reduzida", typeof(double));
+                this.Columns.Add("base_icms_monofasico", typeof(double));
+                this.Columns.Add("base_icms_st_retido", typeof(double));
+                this.Columns.Add("base_inss", typeof(double));
+                this.Columns.Add("base_ir", typeof(double));
+                this.Columns.Add("base_iss", typeof(double));
+                this.Columns.Add("base_pis", typeof(double));
+                this.Columns.Add("cofins", typeof(double));
+                this.Columns.Add("cofins_retido", typeof(double));
+                this.Columns.Add("csll", typeof(string));
+                this.Columns.Add("csll_retido", typeof(string));
+                this.Columns.Add("fcp", typeof(string));
+                this.Columns.Add("fcp_st", typeof(string));
+                this.Columns.Add("icms_efet", typeof(double));
+                this.Columns.Add("icms_monofasico", typeof(double));
+                this.Columns.Add("icms_st_retido", typeof(double));
+                this.Columns.Add("id_cst_cofins", typeof(long));
+                this.Columns.Add("id_cst_ipi", typeof(long));
+                this.Columns.Add("id_cst_pis", typeof(long));
+                this.Columns.Add("id_regra_fiscal", typeof(long));
+                this.Columns.Add("id_tipo_tributacao", typeof(long));
+                this.Columns.Add("id_tipo_tributacao_aliquota_fcp", typeof(long));
+                this.Columns.Add("id_tipo_tributacao_cofins", typeof(long));
+                this.Columns.Add("id_tipo_tributacao_pis", typeof(long));
+                this.Columns.Add("inss", typeof(string));
+                this.Columns.Add("inss_retido", typeof(string));
+                this.Columns.Add("ir", typeof(string));
+                this.Columns.Add("ir_retido", typeof(string));
+                this.Columns.Add("iss", typeof(string));
+                this.Columns.Add("iss_retido", typeof(string));
+                this.Columns.Add("pis", typeof(double));
+                this.Columns.Add("pis_retido", typeof(double));
+                this.Columns.Add("tipo_motivo_icms_desoneracao", typeof(long));
                 this.Columns["id_item_nfs"].AllowDBNull = false;
                 this.Columns["id_item_nfs"].AutoIncrement = true;
                 this.Columns["id_item_nfs"].AutoIncrementSeed = -1;
@@ -363,6 +571,198 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             public double valor_unitario { get { return (double)this.Valor("valor_unitario"); } set { this["valor_unitario"] = value; } }
             public bool Isvalor_unitarioNull() { return this.IsNull("valor_unitario"); }
             public void Setvalor_unitarioNull() { this["valor_unitario"] = global::System.Convert.DBNull; }
+
+            public double aliquota_cofins { get { return (double)this.Valor("aliquota_cofins"); } set { this["aliquota_cofins"] = value; } }
+            public bool Isaliquota_cofinsNull() { return this.IsNull("aliquota_cofins"); }
+            public void Setaliquota_cofinsNull() { this["aliquota_cofins"] = global::System.Convert.DBNull; }
+
+            public double aliquota_csll { get { return (double)this.Valor("aliquota_csll"); } set { this["aliquota_csll"] = value; } }
+            public bool Isaliquota_csllNull() { return this.IsNull("aliquota_csll"); }
+            public void Setaliquota_csllNull() { this["aliquota_csll"] = global::System.Convert.DBNull; }
+
+            public double aliquota_fcp { get { return (double)this.Valor("aliquota_fcp"); } set { this["aliquota_fcp"] = value; } }
+            public bool Isaliquota_fcpNull() { return this.IsNull("aliquota_fcp"); }
+            public void Setaliquota_fcpNull() { this["aliquota_fcp"] = global::System.Convert.DBNull; }
+
+            public double aliquota_icms_desoneracao { get { return (double)this.Valor("aliquota_icms_desoneracao"); } set { this["aliquota_icms_desoneracao"] = value; } }
+            public bool Isaliquota_icms_desoneracaoNull() { return this.IsNull("aliquota_icms_desoneracao"); }
+            public void Setaliquota_icms_desoneracaoNull() { this["aliquota_icms_desoneracao"] = global::System.Convert.DBNull; }
+
+            public double aliquota_icms_efet { get { return (double)this.Valor("aliquota_icms_efet"); } set { this["aliquota_icms_efet"] = value; } }
+            public bool Isaliquota_icms_efetNull() { return this.IsNull("aliquota_icms_efet"); }
+            public void Setaliquota_icms_efetNull() { this["aliquota_icms_efet"] = global::System.Convert.DBNull; }
+
+            public double aliquota_icms_monofasico { get { return (double)this.Valor("aliquota_icms_monofasico"); } set { this["aliquota_icms_monofasico"] = value; } }
+            public bool Isaliquota_icms_monofasicoNull() { return this.IsNull("aliquota_icms_monofasico"); }
+            public void Setaliquota_icms_monofasicoNull() { this["aliquota_icms_monofasico"] = global::System.Convert.DBNull; }
+
+            public double aliquota_inss { get { return (double)this.Valor("aliquota_inss"); } set { this["aliquota_inss"] = value; } }
+            public bool Isaliquota_inssNull() { return this.IsNull("aliquota_inss"); }
+            public void Setaliquota_inssNull() { this["aliquota_inss"] = global::System.Convert.DBNull; }
+
+            public double aliquota_ir { get { return (double)this.Valor("aliquota_ir"); } set { this["aliquota_ir"] = value; } }
+            public bool Isaliquota_irNull() { return this.IsNull("aliquota_ir"); }
+            public void Setaliquota_irNull() { this["aliquota_ir"] = global::System.Convert.DBNull; }
+
+            public double aliquota_iss { get { return (double)this.Valor("aliquota_iss"); } set { this["aliquota_iss"] = value; } }
+            public bool Isaliquota_issNull() { return this.IsNull("aliquota_iss"); }
+            public void Setaliquota_issNull() { this["aliquota_iss"] = global::System.Convert.DBNull; }
+
+            public double aliquota_pis { get { return (double)this.Valor("aliquota_pis"); } set { this["aliquota_pis"] = value; } }
+            public bool Isaliquota_pisNull() { return this.IsNull("aliquota_pis"); }
+            public void Setaliquota_pisNull() { this["aliquota_pis"] = global::System.Convert.DBNull; }
+
+            public double base_cofins { get { return (double)this.Valor("base_cofins"); } set { this["base_cofins"] = value; } }
+            public bool Isbase_cofinsNull() { return this.IsNull("base_cofins"); }
+            public void Setbase_cofinsNull() { this["base_cofins"] = global::System.Convert.DBNull; }
+
+            public double base_csll { get { return (double)this.Valor("base_csll"); } set { this["base_csll"] = value; } }
+            public bool Isbase_csllNull() { return this.IsNull("base_csll"); }
+            public void Setbase_csllNull() { this["base_csll"] = global::System.Convert.DBNull; }
+
+            public double base_fcp { get { return (double)this.Valor("base_fcp"); } set { this["base_fcp"] = value; } }
+            public bool Isbase_fcpNull() { return this.IsNull("base_fcp"); }
+            public void Setbase_fcpNull() { this["base_fcp"] = global::System.Convert.DBNull; }
+
+            public double base_fcp_st { get { return (double)this.Valor("base_fcp_st"); } set { this["base_fcp_st"] = value; } }
+            public bool Isbase_fcp_stNull() { return this.IsNull("base_fcp_st"); }
+            public void Setbase_fcp_stNull() { this["base_fcp_st"] = global::System.Convert.DBNull; }
+
+            public double base_icms_efet { get { return (double)this.Valor("base_icms_efet"); } set { this["base_icms_efet"] = value; } }
+            public bool Isbase_icms_efetNull() { return this.IsNull("base_icms_efet"); }
+            public void Setbase_icms_efetNull() { this["base_icms_efet"] = global::System.Convert.DBNull; }
+
+            public double base_icms_efet_reduzida { get { return (double)this.Valor("base_icms_efet_reduzida"); } set { this["base_icms_efet_reduzida"] = value; } }
+            public bool Isbase_icms_efet_reduzidaNull() { return this.IsNull("base_icms_efet_reduzida"); }
+            public void Setbase_icms_efet_reduzidaNull() { this["base_icms_efet_reduzida"] = global::System.Convert.DBNull; }
+
+            public double base_icms_monofasico { get { return (double)this.Valor("base_icms_monofasico"); } set { this["base_icms_monofasico"] = value; } }
+            public bool Isbase_icms_monofasicoNull() { return this.IsNull("base_icms_monofasico"); }
+            public void Setbase_icms_monofasicoNull() { this["base_icms_monofasico"] = global::System.Convert.DBNull; }
+
+            public double base_icms_st_retido { get { return (double)this.Valor("base_icms_st_retido"); } set { this["base_icms_st_retido"] = value; } }
+            public bool Isbase_icms_st_retidoNull() { return this.IsNull("base_icms_st_retido"); }
+            public void Setbase_icms_st_retidoNull() { this["base_icms_st_retido"] = global::System.Convert.DBNull; }
+
+            public double base_inss { get { return (double)this.Valor("base_inss"); } set { this["base_inss"] = value; } }
+            public bool Isbase_inssNull() { return this.IsNull("base_inss"); }
+            public void Setbase_inssNull() { this["base_inss"] = global::System.Convert.DBNull; }
+
+            public double base_ir { get { return (double)this.Valor("base_ir"); } set { this["base_ir"] = value; } }
+            public bool Isbase_irNull() { return this.IsNull("base_ir"); }
+            public void Setbase_irNull() { this["base_ir"] = global::System.Convert.DBNull; }
+
+            public double base_iss { get { return (double)this.Valor("base_iss"); } set { this["base_iss"] = value; } }
+            public bool Isbase_issNull() { return this.IsNull("base_iss"); }
+            public void Setbase_issNull() { this["base_iss"] = global::System.Convert.DBNull; }
+
+            public double base_pis { get { return (double)this.Valor("base_pis"); } set { this["base_pis"] = value; } }
+            public bool Isbase_pisNull() { return this.IsNull("base_pis"); }
+            public void Setbase_pisNull() { this["base_pis"] = global::System.Convert.DBNull; }
+
+            public double cofins { get { return (double)this.Valor("cofins"); } set { this["cofins"] = value; } }
+            public bool IscofinsNull() { return this.IsNull("cofins"); }
+            public void SetcofinsNull() { this["cofins"] = global::System.Convert.DBNull; }
+
+            public double cofins_retido { get { return (double)this.Valor("cofins_retido"); } set { this["cofins_retido"] = value; } }
+            public bool Iscofins_retidoNull() { return this.IsNull("cofins_retido"); }
+            public void Setcofins_retidoNull() { this["cofins_retido"] = global::System.Convert.DBNull; }
+
+            public string csll { get { return (string)this.Valor("csll"); } set { this["csll"] = value; } }
+            public bool IscsllNull() { return this.IsNull("csll"); }
+            public void SetcsllNull() { this["csll"] = global::System.Convert.DBNull; }
+
+            public string csll_retido { get { return (string)this.Valor("csll_retido"); } set { this["csll_retido"] = value; } }
+            public bool Iscsll_retidoNull() { return this.IsNull("csll_retido"); }
+            public void Setcsll_retidoNull() { this["csll_retido"] = global::System.Convert.DBNull; }
+
+            public string fcp { get { return (string)this.Valor("fcp"); } set { this["fcp"] = value; } }
+            public bool IsfcpNull() { return this.IsNull("fcp"); }
+            public void SetfcpNull() { this["fcp"] = global::System.Convert.DBNull; }
+
+            public string fcp_st { get { return (string)this.Valor("fcp_st"); } set { this["fcp_st"] = value; } }
+            public bool Isfcp_stNull() { return this.IsNull("fcp_st"); }
+            public void Setfcp_stNull() { this["fcp_st"] = global::System.Convert.DBNull; }
+
+            public double icms_efet { get { return (double)this.Valor("icms_efet"); } set { this["icms_efet"] = value; } }
+            public bool Isicms_efetNull() { return this.IsNull("icms_efet"); }
+            public void Seticms_efetNull() { this["icms_efet"] = global::System.Convert.DBNull; }
+
+            public double icms_monofasico { get { return (double)this.Valor("icms_monofasico"); } set { this["icms_monofasico"] = value; } }
+            public bool Isicms_monofasicoNull() { return this.IsNull("icms_monofasico"); }
+            public void Seticms_monofasicoNull() { this["icms_monofasico"] = global::System.Convert.DBNull; }
+
+            public double icms_st_retido { get { return (double)this.Valor("icms_st_retido"); } set { this["icms_st_retido"] = value; } }
+            public bool Isicms_st_retidoNull() { return this.IsNull("icms_st_retido"); }
+            public void Seticms_st_retidoNull() { this["icms_st_retido"] = global::System.Convert.DBNull; }
+
+            public long id_cst_cofins { get { return (long)this.Valor("id_cst_cofins"); } set { this["id_cst_cofins"] = value; } }
+            public bool Isid_cst_cofinsNull() { return this.IsNull("id_cst_cofins"); }
+            public void Setid_cst_cofinsNull() { this["id_cst_cofins"] = global::System.Convert.DBNull; }
+
+            public long id_cst_ipi { get { return (long)this.Valor("id_cst_ipi"); } set { this["id_cst_ipi"] = value; } }
+            public bool Isid_cst_ipiNull() { return this.IsNull("id_cst_ipi"); }
+            public void Setid_cst_ipiNull() { this["id_cst_ipi"] = global::System.Convert.DBNull; }
+
+            public long id_cst_pis { get { return (long)this.Valor("id_cst_pis"); } set { this["id_cst_pis"] = value; } }
+            public bool Isid_cst_pisNull() { return this.IsNull("id_cst_pis"); }
+            public void Setid_cst_pisNull() { this["id_cst_pis"] = global::System.Convert.DBNull; }
+
+            public long id_regra_fiscal { get { return (long)this.Valor("id_regra_fiscal"); } set { this["id_regra_fiscal"] = value; } }
+            public bool Isid_regra_fiscalNull() { return this.IsNull("id_regra_fiscal"); }
+            public void Setid_regra_fiscalNull() { this["id_regra_fiscal"] = global::System.Convert.DBNull; }
+
+            public long id_tipo_tributacao { get { return (long)this.Valor("id_tipo_tributacao"); } set { this["id_tipo_tributacao"] = value; } }
+            public bool Isid_tipo_tributacaoNull() { return this.IsNull("id_tipo_tributacao"); }
+            public void Setid_tipo_tributacaoNull() { this["id_tipo_tributacao"] = global::System.Convert.DBNull; }
+
+            public long id_tipo_tributacao_aliquota_fcp { get { return (long)this.Valor("id_tipo_tributacao_aliquota_fcp"); } set { this["id_tipo_tributacao_aliquota_fcp"] = value; } }
+            public bool Isid_tipo_tributacao_aliquota_fcpNull() { return this.IsNull("id_tipo_tributacao_aliquota_fcp"); }
+            public void Setid_tipo_tributacao_aliquota_fcpNull() { this["id_tipo_tributacao_aliquota_fcp"] = global::System.Convert.DBNull; }
+
+            public long id_tipo_tributacao_cofins { get { return (long)this.Valor("id_tipo_tributacao_cofins"); } set { this["id_tipo_tributacao_cofins"] = value; } }
+            public bool Isid_tipo_tributacao_cofinsNull() { return this.IsNull("id_tipo_tributacao_cofins"); }
+            public void Setid_tipo_tributacao_cofinsNull() { this["id_tipo_tributacao_cofins"] = global::System.Convert.DBNull; }
+
+            public long id_tipo_tributacao_pis { get { return (long)this.Valor("id_tipo_tributacao_pis"); } set { this["id_tipo_tributacao_pis"] = value; } }
+            public bool Isid_tipo_tributacao_pisNull() { return this.IsNull("id_tipo_tributacao_pis"); }
+            public void Setid_tipo_tributacao_pisNull() { this["id_tipo_tributacao_pis"] = global::System.Convert.DBNull; }
+
+            public string inss { get { return (string)this.Valor("inss"); } set { this["inss"] = value; } }
+            public bool IsinssNull() { return this.IsNull("inss"); }
+            public void SetinssNull() { this["inss"] = global::System.Convert.DBNull; }
+
+            public string inss_retido { get { return (string)this.Valor("inss_retido"); } set { this["inss_retido"] = value; } }
+            public bool Isinss_retidoNull() { return this.IsNull("inss_retido"); }
+            public void Setinss_retidoNull() { this["inss_retido"] = global::System.Convert.DBNull; }
+
+            public string ir { get { return (string)this.Valor("ir"); } set { this["ir"] = value; } }
+            public bool IsirNull() { return this.IsNull("ir"); }
+            public void SetirNull() { this["ir"] = global::System.Convert.DBNull; }
+
+            public string ir_retido { get { return (string)this.Valor("ir_retido"); } set { this["ir_retido"] = value; } }
+            public bool Isir_retidoNull() { return this.IsNull("ir_retido"); }
+            public void Setir_retidoNull() { this["ir_retido"] = global::System.Convert.DBNull; }
+
+            public string iss { get { return (string)this.Valor("iss"); } set { this["iss"] = value; } }
+            public bool IsissNull() { return this.IsNull("iss"); }
+            public void SetissNull() { this["iss"] = global::System.Convert.DBNull; }
+
+            public string iss_retido { get { return (string)this.Valor("iss_retido"); } set { this["iss_retido"] = value; } }
+            public bool Isiss_retidoNull() { return this.IsNull("iss_retido"); }
+            public void Setiss_retidoNull() { this["iss_retido"] = global::System.Convert.DBNull; }
+
+            public double pis { get { return (double)this.Valor("pis"); } set { this["pis"] = value; } }
+            public bool IspisNull() { return this.IsNull("pis"); }
+            public void SetpisNull() { this["pis"] = global::System.Convert.DBNull; }
+
+            public double pis_retido { get { return (double)this.Valor("pis_retido"); } set { this["pis_retido"] = value; } }
+            public bool Ispis_retidoNull() { return this.IsNull("pis_retido"); }
+            public void Setpis_retidoNull() { this["pis_retido"] = global::System.Convert.DBNull; }
+
+            public long tipo_motivo_icms_desoneracao { get { return (long)this.Valor("tipo_motivo_icms_desoneracao"); } set { this["tipo_motivo_icms_desoneracao"] = value; } }
+            public bool Istipo_motivo_icms_desoneracaoNull() { return this.IsNull("tipo_motivo_icms_desoneracao"); }
+            public void Settipo_motivo_icms_desoneracaoNull() { this["tipo_motivo_icms_desoneracao"] = global::System.Convert.DBNull; }
         }
 
         public partial class parcela_nfsDataTable : global::System.Data.TypedTableBase<parcela_nfsRow>
@@ -372,6 +772,11 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                 this.TableName = "parcela_nfs";
                 this.Columns.Add("id_parcela_nfs", typeof(long));
                 this.Columns.Add("id_nota_fiscal_saida", typeof(long));
+                this.Columns.Add("acrescimo_financeiro", typeof(double));
+                this.Columns.Add("id_tipo_cobranca", typeof(long));
+                this.Columns.Add("numero", typeof(long));
+                this.Columns.Add("valor", typeof(double));
+                this.Columns.Add("vencimento", typeof(global::System.DateTime));
                 this.Columns["id_parcela_nfs"].AllowDBNull = false;
                 this.Columns["id_parcela_nfs"].AutoIncrement = true;
                 this.Columns["id_parcela_nfs"].AutoIncrementSeed = -1;
@@ -405,6 +810,26 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             public long id_nota_fiscal_saida { get { return (long)this.Valor("id_nota_fiscal_saida"); } set { this["id_nota_fiscal_saida"] = value; } }
             public bool Isid_nota_fiscal_saidaNull() { return this.IsNull("id_nota_fiscal_saida"); }
             public void Setid_nota_fiscal_saidaNull() { this["id_nota_fiscal_saida"] = global::System.Convert.DBNull; }
+
+            public double acrescimo_financeiro { get { return (double)this.Valor("acrescimo_financeiro"); } set { this["acrescimo_financeiro"] = value; } }
+            public bool Isacrescimo_financeiroNull() { return this.IsNull("acrescimo_financeiro"); }
+            public void Setacrescimo_financeiroNull() { this["acrescimo_financeiro"] = global::System.Convert.DBNull; }
+
+            public long id_tipo_cobranca { get { return (long)this.Valor("id_tipo_cobranca"); } set { this["id_tipo_cobranca"] = value; } }
+            public bool Isid_tipo_cobrancaNull() { return this.IsNull("id_tipo_cobranca"); }
+            public void Setid_tipo_cobrancaNull() { this["id_tipo_cobranca"] = global::System.Convert.DBNull; }
+
+            public long numero { get { return (long)this.Valor("numero"); } set { this["numero"] = value; } }
+            public bool IsnumeroNull() { return this.IsNull("numero"); }
+            public void SetnumeroNull() { this["numero"] = global::System.Convert.DBNull; }
+
+            public double valor { get { return (double)this.Valor("valor"); } set { this["valor"] = value; } }
+            public bool IsvalorNull() { return this.IsNull("valor"); }
+            public void SetvalorNull() { this["valor"] = global::System.Convert.DBNull; }
+
+            public global::System.DateTime vencimento { get { return (global::System.DateTime)this.Valor("vencimento"); } set { this["vencimento"] = value; } }
+            public bool IsvencimentoNull() { return this.IsNull("vencimento"); }
+            public void SetvencimentoNull() { this["vencimento"] = global::System.Convert.DBNull; }
         }
 
         public partial class pagamento_nfsDataTable : global::System.Data.TypedTableBase<pagamento_nfsRow>
@@ -414,6 +839,10 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                 this.TableName = "pagamento_nfs";
                 this.Columns.Add("id_pagamento_nfs", typeof(long));
                 this.Columns.Add("id_nota_fiscal_saida", typeof(long));
+                this.Columns.Add("id_forma_recebimento", typeof(long));
+                this.Columns.Add("nsu", typeof(string));
+                this.Columns.Add("valor_recebido", typeof(double));
+                this.Columns.Add("valor_troco", typeof(double));
                 this.Columns["id_pagamento_nfs"].AllowDBNull = false;
                 this.Columns["id_pagamento_nfs"].AutoIncrement = true;
                 this.Columns["id_pagamento_nfs"].AutoIncrementSeed = -1;
@@ -447,6 +876,22 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             public long id_nota_fiscal_saida { get { return (long)this.Valor("id_nota_fiscal_saida"); } set { this["id_nota_fiscal_saida"] = value; } }
             public bool Isid_nota_fiscal_saidaNull() { return this.IsNull("id_nota_fiscal_saida"); }
             public void Setid_nota_fiscal_saidaNull() { this["id_nota_fiscal_saida"] = global::System.Convert.DBNull; }
+
+            public long id_forma_recebimento { get { return (long)this.Valor("id_forma_recebimento"); } set { this["id_forma_recebimento"] = value; } }
+            public bool Isid_forma_recebimentoNull() { return this.IsNull("id_forma_recebimento"); }
+            public void Setid_forma_recebimentoNull() { this["id_forma_recebimento"] = global::System.Convert.DBNull; }
+
+            public string nsu { get { return (string)this.Valor("nsu"); } set { this["nsu"] = value; } }
+            public bool IsnsuNull() { return this.IsNull("nsu"); }
+            public void SetnsuNull() { this["nsu"] = global::System.Convert.DBNull; }
+
+            public double valor_recebido { get { return (double)this.Valor("valor_recebido"); } set { this["valor_recebido"] = value; } }
+            public bool Isvalor_recebidoNull() { return this.IsNull("valor_recebido"); }
+            public void Setvalor_recebidoNull() { this["valor_recebido"] = global::System.Convert.DBNull; }
+
+            public double valor_troco { get { return (double)this.Valor("valor_troco"); } set { this["valor_troco"] = value; } }
+            public bool Isvalor_trocoNull() { return this.IsNull("valor_troco"); }
+            public void Setvalor_trocoNull() { this["valor_troco"] = global::System.Convert.DBNull; }
         }
 
         public partial class carta_correcao_nfsDataTable : global::System.Data.TypedTableBase<carta_correcao_nfsRow>
@@ -460,6 +905,10 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                 this.Columns.Add("id_carta_correcao_nfs", typeof(long));
                 this.Columns.Add("numero_sequencial_evento", typeof(long));
                 this.Columns.Add("situacao", typeof(long));
+                this.Columns.Add("data_efetivacao", typeof(global::System.DateTime));
+                this.Columns.Add("email_destinatario_nfe", typeof(string));
+                this.Columns.Add("mensagem_sefaz", typeof(string));
+                this.Columns.Add("numero_protocolo", typeof(string));
                 this.Columns["id_carta_correcao"].AllowDBNull = false;
                 this.Columns["id_carta_correcao"].AutoIncrement = true;
                 this.Columns["id_carta_correcao"].AutoIncrementSeed = -1;
@@ -509,6 +958,22 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             public long situacao { get { return (long)this.Valor("situacao"); } set { this["situacao"] = value; } }
             public bool IssituacaoNull() { return this.IsNull("situacao"); }
             public void SetsituacaoNull() { this["situacao"] = global::System.Convert.DBNull; }
+
+            public global::System.DateTime data_efetivacao { get { return (global::System.DateTime)this.Valor("data_efetivacao"); } set { this["data_efetivacao"] = value; } }
+            public bool Isdata_efetivacaoNull() { return this.IsNull("data_efetivacao"); }
+            public void Setdata_efetivacaoNull() { this["data_efetivacao"] = global::System.Convert.DBNull; }
+
+            public string email_destinatario_nfe { get { return (string)this.Valor("email_destinatario_nfe"); } set { this["email_destinatario_nfe"] = value; } }
+            public bool Isemail_destinatario_nfeNull() { return this.IsNull("email_destinatario_nfe"); }
+            public void Setemail_destinatario_nfeNull() { this["email_destinatario_nfe"] = global::System.Convert.DBNull; }
+
+            public string mensagem_sefaz { get { return (string)this.Valor("mensagem_sefaz"); } set { this["mensagem_sefaz"] = value; } }
+            public bool Ismensagem_sefazNull() { return this.IsNull("mensagem_sefaz"); }
+            public void Setmensagem_sefazNull() { this["mensagem_sefaz"] = global::System.Convert.DBNull; }
+
+            public string numero_protocolo { get { return (string)this.Valor("numero_protocolo"); } set { this["numero_protocolo"] = value; } }
+            public bool Isnumero_protocoloNull() { return this.IsNull("numero_protocolo"); }
+            public void Setnumero_protocoloNull() { this["numero_protocolo"] = global::System.Convert.DBNull; }
         }
 
         public partial class vwfw_cupom_nfsDataTable : global::System.Data.TypedTableBase<vwfw_cupom_nfsRow>
@@ -517,6 +982,11 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             {
                 this.TableName = "vwfw_cupom_nfs";
                 this.Columns.Add("id_nota_fiscal_saida", typeof(long));
+                this.Columns.Add("data_cupom", typeof(global::System.DateTime));
+                this.Columns.Add("id_venda_cf", typeof(long));
+                this.Columns.Add("numero_cupom", typeof(long));
+                this.Columns.Add("numero_serie_ecf", typeof(long));
+                this.Columns.Add("total_venda", typeof(double));
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new vwfw_cupom_nfsRow(builder); }
@@ -541,6 +1011,26 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             public long id_nota_fiscal_saida { get { return (long)this.Valor("id_nota_fiscal_saida"); } set { this["id_nota_fiscal_saida"] = value; } }
             public bool Isid_nota_fiscal_saidaNull() { return this.IsNull("id_nota_fiscal_saida"); }
             public void Setid_nota_fiscal_saidaNull() { this["id_nota_fiscal_saida"] = global::System.Convert.DBNull; }
+
+            public global::System.DateTime data_cupom { get { return (global::System.DateTime)this.Valor("data_cupom"); } set { this["data_cupom"] = value; } }
+            public bool Isdata_cupomNull() { return this.IsNull("data_cupom"); }
+            public void Setdata_cupomNull() { this["data_cupom"] = global::System.Convert.DBNull; }
+
+            public long id_venda_cf { get { return (long)this.Valor("id_venda_cf"); } set { this["id_venda_cf"] = value; } }
+            public bool Isid_venda_cfNull() { return this.IsNull("id_venda_cf"); }
+            public void Setid_venda_cfNull() { this["id_venda_cf"] = global::System.Convert.DBNull; }
+
+            public long numero_cupom { get { return (long)this.Valor("numero_cupom"); } set { this["numero_cupom"] = value; } }
+            public bool Isnumero_cupomNull() { return this.IsNull("numero_cupom"); }
+            public void Setnumero_cupomNull() { this["numero_cupom"] = global::System.Convert.DBNull; }
+
+            public long numero_serie_ecf { get { return (long)this.Valor("numero_serie_ecf"); } set { this["numero_serie_ecf"] = value; } }
+            public bool Isnumero_serie_ecfNull() { return this.IsNull("numero_serie_ecf"); }
+            public void Setnumero_serie_ecfNull() { this["numero_serie_ecf"] = global::System.Convert.DBNull; }
+
+            public double total_venda { get { return (double)this.Valor("total_venda"); } set { this["total_venda"] = value; } }
+            public bool Istotal_vendaNull() { return this.IsNull("total_venda"); }
+            public void Settotal_vendaNull() { this["total_venda"] = global::System.Convert.DBNull; }
         }
 
         public partial class vwfw_mensagem_nfsDataTable : global::System.Data.TypedTableBase<vwfw_mensagem_nfsRow>
@@ -549,6 +1039,8 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             {
                 this.TableName = "vwfw_mensagem_nfs";
                 this.Columns.Add("id_nota_fiscal_saida", typeof(long));
+                this.Columns.Add("id_mensagem_fiscal", typeof(long));
+                this.Columns.Add("mensagem", typeof(string));
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new vwfw_mensagem_nfsRow(builder); }
@@ -573,6 +1065,14 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             public long id_nota_fiscal_saida { get { return (long)this.Valor("id_nota_fiscal_saida"); } set { this["id_nota_fiscal_saida"] = value; } }
             public bool Isid_nota_fiscal_saidaNull() { return this.IsNull("id_nota_fiscal_saida"); }
             public void Setid_nota_fiscal_saidaNull() { this["id_nota_fiscal_saida"] = global::System.Convert.DBNull; }
+
+            public long id_mensagem_fiscal { get { return (long)this.Valor("id_mensagem_fiscal"); } set { this["id_mensagem_fiscal"] = value; } }
+            public bool Isid_mensagem_fiscalNull() { return this.IsNull("id_mensagem_fiscal"); }
+            public void Setid_mensagem_fiscalNull() { this["id_mensagem_fiscal"] = global::System.Convert.DBNull; }
+
+            public string mensagem { get { return (string)this.Valor("mensagem"); } set { this["mensagem"] = value; } }
+            public bool IsmensagemNull() { return this.IsNull("mensagem"); }
+            public void SetmensagemNull() { this["mensagem"] = global::System.Convert.DBNull; }
         }
 
         public partial class vwfw_resumo_dfeDataTable : global::System.Data.TypedTableBase<vwfw_resumo_dfeRow>
@@ -581,6 +1081,11 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             {
                 this.TableName = "vwfw_resumo_dfe";
                 this.Columns.Add("id_nota_fiscal_saida", typeof(long));
+                this.Columns.Add("chave_acesso_dfe", typeof(string));
+                this.Columns.Add("data_evento", typeof(global::System.DateTime));
+                this.Columns.Add("descricao", typeof(string));
+                this.Columns.Add("id_resumo_dfe", typeof(long));
+                this.Columns.Add("numero_protocolo", typeof(string));
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new vwfw_resumo_dfeRow(builder); }
@@ -605,6 +1110,26 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             public long id_nota_fiscal_saida { get { return (long)this.Valor("id_nota_fiscal_saida"); } set { this["id_nota_fiscal_saida"] = value; } }
             public bool Isid_nota_fiscal_saidaNull() { return this.IsNull("id_nota_fiscal_saida"); }
             public void Setid_nota_fiscal_saidaNull() { this["id_nota_fiscal_saida"] = global::System.Convert.DBNull; }
+
+            public string chave_acesso_dfe { get { return (string)this.Valor("chave_acesso_dfe"); } set { this["chave_acesso_dfe"] = value; } }
+            public bool Ischave_acesso_dfeNull() { return this.IsNull("chave_acesso_dfe"); }
+            public void Setchave_acesso_dfeNull() { this["chave_acesso_dfe"] = global::System.Convert.DBNull; }
+
+            public global::System.DateTime data_evento { get { return (global::System.DateTime)this.Valor("data_evento"); } set { this["data_evento"] = value; } }
+            public bool Isdata_eventoNull() { return this.IsNull("data_evento"); }
+            public void Setdata_eventoNull() { this["data_evento"] = global::System.Convert.DBNull; }
+
+            public string descricao { get { return (string)this.Valor("descricao"); } set { this["descricao"] = value; } }
+            public bool IsdescricaoNull() { return this.IsNull("descricao"); }
+            public void SetdescricaoNull() { this["descricao"] = global::System.Convert.DBNull; }
+
+            public long id_resumo_dfe { get { return (long)this.Valor("id_resumo_dfe"); } set { this["id_resumo_dfe"] = value; } }
+            public bool Isid_resumo_dfeNull() { return this.IsNull("id_resumo_dfe"); }
+            public void Setid_resumo_dfeNull() { this["id_resumo_dfe"] = global::System.Convert.DBNull; }
+
+            public string numero_protocolo { get { return (string)this.Valor("numero_protocolo"); } set { this["numero_protocolo"] = value; } }
+            public bool Isnumero_protocoloNull() { return this.IsNull("numero_protocolo"); }
+            public void Setnumero_protocoloNull() { this["numero_protocolo"] = global::System.Convert.DBNull; }
         }
 
         public partial class vw_evento_entrega_nfsDataTable : global::System.Data.TypedTableBase<vw_evento_entrega_nfsRow>
@@ -616,6 +1141,16 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                 this.Columns.Add("id_nota_fiscal_saida", typeof(long));
                 this.Columns.Add("data_evento", typeof(global::System.DateTime));
                 this.Columns.Add("tipo_evento", typeof(long));
+                this.Columns.Add("data_comprovante_insucesso_entrega", typeof(global::System.DateTime));
+                this.Columns.Add("documento_recebedor", typeof(string));
+                this.Columns.Add("evento", typeof(string));
+                this.Columns.Add("imagem_comprovante", typeof(string));
+                this.Columns.Add("justificativa_evento", typeof(string));
+                this.Columns.Add("nome_recebedor", typeof(string));
+                this.Columns.Add("nome_usuario_evento", typeof(string));
+                this.Columns.Add("numero_protocolo", typeof(string));
+                this.Columns.Add("sequencia_evento", typeof(long));
+                this.Columns.Add("tipo_motivo_insucesso", typeof(long));
                 this.Columns["id_evento_entrega_nfs"].AllowDBNull = false;
                 this.Columns["id_evento_entrega_nfs"].AutoIncrement = true;
                 this.Columns["id_evento_entrega_nfs"].AutoIncrementSeed = -1;
@@ -657,6 +1192,46 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             public long tipo_evento { get { return (long)this.Valor("tipo_evento"); } set { this["tipo_evento"] = value; } }
             public bool Istipo_eventoNull() { return this.IsNull("tipo_evento"); }
             public void Settipo_eventoNull() { this["tipo_evento"] = global::System.Convert.DBNull; }
+
+            public global::System.DateTime data_comprovante_insucesso_entrega { get { return (global::System.DateTime)this.Valor("data_comprovante_insucesso_entrega"); } set { this["data_comprovante_insucesso_entrega"] = value; } }
+            public bool Isdata_comprovante_insucesso_entregaNull() { return this.IsNull("data_comprovante_insucesso_entrega"); }
+            public void Setdata_comprovante_insucesso_entregaNull() { this["data_comprovante_insucesso_entrega"] = global::System.Convert.DBNull; }
+
+            public string documento_recebedor { get { return (string)this.Valor("documento_recebedor"); } set { this["documento_recebedor"] = value; } }
+            public bool Isdocumento_recebedorNull() { return this.IsNull("documento_recebedor"); }
+            public void Setdocumento_recebedorNull() { this["documento_recebedor"] = global::System.Convert.DBNull; }
+
+            public string evento { get { return (string)this.Valor("evento"); } set { this["evento"] = value; } }
+            public bool IseventoNull() { return this.IsNull("evento"); }
+            public void SeteventoNull() { this["evento"] = global::System.Convert.DBNull; }
+
+            public string imagem_comprovante { get { return (string)this.Valor("imagem_comprovante"); } set { this["imagem_comprovante"] = value; } }
+            public bool Isimagem_comprovanteNull() { return this.IsNull("imagem_comprovante"); }
+            public void Setimagem_comprovanteNull() { this["imagem_comprovante"] = global::System.Convert.DBNull; }
+
+            public string justificativa_evento { get { return (string)this.Valor("justificativa_evento"); } set { this["justificativa_evento"] = value; } }
+            public bool Isjustificativa_eventoNull() { return this.IsNull("justificativa_evento"); }
+            public void Setjustificativa_eventoNull() { this["justificativa_evento"] = global::System.Convert.DBNull; }
+
+            public string nome_recebedor { get { return (string)this.Valor("nome_recebedor"); } set { this["nome_recebedor"] = value; } }
+            public bool Isnome_recebedorNull() { return this.IsNull("nome_recebedor"); }
+            public void Setnome_recebedorNull() { this["nome_recebedor"] = global::System.Convert.DBNull; }
+
+            public string nome_usuario_evento { get { return (string)this.Valor("nome_usuario_evento"); } set { this["nome_usuario_evento"] = value; } }
+            public bool Isnome_usuario_eventoNull() { return this.IsNull("nome_usuario_evento"); }
+            public void Setnome_usuario_eventoNull() { this["nome_usuario_evento"] = global::System.Convert.DBNull; }
+
+            public string numero_protocolo { get { return (string)this.Valor("numero_protocolo"); } set { this["numero_protocolo"] = value; } }
+            public bool Isnumero_protocoloNull() { return this.IsNull("numero_protocolo"); }
+            public void Setnumero_protocoloNull() { this["numero_protocolo"] = global::System.Convert.DBNull; }
+
+            public long sequencia_evento { get { return (long)this.Valor("sequencia_evento"); } set { this["sequencia_evento"] = value; } }
+            public bool Issequencia_eventoNull() { return this.IsNull("sequencia_evento"); }
+            public void Setsequencia_eventoNull() { this["sequencia_evento"] = global::System.Convert.DBNull; }
+
+            public long tipo_motivo_insucesso { get { return (long)this.Valor("tipo_motivo_insucesso"); } set { this["tipo_motivo_insucesso"] = value; } }
+            public bool Istipo_motivo_insucessoNull() { return this.IsNull("tipo_motivo_insucesso"); }
+            public void Settipo_motivo_insucessoNull() { this["tipo_motivo_insucesso"] = global::System.Convert.DBNull; }
         }
 
     }

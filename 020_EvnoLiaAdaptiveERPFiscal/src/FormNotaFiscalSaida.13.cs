@@ -112,7 +112,6 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             // 
             // gridControlParcelas
             // 
-            this.gridControlParcelas.DataMember = "parcelanfsnotafiscalsaida";
             this.gridControlParcelas.DataSource = this.fKparcelanfsnotafiscalsaidaBindingSource;
             ((System.ComponentModel.ISupportInitialize)(this.gridControlParcelas)).EndInit();
             // 
@@ -133,7 +132,6 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             // 
             // gridControl3
             // 
-            this.gridControl3.DataMember = "vwfwcupomnfsnotafiscalsaida";
             this.gridControl3.DataSource = this.fKvwfwcupomnfsnotafiscalsaidaBindingSource;
             ((System.ComponentModel.ISupportInitialize)(this.gridControl3)).EndInit();
             // 
@@ -154,7 +152,6 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             // 
             // gridControl2
             // 
-            this.gridControl2.DataMember = "vwfwmensagemnfsnotafiscalsaida";
             this.gridControl2.DataSource = this.fKvwfwmensagemnfsnotafiscalsaidaBindingSource;
             ((System.ComponentModel.ISupportInitialize)(this.gridControl2)).EndInit();
             // 
@@ -201,7 +198,6 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             // 
             // gridControl5
             // 
-            this.gridControl5.DataMember = "cartacorrecaonotafiscalsaida";
             this.gridControl5.DataSource = this.fKcartacorrecaonotafiscalsaidaBindingSource;
             ((System.ComponentModel.ISupportInitialize)(this.gridControl5)).EndInit();
             // 
@@ -318,7 +314,6 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             // 
             // gridControl6
             // 
-            this.gridControl6.DataMember = "pagamentonfsnotafiscalsaida";
             this.gridControl6.DataSource = this.fKpagamentonfsnotafiscalsaidaBindingSource;
             ((System.ComponentModel.ISupportInitialize)(this.gridControl6)).EndInit();
             // 
@@ -339,7 +334,6 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             // 
             // gridControl7
             // 
-            this.gridControl7.DataMember = "vwfwresumodfenotafiscalsaida";
             this.gridControl7.DataSource = this.fKvwfwresumodfenotafiscalsaidaBindingSource;
             ((System.ComponentModel.ISupportInitialize)(this.gridControl7)).EndInit();
             // 
@@ -366,7 +360,6 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             // 
             // gridControl4
             // 
-            this.gridControl4.DataMember = "eventoentreganfsnotafiscalsaida";
             this.gridControl4.DataSource = this.fKeventoentreganfsnotafiscalsaidaBindingSource;
             ((System.ComponentModel.ISupportInitialize)(this.gridControl4)).EndInit();
             // 
@@ -423,8 +416,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             // 
             // gridControl1
             // 
-            this.gridControl1.DataMember = "FK_item_nfs_nota_fiscal_saida";
-            this.gridControl1.DataSource = this.notafiscalsaidaBindingSource;
+            this.gridControl1.DataSource = this.fKitemnfsnotafiscalsaidaBindingSource;
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
             // 
             // gridView1

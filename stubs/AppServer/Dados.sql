@@ -32,3 +32,14 @@ INSERT INTO item_documento_fiscal VALUES
   (1, 1, 1, 1, 'Gasolina comum', 5102, 10, 6.00, 60.00, 60.00, 18, 10.80),
   (1, 2, 2, 2, 'Óleo lubrificante', 5102, 3, 30.00, 90.00, 90.00, 18, 16.20)
 ON CONFLICT DO NOTHING;
+
+-- The outgoing invoice's own model, NF-e (model 55, kind 4, issued by the company), the one that parameter
+-- fiscal.modelo_documento_nota_fiscal_saida_padrao names; columns as Modelo Documento Fiscal saves them.
+CREATE TABLE IF NOT EXISTS modelo_documento_fiscal (id_modelo_documento_fiscal bigint PRIMARY KEY, guid_modelo_documento_fiscal text,
+  denominacao text, serie text, sub_serie text, codigo_modelo_documento text, permite_produto text, permite_servico text,
+  numeracao_atual bigint, tipo bigint, formato_impressao_danfe bigint, emissao_propria text, entrada_saida bigint, id_formulario text,
+  id_mensagem_fiscal bigint, id_etl_informacao_complementar text, registro_ativo text);
+INSERT INTO modelo_documento_fiscal (id_modelo_documento_fiscal, denominacao, serie, codigo_modelo_documento, permite_produto,
+  permite_servico, numeracao_atual, tipo, emissao_propria, entrada_saida, registro_ativo) VALUES
+  (55, 'NF-e - Nota Fiscal Eletrônica', '1', '55', 'S', 'N', 0, 4, 'S', 1, 'S')
+ON CONFLICT DO NOTHING;
