@@ -3,9 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using EvnoLia.PelvaLio;
-using EvnoLia.AdaptiveERP.GlobalFiscalUtil;
 
-using EvnoLia.AdaptiveERP.Fiscal.RDOFiscal;
 #endregion
 
 namespace EvnoLia.AdaptiveERP.Fiscal
@@ -114,7 +112,6 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             // 
             // gridControlParcelas
             // 
-            this.gridControlParcelas.DataMember = "parcelanfsnotafiscalsaida";
             this.gridControlParcelas.DataSource = this.fKparcelanfsnotafiscalsaidaBindingSource;
             ((System.ComponentModel.ISupportInitialize)(this.gridControlParcelas)).EndInit();
             // 
@@ -135,7 +132,6 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             // 
             // gridControl3
             // 
-            this.gridControl3.DataMember = "vwfwcupomnfsnotafiscalsaida";
             this.gridControl3.DataSource = this.fKvwfwcupomnfsnotafiscalsaidaBindingSource;
             ((System.ComponentModel.ISupportInitialize)(this.gridControl3)).EndInit();
             // 
@@ -156,7 +152,6 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             // 
             // gridControl2
             // 
-            this.gridControl2.DataMember = "vwfwmensagemnfsnotafiscalsaida";
             this.gridControl2.DataSource = this.fKvwfwmensagemnfsnotafiscalsaidaBindingSource;
             ((System.ComponentModel.ISupportInitialize)(this.gridControl2)).EndInit();
             // 
@@ -203,7 +198,6 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             // 
             // gridControl5
             // 
-            this.gridControl5.DataMember = "cartacorrecaonotafiscalsaida";
             this.gridControl5.DataSource = this.fKcartacorrecaonotafiscalsaidaBindingSource;
             ((System.ComponentModel.ISupportInitialize)(this.gridControl5)).EndInit();
             // 
@@ -320,7 +314,6 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             // 
             // gridControl6
             // 
-            this.gridControl6.DataMember = "pagamentonfsnotafiscalsaida";
             this.gridControl6.DataSource = this.fKpagamentonfsnotafiscalsaidaBindingSource;
             ((System.ComponentModel.ISupportInitialize)(this.gridControl6)).EndInit();
             // 
@@ -341,7 +334,6 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             // 
             // gridControl7
             // 
-            this.gridControl7.DataMember = "vwfwresumodfenotafiscalsaida";
             this.gridControl7.DataSource = this.fKvwfwresumodfenotafiscalsaidaBindingSource;
             ((System.ComponentModel.ISupportInitialize)(this.gridControl7)).EndInit();
             // 
@@ -368,7 +360,6 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             // 
             // gridControl4
             // 
-            this.gridControl4.DataMember = "eventoentreganfsnotafiscalsaida";
             this.gridControl4.DataSource = this.fKeventoentreganfsnotafiscalsaidaBindingSource;
             ((System.ComponentModel.ISupportInitialize)(this.gridControl4)).EndInit();
             // 
@@ -425,8 +416,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             // 
             // gridControl1
             // 
-            this.gridControl1.DataMember = "itemnotafiscalsaida";
-            this.gridControl1.DataSource = this.gridControlMasterBindingSource;
+            this.gridControl1.DataSource = this.fKitemnfsnotafiscalsaidaBindingSource;
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
             // 
             // gridView1
