@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Linq;
+using System.Windows.Forms;
 using EvnoLia.AdaptiveERP.Financeiro;
 using EvnoLia.PelvaLio;
 using Xunit;
@@ -47,5 +50,54 @@ namespace EvnoLia.Tests.Financeiro
             Assert.False(parcelas.EmbeddedNavigator.Buttons.Append.Visible);
             edicao.Dispose();
         }
+
+        [Fact]
+        public void DespesaComParcelaEhConfirmadaEAprovada()
+        {
+            long tipoCobranca = NovoTipoCobrancaManual();
+            long tipo = NovoTipoDespesa(null);
+            FormDespesaReceita inclusao = AbreDespesa(TipoAcaoFormulario.Adicionar);
+            DataRow nova = ((DataRowView)inclusao.BindingSourceMaster.Current).Row;
+            nova["id_tipo_despesa_receita"] = tipo;
+            ((EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit)Editor(inclusao, "buttonEditTipo")).Tag = tipo;
+            Editor(inclusao, "calcEditValorDespesaReceita").EditValue = 200m;
+            Editor(inclusao, "dateDataDespesaReceita").EditValue = new DateTime(2026, 4, 1);
+            inclusao.ValidateChildren();
+            // Going to the Parcelas tab keeps the expense's data; the instalment takes its collection type and the expense's type from the server.
+            var abas = (DevExpress.XtraTab.XtraTabControl)typeof(FormDespesaReceita).GetField("xtraTabControl1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(inclusao);
+            abas.SelectedTabPage = abas.TabPages.Single(p => p.Name == "xtraTabPage3");
+            nova["id_pessoa"] = 2L;
+            nova["numero_documento"] = "NF" + new Random().Next(1000000);
+            Editor(inclusao, "lookTipoCobranca").EditValue = tipoCobranca;
+            Editor(inclusao, "spinNumeroParcela").EditValue = 1;
+            Editor(inclusao, "dateVencimento").EditValue = new DateTime(2026, 5, 1);
+            Editor(inclusao, "calcValorParcela").EditValue = 200m;
+            Clica(inclusao, "btnAdicionar_Click");
+            DataSet dados = (DataSet)inclusao.BindingSourceMaster.DataSource;
+            DataRow parcela = dados.Tables["parcela_despesa_receita"].Rows.Cast<DataRow>().Single();
+            Assert.Equal(tipoCobranca, parcela["id_tipo_cobranca"]);
+            mensagens.Clear();
+            Confirma(inclusao);
+            Assert.Equal(new[] { "Inclusão realizada com sucesso." }, mensagens);
+            long id = (long)dados.Tables["despesa_receita"].Rows[0]["id_despesa_receita"];
+
+            FormDespesaReceita edicao = AbreDespesa(TipoAcaoFormulario.Editar, id);
+            Acao(edicao, "confirmaDespesaReceita");
+            Assert.Contains("Despesa confirmada com sucesso.", mensagens);
+
+            FormDespesaReceita confirmada = AbreDespesa(TipoAcaoFormulario.Editar, id);
+            Assert.Equal(2L, ((DataSet)confirmada.BindingSourceMaster.DataSource).Tables["despesa_receita"].Rows[0]["situacao"]);
+            Assert.Single(((DataSet)confirmada.BindingSourceMaster.DataSource).Tables["parcela_despesa_receita"].Rows);
+            var dialogos = new Dictionary<Type, Action<Form>> { [typeof(FormObservacao)] = f => { ((FormObservacao)f).Observacao = "Conferida"; f.DialogResult = DialogResult.OK; } };
+            ComDialogos(dialogos, () => Acao(confirmada, "aprovaDespesaReceira"));
+            Assert.Contains("Despesa aprovada com sucesso.", mensagens);
+
+            FormDespesaReceita aprovada = AbreDespesa(TipoAcaoFormulario.Editar, id);
+            DataRow lida = ((DataSet)aprovada.BindingSourceMaster.DataSource).Tables["despesa_receita"].Rows[0];
+            Assert.Equal(3L, lida["situacao"]);
+            Assert.Equal("Conferida", lida["observacao_aprovacao"]);
+            aprovada.Dispose();
+        }
+
     }
 }
