@@ -160,5 +160,40 @@ namespace EvnoLia.Tests.Financeiro
             Assert.Equal(1500.0, Convert.ToDouble(lido["valor_titulo"]));
             edicao.Dispose();
         }
+
+        [Fact]
+        public void TituloPagarEhLiquidadoPelaAcaoLiquidar()
+        {
+            long id = NovoTituloPagar("TL" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            Sessao.DataTrabalho = DateTime.Today; // the login's working date, the dialog's settlement date
+            var edicao = AbreRegistro<FormTituloPagar>(TituloPagar, "titulo_financeiro", TipoAcaoFormulario.Editar, id);
+            var dialogos = new Dictionary<Type, Action<Form>>
+            {
+                [typeof(FormLiquidacaoTituloFinanceiro)] = f =>
+                {
+                    var confirma = (DevExpress.XtraEditors.SimpleButton)f.GetType().GetField("btnConfirma", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                    var conta = (EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit)Editor(f, "buttonEditContaLiquidacao");
+                    conta.Tag = 1L;
+                    conta.EditValue = "1";
+                    // No species: refused; with one (its flags from the stand-in), the whole value is settled.
+                    confirma.PerformClick();
+                    Assert.Contains("Preencha todos os campos obrigatórios (*).", mensagens);
+                    Editor(f, "lookUpEditEspecieLiquidacao").EditValue = 1L;
+                    confirma.PerformClick();
+                    if (f.DialogResult == DialogResult.None)
+                        f.DialogResult = DialogResult.Cancel;
+                },
+            };
+            ComDialogos(dialogos, () => Acao(edicao, "liquidarTitulo"));
+            Sessao.DataTrabalho = default(DateTime);
+            Assert.Contains("Deseja realmente liquidar o título?", mensagens);
+
+            var relido = AbreRegistro<FormTituloPagar>(TituloPagar, "titulo_financeiro", TipoAcaoFormulario.VisualizarDetalhes, id);
+            DataRow lido = ((DataRowView)relido.BindingSourceMaster.Current).Row;
+            Assert.Equal(2L, Convert.ToInt64(lido["situacao"]));
+            Assert.Equal(1500.0, Convert.ToDouble(lido["valor_liquidado"]));
+            Assert.Equal(1L, Convert.ToInt64(lido["id_especie_liquidacao"]));
+            relido.Dispose();
+        }
     }
 }
