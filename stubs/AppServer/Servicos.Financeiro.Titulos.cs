@@ -120,24 +120,6 @@ namespace AppServer
                 ("id", vo.IdTituloFinanceiro));
         }
 
-        /// <summary>The financial species (table especie_financeira, saved by the Especie Financeira program): its flags
-        /// S/N. A species that the table does not hold but the species list of the data file names has the entity's
-        /// defaults (cash and bank movements, no numbering, no payment cheque, active).</summary>
-        public Binary ObtemDadosEspecieFinanceira(long IdEspecieFinanceira)
-        {
-            var _ = UsuarioSessao;
-            DataRow r = Linha("especie_financeira", "id_especie_financeira", IdEspecieFinanceira);
-            if (r != null)
-            {
-                bool Sim(string coluna) => r.Table.Columns.Contains(coluna) && "S".Equals(r[coluna]);
-                return BinaryUtil.SerializaObjeto(new EspecieFinanceiraVO(IdEspecieFinanceira, Convert.ToString(r["denominacao"]), Sim("permite_movimento_caixa"),
-                    Sim("permite_movimento_banco"), Sim("possui_numeracao"), Sim("cheque_pagamento"), Sim("registro_ativo")));
-            }
-            if (!Contexto.Dados.ListasValor.TryGetValue("74CF146E7791495A84CDF3BAA6137E90", out var especies) || !especies.TryGetValue(IdEspecieFinanceira, out string nome))
-                throw new Exception("Espécie financeira [" + IdEspecieFinanceira + "] não encontrada.");
-            return BinaryUtil.SerializaObjeto(new EspecieFinanceiraVO(IdEspecieFinanceira, nome, true, true, false, false, true));
-        }
-
         /// <summary>Undoes the title's settlement: open again (1), nothing settled, the settlement fields cleared.</summary>
         public void CancelarLiquidacaoTitulo(long IdTituloFinanceiro)
         {
