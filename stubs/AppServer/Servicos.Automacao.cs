@@ -761,6 +761,8 @@ namespace AppServer
         /// movement's data and the titles of type and check situation; the other tables as the data service reads them.</summary>
         public override Binary GetData(string[] aTableNameArray, TableRequestInfo[] aTableRequestInfoArray)
         {
+            if (aTableNameArray.Length == 1 && aTableNameArray[0] == "consulta_venda")
+                return ConsultaVendas(aTableRequestInfoArray[0].Parameters.ToDictionary(x => x.Name, x => x.Value));
             int i = Array.IndexOf(aTableNameArray, "vwfw_movimento_coleta_valor");
             if (i < 0)
                 return base.GetData(aTableNameArray, aTableRequestInfoArray);
@@ -788,6 +790,70 @@ namespace AppServer
                     lida.DataSet.Tables.Remove(lida);
                     ds.Tables.Add(lida);
                 }
+            }
+            return new RemObjects.DataAbstract.Bin2DataStreamer().WriteDataSet(ds, false);
+        }
+
+        /// <summary>
+        /// The server's query consulta_venda (FormConsultaVendas): the terminals' sales (venda_cf) whose coupon date falls
+        /// between the two dates, of the company, and, where given (not 0 or empty), of the customer, coupon number, payment
+        /// form (a payment not cancelled), item (an item not cancelled) and plate; with their movement's day and number,
+        /// the customer's and vehicle's titles and the total of the items not cancelled. Other columns as venda_cf holds them.
+        /// </summary>
+        private Binary ConsultaVendas(Dictionary<string, object> p)
+        {
+            var _ = UsuarioSessao;
+            Func<string, long> id = nome => p.TryGetValue(nome, out object v) && v != null && v != DBNull.Value ? Convert.ToInt64(v) : 0L;
+            Func<DataRow, string, object> c = (r, coluna) => r.Table.Columns.Contains(coluna) && !r.IsNull(coluna) ? r[coluna] : null;
+            DateTime inicio = Convert.ToDateTime(p["data_inicial"]).Date, fim = Convert.ToDateTime(p["data_final"]).Date;
+            string placa = Convert.ToString(p.TryGetValue("placa", out object pl) ? pl : null)?.Trim() ?? string.Empty;
+            DataRow[] itens = Contexto.Banco.Tabela("item_venda_cf").Rows.Cast<DataRow>().Where(r => !Equals(c(r, "cancelado"), "S")).ToArray();
+            DataRow[] recebimentos = Contexto.Banco.Tabela("recebimento_venda_cf").Rows.Cast<DataRow>().Where(r => !Equals(c(r, "cancelado"), "S")).ToArray();
+            DataRow[] movimentos = Contexto.Banco.Tabela("movimento_venda_terminal").Rows.Cast<DataRow>().ToArray();
+
+            var ds = new DataSet("Dados");
+            DataTable t = ds.Tables.Add("consulta_venda");
+            foreach (string coluna in new[] { "id_venda_cf", "id_movimento_venda_terminal", "numero_movimento", "id_cliente", "numero_cupom", "id_veiculo_cliente", "id_ecf" })
+                t.Columns.Add(coluna, typeof(long));
+            foreach (string coluna in new[] { "data_movimento", "data_cupom", "fim_venda", "data_cancelamento" })
+                t.Columns.Add(coluna, typeof(DateTime));
+            foreach (string coluna in new[] { "total_item", "total_venda", "desconto", "acrescimo", "odometro", "quilometragem" })
+                t.Columns.Add(coluna, typeof(decimal));
+            foreach (string coluna in new[] { "codigo_cliente", "nome_cliente", "placa", "placa_cupom", "motorista", "numero_requisicao", "opcional_1", "automatica", "cancelada",
+                "motivo_cancelamento", "guid_venda_cf" })
+                t.Columns.Add(coluna, typeof(string));
+            foreach (DataRow v in Contexto.Banco.Tabela("venda_cf").Rows)
+            {
+                long idVenda = Convert.ToInt64(v["id_venda_cf"]);
+                DateTime? data = c(v, "data_cupom") == null ? (DateTime?)null : Convert.ToDateTime(v["data_cupom"]).Date;
+                DataRow[] itensVenda = itens.Where(r => Convert.ToInt64(r["id_venda_cf"]) == idVenda).ToArray();
+                if (data == null || data < inicio || data > fim
+                    || (id("id_empresa") != 0 && Convert.ToInt64(c(v, "id_empresa") ?? 0L) != id("id_empresa"))
+                    || (id("id_cliente") != 0 && Convert.ToInt64(c(v, "id_cliente") ?? 0L) != id("id_cliente"))
+                    || (id("numero_cupom") != 0 && Convert.ToInt64(c(v, "numero_cupom") ?? 0L) != id("numero_cupom"))
+                    || (id("id_item") != 0 && !itensVenda.Any(r => Convert.ToInt64(c(r, "id_item") ?? 0L) == id("id_item")))
+                    || (id("id_forma_recebimento") != 0 && !recebimentos.Any(r => Convert.ToInt64(r["id_venda_cf"]) == idVenda && Convert.ToInt64(c(r, "id_forma_recebimento") ?? 0L) == id("id_forma_recebimento")))
+                    || (placa.Length > 0 && !string.Equals(Convert.ToString(c(v, "placa_cupom"))?.Trim(), placa, StringComparison.OrdinalIgnoreCase)))
+                    continue;
+                DataRow linha = t.NewRow();
+                foreach (DataColumn coluna in t.Columns)
+                    if (c(v, coluna.ColumnName) != null)
+                        linha[coluna] = Convert.ChangeType(v[coluna.ColumnName], coluna.DataType);
+                DataRow movimento = movimentos.FirstOrDefault(r => Equals(c(v, "id_movimento_venda_terminal"), r["id_movimento_venda_terminal"]));
+                if (movimento != null)
+                {
+                    linha["data_movimento"] = c(movimento, "data_movimento") ?? DBNull.Value;
+                    linha["numero_movimento"] = c(movimento, "numero_movimento") ?? DBNull.Value;
+                }
+                long idCliente = Convert.ToInt64(c(v, "id_cliente") ?? 0L);
+                linha["codigo_cliente"] = idCliente == 0 ? string.Empty : idCliente.ToString();
+                linha["nome_cliente"] = idCliente == 0 ? string.Empty : VendasTerminal.Titulo(Contexto.Dados, "cliente", idCliente);
+                if (c(v, "id_veiculo_cliente") != null)
+                    linha["placa"] = VendasTerminal.Titulo(Contexto.Dados, "veiculo_cliente", v["id_veiculo_cliente"]);
+                linha["total_item"] = itensVenda.Sum(r => Convert.ToDecimal(c(r, "total_item") ?? 0m));
+                linha["total_venda"] = (decimal)linha["total_item"] - Convert.ToDecimal(c(v, "desconto") ?? 0m) + Convert.ToDecimal(c(v, "acrescimo") ?? 0m);
+                linha["cancelada"] = Convert.ToString(c(v, "cancelada") ?? "N");
+                t.Rows.Add(linha);
             }
             return new RemObjects.DataAbstract.Bin2DataStreamer().WriteDataSet(ds, false);
         }

@@ -32,10 +32,11 @@ namespace EvnoLia.Tests.Automacao
         private const string RegraPontuacao = "359C8BBA5140B1A9FABA58260578229E";
         private const string Reclassificacao = "BD7374AC0A19959B267B22CB9C5B44A5";
         private const string DadosVenda = "E639441D1A997A8920BD65AA47F598B9";
+        private const string ConsultaVendas = "F2DB3471F04AD6B9F9F3A875A5F84ACE";
 
         public VendasTerminalTests() : base(typeof(FormColetaValor))
         {
-            foreach (Type tela in new[] { typeof(FormRegraPontuacao), typeof(FormReclassificacaoItem) })
+            foreach (Type tela in new[] { typeof(FormRegraPontuacao), typeof(FormReclassificacaoItem), typeof(FormConsultaVendas) })
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
@@ -394,6 +395,51 @@ namespace EvnoLia.Tests.Automacao
             Assert.Equal(cliente, gravada.IdCliente);
             Assert.Equal("ABC1D23", gravada.Placa);
             Assert.Equal("S", gravada.Recebimentos.Single().Cancelado);
+        }
+
+        /// <summary>
+        /// Consulta Vendas (from the menu; its load reads the main window's menu): a search without the initial date is
+        /// refused with the form's message; the day's sale of the coupon is listed with its customer and total, and a
+        /// double click opens it in Dados Venda with its item.
+        /// </summary>
+        [Fact]
+        public void ConsultaVendasListaAVendaDoCupomEAbreSeusDados()
+        {
+            long numero = DateTime.Now.Ticks % 1000000000;
+            GravaMovimento(numero, new (long, long, decimal)[0], new[] { (1L, 10m, 59.9m) });
+            var principal = (FormPrincipal)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(FormPrincipal));
+            GC.SuppressFinalize(principal);
+            typeof(FormPrincipal).GetField("programasArvoreMenu", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(principal, new Dictionary<string, Programa>());
+            Form anterior = Sessao.FormPrincipal;
+            Sessao.FormPrincipal = principal;
+            try
+            {
+                FormFullNameAssembly nome = Sessao.FormsAssembly[nameof(FormConsultaVendas)];
+                var tela = (FormBase)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
+                tela.Programa = ProgramaDoMenu(ConsultaVendas);
+                tela.Show();
+                Application.DoEvents();
+                Campo<SimpleButton>(tela, "btnPesquisar").PerformClick();
+                Assert.Contains("É necessário informar a data inicial.", mensagens);
+
+                Campo<BaseEdit>(tela, "dateEditInicio").EditValue = DateTime.Today;
+                Campo<BaseEdit>(tela, "dateEditFinal").EditValue = DateTime.Today;
+                Campo<BaseEdit>(tela, "spinEditcupom").EditValue = (decimal)(numero * 10);
+                Campo<SimpleButton>(tela, "btnPesquisar").PerformClick();
+                var grade = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "gridView1");
+                Assert.Equal(1, grade.RowCount);
+                DataRow venda = grade.GetDataRow(0);
+                Assert.Equal(59.9m, venda["total_venda"]);
+                Assert.Equal("Auto Posto Central Ltda", venda["nome_cliente"]);
+
+                grade.FocusedRowHandle = 0;
+                decimal total = 0;
+                ComDialogo<FormDadosVenda>(d => { total = Campo<BindingSource>(d, "bindingSourceItemVenda").Cast<ItemDadosVendaVO>().Single().TotalItem; d.DialogResult = DialogResult.Cancel; },
+                    () => tela.GetType().GetMethod("gridView1_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { grade, EventArgs.Empty }));
+                Assert.Equal(59.9m, total);
+                tela.Dispose();
+            }
+            finally { Sessao.FormPrincipal = anterior; }
         }
     }
 }

@@ -7,13 +7,11 @@ using RemObjects.DataAbstract.Schema;
 using RemObjects.DataAbstract.Server;
 using RemObjects.SDK;
 using RemObjects.SDK.Types;
-using EvnoLia.AdaptiveERP.ApoioFW.Server;
 using EvnoLia.AdaptiveERP.Automacao.Server;
 using EvnoLia.AdaptiveERP.Automacao.Util;
 using EvnoLia.AdaptiveERP.Suprimentos.Server;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.PelvaLio.Exceptions;
 using EvnoLia.PelvaLio.Util;
 
 namespace EvnoLia.AdaptiveERP.Automacao
