@@ -33,10 +33,11 @@ namespace EvnoLia.Tests.Automacao
         private const string Reclassificacao = "BD7374AC0A19959B267B22CB9C5B44A5";
         private const string DadosVenda = "E639441D1A997A8920BD65AA47F598B9";
         private const string ConsultaVendas = "F2DB3471F04AD6B9F9F3A875A5F84ACE";
+        private const string ComandaEletronica = "17F771D617DBB3FB9F9590B32F5D4E04";
 
         public VendasTerminalTests() : base(typeof(FormColetaValor))
         {
-            foreach (Type tela in new[] { typeof(FormRegraPontuacao), typeof(FormReclassificacaoItem), typeof(FormConsultaVendas) })
+            foreach (Type tela in new[] { typeof(FormRegraPontuacao), typeof(FormReclassificacaoItem), typeof(FormConsultaVendas), typeof(FormNavegadorComandaEletronica) })
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
@@ -440,6 +441,52 @@ namespace EvnoLia.Tests.Automacao
                 tela.Dispose();
             }
             finally { Sessao.FormPrincipal = anterior; }
+        }
+
+        /// <summary>
+        /// Navegador Comanda Eletronica's Novo Registro (its inclusion dialog): a range of numbers on a terminal server is
+        /// saved as one pending ticket per number; a range that takes one of them again is refused with the dialog's message.
+        /// </summary>
+        [Fact]
+        public void ComandasDaFaixaSaoIncluidasEFaixaPendenteEhRecusada()
+        {
+            int primeiro = (int)(DateTime.Now.Ticks % 100000000) + 1;
+            FormFullNameAssembly nome = Sessao.FormsAssembly[nameof(FormNavegadorComandaEletronica)];
+            var navegador = (FormPadraoNavegador)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
+            navegador.Programa = ProgramaDoMenu(ComandaEletronica);
+            bool Inclui(int de, int ate)
+            {
+                DialogResult resultado = DialogResult.None;
+                ComDialogo<FormPreparaInclusaoComandaEletronica>(d =>
+                {
+                    Campo<BaseEdit>(d, "lookUpEditServidorTerminal").EditValue = 1L;
+                    Campo<BaseEdit>(d, "lookUpEditTipo").EditValue = 1L;
+                    Campo<BaseEdit>(d, "spinEditPrimeiroNumero").EditValue = (decimal)de;
+                    Campo<BaseEdit>(d, "spinEditUltimoNumero").EditValue = (decimal)ate;
+                    d.Controls.OfType<SimpleButton>().Single(b => b.Text == "&OK").PerformClick();
+                    resultado = d.DialogResult;
+                    if (resultado != DialogResult.OK)
+                        d.DialogResult = DialogResult.Cancel;
+                }, () =>
+                {
+                    var args = new object[] { true };
+                    typeof(FormNavegadorComandaEletronica).GetMethod("PreparaInclusao", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(navegador, args);
+                    Assert.False((bool)args[0]);
+                });
+                return resultado == DialogResult.OK;
+            }
+
+            Assert.True(Inclui(primeiro, primeiro + 2));
+            Assert.False(Inclui(primeiro + 2, primeiro + 3));
+            Assert.Contains("Há comanda pendente com número desta faixa neste Servidor Terminal.", mensagens);
+            navegador.Dispose();
+
+            var lidas = new DataSet();
+            Sessao.obtemRemoteDataAdapter("AutomacaoService").Fill(lidas, new[] { "comanda_eletronica" },
+                new[] { RemObjects.DataAbstract.DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "id_servidor_terminal" }, new object[] { 1L }) });
+            DataRow[] comandas = lidas.Tables[0].Rows.Cast<DataRow>().Where(r => (long)r["numero"] >= primeiro && (long)r["numero"] <= primeiro + 3).OrderBy(r => (long)r["numero"]).ToArray();
+            Assert.Equal(new long[] { primeiro, primeiro + 1, primeiro + 2 }, comandas.Select(r => (long)r["numero"]));
+            Assert.All(comandas, r => Assert.Equal(1L, r["situacao"]));
         }
     }
 }
