@@ -57,6 +57,7 @@ namespace EvnoLia.PelvaLio
         Complementacao = VisualizarDetalhes,
         fmAlterar = Editar,
         AlterarRegistro = Editar,
+        IncluirRegistro = Adicionar,
         Manutencao = Editar,
         ACAO_INCLUIR = Adicionar,
         ACAO_ALTERAR = Editar,

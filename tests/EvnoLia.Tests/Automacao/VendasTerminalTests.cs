@@ -34,6 +34,7 @@ namespace EvnoLia.Tests.Automacao
         private const string DadosVenda = "E639441D1A997A8920BD65AA47F598B9";
         private const string ConsultaVendas = "F2DB3471F04AD6B9F9F3A875A5F84ACE";
         private const string ComandaEletronica = "17F771D617DBB3FB9F9590B32F5D4E04";
+        private const string EntradaTrocaNumerario = "0291CA884CEDA2C2D3629312129291CC";
 
         public VendasTerminalTests() : base(typeof(FormColetaValor))
         {
@@ -487,6 +488,36 @@ namespace EvnoLia.Tests.Automacao
             DataRow[] comandas = lidas.Tables[0].Rows.Cast<DataRow>().Where(r => (long)r["numero"] >= primeiro && (long)r["numero"] <= primeiro + 3).OrderBy(r => (long)r["numero"]).ToArray();
             Assert.Equal(new long[] { primeiro, primeiro + 1, primeiro + 2 }, comandas.Select(r => (long)r["numero"]));
             Assert.All(comandas, r => Assert.Equal(1L, r["situacao"]));
+        }
+
+        /// <summary>
+        /// A change entry (FormEntradaTrocaNumerario, the terminal movement's dialog; no screen in the build opens it yet): OK
+        /// without a payment form is refused with the dialog's message; with a cash form and a value it hands back a new,
+        /// manual entry of the form's receipt type.
+        /// </summary>
+        [Fact]
+        public void EntradaTrocaNumerarioExigeFormaEDevolveLancamento()
+        {
+            long forma = Grava("forma_recebimento", ("denominacao", "Dinheiro " + Guid.NewGuid().ToString("N").Substring(0, 6)), ("id_tipo_recebimento", 1L));
+            var form = new FormEntradaTrocaNumerario(new LancamentoDadosTrocaNumerarioVO(), TipoAcaoFormulario.IncluirRegistro, false, 100m, 1, new List<long>(), Programa(EntradaTrocaNumerario, ""));
+            form.Show();
+            Application.DoEvents();
+            Clica(form, "btnConfirmar_Click");
+            Assert.Contains("É necessário informar o campo [Forma].", mensagens);
+            Assert.Equal(DialogResult.None, form.DialogResult);
+
+            var botao = Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(form, "buttonEditFormaRecebimento");
+            botao.EditValue = forma.ToString();
+            botao.Tag = forma;
+            Campo<BaseEdit>(form, "calcEditValor").EditValue = 50m;
+            Clica(form, "btnConfirmar_Click");
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            Assert.Equal(forma, form.Lancamento.IdFormaRecebimento);
+            Assert.Equal(1L, form.Lancamento.IdTipoRecebimento);
+            Assert.Equal(50m, form.Lancamento.ValorTroca);
+            Assert.Equal(-1L, form.Lancamento.IdLancamentoTrocaNumerario);
+            Assert.Equal("N", form.Lancamento.Automatico);
+            form.Dispose();
         }
     }
 }

@@ -273,7 +273,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
             this.lookUpEditBanco.Location = new System.Drawing.Point(184, 113);
             this.lookUpEditBanco.Name = "lookUpEditBanco";
             this.lookUpEditBanco.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo, "", -1, true, false, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject1, "", null, null, false)});
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo, "", -1, true, false, false, DevExpress.XtraEditors.Controls.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject1, "", null, null, false)});
             this.lookUpEditBanco.Properties.ReadOnly = true;
             this.lookUpEditBanco.Size = new System.Drawing.Size(144, 22);
             this.lookUpEditBanco.StyleController = this.layoutControl1;

@@ -532,9 +532,9 @@ namespace EvnoLia.AdaptiveERP.Automacao
             // Each check digit covers a different group: the one at position 7 covers 8-10 plus
             // number plus 17, the one at 18 covers bank plus agency, and the one at 29 covers the
             // account. Any mismatch rejects the whole code.
-            if (!digAge.Equals(DordaRixHelper.CalculaDigitoVerificadorCMC7(chqa1 + numero + chqa2)) ||
-                !digBanAge.Equals(DordaRixHelper.CalculaDigitoVerificadorCMC7(banco + agencia)) ||
-                !digCampos.Equals(DordaRixHelper.CalculaDigitoVerificadorCMC7(conta)))
+            if (!digAge.Equals(AdaptiveERPHelper.CalculaDigitoVerificadorCMC7(chqa1 + numero + chqa2)) ||
+                !digBanAge.Equals(AdaptiveERPHelper.CalculaDigitoVerificadorCMC7(banco + agencia)) ||
+                !digCampos.Equals(AdaptiveERPHelper.CalculaDigitoVerificadorCMC7(conta)))
             {
                 XtraMessageBox.Show(this, "Código CMC7 Inválido.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 e.Cancel = true;
