@@ -120,6 +120,21 @@ namespace DevExpress.XtraLayout
             PerformItemLayout();
         }
 
+        /// <summary>A Dock set later on an item's control (FormConsultaVendas' Load docks its grid) gives way to the item's place,
+        /// once the docking in progress is over.</summary>
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            foreach (Control c in Controls)
+                if (c.Dock != DockStyle.None)
+                {
+                    EventHandler depois = null;
+                    depois = (s, a) => { Application.Idle -= depois; PerformItemLayout(); };
+                    Application.Idle += depois;
+                    break;
+                }
+        }
+
         /// <summary>Places the controls and captions of all items.</summary>
         internal void PerformItemLayout()
         {
@@ -209,6 +224,7 @@ namespace DevExpress.XtraLayout
                 return;
             if (control.Parent != this)
                 Controls.Add(control);
+            control.Dock = DockStyle.None;
             control.Bounds = area;
             control.Visible = shown && item.ContentVisible;
         }
