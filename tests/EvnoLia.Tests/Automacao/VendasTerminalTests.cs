@@ -32,10 +32,13 @@ namespace EvnoLia.Tests.Automacao
         private const string RegraPontuacao = "359C8BBA5140B1A9FABA58260578229E";
         private const string Reclassificacao = "BD7374AC0A19959B267B22CB9C5B44A5";
         private const string DadosVenda = "E639441D1A997A8920BD65AA47F598B9";
+        private const string ConsultaVendas = "F2DB3471F04AD6B9F9F3A875A5F84ACE";
+        private const string ComandaEletronica = "17F771D617DBB3FB9F9590B32F5D4E04";
+        private const string EntradaTrocaNumerario = "0291CA884CEDA2C2D3629312129291CC";
 
         public VendasTerminalTests() : base(typeof(FormColetaValor))
         {
-            foreach (Type tela in new[] { typeof(FormRegraPontuacao), typeof(FormReclassificacaoItem) })
+            foreach (Type tela in new[] { typeof(FormRegraPontuacao), typeof(FormReclassificacaoItem), typeof(FormConsultaVendas), typeof(FormNavegadorComandaEletronica) })
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
@@ -394,6 +397,127 @@ namespace EvnoLia.Tests.Automacao
             Assert.Equal(cliente, gravada.IdCliente);
             Assert.Equal("ABC1D23", gravada.Placa);
             Assert.Equal("S", gravada.Recebimentos.Single().Cancelado);
+        }
+
+        /// <summary>
+        /// Consulta Vendas (from the menu; its load reads the main window's menu): a search without the initial date is
+        /// refused with the form's message; the day's sale of the coupon is listed with its customer and total, and a
+        /// double click opens it in Dados Venda with its item.
+        /// </summary>
+        [Fact]
+        public void ConsultaVendasListaAVendaDoCupomEAbreSeusDados()
+        {
+            long numero = DateTime.Now.Ticks % 1000000000;
+            GravaMovimento(numero, new (long, long, decimal)[0], new[] { (1L, 10m, 59.9m) });
+            var principal = (FormPrincipal)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(FormPrincipal));
+            GC.SuppressFinalize(principal);
+            typeof(FormPrincipal).GetField("programasArvoreMenu", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(principal, new Dictionary<string, Programa>());
+            Form anterior = Sessao.FormPrincipal;
+            Sessao.FormPrincipal = principal;
+            try
+            {
+                FormFullNameAssembly nome = Sessao.FormsAssembly[nameof(FormConsultaVendas)];
+                var tela = (FormBase)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
+                tela.Programa = ProgramaDoMenu(ConsultaVendas);
+                tela.Show();
+                Application.DoEvents();
+                Campo<SimpleButton>(tela, "btnPesquisar").PerformClick();
+                Assert.Contains("É necessário informar a data inicial.", mensagens);
+
+                Campo<BaseEdit>(tela, "dateEditInicio").EditValue = DateTime.Today;
+                Campo<BaseEdit>(tela, "dateEditFinal").EditValue = DateTime.Today;
+                Campo<BaseEdit>(tela, "spinEditcupom").EditValue = (decimal)(numero * 10);
+                Campo<SimpleButton>(tela, "btnPesquisar").PerformClick();
+                var grade = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "gridView1");
+                Assert.Equal(1, grade.RowCount);
+                DataRow venda = grade.GetDataRow(0);
+                Assert.Equal(59.9m, venda["total_venda"]);
+                Assert.Equal("Auto Posto Central Ltda", venda["nome_cliente"]);
+
+                grade.FocusedRowHandle = 0;
+                decimal total = 0;
+                ComDialogo<FormDadosVenda>(d => { total = Campo<BindingSource>(d, "bindingSourceItemVenda").Cast<ItemDadosVendaVO>().Single().TotalItem; d.DialogResult = DialogResult.Cancel; },
+                    () => tela.GetType().GetMethod("gridView1_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { grade, EventArgs.Empty }));
+                Assert.Equal(59.9m, total);
+                tela.Dispose();
+            }
+            finally { Sessao.FormPrincipal = anterior; }
+        }
+
+        /// <summary>
+        /// Navegador Comanda Eletronica's Novo Registro (its inclusion dialog): a range of numbers on a terminal server is
+        /// saved as one pending ticket per number; a range that takes one of them again is refused with the dialog's message.
+        /// </summary>
+        [Fact]
+        public void ComandasDaFaixaSaoIncluidasEFaixaPendenteEhRecusada()
+        {
+            int primeiro = (int)(DateTime.Now.Ticks % 100000000) + 1;
+            FormFullNameAssembly nome = Sessao.FormsAssembly[nameof(FormNavegadorComandaEletronica)];
+            var navegador = (FormPadraoNavegador)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
+            navegador.Programa = ProgramaDoMenu(ComandaEletronica);
+            bool Inclui(int de, int ate)
+            {
+                DialogResult resultado = DialogResult.None;
+                ComDialogo<FormPreparaInclusaoComandaEletronica>(d =>
+                {
+                    Campo<BaseEdit>(d, "lookUpEditServidorTerminal").EditValue = 1L;
+                    Campo<BaseEdit>(d, "lookUpEditTipo").EditValue = 1L;
+                    Campo<BaseEdit>(d, "spinEditPrimeiroNumero").EditValue = (decimal)de;
+                    Campo<BaseEdit>(d, "spinEditUltimoNumero").EditValue = (decimal)ate;
+                    d.Controls.OfType<SimpleButton>().Single(b => b.Text == "&OK").PerformClick();
+                    resultado = d.DialogResult;
+                    if (resultado != DialogResult.OK)
+                        d.DialogResult = DialogResult.Cancel;
+                }, () =>
+                {
+                    var args = new object[] { true };
+                    typeof(FormNavegadorComandaEletronica).GetMethod("PreparaInclusao", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(navegador, args);
+                    Assert.False((bool)args[0]);
+                });
+                return resultado == DialogResult.OK;
+            }
+
+            Assert.True(Inclui(primeiro, primeiro + 2));
+            Assert.False(Inclui(primeiro + 2, primeiro + 3));
+            Assert.Contains("Há comanda pendente com número desta faixa neste Servidor Terminal.", mensagens);
+            navegador.Dispose();
+
+            var lidas = new DataSet();
+            Sessao.obtemRemoteDataAdapter("AutomacaoService").Fill(lidas, new[] { "comanda_eletronica" },
+                new[] { RemObjects.DataAbstract.DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "id_servidor_terminal" }, new object[] { 1L }) });
+            DataRow[] comandas = lidas.Tables[0].Rows.Cast<DataRow>().Where(r => (long)r["numero"] >= primeiro && (long)r["numero"] <= primeiro + 3).OrderBy(r => (long)r["numero"]).ToArray();
+            Assert.Equal(new long[] { primeiro, primeiro + 1, primeiro + 2 }, comandas.Select(r => (long)r["numero"]));
+            Assert.All(comandas, r => Assert.Equal(1L, r["situacao"]));
+        }
+
+        /// <summary>
+        /// A change entry (FormEntradaTrocaNumerario, the terminal movement's dialog; no screen in the build opens it yet): OK
+        /// without a payment form is refused with the dialog's message; with a cash form and a value it hands back a new,
+        /// manual entry of the form's receipt type.
+        /// </summary>
+        [Fact]
+        public void EntradaTrocaNumerarioExigeFormaEDevolveLancamento()
+        {
+            long forma = Grava("forma_recebimento", ("denominacao", "Dinheiro " + Guid.NewGuid().ToString("N").Substring(0, 6)), ("id_tipo_recebimento", 1L));
+            var form = new FormEntradaTrocaNumerario(new LancamentoDadosTrocaNumerarioVO(), TipoAcaoFormulario.IncluirRegistro, false, 100m, 1, new List<long>(), Programa(EntradaTrocaNumerario, ""));
+            form.Show();
+            Application.DoEvents();
+            Clica(form, "btnConfirmar_Click");
+            Assert.Contains("É necessário informar o campo [Forma].", mensagens);
+            Assert.Equal(DialogResult.None, form.DialogResult);
+
+            var botao = Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(form, "buttonEditFormaRecebimento");
+            botao.EditValue = forma.ToString();
+            botao.Tag = forma;
+            Campo<BaseEdit>(form, "calcEditValor").EditValue = 50m;
+            Clica(form, "btnConfirmar_Click");
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            Assert.Equal(forma, form.Lancamento.IdFormaRecebimento);
+            Assert.Equal(1L, form.Lancamento.IdTipoRecebimento);
+            Assert.Equal(50m, form.Lancamento.ValorTroca);
+            Assert.Equal(-1L, form.Lancamento.IdLancamentoTrocaNumerario);
+            Assert.Equal("N", form.Lancamento.Automatico);
+            form.Dispose();
         }
     }
 }
