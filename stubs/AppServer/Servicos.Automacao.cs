@@ -195,6 +195,25 @@ namespace AppServer
         }
 
         /// <summary>The text of the sale script (column script of table script_venda); empty when there is none.</summary>
+        /// <summary>The variables a commission base script may use: those the script editor's footer describes.</summary>
+        private static readonly string[] VariaveisScriptBaseComissao =
+        {
+            "@ItemAcrescimoAutomaticoRateado", "@ItemDescontoAutomaticoRateado", "@ItemDescontoFidelidadeRateado", "@ItemAcrescimoAjusteRateado",
+            "@ItemDescontoAjusteRateado", "@ItemAcrescimoAutomatico", "@ItemDescontoAutomatico", "@ItemAcrescimoRateado",
+            "@ItemDescontoRateado", "@AcrescimoAutomatico", "@DescontoAutomatico", "@DescontoFidelidade",
+            "@ItemPrecoOriginal", "@AcrescimoAjuste", "@DescontoAjuste", "@ItemTotalBruto",
+            "@ItemAcrescimo", "@ItemTotalItem", "@ItemDesconto", "@TotalVenda",
+            "@TotalItem", "@ItemPreco", "@Acrescimo", "@Desconto",
+            "@ItemUltimoCusto", "@ItemCustoMédio",
+        };
+
+        /// <summary>The commission base script's variables, as items of a list (key, code and title the variable).</summary>
+        public Binary ObtemListaVariaveisScriptBaseComissao()
+        {
+            var _ = UsuarioSessao;
+            return BinaryUtil.SerializaObjeto(VariaveisScriptBaseComissao.Select((v, i) => new ItemListaValor(i + 1, v, v)).ToList());
+        }
+
         public string ObtemScriptVenda(long idScriptVenda)
         {
             var _ = UsuarioSessao;
