@@ -8,17 +8,26 @@ namespace EvnoLia.AdaptiveERP.Financeiro
     /// <summary>
     /// Dialog of the title forms' "Mudar Vencimento": the new due date, starting at the title's current one.
     /// Written from its callers (FormTituloPagar, FormTituloReceber, FormTituloCheque, FormGeraBoleto), which
-    /// read DataVencimento after OK and check it against the emission date themselves.
+    /// read DataVencimento after OK and check it against the emission date themselves. FormVencimentoTituloResidual
+    /// is the same dialog under its own captions.
     /// </summary>
     public class FormMudarVencimentoTituloFinanceiro : FormBase
     {
         private EvnoLia.PelvaLio.Componentes.PelvaLioDateEdit dateEditVencimento;
         private SimpleButton btnOK;
         private SimpleButton btnCancelar;
+        private Label labelVencimento;
 
-        public FormMudarVencimentoTituloFinanceiro(DateTime dataVencimento)
+        public FormMudarVencimentoTituloFinanceiro(DateTime dataVencimento) : this(dataVencimento, "Novo Vencimento", "Mudar Vencimento do Título")
+        {
+        }
+
+        /// <summary>The dialog with its date's caption and its title.</summary>
+        protected FormMudarVencimentoTituloFinanceiro(DateTime dataVencimento, string legenda, string titulo)
         {
             InitializeComponent();
+            labelVencimento.Text = legenda;
+            Text = titulo;
             dateEditVencimento.EditValue = dataVencimento;
         }
 
@@ -43,7 +52,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             this.dateEditVencimento = new EvnoLia.PelvaLio.Componentes.PelvaLioDateEdit();
             this.btnOK = new SimpleButton();
             this.btnCancelar = new SimpleButton();
-            Label labelVencimento = new Label { Text = "Novo Vencimento", Location = new System.Drawing.Point(12, 15), AutoSize = true };
+            this.labelVencimento = new Label { Location = new System.Drawing.Point(12, 15), AutoSize = true };
             this.SuspendLayout();
             this.dateEditVencimento.Location = new System.Drawing.Point(130, 12);
             this.dateEditVencimento.Name = "dateEditVencimento";
@@ -64,13 +73,12 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             this.AcceptButton = this.btnOK;
             this.CancelButton = this.btnCancelar;
             this.ClientSize = new System.Drawing.Size(264, 85);
-            this.Controls.AddRange(new Control[] { labelVencimento, this.dateEditVencimento, this.btnOK, this.btnCancelar });
+            this.Controls.AddRange(new Control[] { this.labelVencimento, this.dateEditVencimento, this.btnOK, this.btnCancelar });
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "FormMudarVencimentoTituloFinanceiro";
             this.StartPosition = FormStartPosition.CenterParent;
-            this.Text = "Mudar Vencimento do Título";
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -1,78 +1,22 @@
 using System;
-using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using EvnoLia.PelvaLio;
 
 namespace EvnoLia.AdaptiveERP.Financeiro
 {
     /// <summary>
     /// Dialog of FormLiquidacaoTituloFinanceiro: when less than the pending value is settled, the due date of
     /// what stays open (starting at the title's due date). Written from its caller, which reads
-    /// DataVencimentoTituloResidual after OK.
+    /// DataVencimentoTituloResidual after OK. It is FormMudarVencimentoTituloFinanceiro under its own captions.
     /// </summary>
-    public class FormVencimentoTituloResidual : FormBase
+    public class FormVencimentoTituloResidual : FormMudarVencimentoTituloFinanceiro
     {
-        private EvnoLia.PelvaLio.Componentes.PelvaLioDateEdit dateEditVencimento;
-        private SimpleButton btnOK;
-        private SimpleButton btnCancelar;
-
-        public FormVencimentoTituloResidual(DateTime dataVencimento)
+        public FormVencimentoTituloResidual(DateTime dataVencimento) : base(dataVencimento, "Vencimento do Resíduo", "Vencimento do Valor Residual")
         {
-            InitializeComponent();
-            dateEditVencimento.EditValue = dataVencimento;
+            Name = nameof(FormVencimentoTituloResidual);
         }
 
         public DateTime DataVencimentoTituloResidual
         {
-            get { return ((DateTime)dateEditVencimento.EditValue).Date; }
-        }
-
-        private void btnOK_Click(object sender, EventArgs e)
-        {
-            if (!(dateEditVencimento.EditValue is DateTime))
-            {
-                XtraMessageBox.Show(this, "Informe a nova data de vencimento.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                dateEditVencimento.Focus();
-                return;
-            }
-            DialogResult = DialogResult.OK;
-        }
-
-        private void InitializeComponent()
-        {
-            this.dateEditVencimento = new EvnoLia.PelvaLio.Componentes.PelvaLioDateEdit();
-            this.btnOK = new SimpleButton();
-            this.btnCancelar = new SimpleButton();
-            Label labelVencimento = new Label { Text = "Vencimento do Resíduo", Location = new System.Drawing.Point(12, 15), AutoSize = true };
-            this.SuspendLayout();
-            this.dateEditVencimento.Location = new System.Drawing.Point(130, 12);
-            this.dateEditVencimento.Name = "dateEditVencimento";
-            this.dateEditVencimento.Size = new System.Drawing.Size(120, 20);
-            this.dateEditVencimento.TabIndex = 0;
-            this.btnOK.Location = new System.Drawing.Point(94, 50);
-            this.btnOK.Name = "btnOK";
-            this.btnOK.Size = new System.Drawing.Size(75, 23);
-            this.btnOK.TabIndex = 1;
-            this.btnOK.Text = "OK";
-            this.btnOK.Click += new EventHandler(this.btnOK_Click);
-            this.btnCancelar.DialogResult = DialogResult.Cancel;
-            this.btnCancelar.Location = new System.Drawing.Point(175, 50);
-            this.btnCancelar.Name = "btnCancelar";
-            this.btnCancelar.Size = new System.Drawing.Size(75, 23);
-            this.btnCancelar.TabIndex = 2;
-            this.btnCancelar.Text = "Cancelar";
-            this.AcceptButton = this.btnOK;
-            this.CancelButton = this.btnCancelar;
-            this.ClientSize = new System.Drawing.Size(264, 85);
-            this.Controls.AddRange(new Control[] { labelVencimento, this.dateEditVencimento, this.btnOK, this.btnCancelar });
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.Name = "FormVencimentoTituloResidual";
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.Text = "Vencimento do Valor Residual";
-            this.ResumeLayout(false);
-            this.PerformLayout();
+            get { return DataVencimento; }
         }
     }
 }
