@@ -100,6 +100,14 @@ namespace EvnoLia.PelvaLio
         taEdicao = Editar,
         taVisualizacao = VisualizarDetalhes,
         Excluir = VisualizarDetalhes,
+        I = Adicionar,
+        ADICIONAR = Adicionar,
+        Edita = Editar,
+        A = VisualizarDetalhes,
+        Alterar_Som_Consulta = VisualizarDetalhes,
+        SelecionaLinha = VisualizarDetalhes,
+        APAGAR = VisualizarDetalhes,
+        Nenhum = -1,
     }
 
     public delegate void delKeyDownHandler(Keys k);

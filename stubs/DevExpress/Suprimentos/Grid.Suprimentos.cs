@@ -229,3 +229,21 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
     }
 }
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public partial class BaseView
+    {
+        /// <summary>Whether the view's grid is shown.</summary>
+        public bool IsVisible => GridControl != null && GridControl.Visible;
+    }
+}
+
+namespace DevExpress.XtraGrid
+{
+    public partial class ControlNavigator
+    {
+        /// <summary>The buttons' border style (kept; the stand-in's navigator draws Windows Forms buttons).</summary>
+        public XtraEditors.Controls.BorderStyles ButtonStyle { get; set; }
+    }
+}

@@ -67,7 +67,7 @@ public partial class FormDadosNFDevolucao : FormBase
         if (!cacheUnidadeMedida.ContainsKey(idUnidadeMedida))
         {
             cacheUnidadeMedida.Add(idUnidadeMedida, (BinaryUtil.DeserializaObjeto(CoSuprimentosService
-                .Create(Sessao.Message, Sessao.Channel).ObtemDadosUnidadeMedida(idUnidadeMedida))
+                .Create(Sessao.Message, Sessao.Channel).ObtemDadosUnidadeMedida(new object[] { idUnidadeMedida }))
                 as List<UnidadeMedidaItem>)[0]);
         }
 
@@ -107,7 +107,7 @@ public partial class FormDadosNFDevolucao : FormBase
         {
             ISuprimentosService suprimentosService = CoSuprimentosService.Create(Sessao.Message, Sessao.Channel);
             cacheCFOP.Add(idCfop,
-                (BinaryUtil.DeserializaObjeto(suprimentosService.ObtemDadosCfop(idCfop)) as List<CfopVO>)[0]);
+                (BinaryUtil.DeserializaObjeto(suprimentosService.ObtemDadosCfop(new object[] { idCfop })) as List<CfopVO>)[0]);
         }
         return cacheCFOP[idCfop];
     }
@@ -209,7 +209,7 @@ public partial class FormDadosNFDevolucao : FormBase
 
            // For fuel locals on a non-entry note, the return must carry the same calendar day as
            // the original entry. Both sides of the comparison are dates without a time part.
-           if (notaFiscal.EntradaSaida != (long)TipoNota.Entrada && dataEmissao != dataEntradaNota && localEstoque.Tipo == (long)LocalEstoque.LocalEstoqueTipo.Combustivel)
+           if (notaFiscal.EntradaSaida != (long)TipoNota.Entrada && dataEmissao != dataEntradaNota && localEstoque.Tipo == (long)TipoLocalEstoque.PoviIlhaTanque)
             {
                 XtraMessageBox.Show(this, $"A data de emissão da nota de devolução de combustível deve ser igual à data de entrada da nota original.", "Aviso",
                  MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -233,11 +233,11 @@ public partial class FormDadosNFDevolucao : FormBase
                     }
                     // A fuel item on an entry note must go to a fuel local whose tank holds that
                     // same item.
-                    if (item.TipoItem == (long)Item.TipoItemType.Combustivel)
+                    if (item.TipoItem == (long)TipoItemType.Combustivel)
                     {
                         LocalEstoque locEst = ObtemDadosLocalEstoque(item.IdLocalEstoque);
                         
-                        if (!((locEst.Tipo == (long)LocalEstoque.LocalEstoqueTipo.Combustivel) && (locEst.IdItemTanque == item.IdItem)))
+                        if (!((locEst.Tipo == (long)TipoLocalEstoque.PoviIlhaTanque) && (locEst.IdItemTanque == item.IdItem)))
                         {
                             XtraMessageBox.Show(this, $"Local de Estoque [{locEst.Denominacao}] inválido para o item [{item.DenominacaoItem}].", "Atenção",
                                         MessageBoxButtons.OK, MessageBoxIcon.Warning);

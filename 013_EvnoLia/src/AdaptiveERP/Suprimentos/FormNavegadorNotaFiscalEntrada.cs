@@ -21,7 +21,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
 
             if (ProgramaPossuiPermissaoPara(9107L))
             {
-                RegistraAcaoFormulario(new AcaoFormulario(9107L, new TipoAcaoFormulario[] { TipoAcaoFormulario.Consulta, TipoAcaoFormulario.Edita }, SalvarXmlLote), generica: true, logar: true);
+                RegistraAcaoFormulario(new AcaoFormulario(9107L, new TipoAcaoFormulario[] { TipoAcaoFormulario.Consulta, TipoAcaoFormulario.Edita }, SalvarXmlLote), logar: true);
             }
         }
 

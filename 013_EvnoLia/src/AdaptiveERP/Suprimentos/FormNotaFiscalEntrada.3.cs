@@ -70,7 +70,6 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
       {
         case FE_RATEAR_DESCONTO_ACRESCIMO:
         case FE_RATEAR_DESCONTO_ACRESCIMO + 2:
-        case FE_RATEAR_DESCONTO_ACRESCIMO + 5:
         case FE_RATEAR_DESCONTO_ACRESCIMO + 6:
         case FE_RATEAR_FRETE_SEGURO_DESPESA:
           if ((nfeRow.situacao == (long)TipoSituacaoNotaFiscal.EmDigitacao))

@@ -173,7 +173,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                         this.ChavePrimaria = chavePrimaria;
                         this.IdChavePrimaria = idChavePrimaria;
                         this.TipoAcao = TipoAcaoFormulario.Alterar;
-                        base.InicializaDados(inicializaDadosBindingSource: false);
+                        base.InicializaDados(false);
                         InicializaTela();
                     }
                     // The expense tab is shown only once the form is no longer in Incluir mode.
@@ -371,7 +371,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                 this.InfoMsg("Nota Fiscal de Entrada desconfirmada com sucesso.");
                 this.RegistraAlteracaoDadosNavegador();
                 this.TipoAcao = TipoAcaoFormulario.Alterar;
-                base.InicializaDados(inicializaDadosBindingSource: false);
+                base.InicializaDados(false);
                 InicializaTela();
             }
         }
@@ -446,7 +446,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             // returned message as information. An empty message also ends the loop.
             do
             {
-                bRetorno = fiscalService.EmitirNFe(idNfe, true, ref msgErro, ref lista, ref DANFE);
+                bRetorno = fiscalService.EmitirNFe(idNfe, true, out msgErro, out lista, out DANFE);
                 listaErros = (List<String>)BinaryUtil.DeserializaObjeto(lista);
                 if (bRetorno)
                     pdf = (byte[])BinaryUtil.DeserializaObjeto(DANFE);

@@ -21,6 +21,11 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
     /// </summary>
     public partial class FormNotaFiscalEntrada
     {
+        // Actions the form's switch tests and no registration names: the totals while a new invoice is typed in, and the
+        // export of an NF-e the company issued.
+        private const long FE_INFO_TOTAIS = 40015;
+        private const long FE_EXPORTAR_NFE = 9105;
+
         private static readonly Logger logger = LogManager.GetCurrentClassLogger();
 
         private readonly ISuprimentosService suprimentosService = CoSuprimentosService.Create(Sessao.Message, Sessao.Channel);

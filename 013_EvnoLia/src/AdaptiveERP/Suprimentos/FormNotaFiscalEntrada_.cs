@@ -65,7 +65,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos {
                     }
                 }
 
-                if (doConfirma(doAskQuestion: false, doValida: true)) {
+                if (doConfirma(false, false, false)) {
                     InfoMsg("Dados alterados com sucesso.");
                     RegistraAlteracaoDadosNavegador();
                     Close();
@@ -87,7 +87,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos {
                     gVItens.FocusedRowHandle = -1;
                 }
 
-                if (doConfirma(doAskQuestion: false, doValida: true)) {
+                if (doConfirma(false, false, false)) {
                     InfoMsg("Dados alterados com sucesso.");
                     RegistraAlteracaoDadosNavegador();
                     Close();
@@ -114,7 +114,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos {
                     gVItens.FocusedRowHandle = -1;
                 }
 
-                if (doConfirma(doAskQuestion: false, doValida: true)) {
+                if (doConfirma(false, false, false)) {
                     InfoMsg("Dados alterados com sucesso.");
                     RegistraAlteracaoDadosNavegador();
                     Close();

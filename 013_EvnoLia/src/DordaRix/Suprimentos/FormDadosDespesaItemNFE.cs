@@ -172,7 +172,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
 
         private TipoDespesaReceita doObtemTipoDespesaReceita(long idTipoDespesaReceita)
         {
-            CoSuprimentosService rm = CoSuprimentosService.Create(
+            ISuprimentosService rm = CoSuprimentosService.Create(
                 PelvaLio.Sessao.Message,
                 PelvaLio.Sessao.Channel
             );

@@ -1,7 +1,7 @@
 // Stand-in for DevExpress: enumerations of DevExpress.XtraEditors.Controls.
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum ButtonPredefines { Glyph, Ellipsis, Combo, Delete, Minus, Plus, Close, OK, Undo, Redo, Search, Clear, Separator, DropDown, SpinUp, SpinDown, SpinLeft, SpinRight, Left, Right, Up, Down }
+    public enum ButtonPredefines { Glyph, Ellipsis, Combo, Delete, Minus, Plus, Close, OK, Undo, Redo, Search, Clear, Separator, DropDown, SpinUp, SpinDown, SpinLeft, SpinRight, Left, Right, Up, Down, OpenInPlace }
     public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
     public enum SearchMode { OnlyInPopup, AutoComplete, AutoFilter, AutoSearch }

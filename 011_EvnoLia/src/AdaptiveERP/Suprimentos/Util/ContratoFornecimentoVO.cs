@@ -25,6 +25,10 @@ namespace EvnoLia.AdaptiveERP.Suprimentos.Util
             /// Valor com reajuste periódico
             /// </summary>
             ReajustavelPeriodicamente = 2,
+            /// <summary>
+            /// Valor por ticket: the contract's value may be passed by its percentage of variation
+            /// </summary>
+            N_Ticket = 4,
         }
 
 		/// <summary>

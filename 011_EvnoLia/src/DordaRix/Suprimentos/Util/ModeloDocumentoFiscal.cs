@@ -67,6 +67,14 @@ namespace EvnoLia.AdaptiveERP.Suprimentos.Util
             set { numeracaoAtual = value; }
         }
 
+        /// <summary>
+        /// The model kinds (Tipo) that the incoming invoice tells apart by name: NF3e, the electricity invoice.
+        /// </summary>
+        public static class eModeloDocFiscal
+        {
+            public const long NF3e = 10;
+        }
+
         private long tipo;
         public long Tipo
         {

@@ -18,6 +18,7 @@ namespace EvnoLia.PelvaLio.Util
         Permitido = Liberado,
         _Permitido = Liberado,
         Permitir = Liberado,
+        Permissivel = Liberado,
         Concede = Liberado,
         Ativada = Liberado,
         Completa = Liberado,

@@ -33,6 +33,9 @@ namespace EvnoLia.AdaptiveERP.Financeiro.Util
         LiquidacaoApropriacaoBaixaAutomatica,
         LiquidacaoLeBoletoConsulta,
         LiquidacaoVencimento,
-        LiquidacaoPagamento
+        LiquidacaoPagamento,
+        CreditoEmConta,
+        Dinheiro = Especie,
+        TransferenciaConta = Transferencia
     }
 }
