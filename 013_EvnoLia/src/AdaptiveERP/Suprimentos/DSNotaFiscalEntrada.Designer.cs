@@ -95,6 +95,48 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                 this.Columns.Add("numero", typeof(long));
                 this.Columns.Add("numero_protocolo_nfe", typeof(string));
                 this.Columns.Add("situacao", typeof(long));
+                // The header fields that the form binds (its AdicionaLigacaoCampo calls).
+                this.Columns.Add("serie", typeof(string));
+                this.Columns.Add("sub_serie", typeof(string));
+                this.Columns.Add("observacao", typeof(string));
+                this.Columns.Add("data_lancamento", typeof(global::System.DateTime));
+                this.Columns.Add("id_usuario_lancamento", typeof(long));
+                this.Columns.Add("data_alteracao", typeof(global::System.DateTime));
+                this.Columns.Add("id_usuario_alteracao", typeof(long));
+                this.Columns.Add("data_confirmacao", typeof(global::System.DateTime));
+                this.Columns.Add("id_usuario_confirmacao", typeof(long));
+                this.Columns.Add("data_autorizacao_nfe", typeof(global::System.DateTime));
+                this.Columns.Add("processo_emissao_nfe", typeof(long));
+                this.Columns.Add("mensagem_sefaz", typeof(string));
+                this.Columns.Add("codigo_numerico_nfe", typeof(long));
+                this.Columns.Add("informacao_complementar_contrib", typeof(string));
+                this.Columns.Add("informacao_adicional_fiscal", typeof(string));
+                this.Columns.Add("data_cancelamento", typeof(global::System.DateTime));
+                this.Columns.Add("id_usuario_cancelamento", typeof(long));
+                this.Columns.Add("data_cancelamento_nfe", typeof(global::System.DateTime));
+                this.Columns.Add("numero_protocolo_cancelamen_nfe", typeof(string));
+                this.Columns.Add("motivo_cancelamento", typeof(string));
+                this.Columns.Add("tipo_rateio_frete", typeof(long));
+                this.Columns.Add("tipo_modalidade_frete", typeof(long));
+                this.Columns.Add("id_transportadora", typeof(long));
+                this.Columns.Add("id_uf_transportadora", typeof(long));
+                this.Columns.Add("placa_transportadora", typeof(string));
+                this.Columns.Add("volumes_transportados", typeof(double));
+                this.Columns.Add("peso_bruto", typeof(double));
+                this.Columns.Add("peso_liquido", typeof(double));
+                this.Columns.Add("base_icms", typeof(double));
+                this.Columns.Add("icms", typeof(double));
+                this.Columns.Add("base_icms_substituicao", typeof(double));
+                this.Columns.Add("icms_substituicao", typeof(double));
+                this.Columns.Add("ipi", typeof(double));
+                this.Columns.Add("frete", typeof(double));
+                this.Columns.Add("seguro", typeof(double));
+                this.Columns.Add("despesa_acessoria", typeof(double));
+                this.Columns.Add("total_produto", typeof(double));
+                this.Columns.Add("desconto", typeof(double));
+                this.Columns.Add("acrescimo", typeof(double));
+                this.Columns.Add("icms_desoneracao", typeof(double));
+                this.Columns.Add("total_nota", typeof(double));
             }
 
             public int Count

@@ -2,13 +2,13 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
 {
     /// <summary>
     /// The values that FormNotaFiscalEntrada compares, written from its callers: an invoice's situation (column situacao of
-    /// nota_fiscal_entrada, numbered as a freight document's SituacaoComprovante: being typed in, confirmed), the NF-e's
+    /// nota_fiscal_entrada: 0 being typed in, 1 confirmed, as the form's PreparaEdicao and VerificaTipoAcao read it), the NF-e's
     /// purpose (finNFe of the NF-e layout) and the freight's modality (modFrete of the NF-e layout: 9, no freight).
     /// </summary>
     public enum TipoSituacaoNotaFiscal
     {
-        EmDigitacao = 1,
-        Confirmada = 2
+        EmDigitacao = 0,
+        Confirmada = 1
     }
 
     public enum TipoFinalidadeNfe

@@ -1,0 +1,106 @@
+// Stand-in for the application server (not in the repository): the SuprimentosService and FiscalService calls of
+// FormNotaFiscalEntrada (the incoming invoice). The operation's nature from table natureza_operacao; the items from table
+// item where it exists, else from the data file's list item (its key is the code; unit 1); the invoice's figures worked
+// out from its rows kept in PostgreSQL (tables nota_fiscal_entrada and item_nfe, as the form saves them).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using EvnoLia.AdaptiveERP.Suprimentos.Util;
+using EvnoLia.PelvaLio.Util;
+using Newtonsoft.Json.Linq;
+using Npgsql;
+using RemObjects.SDK.Types;
+
+namespace AppServer
+{
+    public partial class SuprimentosService
+    {
+        /// <summary>An operation's nature (table natureza_operacao); its NF-e purpose is the normal one (1). Null when the
+        /// table does not hold it.</summary>
+        public Binary ObtemDadosNaturezaOperacao(long IdNaturezaOperacao)
+        {
+            var _ = UsuarioSessao;
+            DataRow r = Contexto.Banco.Tabela("natureza_operacao").Rows.Cast<DataRow>().FirstOrDefault(n => Convert.ToInt64(n["id_natureza_operacao"]) == IdNaturezaOperacao);
+            return BinaryUtil.SerializaObjeto(r == null ? null : new NaturezaOperacao
+            {
+                IdNaturezaOperacao = IdNaturezaOperacao,
+                Codigo = IdNaturezaOperacao.ToString(),
+                Denominacao = Convert.ToString(r["denominacao"]),
+                EntradaSaida = Convert.ToInt64(r["entrada_saida"]),
+                FinalidadeNfe = 1
+            });
+        }
+
+        /// <summary>The server's processing of an incoming invoice, by route. "atualiza_capa_nota" (after each save, and before it): each item's
+        /// total (quantity times unit value, plus its surcharge, less its discount) and the header's totals from its items
+        /// (products; the invoice adds the items' IPI, substitution ICMS, freight, insurance and other expenses, less the
+        /// discounts). Another route is refused with its name.</summary>
+        public void ProcessaEntidadeNotaFiscalEntrada(string PRota, string PParametro, out bool RStatus, out string RMensagem, out string RMsgErro, out string RRetorno)
+        {
+            var _ = UsuarioSessao;
+            RMensagem = RMsgErro = RRetorno = string.Empty;
+            RStatus = false;
+            if (PRota != "atualiza_capa_nota")
+            {
+                RMsgErro = "Processamento [" + PRota + "] não disponível.";
+                return;
+            }
+            // The invoice: the header object the form sends ("Selecionados" after a save, "dsNotaFiscalEntrada" while it edits);
+            // one not saved yet (its key not positive) has nothing kept to work out.
+            JObject objeto = JObject.Parse(PParametro);
+            long id = (objeto["Selecionados"] ?? objeto["dsNotaFiscalEntrada"]).First.Value<long>("id_nota_fiscal_entrada");
+            RStatus = true;
+            if (id <= 0)
+                return;
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            using (NpgsqlTransaction t = c.BeginTransaction())
+            {
+                var comandos = new[]
+                {
+                    "UPDATE item_nfe SET total_produto = ROUND(CAST(COALESCE(quantidade, 0) * COALESCE(valor_unitario, 0) + COALESCE(acrescimo, 0) - COALESCE(desconto, 0) AS numeric), 2) WHERE id_nota_fiscal_entrada = @id",
+                    "UPDATE nota_fiscal_entrada n SET total_produto = s.produto, ipi = s.ipi, icms_substituicao = s.st, desconto = s.desconto, acrescimo = s.acrescimo, "
+                    + "total_nota = s.produto + s.ipi + s.st + s.frete + s.seguro + s.despesa FROM (SELECT COALESCE(SUM(total_produto), 0) AS produto, "
+                    + "COALESCE(SUM(ipi), 0) AS ipi, COALESCE(SUM(icms_substituicao), 0) AS st, COALESCE(SUM(desconto), 0) AS desconto, COALESCE(SUM(acrescimo), 0) AS acrescimo, "
+                    + "COALESCE(SUM(rateio_frete), 0) AS frete, COALESCE(SUM(rateio_seguro), 0) AS seguro, COALESCE(SUM(rateio_despesa_acessoria), 0) AS despesa "
+                    + "FROM item_nfe WHERE id_nota_fiscal_entrada = @id) s WHERE n.id_nota_fiscal_entrada = @id"
+                };
+                foreach (string sql in comandos)
+                    using (var cmd = new NpgsqlCommand(sql, c, t))
+                    {
+                        cmd.Parameters.AddWithValue("id", id);
+                        cmd.ExecuteNonQuery();
+                    }
+                t.Commit();
+            }
+            RMensagem = "Nota fiscal de entrada [" + id + "] processada.";
+        }
+    }
+
+    public partial class FiscalService
+    {
+        /// <summary>The asked items (a serialized list of ids): table item where it exists, else the data file's list item (its
+        /// key is the code; unit 1; a product).</summary>
+        public Binary ObtemDadosItem(long IdEmpresa, Binary BinListaItem, long IdCliente)
+        {
+            var _ = UsuarioSessao;
+            var ids = (List<long>)BinaryUtil.DeserializaObjeto(BinListaItem);
+            DataTable tabela = Contexto.Banco.Tabela("item");
+            Contexto.Dados.ListasValor.TryGetValue("item", out Dictionary<long, string> lista);
+            var itens = new List<EvnoLia.AdaptiveERP.Fiscal.Util.Item>();
+            foreach (long id in ids)
+            {
+                DataRow r = tabela.Rows.Cast<DataRow>().FirstOrDefault(i => Convert.ToInt64(i["id_item"]) == id);
+                string titulo = null;
+                if (r == null && (lista == null || !lista.TryGetValue(id, out titulo)))
+                    throw new Exception("Item [" + id + "] não encontrado.");
+                itens.Add(r == null
+                    ? new EvnoLia.AdaptiveERP.Fiscal.Util.Item(id, 1, 1, id.ToString(), titulo, 0)
+                    : new EvnoLia.AdaptiveERP.Fiscal.Util.Item(id, r.Table.Columns.Contains("tipo_item") && r["tipo_item"] != DBNull.Value ? Convert.ToInt64(r["tipo_item"]) : 1,
+                        r.Table.Columns.Contains("id_unidade_medida") && r["id_unidade_medida"] != DBNull.Value ? Convert.ToInt64(r["id_unidade_medida"]) : 1,
+                        Convert.ToString(r["codigo"]), Convert.ToString(r["denominacao"]), 0));
+            }
+            return BinaryUtil.SerializaObjeto(itens);
+        }
+    }
+}

@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using EvnoLia.AdaptiveERP.Suprimentos;
+using EvnoLia.PelvaLio;
+using EvnoLia.PelvaLio.Util;
+using EvnoLia.Tests.Patrimonio;
+using Xunit;
+
+namespace EvnoLia.Tests.Suprimentos
+{
+    /// <summary>
+    /// FormNotaFiscalEntrada as the navigator of program Navegador Nota Fiscal Entrada opens it ("Novo Registro"), against
+    /// the application-server stand-in started in-process, logged in as ADMIN.
+    /// </summary>
+    [Collection("Patrimonio")]
+    public class FormNotaFiscalEntradaTests : TelaComServidor
+    {
+        private const string IdPrograma = "87D89A0F5490AA5AE0A560ACF514D211";
+        private readonly Programa programa;
+
+        public FormNotaFiscalEntradaTests() : base(typeof(FormNotaFiscalEntrada))
+        {
+            programa = ProgramaDoMenu(IdPrograma);
+        }
+
+        private static void Confirma(Form form)
+        {
+            ((BarItem)typeof(FormPadraoManutencaoFormulario).GetField("btnConfirma", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// The form reads the item program's permissions from the main window's menu (FormPrincipal.ProgramasArvoreMenu); the
+        /// fixture's main window is a plain form, so a main window with an empty menu stands in while the test runs.
+        /// </summary>
+        private void ComMenuPrincipal(Action acao)
+        {
+            var principal = (FormPrincipal)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(FormPrincipal));
+            GC.SuppressFinalize(principal);
+            typeof(FormPrincipal).GetField("programasArvoreMenu", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(principal, new Dictionary<string, Programa>());
+            Form anterior = Sessao.FormPrincipal;
+            Sessao.FormPrincipal = principal;
+            try { acao(); }
+            finally { Sessao.FormPrincipal = anterior; }
+        }
+
+        [Fact]
+        public void NotaIncluidaComItemEhLidaDeNovo() => ComMenuPrincipal(() =>
+        {
+            // "Novo Registro" in the program's navigator opens the form, its operation's nature the company's default; the NF-e
+            // import dialog is offered first and left without a choice.
+            var navegador = new FormNavegadorNotaFiscalEntrada { Programa = programa };
+            navegador.Show();
+            Application.DoEvents();
+            ((BarItem)typeof(FormPadraoNavegador).GetField("btnAdicionaRegistro", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(navegador)).PerformClick();
+            Application.DoEvents();
+            Assert.Contains("Emissão Inicial", mensagens.Single());
+            FormNotaFiscalEntrada inclusao = Application.OpenForms.OfType<FormNotaFiscalEntrada>().Single();
+            var dados = (DataSet)inclusao.BindingSourceMaster.DataSource;
+            DataRow nota = ((DataRowView)inclusao.BindingSourceMaster.Current).Row;
+            Assert.Equal(4L, nota["id_natureza_operacao"]);
+            // The model chosen first (choosing it clears the number), then the supplier and the number.
+            ((BaseEdit)inclusao.Controls.Find("lUEModelo", true).Single()).EditValue = 1L;
+            inclusao.BindingSourceMaster.EndEdit();
+            Application.DoEvents();
+            nota["id_fornecedor"] = 1L;
+            nota["numero"] = 123L;
+            inclusao.BindingSourceMaster.EndEdit();
+            Application.DoEvents();
+
+            // Without items the invoice is refused.
+            Confirma(inclusao);
+            Assert.Contains("Não é permitido uma nota fiscal de entrada sem itens.", mensagens);
+
+            // One item: 10 units at 2.50.
+            DataRow item = dados.Tables["item_nfe"].NewRow();
+            item["id_nota_fiscal_entrada"] = nota["id_nota_fiscal_entrada"];
+            item["id_item"] = 1L;
+            item["id_local_estoque"] = 1L;
+            item["id_cfop"] = 1L;
+            item["id_unidade_medida"] = 1L;
+            item["quantidade"] = 10d;
+            item["quantidade_convertida"] = 10d;
+            item["valor_unitario"] = 2.5d;
+            dados.Tables["item_nfe"].Rows.Add(item);
+            Application.DoEvents();
+            Confirma(inclusao);
+            Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+            long id = (long)dados.Tables["nota_fiscal_entrada"].Rows[0]["id_nota_fiscal_entrada"];
+            Assert.True(id > 0);
+
+            // Reopened: the header, its item and the totals the server worked out.
+            var edicao = (FormNotaFiscalEntrada)FormBase.CriaInstanciaFormulario(null, programa);
+            edicao.Programa = programa;
+            edicao.TipoAcao = TipoAcaoFormulario.Editar;
+            edicao.ChavePrimaria = new[] { "id_nota_fiscal_entrada" };
+            edicao.IdChavePrimaria = new[] { id };
+            Assert.True(edicao.InicializaDados(true));
+            edicao.Show();
+            Application.DoEvents();
+            DataSet lidos = (DataSet)edicao.BindingSourceMaster.DataSource;
+            DataRow lida = lidos.Tables["nota_fiscal_entrada"].Rows[0];
+            Assert.Equal(123L, lida["numero"]);
+            Assert.Equal(0L, lida["situacao"]);
+            Assert.Equal(25d, lida["total_nota"]);
+            Assert.Equal(25d, lidos.Tables["item_nfe"].Rows.Cast<DataRow>().Single()["total_produto"]);
+        });
+    }
+}
