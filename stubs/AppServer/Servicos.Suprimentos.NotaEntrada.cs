@@ -1,7 +1,8 @@
 // Stand-in for the application server (not in the repository): the SuprimentosService and FiscalService calls of
 // FormNotaFiscalEntrada (the incoming invoice). The operation's nature from table natureza_operacao; the items from table
 // item where it exists, else from the data file's list item (its key is the code; unit 1); the invoice's figures worked
-// out from its rows kept in PostgreSQL (tables nota_fiscal_entrada and item_nfe, as the form saves them).
+// out from its rows kept in PostgreSQL (tables nota_fiscal_entrada and item_nfe, as the form saves them), and the checks
+// before its confirmation.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -16,13 +17,15 @@ namespace AppServer
 {
     public partial class SuprimentosService
     {
-        /// <summary>An operation's nature (table natureza_operacao); its NF-e purpose is the normal one (1). Null when the
-        /// table does not hold it.</summary>
+        /// <summary>An operation's nature (table natureza_operacao); its NF-e purpose is the normal one (1). None (an empty
+        /// answer, read as null) when the table does not hold it.</summary>
         public Binary ObtemDadosNaturezaOperacao(long IdNaturezaOperacao)
         {
             var _ = UsuarioSessao;
             DataRow r = Contexto.Banco.Tabela("natureza_operacao").Rows.Cast<DataRow>().FirstOrDefault(n => Convert.ToInt64(n["id_natureza_operacao"]) == IdNaturezaOperacao);
-            return BinaryUtil.SerializaObjeto(r == null ? null : new NaturezaOperacao
+            if (r == null)
+                return new Binary();
+            return BinaryUtil.SerializaObjeto(new NaturezaOperacao
             {
                 IdNaturezaOperacao = IdNaturezaOperacao,
                 Codigo = IdNaturezaOperacao.ToString(),
@@ -75,6 +78,57 @@ namespace AppServer
             }
             RMensagem = "Nota fiscal de entrada [" + id + "] processada.";
         }
+
+        /// <summary>An NF-e (model of kind 4) is confirmed only with its 44-digit access key; other models need none.</summary>
+        public bool ValidaChaveAcessoNfe(long idNotaFiscalEntrada, out string msgErro)
+        {
+            var _ = UsuarioSessao;
+            msgErro = string.Empty;
+            DataRow nota = Nota(idNotaFiscalEntrada);
+            if (nota == null || nota["id_modelo_documento_fiscal"] == DBNull.Value || ObtemTipoModeloDocumentoFiscal(Convert.ToInt64(nota["id_modelo_documento_fiscal"])) != 4)
+                return true;
+            string chave = nota.Table.Columns.Contains("chave_acesso_nfe") ? Convert.ToString(nota["chave_acesso_nfe"]) : string.Empty;
+            if (chave.Length == 44 && chave.All(char.IsDigit))
+                return true;
+            msgErro = "Chave de acesso da NF-e inválida.";
+            return false;
+        }
+
+        /// <summary>The checks before an incoming invoice is confirmed, refused with the server's message: it is saved, still
+        /// being typed in (situation 0), has items, and each item has its stock location and CFOP.</summary>
+        public void TestaConfirmacaoNFe(long IdNotaFiscalEntrada)
+        {
+            var _ = UsuarioSessao;
+            DataRow nota = Nota(IdNotaFiscalEntrada);
+            if (nota == null)
+                throw new Exception("Nota fiscal de entrada [" + IdNotaFiscalEntrada + "] não encontrada.");
+            if (Convert.ToInt64(nota["situacao"]) != 0)
+                throw new Exception("A nota fiscal de entrada não está em digitação.");
+            DataRow[] itens = Contexto.Banco.Tabela("item_nfe").Rows.Cast<DataRow>().Where(i => Convert.ToInt64(i["id_nota_fiscal_entrada"]) == IdNotaFiscalEntrada).ToArray();
+            if (itens.Length == 0)
+                throw new Exception("Não é permitido confirmar uma nota fiscal de entrada sem itens.");
+            foreach (DataRow i in itens)
+            {
+                if (i["id_local_estoque"] == DBNull.Value)
+                    throw new Exception("Item [" + i["id_item"] + "] sem Local de Estoque.");
+                if (i["id_cfop"] == DBNull.Value)
+                    throw new Exception("Item [" + i["id_item"] + "] sem CFOP.");
+            }
+        }
+
+        /// <summary>The item as a consumption item (application kind 2 in table item, as Cadastro Item saves it); null for any
+        /// other item (an empty answer, read as null), which the invoice keeps as stock.</summary>
+        public Binary ObtemDadosItemConsumo(long IdItem, long idCfop)
+        {
+            var _ = UsuarioSessao;
+            DataRow r = Contexto.Banco.Tabela("item").Rows.Cast<DataRow>().FirstOrDefault(i => Convert.ToInt64(i["id_item"]) == IdItem);
+            long Valor(string coluna) => r.Table.Columns.Contains(coluna) && r[coluna] != DBNull.Value ? Convert.ToInt64(r[coluna]) : 0;
+            if (r == null || Valor("tipo_aplicacao") != 2)
+                return new Binary();
+            return BinaryUtil.SerializaObjeto(new ItemConsumo(IdItem, 2, Valor("tipo_producao"), Valor("tipo_item"), Convert.ToString(r["denominacao"]), Convert.ToString(r["codigo"])));
+        }
+
+        private DataRow Nota(long id) => Contexto.Banco.Tabela("nota_fiscal_entrada").Rows.Cast<DataRow>().FirstOrDefault(n => Convert.ToInt64(n["id_nota_fiscal_entrada"]) == id);
     }
 
     public partial class FiscalService

@@ -96,20 +96,36 @@ namespace EvnoLia.Tests.Suprimentos
             Assert.True(id > 0);
 
             // Reopened: the header, its item and the totals the server worked out.
-            var edicao = (FormNotaFiscalEntrada)FormBase.CriaInstanciaFormulario(null, programa);
-            edicao.Programa = programa;
-            edicao.TipoAcao = TipoAcaoFormulario.Editar;
-            edicao.ChavePrimaria = new[] { "id_nota_fiscal_entrada" };
-            edicao.IdChavePrimaria = new[] { id };
-            Assert.True(edicao.InicializaDados(true));
-            edicao.Show();
-            Application.DoEvents();
+            FormNotaFiscalEntrada edicao = Abre(TipoAcaoFormulario.Editar, id);
             DataSet lidos = (DataSet)edicao.BindingSourceMaster.DataSource;
             DataRow lida = lidos.Tables["nota_fiscal_entrada"].Rows[0];
             Assert.Equal(123L, lida["numero"]);
             Assert.Equal(0L, lida["situacao"]);
             Assert.Equal(25d, lida["total_nota"]);
             Assert.Equal(25d, lidos.Tables["item_nfe"].Rows.Cast<DataRow>().Single()["total_produto"]);
+
+            // Confirmed through its action; a confirmed invoice opened for editing is only shown.
+            var acoes = (BarSubItem)typeof(FormPadraoManutencaoFormulario).GetField("barSubItemMenuAcoes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(edicao);
+            acoes.ItemLinks.Cast<BarItemLink>().Select(l => l.Item).Single(i => i.Caption == "Confirmar Nota Fiscal").PerformClick();
+            Application.DoEvents();
+            Assert.Contains("Nota Fiscal de Entrada confirmada com sucesso.", mensagens);
+            FormNotaFiscalEntrada confirmada = Abre(TipoAcaoFormulario.Editar, id);
+            Assert.Equal(TipoAcaoFormulario.VisualizarDetalhes, confirmada.TipoAcao);
+            Assert.Equal(1L, ((DataSet)confirmada.BindingSourceMaster.DataSource).Tables["nota_fiscal_entrada"].Rows[0]["situacao"]);
+            confirmada.Dispose();
         });
+
+        private FormNotaFiscalEntrada Abre(TipoAcaoFormulario tipoAcao, long id)
+        {
+            var form = (FormNotaFiscalEntrada)FormBase.CriaInstanciaFormulario(null, programa);
+            form.Programa = programa;
+            form.TipoAcao = tipoAcao;
+            form.ChavePrimaria = new[] { "id_nota_fiscal_entrada" };
+            form.IdChavePrimaria = new[] { id };
+            Assert.True(form.InicializaDados(true));
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
     }
 }
