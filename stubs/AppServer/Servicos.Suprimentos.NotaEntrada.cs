@@ -128,6 +128,56 @@ namespace AppServer
             return BinaryUtil.SerializaObjeto(new ItemConsumo(IdItem, 2, Valor("tipo_producao"), Valor("tipo_item"), Convert.ToString(r["denominacao"]), Convert.ToString(r["codigo"])));
         }
 
+        /// <summary>Whether a return's origin is a sale: it is not an incoming invoice of table nota_fiscal_entrada (a purchase,
+        /// whose return goes back to the supplier).</summary>
+        public bool VerificaDevolucaoVenda(long IdNotaFiscalOrigem)
+        {
+            var _ = UsuarioSessao;
+            return Nota(IdNotaFiscalOrigem) == null;
+        }
+
+        /// <summary>The incoming invoice's entry date (its column entrada).</summary>
+        public DateTime ObtemDataEntradaNota(long IdNotaOrigem)
+        {
+            var _ = UsuarioSessao;
+            DataRow nota = Nota(IdNotaOrigem) ?? throw new Exception("Nota fiscal de entrada [" + IdNotaOrigem + "] não encontrada.");
+            return Convert.ToDateTime(nota["entrada"]);
+        }
+
+        /// <summary>The lines of an incoming invoice that a purchase return may give back (table item_nfe): each with its
+        /// quantities, price, taxes and CFOP as the invoice holds them; the quantities already returned are none.</summary>
+        public Binary ObtemItensNFEDevolucao(long IdNotaFiscalEntrada)
+        {
+            var _ = UsuarioSessao;
+            var itens = new List<ItemDevolucao>();
+            foreach (DataRow i in Contexto.Banco.Tabela("item_nfe").Rows.Cast<DataRow>().Where(r => Convert.ToInt64(r["id_nota_fiscal_entrada"]) == IdNotaFiscalEntrada))
+            {
+                decimal D(string c) => i.Table.Columns.Contains(c) && i[c] != DBNull.Value ? Convert.ToDecimal(i[c]) : 0;
+                long L(string c) => i.Table.Columns.Contains(c) && i[c] != DBNull.Value ? Convert.ToInt64(i[c]) : 0;
+                long? N(string c) => i.Table.Columns.Contains(c) && i[c] != DBNull.Value ? Convert.ToInt64(i[c]) : (long?)null;
+                long idItem = L("id_item");
+                var item = ((List<EvnoLia.AdaptiveERP.Fiscal.Util.Item>)BinaryUtil.DeserializaObjeto(new FiscalService(Contexto).ObtemDadosItemDoServidor(new List<long> { idItem })))[0];
+                CfopVO cfop = L("id_cfop") == 0 ? null : ((List<CfopVO>)BinaryUtil.DeserializaObjeto(ObtemDadosCfop(new object[] { L("id_cfop") })))[0];
+                itens.Add(new ItemDevolucao(L("id_item_nfe"), idItem, L("id_local_estoque"), item.Denominacao, D("quantidade"), D("quantidade_convertida"), 0, 0,
+                    D("valor_unitario"), D("desconto"), D("acrescimo"), D("rateio_despesa_acessoria"), D("total_produto"), D("base_icms"), D("reducao_base_icms"), D("base_icms_reduzida"),
+                    D("aliquota_icms"), D("icms"), D("base_icms_substituicao"), D("icms_substituicao"), D("ipi"), L("id_unidade_medida"), L("id_unidade_medida"), L("id_cst_icms"), L("id_tipo_tributacao"),
+                    L("id_cfop"), cfop, D("base_pis"), D("aliquota_pis"), D("pis"), D("base_cofins"), D("aliquota_cofins"), D("cofins"),
+                    L("id_cst_pis"), L("id_tipo_tributacao_pis"), L("id_cst_cofins"), L("id_tipo_tributacao_cofins"), N("id_cst_ipi"), D("base_fcp"), D("aliquota_fcp"), D("fcp"), N("id_tipo_tributacao_aliquota_fcp"),
+                    D("rateio_frete"), D("rateio_seguro")));
+            }
+            return BinaryUtil.SerializaObjeto(itens);
+        }
+
+        /// <summary>The item's unit (its id, and the unit as FiscalService.ObtemDadosUnidadeMedida gives it).</summary>
+        public long ObtemUnidadeMedidaItem(long idItem, out Binary UnidadeMedida)
+        {
+            var _ = UsuarioSessao;
+            var fiscal = new FiscalService(Contexto);
+            long idUnidade = ((List<EvnoLia.AdaptiveERP.Fiscal.Util.Item>)BinaryUtil.DeserializaObjeto(fiscal.ObtemDadosItemDoServidor(new List<long> { idItem })))[0].IdUnidadeMedida;
+            UnidadeMedida = BinaryUtil.SerializaObjeto(((System.Collections.IList)BinaryUtil.DeserializaObjeto(fiscal.ObtemDadosUnidadeMedida(new object[] { idUnidade })))[0]);
+            return idUnidade;
+        }
+
         private DataRow Nota(long id) => Contexto.Banco.Tabela("nota_fiscal_entrada").Rows.Cast<DataRow>().FirstOrDefault(n => Convert.ToInt64(n["id_nota_fiscal_entrada"]) == id);
     }
 
@@ -138,7 +188,11 @@ namespace AppServer
         public Binary ObtemDadosItem(long IdEmpresa, Binary BinListaItem, long IdCliente)
         {
             var _ = UsuarioSessao;
-            var ids = (List<long>)BinaryUtil.DeserializaObjeto(BinListaItem);
+            return ObtemDadosItemDoServidor((List<long>)BinaryUtil.DeserializaObjeto(BinListaItem));
+        }
+
+        internal Binary ObtemDadosItemDoServidor(List<long> ids)
+        {
             DataTable tabela = Contexto.Banco.Tabela("item");
             Contexto.Dados.ListasValor.TryGetValue("item", out Dictionary<long, string> lista);
             var itens = new List<EvnoLia.AdaptiveERP.Fiscal.Util.Item>();

@@ -731,7 +731,7 @@ namespace AppServer
             return BinaryUtil.SerializaObjeto(new Municipio(IdMunicipio, string.Empty, nome, IdMunicipio, IdMunicipio / 100000, 0, 0));
         }
 
-        /// <summary>The CFOPs asked, from the data file's lists of CFOPs (the key is the code; 1 and 2 begin entries); none
+        /// <summary>The CFOPs asked, from the data file's lists of CFOPs, else table cfop (the key is the code; 1 and 2 begin entries); none
         /// raises a financial title on its own.</summary>
         public Binary ObtemDadosCfop(object[] idCfop)
         {
@@ -740,7 +740,8 @@ namespace AppServer
             foreach (long id in idCfop.Select(Convert.ToInt64))
             {
                 string nome = new[] { "cfop", "A56ADE9DE83B42F386FAC88264AEF25D" }.Select(l => Contexto.Dados.ListasValor.TryGetValue(l, out var cfops) && cfops.TryGetValue(id, out string n) ? n : null)
-                    .FirstOrDefault(n => n != null) ?? throw new Exception("CFOP [" + id + "] não encontrado.");
+                    .FirstOrDefault(n => n != null) ?? Contexto.Banco.Tabela("cfop").Rows.Cast<DataRow>().Where(r => Convert.ToInt64(r["id_cfop"]) == id).Select(r => Convert.ToString(r["denominacao"])).FirstOrDefault()
+                    ?? throw new Exception("CFOP [" + id + "] não encontrado.");
                 long entradaSaida = id.ToString().StartsWith("1") || id.ToString().StartsWith("2") ? 0 : 1;
                 lista.Add(new CfopVO(id, id.ToString(), id.ToString(), nome, 3, default(TipoItem), default(OrigemDestino), entradaSaida, 0, false));
             }

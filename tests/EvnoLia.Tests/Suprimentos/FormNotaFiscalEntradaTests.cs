@@ -7,6 +7,8 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using EvnoLia.AdaptiveERP.Suprimentos;
+using EvnoLia.AdaptiveERP.Suprimentos.Server;
+using EvnoLia.AdaptiveERP.Suprimentos.Util;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.Tests.Patrimonio;
@@ -83,7 +85,7 @@ namespace EvnoLia.Tests.Suprimentos
             item["id_nota_fiscal_entrada"] = nota["id_nota_fiscal_entrada"];
             item["id_item"] = 1L;
             item["id_local_estoque"] = 1L;
-            item["id_cfop"] = 1L;
+            item["id_cfop"] = 1102L;
             item["id_unidade_medida"] = 1L;
             item["quantidade"] = 10d;
             item["quantidade_convertida"] = 10d;
@@ -112,7 +114,27 @@ namespace EvnoLia.Tests.Suprimentos
             FormNotaFiscalEntrada confirmada = Abre(TipoAcaoFormulario.Editar, id);
             Assert.Equal(TipoAcaoFormulario.VisualizarDetalhes, confirmada.TipoAcao);
             Assert.Equal(1L, ((DataSet)confirmada.BindingSourceMaster.DataSource).Tables["nota_fiscal_entrada"].Rows[0]["situacao"]);
+
+            // Its action Devolução de Compra opens the return's dialog with the invoice's item.
+            mensagens.Clear();
+            acoes = (BarSubItem)typeof(FormPadraoManutencaoFormulario).GetField("barSubItemMenuAcoes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(confirmada);
+            acoes.ItemLinks.Cast<BarItemLink>().Select(l => l.Item).Single(i => i.Caption == "Devolução de Compra").PerformClick();
+            Application.DoEvents();
+            Assert.Contains("Modelo Doc. Fiscal", mensagens.Single());
             confirmada.Dispose();
+
+            // The dialog as that action fills it: the item to give back, and a return without its collection type refused.
+            var devolucao = new NotaFiscalDevolucao { IdCliente = 1, IdNotaFiscalOrigem = id, EntradaSaida = 2, TipoReferencia = 1 };
+            devolucao.Itens = (List<ItemDevolucao>)BinaryUtil.DeserializaObjeto(CoSuprimentosService.Create(Sessao.Message, Sessao.Channel).ObtemItensNFEDevolucao(id));
+            Assert.Equal(10m, devolucao.Itens.Single().QuantidadeOriginal);
+            var dialogo = new FormDadosNFDevolucao(devolucao);
+            dialogo.Show();
+            Application.DoEvents();
+            mensagens.Clear();
+            ((SimpleButton)dialogo.Controls.Find("simpleButtonOK", true).Single()).PerformClick();
+            Application.DoEvents();
+            Assert.Contains("Informe o Tipo de Cobrança.", mensagens);
+            dialogo.Dispose();
         });
 
         private FormNotaFiscalEntrada Abre(TipoAcaoFormulario tipoAcao, long id)
