@@ -696,13 +696,15 @@ namespace AppServer
             ultimaDataEmissao = doModelo.Where(r => !r.IsNull("data_emissao")).Select(r => Convert.ToDateTime(r["data_emissao"])).DefaultIfEmpty(DateTime.MinValue).Max();
         }
 
-        /// <summary>A fiscal document model of the data file's list modelo_documento_fiscal (its key is the model's code):
+        /// <summary>A fiscal document model of the data file's list modelo_documento_fiscal, else of its list of incoming invoices'
+        /// models, modelo_documento_fiscal_entrada (its key is the model's code):
         /// received documents are not issued by the company; 57, the electronic CT-e, is of kind 11 (the others 2, a paper
         /// CT), as FormConhecimentoTransporte's rules name them.</summary>
         public Binary ObtemDadosModeloDocumentoFiscal(long IdModelo)
         {
             var _ = UsuarioSessao;
-            if (!Contexto.Dados.ListasValor["modelo_documento_fiscal"].TryGetValue(IdModelo, out string nome))
+            if (!Contexto.Dados.ListasValor["modelo_documento_fiscal"].TryGetValue(IdModelo, out string nome)
+                && !(Contexto.Dados.ListasValor.TryGetValue("modelo_documento_fiscal_entrada", out var entrada) && entrada.TryGetValue(IdModelo, out nome)))
                 throw new Exception("Modelo de documento fiscal [" + IdModelo + "] não encontrado.");
             return BinaryUtil.SerializaObjeto(new ModeloDocumentoFiscal { IdModeloDocumentoFiscal = IdModelo, Codigo = IdModelo.ToString(), Denominacao = nome, Tipo = ObtemTipoModeloDocumentoFiscal(IdModelo), EmissaoPropria = false });
         }
