@@ -233,7 +233,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             // 
             // bindingSourceLOV
             // 
-            bindingSourceLOV.DataSource = typeof(EvnoLia.PelvaLio.Componentes.ItemIndexado);
+            bindingSourceLOV.DataSource = typeof(EvnoLia.PelvaLio.Util.ItemListaValor);
             // 
             // gridViewLov
             // 

@@ -48,6 +48,33 @@ namespace EvnoLia.PelvaLio.Util
         public string Titulo10 { get; set; } = string.Empty;
         public bool Marcado { get; set; }
 
+        /// <summary>The codes by position (0 Codigo, 1 Codigo2 ... 9 Codigo10); a code set through it is the item's own.</summary>
+        [System.ComponentModel.Browsable(false)]
+        public CodigosItem CodigoArray { get { return new CodigosItem(this); } }
+
+        /// <summary>An item's codes by position (FormLOVDespesa rewrites the second).</summary>
+        public class CodigosItem
+        {
+            private readonly ItemListaValor item;
+
+            internal CodigosItem(ItemListaValor item) { this.item = item; }
+
+            public int Length { get { return 10; } }
+
+            public string this[int indice]
+            {
+                get { return (string)Propriedade(indice).GetValue(item); }
+                set { Propriedade(indice).SetValue(item, value); }
+            }
+
+            private static System.Reflection.PropertyInfo Propriedade(int indice)
+            {
+                if (indice < 0 || indice > 9)
+                    throw new IndexOutOfRangeException();
+                return typeof(ItemListaValor).GetProperty(indice == 0 ? "Codigo" : "Codigo" + (indice + 1));
+            }
+        }
+
         /// <summary>The codes that a typed text is matched against: each non-empty code, trimmed.</summary>
         public List<string> CodigosPesquisaveis
         {
