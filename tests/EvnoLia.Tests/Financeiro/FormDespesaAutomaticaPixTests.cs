@@ -1,0 +1,46 @@
+using EvnoLia.AdaptiveERP.Financeiro;
+using EvnoLia.PelvaLio.Componentes;
+using Xunit;
+
+namespace EvnoLia.Tests.Financeiro
+{
+    /// <summary>The expense of an automatic PIX (FormDespesaAutomaticaPix), opened by its program: OK hands back the type,
+    /// person, charge type and species chosen; a type that needs a spending request is refused.</summary>
+    public partial class FormCadastroGradesFinanceiroTests
+    {
+        private const string DespesaAutomaticaPix = "944D9FFDFB7AAD629757CECA1E2D43EF";
+
+        [Fact]
+        public void DespesaAutomaticaPixDevolveOsDadosEscolhidos()
+        {
+            Registra(typeof(FormDespesaAutomaticaPix), typeof(FormCadastroTipoDespesaReceita));
+            long comSolicitacao = NovoTipoDespesa(1000.0);
+            long tipo = NovoTipoDespesa(null);
+            var tela = AbreTela<FormDespesaAutomaticaPix>(DespesaAutomaticaPix);
+            Clica(tela, "BtnOk_Click");
+            Assert.Contains("É necessário informar o tipo de Despesa/Receita.", mensagens);
+
+            var tipoDespesa = (PelvaLioButtonEdit)Editor(tela, "buttonEditTipoDespesaReceita");
+            var pessoa = (PelvaLioButtonEdit)Editor(tela, "buttonEditPessoa");
+            pessoa.Tag = 2L;
+            pessoa.EditValue = "2";
+            Editor(tela, "lookTipoCobranca").EditValue = 1L;
+            Editor(tela, "lookUpEditEspecie").EditValue = 2L;
+            tipoDespesa.Tag = comSolicitacao;
+            tipoDespesa.EditValue = comSolicitacao.ToString();
+            Clica(tela, "BtnOk_Click");
+            Assert.Contains("Não pode informar uma despesa que exige Solicitação de Gastos", mensagens);
+            Assert.NotEqual(System.Windows.Forms.DialogResult.OK, tela.DialogResult);
+
+            tipoDespesa.Tag = tipo;
+            tipoDespesa.EditValue = tipo.ToString();
+            Clica(tela, "BtnOk_Click");
+            Assert.Equal(System.Windows.Forms.DialogResult.OK, tela.DialogResult);
+            Assert.Equal(tipo, tela.IdTipoDespesa);
+            Assert.Equal(2L, tela.IdPessoa);
+            Assert.Equal(1L, tela.IdTipoCobranca);
+            Assert.Equal(2L, tela.Especie);
+            tela.Dispose();
+        }
+    }
+}
