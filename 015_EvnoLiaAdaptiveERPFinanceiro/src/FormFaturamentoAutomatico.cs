@@ -18,6 +18,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using EvnoLia.AdaptiveERP.Financeiro.Util;
 using EvnoLia.AdaptiveERP.Financeiro.Server;
+using ePermissao = EvnoLia.PelvaLio.Util.TipoPermissaoPrograma;
 
 namespace EvnoLia.AdaptiveERP.Financeiro
 {
@@ -464,7 +465,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                     lTituloAgrupador.DescontoCobranca = tTituloAgrup.DescontoCobranca;
                 }
 
-                using (FormDadosTituloAgrupadorAPrazo formDAP = new FormDadosTituloAgrupadorAPrazo(Programa, false, NumeroTitulo, menorData, iNomeClienteVencimento, iCodigoClienteVencimento, maiorData, iNomeClienteEmissao, iCodigoClienteEmissao, true, idEmpresa, nomeEmpresa))
+                using (FormDadosTituloAgrupadorFuncionarios formDAP = new FormDadosTituloAgrupadorFuncionarios(Programa, false, NumeroTitulo, nomeEmpresa, idEmpresa, 0))
                 {
                     formDAP.Owner = this;
 

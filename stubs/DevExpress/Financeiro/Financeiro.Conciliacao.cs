@@ -1,4 +1,5 @@
-// Stand-in for DevExpress: members that part 015's card reconciliation screens (FormArquivoConciliacaoCartoes) and FormLOVDespesa use.
+// Stand-in for DevExpress: members that part 015's card reconciliation screens (FormArquivoConciliacaoCartoes), FormLOVDespesa
+// and FormFaturamentoAutomatico use.
 // Called members only. Images and image lists are kept but not drawn.
 using System.Collections.Generic;
 
@@ -71,5 +72,17 @@ namespace DevExpress.XtraGrid.Views.Grid
     public partial class GridOptionsBehavior
     {
         public DevExpress.Utils.DefaultBoolean AlignGroupSummaryInGroupRow { get; set; }
+    }
+
+    public partial class GridOptionsMenu
+    {
+        public bool ShowDateTimeGroupIntervalItems { get; set; } = true;
+        public bool ShowSplitItem { get; set; } = true;
+        public DevExpress.Utils.DefaultBoolean ShowSummaryItemMode { get; set; }
+    }
+
+    public partial class GridOptionsView
+    {
+        public bool ShowGroupExpandCollapseButtons { get; set; } = true;
     }
 }
