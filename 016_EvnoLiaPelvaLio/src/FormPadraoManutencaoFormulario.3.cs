@@ -504,8 +504,8 @@ namespace EvnoLia.PelvaLio
                 }
 
 
-                // Dictionary.Add throws if this detail field has already been configured.
-                camposAValidarDetalhe.Add(campoDetalhe, listaCamposValidar);
+                // A detail configured again (InicializaTela after InicializaDados(false)) takes its new list.
+                camposAValidarDetalhe[campoDetalhe] = listaCamposValidar;
             }
             finally
             {

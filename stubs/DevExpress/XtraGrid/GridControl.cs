@@ -222,7 +222,15 @@ namespace DevExpress.XtraGrid
                     bool Contem(DataTable t) => vista.Columns.Cast<GridColumn>().All(c => string.IsNullOrEmpty(c.FieldName) || t.Columns.Contains(c.FieldName));
                     DataRelation relacao = Contem(lista.Table) ? null : lista.Table.ChildRelations.Cast<DataRelation>().FirstOrDefault(r => Contem(r.ChildTable));
                     if (relacao != null)
+                    {
                         detalhe.DataMember = relacao.RelationName;
+                        // The grid's columns took their places among the master's properties: Mono's grid keeps them, so
+                        // they are bound again among the relation's.
+                        Grid.DataSource = null;
+                        vista.BuildColumns();
+                        if (Grid.DataSource == null)
+                            Grid.DataSource = BindingSource;
+                    }
                 }
                 mestre.ListChanged += (s, e) => Resolve();
                 mestre.CurrentChanged += (s, e) => Resolve();

@@ -126,6 +126,87 @@ namespace EvnoLia.Tests.Suprimentos
             inventario.Dispose();
         }
 
+        /// <summary>
+        /// "Inserir Contagem Manual": the count dialog's Incluir Item searches the item by its key (FormTipoPesquisaItensInventarioEstoque,
+        /// mode Item), the counted quantity is typed in and confirmed; the screen then shows the count, and the inventory's item the
+        /// count as accepted and the difference from its balance (7) as an exit of 2.
+        /// </summary>
+        [Fact]
+        public void ContagemManualDaOItemContadoEADiferencaDoSaldo()
+        {
+            long idItem = ItemComMovimentos();
+            FormInventarioEstoque inventario = NovoInventario();
+            var respostaPadrao = (Timer)typeof(TelaComServidor).GetField("respondeMensagens", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this);
+            respostaPadrao.Stop();
+            int etapa = 0, voltas = 0;
+            using (var dialogos = new Timer { Interval = 50 })
+            {
+                dialogos.Tick += (s, e) =>
+                {
+                    // A dialog left waiting (a step that failed) is cancelled, so that the test ends.
+                    if (++voltas > 200)
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                        {
+                            mensagens.Add(f.GetType().Name + ": " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
+                            f.DialogResult = DialogResult.Cancel;
+                        }
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        if (f is FormTipoPesquisaItensInventarioEstoque pesquisa)
+                        {
+                            if (etapa != 1) continue;
+                            etapa = 2;
+                            Campo<SimpleButton>(pesquisa, "sBItem").PerformClick();
+                            pesquisa.BeginInvoke(new Action(() =>
+                            {
+                                // The item chosen in the list of values (its key kept in the edit's Tag).
+                                Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(pesquisa, "buttonEditCodigo").Tag = idItem;
+                                pesquisa.GetType().GetMethod("sBConfirma_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pesquisa, new object[] { null, EventArgs.Empty });
+                            }));
+                        }
+                        else if (f is FormIncluirItemContagemInventario contagem)
+                        {
+                            if (etapa == 0)
+                            {
+                                etapa = 1;
+                                contagem.BeginInvoke(new Action(() => Campo<SimpleButton>(contagem, "btnIncluirItem").PerformClick()));
+                            }
+                            else if (etapa == 2 && contagem.ItemContagem.Count > 0)
+                            {
+                                etapa = 3;
+                                contagem.ItemContagem.Single(i => i.IdItem == idItem).Quantidade = 5m;
+                                contagem.BeginInvoke(new Action(() => Campo<SimpleButton>(contagem, "btnConfirmar").PerformClick()));
+                            }
+                        }
+                        else
+                        {
+                            mensagens.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f));
+                            f.DialogResult = DialogResult.Yes;
+                        }
+                    }
+                };
+                dialogos.Start();
+
+                // The counts' tab, then its button's handler (the framework opens a saved inventory as Editar, which the
+                // form's Manutencao names too: it hides the button then).
+                Campo<DevExpress.XtraTab.XtraTabControl>(inventario, "xtraTabControlInventarioEstoque").SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(inventario, "xtraTabContagem");
+                Application.DoEvents();
+                inventario.GetType().GetMethod("BtnInserirContagemManual_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(inventario, new object[] { null, EventArgs.Empty });
+                Application.DoEvents();
+            }
+            respostaPadrao.Start();
+
+            Assert.True(etapa == 3, string.Join(" | ", mensagens));
+            // The screen brought its items up to the count (the server's recount) and read them again.
+            DataSet dados = (DataSet)inventario.BindingSourceMaster.DataSource;
+            Assert.Single(dados.Tables["contagem_inventario_estoque"].Rows);
+            DataRow item = dados.Tables["item_inventario_estoque"].Rows.Cast<DataRow>().Single(r => (long)r["id_item"] == idItem);
+            Assert.Equal(5m, Convert.ToDecimal(item["quantidade_contagem_aceita"]));
+            Assert.Equal(2m, Convert.ToDecimal(item["quantidade_movimentada"]));
+            Assert.Equal(2L, Convert.ToInt64(item["entrada_saida"]));
+            inventario.Dispose();
+        }
+
         /// <summary>An inventory with no count is refused when confirmed, with the form's message, and stays in progress.</summary>
         [Fact]
         public void InventarioSemContagemNaoEhConfirmado()

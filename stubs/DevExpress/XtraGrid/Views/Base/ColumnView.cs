@@ -591,12 +591,31 @@ namespace DevExpress.XtraGrid.Views.Base
             Grid?.Invalidate();
         }
 
+        private int emMudancaCelula;
+        private bool reconstrucaoPendente;
+
         /// <summary>Makes the DataGridView's columns from the view's columns and binds the data.</summary>
         internal void BuildColumns()
         {
             DataGridView grid = Grid;
             if (grid == null || building || IsLoading)
                 return;
+            // Asked from a handler of the grid's change of current cell (FocusedRowChanged): Mono's grid goes on, after
+            // the handler, with the rows and cells it had (clearing its rows, or keeping a cell of the columns taken
+            // away as its current one), so the columns are made again once it is done.
+            if (emMudancaCelula > 0 && grid.IsHandleCreated)
+            {
+                if (!reconstrucaoPendente)
+                {
+                    reconstrucaoPendente = true;
+                    grid.BeginInvoke(new Action(() =>
+                    {
+                        reconstrucaoPendente = false;
+                        BuildColumns();
+                    }));
+                }
+                return;
+            }
             building = true;
             try
             {
@@ -604,6 +623,9 @@ namespace DevExpress.XtraGrid.Views.Base
                     PopulateColumns();
                 int focusedRow = grid.CurrentCell?.RowIndex ?? -1;
                 grid.AutoGenerateColumns = false;
+                // Mono's grid leaves the current cell while it clears the rows, after its cells are gone: it is left first.
+                if (grid.CurrentCell != null)
+                    grid.CurrentCell = null;
                 grid.Columns.Clear();
                 foreach (GridColumn c in VisibleColumns)
                     grid.Columns.Add(CreateGridColumn(c));
@@ -690,6 +712,19 @@ namespace DevExpress.XtraGrid.Views.Base
         protected virtual void OnCellStyle(int rowHandle, GridColumn column, DataGridViewCellStyle style) { }
 
         internal void OnCurrentCellChanged()
+        {
+            emMudancaCelula++;
+            try
+            {
+                MudaCelula();
+            }
+            finally
+            {
+                emMudancaCelula--;
+            }
+        }
+
+        private void MudaCelula()
         {
             int row = FocusedRowHandle;
             if (row != lastFocusedRow)
