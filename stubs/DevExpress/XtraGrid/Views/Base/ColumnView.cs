@@ -623,9 +623,6 @@ namespace DevExpress.XtraGrid.Views.Base
                     PopulateColumns();
                 int focusedRow = grid.CurrentCell?.RowIndex ?? -1;
                 grid.AutoGenerateColumns = false;
-                // Mono's grid leaves the current cell while it clears the rows, after its cells are gone: it is left first.
-                if (grid.CurrentCell != null)
-                    grid.CurrentCell = null;
                 grid.Columns.Clear();
                 foreach (GridColumn c in VisibleColumns)
                     grid.Columns.Add(CreateGridColumn(c));
