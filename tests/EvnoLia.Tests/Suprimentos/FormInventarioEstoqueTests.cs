@@ -207,6 +207,49 @@ namespace EvnoLia.Tests.Suprimentos
             inventario.Dispose();
         }
 
+        /// <summary>A manual count confirmed with no item is refused with the dialog's message; cancelled, no count is kept.</summary>
+        [Fact]
+        public void ContagemManualSemItemNaoEhAceita()
+        {
+            FormInventarioEstoque inventario = NovoInventario();
+            var respostaPadrao = (Timer)typeof(TelaComServidor).GetField("respondeMensagens", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this);
+            respostaPadrao.Stop();
+            mensagens.Clear();
+            bool confirmado = false;
+            using (var dialogos = new Timer { Interval = 50 })
+            {
+                dialogos.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        if (f is FormIncluirItemContagemInventario contagem)
+                        {
+                            if (!confirmado)
+                            {
+                                confirmado = true;
+                                contagem.BeginInvoke(new Action(() => Campo<SimpleButton>(contagem, "btnConfirmar").PerformClick()));
+                            }
+                            else if (mensagens.Count > 0)
+                                contagem.DialogResult = DialogResult.Cancel;
+                        }
+                        else
+                        {
+                            mensagens.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f));
+                            f.DialogResult = DialogResult.OK;
+                        }
+                    }
+                };
+                dialogos.Start();
+                inventario.GetType().GetMethod("BtnInserirContagemManual_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(inventario, new object[] { null, EventArgs.Empty });
+                Application.DoEvents();
+            }
+            respostaPadrao.Start();
+
+            Assert.Equal(new[] { "É necessário ter pelo menos um item na contagem." }, mensagens);
+            Assert.Empty(((DataSet)inventario.BindingSourceMaster.DataSource).Tables["contagem_inventario_estoque"].Rows);
+            inventario.Dispose();
+        }
+
         /// <summary>An inventory with no count is refused when confirmed, with the form's message, and stays in progress.</summary>
         [Fact]
         public void InventarioSemContagemNaoEhConfirmado()
