@@ -63,11 +63,12 @@ namespace AppServer
             return c;
         }
 
-        /// <summary>The menu: one folder per "Menu" of the data file, holding its programs in the file's order.</summary>
+        /// <summary>The menu: one folder per "Menu" of the data file, holding its programs in the file's order. A program
+        /// with no "Menu" is a dialog that its opener makes (it has no parameterless constructor): it stays out of the menu.</summary>
         protected ArvoreMenu MontaArvore()
         {
             var raiz = new ArvoreMenu { Denominacao = "Menu" };
-            foreach (ProgramaDados p in Contexto.Dados.Programas)
+            foreach (ProgramaDados p in Contexto.Dados.Programas.Where(p => p.Menu != null))
             {
                 ArvoreMenu pasta = raiz.DicionarioArvoresFilhas.Values.FirstOrDefault(a => a.Denominacao == p.Menu);
                 if (pasta == null)
