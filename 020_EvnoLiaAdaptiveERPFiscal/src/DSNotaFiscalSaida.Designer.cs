@@ -104,17 +104,17 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                 this.Columns.Add("numero_lote_nfe", typeof(string));
                 this.Columns.Add("numero_protocolo_cancelamen_nfe", typeof(string));
                 this.Columns.Add("numero_protocolo_nfe", typeof(string));
-                this.Columns.Add("situacao", typeof(long));
-                this.Columns.Add("base_icms_substituicao", typeof(double));
+                this.Columns.Add("situacao", typeof(long)).DefaultValue = 0L;
+                this.Columns.Add("base_icms_substituicao", typeof(double)).DefaultValue = 0d;
                 this.Columns.Add("codigo_numerico_nfe", typeof(string));
                 this.Columns.Add("data_autorizacao_nfe", typeof(global::System.DateTime));
                 this.Columns.Add("data_cancelamento_nfe", typeof(global::System.DateTime));
                 this.Columns.Add("data_impressao_usuario_cliente", typeof(global::System.DateTime));
                 this.Columns.Add("data_lancamento", typeof(global::System.DateTime));
                 this.Columns.Add("despesa_acessoria", typeof(string));
-                this.Columns.Add("frete", typeof(double));
+                this.Columns.Add("frete", typeof(double)).DefaultValue = 0d;
                 this.Columns.Add("hora_saida", typeof(global::System.DateTime));
-                this.Columns.Add("icms_substituicao", typeof(double));
+                this.Columns.Add("icms_substituicao", typeof(double)).DefaultValue = 0d;
                 this.Columns.Add("id_modelo_documento_fiscal_nfc", typeof(long));
                 this.Columns.Add("id_usuario_cliente_impressao", typeof(long));
                 this.Columns.Add("id_usuario_lancamento", typeof(long));
@@ -122,20 +122,20 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                 this.Columns.Add("indicador_consumidor_final", typeof(long));
                 this.Columns.Add("informacao_adicional_fiscal", typeof(string));
                 this.Columns.Add("informacao_complementar_contrib", typeof(string));
-                this.Columns.Add("ipi", typeof(double));
+                this.Columns.Add("ipi", typeof(double)).DefaultValue = 0d;
                 this.Columns.Add("mensagem_sefaz", typeof(string));
                 this.Columns.Add("numero_cupom", typeof(long));
                 this.Columns.Add("numero_serie_ecf", typeof(long));
                 this.Columns.Add("observacao", typeof(string));
-                this.Columns.Add("peso_bruto", typeof(double));
-                this.Columns.Add("peso_liquido", typeof(double));
+                this.Columns.Add("peso_bruto", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("peso_liquido", typeof(double)).DefaultValue = 0d;
                 this.Columns.Add("processo_emissao_nfe", typeof(string));
                 this.Columns.Add("saida", typeof(global::System.DateTime));
-                this.Columns.Add("seguro", typeof(double));
+                this.Columns.Add("seguro", typeof(double)).DefaultValue = 0d;
                 this.Columns.Add("tipo_modalidade_frete", typeof(long));
-                this.Columns.Add("total_nota", typeof(double));
-                this.Columns.Add("total_produto", typeof(double));
-                this.Columns.Add("total_servico", typeof(double));
+                this.Columns.Add("total_nota", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("total_produto", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("total_servico", typeof(double)).DefaultValue = 0d;
                 this.Columns.Add("volumes_transportados", typeof(string));
                 this.Columns["id_nota_fiscal_saida"].AllowDBNull = false;
                 this.Columns["id_nota_fiscal_saida"].AutoIncrement = true;
@@ -375,60 +375,60 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                 this.TableName = "item_nfs";
                 this.Columns.Add("id_item_nfs", typeof(long));
                 this.Columns.Add("id_nota_fiscal_saida", typeof(long));
-                this.Columns.Add("acrescimo", typeof(double));
-                this.Columns.Add("aliquota_icms", typeof(double));
-                this.Columns.Add("base_icms", typeof(double));
-                this.Columns.Add("base_icms_reduzida", typeof(double));
-                this.Columns.Add("base_icms_substituicao", typeof(double));
-                this.Columns.Add("desconto", typeof(double));
-                this.Columns.Add("icms", typeof(double));
-                this.Columns.Add("icms_desoneracao", typeof(double));
-                this.Columns.Add("icms_desoneracao_deduz_valor_item", typeof(double));
-                this.Columns.Add("icms_substituicao", typeof(double));
+                this.Columns.Add("acrescimo", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("aliquota_icms", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("base_icms", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("base_icms_reduzida", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("base_icms_substituicao", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("desconto", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("icms", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("icms_desoneracao", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("icms_desoneracao_deduz_valor_item", typeof(string)).DefaultValue = "N";
+                this.Columns.Add("icms_substituicao", typeof(double)).DefaultValue = 0d;
                 this.Columns.Add("id_cfop", typeof(long));
                 this.Columns.Add("id_cst_icms", typeof(long));
                 this.Columns.Add("id_item", typeof(long));
                 this.Columns.Add("id_local_estoque", typeof(long));
                 this.Columns.Add("id_unidade_medida", typeof(long));
-                this.Columns.Add("ipi", typeof(double));
-                this.Columns.Add("quantidade", typeof(double));
-                this.Columns.Add("quantidade_convertida", typeof(double));
-                this.Columns.Add("rateio_despesa_acessoria", typeof(string));
-                this.Columns.Add("rateio_frete", typeof(string));
-                this.Columns.Add("rateio_seguro", typeof(string));
-                this.Columns.Add("total_item", typeof(double));
-                this.Columns.Add("valor_unitario", typeof(double));
-                this.Columns.Add("aliquota_cofins", typeof(double));
-                this.Columns.Add("aliquota_csll", typeof(double));
-                this.Columns.Add("aliquota_fcp", typeof(double));
-                this.Columns.Add("aliquota_icms_desoneracao", typeof(double));
-                this.Columns.Add("aliquota_icms_efet", typeof(double));
-                this.Columns.Add("aliquota_icms_monofasico", typeof(double));
-                this.Columns.Add("aliquota_inss", typeof(double));
-                this.Columns.Add("aliquota_ir", typeof(double));
-                this.Columns.Add("aliquota_iss", typeof(double));
-                this.Columns.Add("aliquota_pis", typeof(double));
-                this.Columns.Add("base_cofins", typeof(double));
-                this.Columns.Add("base_csll", typeof(double));
-                this.Columns.Add("base_fcp", typeof(double));
-                this.Columns.Add("base_fcp_st", typeof(double));
-                this.Columns.Add("base_icms_efet", typeof(double));
-                this.Columns.Add("base_icms_efet_reduzida", typeof(double));
-                this.Columns.Add("base_icms_monofasico", typeof(double));
-                this.Columns.Add("base_icms_st_retido", typeof(double));
-                this.Columns.Add("base_inss", typeof(double));
-                this.Columns.Add("base_ir", typeof(double));
-                this.Columns.Add("base_iss", typeof(double));
-                this.Columns.Add("base_pis", typeof(double));
-                this.Columns.Add("cofins", typeof(double));
-                this.Columns.Add("cofins_retido", typeof(double));
-                this.Columns.Add("csll", typeof(string));
-                this.Columns.Add("csll_retido", typeof(string));
-                this.Columns.Add("fcp", typeof(string));
-                this.Columns.Add("fcp_st", typeof(string));
-                this.Columns.Add("icms_efet", typeof(double));
-                this.Columns.Add("icms_monofasico", typeof(double));
-                this.Columns.Add("icms_st_retido", typeof(double));
+                this.Columns.Add("ipi", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("quantidade", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("quantidade_convertida", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("rateio_despesa_acessoria", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("rateio_frete", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("rateio_seguro", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("total_item", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("valor_unitario", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("aliquota_cofins", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("aliquota_csll", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("aliquota_fcp", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("aliquota_icms_desoneracao", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("aliquota_icms_efet", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("aliquota_icms_monofasico", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("aliquota_inss", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("aliquota_ir", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("aliquota_iss", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("aliquota_pis", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("base_cofins", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("base_csll", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("base_fcp", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("base_fcp_st", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("base_icms_efet", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("base_icms_efet_reduzida", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("base_icms_monofasico", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("base_icms_st_retido", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("base_inss", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("base_ir", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("base_iss", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("base_pis", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("cofins", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("cofins_retido", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("csll", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("csll_retido", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("fcp", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("fcp_st", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("icms_efet", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("icms_monofasico", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("icms_st_retido", typeof(double)).DefaultValue = 0d;
                 this.Columns.Add("id_cst_cofins", typeof(long));
                 this.Columns.Add("id_cst_ipi", typeof(long));
                 this.Columns.Add("id_cst_pis", typeof(long));
@@ -437,14 +437,14 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                 this.Columns.Add("id_tipo_tributacao_aliquota_fcp", typeof(long));
                 this.Columns.Add("id_tipo_tributacao_cofins", typeof(long));
                 this.Columns.Add("id_tipo_tributacao_pis", typeof(long));
-                this.Columns.Add("inss", typeof(string));
-                this.Columns.Add("inss_retido", typeof(string));
-                this.Columns.Add("ir", typeof(string));
-                this.Columns.Add("ir_retido", typeof(string));
-                this.Columns.Add("iss", typeof(string));
-                this.Columns.Add("iss_retido", typeof(string));
-                this.Columns.Add("pis", typeof(double));
-                this.Columns.Add("pis_retido", typeof(double));
+                this.Columns.Add("inss", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("inss_retido", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("ir", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("ir_retido", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("iss", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("iss_retido", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("pis", typeof(double)).DefaultValue = 0d;
+                this.Columns.Add("pis_retido", typeof(double)).DefaultValue = 0d;
                 this.Columns.Add("tipo_motivo_icms_desoneracao", typeof(long));
                 this.Columns["id_item_nfs"].AllowDBNull = false;
                 this.Columns["id_item_nfs"].AutoIncrement = true;
@@ -512,7 +512,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             public bool Isicms_desoneracaoNull() { return this.IsNull("icms_desoneracao"); }
             public void Seticms_desoneracaoNull() { this["icms_desoneracao"] = global::System.Convert.DBNull; }
 
-            public double icms_desoneracao_deduz_valor_item { get { return (double)this.Valor("icms_desoneracao_deduz_valor_item"); } set { this["icms_desoneracao_deduz_valor_item"] = value; } }
+            public string icms_desoneracao_deduz_valor_item { get { return (string)this.Valor("icms_desoneracao_deduz_valor_item"); } set { this["icms_desoneracao_deduz_valor_item"] = value; } }
             public bool Isicms_desoneracao_deduz_valor_itemNull() { return this.IsNull("icms_desoneracao_deduz_valor_item"); }
             public void Seticms_desoneracao_deduz_valor_itemNull() { this["icms_desoneracao_deduz_valor_item"] = global::System.Convert.DBNull; }
 
@@ -552,15 +552,15 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             public bool Isquantidade_convertidaNull() { return this.IsNull("quantidade_convertida"); }
             public void Setquantidade_convertidaNull() { this["quantidade_convertida"] = global::System.Convert.DBNull; }
 
-            public string rateio_despesa_acessoria { get { return (string)this.Valor("rateio_despesa_acessoria"); } set { this["rateio_despesa_acessoria"] = value; } }
+            public double rateio_despesa_acessoria { get { return (double)this.Valor("rateio_despesa_acessoria"); } set { this["rateio_despesa_acessoria"] = value; } }
             public bool Israteio_despesa_acessoriaNull() { return this.IsNull("rateio_despesa_acessoria"); }
             public void Setrateio_despesa_acessoriaNull() { this["rateio_despesa_acessoria"] = global::System.Convert.DBNull; }
 
-            public string rateio_frete { get { return (string)this.Valor("rateio_frete"); } set { this["rateio_frete"] = value; } }
+            public double rateio_frete { get { return (double)this.Valor("rateio_frete"); } set { this["rateio_frete"] = value; } }
             public bool Israteio_freteNull() { return this.IsNull("rateio_frete"); }
             public void Setrateio_freteNull() { this["rateio_frete"] = global::System.Convert.DBNull; }
 
-            public string rateio_seguro { get { return (string)this.Valor("rateio_seguro"); } set { this["rateio_seguro"] = value; } }
+            public double rateio_seguro { get { return (double)this.Valor("rateio_seguro"); } set { this["rateio_seguro"] = value; } }
             public bool Israteio_seguroNull() { return this.IsNull("rateio_seguro"); }
             public void Setrateio_seguroNull() { this["rateio_seguro"] = global::System.Convert.DBNull; }
 
@@ -668,19 +668,19 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             public bool Iscofins_retidoNull() { return this.IsNull("cofins_retido"); }
             public void Setcofins_retidoNull() { this["cofins_retido"] = global::System.Convert.DBNull; }
 
-            public string csll { get { return (string)this.Valor("csll"); } set { this["csll"] = value; } }
+            public double csll { get { return (double)this.Valor("csll"); } set { this["csll"] = value; } }
             public bool IscsllNull() { return this.IsNull("csll"); }
             public void SetcsllNull() { this["csll"] = global::System.Convert.DBNull; }
 
-            public string csll_retido { get { return (string)this.Valor("csll_retido"); } set { this["csll_retido"] = value; } }
+            public double csll_retido { get { return (double)this.Valor("csll_retido"); } set { this["csll_retido"] = value; } }
             public bool Iscsll_retidoNull() { return this.IsNull("csll_retido"); }
             public void Setcsll_retidoNull() { this["csll_retido"] = global::System.Convert.DBNull; }
 
-            public string fcp { get { return (string)this.Valor("fcp"); } set { this["fcp"] = value; } }
+            public double fcp { get { return (double)this.Valor("fcp"); } set { this["fcp"] = value; } }
             public bool IsfcpNull() { return this.IsNull("fcp"); }
             public void SetfcpNull() { this["fcp"] = global::System.Convert.DBNull; }
 
-            public string fcp_st { get { return (string)this.Valor("fcp_st"); } set { this["fcp_st"] = value; } }
+            public double fcp_st { get { return (double)this.Valor("fcp_st"); } set { this["fcp_st"] = value; } }
             public bool Isfcp_stNull() { return this.IsNull("fcp_st"); }
             public void Setfcp_stNull() { this["fcp_st"] = global::System.Convert.DBNull; }
 
@@ -728,27 +728,27 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             public bool Isid_tipo_tributacao_pisNull() { return this.IsNull("id_tipo_tributacao_pis"); }
             public void Setid_tipo_tributacao_pisNull() { this["id_tipo_tributacao_pis"] = global::System.Convert.DBNull; }
 
-            public string inss { get { return (string)this.Valor("inss"); } set { this["inss"] = value; } }
+            public double inss { get { return (double)this.Valor("inss"); } set { this["inss"] = value; } }
             public bool IsinssNull() { return this.IsNull("inss"); }
             public void SetinssNull() { this["inss"] = global::System.Convert.DBNull; }
 
-            public string inss_retido { get { return (string)this.Valor("inss_retido"); } set { this["inss_retido"] = value; } }
+            public double inss_retido { get { return (double)this.Valor("inss_retido"); } set { this["inss_retido"] = value; } }
             public bool Isinss_retidoNull() { return this.IsNull("inss_retido"); }
             public void Setinss_retidoNull() { this["inss_retido"] = global::System.Convert.DBNull; }
 
-            public string ir { get { return (string)this.Valor("ir"); } set { this["ir"] = value; } }
+            public double ir { get { return (double)this.Valor("ir"); } set { this["ir"] = value; } }
             public bool IsirNull() { return this.IsNull("ir"); }
             public void SetirNull() { this["ir"] = global::System.Convert.DBNull; }
 
-            public string ir_retido { get { return (string)this.Valor("ir_retido"); } set { this["ir_retido"] = value; } }
+            public double ir_retido { get { return (double)this.Valor("ir_retido"); } set { this["ir_retido"] = value; } }
             public bool Isir_retidoNull() { return this.IsNull("ir_retido"); }
             public void Setir_retidoNull() { this["ir_retido"] = global::System.Convert.DBNull; }
 
-            public string iss { get { return (string)this.Valor("iss"); } set { this["iss"] = value; } }
+            public double iss { get { return (double)this.Valor("iss"); } set { this["iss"] = value; } }
             public bool IsissNull() { return this.IsNull("iss"); }
             public void SetissNull() { this["iss"] = global::System.Convert.DBNull; }
 
-            public string iss_retido { get { return (string)this.Valor("iss_retido"); } set { this["iss_retido"] = value; } }
+            public double iss_retido { get { return (double)this.Valor("iss_retido"); } set { this["iss_retido"] = value; } }
             public bool Isiss_retidoNull() { return this.IsNull("iss_retido"); }
             public void Setiss_retidoNull() { this["iss_retido"] = global::System.Convert.DBNull; }
 

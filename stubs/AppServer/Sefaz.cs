@@ -1,9 +1,9 @@
-// Stand-in for the application server: the SEFAZ that the server calls to emit a CT-e or MDF-e (for TransportesService
+// Stand-in for the application server: the SEFAZ that the server calls to emit a CT-e, MDF-e or NF-e (for TransportesService
 // and FiscalService). The server would sign the document and send it to SEFAZ; here a plain SEFAZ stand-in
 // answers from the document itself: it rejects a document that lacks what the layout requires (its listed errors),
 // otherwise it authorizes it: the 44-digit access key (state, year and month, issuer's CNPJ, model, series, number,
 // emission type, numeric code, check digit), a protocol number, the authorization time and status 100. The authorized
-// XML is kept in table xml_dfe and the DACTE/DAMDFE (a one-page PDF of the document's data) is answered to the screen.
+// XML is kept in table xml_dfe and the DACTE/DAMDFE/DANFE (a one-page PDF of the document's data) is answered to the screen.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -22,11 +22,17 @@ namespace AppServer
         public string Tipo, Tabela, Chave, Sufixo, TabelaDocumentos;
         public int Modelo;
         public long TipoModelo;
+        /// <summary>The document's issue-date column, the refusal when it has no rows in TabelaDocumentos, and its own XML
+        /// (the NF-e's, with its items); none: the CT-e's/MDF-e's.</summary>
+        public string ColunaEmissao = "data_emissao", SemDocumentos;
+        public Func<Contexto, DataRow, EmpresaDados, string, string, DateTime, string> Xml;
 
         public static readonly Emissao CTe = new Emissao { Tipo = "CT-e", Tabela = "conhecimento_transporte", Chave = "id_conhecimento_transporte", Sufixo = "cte",
             TabelaDocumentos = "referencia_conhecimento_transporte_dfe", Modelo = 57, TipoModelo = 11 };
         public static readonly Emissao MDFe = new Emissao { Tipo = "MDF-e", Tabela = "manifesto_documento_fiscal_eletronico", Chave = "id_manifesto_documento_fiscal_eletronico",
             Sufixo = "mdfe", TabelaDocumentos = "referencia_mdfe_dfe", Modelo = 58, TipoModelo = 12 };
+        public static readonly Emissao NFe = new Emissao { Tipo = "NF-e", Tabela = "nota_fiscal_saida", Chave = "id_nota_fiscal_saida", Sufixo = "nfe",
+            TabelaDocumentos = "item_nfs", Modelo = 55, TipoModelo = 4, ColunaEmissao = "emissao", SemDocumentos = "A NF-e não tem itens.", Xml = FiscalService.XmlNFe };
     }
 
     /// <summary>The SEFAZ stand-in (see the file's head): the CT-e's and MDF-e's authorization, their DACTE/DAMDFE and XML.</summary>
@@ -72,7 +78,7 @@ namespace AppServer
                         documentos = Convert.ToInt32(cmd.ExecuteScalar());
                     }
             if (documentos == 0)
-                erros.Add("Informe ao menos um documento fiscal vinculado (NF-e/CT-e) ao " + tipo + ".");
+                erros.Add(e.SemDocumentos ?? "Informe ao menos um documento fiscal vinculado (NF-e/CT-e) ao " + tipo + ".");
             binErros = BinaryUtil.SerializaObjeto(erros);
             if (erros.Count > 0)
             {
@@ -80,7 +86,7 @@ namespace AppServer
                 return false;
             }
 
-            DateTime emissao = doc.IsNull("data_emissao") ? DateTime.Today : Convert.ToDateTime(doc["data_emissao"]);
+            DateTime emissao = doc.IsNull(e.ColunaEmissao) ? DateTime.Today : Convert.ToDateTime(doc[e.ColunaEmissao]);
             long serie = doc.Table.Columns.Contains("serie") && long.TryParse(Convert.ToString(doc["serie"]), out long s) ? s : 1;
             long codigoNumerico = (id * 7919 + numero) % 100000000;
             string semDigito = empresa.CUF.PadLeft(2, '0') + emissao.ToString("yyMM") + new string(empresa.CNPJ.Where(char.IsDigit).ToArray()).PadLeft(14, '0')
@@ -107,7 +113,7 @@ namespace AppServer
             linha["numero_lote_" + sufixo] = id.ToString();
             linha["mensagem_sefaz"] = "100 - Autorizado o uso do " + tipo;
             linha["data_autorizacao_" + sufixo] = autorizacao;
-            string xml = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><" + sufixo + "Proc><" + sufixo.ToUpperInvariant() + "><inf" + sufixo.ToUpperInvariant() + " Id=\""
+            string xml = e.Xml != null ? e.Xml(Contexto, doc, empresa, chaveAcesso, protocolo, autorizacao) : "<?xml version=\"1.0\" encoding=\"UTF-8\"?><" + sufixo + "Proc><" + sufixo.ToUpperInvariant() + "><inf" + sufixo.ToUpperInvariant() + " Id=\""
                 + sufixo.ToUpperInvariant() + chaveAcesso + "\"><ide><cUF>" + empresa.CUF + "</cUF><mod>" + modelo + "</mod><serie>" + serie + "</serie><n" + (modelo == 57 ? "CT" : "MDF")
                 + ">" + numero + "</n" + (modelo == 57 ? "CT" : "MDF") + "><dhEmi>" + emissao.ToString("yyyy-MM-ddTHH:mm:ss") + "</dhEmi></ide><emit><CNPJ>" + empresa.CNPJ
                 + "</CNPJ><xNome>" + empresa.Nome + "</xNome></emit></inf" + sufixo.ToUpperInvariant() + "></" + sufixo.ToUpperInvariant() + "><prot" + sufixo.ToUpperInvariant()
@@ -170,7 +176,7 @@ namespace AppServer
 
         /// <summary>The DACTE/DAMDFE of an authorized document: a one-page PDF of its data.</summary>
         internal static byte[] Auxiliar(Emissao e, EmpresaDados empresa, long numero, long serie, string chaveAcesso, string protocolo, DateTime autorizacao)
-            => Pdf(new[] { (e.Modelo == 57 ? "DACTE" : "DAMDFE") + " - " + e.Tipo + " " + numero + " série " + serie,
+            => Pdf(new[] { (e.Modelo == 57 ? "DACTE" : e.Modelo == 55 ? "DANFE" : "DAMDFE") + " - " + e.Tipo + " " + numero + " série " + serie,
                 "Emitente: " + empresa.Nome + " CNPJ " + empresa.CNPJ, "Chave de acesso: " + chaveAcesso, "Protocolo de autorização: " + protocolo + " " +
                 autorizacao.ToString("dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture) });
 

@@ -1,10 +1,16 @@
+using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using EvnoLia.PelvaLio.Componentes;
 using EvnoLia.AdaptiveERP.Fiscal;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.Tests.Patrimonio;
+using RemObjects.DataAbstract;
 using RemObjects.SDK.Types;
 using Xunit;
 
@@ -25,13 +31,44 @@ namespace EvnoLia.Tests.Fiscal
         {
             Sessao.DicionarioService.ObterDadosProgramaGenerico(IdPrograma, Tabela, false, true, true, true, out Binary binPrograma);
             programa = BinaryUtil.DeserializaObjeto<Programa>(binPrograma);
+            programa.FuncionalidadesExtras = BinaryUtil.DeserializaObjeto<ArvoreMenu>(arvore).ArvoresFilhas.SelectMany(a => a.Programas).Single(p => p.IdPrograma == IdPrograma).FuncionalidadesExtras;
+            // The fiscal scenario of the sale of goods (operation nature 1), as Cadastro Cenario Fiscal keeps it: a rule for
+            // CFOP 5102 whose ICMS (CST 00) takes the 18 % of its taxation kind and whose PIS (CST 01) the 1.65 %.
+            Sql("CREATE TABLE IF NOT EXISTS tipo_tributacao (id_tipo_tributacao bigint PRIMARY KEY); ALTER TABLE tipo_tributacao ADD COLUMN IF NOT EXISTS denominacao text, ADD COLUMN IF NOT EXISTS aliquota double precision; "
+                + "INSERT INTO tipo_tributacao (id_tipo_tributacao, denominacao, aliquota) VALUES (9171, 'ICMS 18%', 18), (9172, 'PIS 1,65%', 1.65) ON CONFLICT DO NOTHING; "
+                + "CREATE TABLE IF NOT EXISTS cenario_fiscal (id_cenario_fiscal bigint PRIMARY KEY); ALTER TABLE cenario_fiscal ADD COLUMN IF NOT EXISTS id_natureza_operacao bigint, ADD COLUMN IF NOT EXISTS data_inativacao timestamp; "
+                + "INSERT INTO cenario_fiscal (id_cenario_fiscal, id_natureza_operacao) VALUES (9171, 1) ON CONFLICT DO NOTHING; "
+                + "CREATE TABLE IF NOT EXISTS regra_fiscal (id_regra_fiscal bigint PRIMARY KEY); ALTER TABLE regra_fiscal ADD COLUMN IF NOT EXISTS id_cenario_fiscal bigint, ADD COLUMN IF NOT EXISTS codigo text, "
+                + "ADD COLUMN IF NOT EXISTS denominacao text, ADD COLUMN IF NOT EXISTS id_cfop bigint, ADD COLUMN IF NOT EXISTS inicio_validade timestamp, ADD COLUMN IF NOT EXISTS fim_validade timestamp, "
+                + "ADD COLUMN IF NOT EXISTS prioridade bigint, ADD COLUMN IF NOT EXISTS data_inativacao timestamp; "
+                + "INSERT INTO regra_fiscal (id_regra_fiscal, id_cenario_fiscal, codigo, denominacao, id_cfop, prioridade) VALUES (9171, 9171, '9171', 'Venda de mercadoria', 5102, 0) ON CONFLICT DO NOTHING; "
+                + "CREATE TABLE IF NOT EXISTS calculo_imposto (id_calculo_imposto bigint PRIMARY KEY); ALTER TABLE calculo_imposto ADD COLUMN IF NOT EXISTS id_regra_fiscal bigint, ADD COLUMN IF NOT EXISTS tipo_imposto bigint, "
+                + "ADD COLUMN IF NOT EXISTS id_cst bigint, ADD COLUMN IF NOT EXISTS id_tipo_tributacao bigint, ADD COLUMN IF NOT EXISTS reducao_base_calculo double precision, ADD COLUMN IF NOT EXISTS ordem_calculo bigint; "
+                + "INSERT INTO calculo_imposto (id_calculo_imposto, id_regra_fiscal, tipo_imposto, id_cst, id_tipo_tributacao, reducao_base_calculo, ordem_calculo) "
+                + "VALUES (9171, 9171, 1, 0, 9171, 0, 1), (9172, 9171, 2, 1, 9172, 0, 2) ON CONFLICT DO NOTHING");
         }
 
-        private FormNotaFiscalSaida Abre(TipoAcaoFormulario tipoAcao)
+        private static void Sql(string sql)
+        {
+            string banco = global::AppServer.Program.ConexaoPadrao.Replace("Database=evnolia", "Database=" + (System.Environment.GetEnvironmentVariable("EVNOLIA_BANCO_TESTES") ?? "evnolia_testes"));
+            using (var c = new Npgsql.NpgsqlConnection(banco))
+            using (var cmd = new Npgsql.NpgsqlCommand(sql, c))
+            {
+                c.Open();
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        private FormNotaFiscalSaida Abre(TipoAcaoFormulario tipoAcao, long id = 0)
         {
             var form = (FormNotaFiscalSaida)FormBase.CriaInstanciaFormulario(null, programa);
             form.Programa = programa;
             form.TipoAcao = tipoAcao;
+            if (id > 0)
+            {
+                form.ChavePrimaria = new[] { "id_nota_fiscal_saida" };
+                form.IdChavePrimaria = new[] { id };
+            }
             Assert.True(form.InicializaDados(true));
             form.Show();
             Application.DoEvents();
@@ -56,6 +93,111 @@ namespace EvnoLia.Tests.Fiscal
             Assert.True(nota.numero > 0);
             Clica(form, "btnConfirma");
             Assert.Contains("Não é permitido uma nota fiscal de saída sem itens.", mensagens);
+        }
+
+        private static T Campo<T>(Form form, string nome) => (T)typeof(FormNotaFiscalSaida).GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+
+        /// <summary>A value typed into an editor, written to the record and validated as leaving the editor does.</summary>
+        private static void Digita(Form form, string editor, object valor)
+        {
+            var e = Campo<BaseEdit>(form, editor);
+            e.EditValue = valor;
+            foreach (Binding b in e.DataBindings)
+                b.WriteValue();
+            typeof(Control).GetMethod("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(e, new object[] { System.EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        /// <summary>A new invoice to client 1 (as its search sets it), sale of goods, with one item (1, 10 at 6.00, CFOP 5102,
+        /// location 1) included through the items grid's navigator; saved.</summary>
+        private FormNotaFiscalSaida IncluiNota(long cfop = 5102)
+        {
+            FormNotaFiscalSaida form = Abre(TipoAcaoFormulario.Adicionar);
+            var cliente = Campo<PelvaLioButtonEdit>(form, "buttonEditCliente");
+            cliente.Tag = 1L;
+            foreach (Binding b in cliente.DataBindings)
+                b.WriteValue();
+            Application.DoEvents();
+            Digita(form, "lookUpEditNaturezaOperacao", 1L);
+            Campo<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControlNotaFiscalSaida").SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(form, "xtraTabPage2");
+            Application.DoEvents();
+            var grade = Campo<DevExpress.XtraGrid.GridControl>(form, "gridControlItens");
+            grade.Controls.OfType<ToolStrip>().Single().Items.Cast<ToolStripItem>().Single(b => b.Text == "+").PerformClick();
+            Application.DoEvents();
+            var item = Campo<PelvaLioButtonEdit>(form, "bEItem");
+            item.Tag = 1L;
+            foreach (Binding b in item.DataBindings)
+                b.WriteValue();
+            Digita(form, "lUECFOP", cfop);
+            Digita(form, "lUELocalEstoque", 1L);
+            Digita(form, "calcEditQuantidade", 10m);
+            Digita(form, "calcEditValorUnitarioProduto", 6m);
+            Campo<GridView>(form, "gridViewItens").UpdateCurrentRow();
+            Clica(form, "btnConfirma");
+            return form;
+        }
+
+        private static void Acao(Form form, string denominacao)
+        {
+            var menu = (BarSubItem)typeof(FormPadraoManutencaoFormulario).GetField("barSubItemMenuAcoes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            menu.ItemLinks.Cast<BarItemLink>().Select(l => l.Item).Last(i => i.Caption == denominacao).PerformClick();
+            Application.DoEvents();
+        }
+
+        private DataSet Lido(long id)
+        {
+            var lido = new DataSet();
+            Sessao.obtemRemoteDataAdapter(programa.ServicoRemoto).Fill(lido, new[] { Tabela, "item_nfs" }, new[] {
+                DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "id_nota_fiscal_saida" }, new object[] { id }),
+                DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "id_nota_fiscal_saida" }, new object[] { id }) });
+            return lido;
+        }
+
+        [Fact]
+        public void NotaComItemEhGravadaLidaDeVoltaEEmitida()
+        {
+            FormNotaFiscalSaida form = IncluiNota();
+            Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+            long id = (long)((DataRowView)form.BindingSourceMaster.Current).Row["id_nota_fiscal_saida"];
+
+            // Read back: the item with the taxes of the scenario's rule (ICMS 18 % and PIS 1.65 % of 60.00), the header's totals.
+            DataSet lido = Lido(id);
+            DataRow item = lido.Tables["item_nfs"].Rows.Cast<DataRow>().Single();
+            Assert.Equal(60.0, System.Convert.ToDouble(item["total_item"]));
+            Assert.Equal(10.8, System.Convert.ToDouble(item["icms"]), 2);
+            Assert.Equal(0.99, System.Convert.ToDouble(item["pis"]), 2);
+            Assert.Equal(60.0, System.Convert.ToDouble(lido.Tables[Tabela].Rows[0]["total_nota"]));
+
+            // Ações › Emitir NF-e: authorized by the SEFAZ stand-in, read back with its access key and protocol.
+            mensagens.Clear();
+            FormNotaFiscalSaida edicao = Abre(TipoAcaoFormulario.Editar, id);
+            Acao(edicao, "Emitir NF-e");
+            Assert.Contains(mensagens, m => m.StartsWith("NF-e autorizado. Protocolo "));
+            DataRow nota = Lido(id).Tables[Tabela].Rows[0];
+            Assert.Equal(1L, System.Convert.ToInt64(nota["situacao"]));
+            Assert.Equal(44, ((string)nota["chave_acesso_nfe"]).Length);
+            Assert.False(nota.IsNull("numero_protocolo_nfe"));
+        }
+
+        [Fact]
+        public void ItemSemRegraFiscalTemCalculoRecusadoENotaAutorizadaNaoEhEditada()
+        {
+            // CFOP 5352 has no rule in the scenario of the operation nature: the invoice is saved, its taxes refused.
+            FormNotaFiscalSaida form = IncluiNota(5352);
+            Assert.Contains(mensagens, m => m.Contains("nenhuma regra fiscal do cenário da natureza de operação para o CFOP."));
+            long id = (long)((DataRowView)form.BindingSourceMaster.Current).Row["id_nota_fiscal_saida"];
+            Assert.Equal(0.0, System.Convert.ToDouble(Lido(id).Tables["item_nfs"].Rows[0]["icms"]));
+
+            // Once authorized, the invoice is no longer pending and is not opened for editing.
+            Acao(Abre(TipoAcaoFormulario.Editar, id), "Emitir NF-e");
+            mensagens.Clear();
+            var edicao = (FormNotaFiscalSaida)FormBase.CriaInstanciaFormulario(null, programa);
+            edicao.Programa = programa;
+            edicao.TipoAcao = TipoAcaoFormulario.Editar;
+            edicao.ChavePrimaria = new[] { "id_nota_fiscal_saida" };
+            edicao.IdChavePrimaria = new[] { id };
+            Assert.False(edicao.InicializaDados(true));
+            Assert.Contains("Não é permitido editar uma Nota Fiscal de Saída que não esteja com a situação pendente.", mensagens);
         }
     }
 }
