@@ -1,6 +1,6 @@
 // Stand-in for the application server: FiscalService's calls of FormLoteNFe (the batch of electronic documents) for the
-// documents that the stand-in holds, the CT-e (table conhecimento_transporte) and the MDF-e (table
-// manifesto_documento_fiscal_eletronico): the batch of a period, their emission, the recognition of their situation at
+// documents that the stand-in holds, the CT-e (table conhecimento_transporte), the MDF-e (table
+// manifesto_documento_fiscal_eletronico) and the outgoing NF-e (table nota_fiscal_saida): the batch of a period, their emission, the recognition of their situation at
 // SEFAZ, their DACTE/DAMDFE and their XML files, all through the SEFAZ stand-in (Sefaz.cs).
 using System;
 using System.Collections.Generic;
@@ -28,12 +28,12 @@ namespace AppServer
             var _ = UsuarioSessao;
             var lote = new List<DocumentoFiscalGenerico>();
             using (NpgsqlConnection c = Contexto.Banco.Abre())
-                foreach (Emissao e in new[] { Emissao.CTe, Emissao.MDFe })
+                foreach (Emissao e in new[] { Emissao.CTe, Emissao.MDFe, Emissao.NFe })
                 {
                     if (BancoDados.Colunas(c, e.Tabela).Count == 0 || (idModeloDocFiscal != 0 && idModeloDocFiscal != e.Modelo))
                         continue;
                     var tabela = new DataTable();
-                    using (var cmd = new NpgsqlCommand("SELECT * FROM " + e.Tabela + " WHERE data_emissao >= @inicio AND data_emissao < @fim"
+                    using (var cmd = new NpgsqlCommand("SELECT * FROM " + e.Tabela + " WHERE " + e.ColunaEmissao + " >= @inicio AND " + e.ColunaEmissao + " < @fim"
                         + (idEmpresa != 0 ? " AND id_empresa = @empresa" : "") + " ORDER BY " + e.Chave, c))
                     {
                         cmd.Parameters.AddWithValue("inicio", dataInicial.Date);
@@ -55,8 +55,8 @@ namespace AppServer
                             Empresa = empresa?.Denominacao,
                             Numero = texto("numero"),
                             Modelo = e.Tipo,
-                            Emissao = Convert.ToDateTime(r["data_emissao"]),
-                            Valor = Convert.ToDecimal(texto(e == Emissao.CTe ? "valor_frete" : "valor_total_carga") ?? "0", System.Globalization.CultureInfo.CurrentCulture),
+                            Emissao = Convert.ToDateTime(r[e.ColunaEmissao]),
+                            Valor = Convert.ToDecimal(texto(e == Emissao.CTe ? "valor_frete" : e == Emissao.NFe ? "total_nota" : "valor_total_carga") ?? "0", System.Globalization.CultureInfo.CurrentCulture),
                             Situacao = s,
                             TituloSituacao = Contexto.Dados.ListasValor.TryGetValue("EF7FC49F56FC4A73B5605D249684EF90", out Dictionary<long, string> titulos) && titulos.ContainsKey(s) ? titulos[s] : s.ToString(),
                             ChaveAcesso = texto("chave_acesso_" + e.Sufixo),
@@ -72,6 +72,18 @@ namespace AppServer
             string arquivo = System.IO.Path.GetTempFileName();
             System.IO.File.WriteAllBytes(arquivo, BinaryUtil.SerializaObjeto(lote).ToArray());
             return System.IO.Path.GetFileName(arquivo);
+        }
+
+        /// <summary>An outgoing invoice is a sale's return when it came from a sale (guid_venda) under a return nature
+        /// ("Devolução ..."); the batch then emits it as an entry.</summary>
+        public bool VerificaDevolucaoVenda(long IdDocumentoFiscal)
+        {
+            var _ = UsuarioSessao;
+            DataRow nota = NotaFiscalSaida(IdDocumentoFiscal);
+            if (nota == null || !nota.Table.Columns.Contains("guid_venda") || string.IsNullOrWhiteSpace(Convert.ToString(nota["guid_venda"])))
+                return false;
+            return Convert.ToString(Executa("SELECT denominacao FROM natureza_operacao WHERE id_natureza_operacao = @id", cmd => cmd.ExecuteScalar(),
+                ("id", Convert.ToInt64(nota["id_natureza_operacao"])))).StartsWith("Devolução");
         }
 
         public void TestaAlteracaoSituacaoCTe(long idCTe, long situacao)

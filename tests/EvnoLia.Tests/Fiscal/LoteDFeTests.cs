@@ -17,9 +17,9 @@ using Xunit;
 namespace EvnoLia.Tests.Fiscal
 {
     /// <summary>
-    /// FormLoteNFe's actions on the documents that the stand-in holds (an MDF-e here), as the menu opens the screen: the
-    /// pending one is found, emitted in the batch (its worker thread, through the SEFAZ stand-in), then found among the
-    /// confirmed ones with its access key and printed (its DAMDFE).
+    /// FormLoteNFe's actions on the documents that the stand-in holds (an MDF-e, an outgoing NF-e), as the menu opens the
+    /// screen: the pending one is found, emitted in the batch (its worker thread, through the SEFAZ stand-in), then found
+    /// among the confirmed ones with its access key (the MDF-e then printed: its DAMDFE).
     /// </summary>
     [Collection("Patrimonio")]
     public class LoteDFeTests : TelaComServidor
@@ -92,6 +92,40 @@ namespace EvnoLia.Tests.Fiscal
             Clica("btnImprimir");
             Assert.DoesNotContain(mensagens, m => m.StartsWith("Erro ao baixar"));
             Assert.Contains(Sessao.FormPrincipal.MdiChildren, f => f is FormExibePDF && ((FormExibePDF)f).Arquivo.Contains("DAMDFE"));
+        }
+
+        [Fact]
+        public void NotaFiscalPendenteEhEmitidaNoLoteComSuaChave()
+        {
+            // A pending outgoing invoice with one item, as Nota Fiscal Saida saves it.
+            long numero = 800000 + DateTime.Now.Ticks % 99999;
+            var ds = new DataSet();
+            DataTable nota = ds.Tables.Add("nota_fiscal_saida");
+            foreach (var (coluna, tipo) in new[] { ("id_nota_fiscal_saida", typeof(long)), ("id_empresa", typeof(long)), ("id_modelo_documento_fiscal", typeof(long)), ("id_cliente", typeof(long)),
+                ("id_natureza_operacao", typeof(long)), ("numero", typeof(long)), ("emissao", typeof(DateTime)), ("total_nota", typeof(double)), ("situacao", typeof(long)) })
+                nota.Columns.Add(coluna, tipo);
+            nota.PrimaryKey = new[] { nota.Columns[0] };
+            nota.Rows.Add(-1L, 1L, 55L, 1L, 1L, numero, DateTime.Today, 60.0, 0L);
+            DataTable item = ds.Tables.Add("item_nfs");
+            foreach (var (coluna, tipo) in new[] { ("id_item_nfs", typeof(long)), ("id_nota_fiscal_saida", typeof(long)), ("id_item", typeof(long)), ("id_cfop", typeof(long)),
+                ("quantidade", typeof(double)), ("valor_unitario", typeof(double)), ("total_item", typeof(double)) })
+                item.Columns.Add(coluna, tipo);
+            item.PrimaryKey = new[] { item.Columns[0] };
+            item.Rows.Add(-1L, -1L, 1L, 5102L, 10.0, 6.0, 60.0);
+            Sessao.obtemRemoteDataAdapter("FiscalService").Update(ds);
+
+            DocumentoFiscalGenerico pendente = Pesquisa(0).Single(d => d.Numero == numero.ToString() && d.TipoModeloDocumentoFiscal == 4);
+            pendente.Marcado = true;
+            Clica("btnEmitir");
+            for (int i = 0; i < 300 && !Campo<SimpleButton>("btnPesquisar").Enabled; i++)
+            {
+                System.Threading.Thread.Sleep(100);
+                Application.DoEvents();
+            }
+            Assert.Equal((long)SituacaoNotaFiscalEletronica.Completo, pendente.Situacao);
+            DocumentoFiscalGenerico confirmado = Pesquisa(1).Single(d => d.Numero == numero.ToString() && d.TipoModeloDocumentoFiscal == 4);
+            Assert.Equal(44, confirmado.ChaveAcesso.Length);
+            Assert.Equal("100 - Autorizado o uso do NF-e", confirmado.MensagemSefaz);
         }
     }
 }
