@@ -1,8 +1,6 @@
 using EvnoLia.AdaptiveERP.Util;
-using EvnoLia.AdaptiveERP.Util.Inteface;
 using EvnoLia.AdaptiveERP.Corporativo.Util;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.PelvaLio.Util.FilterHelper;
 using EvnoLia.PelvaLio.Util;
 using DevExpress.XtraEditors;
 using DevExpress.Utils.Menu;
@@ -15,10 +13,8 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraGrid.Blending;
 using EvnoLia.PelvaLio;
 using EvnoLia.AdaptiveERP.Corporativo.Server;
-using EvnoLia.AdaptiveERP.Util.RepositoryItemButtonEdit;
 
 namespace EvnoLia.AdaptiveERP.Corporativo
 {
@@ -129,11 +125,11 @@ namespace EvnoLia.AdaptiveERP.Corporativo
                         }
                         if (LogradouroEncontradoLV == null)
                         {
-                            LogradouroEncontradoLV = listaValor.ListaValorEstatica.Where(x => x.Id == 45).FirstOrDefault();
+                            LogradouroEncontradoLV = listaValor.ListaValorEstatica.Where(x => Convert.ToInt64(x.Id) == 45).FirstOrDefault();
                         }
 
                         endereco.cep = validaTamanhoDadoImportado(pessoaCNPJ.cep                             , dSPessoa.endereco_pessoa.cepColumn         );
-                        endereco.id_tipo_logradouro = LogradouroEncontradoLV.Id;
+                        endereco.id_tipo_logradouro = Convert.ToInt64(LogradouroEncontradoLV.Id);
                         endereco.logradouro = validaTamanhoDadoImportado(pessoaCNPJ.logradouro               , dSPessoa.endereco_pessoa.logradouroColumn  );
                         endereco.complemento = validaTamanhoDadoImportado(pessoaCNPJ.complemento             , dSPessoa.endereco_pessoa.complementoColumn );
                         endereco.numero = validaTamanhoDadoImportado(pessoaCNPJ.numero                       , dSPessoa.endereco_pessoa.numeroColumn      );
@@ -170,10 +166,10 @@ namespace EvnoLia.AdaptiveERP.Corporativo
                         {
                             ItemListaValor itemLVCNAE = PelvaLio.Sessao.ObtemListaValorDinamica(ID_LV_PESQUISA_CNAE, codigo, IdEmpresa());
 
-                            if ((itemLVCNAE != null) && (!listaCNAEExistente.Contains(itemLVCNAE.Id)))
+                            if ((itemLVCNAE != null) && (!listaCNAEExistente.Contains(Convert.ToInt64(itemLVCNAE.Id))))
                             {
                                 DSPessoa.codigo_fiscal_pessoaRow rowTemp = dSPessoa.codigo_fiscal_pessoa.Newcodigo_fiscal_pessoaRow();
-                                rowTemp.id_codigo_fiscal = itemLVCNAE.Id;
+                                rowTemp.id_codigo_fiscal = Convert.ToInt64(itemLVCNAE.Id);
                                 rowTemp.id_pessoa = row.id_pessoa;
                                 rowTemp.principal = listaCNAE[codigo] ? "S" : "N";
                                 rowTemp.inicio_validade = PelvaLio.Sessao.ObtemDataHoraServidor().Date;

@@ -247,6 +247,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public string GetFocusedRowCellDisplayText(GridColumn column) => GetRowCellDisplayText(FocusedRowHandle, column);
         public string GetFocusedRowCellDisplayText(string fieldName) => GetRowCellDisplayText(FocusedRowHandle, fieldName);
         public string GetFocusedDisplayText() => GetRowCellDisplayText(FocusedRowHandle, FocusedColumn);
+        /// <summary>The text that the column shows for a value (its lookup's title, its format).</summary>
+        public string GetDisplayTextByColumnValue(GridColumn column, object value) => column == null ? string.Empty : DisplayText(FocusedRowHandle, column, value);
 
         public void SetRowCellValue(int rowHandle, string fieldName, object value)
         {

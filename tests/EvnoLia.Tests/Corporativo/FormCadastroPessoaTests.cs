@@ -1,0 +1,90 @@
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using EvnoLia.AdaptiveERP.Corporativo;
+using EvnoLia.PelvaLio;
+using EvnoLia.PelvaLio.Util;
+using EvnoLia.Tests.Patrimonio;
+using RemObjects.DataAbstract;
+using Xunit;
+
+namespace EvnoLia.Tests.Corporativo
+{
+    /// <summary>
+    /// Cadastro Pessoa (FormCadastroPessoa, part 018) as its navigator's "Novo Registro" opens it, against the application-server
+    /// stand-in started in-process: a person saved and read back with its code and fiscal profile; an invalid e-mail refused.
+    /// </summary>
+    [Collection("Patrimonio")]
+    public class FormCadastroPessoaTests : TelaComServidor
+    {
+        private const string IdPrograma = "8598BA8F01DDFDDCCF5B9F6046AF1213";
+        private readonly Programa programa;
+
+        public FormCadastroPessoaTests() : base(typeof(FormCadastroPessoa))
+        {
+            programa = ProgramaDoMenu(IdPrograma);
+        }
+
+        private FormCadastroPessoa Abre()
+        {
+            var form = (FormCadastroPessoa)FormBase.CriaInstanciaFormulario(null, programa);
+            form.Programa = programa;
+            form.TipoAcao = TipoAcaoFormulario.Adicionar;
+            Assert.True(form.InicializaDados(true));
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>A value typed into an editor, written to the record as leaving the editor writes it.</summary>
+        private static void Digita(Form form, string editor, object valor)
+        {
+            var e = (BaseEdit)typeof(FormCadastroPessoa).GetField(editor, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            e.EditValue = valor;
+            foreach (Binding b in e.DataBindings)
+                b.WriteValue();
+            Application.DoEvents();
+        }
+
+        private static void Clica(Form form, string botao)
+        {
+            ((BarItem)typeof(FormPadraoManutencaoFormulario).GetField(botao, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PerformClick();
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void PessoaIncluidaEhLidaDeVoltaComSeuPerfilFiscal()
+        {
+            FormCadastroPessoa form = Abre();
+            string nome = "Pessoa " + System.DateTime.Now.Ticks;
+            Digita(form, "textEditNomePessoa", nome);
+            Digita(form, "lookUpEditMunicipio", 3550308L);
+            Clica(form, "btnConfirma");
+            Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+
+            var lido = new DataSet();
+            Sessao.obtemRemoteDataAdapter(programa.ServicoRemoto).Fill(lido, new[] { "pessoa", "perfil_fiscal_pessoa" }, new[] {
+                DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "nome" }, new object[] { nome }), DataAbstractUtils.NewTableRequestInfo("", -1, false, new string[0], new object[0]) });
+            DataRow pessoa = lido.Tables["pessoa"].Rows.Cast<DataRow>().Single();
+            Assert.False(string.IsNullOrEmpty(System.Convert.ToString(pessoa["codigo"])));
+            // Without a state registration the person is given the profile of a non-taxpayer.
+            DataRow perfil = lido.Tables["perfil_fiscal_pessoa"].Rows.Cast<DataRow>().Single(r => System.Convert.ToInt64(r["id_pessoa"]) == System.Convert.ToInt64(pessoa["id_pessoa"]));
+            Assert.Equal(9L, System.Convert.ToInt64(perfil["id_perfil_fiscal"]));
+        }
+
+        [Fact]
+        public void EmailComercialInvalidoEhRecusado()
+        {
+            FormCadastroPessoa form = Abre();
+            Digita(form, "textEditNomePessoa", "Pessoa sem e-mail válido");
+            Digita(form, "lookUpEditMunicipio", 3550308L);
+            Digita(form, "textEditEmailComercial", "contato.empresa.com.br");
+            Clica(form, "btnConfirma");
+            Assert.Contains("E-mail Comercial inválido", mensagens);
+            Assert.DoesNotContain("Inclusão realizada com sucesso.", mensagens);
+        }
+    }
+}
