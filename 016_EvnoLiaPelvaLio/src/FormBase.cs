@@ -101,7 +101,9 @@ namespace EvnoLia.PelvaLio
             LookUpEdit = 2,
             CalcEdit = 3,
             CheckedComboBoxEdit = 4,
-            DateEdit = 5
+            DateEdit = 5,
+            // A lookup column that only shows the list's title (read-only), as the tax simulator's grids use it.
+            LOVConsulta = 6
         }
 
         private Dictionary<string, LayoutControlItem> dicionarioDisplayButtonEdit = new Dictionary<string, LayoutControlItem>();
@@ -1960,6 +1962,12 @@ namespace EvnoLia.PelvaLio
             logger.Debug("FormatoCampo=" + formatoCampo);
             logger.Debug("TamanhoCampo=" + tamanhoCampo.ToString());
             logger.Debug("TipoTratamentoCase=" + tipoTratamentoCase.ToString());
+
+            if (columnType == ColumnEditType.LOVConsulta)
+            {
+                column.OptionsColumn.ReadOnly = true;
+                columnType = ColumnEditType.LookUpEdit;
+            }
 
             if ((columnType == ColumnEditType.TextEdit) ||
                 (columnType == ColumnEditType.ButtonEdit) ||

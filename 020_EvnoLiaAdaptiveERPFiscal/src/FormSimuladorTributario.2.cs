@@ -8,15 +8,10 @@ namespace EvnoLia.AdaptiveERP.Fiscal
     using EvnoLia.AdaptiveERP.Fiscal.Util;
     using EvnoLia.PelvaLio.Util;
     using NLog;
-    using RemObjects.DataAbstract.Services;
     using RemObjects.DataAbstract.Store;
     using RemObjects.SDK;
     using System.Collections.Generic;
     using EvnoLia.PelvaLio;
-    using EvnoLia.FiscalUtil;
-    using EvnoLia.AdaptiveERP.Fiscal.Server.Remote.Fiscal;
-    using EvnoLia.TransportesUtil;
-    using EvnoLia.AdaptiveERPUtil;
     using DevExpress.Utils.Drawing;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;

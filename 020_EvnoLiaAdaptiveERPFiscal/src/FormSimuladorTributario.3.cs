@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraLayout.Utils;
 using Newtonsoft.Json;
 using NLog;
-using Remoting;
 using System;
 using System.Collections.Generic;
 using System.Linq;

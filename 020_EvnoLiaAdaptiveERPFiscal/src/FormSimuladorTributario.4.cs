@@ -1,5 +1,3 @@
-using EvnoLia.AdaptiveERP.Fiscal.Client;
-using EvnoLia.AdaptiveERP.Fiscal.DataSets;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -15,7 +13,6 @@ using EvnoLia.PelvaLio.Util;
 using EvnoLia.PelvaLio;
 using RemObjects.SDK;
 using RemObjects.SDK.Types;
-using EvnoLia.AdaptiveERP.Fiscal.Views;
 
 namespace EvnoLia.AdaptiveERP.Fiscal
 {

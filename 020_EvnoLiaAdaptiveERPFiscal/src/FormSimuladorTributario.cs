@@ -4,30 +4,15 @@ using RemObjects.DataAbstract;
 using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraEditors;
-using EvnoLia.AdaptiveERP.Utilitario;
 using EvnoLia.AdaptiveERP.Fiscal.Util;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.AdaptiveERP.Core.Core;
-using EvnoLia.AdaptiveERP.Core.Util;
-using EvnoLia.AdaptiveERP.Logistica.Util;
-using EvnoLia.AdaptiveERP.Logistica;
-using EvnoLia.AdaptiveERP.Projetos;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
 
-using remoteProjetos = EvnoLia.AdaptiveERP.Projetos.remoteProjetos;
-using msgProjetos = EvnoLia.AdaptiveERP.Projetos.msgProjetos;
-using remoteFinanceiro = EvnoLia.AdaptiveERP.Financeiro.remoteFinanceiro;
-using msgFinanceiro = EvnoLia.AdaptiveERP.Financeiro.msgFinanceiro;
 using DevExpress.XtraLayout;
-using EvnoLia.AdaptiveERP.Contabilidade.Util;
 using RemObjects.SDK.Linq;
-using EvnoLia.AdaptiveERP.Fiscal.Util.Formulario;
-using EvnoLia.AdaptiveERP.Core;
-using EvnoLia.AdaptiveERP.Contabilidade;
-using EvnoLia.AdaptiveERP.Fiscal.NFe;
 using NLog;
 
 namespace EvnoLia.AdaptiveERP.Fiscal

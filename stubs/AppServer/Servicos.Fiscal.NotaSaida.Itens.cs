@@ -63,7 +63,8 @@ namespace AppServer
                 itens.Add(item == null
                     ? new Item(id, 1, 1, id.ToString(), nome, preco) { ValorVendaOriginal = preco }
                     : new Item(id, Convert.ToInt64(Valor(item, "tipo_item") ?? 1L), Convert.ToInt64(Valor(item, "id_unidade_medida") ?? 1L),
-                        Convert.ToString(Valor(item, "codigo") ?? id), Convert.ToString(Valor(item, "denominacao")), preco) { ValorVendaOriginal = preco });
+                        Convert.ToString(Valor(item, "codigo") ?? id), Convert.ToString(Valor(item, "denominacao")), preco)
+                    { ValorVendaOriginal = preco, IdCodigoFiscal = Valor(item, "id_codigo_fiscal") == null ? (long?)null : Convert.ToInt64(item["id_codigo_fiscal"]) });
             }
             return BinaryUtil.SerializaObjeto(itens);
         }
@@ -165,12 +166,7 @@ namespace AppServer
             long idItemNfs = Convert.ToInt64(item["id_item_nfs"]);
             string nomeItem = "Item [" + Valor(item, "id_item") + "] (CFOP " + Valor(item, "id_cfop") + ")";
             DateTime emissao = Valor(nota, "emissao") is object e ? Convert.ToDateTime(e) : DateTime.Today;
-            DataRow regra = Consulta("SELECT r.* FROM regra_fiscal r JOIN cenario_fiscal c ON c.id_cenario_fiscal = r.id_cenario_fiscal " +
-                "WHERE c.id_natureza_operacao = @natureza AND r.id_cfop = @cfop AND c.data_inativacao IS NULL AND r.data_inativacao IS NULL " +
-                "AND (r.inicio_validade IS NULL OR r.inicio_validade <= @emissao) AND (r.fim_validade IS NULL OR r.fim_validade >= @emissao) " +
-                "ORDER BY r.prioridade NULLS LAST, r.id_regra_fiscal",
-                ("natureza", Convert.ToInt64(Valor(nota, "id_natureza_operacao") ?? 0L)), ("cfop", Convert.ToInt64(Valor(item, "id_cfop") ?? 0L)), ("emissao", emissao.Date))
-                .Rows.Cast<DataRow>().FirstOrDefault();
+            DataRow regra = RegraFiscal(Convert.ToInt64(Valor(nota, "id_natureza_operacao") ?? 0L), Convert.ToInt64(Valor(item, "id_cfop") ?? 0L), emissao);
             if (regra == null)
             {
                 erros.Add(nomeItem + ": nenhuma regra fiscal do cenário da natureza de operação para o CFOP.");
@@ -179,8 +175,7 @@ namespace AppServer
             decimal baseItem = ValorDecimal(item, "total_item") + ValorDecimal(item, "rateio_frete") + ValorDecimal(item, "rateio_seguro") + ValorDecimal(item, "rateio_despesa_acessoria");
             var valores = new Dictionary<string, object> { ["id_regra_fiscal"] = regra["id_regra_fiscal"] };
             log.Add(nomeItem + ": regra fiscal " + Valor(regra, "codigo") + " - " + Valor(regra, "denominacao"));
-            foreach (DataRow calculo in Consulta("SELECT c.*, t.aliquota FROM calculo_imposto c LEFT JOIN tipo_tributacao t ON t.id_tipo_tributacao = c.id_tipo_tributacao " +
-                "WHERE c.id_regra_fiscal = @regra ORDER BY c.ordem_calculo NULLS LAST, c.id_calculo_imposto", ("regra", regra["id_regra_fiscal"])).Rows)
+            foreach (DataRow calculo in Calculos(regra))
             {
                 decimal aliquota = ValorDecimal(calculo, "aliquota");
                 decimal reduzida = Math.Round(baseItem * (1 - ValorDecimal(calculo, "reducao_base_calculo") / 100), 2);
@@ -222,6 +217,64 @@ namespace AppServer
                     cmd.ExecuteNonQuery();
                 }
             }
+        }
+
+        /// <summary>The rule of the scenario of the operation nature for the CFOP (any CFOP: 0), valid at the issue date, the lowest
+        /// priority number first; none: null.</summary>
+        private DataRow RegraFiscal(long natureza, long cfop, DateTime emissao) =>
+            Consulta("SELECT r.*, c.id_cenario_fiscal AS cenario FROM regra_fiscal r JOIN cenario_fiscal c ON c.id_cenario_fiscal = r.id_cenario_fiscal " +
+                "WHERE c.id_natureza_operacao = @natureza AND (@cfop = 0 OR r.id_cfop = @cfop) AND c.data_inativacao IS NULL AND r.data_inativacao IS NULL " +
+                "AND (r.inicio_validade IS NULL OR r.inicio_validade <= @emissao) AND (r.fim_validade IS NULL OR r.fim_validade >= @emissao) " +
+                "ORDER BY r.prioridade NULLS LAST, r.id_regra_fiscal", ("natureza", natureza), ("cfop", cfop), ("emissao", emissao.Date)).Rows.Cast<DataRow>().FirstOrDefault();
+
+        /// <summary>The rule's tax calculations in their order, with the rate of their taxation kind.</summary>
+        private IEnumerable<DataRow> Calculos(DataRow regra) =>
+            Consulta("SELECT c.*, t.aliquota FROM calculo_imposto c LEFT JOIN tipo_tributacao t ON t.id_tipo_tributacao = c.id_tipo_tributacao " +
+                "WHERE c.id_regra_fiscal = @regra ORDER BY c.ordem_calculo NULLS LAST, c.id_calculo_imposto", ("regra", regra["id_regra_fiscal"])).Rows.Cast<DataRow>();
+
+        /// <summary>
+        /// The tax simulator's calculation (FormSimuladorTributario): for each item of the document, the rule of the scenario of its
+        /// operation nature (for the item's CFOP when it has one) and the rule's taxes, each the rate of its taxation kind over the
+        /// item's value with freight, insurance and expenses, reduced by the rule's reduction; the document answered with each
+        /// item's calculations. An item without a rule is refused.
+        /// </summary>
+        public void ObtemCalculoImposto(string PParametro, out bool RStatus, out string RMensagem, out string RMsgErro, out string RRetorno)
+        {
+            var _ = UsuarioSessao;
+            var df = JsonConvert.DeserializeObject<DocumentoFiscal>(PParametro);
+            var log = new List<string>();
+            var erros = new List<string>();
+            DateTime emissao = df.Emissao == DateTime.MinValue ? DateTime.Today : df.Emissao;
+            foreach (ItemDocumentoFiscal item in df.ListaItens ?? new List<ItemDocumentoFiscal>())
+            {
+                DataRow regra = RegraFiscal(df.IdNaturezaOperacao, item.IdCFOP ?? 0, emissao);
+                if (regra == null)
+                {
+                    erros.Add("Item " + item.SequenciaItem + " [" + item.Item + "]: nenhuma regra fiscal do cenário da natureza de operação.");
+                    continue;
+                }
+                decimal baseItem = item.TotalProduto + item.Frete + item.Seguro + item.DespesaAcessoria;
+                log.Add("Item " + item.SequenciaItem + ": regra fiscal " + Valor(regra, "codigo") + " - " + Valor(regra, "denominacao"));
+                item.ListaCalculoImposto = Calculos(regra).Select(c =>
+                {
+                    decimal aliquota = ValorDecimal(c, "aliquota"), reducao = ValorDecimal(c, "reducao_base_calculo");
+                    var calculo = new CalculoImposto
+                    {
+                        IdCenarioFiscal = Convert.ToInt64(regra["cenario"]), IdRegraFiscal = Convert.ToInt64(regra["id_regra_fiscal"]),
+                        IdCFOP = Convert.ToInt64(Valor(regra, "id_cfop") ?? 0L), IdCalculoImposto = Convert.ToInt64(c["id_calculo_imposto"]),
+                        TipoImposto = Convert.ToInt64(Valor(c, "tipo_imposto") ?? 0L), IdCST = Convert.ToInt64(Valor(c, "id_cst") ?? 0L),
+                        IdTipoTributacao = Convert.ToInt64(Valor(c, "id_tipo_tributacao") ?? 0L), Aliquota = aliquota, ReducaoBaseCalculo = reducao, BaseCalculo = baseItem,
+                        ValorCalculo = Math.Round(baseItem * (1 - reducao / 100) * aliquota / 100, 2), OrdemCalculo = Convert.ToInt64(Valor(c, "ordem_calculo") ?? 0L),
+                        ImpostoRetido = "N", IcmsDesoneracaoDeduzValorItem = "N"
+                    };
+                    log.Add("  imposto " + calculo.TipoImposto + ": " + aliquota + "% sobre " + Math.Round(baseItem * (1 - reducao / 100), 2) + " = " + calculo.ValorCalculo);
+                    return calculo;
+                }).ToList();
+            }
+            RStatus = erros.Count == 0;
+            RMensagem = string.Join("\n", log);
+            RMsgErro = string.Join("\n", erros);
+            RRetorno = JsonConvert.SerializeObject(df);
         }
 
         /// <summary>The header's freight, insurance and expenses spread over the items in proportion to their value (the last item

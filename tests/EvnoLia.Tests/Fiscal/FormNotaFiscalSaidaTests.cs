@@ -32,31 +32,7 @@ namespace EvnoLia.Tests.Fiscal
             Sessao.DicionarioService.ObterDadosProgramaGenerico(IdPrograma, Tabela, false, true, true, true, out Binary binPrograma);
             programa = BinaryUtil.DeserializaObjeto<Programa>(binPrograma);
             programa.FuncionalidadesExtras = BinaryUtil.DeserializaObjeto<ArvoreMenu>(arvore).ArvoresFilhas.SelectMany(a => a.Programas).Single(p => p.IdPrograma == IdPrograma).FuncionalidadesExtras;
-            // The fiscal scenario of the sale of goods (operation nature 1), as Cadastro Cenario Fiscal keeps it: a rule for
-            // CFOP 5102 whose ICMS (CST 00) takes the 18 % of its taxation kind and whose PIS (CST 01) the 1.65 %.
-            Sql("CREATE TABLE IF NOT EXISTS tipo_tributacao (id_tipo_tributacao bigint PRIMARY KEY); ALTER TABLE tipo_tributacao ADD COLUMN IF NOT EXISTS denominacao text, ADD COLUMN IF NOT EXISTS aliquota double precision; "
-                + "INSERT INTO tipo_tributacao (id_tipo_tributacao, denominacao, aliquota) VALUES (9171, 'ICMS 18%', 18), (9172, 'PIS 1,65%', 1.65) ON CONFLICT DO NOTHING; "
-                + "CREATE TABLE IF NOT EXISTS cenario_fiscal (id_cenario_fiscal bigint PRIMARY KEY); ALTER TABLE cenario_fiscal ADD COLUMN IF NOT EXISTS id_natureza_operacao bigint, ADD COLUMN IF NOT EXISTS data_inativacao timestamp; "
-                + "INSERT INTO cenario_fiscal (id_cenario_fiscal, id_natureza_operacao) VALUES (9171, 1) ON CONFLICT DO NOTHING; "
-                + "CREATE TABLE IF NOT EXISTS regra_fiscal (id_regra_fiscal bigint PRIMARY KEY); ALTER TABLE regra_fiscal ADD COLUMN IF NOT EXISTS id_cenario_fiscal bigint, ADD COLUMN IF NOT EXISTS codigo text, "
-                + "ADD COLUMN IF NOT EXISTS denominacao text, ADD COLUMN IF NOT EXISTS id_cfop bigint, ADD COLUMN IF NOT EXISTS inicio_validade timestamp, ADD COLUMN IF NOT EXISTS fim_validade timestamp, "
-                + "ADD COLUMN IF NOT EXISTS prioridade bigint, ADD COLUMN IF NOT EXISTS data_inativacao timestamp; "
-                + "INSERT INTO regra_fiscal (id_regra_fiscal, id_cenario_fiscal, codigo, denominacao, id_cfop, prioridade) VALUES (9171, 9171, '9171', 'Venda de mercadoria', 5102, 0) ON CONFLICT DO NOTHING; "
-                + "CREATE TABLE IF NOT EXISTS calculo_imposto (id_calculo_imposto bigint PRIMARY KEY); ALTER TABLE calculo_imposto ADD COLUMN IF NOT EXISTS id_regra_fiscal bigint, ADD COLUMN IF NOT EXISTS tipo_imposto bigint, "
-                + "ADD COLUMN IF NOT EXISTS id_cst bigint, ADD COLUMN IF NOT EXISTS id_tipo_tributacao bigint, ADD COLUMN IF NOT EXISTS reducao_base_calculo double precision, ADD COLUMN IF NOT EXISTS ordem_calculo bigint; "
-                + "INSERT INTO calculo_imposto (id_calculo_imposto, id_regra_fiscal, tipo_imposto, id_cst, id_tipo_tributacao, reducao_base_calculo, ordem_calculo) "
-                + "VALUES (9171, 9171, 1, 0, 9171, 0, 1), (9172, 9171, 2, 1, 9172, 0, 2) ON CONFLICT DO NOTHING");
-        }
-
-        private static void Sql(string sql)
-        {
-            string banco = global::AppServer.Program.ConexaoPadrao.Replace("Database=evnolia", "Database=" + (System.Environment.GetEnvironmentVariable("EVNOLIA_BANCO_TESTES") ?? "evnolia_testes"));
-            using (var c = new Npgsql.NpgsqlConnection(banco))
-            using (var cmd = new Npgsql.NpgsqlCommand(sql, c))
-            {
-                c.Open();
-                cmd.ExecuteNonQuery();
-            }
+            CenarioFiscalVenda.Cria();
         }
 
         private FormNotaFiscalSaida Abre(TipoAcaoFormulario tipoAcao, long id = 0)
