@@ -183,14 +183,9 @@ namespace AppServer
 
     public partial class FiscalService
     {
-        /// <summary>The asked items (a serialized list of ids): table item where it exists, else the data file's list item (its
-        /// key is the code; unit 1; a product).</summary>
-        public Binary ObtemDadosItem(long IdEmpresa, Binary BinListaItem, long IdCliente)
-        {
-            var _ = UsuarioSessao;
-            return ObtemDadosItemDoServidor((List<long>)BinaryUtil.DeserializaObjeto(BinListaItem));
-        }
-
+        /// <summary>The asked items (ids): table item where it exists, else the data file's list item (its key is the code;
+        /// unit 1; a product). The incoming invoice's unit lookup reads them; the client's ObtemDadosItem is answered in
+        /// Servicos.Fiscal.NotaSaida.Itens.cs.</summary>
         internal Binary ObtemDadosItemDoServidor(List<long> ids)
         {
             DataTable tabela = Contexto.Banco.Tabela("item");
