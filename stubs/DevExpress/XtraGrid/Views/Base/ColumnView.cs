@@ -593,6 +593,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private int emMudancaCelula;
         private bool reconstrucaoPendente;
+        private bool reconstruindoAdiada;
 
         /// <summary>Makes the DataGridView's columns from the view's columns and binds the data.</summary>
         internal void BuildColumns()
@@ -603,7 +604,8 @@ namespace DevExpress.XtraGrid.Views.Base
             // Asked from a handler of the grid's change of current cell (FocusedRowChanged): Mono's grid goes on, after
             // the handler, with the rows and cells it had (clearing its rows, or keeping a cell of the columns taken
             // away as its current one), so the columns are made again once it is done.
-            if (emMudancaCelula > 0 && grid.IsHandleCreated)
+            // (A handler that pumps messages itself, a dialog, runs the deferred rebuild then: it is not deferred again.)
+            if (emMudancaCelula > 0 && grid.IsHandleCreated && !reconstruindoAdiada)
             {
                 if (!reconstrucaoPendente)
                 {
@@ -611,7 +613,15 @@ namespace DevExpress.XtraGrid.Views.Base
                     grid.BeginInvoke(new Action(() =>
                     {
                         reconstrucaoPendente = false;
-                        BuildColumns();
+                        reconstruindoAdiada = true;
+                        try
+                        {
+                            BuildColumns();
+                        }
+                        finally
+                        {
+                            reconstruindoAdiada = false;
+                        }
                     }));
                 }
                 return;
