@@ -1,0 +1,153 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using EvnoLia.AdaptiveERP.Suprimentos;
+using EvnoLia.AdaptiveERP.Suprimentos.Server;
+using EvnoLia.AdaptiveERP.Suprimentos.Util;
+using EvnoLia.PelvaLio;
+using EvnoLia.PelvaLio.Util;
+using EvnoLia.Tests.Patrimonio;
+using Xunit;
+
+namespace EvnoLia.Tests.Suprimentos
+{
+    /// <summary>
+    /// FormNotaFiscalEntrada as the navigator of program Navegador Nota Fiscal Entrada opens it ("Novo Registro"), against
+    /// the application-server stand-in started in-process, logged in as ADMIN.
+    /// </summary>
+    [Collection("Patrimonio")]
+    public class FormNotaFiscalEntradaTests : TelaComServidor
+    {
+        private const string IdPrograma = "87D89A0F5490AA5AE0A560ACF514D211";
+        private readonly Programa programa;
+
+        public FormNotaFiscalEntradaTests() : base(typeof(FormNotaFiscalEntrada))
+        {
+            programa = ProgramaDoMenu(IdPrograma);
+        }
+
+        private static void Confirma(Form form)
+        {
+            ((BarItem)typeof(FormPadraoManutencaoFormulario).GetField("btnConfirma", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// The form reads the item program's permissions from the main window's menu (FormPrincipal.ProgramasArvoreMenu); the
+        /// fixture's main window is a plain form, so a main window with an empty menu stands in while the test runs.
+        /// </summary>
+        private void ComMenuPrincipal(Action acao)
+        {
+            var principal = (FormPrincipal)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(FormPrincipal));
+            GC.SuppressFinalize(principal);
+            typeof(FormPrincipal).GetField("programasArvoreMenu", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(principal, new Dictionary<string, Programa>());
+            Form anterior = Sessao.FormPrincipal;
+            Sessao.FormPrincipal = principal;
+            try { acao(); }
+            finally { Sessao.FormPrincipal = anterior; }
+        }
+
+        [Fact]
+        public void NotaIncluidaComItemEhLidaDeNovo() => ComMenuPrincipal(() =>
+        {
+            // "Novo Registro" in the program's navigator opens the form, its operation's nature the company's default; the NF-e
+            // import dialog is offered first and left without a choice.
+            var navegador = new FormNavegadorNotaFiscalEntrada { Programa = programa };
+            navegador.Show();
+            Application.DoEvents();
+            ((BarItem)typeof(FormPadraoNavegador).GetField("btnAdicionaRegistro", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(navegador)).PerformClick();
+            Application.DoEvents();
+            Assert.Contains("Emissão Inicial", mensagens.Single());
+            FormNotaFiscalEntrada inclusao = Application.OpenForms.OfType<FormNotaFiscalEntrada>().Single();
+            var dados = (DataSet)inclusao.BindingSourceMaster.DataSource;
+            DataRow nota = ((DataRowView)inclusao.BindingSourceMaster.Current).Row;
+            Assert.Equal(4L, nota["id_natureza_operacao"]);
+            // The model chosen first (choosing it clears the number), then the supplier and the number.
+            ((BaseEdit)inclusao.Controls.Find("lUEModelo", true).Single()).EditValue = 1L;
+            inclusao.BindingSourceMaster.EndEdit();
+            Application.DoEvents();
+            nota["id_fornecedor"] = 1L;
+            nota["numero"] = 123L;
+            inclusao.BindingSourceMaster.EndEdit();
+            Application.DoEvents();
+
+            // Without items the invoice is refused.
+            Confirma(inclusao);
+            Assert.Contains("Não é permitido uma nota fiscal de entrada sem itens.", mensagens);
+
+            // One item: 10 units at 2.50.
+            DataRow item = dados.Tables["item_nfe"].NewRow();
+            item["id_nota_fiscal_entrada"] = nota["id_nota_fiscal_entrada"];
+            item["id_item"] = 1L;
+            item["id_local_estoque"] = 1L;
+            item["id_cfop"] = 1102L;
+            item["id_unidade_medida"] = 1L;
+            item["quantidade"] = 10d;
+            item["quantidade_convertida"] = 10d;
+            item["valor_unitario"] = 2.5d;
+            dados.Tables["item_nfe"].Rows.Add(item);
+            Application.DoEvents();
+            Confirma(inclusao);
+            Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+            long id = (long)dados.Tables["nota_fiscal_entrada"].Rows[0]["id_nota_fiscal_entrada"];
+            Assert.True(id > 0);
+
+            // Reopened: the header, its item and the totals the server worked out.
+            FormNotaFiscalEntrada edicao = Abre(TipoAcaoFormulario.Editar, id);
+            DataSet lidos = (DataSet)edicao.BindingSourceMaster.DataSource;
+            DataRow lida = lidos.Tables["nota_fiscal_entrada"].Rows[0];
+            Assert.Equal(123L, lida["numero"]);
+            Assert.Equal(0L, lida["situacao"]);
+            Assert.Equal(25d, lida["total_nota"]);
+            Assert.Equal(25d, lidos.Tables["item_nfe"].Rows.Cast<DataRow>().Single()["total_produto"]);
+
+            // Confirmed through its action; a confirmed invoice opened for editing is only shown.
+            var acoes = (BarSubItem)typeof(FormPadraoManutencaoFormulario).GetField("barSubItemMenuAcoes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(edicao);
+            acoes.ItemLinks.Cast<BarItemLink>().Select(l => l.Item).Single(i => i.Caption == "Confirmar Nota Fiscal").PerformClick();
+            Application.DoEvents();
+            Assert.Contains("Nota Fiscal de Entrada confirmada com sucesso.", mensagens);
+            FormNotaFiscalEntrada confirmada = Abre(TipoAcaoFormulario.Editar, id);
+            Assert.Equal(TipoAcaoFormulario.VisualizarDetalhes, confirmada.TipoAcao);
+            Assert.Equal(1L, ((DataSet)confirmada.BindingSourceMaster.DataSource).Tables["nota_fiscal_entrada"].Rows[0]["situacao"]);
+
+            // Its action Devolução de Compra opens the return's dialog with the invoice's item.
+            mensagens.Clear();
+            acoes = (BarSubItem)typeof(FormPadraoManutencaoFormulario).GetField("barSubItemMenuAcoes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(confirmada);
+            acoes.ItemLinks.Cast<BarItemLink>().Select(l => l.Item).Single(i => i.Caption == "Devolução de Compra").PerformClick();
+            Application.DoEvents();
+            Assert.Contains("Modelo Doc. Fiscal", mensagens.Single());
+            confirmada.Dispose();
+
+            // The dialog as that action fills it: the item to give back, and a return without its collection type refused.
+            var devolucao = new NotaFiscalDevolucao { IdCliente = 1, IdNotaFiscalOrigem = id, EntradaSaida = 2, TipoReferencia = 1 };
+            devolucao.Itens = (List<ItemDevolucao>)BinaryUtil.DeserializaObjeto(CoSuprimentosService.Create(Sessao.Message, Sessao.Channel).ObtemItensNFEDevolucao(id));
+            Assert.Equal(10m, devolucao.Itens.Single().QuantidadeOriginal);
+            var dialogo = new FormDadosNFDevolucao(devolucao);
+            dialogo.Show();
+            Application.DoEvents();
+            mensagens.Clear();
+            ((SimpleButton)dialogo.Controls.Find("simpleButtonOK", true).Single()).PerformClick();
+            Application.DoEvents();
+            Assert.Contains("Informe o Tipo de Cobrança.", mensagens);
+            dialogo.Dispose();
+        });
+
+        private FormNotaFiscalEntrada Abre(TipoAcaoFormulario tipoAcao, long id)
+        {
+            var form = (FormNotaFiscalEntrada)FormBase.CriaInstanciaFormulario(null, programa);
+            form.Programa = programa;
+            form.TipoAcao = tipoAcao;
+            form.ChavePrimaria = new[] { "id_nota_fiscal_entrada" };
+            form.IdChavePrimaria = new[] { id };
+            Assert.True(form.InicializaDados(true));
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+    }
+}
