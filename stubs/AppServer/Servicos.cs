@@ -64,7 +64,8 @@ namespace AppServer
         }
 
         /// <summary>The menu: one folder per "Menu" of the data file, holding its programs in the file's order. A program
-        /// with no "Menu" is a dialog that its opener makes (it has no parameterless constructor): it stays out of the menu.</summary>
+        /// with no "Menu" is a dialog that its opener makes (it has no parameterless constructor) or a record form that its
+        /// navigator opens: it stays out of the menu.</summary>
         protected ArvoreMenu MontaArvore()
         {
             var raiz = new ArvoreMenu { Denominacao = "Menu" };
