@@ -15,14 +15,15 @@ namespace EvnoLia.Tests.AdaptiveReport
     public class ColecaoAdaptiveReport { }
 
     /// <summary>
-    /// The README's example in a database of its own (adaptivereport_testes), a working directory in
-    /// the temp folder, Adaptive.ini beside the entry assembly; each test reads the catalogue anew
+    /// The README's example in a database of its own (adaptivereport_testes, suffixed with EVNOLIA_BANCO_TESTES
+    /// when that is set, so runs can stand side by side), a working directory of the same name in the temp folder, Adaptive.ini beside the entry assembly; each test reads the catalogue anew
     /// and opens FormPrincipal as its Load does.
     /// </summary>
     public abstract class Ambiente : IDisposable
     {
-        public const string Conexao = "Host=127.0.0.1;Port=5432;Database=adaptivereport_testes;User Id=postgres;Password=postgres";
-        public static readonly string Trabalho = Path.Combine(Path.GetTempPath(), "adaptivereport_testes");
+        private static readonly string Banco = "adaptivereport_testes" + (Environment.GetEnvironmentVariable("EVNOLIA_BANCO_TESTES") is string b && b != "" ? "_" + b : "");
+        public static readonly string Conexao = "Host=127.0.0.1;Port=5432;Database=" + Banco + ";User Id=postgres;Password=postgres";
+        public static readonly string Trabalho = Path.Combine(Path.GetTempPath(), Banco);
         private static bool preparado;
 
         protected readonly FormPrincipal Principal;
@@ -49,11 +50,11 @@ namespace EvnoLia.Tests.AdaptiveReport
             if (Assembly.GetEntryAssembly() == null)
                 try { AppDomain.CurrentDomain.ExecuteAssembly(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AppServer.exe"), new[] { Path.Combine(Trabalho, "sem-configuracao") }); }
                 catch (InvalidOperationException) { }
-            using (var c = new PgSqlConnection(Conexao.Replace("adaptivereport_testes", "postgres")))
+            using (var c = new PgSqlConnection(Conexao.Replace("Database=" + Banco, "Database=postgres")))
             {
                 c.Open();
-                new PgSqlCommand("DROP DATABASE IF EXISTS adaptivereport_testes WITH (FORCE)", c).ExecuteNonQuery();
-                new PgSqlCommand("CREATE DATABASE adaptivereport_testes", c).ExecuteNonQuery();
+                new PgSqlCommand("DROP DATABASE IF EXISTS " + Banco + " WITH (FORCE)", c).ExecuteNonQuery();
+                new PgSqlCommand("CREATE DATABASE " + Banco, c).ExecuteNonQuery();
             }
             using (var c = new PgSqlConnection(Conexao))
             {
