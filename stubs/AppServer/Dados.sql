@@ -43,3 +43,9 @@ INSERT INTO modelo_documento_fiscal (id_modelo_documento_fiscal, denominacao, se
   permite_servico, numeracao_atual, tipo, emissao_propria, entrada_saida, registro_ativo) VALUES
   (55, 'NF-e - Nota Fiscal Eletrônica', '1', '55', 'S', 'N', 0, 4, 'S', 1, 'S')
 ON CONFLICT DO NOTHING;
+
+-- An outgoing NF-e of company 1 authorized the day the database was made (its access key with its check digit),
+-- to person 3: one that a CT-e or an MDF-e may reference (the transport service's searches of authorized documents).
+INSERT INTO documento_fiscal VALUES
+  (2, 55, 'NF-e', 4, 1, 1, 1, 1, 'Matriz', 3, 'João Lima', CURRENT_DATE, 1002, 420.00, 420.00, '35261211222333000181550010000010021000010023')
+ON CONFLICT DO NOTHING;

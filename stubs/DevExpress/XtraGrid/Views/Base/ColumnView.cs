@@ -367,6 +367,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 Grid.BeginEdit(true);
         }
 
+        private bool validandoLinha;
+
         /// <summary>Ends the edit of the focused row: ValidateRow decides whether it is kept.</summary>
         public virtual bool UpdateCurrentRow()
         {
@@ -376,9 +378,15 @@ namespace DevExpress.XtraGrid.Views.Base
             object row = GetRow(handle);
             if (row == null)
                 return true;
+            // A handler of ValidateRow that ends the row's edit itself (UpdateCurrentRow inside ValidateRow) is not
+            // validated again: the row is being validated already (the CT-e's references recursed without end).
+            if (validandoLinha)
+                return true;
             var e = new ValidateRowEventArgs(handle, row);
             GridControl?.PosicionaOrigem();
-            ValidateRow?.Invoke(this, e);
+            validandoLinha = true;
+            try { ValidateRow?.Invoke(this, e); }
+            finally { validandoLinha = false; }
             if (!e.Valid)
             {
                 var ex = new InvalidRowExceptionEventArgs(handle, row, e.ErrorText, new Exception(e.ErrorText));
