@@ -186,5 +186,27 @@ namespace EvnoLia.Tests.Suprimentos
             Assert.Equal(100d, itemPedido["quantidade_compra"]);
             Assert.Equal(4.90d, (double)itemPedido["preco"], 6);
         }
+
+        [Fact]
+        public void CotacaoEmRascunhoEhExcluidaComSeusItens()
+        {
+            FormCotacao inclusao = Inclui(new Dictionary<long, SelecaoItem> { { 1, new SelecaoItem(1, "1", "Gasolina Comum") } },
+                new Dictionary<long, SelecaoFornecedor> { { 1, new SelecaoFornecedor(1, "1", "Distribuidora Central Ltda", string.Empty, 1) } });
+            DataSet dados = (DataSet)inclusao.BindingSourceMaster.DataSource;
+            Itens(inclusao).Single().Quantidade = 10;
+            Confirma(inclusao);
+            long id = (long)dados.Tables["cotacao"].Rows[0]["id_cotacao"];
+
+            FormCotacao edicao = Abre(TipoAcaoFormulario.Editar, id);
+            ((BarItem)typeof(FormPadraoManutencaoFormulario).GetField("btnExcluir", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(edicao)).PerformClick();
+            Application.DoEvents();
+            Assert.Contains("Cotação Excluída com sucesso!", mensagens);
+            var lida = new DSCotacao();
+            foreach (string tabela in new[] { "cotacao", "item_cotacao" })
+                Sessao.obtemRemoteDataAdapter("SuprimentosService").Fill(lida, new[] { tabela },
+                    new[] { DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "id_cotacao" }, new object[] { id }) });
+            Assert.Equal(0, lida.Tables["cotacao"].Rows.Count);
+            Assert.Equal(0, lida.Tables["item_cotacao"].Rows.Count);
+        }
     }
 }
