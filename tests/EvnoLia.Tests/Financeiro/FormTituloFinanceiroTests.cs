@@ -195,5 +195,33 @@ namespace EvnoLia.Tests.Financeiro
             Assert.Equal(1L, Convert.ToInt64(lido["id_especie_liquidacao"]));
             relido.Dispose();
         }
+
+        [Fact]
+        public void CarteiraDeCobrancaAlteradaNaEdicaoFicaNoHistoricoDoTitulo()
+        {
+            long id = NovoTituloPagar("TC" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            // From the plain portfolio (0) no change is recorded; from one portfolio to another it is.
+            foreach (long carteira in new[] { 1L, 2L })
+            {
+                var edicao = AbreRegistro<FormTituloPagar>(TituloPagar, "titulo_financeiro", TipoAcaoFormulario.Editar, id);
+                // chosen in the field, which keeps the focus while Confirmar (on the bar) is clicked
+                edicao.Activate();
+                Editor(edicao, "lUECarteiraTitulo").Focus();
+                Editor(edicao, "lUECarteiraTitulo").EditValue = carteira;
+                mensagens.Clear();
+                Confirma(edicao);
+                Assert.Contains("Alteração realizada com sucesso.", mensagens);
+            }
+
+            var relido = AbreRegistro<FormTituloPagar>(TituloPagar, "titulo_financeiro", TipoAcaoFormulario.VisualizarDetalhes, id);
+            Assert.Equal(2L, Convert.ToInt64(((DataRowView)relido.BindingSourceMaster.Current).Row["id_carteira_titulo_financeiro"]));
+            relido.Dispose();
+            var historico = new DataSet();
+            Sessao.obtemRemoteDataAdapter("FinanceiroService").Fill(historico, new[] { "alteracao_carteira_titulo" },
+                new[] { RemObjects.DataAbstract.DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "id_titulo_financeiro" }, new object[] { id }) });
+            DataRow alteracao = historico.Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal(1L, Convert.ToInt64(alteracao["id_carteira_titulo_anterior"]));
+            Assert.Equal(2L, Convert.ToInt64(alteracao["id_carteira_titulo_atual"]));
+        }
     }
 }
