@@ -441,12 +441,14 @@ namespace EvnoLia.PelvaLio
                 }
                 
                 // These handlers are added after the column setup so that they act on the finished
-                // configuration. Calling this method twice for the same grid would add every
-                // handler twice, and the Add call near the end would then throw on the duplicate
-                // key.
+                // configuration; a grid configured again keeps one of each.
+                grid.CustomUnboundColumnData -= CustomUnboundColumnData;
                 grid.CustomUnboundColumnData += CustomUnboundColumnData;
+                grid.FocusedRowChanged -= gridDetalhe_FocusedRowChanged;
                 grid.FocusedRowChanged+= gridDetalhe_FocusedRowChanged;
+                grid.InitNewRow -= GridDetalheInitNewRow;
                 grid.InitNewRow += GridDetalheInitNewRow;
+                grid.GridControl.EmbeddedNavigator.ButtonClick -= gridDetalhe_EmbeddedNavigator_ButtonClick;
                 grid.GridControl.EmbeddedNavigator.ButtonClick += gridDetalhe_EmbeddedNavigator_ButtonClick;
 
                 AtualizaStatusObjetosGridDetalhe(grid);
@@ -504,8 +506,9 @@ namespace EvnoLia.PelvaLio
                 }
 
 
-                // Dictionary.Add throws if this detail field has already been configured.
-                camposAValidarDetalhe.Add(campoDetalhe, listaCamposValidar);
+                // A detail configured again (InicializaTela after InicializaDados(false)) takes its fields anew, as
+                // adicionaLigacaoDetalhe takes its grid.
+                camposAValidarDetalhe[campoDetalhe] = listaCamposValidar;
             }
             finally
             {

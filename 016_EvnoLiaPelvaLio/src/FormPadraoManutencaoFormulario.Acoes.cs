@@ -20,6 +20,10 @@ namespace EvnoLia.PelvaLio
         protected void RegistraAcaoFormulario(AcaoFormulario acaoFormulario, bool iniciaGrupo)
         {
             logger.Trace(string.Empty);
+            // An action registered again (the screen's InicializaTela run anew) takes the place of its earlier item.
+            foreach (BarItemLink antigo in barSubItemMenuAcoes.ItemLinks.Cast<BarItemLink>()
+                .Where(l => l.Item.Tag is AcaoFormulario a && a.IdFuncionalidadeExtra == acaoFormulario.IdFuncionalidadeExtra).ToList())
+                barSubItemMenuAcoes.ItemLinks.Remove(antigo.Item);
             Util.FuncionalidadeExtraPrograma funcionalidade = Programa.FuncionalidadesExtras?.FirstOrDefault(f => f.IdFuncionalidadeExtra == acaoFormulario.IdFuncionalidadeExtra);
             BarButtonItem item = new BarButtonItem(barManager1, funcionalidade != null ? funcionalidade.Denominacao : acaoFormulario.IdFuncionalidadeExtra.ToString()) { Tag = acaoFormulario };
             item.ItemClick += (sender, e) =>

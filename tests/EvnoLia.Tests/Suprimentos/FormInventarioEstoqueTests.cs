@@ -139,5 +139,101 @@ namespace EvnoLia.Tests.Suprimentos
             Assert.Equal(1L, ((DataSet)inventario.BindingSourceMaster.DataSource).Tables["inventario_estoque"].Rows[0]["situacao"]);
             inventario.Dispose();
         }
+
+        /// <summary>
+        /// A manual count (Inserir Contagem Manual: the item found by the items' search, 5 counted) and the inventory confirmed:
+        /// the item's balance goes from 7 to 5 by an exit movement, and the inventory is finalized.
+        /// </summary>
+        [Fact]
+        public void ContagemManualConfirmadaAjustaOSaldoDoItem()
+        {
+            long idItem = ItemComMovimentos();
+            FormInventarioEstoque inventario = NovoInventario();
+            long id = (long)((DataSet)inventario.BindingSourceMaster.DataSource).Tables["inventario_estoque"].Rows[0]["id_inventario_estoque"];
+            var dialogos = new System.Collections.Generic.Dictionary<Type, Action<Form>>
+            {
+                [typeof(FormIncluirItemContagemInventario)] = f =>
+                {
+                    Campo<SimpleButton>(f, "btnIncluirItem").PerformClick();
+                    var contagem = (FormIncluirItemContagemInventario)f;
+                    Assert.Equal(idItem, contagem.ItemContagem.Single().IdItem);
+                    contagem.ItemContagem.Single().Quantidade = 5;
+                    Campo<SimpleButton>(f, "btnConfirmar").PerformClick();
+                },
+                [typeof(FormTipoPesquisaItensInventarioEstoque)] = f =>
+                {
+                    Campo<SimpleButton>(f, "sBItem").PerformClick();
+                    Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(f, "buttonEditCodigo").Tag = idItem.ToString();
+                    Campo<SimpleButton>(f, "sBConfirma").PerformClick();
+                },
+            };
+            // the button stands on the counts' tab, not in view: its handler is called as its click calls it
+            ComDialogos(dialogos, () => typeof(FormInventarioEstoque).GetMethod("BtnInserirContagemManual_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(inventario, new object[] { inventario, EventArgs.Empty }));
+            Assert.Contains("Contagem registrada com sucesso!", mensagens);
+            DataRow item = ((DataSet)inventario.BindingSourceMaster.DataSource).Tables["item_inventario_estoque"].Rows.Cast<DataRow>().Single(r => (long)r["id_item"] == idItem);
+            Assert.Equal(-2m, Convert.ToDecimal(item["quantidade_movimentada"]));
+
+            var menu = (BarSubItem)typeof(FormPadraoManutencaoFormulario).GetField("barSubItemMenuAcoes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(inventario);
+            ComDialogos(dialogos, () => menu.ItemLinks.Cast<BarItemLink>().Select(l => l.Item).Single(i => i.Caption == "Confirmar Inventário").PerformClick());
+            Assert.Contains("Inventário de Estoque confirmado com sucesso!", mensagens);
+            DataRow lido = Lido("inventario_estoque", "id_inventario_estoque", id).Single();
+            Assert.Equal(3L, Convert.ToInt64(lido["situacao"]));
+            decimal saldo = Lido("movimento_estoque", "id_item", idItem).Sum(r => (Convert.ToInt64(r["id_tipo_movimento_estoque"]) == 2 ? -1 : 1) * Convert.ToDecimal(r["quantidade"]));
+            Assert.Equal(5m, saldo);
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Todos(Control c) => new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(Todos));
+
+        private System.Collections.Generic.List<DataRow> Lido(string tabela, string chave, long valor)
+        {
+            var lido = new DataSet();
+            Sessao.obtemRemoteDataAdapter(programa.ServicoRemoto).Fill(lido, new[] { tabela },
+                new[] { RemObjects.DataAbstract.DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { chave }, new object[] { valor }) });
+            return lido.Tables[0].Rows.Cast<DataRow>().ToList();
+        }
+
+        /// <summary>Runs the step with the fixture's answers stopped: a dialog of the given kinds is filled by its action,
+        /// message boxes are kept and answered Yes.</summary>
+        private void ComDialogos(System.Collections.Generic.Dictionary<Type, Action<Form>> dialogos, Action passo)
+        {
+            var respondeMensagens = (Timer)typeof(TelaComServidor).GetField("respondeMensagens", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this);
+            respondeMensagens.Stop();
+            var tratados = new System.Collections.Generic.HashSet<Form>();
+            Exception falha = null;
+            try
+            {
+                using (var responde = new Timer { Interval = 50 })
+                {
+                    responde.Tick += (s, e) =>
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !tratados.Contains(f)).ToList())
+                        {
+                            tratados.Add(f);
+                            if (dialogos.TryGetValue(f.GetType(), out Action<Form> preenche))
+                                f.BeginInvoke((Action)(() =>
+                                {
+                                    try { preenche(f); }
+                                    catch (Exception ex) { falha = ex; f.DialogResult = DialogResult.Cancel; }
+                                }));
+                            else
+                            {
+                                mensagens.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f) ?? string.Join(" ", Todos(f).Select(c => c.Text)));
+                                f.DialogResult = DialogResult.Yes;
+                            }
+                        }
+                    };
+                    responde.Start();
+                    passo();
+                    Application.DoEvents();
+                }
+                if (falha != null)
+                    throw new Exception("Dialog: " + falha.Message + " Messages: " + string.Join(" | ", mensagens), falha);
+            }
+            finally
+            {
+                respondeMensagens.Start();
+            }
+        }
     }
 }

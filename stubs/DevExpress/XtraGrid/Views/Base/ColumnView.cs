@@ -3,6 +3,7 @@
 // row is the DataGridView's current row; values are read from and written to the bound rows; a column's
 // ColumnEdit gives its in-place editor and its text.
 using System;
+using System.Reflection;
 using DevExpress.XtraEditors.Controls;
 using System.Collections;
 using System.Collections.Generic;
@@ -547,7 +548,10 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public virtual void BestFitColumns()
         {
-            Grid?.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
+            // Mono's DataGridView keeps a cell's property index from before its list's properties changed (a detail list
+            // bound again after its master's save): measuring such a cell throws, and the widths stay as they were.
+            try { Grid?.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells); }
+            catch (IndexOutOfRangeException) { }
         }
 
         internal void BestFitColumn(GridColumn column)
@@ -612,6 +616,16 @@ namespace DevExpress.XtraGrid.Views.Base
                     PopulateColumns();
                 int focusedRow = grid.CurrentCell?.RowIndex ?? -1;
                 grid.AutoGenerateColumns = false;
+                // The current cell is left while its column is still there (Mono's DataGridView left it after clearing the
+                // columns, reading a column that was gone, when a detail grid was bound again on a shown form). A current cell
+                // whose row lost its cells (its list changed under it) cannot be left: Mono's record of it is dropped.
+                if (grid.CurrentCell != null)
+                    try { grid.CurrentCell = null; }
+                    catch (ArgumentOutOfRangeException)
+                    {
+                        typeof(DataGridView).GetField("currentCell", BindingFlags.Instance | BindingFlags.NonPublic)?.SetValue(grid, null);
+                        typeof(DataGridView).GetField("currentCellAddress", BindingFlags.Instance | BindingFlags.NonPublic)?.SetValue(grid, new System.Drawing.Point(-1, -1));
+                    }
                 grid.Columns.Clear();
                 foreach (GridColumn c in VisibleColumns)
                     grid.Columns.Add(CreateGridColumn(c));
