@@ -33,10 +33,10 @@ namespace AppServer
         }
 
         /// <summary>Deletes the quotation's item lines of the items listed (ids separated by commas), all suppliers'.</summary>
-        public void ExcluirItemCotacao(long IdCotacao, string Itens)
+        public void ExcluirItemCotacao(long IdCotacao, string listaIdItem)
         {
             var _ = UsuarioSessao;
-            long[] itens = (Itens ?? string.Empty).Split(',').Select(s => long.TryParse(s.Trim(), out long id) ? id : 0).Where(id => id > 0).ToArray();
+            long[] itens = (listaIdItem ?? string.Empty).Split(',').Select(s => long.TryParse(s.Trim(), out long id) ? id : 0).Where(id => id > 0).ToArray();
             if (itens.Length > 0)
                 ExcluiCotacao(IdCotacao, itens);
         }

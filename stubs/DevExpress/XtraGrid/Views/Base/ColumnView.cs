@@ -616,16 +616,20 @@ namespace DevExpress.XtraGrid.Views.Base
                     PopulateColumns();
                 int focusedRow = grid.CurrentCell?.RowIndex ?? -1;
                 grid.AutoGenerateColumns = false;
-                // The current cell is left while its column is still there (Mono's DataGridView left it after clearing the
-                // columns, reading a column that was gone, when a detail grid was bound again on a shown form). A current cell
-                // whose row lost its cells (its list changed under it) cannot be left: Mono's record of it is dropped.
+                // The current cell is left before its columns go (Mono's DataGridView read the gone cell while clearing the
+                // columns, when a detail grid was bound again on a shown form), with no focus event: the rebuilt grid
+                // focuses its row again below. One that cannot be left (its row lost its cells) is dropped from Mono's record.
                 if (grid.CurrentCell != null)
+                {
+                    saindoCelulaAtual = true;
                     try { grid.CurrentCell = null; }
                     catch (ArgumentOutOfRangeException)
                     {
                         typeof(DataGridView).GetField("currentCell", BindingFlags.Instance | BindingFlags.NonPublic)?.SetValue(grid, null);
-                        typeof(DataGridView).GetField("currentCellAddress", BindingFlags.Instance | BindingFlags.NonPublic)?.SetValue(grid, new System.Drawing.Point(-1, -1));
+                        typeof(DataGridView).GetField("currentCellAddress", BindingFlags.Instance | BindingFlags.NonPublic)?.SetValue(grid, new Point(-1, -1));
                     }
+                    finally { saindoCelulaAtual = false; }
+                }
                 grid.Columns.Clear();
                 foreach (GridColumn c in VisibleColumns)
                     grid.Columns.Add(CreateGridColumn(c));
@@ -711,8 +715,12 @@ namespace DevExpress.XtraGrid.Views.Base
 
         protected virtual void OnCellStyle(int rowHandle, GridColumn column, DataGridViewCellStyle style) { }
 
+        private bool saindoCelulaAtual;
+
         internal void OnCurrentCellChanged()
         {
+            if (saindoCelulaAtual)
+                return;
             int row = FocusedRowHandle;
             if (row != lastFocusedRow)
             {
