@@ -54,6 +54,8 @@ namespace EvnoLia.Tests.Fiscal
             nota.Rows.Add(-1L, 1L, 55L, ultima, 1L, DateTime.Today);
             Sessao.obtemRemoteDataAdapter("FiscalService").Update(notas);
 
+            // The model is picked from its list (the NF-e's).
+            Assert.Contains((List<ItemListaValor>)Campo<LookUpEdit>("lookUpEditModeloDF").Properties.DataSource, i => Convert.ToInt64(i.Id) == 55);
             Campo<BaseEdit>("lookUpEditModeloDF").EditValue = 55L;
             Campo<CheckEdit>("checkEditPesquisaAutomatica").Checked = false;
             Campo<BaseEdit>("spinEditInicial").EditValue = (decimal)(ultima - 2);
