@@ -506,8 +506,7 @@ namespace EvnoLia.PelvaLio
                 }
 
 
-                // A detail configured again (InicializaTela after InicializaDados(false)) takes its fields anew, as
-                // adicionaLigacaoDetalhe takes its grid.
+                // A detail configured again (InicializaTela after InicializaDados(false)) takes its new list.
                 camposAValidarDetalhe[campoDetalhe] = listaCamposValidar;
             }
             finally

@@ -1,0 +1,214 @@
+// Stand-in for the application server (not in the repository): the SuprimentosService and FiscalService calls of
+// FormNotaFiscalEntrada (the incoming invoice). The operation's nature from table natureza_operacao; the items from table
+// item where it exists, else from the data file's list item (its key is the code; unit 1); the invoice's figures worked
+// out from its rows kept in PostgreSQL (tables nota_fiscal_entrada and item_nfe, as the form saves them), and the checks
+// before its confirmation.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using EvnoLia.AdaptiveERP.Suprimentos.Util;
+using EvnoLia.PelvaLio.Util;
+using Newtonsoft.Json.Linq;
+using Npgsql;
+using RemObjects.SDK.Types;
+
+namespace AppServer
+{
+    public partial class SuprimentosService
+    {
+        /// <summary>An operation's nature (table natureza_operacao); its NF-e purpose is the normal one (1). None (an empty
+        /// answer, read as null) when the table does not hold it.</summary>
+        public Binary ObtemDadosNaturezaOperacao(long IdNaturezaOperacao)
+        {
+            var _ = UsuarioSessao;
+            DataRow r = Contexto.Banco.Tabela("natureza_operacao").Rows.Cast<DataRow>().FirstOrDefault(n => Convert.ToInt64(n["id_natureza_operacao"]) == IdNaturezaOperacao);
+            if (r == null)
+                return new Binary();
+            return BinaryUtil.SerializaObjeto(new NaturezaOperacao
+            {
+                IdNaturezaOperacao = IdNaturezaOperacao,
+                Codigo = IdNaturezaOperacao.ToString(),
+                Denominacao = Convert.ToString(r["denominacao"]),
+                EntradaSaida = Convert.ToInt64(r["entrada_saida"]),
+                FinalidadeNfe = 1
+            });
+        }
+
+        /// <summary>The server's processing of an incoming invoice, by route. "atualiza_capa_nota" (after each save, and before it): each item's
+        /// total (quantity times unit value, plus its surcharge, less its discount) and the header's totals from its items
+        /// (products; the invoice adds the items' IPI, substitution ICMS, freight, insurance and other expenses, less the
+        /// discounts). Another route is refused with its name.</summary>
+        public void ProcessaEntidadeNotaFiscalEntrada(string PRota, string PParametro, out bool RStatus, out string RMensagem, out string RMsgErro, out string RRetorno)
+        {
+            var _ = UsuarioSessao;
+            RMensagem = RMsgErro = RRetorno = string.Empty;
+            RStatus = false;
+            if (PRota != "atualiza_capa_nota")
+            {
+                RMsgErro = "Processamento [" + PRota + "] não disponível.";
+                return;
+            }
+            // The invoice: the header object the form sends ("Selecionados" after a save, "dsNotaFiscalEntrada" while it edits);
+            // one not saved yet (its key not positive) has nothing kept to work out.
+            JObject objeto = JObject.Parse(PParametro);
+            long id = (objeto["Selecionados"] ?? objeto["dsNotaFiscalEntrada"]).First.Value<long>("id_nota_fiscal_entrada");
+            RStatus = true;
+            if (id <= 0)
+                return;
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            using (NpgsqlTransaction t = c.BeginTransaction())
+            {
+                var comandos = new[]
+                {
+                    "UPDATE item_nfe SET total_produto = ROUND(CAST(COALESCE(quantidade, 0) * COALESCE(valor_unitario, 0) + COALESCE(acrescimo, 0) - COALESCE(desconto, 0) AS numeric), 2) WHERE id_nota_fiscal_entrada = @id",
+                    "UPDATE nota_fiscal_entrada n SET total_produto = s.produto, ipi = s.ipi, icms_substituicao = s.st, desconto = s.desconto, acrescimo = s.acrescimo, "
+                    + "total_nota = s.produto + s.ipi + s.st + s.frete + s.seguro + s.despesa FROM (SELECT COALESCE(SUM(total_produto), 0) AS produto, "
+                    + "COALESCE(SUM(ipi), 0) AS ipi, COALESCE(SUM(icms_substituicao), 0) AS st, COALESCE(SUM(desconto), 0) AS desconto, COALESCE(SUM(acrescimo), 0) AS acrescimo, "
+                    + "COALESCE(SUM(rateio_frete), 0) AS frete, COALESCE(SUM(rateio_seguro), 0) AS seguro, COALESCE(SUM(rateio_despesa_acessoria), 0) AS despesa "
+                    + "FROM item_nfe WHERE id_nota_fiscal_entrada = @id) s WHERE n.id_nota_fiscal_entrada = @id"
+                };
+                foreach (string sql in comandos)
+                    using (var cmd = new NpgsqlCommand(sql, c, t))
+                    {
+                        cmd.Parameters.AddWithValue("id", id);
+                        cmd.ExecuteNonQuery();
+                    }
+                t.Commit();
+            }
+            RMensagem = "Nota fiscal de entrada [" + id + "] processada.";
+        }
+
+        /// <summary>An NF-e (model of kind 4) is confirmed only with its 44-digit access key; other models need none.</summary>
+        public bool ValidaChaveAcessoNfe(long idNotaFiscalEntrada, out string msgErro)
+        {
+            var _ = UsuarioSessao;
+            msgErro = string.Empty;
+            DataRow nota = Nota(idNotaFiscalEntrada);
+            if (nota == null || nota["id_modelo_documento_fiscal"] == DBNull.Value || ObtemTipoModeloDocumentoFiscal(Convert.ToInt64(nota["id_modelo_documento_fiscal"])) != 4)
+                return true;
+            string chave = nota.Table.Columns.Contains("chave_acesso_nfe") ? Convert.ToString(nota["chave_acesso_nfe"]) : string.Empty;
+            if (chave.Length == 44 && chave.All(char.IsDigit))
+                return true;
+            msgErro = "Chave de acesso da NF-e inválida.";
+            return false;
+        }
+
+        /// <summary>The checks before an incoming invoice is confirmed, refused with the server's message: it is saved, still
+        /// being typed in (situation 0), has items, and each item has its stock location and CFOP.</summary>
+        public void TestaConfirmacaoNFe(long IdNotaFiscalEntrada)
+        {
+            var _ = UsuarioSessao;
+            DataRow nota = Nota(IdNotaFiscalEntrada);
+            if (nota == null)
+                throw new Exception("Nota fiscal de entrada [" + IdNotaFiscalEntrada + "] não encontrada.");
+            if (Convert.ToInt64(nota["situacao"]) != 0)
+                throw new Exception("A nota fiscal de entrada não está em digitação.");
+            DataRow[] itens = Contexto.Banco.Tabela("item_nfe").Rows.Cast<DataRow>().Where(i => Convert.ToInt64(i["id_nota_fiscal_entrada"]) == IdNotaFiscalEntrada).ToArray();
+            if (itens.Length == 0)
+                throw new Exception("Não é permitido confirmar uma nota fiscal de entrada sem itens.");
+            foreach (DataRow i in itens)
+            {
+                if (i["id_local_estoque"] == DBNull.Value)
+                    throw new Exception("Item [" + i["id_item"] + "] sem Local de Estoque.");
+                if (i["id_cfop"] == DBNull.Value)
+                    throw new Exception("Item [" + i["id_item"] + "] sem CFOP.");
+            }
+        }
+
+        /// <summary>The item as a consumption item (application kind 2 in table item, as Cadastro Item saves it); null for any
+        /// other item (an empty answer, read as null), which the invoice keeps as stock.</summary>
+        public Binary ObtemDadosItemConsumo(long IdItem, long idCfop)
+        {
+            var _ = UsuarioSessao;
+            DataRow r = Contexto.Banco.Tabela("item").Rows.Cast<DataRow>().FirstOrDefault(i => Convert.ToInt64(i["id_item"]) == IdItem);
+            long Valor(string coluna) => r.Table.Columns.Contains(coluna) && r[coluna] != DBNull.Value ? Convert.ToInt64(r[coluna]) : 0;
+            if (r == null || Valor("tipo_aplicacao") != 2)
+                return new Binary();
+            return BinaryUtil.SerializaObjeto(new ItemConsumo(IdItem, 2, Valor("tipo_producao"), Valor("tipo_item"), Convert.ToString(r["denominacao"]), Convert.ToString(r["codigo"])));
+        }
+
+        /// <summary>Whether a return's origin is a sale: it is not an incoming invoice of table nota_fiscal_entrada (a purchase,
+        /// whose return goes back to the supplier).</summary>
+        public bool VerificaDevolucaoVenda(long IdNotaFiscalOrigem)
+        {
+            var _ = UsuarioSessao;
+            return Nota(IdNotaFiscalOrigem) == null;
+        }
+
+        /// <summary>The incoming invoice's entry date (its column entrada).</summary>
+        public DateTime ObtemDataEntradaNota(long IdNotaOrigem)
+        {
+            var _ = UsuarioSessao;
+            DataRow nota = Nota(IdNotaOrigem) ?? throw new Exception("Nota fiscal de entrada [" + IdNotaOrigem + "] não encontrada.");
+            return Convert.ToDateTime(nota["entrada"]);
+        }
+
+        /// <summary>The lines of an incoming invoice that a purchase return may give back (table item_nfe): each with its
+        /// quantities, price, taxes and CFOP as the invoice holds them; the quantities already returned are none.</summary>
+        public Binary ObtemItensNFEDevolucao(long IdNotaFiscalEntrada)
+        {
+            var _ = UsuarioSessao;
+            var itens = new List<ItemDevolucao>();
+            foreach (DataRow i in Contexto.Banco.Tabela("item_nfe").Rows.Cast<DataRow>().Where(r => Convert.ToInt64(r["id_nota_fiscal_entrada"]) == IdNotaFiscalEntrada))
+            {
+                decimal D(string c) => i.Table.Columns.Contains(c) && i[c] != DBNull.Value ? Convert.ToDecimal(i[c]) : 0;
+                long L(string c) => i.Table.Columns.Contains(c) && i[c] != DBNull.Value ? Convert.ToInt64(i[c]) : 0;
+                long? N(string c) => i.Table.Columns.Contains(c) && i[c] != DBNull.Value ? Convert.ToInt64(i[c]) : (long?)null;
+                long idItem = L("id_item");
+                var item = ((List<EvnoLia.AdaptiveERP.Fiscal.Util.Item>)BinaryUtil.DeserializaObjeto(new FiscalService(Contexto).ObtemDadosItemDoServidor(new List<long> { idItem })))[0];
+                CfopVO cfop = L("id_cfop") == 0 ? null : ((List<CfopVO>)BinaryUtil.DeserializaObjeto(ObtemDadosCfop(new object[] { L("id_cfop") })))[0];
+                itens.Add(new ItemDevolucao(L("id_item_nfe"), idItem, L("id_local_estoque"), item.Denominacao, D("quantidade"), D("quantidade_convertida"), 0, 0,
+                    D("valor_unitario"), D("desconto"), D("acrescimo"), D("rateio_despesa_acessoria"), D("total_produto"), D("base_icms"), D("reducao_base_icms"), D("base_icms_reduzida"),
+                    D("aliquota_icms"), D("icms"), D("base_icms_substituicao"), D("icms_substituicao"), D("ipi"), L("id_unidade_medida"), L("id_unidade_medida"), L("id_cst_icms"), L("id_tipo_tributacao"),
+                    L("id_cfop"), cfop, D("base_pis"), D("aliquota_pis"), D("pis"), D("base_cofins"), D("aliquota_cofins"), D("cofins"),
+                    L("id_cst_pis"), L("id_tipo_tributacao_pis"), L("id_cst_cofins"), L("id_tipo_tributacao_cofins"), N("id_cst_ipi"), D("base_fcp"), D("aliquota_fcp"), D("fcp"), N("id_tipo_tributacao_aliquota_fcp"),
+                    D("rateio_frete"), D("rateio_seguro")));
+            }
+            return BinaryUtil.SerializaObjeto(itens);
+        }
+
+        /// <summary>The item's unit (its id, and the unit as FiscalService.ObtemDadosUnidadeMedida gives it).</summary>
+        public long ObtemUnidadeMedidaItem(long idItem, out Binary UnidadeMedida)
+        {
+            var _ = UsuarioSessao;
+            var fiscal = new FiscalService(Contexto);
+            long idUnidade = ((List<EvnoLia.AdaptiveERP.Fiscal.Util.Item>)BinaryUtil.DeserializaObjeto(fiscal.ObtemDadosItemDoServidor(new List<long> { idItem })))[0].IdUnidadeMedida;
+            UnidadeMedida = BinaryUtil.SerializaObjeto(((System.Collections.IList)BinaryUtil.DeserializaObjeto(fiscal.ObtemDadosUnidadeMedida(new object[] { idUnidade })))[0]);
+            return idUnidade;
+        }
+
+        private DataRow Nota(long id) => Contexto.Banco.Tabela("nota_fiscal_entrada").Rows.Cast<DataRow>().FirstOrDefault(n => Convert.ToInt64(n["id_nota_fiscal_entrada"]) == id);
+    }
+
+    public partial class FiscalService
+    {
+        /// <summary>The asked items (a serialized list of ids): table item where it exists, else the data file's list item (its
+        /// key is the code; unit 1; a product).</summary>
+        public Binary ObtemDadosItem(long IdEmpresa, Binary BinListaItem, long IdCliente)
+        {
+            var _ = UsuarioSessao;
+            return ObtemDadosItemDoServidor((List<long>)BinaryUtil.DeserializaObjeto(BinListaItem));
+        }
+
+        internal Binary ObtemDadosItemDoServidor(List<long> ids)
+        {
+            DataTable tabela = Contexto.Banco.Tabela("item");
+            Contexto.Dados.ListasValor.TryGetValue("item", out Dictionary<long, string> lista);
+            var itens = new List<EvnoLia.AdaptiveERP.Fiscal.Util.Item>();
+            foreach (long id in ids)
+            {
+                DataRow r = tabela.Rows.Cast<DataRow>().FirstOrDefault(i => Convert.ToInt64(i["id_item"]) == id);
+                string titulo = null;
+                if (r == null && (lista == null || !lista.TryGetValue(id, out titulo)))
+                    throw new Exception("Item [" + id + "] não encontrado.");
+                itens.Add(r == null
+                    ? new EvnoLia.AdaptiveERP.Fiscal.Util.Item(id, 1, 1, id.ToString(), titulo, 0)
+                    : new EvnoLia.AdaptiveERP.Fiscal.Util.Item(id, r.Table.Columns.Contains("tipo_item") && r["tipo_item"] != DBNull.Value ? Convert.ToInt64(r["tipo_item"]) : 1,
+                        r.Table.Columns.Contains("id_unidade_medida") && r["id_unidade_medida"] != DBNull.Value ? Convert.ToInt64(r["id_unidade_medida"]) : 1,
+                        Convert.ToString(r["codigo"]), Convert.ToString(r["denominacao"]), 0));
+            }
+            return BinaryUtil.SerializaObjeto(itens);
+        }
+    }
+}
