@@ -3,6 +3,7 @@
 // row is the DataGridView's current row; values are read from and written to the bound rows; a column's
 // ColumnEdit gives its in-place editor and its text.
 using System;
+using System.Reflection;
 using DevExpress.XtraEditors.Controls;
 using System.Collections;
 using System.Collections.Generic;
@@ -602,31 +603,12 @@ namespace DevExpress.XtraGrid.Views.Base
             Grid?.Invalidate();
         }
 
-        private int emMudancaCelula;
-        private bool reconstrucaoPendente;
-
         /// <summary>Makes the DataGridView's columns from the view's columns and binds the data.</summary>
         internal void BuildColumns()
         {
             DataGridView grid = Grid;
             if (grid == null || building || IsLoading)
                 return;
-            // Asked from a handler of the grid's change of current cell (FocusedRowChanged): Mono's grid goes on, after
-            // the handler, with the rows and cells it had (clearing its rows, or keeping a cell of the columns taken
-            // away as its current one), so the columns are made again once it is done.
-            if (emMudancaCelula > 0 && grid.IsHandleCreated)
-            {
-                if (!reconstrucaoPendente)
-                {
-                    reconstrucaoPendente = true;
-                    grid.BeginInvoke(new Action(() =>
-                    {
-                        reconstrucaoPendente = false;
-                        BuildColumns();
-                    }));
-                }
-                return;
-            }
             building = true;
             try
             {
@@ -634,6 +616,20 @@ namespace DevExpress.XtraGrid.Views.Base
                     PopulateColumns();
                 int focusedRow = grid.CurrentCell?.RowIndex ?? -1;
                 grid.AutoGenerateColumns = false;
+                // The current cell is left before its columns go (Mono's DataGridView read the gone cell while clearing the
+                // columns, when a detail grid was bound again on a shown form), with no focus event: the rebuilt grid
+                // focuses its row again below. One that cannot be left (its row lost its cells) is dropped from Mono's record.
+                if (grid.CurrentCell != null)
+                {
+                    saindoCelulaAtual = true;
+                    try { grid.CurrentCell = null; }
+                    catch (ArgumentOutOfRangeException)
+                    {
+                        typeof(DataGridView).GetField("currentCell", BindingFlags.Instance | BindingFlags.NonPublic)?.SetValue(grid, null);
+                        typeof(DataGridView).GetField("currentCellAddress", BindingFlags.Instance | BindingFlags.NonPublic)?.SetValue(grid, new Point(-1, -1));
+                    }
+                    finally { saindoCelulaAtual = false; }
+                }
                 grid.Columns.Clear();
                 foreach (GridColumn c in VisibleColumns)
                     grid.Columns.Add(CreateGridColumn(c));
@@ -719,21 +715,12 @@ namespace DevExpress.XtraGrid.Views.Base
 
         protected virtual void OnCellStyle(int rowHandle, GridColumn column, DataGridViewCellStyle style) { }
 
+        private bool saindoCelulaAtual;
+
         internal void OnCurrentCellChanged()
         {
-            emMudancaCelula++;
-            try
-            {
-                MudaCelula();
-            }
-            finally
-            {
-                emMudancaCelula--;
-            }
-        }
-
-        private void MudaCelula()
-        {
+            if (saindoCelulaAtual)
+                return;
             int row = FocusedRowHandle;
             if (row != lastFocusedRow)
             {
