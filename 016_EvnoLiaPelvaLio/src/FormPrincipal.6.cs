@@ -149,9 +149,17 @@ namespace EvnoLia.PelvaLio
 
 
                     // The cast fails with an exception if the created type does not derive from
-                    // FormBase. CreateInstance returns null when the type is missing, which leads
-                    // to the error message below.
-                    childForm = (FormBase)Sessao.ModulosCarregados[formFullNameAssembly.AssemblyIndex].CreateInstance(formFullNameAssembly.FullName);
+                    // FormBase. CreateInstance returns null when the type is missing, and throws
+                    // MissingMethodException when it has no parameterless constructor (a dialog
+                    // that its opener makes); both lead to the error message below.
+                    try
+                    {
+                        childForm = (FormBase)Sessao.ModulosCarregados[formFullNameAssembly.AssemblyIndex].CreateInstance(formFullNameAssembly.FullName);
+                    }
+                    catch (MissingMethodException ex)
+                    {
+                        logger.Error(ex);
+                    }
                     logger.Debug("Instância do formulario criada.");
                 }
 

@@ -84,7 +84,7 @@ namespace AppServer
         {
             return new Programa(p.IdPrograma, idArvore, p.IdEntidade, p.Denominacao, p.Denominacao, p.TipoPrograma, p.Formulario, p.FormularioEdicao,
                 p.ServicoRemoto, string.Empty, false, p.Menu, string.Empty, DateTime.Today)
-            { FuncionalidadesExtras = p.FuncionalidadesExtras ?? new List<FuncionalidadeExtraPrograma>(), Anotacoes = new List<string>() };
+            { FuncionalidadesExtras = p.FuncionalidadesExtras ?? new List<FuncionalidadeExtraPrograma>(), Anotacoes = DicionarioService.AnotacoesPrograma(p.IdPrograma) };
         }
     }
 

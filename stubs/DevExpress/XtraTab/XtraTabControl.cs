@@ -139,6 +139,10 @@ namespace DevExpress.XtraTab
         {
             showing = true;
             XtraTabPage selected = SelectedTabPage;
+            // Mono's TabControl keeps its selected index when its pages are cleared: the first page is selected first,
+            // so that the index stays within the pages shown again.
+            if (SelectedIndex > 0)
+                SelectedIndex = 0;
             base.TabPages.Clear();
             foreach (XtraTabPage p in TabPages)
                 if (p.PageVisible)

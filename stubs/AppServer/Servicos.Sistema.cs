@@ -1,0 +1,189 @@
+// Stand-in for the application server (not in the repository): what the framework's screens of Módulos › Sistema and the
+// record list ask besides what Servicos.Telas.cs answers: the companies' parameters and groups (Configura Parametros
+// Empresa), the alerts' administration, the records' tags and the programs' notes. The parameters' values are rows of
+// PostgreSQL's table "parametro" (by company); groups, tags and notes are kept while the stand-in runs.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using EvnoLia.PelvaLio.Server;
+using EvnoLia.PelvaLio.Util;
+using Newtonsoft.Json;
+using Npgsql;
+using RemObjects.SDK.Types;
+
+namespace AppServer
+{
+    public partial class ParametrizacaoService
+    {
+        private static readonly List<GrupoEmpresaVO> gruposEmpresa = new List<GrupoEmpresaVO>();
+
+        /// <summary>The companies of the data file and the groups saved while the stand-in runs, each offering the companies it lacks.</summary>
+        public Binary ObtemArvoreConfiguraEmpresa()
+        {
+            var _ = UsuarioSessao;
+            var arvore = new ConfiguraEmpresaVO
+            {
+                Empresas = Contexto.Dados.Empresas.Select(e => new EmpresaVO { IdEmpresa = e.IdEmpresa, Codigo = e.Codigo, Nome = e.Nome, RegistroAtivo = "S" }).ToList()
+            };
+            lock (gruposEmpresa) arvore.Grupos = gruposEmpresa.ToList();
+            foreach (GrupoEmpresaVO g in arvore.Grupos)
+                g.EmpresasLista = Contexto.Dados.Empresas.Where(e => g.Empresas.All(x => x.IdEmpresa != e.IdEmpresa))
+                    .Select(e => new EmpresaGrupoVO { IdEmpresa = e.IdEmpresa, Codigo = e.Codigo, Nome = e.Nome }).ToList();
+            return BinaryUtil.SerializaObjeto(arvore);
+        }
+
+        /// <summary>The parameters' classes, each parameter with its value for the company (else the global one).</summary>
+        public Binary ObtemParametrosEmpresa(long IdEmpresa, string IdPrograma)
+        {
+            var _ = UsuarioSessao;
+            List<ClasseParametroVO> classes;
+            lock (DadosTelas.Atual)
+                classes = JsonConvert.DeserializeObject<List<ClasseParametroVO>>(JsonConvert.SerializeObject(DadosTelas.Atual.ClassesParametro));
+            foreach (ParametroCustomizacao p in classes.SelectMany(c => c.Parametros))
+            {
+                p.Excluir = false;
+                string valor = Contexto.Banco.ValorParametro(p.IdParametro, IdEmpresa, 0);
+                if (valor == null) continue;
+                if (p.EspecieValor == EspecieValorParametro.NUMERICO) p.ValorNumerico = Convert.ToDecimal(valor, System.Globalization.CultureInfo.InvariantCulture);
+                else if (p.EspecieValor == EspecieValorParametro.DATA) p.ValorDataHora = Convert.ToDateTime(valor, System.Globalization.CultureInfo.InvariantCulture);
+                else p.ValorAlfaNumerico = valor;
+            }
+            return BinaryUtil.SerializaObjeto(classes);
+        }
+
+        /// <summary>Saves the company's changed parameters as its own values (user 0); one marked for removal goes back to the global value.</summary>
+        public void GravaDadosEmpresa(Binary binEmpresa)
+        {
+            var _ = UsuarioSessao;
+            var empresa = (EmpresaVO)BinaryUtil.DeserializaObjeto(binEmpresa);
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            {
+                using (var cmd = new NpgsqlCommand("CREATE TABLE IF NOT EXISTS parametro (id_parametro text, id_empresa bigint, id_usuario bigint, valor text)", c))
+                    cmd.ExecuteNonQuery();
+                foreach (ParametroCustomizacao p in (empresa.ClasseParametro ?? new List<ClasseParametroVO>()).SelectMany(x => x.Parametros).Where(x => x.Alterado))
+                {
+                    using (var cmd = new NpgsqlCommand("DELETE FROM parametro WHERE id_parametro = @p AND id_empresa = @e AND id_usuario = 0", c))
+                    {
+                        cmd.Parameters.AddWithValue("p", p.IdParametro);
+                        cmd.Parameters.AddWithValue("e", empresa.IdEmpresa);
+                        cmd.ExecuteNonQuery();
+                    }
+                    if (p.Excluir) continue;
+                    using (var cmd = new NpgsqlCommand("INSERT INTO parametro (id_parametro, id_empresa, id_usuario, valor) VALUES (@p, @e, 0, @v)", c))
+                    {
+                        cmd.Parameters.AddWithValue("p", p.IdParametro);
+                        cmd.Parameters.AddWithValue("e", empresa.IdEmpresa);
+                        cmd.Parameters.AddWithValue("v", (object)Valor(p) ?? DBNull.Value);
+                        cmd.ExecuteNonQuery();
+                    }
+                }
+            }
+        }
+
+        /// <summary>Adds the group, or replaces the one of the same key; its companies marked removed leave it.</summary>
+        public void GravaDadosGrupoEmpresa(Binary binGrupoEmpresa)
+        {
+            var _ = UsuarioSessao;
+            var grupo = (GrupoEmpresaVO)BinaryUtil.DeserializaObjeto(binGrupoEmpresa);
+            grupo.Empresas = (grupo.Empresas ?? new List<EmpresaGrupoVO>()).Where(e => !e.Removido).ToList();
+            lock (gruposEmpresa)
+            {
+                gruposEmpresa.RemoveAll(g => g.IdGrupoEmpresa == grupo.IdGrupoEmpresa);
+                gruposEmpresa.Add(grupo);
+            }
+        }
+
+        public void RemoveGrupo(long IdGrupo)
+        {
+            var _ = UsuarioSessao;
+            lock (gruposEmpresa) gruposEmpresa.RemoveAll(g => g.IdGrupoEmpresa == IdGrupo);
+        }
+    }
+}
+
+namespace AppServer
+{
+    public partial class DicionarioService
+    {
+        private static readonly Dictionary<string, List<string>> anotacoesPrograma = new Dictionary<string, List<string>>();
+
+        /// <summary>The program's notes saved while the stand-in runs (none at first).</summary>
+        internal static List<string> AnotacoesPrograma(string idPrograma)
+        {
+            lock (anotacoesPrograma)
+                return anotacoesPrograma.TryGetValue(idPrograma, out List<string> a) ? a.ToList() : new List<string>();
+        }
+
+        public void GravaAnotacoesPrograma(string IDPrograma, Binary binListaAnotacoes)
+        {
+            var _ = UsuarioSessao;
+            var anotacoes = (List<string>)BinaryUtil.DeserializaObjeto(binListaAnotacoes);
+            lock (anotacoesPrograma) anotacoesPrograma[IDPrograma] = anotacoes ?? new List<string>();
+        }
+
+        /// <summary>Gives each record the tags it lacks; the number of records changed.</summary>
+        public long AdicionarTagRegistro(string IdEntidade, Binary BinTagsRegistros)
+            => AlteraTagsRegistros(IdEntidade, BinTagsRegistros, (atuais, tags) => atuais.Union(tags));
+
+        /// <summary>Takes the tags away from each record; the number of records that held one of them.</summary>
+        public long RemoverTagRegistro(string IdEntidade, Binary BinTagsRegistro)
+            => AlteraTagsRegistros(IdEntidade, BinTagsRegistro, (atuais, tags) => atuais.Except(tags));
+
+        private long AlteraTagsRegistros(string idEntidade, Binary bin, Func<IEnumerable<long>, long[], IEnumerable<long>> altera)
+        {
+            var _ = UsuarioSessao;
+            long alterados = 0;
+            lock (tagsRegistro)
+                foreach (TagRegistro r in (List<TagRegistro>)BinaryUtil.DeserializaObjeto(bin))
+                {
+                    string chave = idEntidade + "|" + r.IdChaveRegistro;
+                    long[] atuais = tagsRegistro.TryGetValue(chave, out long[] t) ? t : new long[0];
+                    long[] novas = altera(atuais, r.IdTags).Distinct().ToArray();
+                    if (novas.Length == atuais.Length && !novas.Except(atuais).Any()) continue;
+                    tagsRegistro[chave] = novas;
+                    alterados++;
+                }
+            return alterados;
+        }
+
+        /// <summary>The jobs' alerts and their e-mails: the stand-in runs no job, so it holds none to list.</summary>
+        public Binary ObtemAlertasAdministracao(DateTime DataInicial, DateTime DataFinal, DateTime EnvioInicial, DateTime EnvioFinal, string Email, bool Enviados, bool ComErro)
+        {
+            var _ = UsuarioSessao;
+            return BinaryUtil.SerializaObjeto(new List<Alerta>());
+        }
+    }
+}
+
+namespace AppServer
+{
+    public partial class UsuarioDados
+    {
+        /// <summary>The account's authenticator secret, as FormGerarTokenUsuario sends it (encrypted); empty when it has none.</summary>
+        public string Token { get; set; } = string.Empty;
+    }
+
+    public partial class DicionarioService
+    {
+        public bool VerificarExistenciaTokenUsuario(long IdUsuario)
+        {
+            var _ = UsuarioSessao;
+            return !string.IsNullOrEmpty(Conta(IdUsuario).Token);
+        }
+
+        /// <summary>Keeps the account's secret (written back to the data file).</summary>
+        public void SalvarTokenUsuario(long IdUsuario, string Token)
+        {
+            var _ = UsuarioSessao;
+            Conta(IdUsuario).Token = Token ?? string.Empty;
+            Contexto.Dados.Grava();
+        }
+
+        public void RemoverTokenUsuario(long IdUsuario)
+        {
+            var _ = UsuarioSessao;
+            Conta(IdUsuario).Token = string.Empty;
+            Contexto.Dados.Grava();
+        }
+    }
+}

@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using EvnoLia.PelvaLio;
+using EvnoLia.PelvaLio.Util;
+using EvnoLia.Tests.Patrimonio;
+using Xunit;
+
+namespace EvnoLia.Tests.Servidor
+{
+    /// <summary>
+    /// Screens of Módulos › Sistema as the menu opens them (the framework's own classes), against the server stand-in
+    /// in-process: Configura Parametros Empresa, Administracao Alertas, and the user's token of Administracao Usuarios.
+    /// </summary>
+    [Collection("Patrimonio")]
+    public class SistemaTests : TelaComServidor
+    {
+        public SistemaTests() : base(typeof(FormConfiguraParametrosEmpresa))
+        {
+            foreach (Type tela in new[] { typeof(FormAdministracaoAlertas) })
+                Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
+        }
+
+        private static T Campo<T>(object form, string nome) => (T)form.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+
+        private static FormBase AbreDoMenu(Type tela)
+        {
+            FormFullNameAssembly nome = Sessao.FormsAssembly[tela.Name];
+            var form = (FormBase)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>The company's menu item of the screen's "Empresa" menu, clicked: its parameters are loaded.</summary>
+        private static EmpresaVO EscolheEmpresa(Form form, long idEmpresa)
+        {
+            BarItem item = Campo<BarManager>(form, "barManager").Items.Cast<BarItem>().Single(i => i.Tag is EmpresaVO e && e.IdEmpresa == idEmpresa);
+            item.PerformClick();
+            Application.DoEvents();
+            return (EmpresaVO)item.Tag;
+        }
+
+        private static ParametroCustomizacao Smtp(EmpresaVO empresa)
+            => empresa.ClasseParametro.SelectMany(c => c.Parametros).Single(p => p.IdParametro == "monitoramento.servidor_smtp");
+
+        /// <summary>
+        /// A company's parameter changed and confirmed is that company's own value: shown again when the company is chosen,
+        /// read by the session for it, while the other company keeps the global value. A new group is listed in the menu.
+        /// </summary>
+        [Fact]
+        public void ParametroDaEmpresaEhGravadoSoParaElaEGrupoNovoEhListado()
+        {
+            string servidor = "smtp-" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".local";
+            FormBase form = AbreDoMenu(typeof(FormConfiguraParametrosEmpresa));
+            ParametroCustomizacao smtp = Smtp(EscolheEmpresa(form, 1));
+            smtp.ValorAlfaNumerico = servidor;
+            smtp.Alterado = true;
+            form.GetType().GetMethod("marcarAlteracao", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+            Campo<BarItem>(form, "btnConfirmar").PerformClick();
+            Application.DoEvents();
+            Assert.Contains("Parâmetros alterados com sucesso.", mensagens);
+
+            int grupos = Campo<BarManager>(form, "barManager").Items.Cast<BarItem>().Count(i => i.Tag is GrupoEmpresaVO);
+            Campo<BarManager>(form, "barManager").Items.Cast<BarItem>().Single(i => i.Caption == "Novo Grupo").PerformClick();
+            Application.DoEvents();
+            Assert.Equal(grupos + 1, Campo<BarManager>(form, "barManager").Items.Cast<BarItem>().Count(i => i.Tag is GrupoEmpresaVO));
+            form.Dispose();
+
+            FormBase outra = AbreDoMenu(typeof(FormConfiguraParametrosEmpresa));
+            Assert.Equal(servidor, Smtp(EscolheEmpresa(outra, 1)).ValorAlfaNumerico);
+            Assert.NotEqual(servidor, Smtp(EscolheEmpresa(outra, 2)).ValorAlfaNumerico);
+            Assert.Equal(servidor, Sessao.DicionarioService.ObtemValorParametroAlfanumerico("monitoramento.servidor_smtp", 1));
+            outra.Dispose();
+        }
+
+        /// <summary>The alerts' search runs (the stand-in runs no job, so none is listed).</summary>
+        [Fact]
+        public void PesquisaDeAlertasNaoListaNenhum()
+        {
+            FormBase form = AbreDoMenu(typeof(FormAdministracaoAlertas));
+            Campo<SimpleButton>(form, "btnPesquisar").PerformClick();
+            Application.DoEvents();
+            Assert.Empty(mensagens);
+            Assert.Empty((IEnumerable<Alerta>)Campo<BindingSource>(form, "bindingSource2").DataSource);
+            form.Dispose();
+        }
+
+        /// <summary>
+        /// A user's token: generated and validated with the authenticator's code it is kept; generated again, the dialog
+        /// first asks whether to replace it; removed, it is gone.
+        /// </summary>
+        [Fact]
+        public void TokenValidadoEhGuardadoEDepoisRemovido()
+        {
+            const long operador = 2;
+            Sessao.DicionarioService.RemoverTokenUsuario(operador);
+            using (var dialogo = new FormGerarTokenUsuario(operador, "OPERADOR"))
+            {
+                dialogo.Show();
+                Application.DoEvents();
+                Campo<SimpleButton>(dialogo, "btnGerarQrCode").PerformClick();
+                string token = Campo<string>(dialogo, "token");
+                Campo<TextEdit>(dialogo, "textEditValida").Text = new OtpNet.Totp(Encoding.UTF8.GetBytes(token)).ComputeTotp();
+                Campo<SimpleButton>(dialogo, "btnValidar").PerformClick();
+                Assert.Contains("Token cadastrado com sucesso.", mensagens);
+            }
+            Assert.True(Sessao.DicionarioService.VerificarExistenciaTokenUsuario(operador));
+
+            using (var dialogo = new FormGerarTokenUsuario(operador, "OPERADOR"))
+            {
+                dialogo.Show();
+                Application.DoEvents();
+                Campo<SimpleButton>(dialogo, "btnGerarQrCode").PerformClick();
+                Assert.Contains(mensagens, m => m != null && m.StartsWith("Token já cadastrado para esse Usuario."));
+            }
+
+            Sessao.DicionarioService.RemoverTokenUsuario(operador);
+            Assert.False(Sessao.DicionarioService.VerificarExistenciaTokenUsuario(operador));
+        }
+    }
+}
