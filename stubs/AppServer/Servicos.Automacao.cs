@@ -14,7 +14,7 @@ using RemObjects.SDK.Types;
 
 namespace AppServer
 {
-    public class AutomacaoService : ServicoBase
+    public partial class AutomacaoService : ServicoBase
     {
         public AutomacaoService(Contexto contexto) : base(contexto) { }
 

@@ -182,5 +182,58 @@ namespace EvnoLia.Tests.Automacao
             Assert.Equal(Sessao.ConexaoUsuario.Usuario.IdUsuario, Registro(desativada)["id_usuario_desativacao"]);
             desativada.Dispose();
         }
+        /// <summary>
+        /// The restriction list's batch actions on the chosen restriction: "Aprovar" activates it (the user and time of the
+        /// approval); "Duplicar" makes a pending copy under the next code.
+        /// </summary>
+        [Fact]
+        public void AcoesEmLoteAprovamEDuplicamARestricao()
+        {
+            var dados = new DSRestricaoVenda();
+            DataTable restricoes = dados.Tables["restricao_venda"];
+            DataRow nova = restricoes.NewRow();
+            nova["id_restricao_venda"] = -1L;
+            nova["codigo"] = 900000L + new Random().Next(99999);
+            nova["uuid_restricao_venda"] = Guid.NewGuid();
+            nova["inicio_validade"] = DateTime.Today;
+            nova["fim_validade"] = DateTime.Today.AddDays(30);
+            nova["id_script_venda"] = 1L;
+            nova["customizado"] = "S";
+            nova["observacao"] = "Lote " + Guid.NewGuid().ToString("N");
+            nova["id_usuario_cadastro"] = Sessao.ConexaoUsuario.Usuario.IdUsuario;
+            nova["data_cadastro"] = DateTime.Now;
+            restricoes.Rows.Add(nova);
+            Sessao.obtemRemoteDataAdapter("AutomacaoService").Update(dados);
+            long id = (long)nova["id_restricao_venda"];
+
+            Programa programa = ProgramaDoMenu(RestricaoVenda);
+            var navegador = (FormPadraoNavegador)Sessao.ModulosCarregados[Sessao.FormsAssembly[nameof(FormNavegadorRestricaoVenda)].AssemblyIndex]
+                .CreateInstance(typeof(FormNavegadorRestricaoVenda).FullName);
+            navegador.Programa = programa;
+            navegador.Show();
+            Application.DoEvents();
+            var grade = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(FormPadraoNavegador).GetField("gridView1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(navegador);
+            var acoes = (BarSubItem)typeof(FormPadraoNavegador).GetField("barSubItemAcoes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(navegador);
+            foreach (string acao in new[] { "Aprovar", "Duplicar" })
+            {
+                grade.SelectRow(Enumerable.Range(0, grade.DataRowCount).Single(i => Convert.ToInt64(grade.GetDataRow(i)["id_restricao_venda"]) == id));
+                acoes.ItemLinks.Cast<BarItemLink>().Select(l => l.Item).Single(i => i.Caption == acao).PerformClick();
+                Application.DoEvents();
+            }
+            Assert.Contains("Restrições de venda ativadas com sucesso.", mensagens);
+            Assert.Contains("Restrições de venda duplicadas com sucesso.", mensagens);
+            navegador.Close();
+
+            var lidos = new DSRestricaoVenda();
+            Sessao.obtemRemoteDataAdapter("AutomacaoService").Fill(lidos, new[] { "restricao_venda" },
+                new[] { RemObjects.DataAbstract.DataAbstractUtils.NewTableRequestInfo(string.Empty, -1, false, new[] { "observacao" }, new object[] { nova["observacao"] }) });
+            DataRow original = lidos.Tables["restricao_venda"].Rows.Cast<DataRow>().Single(r => (long)r["id_restricao_venda"] == id);
+            DataRow copia = lidos.Tables["restricao_venda"].Rows.Cast<DataRow>().Single(r => (long)r["id_restricao_venda"] != id);
+            Assert.Equal(Sessao.ConexaoUsuario.Usuario.IdUsuario, original["id_usuario_aprovacao"]);
+            Assert.Equal(DBNull.Value, copia["id_usuario_aprovacao"]);
+            Assert.True((long)copia["codigo"] > (long)original["codigo"]);
+            Assert.NotEqual(original["uuid_restricao_venda"], copia["uuid_restricao_venda"]);
+            Assert.Equal(original["fim_validade"], copia["fim_validade"]);
+        }
     }
 }

@@ -233,7 +233,7 @@ namespace EvnoLia.Tests.Corporativo
             }
         }
 
-        private const string ContratoCredito = "5C307DD3588B617E7007F425064DB944";
+        private const string ContratoCredito = "083A8063665E44FC9111DBF562C5B825";
 
         /// <summary>The "Ações" menu's item of that caption.</summary>
         private static BarItem Acao(Form form, string denominacao)
@@ -281,7 +281,7 @@ namespace EvnoLia.Tests.Corporativo
         }
 
         [Fact]
-        public void ContratoDeCreditoComClienteEhGravadoEAprovadoComObservacao()
+        public void ContratoDeCreditoComClienteEhGravadoAprovadoComObservacaoECopiado()
         {
             Programa programa = Programa(ContratoCredito, "contrato_credito");
             // Opening the inclusion asks for the first client in the list of values.
@@ -317,7 +317,33 @@ namespace EvnoLia.Tests.Corporativo
             Assert.Equal("Aprovado pela diretoria", Registro(aprovado).Table.DataSet.Tables["ocorrencia_contrato_credito"].Rows.Cast<DataRow>().Single()["observacao"]);
             Assert.False(Acao(aprovado, "Aprovar Contrato").Enabled);
             Assert.True(Acao(aprovado, "Bloquear Contrato").Enabled);
+
+            // "Gerar Cópia" makes a pending contract under the next number, with the client, and opens it from the menu's
+            // contract program.
+            Form anterior = Sessao.FormPrincipal;
+            Sessao.FormPrincipal = Principal(programa);
+            try
+            {
+                Acao(aprovado, "Gerar Cópia").PerformClick();
+                Application.DoEvents();
+            }
+            finally
+            {
+                Sessao.FormPrincipal = anterior;
+            }
+            Assert.Contains("Cópia do Contrato de Crédito gerada com sucesso.", mensagens);
             aprovado.Dispose();
+            var contratos = new DSContratoCredito();
+            Sessao.obtemRemoteDataAdapter("CorporativoService").Fill(contratos, new[] { "contrato_credito" },
+                new[] { RemObjects.DataAbstract.DataAbstractUtils.NewTableRequestInfo(string.Empty, -1, false, new string[0], new object[0]) });
+            DataRow copia = contratos.Tables["contrato_credito"].Rows.Cast<DataRow>().OrderBy(r => (long)r["id_contrato_credito"]).Last();
+            Assert.NotEqual(id, copia["id_contrato_credito"]);
+            Assert.Equal(1L, copia["situacao"]);
+            Assert.Equal(contratos.Tables["contrato_credito"].Rows.Cast<DataRow>().Max(r => (long)r["numero"]), copia["numero"]);
+            Assert.Equal(15000.0, copia["valor"]);
+            FormPadraoManutencaoFormulario aberta = Abre(programa, "id_contrato_credito", TipoAcaoFormulario.Editar, (long)copia["id_contrato_credito"]);
+            Assert.Equal(1L, Registro(aberta).Table.DataSet.Tables["cliente_contrato_credito"].Rows.Cast<DataRow>().Single()["id_cliente"]);
+            aberta.Dispose();
         }
 
         /// <summary>

@@ -58,5 +58,49 @@ namespace EvnoLia.Tests.Servidor
             Assert.DoesNotContain(lido.Tables["movimento_contabil"].Rows.Cast<DataRow>(), r => (long)r["id_movimento_contabil"] == id);
             navegador.Close();
         }
+        /// <summary>
+        /// The tag bar's tags given to the chosen record and taken away again: each time the server says how many records
+        /// changed, and the record's tags are those it holds.
+        /// </summary>
+        [Fact]
+        public void TagsSaoAplicadasERemovidasDosRegistrosEscolhidos()
+        {
+            var movimento = new EvnoLia.AdaptiveERP.ContabilizacaoUtil.DSMovimentoContabil();
+            DataTable tabela = movimento.Tables["movimento_contabil"];
+            DataRow linha = tabela.NewRow();
+            linha["id_movimento_contabil"] = -1L;
+            linha["id_empresa"] = 1L;
+            linha["id_detalhe_evento"] = 1000L;
+            linha["data_movimento"] = new DateTime(2024, 8, 2);
+            linha["documento"] = "NF-TAG-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            tabela.Rows.Add(linha);
+            Sessao.obtemRemoteDataAdapter("ContabilizacaoService").Update(movimento);
+            long id = (long)tabela.Rows[0]["id_movimento_contabil"];
+            string nomeTag = "LOTE" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper();
+            Sessao.Tags = BinaryUtil.DeserializaObjeto<System.Collections.Generic.Dictionary<string, Tag>>(
+                Sessao.DicionarioService.InserirTag(BinaryUtil.SerializaObjeto(new Tag { Denominacao = nomeTag })));
+
+            Programa programa = ProgramaDoMenu("B3AC6AED281B02BD2A834B9F8FB9D333");
+            var navegador = new FormPadraoNavegador();
+            navegador.Programa = programa;
+            navegador.Show();
+            Application.DoEvents();
+            var grade = Campo<GridView>(navegador, "gridView1");
+            int linhaGrade = Enumerable.Range(0, grade.DataRowCount).Single(i => Convert.ToInt64(grade.GetDataRow(i)["id_movimento_contabil"]) == id);
+            Campo<BarEditItem>(navegador, "barEditItemTags").EditValue = nomeTag;
+
+            grade.SelectRow(linhaGrade);
+            Campo<BarItem>(navegador, "barButtonItemAplicarTags").PerformClick();
+            Application.DoEvents();
+            Assert.Contains("Tags aplicadas em 1 registro(s).", mensagens);
+            Assert.Equal(nomeTag, Sessao.DicionarioService.ObtemTagsRegistro(id, programa.IdEntidade));
+
+            grade.SelectRow(Enumerable.Range(0, grade.DataRowCount).Single(i => Convert.ToInt64(grade.GetDataRow(i)["id_movimento_contabil"]) == id));
+            Campo<BarItem>(navegador, "barButtonItemRemoverTags").PerformClick();
+            Application.DoEvents();
+            Assert.Contains("Tags removidas em 1 registro(s).", mensagens);
+            Assert.Equal(string.Empty, Sessao.DicionarioService.ObtemTagsRegistro(id, programa.IdEntidade));
+            navegador.Close();
+        }
     }
 }
