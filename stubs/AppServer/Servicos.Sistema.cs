@@ -187,3 +187,47 @@ namespace AppServer
         }
     }
 }
+
+namespace AppServer
+{
+    public partial class DicionarioService
+    {
+        private static readonly List<ObjetoCustomizado> objetosCustomizados = new List<ObjetoCustomizado>();
+
+        /// <summary>The custom objects kept while the stand-in runs; none carries a valid signature (the stand-in signs none), so
+        /// Objeto Customizado refuses to apply them with its own message.</summary>
+        public Binary ObtemObjetosCustomizados()
+        {
+            var _ = UsuarioSessao;
+            lock (objetosCustomizados) return BinaryUtil.SerializaObjeto(objetosCustomizados.ToList());
+        }
+
+        /// <summary>A new object (CriaObjeto) gets its key; an existing one is replaced by its key.</summary>
+        public void CriaAtualizaObjetoCustomizado(Binary BinObjetoCustomizadoNewParam, bool CriaObjeto)
+        {
+            var _ = UsuarioSessao;
+            var objeto = (ObjetoCustomizado)BinaryUtil.DeserializaObjeto(BinObjetoCustomizadoNewParam);
+            objeto.AssinaturaValida = false;
+            objeto.ObjetoCustomizadoAplicado = false;
+            lock (objetosCustomizados)
+            {
+                if (CriaObjeto)
+                {
+                    if (objetosCustomizados.Any(o => string.Equals(o.Nome, objeto.Nome, StringComparison.OrdinalIgnoreCase)))
+                        throw new Exception("Já existe um objeto customizado com o nome [" + objeto.Nome + "].");
+                    objeto.Id = Guid.NewGuid().ToString("N").ToUpper();
+                }
+                else if (objetosCustomizados.RemoveAll(o => o.Id == objeto.Id) == 0)
+                    throw new Exception("Objeto customizado [" + objeto.Nome + "] não encontrado.");
+                objetosCustomizados.Add(objeto);
+            }
+        }
+
+        public void ExcluiObjetoCustomizado(Binary ListaObjetosCustomizados)
+        {
+            var _ = UsuarioSessao;
+            var ids = ((List<ObjetoCustomizado>)BinaryUtil.DeserializaObjeto(ListaObjetosCustomizados)).Select(o => o.Id).ToList();
+            lock (objetosCustomizados) objetosCustomizados.RemoveAll(o => ids.Contains(o.Id));
+        }
+    }
+}

@@ -216,7 +216,9 @@ namespace EvnoLia.Tests.Automacao
             var acoes = (BarSubItem)typeof(FormPadraoNavegador).GetField("barSubItemAcoes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(navegador);
             foreach (string acao in new[] { "Aprovar", "Duplicar" })
             {
-                grade.SelectRow(Enumerable.Range(0, grade.DataRowCount).Single(i => Convert.ToInt64(grade.GetDataRow(i)["id_restricao_venda"]) == id));
+                grade.FocusedRowHandle = Enumerable.Range(0, grade.DataRowCount).Single(i => Convert.ToInt64(grade.GetDataRow(i)["id_restricao_venda"]) == id);
+                grade.ClearSelection();
+                grade.SelectRow(grade.FocusedRowHandle);
                 acoes.ItemLinks.Cast<BarItemLink>().Select(l => l.Item).Single(i => i.Caption == acao).PerformClick();
                 Application.DoEvents();
             }

@@ -89,13 +89,18 @@ namespace EvnoLia.Tests.Servidor
             int linhaGrade = Enumerable.Range(0, grade.DataRowCount).Single(i => Convert.ToInt64(grade.GetDataRow(i)["id_movimento_contabil"]) == id);
             Campo<BarEditItem>(navegador, "barEditItemTags").EditValue = nomeTag;
 
+            grade.FocusedRowHandle = linhaGrade;
+            grade.ClearSelection();
             grade.SelectRow(linhaGrade);
             Campo<BarItem>(navegador, "barButtonItemAplicarTags").PerformClick();
             Application.DoEvents();
             Assert.Contains("Tags aplicadas em 1 registro(s).", mensagens);
             Assert.Equal(nomeTag, Sessao.DicionarioService.ObtemTagsRegistro(id, programa.IdEntidade));
 
-            grade.SelectRow(Enumerable.Range(0, grade.DataRowCount).Single(i => Convert.ToInt64(grade.GetDataRow(i)["id_movimento_contabil"]) == id));
+            linhaGrade = Enumerable.Range(0, grade.DataRowCount).Single(i => Convert.ToInt64(grade.GetDataRow(i)["id_movimento_contabil"]) == id);
+            grade.FocusedRowHandle = linhaGrade;
+            grade.ClearSelection();
+            grade.SelectRow(linhaGrade);
             Campo<BarItem>(navegador, "barButtonItemRemoverTags").PerformClick();
             Application.DoEvents();
             Assert.Contains("Tags removidas em 1 registro(s).", mensagens);

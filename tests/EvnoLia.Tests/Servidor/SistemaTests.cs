@@ -15,23 +15,26 @@ namespace EvnoLia.Tests.Servidor
 {
     /// <summary>
     /// Screens of Módulos › Sistema as the menu opens them (the framework's own classes), against the server stand-in
-    /// in-process: Configura Parametros Empresa, Administracao Alertas, and the user's token of Administracao Usuarios.
+    /// in-process: Configura Parametros Empresa, Administracao Alertas, Objeto Customizado, and the user's token of Administracao
+    /// Usuarios.
     /// </summary>
     [Collection("Patrimonio")]
     public class SistemaTests : TelaComServidor
     {
         public SistemaTests() : base(typeof(FormConfiguraParametrosEmpresa))
         {
-            foreach (Type tela in new[] { typeof(FormAdministracaoAlertas) })
+            foreach (Type tela in new[] { typeof(FormAdministracaoAlertas), typeof(FormObjetoCustomizado) })
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
         private static T Campo<T>(object form, string nome) => (T)form.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 
-        private static FormBase AbreDoMenu(Type tela)
+        private static FormBase AbreDoMenu(Type tela, Programa programa = null)
         {
             FormFullNameAssembly nome = Sessao.FormsAssembly[tela.Name];
             var form = (FormBase)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
+            if (programa != null)
+                form.Programa = programa;
             form.Show();
             Application.DoEvents();
             return form;
@@ -122,6 +125,57 @@ namespace EvnoLia.Tests.Servidor
 
             Sessao.DicionarioService.RemoverTokenUsuario(operador);
             Assert.False(Sessao.DicionarioService.VerificarExistenciaTokenUsuario(operador));
+        }
+        /// <summary>
+        /// A custom object created through its dialog is listed; the stand-in signs none, so applying it is refused with the
+        /// screen's own message; deleted, it leaves the list.
+        /// </summary>
+        [Fact]
+        public void ObjetoCustomizadoCriadoEhListadoNaoEhAplicadoSemAssinaturaEEhExcluido()
+        {
+            string nome = "vw_teste_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            FormBase form = AbreDoMenu(typeof(FormObjetoCustomizado), BinaryUtil.DeserializaObjeto<ArvoreMenu>(arvore).ArvoresFilhas
+                .SelectMany(a => a.Programas).Single(p => p.FormularioNavegacao == nameof(FormObjetoCustomizado)));
+            // The dialog is filled and confirmed here, in place of the fixture's answer.
+            var respondeMensagens = (Timer)typeof(TelaComServidor).GetField("respondeMensagens", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this);
+            respondeMensagens.Stop();
+            using (var preenche = new Timer { Interval = 50 })
+            {
+                preenche.Tick += (s, e) =>
+                {
+                    foreach (Form dialogo in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        if (!(dialogo is FormDadosObjetoCustomizado))
+                        {
+                            mensagens.Add((string)dialogo.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(dialogo));
+                            dialogo.DialogResult = DialogResult.OK;
+                            continue;
+                        }
+                        Campo<TextEdit>(dialogo, "txtNome").Text = nome;
+                        Campo<MemoEdit>(dialogo, "txtConteudo").Text = "CREATE VIEW " + nome + " AS SELECT 1";
+                        ((SimpleButton)typeof(FormDialogoSimples).GetField("btnOk", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialogo)).PerformClick();
+                    }
+                };
+                preenche.Start();
+                Campo<SimpleButton>(form, "btnNovo").PerformClick();
+            }
+            respondeMensagens.Start();
+            Application.DoEvents();
+            Assert.Contains("Objeto customizado criado com sucesso.", mensagens);
+            var grade = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewObjetos");
+            int linha = Enumerable.Range(0, grade.DataRowCount).Single(i => ((ObjetoCustomizado)grade.GetRow(i)).Nome == nome);
+
+            grade.FocusedRowHandle = linha;
+            grade.SelectRow(linha);
+            Campo<SimpleButton>(form, "btnAplicar").PerformClick();
+            Assert.Contains("Um objeto customizado não pode ser aplicado estando com assinatura inválida.", mensagens);
+
+            grade.FocusedRowHandle = linha;
+            grade.SelectRow(linha);
+            Campo<SimpleButton>(form, "btnExcluir").PerformClick();
+            Application.DoEvents();
+            Assert.DoesNotContain(Enumerable.Range(0, grade.DataRowCount), i => ((ObjetoCustomizado)grade.GetRow(i)).Nome == nome);
+            form.Dispose();
         }
     }
 }

@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using EvnoLia.AdaptiveERP.Automacao;
+using EvnoLia.AdaptiveERP.Automacao.Util;
+using EvnoLia.PelvaLio;
+using EvnoLia.Tests.Patrimonio;
+using Xunit;
+
+namespace EvnoLia.Tests.Automacao
+{
+    /// <summary>Simulador Venda PDV as the menu opens it, against the server stand-in in-process.</summary>
+    [Collection("Patrimonio")]
+    public class SimuladorVendaPDVTests : TelaComServidor
+    {
+        public SimuladorVendaPDVTests() : base(typeof(FormSimuladorVendaPDV)) { }
+
+        private static T Campo<T>(Form form, string nome) => (T)form.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+
+        /// <summary>
+        /// An item added to the simulated sale takes its company's prices from the server: the sale line is priced at its
+        /// first price times the quantity, and the payment suggested is the sale's total.
+        /// </summary>
+        [Fact]
+        public void ItemAdicionadoTemOPrecoDaEmpresa()
+        {
+            long idItem = DateTime.Now.Ticks % 100000000 + 2000;
+            DataSet precos = new DSItemEmpresaPreco();
+            DataRow nova = precos.Tables["vwfw_item_empresa_preco"].NewRow();
+            nova["id_item"] = idItem;
+            nova["id_empresa"] = 1L;
+            nova["codigo"] = "S" + idItem;
+            nova["denominacao"] = "Item simulado " + idItem;
+            nova["qtd_casas_decimal_item"] = 2L;
+            foreach (string nivel in new[] { "", "_2", "_3", "_4", "_5" })
+                nova["preco" + nivel] = nova["preco" + nivel + "_atual"] = nivel == "" ? 4.25m : 4.00m;
+            precos.Tables["vwfw_item_empresa_preco"].Rows.Add(nova);
+            Sessao.obtemRemoteDataAdapter("AutomacaoService").Update(precos);
+
+            FormFullNameAssembly nome = Sessao.FormsAssembly[nameof(FormSimuladorVendaPDV)];
+            var tela = (FormBase)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
+            tela.Show();
+            Application.DoEvents();
+            Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(tela, "buttonEditCliente").Tag = 1L;
+            Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(tela, "buttonEditItem").Tag = idItem;
+            Campo<BaseEdit>(tela, "buttonEditItem").EditValue = "S" + idItem;
+            Campo<BaseEdit>(tela, "calcEditQuantidade").EditValue = 2m;
+            Campo<SimpleButton>(tela, "sbAdicionarItem").PerformClick();
+            Application.DoEvents();
+
+            Assert.True(Campo<Dictionary<long, ItemVendaSimulada>>(tela, "itens").Count == 1, string.Join(" | ", mensagens));
+            ItemVendaSimulada item = Campo<Dictionary<long, ItemVendaSimulada>>(tela, "itens").Values.Single();
+            Assert.Equal(4.25m, item.Preco);
+            Assert.Equal(4.00m, item.PrecoItem2);
+            Assert.Equal(8.50m, item.ValorTotal);
+            Assert.Equal(8.50m, Convert.ToDecimal(Campo<BaseEdit>(tela, "calcEditValor").EditValue));
+            tela.Close();
+        }
+    }
+}
