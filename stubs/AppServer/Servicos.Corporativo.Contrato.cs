@@ -1,5 +1,5 @@
-// Stand-in for the application server: more of CorporativoService — Contrato Crédito's "Gerar Cópia", from the rows
-// kept in PostgreSQL.
+// Stand-in for the application server: more of CorporativoService — Contrato Crédito's "Gerar Cópia" and Cadastro
+// Cliente's simplified credit contract, from the rows kept in PostgreSQL.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -42,6 +42,48 @@ namespace AppServer
             var streamer = new Bin2DataStreamer();
             DataSet gravado = streamer.ReadDataSet(Contexto.Banco.UpdateData(streamer.WriteDataSet(ds, true)));
             return Convert.ToInt64(gravado.Tables["contrato_credito"].Rows[0]["id_contrato_credito"]);
+        }
+
+        /// <summary>
+        /// Cadastro Cliente's simplified credit contract: the contract (pending, valid from today), the client on it and its
+        /// receipt types ("type|percent|transaction limit", joined by "#"; each type's credit its percent of the value); when
+        /// the user may approve contracts it is approved at once, as an approval occurrence.
+        /// </summary>
+        public void IncluiContratoCreditoSimplificado(Binary BinContratoCreditoSimplificado)
+        {
+            UsuarioDados usuario = UsuarioSessao;
+            var simplificado = (EvnoLia.AdaptiveERP.Corporativo.Util.ContratoCreditoSimplificado)EvnoLia.PelvaLio.Util.BinaryUtil.DeserializaObjeto(BinContratoCreditoSimplificado);
+            var ds = new DataSet();
+            DataTable contrato = ds.Tables.Add("contrato_credito");
+            foreach (var (coluna, tipo) in new[] { ("id_contrato_credito", typeof(long)), ("numero", typeof(long)), ("id_grupo_empresa", typeof(long)), ("id_empresa", typeof(long)),
+                ("valor", typeof(double)), ("inicio_validade", typeof(DateTime)), ("fim_validade", typeof(DateTime)), ("situacao", typeof(long)) })
+                contrato.Columns.Add(coluna, tipo);
+            contrato.PrimaryKey = new[] { contrato.Columns[0] };
+            contrato.Rows.Add(-1L, Convert.ToInt64(simplificado.Numero), simplificado.IdGrupoEmpresa == 0 ? (object)DBNull.Value : simplificado.IdGrupoEmpresa,
+                simplificado.IdEmpresa == 0 ? (object)DBNull.Value : simplificado.IdEmpresa, (double)simplificado.Valor, DateTime.Today, simplificado.FimValidade, SituacaoContratoPendente);
+            DataTable cliente = ds.Tables.Add("cliente_contrato_credito");
+            foreach (var (coluna, tipo) in new[] { ("id_cliente_contrato_credito", typeof(long)), ("id_contrato_credito", typeof(long)), ("id_cliente", typeof(long)),
+                ("id_usuario_inclusao", typeof(long)), ("data_inclusao", typeof(DateTime)) })
+                cliente.Columns.Add(coluna, tipo);
+            cliente.PrimaryKey = new[] { cliente.Columns[0] };
+            cliente.Rows.Add(-1L, -1L, simplificado.IdCliente, usuario.IdUsuario, DateTime.Now);
+            DataTable tipos = ds.Tables.Add("tipo_recebimento_contrato_credito");
+            foreach (var (coluna, tipo) in new[] { ("id_tipo_recebimento_contrato_credito", typeof(long)), ("id_contrato_credito", typeof(long)), ("id_tipo_recebimento", typeof(long)),
+                ("percentual_credito", typeof(double)), ("limite_credito_tipo_recebimento", typeof(double)), ("limite_transacao", typeof(double)) })
+                tipos.Columns.Add(coluna, tipo);
+            tipos.PrimaryKey = new[] { tipos.Columns[0] };
+            long chave = 0;
+            foreach (string entrada in (simplificado.ListaTipoRecebimento ?? string.Empty).Split(new[] { '#' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                string[] campos = entrada.Split('|');
+                double percentual = double.Parse(campos[1], System.Globalization.CultureInfo.InvariantCulture);
+                tipos.Rows.Add(--chave, -1L, Convert.ToInt64(campos[0]), percentual, Math.Round((double)simplificado.Valor * percentual / 100, 2),
+                    double.Parse(campos[2], System.Globalization.CultureInfo.InvariantCulture));
+            }
+            var streamer = new Bin2DataStreamer();
+            DataSet gravado = streamer.ReadDataSet(Contexto.Banco.UpdateData(streamer.WriteDataSet(ds, true)));
+            if (simplificado.PermiteAprovar)
+                RegistraOcorrenciaContratoCredito(Convert.ToInt64(gravado.Tables["contrato_credito"].Rows[0]["id_contrato_credito"]), 2, null);
         }
 
         /// <summary>The rows as new rows of a copy of their table, numbered -1, -2, ... in their key (id_ and the table's name).</summary>

@@ -212,5 +212,67 @@ namespace EvnoLia.Tests.Corporativo
                 Sessao.FormPrincipal = anterior;
             }
         }
+        /// <summary>
+        /// A saved client (person 3) gets a credit contract through "Adicionar Contrato de Crédito" (offered while the
+        /// contract program is in the menu): the dialog's number and value make a pending contract on which the client is
+        /// active, listed again in the client's contract grid.
+        /// </summary>
+        [Fact]
+        public void ContratoDeCreditoSimplificadoEhIncluidoParaOCliente()
+        {
+            Form anterior = Sessao.FormPrincipal;
+            try
+            {
+                FormPrincipal principal = Principal();
+                ((System.Collections.Generic.Dictionary<string, Programa>)typeof(FormPrincipal).GetField("programasArvoreMenu", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .GetValue(principal))["083A8063665E44FC9111DBF562C5B825"] = new Programa { IdPrograma = "083A8063665E44FC9111DBF562C5B825" };
+                Sessao.FormPrincipal = principal;
+                FormPadraoManutencaoFormulario inclusao = Abre(TipoAcaoFormulario.Adicionar);
+                Edita(inclusao, "buttonEditCodigoPessoa", 3L);
+                Confirma(inclusao);
+                Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+
+                FormPadraoManutencaoFormulario edicao = Abre(TipoAcaoFormulario.Editar, 3);
+                long numero = DateTime.Now.Ticks % 1000000 + 10000;
+                var respondeMensagens = (Timer)typeof(TelaComServidor).GetField("respondeMensagens", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this);
+                respondeMensagens.Stop();
+                using (var preenche = new Timer { Interval = 50 })
+                {
+                    preenche.Tick += (s, e) =>
+                    {
+                        foreach (Form dialogo in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                        {
+                            if (dialogo is FormInclusaoContratoCreditoSimplificado)
+                            {
+                                ((BaseEdit)dialogo.Controls.Find("textEditNumero", true).Single()).EditValue = numero.ToString();
+                                ((BaseEdit)dialogo.Controls.Find("calcEditValor", true).Single()).EditValue = 8000m;
+                                dialogo.Controls.Find("sBOk", true).OfType<SimpleButton>().Single().PerformClick();
+                                continue;
+                            }
+                            mensagens.Add((string)dialogo.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(dialogo));
+                            dialogo.DialogResult = DialogResult.OK;
+                        }
+                    };
+                    preenche.Start();
+                    SimpleButton adicionar = edicao.Controls.Find("sBAdicionarContratoCredito", true).OfType<SimpleButton>().Single();
+                    for (Control c = adicionar; c != null; c = c.Parent)
+                        if (c is DevExpress.XtraTab.XtraTabPage pagina)
+                            ((DevExpress.XtraTab.XtraTabControl)pagina.Parent).SelectedTabPage = pagina;
+                    Application.DoEvents();
+                    adicionar.PerformClick();
+                    Application.DoEvents();
+                }
+                respondeMensagens.Start();
+                Assert.Contains("O Contrato de crédito foi incluído com sucesso.", mensagens);
+                var contratos = BinaryUtil.DeserializaObjeto<System.Collections.Generic.List<EvnoLia.AdaptiveERP.Corporativo.Util.ContratoCreditoVO>>(
+                    EvnoLia.AdaptiveERP.Corporativo.Server.CoCorporativoService.Create(Sessao.Message, Sessao.Channel).ObtemContratoCreditoRelacionado(3));
+                Assert.Contains(contratos, c => c.Numero == numero.ToString());
+                edicao.Dispose();
+            }
+            finally
+            {
+                Sessao.FormPrincipal = anterior;
+            }
+        }
     }
 }
