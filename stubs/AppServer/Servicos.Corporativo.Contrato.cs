@@ -1,5 +1,5 @@
-// Stand-in for the application server: more of CorporativoService — Contrato Crédito's "Gerar Cópia" and Cadastro
-// Cliente's simplified credit contract, from the rows kept in PostgreSQL.
+// Stand-in for the application server: more of CorporativoService — Contrato Crédito's "Gerar Cópia", Cadastro Cliente's
+// simplified credit contract, and the municipalities' state and IBGE code, from the rows kept in PostgreSQL.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -84,6 +84,33 @@ namespace AppServer
             DataSet gravado = streamer.ReadDataSet(Contexto.Banco.UpdateData(streamer.WriteDataSet(ds, true)));
             if (simplificado.PermiteAprovar)
                 RegistraOcorrenciaContratoCredito(Convert.ToInt64(gravado.Tables["contrato_credito"].Rows[0]["id_contrato_credito"]), 2, null);
+        }
+
+        /// <summary>
+        /// The state of the municipality: its row of table municipio names it (id_uf), else its key is the IBGE code, whose
+        /// first two digits are the state's code; the state's letters from the data file's list "uf".
+        /// </summary>
+        public string ObtemSiglaUF(long IDMunicipio)
+        {
+            var _ = UsuarioSessao;
+            DataRow municipio = Contexto.Banco.Tabela("municipio").Rows.Cast<DataRow>().FirstOrDefault(r => Convert.ToInt64(r["id_municipio"]) == IDMunicipio);
+            long idUf = municipio != null && municipio.Table.Columns.Contains("id_uf") && municipio["id_uf"] != DBNull.Value
+                ? Convert.ToInt64(municipio["id_uf"]) : IDMunicipio / 100000;
+            return Contexto.Dados.ListasValor.TryGetValue("uf", out var ufs) && ufs.TryGetValue(idUf, out string sigla) ? sigla : string.Empty;
+        }
+
+        /// <summary>The municipality of the IBGE code: the row of table municipio holding it, else the data file's municipality of that key; 0 when none.</summary>
+        public long ObtemMunicipioPorCodigoIBGE(long CodigoIbge)
+        {
+            var _ = UsuarioSessao;
+            DataTable municipios = Contexto.Banco.Tabela("municipio");
+            if (municipios.Columns.Contains("codigo_ibge"))
+            {
+                DataRow municipio = municipios.Rows.Cast<DataRow>().FirstOrDefault(r => r["codigo_ibge"] != DBNull.Value && Convert.ToInt64(r["codigo_ibge"]) == CodigoIbge);
+                if (municipio != null)
+                    return Convert.ToInt64(municipio["id_municipio"]);
+            }
+            return Contexto.Dados.ListasValor.TryGetValue("municipio", out var lista) && lista.ContainsKey(CodigoIbge) ? CodigoIbge : 0;
         }
 
         /// <summary>The rows as new rows of a copy of their table, numbered -1, -2, ... in their key (id_ and the table's name).</summary>

@@ -43,6 +43,22 @@ namespace EvnoLia.Tests.Corporativo
             }
         }
 
+        /// <summary>Sets company 1's own value of the parameter (table parametro), or removes it (null).</summary>
+        private static void Parametro(string idParametro, string valor)
+        {
+            string banco = global::AppServer.Program.ConexaoPadrao.Replace("Database=evnolia", "Database=" + (Environment.GetEnvironmentVariable("EVNOLIA_BANCO_TESTES") ?? "evnolia_testes"));
+            using (var c = new Npgsql.NpgsqlConnection(banco))
+            using (var cmd = new Npgsql.NpgsqlCommand("CREATE TABLE IF NOT EXISTS parametro (id_parametro text, id_empresa bigint, id_usuario bigint, valor text); "
+                + "DELETE FROM parametro WHERE id_parametro = @p AND id_empresa = 1 AND id_usuario = 0; "
+                + "INSERT INTO parametro (id_parametro, id_empresa, id_usuario, valor) SELECT @p, 1, 0, @v WHERE @v IS NOT NULL", c))
+            {
+                cmd.Parameters.AddWithValue("p", idParametro);
+                cmd.Parameters.Add(new Npgsql.NpgsqlParameter("v", NpgsqlTypes.NpgsqlDbType.Text) { Value = (object)valor ?? DBNull.Value });
+                c.Open();
+                cmd.ExecuteNonQuery();
+            }
+        }
+
         /// <summary>The record form as the navigator opens it (AdicionaRegistro, EditaRegistro), on screen.</summary>
         private static FormPadraoManutencaoFormulario Abre(TipoAcaoFormulario tipoAcao, long id = 0, string idPrograma = CadastroCliente, string entidade = "cliente", string chave = "id_cliente")
         {
@@ -185,6 +201,22 @@ namespace EvnoLia.Tests.Corporativo
                 string nome = "Transportadora " + codigo;
                 Edita(inclusao, "textEditNome", nome);
                 Edita(inclusao, "lookUpEditClasseCliente", 1L);
+                // With the company's check of state inscriptions on, the inscription is checked against the municipality's
+                // state (São Paulo's, from the server).
+                Parametro("corporativo.validar_inscricao_estadual", "S");
+                try
+                {
+                    Edita(inclusao, "lookUpEditNatureza", 2L);
+                    Edita(inclusao, "textEditInscricaoEstadual", "123");
+                    Confirma(inclusao);
+                    Assert.Contains("Inscrição Estadual Inválida. A inscrição de SP deve ter 12 dígitos.", mensagens);
+                    Assert.False(inclusao.IsDisposed);
+                    Edita(inclusao, "textEditInscricaoEstadual", "");
+                }
+                finally
+                {
+                    Parametro("corporativo.validar_inscricao_estadual", null);
+                }
                 Confirma(inclusao);
                 Assert.Contains("Cliente incluído com sucesso.", mensagens);
                 Assert.True(inclusao.IsDisposed);
