@@ -231,3 +231,29 @@ namespace AppServer
         }
     }
 }
+
+namespace AppServer
+{
+    public partial class DicionarioService
+    {
+        /// <summary>
+        /// The fields of the program's entity for the access screen, each with its detail entity; none is restricted (the
+        /// stand-in keeps no field-level access), so neither flag is set.
+        /// </summary>
+        public Binary PesquisaCamposEntidadeControleAcesso(string IDEntidade, long IdUsuario)
+        {
+            var _ = UsuarioSessao;
+            var campos = new System.Collections.ArrayList();
+            if (Contexto.Dados.Entidades.TryGetValue(IDEntidade, out Entidade entidade))
+                foreach (CampoEntidade c in entidade.Campos.Values)
+                    campos.Add(new CampoEntidadeAcesso
+                    {
+                        IdCampo = c.Id,
+                        Titulo = string.IsNullOrEmpty(c.Titulo) ? c.Nome : c.Titulo,
+                        CampoDetalhe = !string.IsNullOrEmpty(c.IdEntidadeDetalhe),
+                        IdEntidadeDetalhe = c.IdEntidadeDetalhe
+                    });
+            return BinaryUtil.SerializaObjeto(campos);
+        }
+    }
+}

@@ -15,8 +15,8 @@ namespace EvnoLia.Tests.Servidor
 {
     /// <summary>
     /// Screens of Módulos › Sistema as the menu opens them (the framework's own classes), against the server stand-in
-    /// in-process: Configura Parametros Empresa, Administracao Alertas, Objeto Customizado, and the user's token of Administracao
-    /// Usuarios.
+    /// in-process: Configura Parametros Empresa, Administracao Alertas, Objeto Customizado, the user's token of Administracao
+    /// Usuarios and a user's field-level access.
     /// </summary>
     [Collection("Patrimonio")]
     public class SistemaTests : TelaComServidor
@@ -176,6 +176,22 @@ namespace EvnoLia.Tests.Servidor
             Application.DoEvents();
             Assert.DoesNotContain(Enumerable.Range(0, grade.DataRowCount), i => ((ObjetoCustomizado)grade.GetRow(i)).Nome == nome);
             form.Dispose();
+        }
+        /// <summary>A program chosen in a user's access screen lists its entity's fields (none restricted) for field-level access.</summary>
+        [Fact]
+        public void ProgramaEscolhidoNoControleDeAcessoListaOsCamposDaEntidade()
+        {
+            var usuario = BinaryUtil.DeserializaObjeto<UsuarioControleAcesso>(Sessao.DicionarioService.ObtemDadosUsuarioControleAcesso(2, 0));
+            using (var tela = new FormUsuarioControleAcesso(usuario, new List<long>()))
+            {
+                tela.Show();
+                Application.DoEvents();
+                Programa programa = ProgramaDoMenu("B3AC6AED281B02BD2A834B9F8FB9D333");
+                tela.GetType().GetMethod("configuraProgramaUsuario", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { programa, string.Empty });
+                var campos = ((System.Collections.ArrayList)Campo<BindingSource>(tela, "bindingSourceCamposEntidade").DataSource).Cast<CampoEntidadeAcesso>().ToList();
+                Assert.Contains(campos, c => c.IdCampo == "documento");
+                Assert.All(campos, c => Assert.Null(c.BloquearEdicao));
+            }
         }
     }
 }
