@@ -107,5 +107,36 @@ namespace EvnoLia.Tests.Servidor
             Assert.Equal(string.Empty, Sessao.DicionarioService.ObtemTagsRegistro(id, programa.IdEntidade));
             navegador.Close();
         }
+        /// <summary>The program's notes, edited in their dialog from the record list, are kept by the server and come with the program again.</summary>
+        [Fact]
+        public void AnotacoesDoProgramaSaoGravadasEVoltamComOPrograma()
+        {
+            string nota = "Conferir os lançamentos " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var navegador = new FormPadraoNavegador();
+            navegador.Programa = ProgramaDoMenu("B3AC6AED281B02BD2A834B9F8FB9D333");
+            navegador.Show();
+            Application.DoEvents();
+            var respondeMensagens = (Timer)typeof(TelaComServidor).GetField("respondeMensagens", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this);
+            respondeMensagens.Stop();
+            using (var preenche = new Timer { Interval = 50 })
+            {
+                preenche.Tick += (s, e) =>
+                {
+                    foreach (FormAnotacoesPrograma dialogo in Application.OpenForms.OfType<FormAnotacoesPrograma>().Where(f => f.Modal).ToList())
+                    {
+                        ((DevExpress.XtraEditors.MemoEdit)typeof(FormAnotacoesPrograma).GetField("txtAnotacoes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialogo)).Text = nota;
+                        ((DevExpress.XtraEditors.SimpleButton)typeof(FormDialogoSimples).GetField("btnOk", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialogo)).PerformClick();
+                    }
+                };
+                preenche.Start();
+                Campo<BarItem>(navegador, "barButtonAnotacoes").PerformClick();
+                Application.DoEvents();
+            }
+            respondeMensagens.Start();
+            navegador.Close();
+
+            Sessao.DicionarioService.ObterDadosProgramaGenerico("B3AC6AED281B02BD2A834B9F8FB9D333", "movimento_contabil", true, true, true, true, out RemObjects.SDK.Types.Binary lido);
+            Assert.Equal(new[] { nota }, BinaryUtil.DeserializaObjeto<Programa>(lido).Anotacoes);
+        }
     }
 }
