@@ -47,7 +47,8 @@ namespace AppServer
         /// <summary>
         /// Cadastro Cliente's simplified credit contract: the contract (pending, valid from today), the client on it and its
         /// receipt types ("type|percent|transaction limit", joined by "#"; each type's credit its percent of the value); when
-        /// the user may approve contracts it is approved at once, as an approval occurrence.
+        /// the user may approve contracts it is approved at once, as an approval occurrence. The tables carry all the columns
+        /// Contrato Crédito reads, should this be the first contract saved.
         /// </summary>
         public void IncluiContratoCreditoSimplificado(Binary BinContratoCreditoSimplificado)
         {
@@ -56,20 +57,25 @@ namespace AppServer
             var ds = new DataSet();
             DataTable contrato = ds.Tables.Add("contrato_credito");
             foreach (var (coluna, tipo) in new[] { ("id_contrato_credito", typeof(long)), ("numero", typeof(long)), ("id_grupo_empresa", typeof(long)), ("id_empresa", typeof(long)),
-                ("valor", typeof(double)), ("inicio_validade", typeof(DateTime)), ("fim_validade", typeof(DateTime)), ("situacao", typeof(long)) })
+                ("valor", typeof(double)), ("inicio_validade", typeof(DateTime)), ("fim_validade", typeof(DateTime)), ("situacao", typeof(long)),
+                ("tipo_contrato_credito", typeof(long)), ("limite_por_operacao", typeof(double)), ("limite_diario", typeof(double)), ("limite_semanal", typeof(double)),
+                ("limite_mensal", typeof(double)), ("observacao", typeof(string)) })
                 contrato.Columns.Add(coluna, tipo);
             contrato.PrimaryKey = new[] { contrato.Columns[0] };
             contrato.Rows.Add(-1L, Convert.ToInt64(simplificado.Numero), simplificado.IdGrupoEmpresa == 0 ? (object)DBNull.Value : simplificado.IdGrupoEmpresa,
                 simplificado.IdEmpresa == 0 ? (object)DBNull.Value : simplificado.IdEmpresa, (double)simplificado.Valor, DateTime.Today, simplificado.FimValidade, SituacaoContratoPendente);
             DataTable cliente = ds.Tables.Add("cliente_contrato_credito");
             foreach (var (coluna, tipo) in new[] { ("id_cliente_contrato_credito", typeof(long)), ("id_contrato_credito", typeof(long)), ("id_cliente", typeof(long)),
-                ("id_usuario_inclusao", typeof(long)), ("data_inclusao", typeof(DateTime)) })
+                ("id_usuario_inclusao", typeof(long)), ("data_inclusao", typeof(DateTime)), ("id_grupo_economico", typeof(long)), ("id_usuario_inativacao", typeof(long)),
+                ("data_inativacao", typeof(DateTime)) })
                 cliente.Columns.Add(coluna, tipo);
             cliente.PrimaryKey = new[] { cliente.Columns[0] };
             cliente.Rows.Add(-1L, -1L, simplificado.IdCliente, usuario.IdUsuario, DateTime.Now);
             DataTable tipos = ds.Tables.Add("tipo_recebimento_contrato_credito");
             foreach (var (coluna, tipo) in new[] { ("id_tipo_recebimento_contrato_credito", typeof(long)), ("id_contrato_credito", typeof(long)), ("id_tipo_recebimento", typeof(long)),
-                ("percentual_credito", typeof(double)), ("limite_credito_tipo_recebimento", typeof(double)), ("limite_transacao", typeof(double)) })
+                ("percentual_credito", typeof(double)), ("limite_credito_tipo_recebimento", typeof(double)), ("limite_transacao", typeof(double)),
+                ("limite_credito_utilizado", typeof(double)), ("limite_credito_disponivel", typeof(double)), ("limite_transacao_utilizado", typeof(double)),
+                ("limite_transacao_disponivel", typeof(double)) })
                 tipos.Columns.Add(coluna, tipo);
             tipos.PrimaryKey = new[] { tipos.Columns[0] };
             long chave = 0;

@@ -52,6 +52,12 @@ namespace AppServer
             var _ = UsuarioSessao;
             var contratos = new List<ContratoCreditoVO>();
             using (NpgsqlConnection c = Contexto.Banco.Abre())
+            {
+                // No contract was saved yet: none.
+                if (!BancoDados.Colunas(c, "cliente_contrato_credito").Contains("data_inativacao") || BancoDados.Colunas(c, "contrato_credito").Count == 0)
+                    return BinaryUtil.SerializaObjeto(contratos);
+            }
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
             using (var cmd = new NpgsqlCommand("SELECT c.* FROM contrato_credito c JOIN cliente_contrato_credito cc ON cc.id_contrato_credito = c.id_contrato_credito "
                 + "WHERE cc.id_cliente = @id AND cc.data_inativacao IS NULL ORDER BY c.id_contrato_credito", c))
             {
