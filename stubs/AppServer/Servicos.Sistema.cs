@@ -256,4 +256,50 @@ namespace AppServer
             return BinaryUtil.SerializaObjeto(campos);
         }
     }
+    public partial class DicionarioService
+    {
+        // Reports come from report packages (Servicos.Telas.cs keeps only the installed packages' rows, no report of
+        // theirs): no report is found, so a report program has no parameters and its report is blank.
+
+        /// <summary>The report program with its report's parameters: none, since no installed package holds its report.</summary>
+        public void ObterDadosProgramaRelatorio(Binary BinProgramaCache, out DateTime DataHoraServidor, out Binary BinPrograma)
+        {
+            var _ = UsuarioSessao;
+            var programa = (Programa)BinaryUtil.DeserializaObjeto(BinProgramaCache);
+            programa.ListaParametrosRelatorio = new List<EvnoLia.PelvaLio.BLL.ParametroRelatorio>();
+            DataHoraServidor = DateTime.Now;
+            BinPrograma = BinaryUtil.SerializaObjeto(programa);
+        }
+
+        /// <summary>
+        /// The report to run on the client: no package holds it, so a blank layout (no variables, an empty page) under the
+        /// report's id, no parameters and an empty data set, left as IdDataSet.zip in the temporary folder for
+        /// ObtemDadosRelatorio.
+        /// </summary>
+        public Binary ObtemRelatorioCliente(long IdEmpresa, string IdRelatorio, string Md5CacheDll, Binary BinListaValorParametro)
+        {
+            var _ = UsuarioSessao;
+            var execucao = new ExecucaoRelatorioCliente { IdDataSet = Guid.NewGuid().ToString("N"), VersaoPetros = Contexto.Versao };
+            execucao.RelatorioPacote.IdRelatorio = IdRelatorio ?? string.Empty;
+            execucao.RelatorioPacote.Titulo = IdRelatorio ?? string.Empty;
+            execucao.ArquivoLayout = System.Text.Encoding.UTF8.GetBytes(new System.Xml.Linq.XElement("StiReport",
+                new System.Xml.Linq.XAttribute("ReportName", execucao.RelatorioPacote.Titulo), new System.Xml.Linq.XElement("Page")).ToString());
+            using (var xml = new System.IO.MemoryStream())
+            using (var zip = new ICSharpCode.SharpZipLib.Zip.ZipOutputStream(System.IO.File.Create(System.IO.Path.Combine(System.IO.Path.GetTempPath(), execucao.IdDataSet + ".zip"))))
+            {
+                new System.Data.DataSet("Relatorio").WriteXml(xml, System.Data.XmlWriteMode.WriteSchema);
+                zip.PutNextEntry(new ICSharpCode.SharpZipLib.Zip.ZipEntry(execucao.IdDataSet + ".xml"));
+                xml.WriteTo(zip);
+            }
+            return BinaryUtil.SerializaObjeto(execucao);
+        }
+
+        /// <summary>A report parameter's value list: its own items whose codes or titles hold the text typed.</summary>
+        public Binary ObtemDadosListaValorRelatorio(long IdEmpresa, Binary binListaValorRelatorio, string Filtro)
+        {
+            var _ = UsuarioSessao;
+            var lista = (ListaValorRelatorio)BinaryUtil.DeserializaObjeto(binListaValorRelatorio);
+            return BinaryUtil.SerializaObjeto(lista.ItensLista.Where(i => i.ContemText(Filtro)).ToList());
+        }
+    }
 }

@@ -193,5 +193,26 @@ namespace EvnoLia.Tests.Servidor
                 Assert.All(campos, c => Assert.Null(c.BloquearEdicao));
             }
         }
-    }
+    
+
+        /// <summary>
+        /// Parametro Relatorio from the menu: its report (no installed package holds one) asks no parameter, so it runs at
+        /// once and its blank report is shown in the viewer, and the parameter screen closes.
+        /// </summary>
+        [Fact]
+        public void ParametroRelatorioSemPacoteMostraORelatorioEmBranco()
+        {
+            Sessao.FormsAssembly[nameof(FormParametroRelatorio)] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(typeof(FormParametroRelatorio).Assembly), FullName = typeof(FormParametroRelatorio).FullName };
+            Programa programa = BinaryUtil.DeserializaObjeto<ArvoreMenu>(arvore).ArvoresFilhas.SelectMany(a => a.Programas).Single(p => p.FormularioNavegacao == nameof(FormParametroRelatorio));
+            Sessao.CacheProgramas.Remove(programa.IdPrograma);
+            FormBase form = AbreDoMenu(typeof(FormParametroRelatorio), programa);
+            Application.DoEvents();
+            Assert.Empty(mensagens);
+            Assert.Empty(Sessao.CacheProgramas[programa.IdPrograma].ListaParametrosRelatorio);
+            Assert.True(form.IsDisposed);
+            Form visualizador = Application.OpenForms.Cast<Form>().Single(f => f.Controls.OfType<TextBox>().Any());
+            Assert.Equal(string.Empty, visualizador.Controls.OfType<TextBox>().Single().Text.Trim());
+            visualizador.Dispose();
+        }
+}
 }
