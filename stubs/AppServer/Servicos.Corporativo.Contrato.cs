@@ -93,6 +93,58 @@ namespace AppServer
         }
 
         /// <summary>
+        /// Cadastro Cliente saved with another economic group (0: none): the client leaves the credit contracts it was on
+        /// outside the new group (its rows of cliente_contrato_credito inactivated by the user now; a contract left with no
+        /// active client is cancelled, as a cancellation occurrence) and joins the active contract of the new group, if
+        /// the group has one. No contract is created, so the key returned is 0.
+        /// </summary>
+        public long RegistraAlteracaoClienteGrupoEconomico(long idCliente, long idGrupoEconomico)
+        {
+            UsuarioDados usuario = UsuarioSessao;
+            var cancelar = new List<long>();
+            using (Npgsql.NpgsqlConnection c = Contexto.Banco.Abre())
+            {
+                if (!BancoDados.Colunas(c, "cliente_contrato_credito").Contains("id_grupo_economico"))
+                    return 0;
+                using (Npgsql.NpgsqlTransaction t = c.BeginTransaction())
+                {
+                    Func<string, Npgsql.NpgsqlCommand> comando = sql =>
+                    {
+                        var cmd = new Npgsql.NpgsqlCommand(sql, c, t);
+                        cmd.Parameters.AddWithValue("cliente", idCliente);
+                        cmd.Parameters.AddWithValue("grupo", idGrupoEconomico);
+                        cmd.Parameters.AddWithValue("usuario", usuario.IdUsuario);
+                        cmd.Parameters.AddWithValue("data", DateTime.Now);
+                        return cmd;
+                    };
+                    using (var cmd = comando("UPDATE cliente_contrato_credito SET data_inativacao = @data, id_usuario_inativacao = @usuario WHERE id_cliente = @cliente "
+                        + "AND data_inativacao IS NULL AND id_grupo_economico IS DISTINCT FROM @grupo RETURNING id_contrato_credito"))
+                    using (var r = cmd.ExecuteReader())
+                        while (r.Read())
+                            cancelar.Add(r.GetInt64(0));
+                    using (var cmd = comando("SELECT DISTINCT id_contrato_credito FROM cliente_contrato_credito WHERE id_contrato_credito = ANY(@contratos) AND data_inativacao IS NULL"))
+                    {
+                        cmd.Parameters.AddWithValue("contratos", cancelar.ToArray());
+                        using (var r = cmd.ExecuteReader())
+                            while (r.Read())
+                                cancelar.Remove(r.GetInt64(0));
+                    }
+                    if (idGrupoEconomico != 0)
+                        using (var cmd = comando("INSERT INTO cliente_contrato_credito (id_contrato_credito, id_cliente, id_usuario_inclusao, data_inclusao, id_grupo_economico) "
+                            + "SELECT cc.id_contrato_credito, @cliente, @usuario, @data, @grupo FROM contrato_credito cc WHERE cc.situacao <> 5 AND EXISTS (SELECT 1 FROM "
+                            + "cliente_contrato_credito g WHERE g.id_contrato_credito = cc.id_contrato_credito AND g.id_grupo_economico = @grupo AND g.data_inativacao IS NULL) "
+                            + "AND NOT EXISTS (SELECT 1 FROM cliente_contrato_credito g WHERE g.id_contrato_credito = cc.id_contrato_credito AND g.id_cliente = @cliente "
+                            + "AND g.data_inativacao IS NULL) ORDER BY cc.id_contrato_credito DESC LIMIT 1"))
+                            cmd.ExecuteNonQuery();
+                    t.Commit();
+                }
+            }
+            foreach (long contrato in cancelar.Distinct())
+                RegistraOcorrenciaContratoCredito(contrato, 5, "Cliente alterado de grupo econômico.");
+            return 0;
+        }
+
+        /// <summary>
         /// The state of the municipality: its row of table municipio names it (id_uf), else its key is the IBGE code, whose
         /// first two digits are the state's code; the state's letters from the data file's list "uf".
         /// </summary>

@@ -306,5 +306,61 @@ namespace EvnoLia.Tests.Corporativo
                 Sessao.FormPrincipal = anterior;
             }
         }
-    }
+    
+
+        /// <summary>
+        /// A saved client (person 3) with its own approved credit contract is put in economic group 1, whose contract (of
+        /// person 2, as the group's) is active: saved after the form's question, the client's own contract is cancelled and
+        /// the client is on the group's contract instead.
+        /// </summary>
+        [Fact]
+        public void ClienteQueEntraNoGrupoEconomicoDeixaSeuContratoEPassaAoDoGrupo()
+        {
+            Form anterior = Sessao.FormPrincipal;
+            try
+            {
+                Sessao.FormPrincipal = Principal();
+                FormPadraoManutencaoFormulario inclusao = Abre(TipoAcaoFormulario.Adicionar);
+                Edita(inclusao, "buttonEditCodigoPessoa", 3L);
+                Confirma(inclusao);
+                Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+
+                var servico = EvnoLia.AdaptiveERP.Corporativo.Server.CoCorporativoService.Create(Sessao.Message, Sessao.Channel);
+                long numero = DateTime.Now.Ticks % 1000000 + 10000;
+                foreach (long cliente in new[] { 3L, 2L })
+                    servico.IncluiContratoCreditoSimplificado(BinaryUtil.SerializaObjeto(new EvnoLia.AdaptiveERP.Corporativo.Util.ContratoCreditoSimplificado(
+                        string.Empty, (numero + cliente).ToString(), 5000m, DateTime.Today.AddYears(1), cliente, 1, 0, true)));
+                string banco = global::AppServer.Program.ConexaoPadrao.Replace("Database=evnolia", "Database=" + (Environment.GetEnvironmentVariable("EVNOLIA_BANCO_TESTES") ?? "evnolia_testes"));
+                using (var c = new Npgsql.NpgsqlConnection(banco))
+                using (var cmd = new Npgsql.NpgsqlCommand("UPDATE cliente_contrato_credito SET id_grupo_economico = NULL WHERE id_grupo_economico = 1; UPDATE cliente_contrato_credito "
+                    + "SET id_grupo_economico = 1 WHERE id_contrato_credito = (SELECT id_contrato_credito FROM contrato_credito WHERE numero = @numero)", c))
+                {
+                    cmd.Parameters.AddWithValue("numero", numero + 2);
+                    c.Open();
+                    cmd.ExecuteNonQuery();
+                }
+
+                FormPadraoManutencaoFormulario edicao = Abre(TipoAcaoFormulario.Editar, 3);
+                Edita(edicao, "buttonEditGrupoEconomico", 1L);
+                Confirma(edicao);
+                Assert.Contains(mensagens, m => m.StartsWith("O Cliente foi incluído em um Grupo Econômico."));
+                Assert.Contains("Alteração realizada com sucesso.", mensagens);
+
+                var contratos = BinaryUtil.DeserializaObjeto<System.Collections.Generic.List<EvnoLia.AdaptiveERP.Corporativo.Util.ContratoCreditoVO>>(servico.ObtemContratoCreditoRelacionado(3));
+                Assert.Equal((numero + 2).ToString(), Assert.Single(contratos).Numero);
+                using (var c = new Npgsql.NpgsqlConnection(banco))
+                using (var cmd = new Npgsql.NpgsqlCommand("SELECT situacao FROM contrato_credito WHERE numero = @numero", c))
+                {
+                    cmd.Parameters.AddWithValue("numero", numero + 3);
+                    c.Open();
+                    Assert.Equal(5L, Convert.ToInt64(cmd.ExecuteScalar()));
+                }
+                edicao.Dispose();
+            }
+            finally
+            {
+                Sessao.FormPrincipal = anterior;
+            }
+        }
+}
 }
