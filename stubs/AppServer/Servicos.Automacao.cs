@@ -749,6 +749,13 @@ namespace AppServer
                 RecebeComRestricao = sim("recebe_com_restricao"),
                 PermiteTroco = sim("permite_troco"),
                 PermiteConsumidor = sim("permite_consumidor"),
+                // The type's kind by its key, as the receipt screens name them: 2 cheque, 3 post-dated cheque, 4 and 5
+                // cards, 7 freight voucher, 8 ticket.
+                IsCheque = idTipo == 2 || idTipo == 3,
+                IsChequePreDatado = idTipo == 3,
+                IsCartao = idTipo == 4 || idTipo == 5,
+                IsValeFrete = idTipo == 7,
+                IsTicket = idTipo == 8,
                 TrocoMaximo = tipo != null && tipo.Table.Columns.Contains("troco_maximo") && !tipo.IsNull("troco_maximo") ? Convert.ToDecimal(tipo["troco_maximo"]) : 0
             });
         }

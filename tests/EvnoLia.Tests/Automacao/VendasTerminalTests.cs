@@ -519,5 +519,73 @@ namespace EvnoLia.Tests.Automacao
             Assert.Equal("N", form.Lancamento.Automatico);
             form.Dispose();
         }
-    }
+    
+
+        /// <summary>
+        /// Dados Venda's "Adicionar Recebimento" (FormRecebimentoVenda) with a ticket payment form: the typed ticket (16
+        /// characters, doubled into its key) is found as the open title of the credit voucher sold, whose value becomes
+        /// the value received; with a cheque form, a CMC7 already on another sale's receipt is refused with the server's
+        /// message.
+        /// </summary>
+        [Fact]
+        public void RecebimentoDaVendaTrazOValorDoTicketERecusaCmc7JaUsado()
+        {
+            long numero = DateTime.Now.Ticks % 1000000000;
+            long ticket = Grava("forma_recebimento", ("denominacao", "Ticket " + numero), ("id_tipo_recebimento", 8L));
+            long cheque = Grava("forma_recebimento", ("denominacao", "Cheque " + numero), ("id_tipo_recebimento", 2L));
+            string guid = numero.ToString("X16");
+            var dados = new DataSet();
+            DataTable titulo = dados.Tables.Add("titulo_financeiro");
+            titulo.PrimaryKey = new[] { titulo.Columns.Add("id_titulo_financeiro", typeof(long)) };
+            titulo.Columns.Add("guid_venda_ticket_vale_cred", typeof(string));
+            titulo.Columns.Add("valor_titulo", typeof(double));
+            titulo.Columns.Add("data_liquidacao", typeof(DateTime));
+            titulo.Rows.Add(-1L, guid + guid, 25.5, DBNull.Value);
+            Sessao.obtemRemoteDataAdapter("AutomacaoService").Update(dados);
+            long movimento = GravaMovimento(numero, new (long, long, decimal)[0], new[] { (1L, 10m, 59.9m) });
+            var lidos = new DataSet();
+            Sessao.obtemRemoteDataAdapter("AutomacaoService").Fill(lidos, new[] { "venda_cf" },
+                new[] { RemObjects.DataAbstract.DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "id_movimento_venda_terminal" }, new object[] { movimento }) });
+            long idVenda = (long)lidos.Tables[0].Rows[0]["id_venda_cf"];
+            string cmc7 = "<" + numero.ToString("D8") + "<" + numero.ToString("D10") + ">" + numero.ToString("D12") + ":";
+            Grava("recebimento_venda_cf", ("id_venda_cf", idVenda), ("id_forma_recebimento", cheque), ("valor_recebido", 10.0), ("valor_troco", 0.0), ("cancelado", "N"), ("automatico", "N"), ("cmc7", cmc7));
+
+            var venda = (DadosVendaVO)BinaryUtil.DeserializaObjeto(CoAutomacaoService.Create(Sessao.Message, Sessao.Channel).ObtemVendaCF(idVenda, out bool _));
+            var form = new FormDadosVenda(venda, true, Programa(DadosVenda, ""), new List<long>());
+            form.Show();
+            Application.DoEvents();
+            void Forma(Form d, long id)
+            {
+                var botao = Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(d, "buttonEditFormaRecebimento");
+                botao.EditValue = id.ToString();
+                botao.Tag = id;
+                Clica(d, "buttonEditFormaRecebimento_Validated");
+            }
+            decimal valor = 0;
+            ComDialogo<FormRecebimentoVenda>(d =>
+            {
+                Forma(d, ticket);
+                var campo = Campo<TextEdit>(d, "textEditTicket");
+                campo.Text = guid;
+                d.GetType().GetMethod("textEditTicket_Properties_Validating", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(d, new object[] { campo, new System.ComponentModel.CancelEventArgs() });
+                valor = Campo<CalcEdit>(d, "calcEditValorRecebido").Value;
+                d.DialogResult = DialogResult.Cancel;
+            }, () => Clica(form, "btnAdicionarRecebimento_Click"));
+            Assert.Equal(25.5m, valor);
+
+            ComDialogo<FormRecebimentoVenda>(d =>
+            {
+                Forma(d, cheque);
+                Campo<BaseEdit>(d, "calcEditValorRecebido").EditValue = 10m;
+                Campo<TextEdit>(d, "textEditCMC7").Text = cmc7;
+                Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(d, "buttonEditEmitente").Tag = 1L;
+                Campo<BaseEdit>(d, "dateEditDataCheque").EditValue = DateTime.Today;
+                Clica(d, "btnConfirmar_Click");
+                if (d.DialogResult != DialogResult.OK)
+                    d.DialogResult = DialogResult.Cancel;
+            }, () => Clica(form, "btnAdicionarRecebimento_Click"));
+            Assert.Contains("O CMC7 [" + cmc7 + "] já foi utilizado no recebimento da venda [" + idVenda + "].", mensagens);
+            form.Dispose();
+        }
+}
 }
