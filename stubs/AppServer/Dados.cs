@@ -77,12 +77,16 @@ namespace AppServer
                     c.Value.IdEntidade = e.Key;
                 }
             }
+            // A detail field carries its detail entity, as the client caches it with the entity (Sessao.AddEntidadeCache).
+            foreach (CampoEntidade c in d.Entidades.Values.SelectMany(e => e.Campos.Values))
+                if (c.CampoDetalhe && d.Entidades.TryGetValue(c.IdEntidadeDetalhe ?? string.Empty, out Entidade detalhe))
+                    c.EntidadeDetalhe = detalhe;
             return d;
         }
 
         public void Grava()
         {
-            lock (this) File.WriteAllText(Arquivo, JsonConvert.SerializeObject(this, Formatting.Indented), Encoding.UTF8);
+            lock (this) File.WriteAllText(Arquivo, JsonConvert.SerializeObject(this, Formatting.Indented, new JsonSerializerSettings { ContractResolver = new SemEntidadeDetalhe() }), Encoding.UTF8);
         }
 
         public static string Hash(string senha)
@@ -101,6 +105,18 @@ namespace AppServer
         public static string Hash(UsuarioDados u, string senha)
         {
             return Hash(u.SenhaComGuid ? PelvaLioHelper.GeraHashSenha(senha ?? string.Empty, u.GuidUsuario ?? string.Empty, false) : senha);
+        }
+    }
+
+    /// <summary>Writes a detail field without its detail entity (the file names it by IdEntidadeDetalhe).</summary>
+    internal class SemEntidadeDetalhe : Newtonsoft.Json.Serialization.DefaultContractResolver
+    {
+        protected override Newtonsoft.Json.Serialization.JsonProperty CreateProperty(System.Reflection.MemberInfo member, MemberSerialization memberSerialization)
+        {
+            Newtonsoft.Json.Serialization.JsonProperty p = base.CreateProperty(member, memberSerialization);
+            if (member.DeclaringType == typeof(CampoEntidade) && member.Name == nameof(CampoEntidade.EntidadeDetalhe))
+                p.ShouldSerialize = _ => false;
+            return p;
         }
     }
 }

@@ -587,5 +587,74 @@ namespace EvnoLia.Tests.Automacao
             Assert.Contains("O CMC7 [" + cmc7 + "] já foi utilizado no recebimento da venda [" + idVenda + "].", mensagens);
             form.Dispose();
         }
-}
+
+        /// <summary>
+        /// Consulta Vendas' "Título Financeiro" on a listed sale: the receivable title that the sale's terminal movement
+        /// made for its customer is opened in the title screen; a sale without titles gets the form's warning.
+        /// </summary>
+        [Fact]
+        public void ConsultaVendasAbreOTituloFinanceiroDaVenda()
+        {
+            Type telaTitulo = typeof(EvnoLia.AdaptiveERP.Financeiro.FormTituloReceber);
+            Sessao.FormsAssembly[telaTitulo.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(telaTitulo.Assembly), FullName = telaTitulo.FullName };
+            long numero = DateTime.Now.Ticks % 1000000000;
+            long movimento = GravaMovimento(numero, new (long, long, decimal)[0], new[] { (1L, 10m, 59.9m) });
+            string guid = Guid.NewGuid().ToString("N").ToUpperInvariant();
+            string banco = global::AppServer.Program.ConexaoPadrao.Replace("Database=evnolia", "Database=" + (Environment.GetEnvironmentVariable("EVNOLIA_BANCO_TESTES") ?? "evnolia_testes"));
+            using (var c = new Npgsql.NpgsqlConnection(banco))
+            using (var cmd = new Npgsql.NpgsqlCommand("ALTER TABLE movimento_venda_terminal ADD COLUMN IF NOT EXISTS guid_movimento_venda_terminal text; "
+                + "UPDATE movimento_venda_terminal SET guid_movimento_venda_terminal = @guid WHERE id_movimento_venda_terminal = @id", c))
+            {
+                cmd.Parameters.AddWithValue("guid", guid);
+                cmd.Parameters.AddWithValue("id", movimento);
+                c.Open();
+                cmd.ExecuteNonQuery();
+            }
+            long titulo = Grava("titulo_financeiro", ("pagar_receber", 2L), ("numero_titulo", "V" + numero), ("id_empresa", 1L), ("id_credor_devedor", 1L),
+                ("guid_movimento_venda_terminal", guid), ("valor_titulo", 59.9), ("data_emissao", DateTime.Today), ("data_vencimento", DateTime.Today));
+            // The title screen opens inside the main window, an MDI container holding the menu's programs: a main window
+            // built as a plain form (its own constructor reads the installation's files).
+            var principal = (FormPrincipal)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(FormPrincipal));
+            typeof(Form).GetConstructor(Type.EmptyTypes).Invoke(principal, null);
+            principal.IsMdiContainer = true;
+            typeof(FormPrincipal).GetField("programasArvoreMenu", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(principal,
+                new Dictionary<string, Programa> { ["B87F8D1FE53E47FFBA904225D274E32B"] = ProgramaDoMenu("B87F8D1FE53E47FFBA904225D274E32B") });
+            Form anterior = Sessao.FormPrincipal;
+            Sessao.FormPrincipal = principal;
+            try
+            {
+                FormFullNameAssembly nome = Sessao.FormsAssembly[nameof(FormConsultaVendas)];
+                var tela = (FormBase)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
+                tela.Programa = ProgramaDoMenu(ConsultaVendas);
+                tela.Show();
+                Application.DoEvents();
+                Campo<BaseEdit>(tela, "dateEditInicio").EditValue = DateTime.Today;
+                Campo<BaseEdit>(tela, "dateEditFinal").EditValue = DateTime.Today;
+                Campo<BaseEdit>(tela, "spinEditcupom").EditValue = (decimal)(numero * 10);
+                Campo<SimpleButton>(tela, "btnPesquisar").PerformClick();
+                Campo<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "gridView1").FocusedRowHandle = 0;
+                tela.GetType().GetMethod("btnVisualizaTituloFinanceiro_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { null, null });
+                Application.DoEvents();
+                var aberto = (FormPadraoManutencaoFormulario)principal.MdiChildren.Single(f => f.GetType() == telaTitulo);
+                Assert.Equal(titulo, aberto.IdChavePrimaria.Single());
+                aberto.Dispose();
+
+                using (var c = new Npgsql.NpgsqlConnection(banco))
+                using (var cmd = new Npgsql.NpgsqlCommand("UPDATE titulo_financeiro SET guid_movimento_venda_terminal = NULL WHERE id_titulo_financeiro = @id", c))
+                {
+                    cmd.Parameters.AddWithValue("id", titulo);
+                    c.Open();
+                    cmd.ExecuteNonQuery();
+                }
+                tela.GetType().GetMethod("btnVisualizaTituloFinanceiro_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { null, null });
+                Assert.Contains("Não há títulos financeiros vinculados a essa venda.", mensagens);
+                tela.Dispose();
+            }
+            finally
+            {
+                Sessao.FormPrincipal = anterior;
+                principal.Dispose();
+            }
+        }
+    }
 }

@@ -21,7 +21,7 @@ namespace EvnoLia.Tests.Financeiro
     public partial class FormCadastroGradesFinanceiroTests
     {
         private const string TituloPagar = "DF9464A5E9EAA5FA658DFF57E2AEF694";
-        private const string TituloReceber = "E0FA58631AE65435A4776E40CEE4C58E";
+        private const string TituloReceber = "B87F8D1FE53E47FFBA904225D274E32B";
 
         /// <summary>A collection type with manual settlement, saved through its own form; gives back its id.</summary>
         private long NovoTipoCobrancaManual()
