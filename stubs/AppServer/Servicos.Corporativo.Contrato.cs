@@ -1,5 +1,5 @@
 // Stand-in for the application server: more of CorporativoService — Contrato Crédito's "Gerar Cópia", Cadastro Cliente's
-// simplified credit contract, and the municipalities' state and IBGE code, from the rows kept in PostgreSQL.
+// simplified credit contract, and the municipality of an IBGE code, from the rows kept in PostgreSQL.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -142,19 +142,6 @@ namespace AppServer
             foreach (long contrato in cancelar.Distinct())
                 RegistraOcorrenciaContratoCredito(contrato, 5, "Cliente alterado de grupo econômico.");
             return 0;
-        }
-
-        /// <summary>
-        /// The state of the municipality: its row of table municipio names it (id_uf), else its key is the IBGE code, whose
-        /// first two digits are the state's code; the state's letters from the data file's list "uf".
-        /// </summary>
-        public string ObtemSiglaUF(long IDMunicipio)
-        {
-            var _ = UsuarioSessao;
-            DataRow municipio = Contexto.Banco.Tabela("municipio").Rows.Cast<DataRow>().FirstOrDefault(r => Convert.ToInt64(r["id_municipio"]) == IDMunicipio);
-            long idUf = municipio != null && municipio.Table.Columns.Contains("id_uf") && municipio["id_uf"] != DBNull.Value
-                ? Convert.ToInt64(municipio["id_uf"]) : IDMunicipio / 100000;
-            return Contexto.Dados.ListasValor.TryGetValue("uf", out var ufs) && ufs.TryGetValue(idUf, out string sigla) ? sigla : string.Empty;
         }
 
         /// <summary>The municipality of the IBGE code: the row of table municipio holding it, else the data file's municipality of that key; 0 when none.</summary>
