@@ -43,6 +43,22 @@ namespace EvnoLia.Tests.Corporativo
             }
         }
 
+        /// <summary>Sets company 1's own value of the parameter (table parametro), or removes it (null).</summary>
+        private static void Parametro(string idParametro, string valor)
+        {
+            string banco = global::AppServer.Program.ConexaoPadrao.Replace("Database=evnolia", "Database=" + (Environment.GetEnvironmentVariable("EVNOLIA_BANCO_TESTES") ?? "evnolia_testes"));
+            using (var c = new Npgsql.NpgsqlConnection(banco))
+            using (var cmd = new Npgsql.NpgsqlCommand("CREATE TABLE IF NOT EXISTS parametro (id_parametro text, id_empresa bigint, id_usuario bigint, valor text); "
+                + "DELETE FROM parametro WHERE id_parametro = @p AND id_empresa = 1 AND id_usuario = 0; "
+                + "INSERT INTO parametro (id_parametro, id_empresa, id_usuario, valor) SELECT @p, 1, 0, @v WHERE @v IS NOT NULL", c))
+            {
+                cmd.Parameters.AddWithValue("p", idParametro);
+                cmd.Parameters.Add(new Npgsql.NpgsqlParameter("v", NpgsqlTypes.NpgsqlDbType.Text) { Value = (object)valor ?? DBNull.Value });
+                c.Open();
+                cmd.ExecuteNonQuery();
+            }
+        }
+
         /// <summary>The record form as the navigator opens it (AdicionaRegistro, EditaRegistro), on screen.</summary>
         private static FormPadraoManutencaoFormulario Abre(TipoAcaoFormulario tipoAcao, long id = 0, string idPrograma = CadastroCliente, string entidade = "cliente", string chave = "id_cliente")
         {
@@ -185,6 +201,22 @@ namespace EvnoLia.Tests.Corporativo
                 string nome = "Transportadora " + codigo;
                 Edita(inclusao, "textEditNome", nome);
                 Edita(inclusao, "lookUpEditClasseCliente", 1L);
+                // With the company's check of state inscriptions on, the inscription is checked against the municipality's
+                // state (São Paulo's, from the server).
+                Parametro("corporativo.validar_inscricao_estadual", "S");
+                try
+                {
+                    Edita(inclusao, "lookUpEditNatureza", 2L);
+                    Edita(inclusao, "textEditInscricaoEstadual", "123");
+                    Confirma(inclusao);
+                    Assert.Contains("Inscrição Estadual Inválida. A inscrição de SP deve ter 12 dígitos.", mensagens);
+                    Assert.False(inclusao.IsDisposed);
+                    Edita(inclusao, "textEditInscricaoEstadual", "");
+                }
+                finally
+                {
+                    Parametro("corporativo.validar_inscricao_estadual", null);
+                }
                 Confirma(inclusao);
                 Assert.Contains("Cliente incluído com sucesso.", mensagens);
                 Assert.True(inclusao.IsDisposed);
@@ -212,5 +244,123 @@ namespace EvnoLia.Tests.Corporativo
                 Sessao.FormPrincipal = anterior;
             }
         }
-    }
+        /// <summary>
+        /// A saved client (person 3) gets a credit contract through "Adicionar Contrato de Crédito" (offered while the
+        /// contract program is in the menu): the dialog's number and value make a pending contract on which the client is
+        /// active, listed again in the client's contract grid.
+        /// </summary>
+        [Fact]
+        public void ContratoDeCreditoSimplificadoEhIncluidoParaOCliente()
+        {
+            Form anterior = Sessao.FormPrincipal;
+            try
+            {
+                FormPrincipal principal = Principal();
+                ((System.Collections.Generic.Dictionary<string, Programa>)typeof(FormPrincipal).GetField("programasArvoreMenu", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .GetValue(principal))["083A8063665E44FC9111DBF562C5B825"] = new Programa { IdPrograma = "083A8063665E44FC9111DBF562C5B825" };
+                Sessao.FormPrincipal = principal;
+                FormPadraoManutencaoFormulario inclusao = Abre(TipoAcaoFormulario.Adicionar);
+                Edita(inclusao, "buttonEditCodigoPessoa", 3L);
+                Confirma(inclusao);
+                Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+
+                FormPadraoManutencaoFormulario edicao = Abre(TipoAcaoFormulario.Editar, 3);
+                long numero = DateTime.Now.Ticks % 1000000 + 10000;
+                var respondeMensagens = (Timer)typeof(TelaComServidor).GetField("respondeMensagens", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this);
+                respondeMensagens.Stop();
+                using (var preenche = new Timer { Interval = 50 })
+                {
+                    preenche.Tick += (s, e) =>
+                    {
+                        foreach (Form dialogo in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                        {
+                            if (dialogo is FormInclusaoContratoCreditoSimplificado)
+                            {
+                                ((BaseEdit)dialogo.Controls.Find("textEditNumero", true).Single()).EditValue = numero.ToString();
+                                ((BaseEdit)dialogo.Controls.Find("calcEditValor", true).Single()).EditValue = 8000m;
+                                dialogo.Controls.Find("sBOk", true).OfType<SimpleButton>().Single().PerformClick();
+                                continue;
+                            }
+                            mensagens.Add((string)dialogo.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(dialogo));
+                            dialogo.DialogResult = DialogResult.OK;
+                        }
+                    };
+                    preenche.Start();
+                    SimpleButton adicionar = edicao.Controls.Find("sBAdicionarContratoCredito", true).OfType<SimpleButton>().Single();
+                    for (Control c = adicionar; c != null; c = c.Parent)
+                        if (c is DevExpress.XtraTab.XtraTabPage pagina)
+                            ((DevExpress.XtraTab.XtraTabControl)pagina.Parent).SelectedTabPage = pagina;
+                    Application.DoEvents();
+                    adicionar.PerformClick();
+                    Application.DoEvents();
+                }
+                respondeMensagens.Start();
+                Assert.Contains("O Contrato de crédito foi incluído com sucesso.", mensagens);
+                var contratos = BinaryUtil.DeserializaObjeto<System.Collections.Generic.List<EvnoLia.AdaptiveERP.Corporativo.Util.ContratoCreditoVO>>(
+                    EvnoLia.AdaptiveERP.Corporativo.Server.CoCorporativoService.Create(Sessao.Message, Sessao.Channel).ObtemContratoCreditoRelacionado(3));
+                Assert.Contains(contratos, c => c.Numero == numero.ToString());
+                edicao.Dispose();
+            }
+            finally
+            {
+                Sessao.FormPrincipal = anterior;
+            }
+        }
+    
+
+        /// <summary>
+        /// A saved client (person 3) with its own approved credit contract is put in economic group 1, whose contract (of
+        /// person 2, as the group's) is active: saved after the form's question, the client's own contract is cancelled and
+        /// the client is on the group's contract instead.
+        /// </summary>
+        [Fact]
+        public void ClienteQueEntraNoGrupoEconomicoDeixaSeuContratoEPassaAoDoGrupo()
+        {
+            Form anterior = Sessao.FormPrincipal;
+            try
+            {
+                Sessao.FormPrincipal = Principal();
+                FormPadraoManutencaoFormulario inclusao = Abre(TipoAcaoFormulario.Adicionar);
+                Edita(inclusao, "buttonEditCodigoPessoa", 3L);
+                Confirma(inclusao);
+                Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+
+                var servico = EvnoLia.AdaptiveERP.Corporativo.Server.CoCorporativoService.Create(Sessao.Message, Sessao.Channel);
+                long numero = DateTime.Now.Ticks % 1000000 + 10000;
+                foreach (long cliente in new[] { 3L, 2L })
+                    servico.IncluiContratoCreditoSimplificado(BinaryUtil.SerializaObjeto(new EvnoLia.AdaptiveERP.Corporativo.Util.ContratoCreditoSimplificado(
+                        string.Empty, (numero + cliente).ToString(), 5000m, DateTime.Today.AddYears(1), cliente, 1, 0, true)));
+                string banco = global::AppServer.Program.ConexaoPadrao.Replace("Database=evnolia", "Database=" + (Environment.GetEnvironmentVariable("EVNOLIA_BANCO_TESTES") ?? "evnolia_testes"));
+                using (var c = new Npgsql.NpgsqlConnection(banco))
+                using (var cmd = new Npgsql.NpgsqlCommand("UPDATE cliente_contrato_credito SET id_grupo_economico = NULL WHERE id_grupo_economico = 1; UPDATE cliente_contrato_credito "
+                    + "SET id_grupo_economico = 1 WHERE id_contrato_credito = (SELECT id_contrato_credito FROM contrato_credito WHERE numero = @numero)", c))
+                {
+                    cmd.Parameters.AddWithValue("numero", numero + 2);
+                    c.Open();
+                    cmd.ExecuteNonQuery();
+                }
+
+                FormPadraoManutencaoFormulario edicao = Abre(TipoAcaoFormulario.Editar, 3);
+                Edita(edicao, "buttonEditGrupoEconomico", 1L);
+                Confirma(edicao);
+                Assert.Contains(mensagens, m => m.StartsWith("O Cliente foi incluído em um Grupo Econômico."));
+                Assert.Contains("Alteração realizada com sucesso.", mensagens);
+
+                var contratos = BinaryUtil.DeserializaObjeto<System.Collections.Generic.List<EvnoLia.AdaptiveERP.Corporativo.Util.ContratoCreditoVO>>(servico.ObtemContratoCreditoRelacionado(3));
+                Assert.Equal((numero + 2).ToString(), Assert.Single(contratos).Numero);
+                using (var c = new Npgsql.NpgsqlConnection(banco))
+                using (var cmd = new Npgsql.NpgsqlCommand("SELECT situacao FROM contrato_credito WHERE numero = @numero", c))
+                {
+                    cmd.Parameters.AddWithValue("numero", numero + 3);
+                    c.Open();
+                    Assert.Equal(5L, Convert.ToInt64(cmd.ExecuteScalar()));
+                }
+                edicao.Dispose();
+            }
+            finally
+            {
+                Sessao.FormPrincipal = anterior;
+            }
+        }
+}
 }

@@ -1,0 +1,218 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using EvnoLia.PelvaLio;
+using EvnoLia.PelvaLio.Util;
+using EvnoLia.Tests.Patrimonio;
+using Xunit;
+
+namespace EvnoLia.Tests.Servidor
+{
+    /// <summary>
+    /// Screens of Módulos › Sistema as the menu opens them (the framework's own classes), against the server stand-in
+    /// in-process: Configura Parametros Empresa, Administracao Alertas, Objeto Customizado, the user's token of Administracao
+    /// Usuarios and a user's field-level access.
+    /// </summary>
+    [Collection("Patrimonio")]
+    public class SistemaTests : TelaComServidor
+    {
+        public SistemaTests() : base(typeof(FormConfiguraParametrosEmpresa))
+        {
+            foreach (Type tela in new[] { typeof(FormAdministracaoAlertas), typeof(FormObjetoCustomizado) })
+                Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
+        }
+
+        private static T Campo<T>(object form, string nome) => (T)form.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+
+        private static FormBase AbreDoMenu(Type tela, Programa programa = null)
+        {
+            FormFullNameAssembly nome = Sessao.FormsAssembly[tela.Name];
+            var form = (FormBase)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
+            if (programa != null)
+                form.Programa = programa;
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>The company's menu item of the screen's "Empresa" menu, clicked: its parameters are loaded.</summary>
+        private static EmpresaVO EscolheEmpresa(Form form, long idEmpresa)
+        {
+            BarItem item = Campo<BarManager>(form, "barManager").Items.Cast<BarItem>().Single(i => i.Tag is EmpresaVO e && e.IdEmpresa == idEmpresa);
+            item.PerformClick();
+            Application.DoEvents();
+            return (EmpresaVO)item.Tag;
+        }
+
+        private static ParametroCustomizacao Smtp(EmpresaVO empresa)
+            => empresa.ClasseParametro.SelectMany(c => c.Parametros).Single(p => p.IdParametro == "monitoramento.servidor_smtp");
+
+        /// <summary>
+        /// A company's parameter changed and confirmed is that company's own value: shown again when the company is chosen,
+        /// read by the session for it, while the other company keeps the global value. A new group is listed in the menu.
+        /// </summary>
+        [Fact]
+        public void ParametroDaEmpresaEhGravadoSoParaElaEGrupoNovoEhListado()
+        {
+            string servidor = "smtp-" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".local";
+            FormBase form = AbreDoMenu(typeof(FormConfiguraParametrosEmpresa));
+            ParametroCustomizacao smtp = Smtp(EscolheEmpresa(form, 1));
+            smtp.ValorAlfaNumerico = servidor;
+            smtp.Alterado = true;
+            form.GetType().GetMethod("marcarAlteracao", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+            Campo<BarItem>(form, "btnConfirmar").PerformClick();
+            Application.DoEvents();
+            Assert.Contains("Parâmetros alterados com sucesso.", mensagens);
+
+            int grupos = Campo<BarManager>(form, "barManager").Items.Cast<BarItem>().Count(i => i.Tag is GrupoEmpresaVO);
+            Campo<BarManager>(form, "barManager").Items.Cast<BarItem>().Single(i => i.Caption == "Novo Grupo").PerformClick();
+            Application.DoEvents();
+            Assert.Equal(grupos + 1, Campo<BarManager>(form, "barManager").Items.Cast<BarItem>().Count(i => i.Tag is GrupoEmpresaVO));
+            form.Dispose();
+
+            FormBase outra = AbreDoMenu(typeof(FormConfiguraParametrosEmpresa));
+            Assert.Equal(servidor, Smtp(EscolheEmpresa(outra, 1)).ValorAlfaNumerico);
+            Assert.NotEqual(servidor, Smtp(EscolheEmpresa(outra, 2)).ValorAlfaNumerico);
+            Assert.Equal(servidor, Sessao.DicionarioService.ObtemValorParametroAlfanumerico("monitoramento.servidor_smtp", 1));
+            outra.Dispose();
+        }
+
+        /// <summary>The alerts' search runs (the stand-in runs no job, so none is listed).</summary>
+        [Fact]
+        public void PesquisaDeAlertasNaoListaNenhum()
+        {
+            FormBase form = AbreDoMenu(typeof(FormAdministracaoAlertas));
+            Campo<SimpleButton>(form, "btnPesquisar").PerformClick();
+            Application.DoEvents();
+            Assert.Empty(mensagens);
+            Assert.Empty((IEnumerable<Alerta>)Campo<BindingSource>(form, "bindingSource2").DataSource);
+            form.Dispose();
+        }
+
+        /// <summary>
+        /// A user's token: generated and validated with the authenticator's code it is kept; generated again, the dialog
+        /// first asks whether to replace it; removed, it is gone.
+        /// </summary>
+        [Fact]
+        public void TokenValidadoEhGuardadoEDepoisRemovido()
+        {
+            const long operador = 2;
+            Sessao.DicionarioService.RemoverTokenUsuario(operador);
+            using (var dialogo = new FormGerarTokenUsuario(operador, "OPERADOR"))
+            {
+                dialogo.Show();
+                Application.DoEvents();
+                Campo<SimpleButton>(dialogo, "btnGerarQrCode").PerformClick();
+                string token = Campo<string>(dialogo, "token");
+                Campo<TextEdit>(dialogo, "textEditValida").Text = new OtpNet.Totp(Encoding.UTF8.GetBytes(token)).ComputeTotp();
+                Campo<SimpleButton>(dialogo, "btnValidar").PerformClick();
+                Assert.Contains("Token cadastrado com sucesso.", mensagens);
+            }
+            Assert.True(Sessao.DicionarioService.VerificarExistenciaTokenUsuario(operador));
+
+            using (var dialogo = new FormGerarTokenUsuario(operador, "OPERADOR"))
+            {
+                dialogo.Show();
+                Application.DoEvents();
+                Campo<SimpleButton>(dialogo, "btnGerarQrCode").PerformClick();
+                Assert.Contains(mensagens, m => m != null && m.StartsWith("Token já cadastrado para esse Usuario."));
+            }
+
+            Sessao.DicionarioService.RemoverTokenUsuario(operador);
+            Assert.False(Sessao.DicionarioService.VerificarExistenciaTokenUsuario(operador));
+        }
+        /// <summary>
+        /// A custom object created through its dialog is listed; the stand-in signs none, so applying it is refused with the
+        /// screen's own message; deleted, it leaves the list.
+        /// </summary>
+        [Fact]
+        public void ObjetoCustomizadoCriadoEhListadoNaoEhAplicadoSemAssinaturaEEhExcluido()
+        {
+            string nome = "vw_teste_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            FormBase form = AbreDoMenu(typeof(FormObjetoCustomizado), BinaryUtil.DeserializaObjeto<ArvoreMenu>(arvore).ArvoresFilhas
+                .SelectMany(a => a.Programas).Single(p => p.FormularioNavegacao == nameof(FormObjetoCustomizado)));
+            // The dialog is filled and confirmed here, in place of the fixture's answer.
+            var respondeMensagens = (Timer)typeof(TelaComServidor).GetField("respondeMensagens", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this);
+            respondeMensagens.Stop();
+            using (var preenche = new Timer { Interval = 50 })
+            {
+                preenche.Tick += (s, e) =>
+                {
+                    foreach (Form dialogo in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        if (!(dialogo is FormDadosObjetoCustomizado))
+                        {
+                            mensagens.Add((string)dialogo.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(dialogo));
+                            dialogo.DialogResult = DialogResult.OK;
+                            continue;
+                        }
+                        Campo<TextEdit>(dialogo, "txtNome").Text = nome;
+                        Campo<MemoEdit>(dialogo, "txtConteudo").Text = "CREATE VIEW " + nome + " AS SELECT 1";
+                        ((SimpleButton)typeof(FormDialogoSimples).GetField("btnOk", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialogo)).PerformClick();
+                    }
+                };
+                preenche.Start();
+                Campo<SimpleButton>(form, "btnNovo").PerformClick();
+            }
+            respondeMensagens.Start();
+            Application.DoEvents();
+            Assert.Contains("Objeto customizado criado com sucesso.", mensagens);
+            var grade = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewObjetos");
+            int linha = Enumerable.Range(0, grade.DataRowCount).Single(i => ((ObjetoCustomizado)grade.GetRow(i)).Nome == nome);
+
+            grade.FocusedRowHandle = linha;
+            grade.SelectRow(linha);
+            Campo<SimpleButton>(form, "btnAplicar").PerformClick();
+            Assert.Contains("Um objeto customizado não pode ser aplicado estando com assinatura inválida.", mensagens);
+
+            grade.FocusedRowHandle = linha;
+            grade.SelectRow(linha);
+            Campo<SimpleButton>(form, "btnExcluir").PerformClick();
+            Application.DoEvents();
+            Assert.DoesNotContain(Enumerable.Range(0, grade.DataRowCount), i => ((ObjetoCustomizado)grade.GetRow(i)).Nome == nome);
+            form.Dispose();
+        }
+        /// <summary>A program chosen in a user's access screen lists its entity's fields (none restricted) for field-level access.</summary>
+        [Fact]
+        public void ProgramaEscolhidoNoControleDeAcessoListaOsCamposDaEntidade()
+        {
+            var usuario = BinaryUtil.DeserializaObjeto<UsuarioControleAcesso>(Sessao.DicionarioService.ObtemDadosUsuarioControleAcesso(2, 0));
+            using (var tela = new FormUsuarioControleAcesso(usuario, new List<long>()))
+            {
+                tela.Show();
+                Application.DoEvents();
+                Programa programa = ProgramaDoMenu("B3AC6AED281B02BD2A834B9F8FB9D333");
+                tela.GetType().GetMethod("configuraProgramaUsuario", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { programa, string.Empty });
+                var campos = ((System.Collections.ArrayList)Campo<BindingSource>(tela, "bindingSourceCamposEntidade").DataSource).Cast<CampoEntidadeAcesso>().ToList();
+                Assert.Contains(campos, c => c.IdCampo == "documento");
+                Assert.All(campos, c => Assert.Null(c.BloquearEdicao));
+            }
+        }
+    
+
+        /// <summary>
+        /// Parametro Relatorio from the menu: its report (no installed package holds one) asks no parameter, so it runs at
+        /// once and its blank report is shown in the viewer, and the parameter screen closes.
+        /// </summary>
+        [Fact]
+        public void ParametroRelatorioSemPacoteMostraORelatorioEmBranco()
+        {
+            Sessao.FormsAssembly[nameof(FormParametroRelatorio)] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(typeof(FormParametroRelatorio).Assembly), FullName = typeof(FormParametroRelatorio).FullName };
+            Programa programa = BinaryUtil.DeserializaObjeto<ArvoreMenu>(arvore).ArvoresFilhas.SelectMany(a => a.Programas).Single(p => p.FormularioNavegacao == nameof(FormParametroRelatorio));
+            Sessao.CacheProgramas.Remove(programa.IdPrograma);
+            FormBase form = AbreDoMenu(typeof(FormParametroRelatorio), programa);
+            Application.DoEvents();
+            Assert.Empty(mensagens);
+            Assert.Empty(Sessao.CacheProgramas[programa.IdPrograma].ListaParametrosRelatorio);
+            Assert.True(form.IsDisposed);
+            Form visualizador = Application.OpenForms.Cast<Form>().Single(f => f.Controls.OfType<TextBox>().Any());
+            Assert.Equal(string.Empty, visualizador.Controls.OfType<TextBox>().Single().Text.Trim());
+            visualizador.Dispose();
+        }
+}
+}
