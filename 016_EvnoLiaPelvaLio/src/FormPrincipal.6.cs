@@ -149,17 +149,9 @@ namespace EvnoLia.PelvaLio
 
 
                     // The cast fails with an exception if the created type does not derive from
-                    // FormBase. CreateInstance returns null when the type is missing, and throws
-                    // MissingMethodException when it has no parameterless constructor (a dialog
-                    // that its opener makes); both lead to the error message below.
-                    try
-                    {
-                        childForm = (FormBase)Sessao.ModulosCarregados[formFullNameAssembly.AssemblyIndex].CreateInstance(formFullNameAssembly.FullName);
-                    }
-                    catch (MissingMethodException ex)
-                    {
-                        logger.Error(ex);
-                    }
+                    // FormBase. CreateInstance returns null when the type is missing, which leads
+                    // to the error message below.
+                    childForm = (FormBase)Sessao.ModulosCarregados[formFullNameAssembly.AssemblyIndex].CreateInstance(formFullNameAssembly.FullName);
                     logger.Debug("Instância do formulario criada.");
                 }
 
