@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -406,6 +407,7 @@ namespace EvnoLia.Tests.Automacao
             Edita(inclusao, "checkedComboBoxEditEmpresas", "1");
             var respostas = (Timer)typeof(TelaComServidor).GetField("respondeMensagens", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this);
             respostas.Stop();
+            long escolhido = 0;
             var escolhe = new Timer { Interval = 10 };
             escolhe.Tick += (s, e) =>
             {
@@ -415,6 +417,7 @@ namespace EvnoLia.Tests.Automacao
                 escolhe.Stop();
                 respostas.Start();
                 Campo<CheckedListBox>(lista, "checkedListBoxItens").SetItemChecked(1, true);
+                escolhido = Campo<List<LovIncentivoVenda>>(lista, "itens")[1].IdItem;
                 lista.Controls.OfType<SimpleButton>().Single(b => b.Text == "&OK").PerformClick();
             };
             escolhe.Start();
@@ -422,7 +425,7 @@ namespace EvnoLia.Tests.Automacao
             respostas.Start();
 
             DataSet dados = (DataSet)inclusao.BindingSourceMaster.DataSource;
-            Assert.Equal(new[] { 2L }, dados.Tables["item_incentivo_venda"].Rows.Cast<DataRow>().Select(r => (long)r["id_item"]));
+            Assert.Equal(new[] { escolhido }, dados.Tables["item_incentivo_venda"].Rows.Cast<DataRow>().Select(r => (long)r["id_item"]));
             Clica(inclusao, "btnConfirma");
             Assert.True(mensagens.Contains("Inclusão realizada com sucesso."), string.Join(" | ", mensagens));
             long id = (long)dados.Tables["incentivo_venda"].Rows[0]["id_incentivo_venda"];
@@ -431,7 +434,7 @@ namespace EvnoLia.Tests.Automacao
             Assert.Equal(denominacao, Registro(edicao)["denominacao"]);
             Assert.Equal(1L, Registro(edicao)["situacao"]);
             DataSet lidos = (DataSet)edicao.BindingSourceMaster.DataSource;
-            Assert.Equal(new[] { 2L }, lidos.Tables["item_incentivo_venda"].Rows.Cast<DataRow>().Select(r => (long)r["id_item"]));
+            Assert.Equal(new[] { escolhido }, lidos.Tables["item_incentivo_venda"].Rows.Cast<DataRow>().Select(r => (long)r["id_item"]));
             edicao.Dispose();
         }
 
