@@ -409,7 +409,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             long soma = 0;
             try
             {
-                bloco.ToCharArray().Reverse().ToList().ForEach(f =>
+                bloco.ToCharArray().AsEnumerable().Reverse().ToList().ForEach(f =>
                 {
                     if (Convert.ToInt64(f.ToString()) * peso > 9)
                     {
@@ -442,7 +442,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             long soma = 0;
             try
             {
-                bloco.ToCharArray().Reverse().ToList().ForEach(f =>
+                bloco.ToCharArray().AsEnumerable().Reverse().ToList().ForEach(f =>
                 {
                     soma += Convert.ToInt64(f.ToString()) * peso;
                     peso = peso == 9 ? 2 : peso + 1;

@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.Filtering.Templates;
 using DevExpress.XtraEditors.Mask;
 using NLog;
 using System;
@@ -352,7 +351,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             long soma = 0;
             try
             {
-                bloco.ToCharArray().Reverse().ToList().ForEach(f =>
+                bloco.ToCharArray().AsEnumerable().Reverse().ToList().ForEach(f =>
                 {
                     if (Convert.ToInt64(f.ToString()) * peso > 9)
                     {
@@ -384,7 +383,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             long soma = 0;
             try
             {
-                bloco.ToCharArray().Reverse().ToList()
+                bloco.ToCharArray().AsEnumerable().Reverse().ToList()
                     .ForEach(f =>
                 {
                     soma += Convert.ToInt64(f.ToString()) * peso;

@@ -800,10 +800,11 @@ namespace EvnoLia.PelvaLio
         /// The read-only grid, on a white background (no alternating row colours) when asked; with
         /// useEditFormIfCan its cells may still be edited (check boxes marking rows).
         /// </summary>
-        protected void ConfiguraGridNaoEditavel(GridView gridView, bool whiteBackGround = false, bool useEditFormIfCan = false)
+        protected void ConfiguraGridNaoEditavel(GridView gridView, bool whiteBackGround = false, bool useEditFormIfCan = false, bool showDetailButton = true)
         {
             ConfiguraGridNaoEditavel(gridView, null, useEditFormIfCan, false, false);
             gridView.OptionsView.EnableAppearanceEvenRow = gridView.OptionsView.EnableAppearanceOddRow = !whiteBackGround;
+            gridView.OptionsView.ShowDetailButtons = showDetailButton;
         }
 
         protected void ConfiguraGridNaoEditavel(GridView gridView, bool? autoFilter)

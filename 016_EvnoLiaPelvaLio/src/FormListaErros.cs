@@ -11,6 +11,9 @@ namespace EvnoLia.PelvaLio
 
         public FormListaErros(IList<string> mensagens, string titulo) : this(mensagens, titulo, false) { }
 
+        /// <summary>The list under a caption for its column (the list box shows none).</summary>
+        public FormListaErros(IList<string> mensagens, string titulo, string tituloColuna) : this(mensagens, titulo, false) { }
+
         public FormListaErros(IList<string> mensagens, string titulo, bool somenteFechar) : base(titulo)
         {
             ClientSize = new Size(640, 360);

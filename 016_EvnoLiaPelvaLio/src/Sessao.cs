@@ -43,6 +43,9 @@ namespace EvnoLia.PelvaLio {
     /// Classe que guarda informações do usuário.
     /// </summary>
     public static class Sessao {
+        /// <summary>The indexes of the forms' state images (ImageCollection): data up to date, data pending a search.</summary>
+        public enum TipoImagem { DADOS_PRONTOS = 0, DADOS_PENDENTES = 1 }
+
 
         [NonSerialized]
         private static Logger logger = LogManager.GetCurrentClassLogger();
@@ -1383,7 +1386,7 @@ public static Form FormPrincipal {
             ImprimeFormularioContinuo(IdEmpresa, idFormulario, listaId, false, true, false, String.Empty);
         }
 
-        public static void ImprimeFormularioContinuo(long IdEmpresa, String idFormulario, List<long> listaId, Boolean gravaArquivo, Boolean exibirVideo, Boolean imprimirDireto, String tipoArquivo) {
+        public static void ImprimeFormularioContinuo(long IdEmpresa, String idFormulario, List<long> listaId, Boolean gravaArquivo, Boolean exibirVideo, Boolean imprimirDireto, String tipoArquivo = "") {
             logger.Trace(string.Empty);
             logger.Debug("idFormulario=" + idFormulario);
 

@@ -11,6 +11,7 @@ namespace DevExpress.Data
         public bool IsTotalSummary { get; set; }
         public int RowHandle { get; set; }
         public object TotalValue { get; set; }
+        public bool TotalValueReady { get; set; }
     }
 
     public delegate void CustomSummaryEventHandler(object sender, CustomSummaryEventArgs e);

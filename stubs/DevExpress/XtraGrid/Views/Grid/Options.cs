@@ -28,13 +28,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int BestFitMaxRowCount { get; set; } = -1;
         public NewItemRowPosition NewItemRowPosition { get; set; }
         public new ShowFilterPanelMode ShowFilterPanelMode { get; set; }
-        public GridGroupFooterShowMode GroupFooterShowMode { get; set; }
+        public GroupFooterShowMode GroupFooterShowMode { get; set; }
         public bool AllowCellMerge { get; set; }
         public bool AllowHtmlDrawHeaders { get; set; }
         public bool WaitAnimationOptions { get; set; }
     }
 
-    public enum GridGroupFooterShowMode { Hidden, VisibleIfExpanded, VisibleAlways }
+    public enum GroupFooterShowMode { Hidden, VisibleIfExpanded, VisibleAlways }
 
     public partial class GridOptionsBehavior : ColumnViewOptionsBehavior
     {
