@@ -470,6 +470,12 @@ namespace AppServer
         public Binary ObtemDadosContaFinanceira(long idContaFinanceira)
         {
             var _ = UsuarioSessao;
+            // An account saved by FormCadastroContaFinanceira (table conta_financeira) with its integration type.
+            System.Data.DataRow conta = Linha("conta_financeira", "id_conta_financeira", idContaFinanceira);
+            if (conta != null)
+                return BinaryUtil.SerializaObjeto(new ContaFinanceiraVO { IdContaFinanceira = idContaFinanceira, Codigo = Convert.ToString(conta["codigo"]),
+                    Denominacao = Convert.ToString(conta["denominacao"]), RegistroAtivo = !"N".Equals(conta["registro_ativo"]),
+                    TipoIntegracaoConta = (conta["tipo_integracao_conta"] is DBNull ? 0 : Convert.ToInt64(conta["tipo_integracao_conta"])) });
             if (!Contexto.Dados.ListasValor.TryGetValue("conta_financeira", out var contas) || !contas.TryGetValue(idContaFinanceira, out string nome))
                 throw new Exception("Conta financeira " + idContaFinanceira + " não encontrada.");
             return BinaryUtil.SerializaObjeto(new ContaFinanceiraVO { IdContaFinanceira = idContaFinanceira, Codigo = idContaFinanceira.ToString(), Denominacao = nome, RegistroAtivo = true });

@@ -22,11 +22,13 @@ namespace EvnoLia.Tests.Financeiro
     {
         private const string LiquidacaoTitulosReceber = "9ABE9D5281A23752B5C7646098056F90";
         private const string AgrupamentoTitulosReceber = "51BA9D5C01984769A237716D19BDCC8A";
+        private const string GeraBoleto = "3ED2AD5BDA14D528B8B32EA4947FCA62";
 
         /// <summary>A receivable title (nature Aplicação de Recursos) of the debtor included through its navigator; gives back its id.</summary>
-        private long NovoTituloReceber(string numero, decimal valor, long devedor)
+        private long NovoTituloReceber(string numero, decimal valor, long devedor, long tipoCobranca = 0)
         {
-            long tipoCobranca = NovoTipoCobrancaManual();
+            if (tipoCobranca == 0)
+                tipoCobranca = NovoTipoCobrancaManual();
             Programa programa = ProgramaDoMenu(TituloReceber);
             FormFullNameAssembly nome = Sessao.FormsAssembly[programa.FormularioNavegacao];
             var navegador = (FormNavegadorTituloAReceber)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
@@ -180,6 +182,79 @@ namespace EvnoLia.Tests.Financeiro
             DataRow original = LeTituloReceber(primeiro);
             Assert.Equal(7L, Convert.ToInt64(original["situacao"]));
             Assert.Equal(novo.IdTituloFinanceiro, Convert.ToInt64(original["id_titulo_pai"]));
+        }
+
+        /// <summary>A bank account (agency 1234, account 56789, bank 341) with its slip print form and remittance ETL, saved
+        /// through its form, and a slip collection type of it saved through its own form; gives back the collection type.</summary>
+        private long NovoTipoCobrancaBoleto()
+        {
+            var conta = AbreRegistro<FormCadastroContaFinanceira>("19F890D0D02D9EE6AE644FD23DA9E84E", "conta_financeira", TipoAcaoFormulario.Adicionar, 0);
+            string codigo = "B" + new Random().Next(1000000);
+            Editor(conta, "textEdit7").EditValue = codigo;
+            Editor(conta, "textEdit1").EditValue = "Banco " + codigo;
+            conta.ValidateChildren();
+            DataSet contas = (DataSet)conta.BindingSourceMaster.DataSource;
+            DataRow linhaConta = ((DataRowView)conta.BindingSourceMaster.Current).Row;
+            linhaConta["id_banco"] = 341L;
+            linhaConta["agencia"] = "1234";
+            linhaConta["numero_conta"] = "56789";
+            linhaConta["id_formulario_cobranca"] = "FORMULARIOBOLETO";
+            linhaConta["id_etl_remessa"] = "ETLREMESSA";
+            mensagens.Clear();
+            Confirma(conta);
+            Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+            long idConta = (long)contas.Tables["conta_financeira"].Rows[0]["id_conta_financeira"];
+            conta.Dispose();
+
+            var tipo = AbreRegistro<FormCadastroTipoCobranca>(TipoCobranca, "tipo_cobranca", TipoAcaoFormulario.Adicionar, 0);
+            Editor(tipo, "textEdit1").EditValue = "Boleto " + codigo;
+            Editor(tipo, "lookTipoLiquidacao").EditValue = 2L;
+            var contaTipo = (EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit)Editor(tipo, "btnIdContaFinanceira");
+            contaTipo.Tag = idConta;
+            contaTipo.EditValue = codigo;
+            tipo.ValidateChildren();
+            DataSet dados = (DataSet)tipo.BindingSourceMaster.DataSource;
+            ((DataRowView)tipo.BindingSourceMaster.Current).Row["id_conta_financeira"] = idConta;
+            mensagens.Clear();
+            Confirma(tipo);
+            Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+            tipo.Dispose();
+            return (long)dados.Tables["tipo_cobranca"].Rows[0]["id_tipo_cobranca"];
+        }
+
+        [Fact]
+        public void BoletoDoTituloAReceberEhGeradoComNossoNumeroELinhaDigitavel()
+        {
+            long tipoCobranca = NovoTipoCobrancaBoleto();
+            Sessao.DataTrabalho = DateTime.Today;
+            long id = NovoTituloReceber("BL" + Guid.NewGuid().ToString("N").Substring(0, 6), 250.5m, 1L, tipoCobranca);
+            Sessao.DataTrabalho = default(DateTime);
+            var tela = AbreTelaRegistrada<FormGeraBoleto>(GeraBoleto);
+            Editor(tela, "lookUpEditTipoCobranca").EditValue = tipoCobranca;
+            Clica(tela, "SBPesquisar_Click");
+            var grade = Grade(tela, "gridViewBoletos");
+            TituloBoleto boleto = Enumerable.Range(0, grade.RowCount).Select(grade.GetRow).OfType<TituloBoleto>().Single(b => b.IdTituloFinanceiro == id);
+            Assert.False(boleto.BoletoGerado);
+
+            Clica(tela, "SBGerar_Click");
+            Assert.Contains("É necessário selecionar um ou mais títulos.", mensagens);
+
+            boleto.Marcado = true;
+            Clica(tela, "SBGerar_Click");
+            // The slips are generated on a worker thread, one title after the other.
+            DateTime limite = DateTime.Now.AddSeconds(30);
+            while (!boleto.Processado && DateTime.Now < limite)
+                Application.DoEvents();
+            Assert.True(boleto.BoletoGerado, string.Join(" | ", boleto.Erros ?? new List<string>()));
+            Assert.True(boleto.NossoNumero > 0);
+            Assert.Equal(47, boleto.LinhaDigitavel.Length);
+            // The line's last block is the due-date factor and the value in cents.
+            Assert.EndsWith("0000025050", boleto.LinhaDigitavel);
+            tela.Close();
+
+            DataRow lido = LeTituloReceber(id);
+            Assert.Equal("S", lido["boleto_emitido"]);
+            Assert.Equal(boleto.NossoNumero, Convert.ToInt64(lido["nosso_numero"]));
         }
     }
 }
