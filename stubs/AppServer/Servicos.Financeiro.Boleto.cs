@@ -2,7 +2,9 @@
 // The slips are those of the receivable titles saved in table titulo_financeiro; their collection type (tipo_cobranca)
 // names the account (conta_financeira) whose print form, remittance ETL, bank, agency and last "nosso número" they use.
 // No bank is asked: the slip's number and typeable line are computed from the title and the account as the bank's
-// slip layout (FEBRABAN) gives them.
+// slip layout (FEBRABAN) gives them. A remittance (FormGeraRemessaCobrancaBancaria) takes the next sequence of the
+// account and records its titles in table remessa_cobranca_titulo (made when missing); the file itself is the account's
+// remittance ETL's, run by DicionarioService.ExportaDadosETL.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -99,6 +101,48 @@ namespace AppServer
                 ("n", NossoNumero), ("linha", CodigoLinhaDigitavel), ("id", IdTituloFinanceiro));
             BoletoEmitido = true;
             MensagemErro = string.Empty;
+        }
+
+        /// <summary>The open receivable titles of the collection type whose slip was generated and that no remittance holds
+        /// yet; the other filters narrow them when given.</summary>
+        public Binary ObtemBoletosRemessa(DateTime EmissaoInicial, DateTime EmissaoFinal, DateTime VencimentoInicial, DateTime VencimentoFinal,
+            long IdCredor, long IdTipoCobranca, long Natureza, long idEmpresa, long idGrupoEmpresa)
+        {
+            var remetidos = TitulosRemetidos();
+            var boletos = (List<TituloBoleto>)BinaryUtil.DeserializaObjeto(ObtemBoletosImpressao(EmissaoInicial, EmissaoFinal, VencimentoInicial, VencimentoFinal,
+                IdCredor, 1, IdTipoCobranca, Natureza, idEmpresa, idGrupoEmpresa, out string _, out string _));
+            return BinaryUtil.SerializaObjeto(boletos.Where(b => !remetidos.Contains(b.IdTituloFinanceiro)).ToList());
+        }
+
+        /// <summary>Generates the remittance of the given slips: the account's next sequence (kept on the account), its
+        /// titles recorded with it; gives back the remittance with its one sequence to export.</summary>
+        public Binary GeraRemessaCobranca(Binary RemessaBancaria)
+        {
+            var _ = UsuarioSessao;
+            var remessa = (RemessaBancaria)BinaryUtil.DeserializaObjeto(RemessaBancaria);
+            DataRow conta = ContaDoTipoCobranca(remessa.IdTipoCobranca);
+            if (conta == null)
+                throw new Exception("O tipo de cobrança [" + remessa.IdTipoCobranca + "] não tem conta financeira.");
+            var remetidos = TitulosRemetidos();
+            var jaRemetidos = remessa.ListaBoletos.Where(remetidos.Contains).ToList();
+            if (jaRemetidos.Count > 0)
+                throw new Exception("O(s) título(s) [" + string.Join(", ", jaRemetidos) + "] já está(ão) em uma remessa.");
+            long sequencia = (conta["ultima_sequencia_remessa"] is DBNull ? 0 : Convert.ToInt64(conta["ultima_sequencia_remessa"])) + 1;
+            Executa("UPDATE conta_financeira SET ultima_sequencia_remessa = @s WHERE id_conta_financeira = @id", ("s", sequencia), ("id", Convert.ToInt64(conta["id_conta_financeira"])));
+            foreach (long id in remessa.ListaBoletos)
+                Executa("INSERT INTO remessa_cobranca_titulo (id_titulo_financeiro, id_tipo_cobranca, sequencia_remessa, data_remessa) VALUES (@id, @tipo, @s, @data)",
+                    ("id", id), ("tipo", remessa.IdTipoCobranca), ("s", sequencia), ("data", remessa.DataRemessaRetorno.Date));
+            remessa.SequenciaRemessa = sequencia;
+            remessa.IdEtlRemessa = Convert.ToString(conta["id_etl_remessa"]);
+            remessa.ListaRemessa = new List<DadosRemessa> { new DadosRemessa { SequenciaRemessa = sequencia } };
+            return BinaryUtil.SerializaObjeto(remessa);
+        }
+
+        /// <summary>The titles that a generated remittance holds.</summary>
+        private HashSet<long> TitulosRemetidos()
+        {
+            Executa("CREATE TABLE IF NOT EXISTS remessa_cobranca_titulo (id_titulo_financeiro bigint, id_tipo_cobranca bigint, sequencia_remessa bigint, data_remessa timestamp)");
+            return new HashSet<long>(Contexto.Banco.Tabela("remessa_cobranca_titulo").Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["id_titulo_financeiro"])));
         }
 
         /// <summary>Whether the account's slips carry a fine or late interest (its percentages).</summary>

@@ -154,12 +154,13 @@ namespace AppServer
             }
         }
 
-        /// <summary>The titles among the given ones that a generated bank remittance holds; the stand-in holds no
-        /// remittances, so none.</summary>
+        /// <summary>The titles among the given ones that a generated bank remittance holds (their numbers).</summary>
         public Binary VerificaTitulosRemessa(Binary idTituloFinanceiro)
         {
             var _ = UsuarioSessao;
-            return BinaryUtil.SerializaObjeto(new List<string>());
+            var remetidos = TitulosRemetidos();
+            return BinaryUtil.SerializaObjeto(((List<long>)BinaryUtil.DeserializaObjeto(idTituloFinanceiro)).Where(remetidos.Contains)
+                .Select(id => Convert.ToString(Linha("titulo_financeiro", "id_titulo_financeiro", id)?["numero_titulo"])).ToList());
         }
 
         /// <summary>Whether the portfolio serves the company: the portfolios are the data file's list, the same for every

@@ -19,7 +19,7 @@ namespace AppServer
         public Binary ObtemDadosTipoCobranca(long IdTipoCobranca)
         {
             var _ = UsuarioSessao;
-            var tipo = new TipoCobranca();
+            var tipo = new TipoCobranca { IdEtlRemessa = string.Empty };
             DataRow r = Linha("tipo_cobranca", "id_tipo_cobranca", IdTipoCobranca);
             if (r == null)
                 return BinaryUtil.SerializaObjeto(tipo);
@@ -38,6 +38,10 @@ namespace AppServer
                 tipo.TaxaJuros = Convert.ToDecimal(r["percentual_mora"]);
             if (r.Table.Columns.Contains("percentual_multa") && !(r["percentual_multa"] is DBNull))
                 tipo.TaxaMulta = Convert.ToDecimal(r["percentual_multa"]);
+            // The account's remittance ETL and last remittance sequence (FormGeraRemessaCobrancaBancaria).
+            DataRow conta = tipo.IdContaFinanceira.HasValue ? Linha("conta_financeira", "id_conta_financeira", tipo.IdContaFinanceira.Value) : null;
+            tipo.IdEtlRemessa = conta == null ? string.Empty : Convert.ToString(conta["id_etl_remessa"]);
+            tipo.UltimaSequenciaRemessa = conta == null || conta["ultima_sequencia_remessa"] is DBNull ? 0 : Convert.ToInt64(conta["ultima_sequencia_remessa"]);
             return BinaryUtil.SerializaObjeto(tipo);
         }
 

@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using EvnoLia.AdaptiveERP.Financeiro;
+using EvnoLia.AdaptiveERP.Financeiro.Server;
 using EvnoLia.AdaptiveERP.Financeiro.Util;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
@@ -23,6 +24,7 @@ namespace EvnoLia.Tests.Financeiro
         private const string LiquidacaoTitulosReceber = "9ABE9D5281A23752B5C7646098056F90";
         private const string AgrupamentoTitulosReceber = "51BA9D5C01984769A237716D19BDCC8A";
         private const string GeraBoleto = "3ED2AD5BDA14D528B8B32EA4947FCA62";
+        private const string GeraRemessa = "165931D084FCC3E15DCA27B0F4700E76";
 
         /// <summary>A receivable title (nature Aplicação de Recursos) of the debtor included through its navigator; gives back its id.</summary>
         private long NovoTituloReceber(string numero, decimal valor, long devedor, long tipoCobranca = 0)
@@ -255,6 +257,54 @@ namespace EvnoLia.Tests.Financeiro
             DataRow lido = LeTituloReceber(id);
             Assert.Equal("S", lido["boleto_emitido"]);
             Assert.Equal(boleto.NossoNumero, Convert.ToInt64(lido["nosso_numero"]));
+        }
+
+        [Fact]
+        public void RemessaDosBoletosGeradosTomaAProximaSequenciaDaConta()
+        {
+            long tipoCobranca = NovoTipoCobrancaBoleto();
+            Sessao.DataTrabalho = DateTime.Today;
+            long id = NovoTituloReceber("RM" + Guid.NewGuid().ToString("N").Substring(0, 6), 99m, 1L, tipoCobranca);
+            Sessao.DataTrabalho = default(DateTime);
+            var financeiro = CoFinanceiroService.Create(Sessao.Message, Sessao.Channel);
+            financeiro.AtualizaBoleto(id, true, out bool gerado, out long _, out string _, out string _);
+            Assert.True(gerado);
+            // The account's remittance ETL (CNAB file of the marked slips), as the ETL editor saves it.
+            var etl = new EvnoLia.PelvaLio.Util.ETL("ETLREMESSA", "Remessa CNAB", EvnoLia.PelvaLio.Util.ETL.TipoETL.Exportacao, true, "ADMIN", DateTime.Today, false)
+            {
+                ScriptPre = "/* linha digitável gerada com o boleto */",
+                Consultas = new List<string> { "SELECT numero_titulo, nosso_numero, valor_titulo FROM titulo_financeiro WHERE id_titulo_financeiro = ANY(string_to_array(@lista_id_titulo_financeiro, '|')::bigint[])" },
+                Script = "List<string> linhas = new List<string>();\nIDataReader t = _DICIONARIO_DR[\"0\"];\nwhile (t.Read()) linhas.Add(\"1\" + t[\"nosso_numero\"] + \";\" + t[\"numero_titulo\"]);\n_LISTA_ARQUIVOS.Add(\"remessa.rem\", linhas);\n",
+            };
+            Sessao.DicionarioService.GravaDadosETL(BinaryUtil.SerializaObjeto(etl));
+            try
+            {
+                var tela = AbreTelaRegistrada<FormGeraRemessaCobrancaBancaria>(GeraRemessa);
+                Editor(tela, "lookUpEditTipoCobranca").EditValue = tipoCobranca;
+                Clica(tela, "simpleButtonPesquisar_Click");
+                var grade = Grade(tela, "gridViewBoletos");
+                TituloBoleto boleto = Enumerable.Range(0, grade.RowCount).Select(grade.GetRow).OfType<TituloBoleto>().Single(b => b.IdTituloFinanceiro == id);
+
+                Clica(tela, "simpleButtonGerarRemessa_Click");
+                Assert.Contains("É necessário selecionar pelos menos um Boleto.", mensagens);
+
+                boleto.Marcado = true;
+                var dialogos = new Dictionary<Type, Action<Form>>
+                {
+                    [typeof(FormDadosRemessa)] = f => f.GetType().GetMethod("btnOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty }),
+                };
+                ComDialogos(dialogos, () => Clica(tela, "simpleButtonGerarRemessa_Click"));
+                Assert.Contains(mensagens, m => m != null && m.StartsWith("Remessa [1] gerada com sucesso"));
+                // The slip left the list of those still to send.
+                Assert.DoesNotContain(Enumerable.Range(0, grade.RowCount).Select(grade.GetRow).OfType<TituloBoleto>(), b => b.IdTituloFinanceiro == id);
+                tela.Close();
+            }
+            finally
+            {
+                Sessao.DicionarioService.ExcluiETL("ETLREMESSA");
+            }
+            var remetidos = (List<string>)BinaryUtil.DeserializaObjeto(financeiro.VerificaTitulosRemessa(BinaryUtil.SerializaObjeto(new List<long> { id })));
+            Assert.Single(remetidos);
         }
     }
 }
