@@ -227,6 +227,13 @@ namespace AppServer
             return true;
         }
 
+        /// <summary>The bank of that clearing code (the data file's list "banco", keyed by the code); 0 when there is none.</summary>
+        public long ObtemIdBanco(long CodigoBanco)
+        {
+            var _ = UsuarioSessao;
+            return Contexto.Dados.ListasValor.TryGetValue("banco", out Dictionary<long, string> bancos) && bancos.ContainsKey(CodigoBanco) ? CodigoBanco : 0;
+        }
+
         private DataRow Linha(string tabela, string chave, long id)
         {
             DataTable t = Contexto.Banco.Tabela(tabela);

@@ -25,6 +25,7 @@ namespace EvnoLia.Tests.Financeiro
         private const string AgrupamentoTitulosReceber = "51BA9D5C01984769A237716D19BDCC8A";
         private const string GeraBoleto = "3ED2AD5BDA14D528B8B32EA4947FCA62";
         private const string GeraRemessa = "165931D084FCC3E15DCA27B0F4700E76";
+        private const string TituloCheque = "1E2F19FF99744D06A144FDC30AE35FF9";
 
         /// <summary>A receivable title (nature Aplicação de Recursos) of the debtor included through its navigator; gives back its id.</summary>
         private long NovoTituloReceber(string numero, decimal valor, long devedor, long tipoCobranca = 0)
@@ -305,6 +306,58 @@ namespace EvnoLia.Tests.Financeiro
             }
             var remetidos = (List<string>)BinaryUtil.DeserializaObjeto(financeiro.VerificaTitulosRemessa(BinaryUtil.SerializaObjeto(new List<long> { id })));
             Assert.Single(remetidos);
+        }
+
+        [Fact]
+        public void ChequePreDatadoEhIncluidoPeloNavegadorComOsDadosDoCMC7()
+        {
+            foreach (Type tela in new[] { typeof(FormNavegadorTituloCheque), typeof(FormTituloCheque) })
+                Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
+            Programa programa = ProgramaDoMenu(TituloCheque);
+            FormFullNameAssembly nome = Sessao.FormsAssembly[programa.FormularioNavegacao];
+            var navegador = (FormNavegadorTituloCheque)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
+            navegador.Programa = programa;
+            navegador.Show();
+            Application.DoEvents();
+            Sessao.DataTrabalho = DateTime.Today;
+            var dialogos = new Dictionary<Type, Action<Form>>
+            {
+                [typeof(FormPreparaInclusaoTitulo)] = f => f.GetType().GetMethod("btnChequePre_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty }),
+            };
+            ComDialogos(dialogos, () => ((BarItem)typeof(FormPadraoNavegador).GetField("btnAdicionaRegistro", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(navegador)).PerformClick());
+            Sessao.DataTrabalho = default(DateTime);
+            FormTituloCheque cheque = Application.OpenForms.OfType<FormTituloCheque>().Last();
+            DataRow novo = ((DataRowView)cheque.BindingSourceMaster.Current).Row;
+            Assert.Equal(205L, novo["natureza_titulo"]);
+
+            // The CMC7 of a cheque of bank 341, agency 1234, a new number, account 0000098765 (its check digits computed).
+            string Dv(string campo) => EvnoLia.AdaptiveERP.Util.AdaptiveERPHelper.CalculaDigitoVerificadorCMC7(campo);
+            string numero = new Random().Next(100000, 999999).ToString();
+            string cmc7 = "341" + "1234" + Dv("001" + numero + "7") + "001" + numero + "7" + Dv("3411234") + "0000098765" + Dv("0000098765");
+            var campoCmc7 = Editor(cheque, "textEditCMC7");
+            void ValidaCmc7(string valor)
+            {
+                campoCmc7.EditValue = valor;
+                var e = new System.ComponentModel.CancelEventArgs();
+                cheque.GetType().GetMethod("textEditCMC7_Properties_Validating", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cheque, new object[] { campoCmc7, e });
+                foreach (Binding b in campoCmc7.DataBindings)
+                    b.WriteValue();
+            }
+            ValidaCmc7(cmc7.Substring(0, 29) + ((cmc7[29] - '0' + 1) % 10));
+            Assert.Contains("Código CMC7 Inválido.", mensagens);
+            ValidaCmc7(cmc7);
+            Assert.Equal(341L, novo["id_banco_cheque"]);
+            Assert.Equal(numero, novo["numero_titulo"]);
+            Digita(cheque, "calcEdit3", 180m);
+            novo["id_credor_devedor"] = 1L;
+            novo["id_tipo_cobranca"] = NovoTipoCobrancaManual();
+            mensagens.Clear();
+            Confirma(cheque);
+            Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+
+            DataRow listado = Linhas(navegador).Single(r => numero.Equals(r["numero_titulo"]) && cmc7.Equals(r["cmc7"]));
+            Assert.Equal(180.0, Convert.ToDouble(listado["valor_titulo"]));
+            navegador.Close();
         }
     }
 }
