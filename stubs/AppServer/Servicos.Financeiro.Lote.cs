@@ -1,5 +1,6 @@
 // Stand-in for the application server: FinanceiroService, the calls of part 015's screens that work on many titles at
-// once (FormAgrupamentoTitulos: grouping titles into one; FormLiquidacaoTitulosAReceber: settling receivable titles in
+// once (FormAgrupamentoTitulos: grouping titles into one, its defaults ObtemParametrosAgrupamentoTitulo in
+// Servicos.Financeiro.Agrupamento.cs; FormLiquidacaoTitulosAReceber: settling receivable titles in
 // a batch). The titles are the rows of table titulo_financeiro; grouping and settling change those rows.
 using System;
 using System.Collections.Generic;
@@ -100,18 +101,6 @@ namespace AppServer
                         agrupador.DocumentoEspecieLiquidacao, null, null, usuario.IdUsuario);
                 }
             }
-        }
-
-        /// <summary>The collection type and portfolio that a grouping of the creditor/debtor's titles starts with: those of
-        /// the creditor/debtor's latest title in the company (0 when it has none).</summary>
-        public void ObtemParametrosAgrupamentoTitulo(long IdEmpresa, long IdCredorDevedor, out long IdTipoCobranca, out long IdCarteiraTitulo)
-        {
-            var _ = UsuarioSessao;
-            DataRow ultimo = Contexto.Banco.Tabela("titulo_financeiro").Rows.Cast<DataRow>()
-                .Where(r => Convert.ToInt64(r["id_empresa"]) == IdEmpresa && Convert.ToInt64(r["id_credor_devedor"]) == IdCredorDevedor)
-                .OrderByDescending(r => Convert.ToInt64(r["id_titulo_financeiro"])).FirstOrDefault();
-            IdTipoCobranca = ultimo == null || ultimo["id_tipo_cobranca"] is DBNull ? 0 : Convert.ToInt64(ultimo["id_tipo_cobranca"]);
-            IdCarteiraTitulo = ultimo == null || ultimo["id_carteira_titulo_financeiro"] is DBNull ? 0 : Convert.ToInt64(ultimo["id_carteira_titulo_financeiro"]);
         }
 
         /// <summary>The receivable titles still to settle (Aberto or Liquidado Parcialmente); nature, kind, debtor, company,
