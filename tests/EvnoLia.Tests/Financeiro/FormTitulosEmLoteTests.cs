@@ -152,7 +152,10 @@ namespace EvnoLia.Tests.Financeiro
             var credor = (EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit)Editor(tela, "buttonEditCredorDevedor");
             credor.Tag = devedor;
             credor.EditValue = devedor.ToString();
+            // Leaving the nature checks the program's permission for it (its extra function).
             Editor(tela, "lookUpEditNaturezaTitulo").EditValue = 208L;
+            tela.GetType().GetMethod("lookUpEditNaturezaTitulo_Validating", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { Editor(tela, "lookUpEditNaturezaTitulo"), new System.ComponentModel.CancelEventArgs() });
+            Assert.Equal(208L, Editor(tela, "lookUpEditNaturezaTitulo").EditValue);
             Clica(tela, "btnPesquisar_Click");
             var grade = Grade(tela, "gridViewTitulos");
             Marca(grade, primeiro, segundo);
