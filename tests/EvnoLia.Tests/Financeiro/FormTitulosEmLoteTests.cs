@@ -26,6 +26,7 @@ namespace EvnoLia.Tests.Financeiro
         private const string GeraBoleto = "3ED2AD5BDA14D528B8B32EA4947FCA62";
         private const string GeraRemessa = "165931D084FCC3E15DCA27B0F4700E76";
         private const string TituloCheque = "1E2F19FF99744D06A144FDC30AE35FF9";
+        private const string PagamentoBonificacao = "15AEEAE0A988772EDFA62C42CD5B6D31";
 
         /// <summary>A receivable title (nature Aplicação de Recursos) of the debtor included through its navigator; gives back its id.</summary>
         private long NovoTituloReceber(string numero, decimal valor, long devedor, long tipoCobranca = 0)
@@ -361,6 +362,52 @@ namespace EvnoLia.Tests.Financeiro
             DataRow listado = Linhas(navegador).Single(r => numero.Equals(r["numero_titulo"]) && cmc7.Equals(r["cmc7"]));
             Assert.Equal(180.0, Convert.ToDouble(listado["valor_titulo"]));
             navegador.Close();
+        }
+
+        [Fact]
+        public void PagamentoDosMovimentosDeBonificacaoEhGeradoPendente()
+        {
+            long tipo = NovoTipoBonificacao(2L, "N");
+            long tipoPagamento = NovoTipoBonificacao(4L, "N");
+            DateTime data = new DateTime(2026, 3, 9);
+            FormMovimentoBonificacao movimento = AbreMovimento(TipoAcaoFormulario.Adicionar);
+            Editor(movimento, "bECodigoPessoaBonificada").EditValue = 3L;
+            Editor(movimento, "pelvaLioLookUpEdit2").EditValue = tipo;
+            Editor(movimento, "pelvaLioDateEdit1").EditValue = data;
+            Editor(movimento, "cEBaseCalculo").EditValue = 800m;
+            Editor(movimento, "cEPercentual").EditValue = 10m;
+            Editor(movimento, "tEHistorico").EditValue = "Bonificação de março";
+            movimento.ValidateChildren();
+            DataSet dados = (DataSet)movimento.BindingSourceMaster.DataSource;
+            Confirma(movimento);
+            long idMovimento = (long)dados.Tables["movimento_bonificacao"].Rows[0]["id_movimento_bonificacao"];
+            movimento.Dispose();
+
+            var tela = AbreTelaRegistrada<FormPagamentoBonificacao>(PagamentoBonificacao);
+            Editor(tela, "dEDataInicial").EditValue = data.AddDays(-8);
+            Editor(tela, "dEDataFinal").EditValue = data.AddDays(22);
+            Clica(tela, "sbPesquisar_Click");
+            T Lista<T>(string campo) => (T)tela.GetType().GetField(campo, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
+            MovimentoBonificacao pessoa = Lista<List<MovimentoBonificacao>>("listaPessoaBindingSource").Single(m => m.IdPessoaBonificada == 3L && m.Valor >= 80m);
+            pessoa.Selecionado = true;
+            tela.GetType().GetMethod("gridViewPessoa_SelectionChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { null, null });
+            MovimentoBonificacao doMes = Lista<List<MovimentoBonificacao>>("listaMovimentosBindingSource").Single(m => m.IdMovimentoBonificacao == idMovimento);
+            Assert.Equal(80m, doMes.Valor);
+
+            Clica(tela, "sBGerarPagamento_Click");
+            Assert.Contains("É necessário selecionar um ou mais movimentos", mensagens);
+
+            doMes.Selecionado = true;
+            Editor(tela, "lETipoMovimentoPagamento").EditValue = tipoPagamento;
+            Editor(tela, "deDataVencimento").EditValue = data.AddMonths(1);
+            Clica(tela, "sBGerarPagamento_Click");
+            Assert.Contains("1 pagamento(s) de bonificação gerado(s), aguardando aprovação.", mensagens);
+            // The approver is switched to the payments, where the new one waits (situation 1) with the movement's value.
+            Assert.True(((DevExpress.XtraEditors.CheckEdit)Editor(tela, "cEBuscaPagamentos")).Checked);
+            PagamentoBonificacao gerado = Lista<List<MovimentoBonificacao>>("listaMovimentosBonificacao").Single(m => m.IdMovimentoBonificacao == idMovimento).pagamentoBonificacao;
+            Assert.Equal(1L, gerado.Situacao);
+            Assert.Equal(80m, Lista<List<PagamentoBonificacao>>("listaPagamentosBindingSource").Single(p => p.IdPagamentoBonificacao == gerado.IdPagamentoBonificacao).Valor);
+            tela.Close();
         }
     }
 }

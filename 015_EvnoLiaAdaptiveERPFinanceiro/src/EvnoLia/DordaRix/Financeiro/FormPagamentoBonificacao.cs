@@ -16,8 +16,6 @@ using System.Drawing.Text;
 
 using Newtonsoft.Json;
 using EvnoLia.AdaptiveERP.Util;
-using EvnoLia.PelvaLio.Util.Comum;
-using EvnoLia.PelvaLio.DordaRix.SisEmpresa.Server;
 using NLog;
 using DevExpress.XtraEditors.Repository;
 
@@ -244,9 +242,9 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
             // The server reads this tuple by position after JSON serialization (Item1..Item10).
             // Reordering or retyping any element changes the contract with "gerar_bonificacao".
-            var tuple5 = new Tuple<string, DateTime, DateTime, DateTime, DateTime,long,long,long,long, long>(listaIdsMovimentoBonificacao, dataInicial
-                ,dataFinal,dataEmissao,dataVencimento,SITUACAO_PENDENTE,Sessao.ConexaoUsuario.Usuario.IdUsuario
-                ,(long)lETipoMovimentoPagamento.EditValue,tipoPagamento,idDocumentoGeradoDespesa);
+            var tuple5 = new { Item1 = listaIdsMovimentoBonificacao, Item2 = dataInicial
+                ,Item3 = dataFinal,Item4 = dataEmissao,Item5 = dataVencimento,Item6 = SITUACAO_PENDENTE,Item7 = Sessao.ConexaoUsuario.Usuario.IdUsuario
+                ,Item8 = (long)lETipoMovimentoPagamento.EditValue,Item9 = tipoPagamento,Item10 = idDocumentoGeradoDespesa };
 
             bool jaChecarAntiga = false;
             string tratoPositivo = string.Empty;
