@@ -696,13 +696,15 @@ namespace AppServer
             ultimaDataEmissao = doModelo.Where(r => !r.IsNull("data_emissao")).Select(r => Convert.ToDateTime(r["data_emissao"])).DefaultIfEmpty(DateTime.MinValue).Max();
         }
 
-        /// <summary>A fiscal document model of the data file's list modelo_documento_fiscal (its key is the model's code):
+        /// <summary>A fiscal document model of the data file's list modelo_documento_fiscal, else of its list of incoming invoices'
+        /// models, modelo_documento_fiscal_entrada (its key is the model's code):
         /// received documents are not issued by the company; 57, the electronic CT-e, is of kind 11 (the others 2, a paper
         /// CT), as FormConhecimentoTransporte's rules name them.</summary>
         public Binary ObtemDadosModeloDocumentoFiscal(long IdModelo)
         {
             var _ = UsuarioSessao;
-            if (!Contexto.Dados.ListasValor["modelo_documento_fiscal"].TryGetValue(IdModelo, out string nome))
+            if (!Contexto.Dados.ListasValor["modelo_documento_fiscal"].TryGetValue(IdModelo, out string nome)
+                && !(Contexto.Dados.ListasValor.TryGetValue("modelo_documento_fiscal_entrada", out var entrada) && entrada.TryGetValue(IdModelo, out nome)))
                 throw new Exception("Modelo de documento fiscal [" + IdModelo + "] não encontrado.");
             return BinaryUtil.SerializaObjeto(new ModeloDocumentoFiscal { IdModeloDocumentoFiscal = IdModelo, Codigo = IdModelo.ToString(), Denominacao = nome, Tipo = ObtemTipoModeloDocumentoFiscal(IdModelo), EmissaoPropria = false });
         }
@@ -731,7 +733,7 @@ namespace AppServer
             return BinaryUtil.SerializaObjeto(new Municipio(IdMunicipio, string.Empty, nome, IdMunicipio, IdMunicipio / 100000, 0, 0));
         }
 
-        /// <summary>The CFOPs asked, from the data file's lists of CFOPs (the key is the code; 1 and 2 begin entries); none
+        /// <summary>The CFOPs asked, from the data file's lists of CFOPs, else table cfop (the key is the code; 1 and 2 begin entries); none
         /// raises a financial title on its own.</summary>
         public Binary ObtemDadosCfop(object[] idCfop)
         {
@@ -740,7 +742,8 @@ namespace AppServer
             foreach (long id in idCfop.Select(Convert.ToInt64))
             {
                 string nome = new[] { "cfop", "A56ADE9DE83B42F386FAC88264AEF25D" }.Select(l => Contexto.Dados.ListasValor.TryGetValue(l, out var cfops) && cfops.TryGetValue(id, out string n) ? n : null)
-                    .FirstOrDefault(n => n != null) ?? throw new Exception("CFOP [" + id + "] não encontrado.");
+                    .FirstOrDefault(n => n != null) ?? Contexto.Banco.Tabela("cfop").Rows.Cast<DataRow>().Where(r => Convert.ToInt64(r["id_cfop"]) == id).Select(r => Convert.ToString(r["denominacao"])).FirstOrDefault()
+                    ?? throw new Exception("CFOP [" + id + "] não encontrado.");
                 long entradaSaida = id.ToString().StartsWith("1") || id.ToString().StartsWith("2") ? 0 : 1;
                 lista.Add(new CfopVO(id, id.ToString(), id.ToString(), nome, 3, default(TipoItem), default(OrigemDestino), entradaSaida, 0, false));
             }
