@@ -19,7 +19,7 @@ namespace AppServer
         public Binary ObtemDadosTipoCobranca(long IdTipoCobranca)
         {
             var _ = UsuarioSessao;
-            var tipo = new TipoCobranca();
+            var tipo = new TipoCobranca { IdEtlRemessa = string.Empty };
             DataRow r = Linha("tipo_cobranca", "id_tipo_cobranca", IdTipoCobranca);
             if (r == null)
                 return BinaryUtil.SerializaObjeto(tipo);
@@ -38,6 +38,10 @@ namespace AppServer
                 tipo.TaxaJuros = Convert.ToDecimal(r["percentual_mora"]);
             if (r.Table.Columns.Contains("percentual_multa") && !(r["percentual_multa"] is DBNull))
                 tipo.TaxaMulta = Convert.ToDecimal(r["percentual_multa"]);
+            // The account's remittance ETL and last remittance sequence (FormGeraRemessaCobrancaBancaria).
+            DataRow conta = tipo.IdContaFinanceira.HasValue ? Linha("conta_financeira", "id_conta_financeira", tipo.IdContaFinanceira.Value) : null;
+            tipo.IdEtlRemessa = conta == null ? string.Empty : Convert.ToString(conta["id_etl_remessa"]);
+            tipo.UltimaSequenciaRemessa = conta == null || conta["ultima_sequencia_remessa"] is DBNull ? 0 : Convert.ToInt64(conta["ultima_sequencia_remessa"]);
             return BinaryUtil.SerializaObjeto(tipo);
         }
 
@@ -221,6 +225,13 @@ namespace AppServer
             var _ = UsuarioSessao;
             MensagemErro = string.Empty;
             return true;
+        }
+
+        /// <summary>The bank of that clearing code (the data file's list "banco", keyed by the code); 0 when there is none.</summary>
+        public long ObtemIdBanco(long CodigoBanco)
+        {
+            var _ = UsuarioSessao;
+            return Contexto.Dados.ListasValor.TryGetValue("banco", out Dictionary<long, string> bancos) && bancos.ContainsKey(CodigoBanco) ? CodigoBanco : 0;
         }
 
         private DataRow Linha(string tabela, string chave, long id)
