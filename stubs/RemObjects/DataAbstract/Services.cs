@@ -113,7 +113,7 @@ namespace RemObjects.DataAbstract
 
         /// <summary>The parameters carry the names callers give them (FormConsultaCheques: sCondition, iWithDetailLevel,
         /// bSuppressRelated, arrFilterPK, arrFilterValues); the second is kept as the request's MaxRecords (-1: all rows).</summary>
-        public static TableRequestInfo NewTableRequestInfo(string sCondition, int iWithDetailLevel, bool bSuppressRelated, string[] arrFilterPK, object[] arrFilterValues)
+        public static TableRequestInfo NewTableRequestInfo(string sCondition, int iWithDetailLevel, bool bSuppressRelated, string[] arrFilterPK, params object[] arrFilterValues)
         {
             var parameters = new DataParameter[arrFilterPK?.Length ?? 0];
             for (int i = 0; i < parameters.Length; i++) parameters[i] = new DataParameter(arrFilterPK[i], arrFilterValues[i]);

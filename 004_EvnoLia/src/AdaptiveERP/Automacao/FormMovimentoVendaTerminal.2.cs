@@ -9,7 +9,6 @@
  using System.IO;
  using EvnoLia.PelvaLio.Util;
  using System.Collections.Generic;
- using EvnoLia.Suprimentos.Utils;
  using EvnoLia.AdaptiveERP.Automacao.Util;
  using EvnoLia.AdaptiveERP.Automacao.Server;
  using System.Net.Http;
@@ -17,7 +16,6 @@
 using Newtonsoft.Json;
 using NLog;
 using System.Linq;
- using AutomacaoUtil;
 
  namespace EvnoLia.AdaptiveERP.Automacao
  {
@@ -238,7 +236,7 @@ using System.Linq;
                  }
                  if (listaErros.Any())
                  {
-                     using (FormListaErros form = new FormListaErros(listaErros, "Total de erros: " + listaErros.Count.ToString(), "Mensagem", "erros_confirmacao"))
+                     using (FormListaErros form = new FormListaErros(listaErros, "Total de erros: " + listaErros.Count.ToString()))
                      {
                          form.Owner = this;
                          form.ShowDialog();

@@ -1,14 +1,11 @@
 using EvnoLia.PelvaLio;
-using EvnoLia.PelvaLio.Enum;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.PelvaLioUtil;
 using EvnoLia.AdaptiveERP.Automacao.Server;
 using DevExpress.Data;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Enums;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraTab;

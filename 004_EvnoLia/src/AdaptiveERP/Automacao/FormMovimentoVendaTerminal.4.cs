@@ -12,7 +12,6 @@ using EvnoLia.PelvaLio.Util;
 using DevExpress.XtraGrid.Columns;
 using System.Linq;
 using DevExpress.XtraGrid.Views.Base;
-using EvnoLia.PelvaLio.ControlesGenericos;
 using EvnoLia.AdaptiveERP.Automacao.Server;
 using EvnoLia.AdaptiveERP.Automacao.Util;
 using EvnoLia.AdaptiveERP.Suprimentos;

@@ -10,7 +10,6 @@ using EvnoLia.AdaptiveERP.Automacao.Util;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout.Customization;
 using DevExpress.XtraEditors.Controls;
 
 namespace EvnoLia.AdaptiveERP.Automacao

@@ -4,13 +4,8 @@ using System.IO;
 using System.Windows.Forms;
 using EvnoLia.AdaptiveERP.Automacao.Server;
 using EvnoLia.AdaptiveERP.Automacao.Util;
-using EvnoLia.AdaptiveERPUtil.Nfe.Enumerados;
 using EvnoLia.PelvaLio;
-using EvnoLia.PelvaLio.Fiscal;
-using EvnoLia.PelvaLio.Servidores;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.PelvaLio.Util.GeraDuplicata;
-using EvnoLia.PelvaLio.Util.Reports;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -20,8 +15,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraTab;
 using NLog;
-using Suprimentos.Server;
-using Suprimentos.Util;
 
 namespace EvnoLia.AdaptiveERP.Automacao
 {

@@ -9,39 +9,25 @@ using System.Drawing;
 using System.Windows.Forms;
 
 
-using EvnoLia.PelvaLio.PlanejadorRecursos;
 
 using System.Reflection.Emit;
 
 
 using DevExpress.XtraBars;
-using DevExpress.XtraRichEdit.Commands;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraRichEdit.Model;
 
 using RestSharp;
 
-using Microsoft.Extensions.Configuration;
 
 using NLog;
-using NLog.Fluent;
 
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors;
 
 using EvnoLia.PelvaLio;
-using EvnoLia.Enumerations;
 
-using EvnoLia.AdaptiveERP.DB;
-using EvnoLia.AdaptiveERP.DB.Snapshots;
-using EvnoLia.AdaptiveERP.TransacaoFiscal;
-using EvnoLia.AdaptiveERP.Controlador;
-using EvnoLia.Libary.Util;
-using EvnoLia.Libary.UI;
-using EvnoLia.AdaptiveERP.Cupom;
 
-using EvnoLia.AdaptiveERP.UtilClient;
 using EvnoLia.AdaptiveERP.Suprimentos;
 using DevExpress.XtraEditors.Repository;
 

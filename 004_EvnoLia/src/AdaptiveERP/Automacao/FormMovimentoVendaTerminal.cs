@@ -1,21 +1,7 @@
-using AutomacaoUtil.Servidor.Data.Dataset1;
-using PelvaLioUtil.Suporte;
 using EvnoLia.PelvaLio;
-using Com.Automacao.Terminal.WinGUI.Desenvolvimento;
-using Com.Automacao.Terminal.WinGUI.Suporte;
 using Suprimentos;
-using AutomacaoUtil.Servidor.Doadores;
-using AutomacaoUtil;
-using Com.Automacao.Terminal.WinGUI.Funcoes;
-using PelvaLioUtil.Servidor.Data.Dataset1;
-using AdaptiveERPUtil.Servidor.Data.Dataset1;
-using Com.Automacao.Terminal.WinGUI.Telas.Pesquisas;
-using Suprimentos.Util.Servidor.Data.Dataset1;
-using Suprimentos.Util.Servidor.Doadores;
 using DevExpress.XtraEditors;
-using Com.Automacao.Terminal.WinGUI;
 using DevExpress.Data.Helpers;
-using Com.Automacao.Terminal.WinGUI.Relatorios.ReportagemMovimentos.Reportagens;
 
 namespace EvnoLia.AdaptiveERP.Automacao
 {

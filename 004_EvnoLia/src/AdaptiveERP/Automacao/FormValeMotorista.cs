@@ -1,12 +1,8 @@
 using EvnoLia.AdaptiveERP.Automacao.Server;
 using EvnoLia.AdaptiveERP.Automacao.Util;
-using EvnoLia.AdaptiveERP.Automacao.Util.BusinessRules;
-using EvnoLia.AdaptiveERP.Automacao.Util.Ncf;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.PelvaLio.Util.Dados;
-using EvnoLia.PelvaLio.Util.Graficos;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using System;

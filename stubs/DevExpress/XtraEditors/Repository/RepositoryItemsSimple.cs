@@ -186,9 +186,19 @@ namespace DevExpress.XtraEditors.Repository
         public CheckBoxStyle Style { get; set; }
     }
 
-    public partial class RepositoryItemCheckEdit : RepositoryItem
+    public partial class BaseRepositoryItemCheckEdit : RepositoryItem
     {
         private string caption = "Check";
+
+        public string Caption
+        {
+            get { return caption; }
+            set { caption = value ?? string.Empty; OnPropertiesChanged(); }
+        }
+    }
+
+    public partial class RepositoryItemCheckEdit : BaseRepositoryItemCheckEdit
+    {
 
         public override string EditorTypeName => "CheckEdit";
         public object ValueChecked { get; set; } = true;
@@ -201,12 +211,6 @@ namespace DevExpress.XtraEditors.Repository
         public HorzAlignment GlyphVAlignment { get; set; }
         public DevExpress.XtraEditors.Controls.StyleIndeterminate NullStyle { get; set; }
         public int RadioGroupIndex { get; set; } = -1;
-
-        public string Caption
-        {
-            get { return caption; }
-            set { caption = value ?? string.Empty; OnPropertiesChanged(); }
-        }
 
         public event EventHandler CheckedChanged;
         public event EventHandler CheckStateChanged;

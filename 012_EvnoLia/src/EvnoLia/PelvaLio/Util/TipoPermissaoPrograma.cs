@@ -8,6 +8,7 @@ namespace EvnoLia.PelvaLio.Util
         Negado = 3,
         Administrador = 4,
         TODOS = 5,
+        Restrita = 6,
         Nenhum = NaoAvaliado,
         NAOCADASTRADO = NaoAvaliado,
         NAO_CONFIGURADO = NaoAvaliado,
