@@ -14,7 +14,7 @@ using RemObjects.SDK.Types;
 
 namespace AppServer
 {
-    public class AutomacaoService : ServicoBase
+    public partial class AutomacaoService : ServicoBase
     {
         public AutomacaoService(Contexto contexto) : base(contexto) { }
 
@@ -780,6 +780,8 @@ namespace AppServer
         /// movement's data and the titles of type and check situation; the other tables as the data service reads them.</summary>
         public override Binary GetData(string[] aTableNameArray, TableRequestInfo[] aTableRequestInfoArray)
         {
+            if (aTableNameArray.Any(MovimentoVenda.Tabelas.Contains))
+                return DadosMovimentoVenda(aTableNameArray, aTableRequestInfoArray);
             if (aTableNameArray.Length == 1 && aTableNameArray[0] == "consulta_venda")
                 return ConsultaVendas(aTableRequestInfoArray[0].Parameters.ToDictionary(x => x.Name, x => x.Value));
             int i = Array.IndexOf(aTableNameArray, "vwfw_movimento_coleta_valor");

@@ -35,10 +35,11 @@ namespace EvnoLia.Tests.Automacao
         private const string ConsultaVendas = "F2DB3471F04AD6B9F9F3A875A5F84ACE";
         private const string ComandaEletronica = "17F771D617DBB3FB9F9590B32F5D4E04";
         private const string EntradaTrocaNumerario = "0291CA884CEDA2C2D3629312129291CC";
+        private const string MovimentoVendaTerminal = "3D5DBEE4BDEEFBC9E147B24EC72FB336";
 
         public VendasTerminalTests() : base(typeof(FormColetaValor))
         {
-            foreach (Type tela in new[] { typeof(FormRegraPontuacao), typeof(FormReclassificacaoItem), typeof(FormConsultaVendas), typeof(FormNavegadorComandaEletronica) })
+            foreach (Type tela in new[] { typeof(FormRegraPontuacao), typeof(FormReclassificacaoItem), typeof(FormConsultaVendas), typeof(FormNavegadorComandaEletronica), typeof(FormMovimentoVendaTerminal) })
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
@@ -118,18 +119,18 @@ namespace EvnoLia.Tests.Automacao
             }
         }
 
-        /// <summary>A closed terminal movement of company 1 of today (number given), with cash movements (type, receipt
+        /// <summary>A closed terminal movement of company 1 (terminal 1) of today (number given), with cash movements (type, receipt
         /// number, value) and one sale with items (item, quantity, total); gives the movement's id.</summary>
         private long GravaMovimento(long numero, (long tipo, long comprovante, decimal valor)[] numerarios, (long item, decimal quantidade, decimal total)[] itens, long? condicao = null)
         {
             var dados = new DataSet();
             DataTable movimento = dados.Tables.Add("movimento_venda_terminal");
             movimento.PrimaryKey = new[] { movimento.Columns.Add("id_movimento_venda_terminal", typeof(long)) };
-            foreach (string c in new[] { "id_empresa", "numero_movimento", "situacao", "id_usuario" })
+            foreach (string c in new[] { "id_empresa", "numero_movimento", "situacao", "id_usuario", "id_terminal_venda" })
                 movimento.Columns.Add(c, typeof(long));
             movimento.Columns.Add("data_movimento", typeof(DateTime));
             movimento.Columns.Add("venda_produto", typeof(double));
-            movimento.Rows.Add(-1L, 1L, numero, 2L, Sessao.ConexaoUsuario.Usuario.IdUsuario, DateTime.Today, (double)itens.Sum(i => i.total));
+            movimento.Rows.Add(-1L, 1L, numero, 2L, Sessao.ConexaoUsuario.Usuario.IdUsuario, 1L, DateTime.Today, (double)itens.Sum(i => i.total));
             DataTable numerario = dados.Tables.Add("movimento_numerario_terminal");
             numerario.PrimaryKey = new[] { numerario.Columns.Add("id_movimento_numerario_terminal", typeof(long)) };
             foreach (string c in new[] { "id_movimento_venda_terminal", "tipo_movimento", "numero_comprovante" })
@@ -518,6 +519,54 @@ namespace EvnoLia.Tests.Automacao
             Assert.Equal(-1L, form.Lancamento.IdLancamentoTrocaNumerario);
             Assert.Equal("N", form.Lancamento.Automatico);
             form.Dispose();
+        }
+            /// <summary>A closed movement whose sale of 100 was paid 80 in cash (a payment form of receipt type 1); gives its id.</summary>
+        private long MovimentoComFalta(long numero)
+        {
+            long id = GravaMovimento(numero, new (long, long, decimal)[0], new[] { (1L, 2m, 100m) });
+            var vendas = new DataSet();
+            Sessao.obtemRemoteDataAdapter("AutomacaoService").Fill(vendas, new[] { "venda_cf" },
+                new[] { RemObjects.DataAbstract.DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "id_movimento_venda_terminal" }, new object[] { id }) });
+            long forma = Grava("forma_recebimento", ("denominacao", "Dinheiro " + numero), ("id_tipo_recebimento", 1L));
+            Grava("recebimento_venda_cf", ("id_venda_cf", (long)vendas.Tables[0].Rows[0]["id_venda_cf"]), ("id_forma_recebimento", forma), ("valor_recebido", 80d), ("cancelado", "N"));
+            return id;
+        }
+
+        /// <summary>
+        /// Navegador Movimento Venda Terminal: a closed movement opens for editing with its sale of 100 and cash receipts of
+        /// 80, a shortage of 20; Confirmar is refused while the shortage is not allotted (the form's message) and the
+        /// movement stays closed; allotted to an attendant, it is confirmed, and opens again for consultation only.
+        /// </summary>
+        [Fact]
+        public void MovimentoVendaTerminalConfirmadoAposRateioDaFalta()
+        {
+            long numero = DateTime.Now.Ticks % 1000000000;
+            long id = MovimentoComFalta(numero);
+            Programa programa = Programa(MovimentoVendaTerminal, "movimento_venda_terminal");
+            var form = (FormMovimentoVendaTerminal)Abre(programa, "id_movimento_venda_terminal", TipoAcaoFormulario.Editar, id);
+            DataSet dados = Campo<DataSet>(form, "dSMovimentoVendaTerminal");
+            DataRow movimento = dados.Tables["movimento_venda_terminal"].Rows[0];
+            Assert.Equal(100d, movimento["venda_produto"]);
+            Assert.Equal(80d, movimento["recebimento_especie_fisica"]);
+            Assert.Equal(20d, movimento["falta_caixa"]);
+            Assert.Equal(1, dados.Tables["vwfw_recebimento_movimento"].Rows.Count);
+
+            Acao(form, "Confirmar").PerformClick();
+            Application.DoEvents();
+            Assert.Contains(mensagens, m => m != null && m.Contains("Rateio de Perdas e Sobras não foi feito corretamente."));
+            Assert.Equal(2L, CoAutomacaoService.Create(Sessao.Message, Sessao.Channel).ObtemSituacaoMovimentoVendaTerminal(id));
+
+            Campo<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(form, "tabPageRateio");
+            Application.DoEvents();
+            dados.Tables["rateio_diferenca_movto_venda"].Rows.Add(-1L, id, 1L, 0d, 20d);
+            Acao(form, "Confirmar").PerformClick();
+            Application.DoEvents();
+            Assert.Contains("Movimento de Venda do Terminal confirmado com sucesso.", mensagens);
+            Assert.Equal(3L, CoAutomacaoService.Create(Sessao.Message, Sessao.Channel).ObtemSituacaoMovimentoVendaTerminal(id));
+
+            var consulta = Abre(programa, "id_movimento_venda_terminal", TipoAcaoFormulario.Editar, id);
+            Assert.Equal(TipoAcaoFormulario.Consultar, consulta.VerificaTipoAcao(Campo<DataSet>(consulta, "dSMovimentoVendaTerminal").Tables["movimento_venda_terminal"].Rows[0], TipoAcaoFormulario.Editar));
+            consulta.Dispose();
         }
     }
 }
