@@ -568,5 +568,48 @@ namespace EvnoLia.Tests.Automacao
             Assert.Equal(TipoAcaoFormulario.Consultar, consulta.VerificaTipoAcao(Campo<DataSet>(consulta, "dSMovimentoVendaTerminal").Tables["movimento_venda_terminal"].Rows[0], TipoAcaoFormulario.Editar));
             consulta.Dispose();
         }
+    
+
+        /// <summary>
+        /// The movement's Movimento de Numerário tab: the grid's "+" asks which cash movement to add; a withdrawal (Sangria)
+        /// without a value is refused with the dialog's message, with 15 it is added to the movement and listed in the tab.
+        /// </summary>
+        [Fact]
+        public void SangriaLancadaNoMovimentoDeNumerario()
+        {
+            long id = MovimentoComFalta(DateTime.Now.Ticks % 1000000000);
+            var form = (FormMovimentoVendaTerminal)Abre(Programa(MovimentoVendaTerminal, "movimento_venda_terminal"), "id_movimento_venda_terminal", TipoAcaoFormulario.Editar, id);
+            Campo<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(form, "tabPageMovimentoNumerario");
+            Application.DoEvents();
+            var grid = Campo<DevExpress.XtraGrid.GridControl>(form, "gridControlMovimentoNumerario");
+            ComDialogo<Form>(f =>
+            {
+                if (f is FormOpcaoLancamentoMovimentoNumerario opcao)
+                {
+                    Campo<RadioGroup>(opcao, "radioGroupTipo").EditValue = 1L;
+                    opcao.DialogResult = DialogResult.OK;
+                }
+                else if (f is FormPagamentoDespesa sangria)
+                {
+                    Campo<SimpleButton>(sangria, "sbConfirmar").PerformClick();
+                    Application.DoEvents();
+                    Campo<BaseEdit>(sangria, "calcEditValor").EditValue = 15m;
+                    Campo<BaseEdit>(sangria, "memoEditObservacao").EditValue = "Cofre";
+                    Campo<SimpleButton>(sangria, "sbConfirmar").PerformClick();
+                }
+                else
+                {
+                    mensagens.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f)
+                        ?? string.Join(" ", Todos(f).OfType<Label>().Select(l => l.Text)));
+                    f.DialogResult = DialogResult.OK;
+                }
+            }, () => typeof(DevExpress.XtraGrid.GridControl).GetMethod("ClicaNavegador", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { grid.EmbeddedNavigator.Buttons.Append }));
+            Assert.Contains("Informe o valor do movimento.", mensagens);
+            DataRow sangriaLancada = Campo<DataSet>(form, "dSMovimentoVendaTerminal").Tables["vwfw_movimento_numerario_terminal"].Rows.Cast<DataRow>().Single();
+            Assert.Equal(1L, sangriaLancada["tipo_movimento"]);
+            Assert.Equal(15d, Convert.ToDouble(sangriaLancada["valor_movimento"]));
+            Assert.Equal("Cofre", sangriaLancada["observacao"]);
+            form.Dispose();
+        }
     }
 }
