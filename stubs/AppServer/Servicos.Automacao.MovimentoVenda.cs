@@ -208,7 +208,8 @@ namespace AppServer
             return t.Rows.Count == 0 || t.Rows[0].IsNull(0) ? 0 : Convert.ToInt64(t.Rows[0][0]);
         }
 
-        /// <summary>Adds the cash movement (sangria, suprimento, expense payment) to its movement, by the user of the session.</summary>
+        /// <summary>Adds the cash movement (sangria, suprimento, expense payment) to its movement, by the user of the session; its key
+        /// is numbered by the database, as the stand-in's other rows of the table are.</summary>
         public void InserirMovimentoNumerarioPagamentoDespesa(Binary BinMovimentoNumerarioTerminal)
         {
             long usuario = UsuarioSessao.IdUsuario;
@@ -222,7 +223,7 @@ namespace AppServer
                 t.Columns.Add(c, typeof(string));
             t.Columns.Add("data_comprovante", typeof(DateTime));
             t.Columns.Add("valor_movimento", typeof(double));
-            t.Rows.Add(m.IdMovimentoNumerario, m.IdMovimentoVendaTerminal, m.TipoMovimento, m.NumeroComprovante, usuario, m.QuantidadeParcela,
+            t.Rows.Add(-1L, m.IdMovimentoVendaTerminal, m.TipoMovimento, m.NumeroComprovante, usuario, m.QuantidadeParcela,
                 m.GuidMovimentoNumerario, m.NumeroDocumento ?? string.Empty, m.Observacao ?? string.Empty, "N", "N", "N", m.DataComprovante, (double)m.ValorMovimento);
             Contexto.Banco.UpdateData(new RemObjects.DataAbstract.Bin2DataStreamer().WriteDataSet(ds, true));
         }
