@@ -8,7 +8,6 @@ using DevExpress.XtraTab;
 using EvnoLia.AdaptiveERP.Automacao.Util;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.AdaptiveERP.Automacao.Server;
-using EvnoLia.AdaptiveERP.Automacao.Core;
 using System.Text.RegularExpressions;
 
 namespace EvnoLia.AdaptiveERP.Automacao {

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using EvnoLia.PelvaLio.Util;
 using System.Text.RegularExpressions;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.AdaptiveERP.Automacao.Enum;
 using System.Data;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;

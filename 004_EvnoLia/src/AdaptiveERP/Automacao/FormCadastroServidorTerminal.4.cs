@@ -12,27 +12,13 @@ using RemObjects.DataAbstract.Schema;
 using RemObjects.SDK;
 using RemObjects.SDK.Server;
 using EvnoLia.PelvaLio;
-using EvnoLia.UtilidadesGerais;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Data;
 using DevExpress.XtraEditors;
-using EvnoLia.AdaptiveERP.Estoque;
-using EvnoLia.AdaptiveERP.VendaImediata;
-using EvnoLia.AdaptiveERP.Venda;
-using EvnoLia.PelvaLioUtil;
-using EvnoLia.AdaptiveFrotaUtil;
-using EvnoLia.AdaptiveERP.Online;
-using EvnoLia.AdaptiveERP.Recurso;
-using EvnoLia.AdaptiveERP.Promocoes;
-using EvnoLia.PelvaLio.Docs;
-using EvnoLia.AdaptiveERP.Cotacao;
-using EvnoLia.AdaptiveFastReportUtil;
-using EvnoLia.UtilidadesGerais.AcionadorConfiguracao;
 using DevExpress.Data.Filtering;
-using EvnoLia.AdaptiveERP.Faturamento;
 
 
 namespace EvnoLia.AdaptiveERP.Automacao

@@ -1,5 +1,4 @@
 using EvnoLia.PelvaLio;
-using EvnoLia.PelvaLioUtil;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -9,12 +8,9 @@ using Point = System.Drawing.Point;
 using EvnoLia.AdaptiveERP.Suprimentos;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
-using EvnoLia.AdaptiveERP.SuprimentosUtil;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Repository;
-using EvnoLia.AdaptiveERP.AutomacaoUtil;
-using EvnoLia.AdaptiveERPUtil;
 using NLog;
 using EvnoLia.AdaptiveERP.Automacao;
 

@@ -497,7 +497,7 @@ public partial class FormCadastroServidorTerminal : EvnoLia.PelvaLio.FormPadraoM
 		((System.Windows.Forms.Control)btnConfiguraFrota).Margin = new System.Windows.Forms.Padding(6);
 		((System.Windows.Forms.Control)btnConfiguraFrota).Name = "btnConfiguraFrota";
 		((System.Windows.Forms.Control)btnConfiguraFrota).Size = new System.Drawing.Size(115, 22);
-		((DevExpress.XtraEditors.BaseControl)btnConfiguraFrota).StyleController = layoutControl1;
+		btnConfiguraFrota.StyleController = layoutControl1;
 		((System.Windows.Forms.Control)btnConfiguraFrota).TabIndex = 38;
 		((System.Windows.Forms.Control)btnConfiguraFrota).Text = "Configura...";
 		((System.Windows.Forms.Control)btnConfiguraFrota).Click += new System.EventHandler(BtnConfiguraFrota_Click);

@@ -190,6 +190,9 @@ namespace DevExpress.XtraEditors.Repository
     {
         private string caption = "Check";
 
+        public object ValueChecked { get; set; } = true;
+        public object ValueUnchecked { get; set; } = false;
+
         public string Caption
         {
             get { return caption; }
@@ -201,8 +204,6 @@ namespace DevExpress.XtraEditors.Repository
     {
 
         public override string EditorTypeName => "CheckEdit";
-        public object ValueChecked { get; set; } = true;
-        public object ValueUnchecked { get; set; } = false;
         public object ValueGrayed { get; set; }
         public bool AllowGrayed { get; set; }
         public CheckStyles CheckStyle { get; set; }
