@@ -36,10 +36,11 @@ namespace EvnoLia.Tests.Automacao
         private const string ComandaEletronica = "17F771D617DBB3FB9F9590B32F5D4E04";
         private const string EntradaTrocaNumerario = "0291CA884CEDA2C2D3629312129291CC";
         private const string MovimentoVendaTerminal = "3D5DBEE4BDEEFBC9E147B24EC72FB336";
+        private const string ServidorTerminal = "6F20AF76AE1CE74769D392194534F4A5";
 
         public VendasTerminalTests() : base(typeof(FormColetaValor))
         {
-            foreach (Type tela in new[] { typeof(FormRegraPontuacao), typeof(FormReclassificacaoItem), typeof(FormConsultaVendas), typeof(FormNavegadorComandaEletronica), typeof(FormMovimentoVendaTerminal) })
+            foreach (Type tela in new[] { typeof(FormRegraPontuacao), typeof(FormReclassificacaoItem), typeof(FormConsultaVendas), typeof(FormNavegadorComandaEletronica), typeof(FormMovimentoVendaTerminal), typeof(FormCadastroServidorTerminal) })
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
@@ -610,6 +611,40 @@ namespace EvnoLia.Tests.Automacao
             Assert.Equal(15d, Convert.ToDouble(sangriaLancada["valor_movimento"]));
             Assert.Equal("Cofre", sangriaLancada["observacao"]);
             form.Dispose();
+        }
+    
+
+        /// <summary>
+        /// Cadastro Servidor Terminal: a new terminal server whose minimum time of the Z reduction is not "hh:mm" is refused
+        /// with the form's message; with "08:30" it is included, and opens again with its name and time.
+        /// </summary>
+        [Fact]
+        public void ServidorTerminalIncluidoComHorarioValido()
+        {
+            Programa programa = Programa(ServidorTerminal, "servidor_terminal");
+            var form = Abre(programa, "id_servidor_terminal", TipoAcaoFormulario.Adicionar);
+            string nome = "Servidor " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Campo<BaseEdit>(form, "textEdit2").EditValue = nome;
+            Campo<BaseEdit>(form, "tEHorarioMinimoReducao").EditValue = "8:30";
+            DataSet dados = (DataSet)form.BindingSourceMaster.DataSource;
+            form.ValidateChildren();
+            var confirma = (BarItem)typeof(FormPadraoManutencaoFormulario).GetField("btnConfirma", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            confirma.PerformClick();
+            Application.DoEvents();
+            Assert.Contains("É necessário informar um valor valido para o campo [Horário Mínimo da Redução Z].", mensagens);
+            Assert.Empty(dados.Tables["servidor_terminal"].Rows);
+
+            Campo<BaseEdit>(form, "tEHorarioMinimoReducao").EditValue = "08:30";
+            form.ValidateChildren();
+            confirma.PerformClick();
+            Application.DoEvents();
+            long id = (long)dados.Tables["servidor_terminal"].Rows[0]["id_servidor_terminal"];
+            Assert.True(id > 0);
+
+            var edicao = Abre(programa, "id_servidor_terminal", TipoAcaoFormulario.Editar, id);
+            Assert.Equal(nome, Campo<BaseEdit>(edicao, "textEdit2").EditValue);
+            Assert.Equal("08:30", Campo<BaseEdit>(edicao, "tEHorarioMinimoReducao").Text);
+            edicao.Dispose();
         }
     }
 }
