@@ -37,10 +37,11 @@ namespace EvnoLia.Tests.Automacao
         private const string EntradaTrocaNumerario = "0291CA884CEDA2C2D3629312129291CC";
         private const string MovimentoVendaTerminal = "3D5DBEE4BDEEFBC9E147B24EC72FB336";
         private const string ServidorTerminal = "6F20AF76AE1CE74769D392194534F4A5";
+        private const string TerminalVenda = "FADF59D574A9B957B29FC9690B07EFB4";
 
         public VendasTerminalTests() : base(typeof(FormColetaValor))
         {
-            foreach (Type tela in new[] { typeof(FormRegraPontuacao), typeof(FormReclassificacaoItem), typeof(FormConsultaVendas), typeof(FormNavegadorComandaEletronica), typeof(FormMovimentoVendaTerminal), typeof(FormCadastroServidorTerminal) })
+            foreach (Type tela in new[] { typeof(FormRegraPontuacao), typeof(FormReclassificacaoItem), typeof(FormConsultaVendas), typeof(FormNavegadorComandaEletronica), typeof(FormMovimentoVendaTerminal), typeof(FormCadastroServidorTerminal), typeof(FormCadastroTerminalVenda) })
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
@@ -644,6 +645,39 @@ namespace EvnoLia.Tests.Automacao
             var edicao = Abre(programa, "id_servidor_terminal", TipoAcaoFormulario.Editar, id);
             Assert.Equal(nome, Campo<BaseEdit>(edicao, "textEdit2").EditValue);
             Assert.Equal("08:30", Campo<BaseEdit>(edicao, "tEHorarioMinimoReducao").Text);
+            edicao.Dispose();
+        }
+    
+
+        /// <summary>
+        /// Cadastro Terminal Venda: a new terminal without a name is refused with the form's message; named, with D-TEF (whose
+        /// acquirer code the form fills in), it is included and opens again with its name, TEF and code.
+        /// </summary>
+        [Fact]
+        public void TerminalVendaIncluidoComTef()
+        {
+            Programa programa = Programa(TerminalVenda, "terminal_venda");
+            var form = Abre(programa, "id_terminal_venda", TipoAcaoFormulario.Adicionar);
+            Campo<BaseEdit>(form, "lookUpEditTipoTerminalTef").EditValue = 4L;
+            DataSet dados = (DataSet)form.BindingSourceMaster.DataSource;
+            form.ValidateChildren();
+            var confirma = (BarItem)typeof(FormPadraoManutencaoFormulario).GetField("btnConfirma", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            confirma.PerformClick();
+            Application.DoEvents();
+            Assert.Contains("É necessário informar um valor para os campos destacados.", mensagens);
+            Assert.Empty(dados.Tables["terminal_venda"].Rows);
+
+            string nome = "Caixa " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Campo<BaseEdit>(form, "textEdit3").EditValue = nome;
+            form.ValidateChildren();
+            confirma.PerformClick();
+            Application.DoEvents();
+            long id = (long)dados.Tables["terminal_venda"].Rows[0]["id_terminal_venda"];
+
+            var edicao = Abre(programa, "id_terminal_venda", TipoAcaoFormulario.Editar, id);
+            Assert.Equal(nome, Campo<BaseEdit>(edicao, "textEdit3").EditValue);
+            Assert.Equal(4L, Convert.ToInt64(Campo<BaseEdit>(edicao, "lookUpEditTipoTerminalTef").EditValue));
+            Assert.Equal("00082", Campo<BaseEdit>(edicao, "textEditCodigoAdquirente").EditValue);
             edicao.Dispose();
         }
     }
