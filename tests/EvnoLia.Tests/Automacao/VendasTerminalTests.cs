@@ -38,6 +38,7 @@ namespace EvnoLia.Tests.Automacao
         private const string MovimentoVendaTerminal = "3D5DBEE4BDEEFBC9E147B24EC72FB336";
         private const string ServidorTerminal = "6F20AF76AE1CE74769D392194534F4A5";
         private const string TerminalVenda = "FADF59D574A9B957B29FC9690B07EFB4";
+        private const string MonitoramentoReplicacao = "EF72C03B7CDF3748CBBA2EAFBC037D3A";
 
         public VendasTerminalTests() : base(typeof(FormColetaValor))
         {
@@ -679,6 +680,32 @@ namespace EvnoLia.Tests.Automacao
             Assert.Equal(4L, Convert.ToInt64(Campo<BaseEdit>(edicao, "lookUpEditTipoTerminalTef").EditValue));
             Assert.Equal("00082", Campo<BaseEdit>(edicao, "textEditCodigoAdquirente").EditValue);
             edicao.Dispose();
+        }
+    
+
+        /// <summary>
+        /// Consulta Monitoramento Replicacao lists the terminal servers: Ativar Sincronização with none marked is refused with
+        /// the screen's message; the server marked has its synchronization turned on, as the list shows.
+        /// </summary>
+        [Fact]
+        public void MonitoramentoReplicacaoAtivaSincronizacaoDoServidorMarcado()
+        {
+            long servidor = Grava("servidor_terminal", ("id_empresa", 1L), ("denominacao", "Servidor " + Guid.NewGuid().ToString("N").Substring(0, 8)), ("sincronizacao_ativa", "N"));
+            var tela = new FormConsultaMonitoramentoReplicacao { Programa = ProgramaDoMenu(MonitoramentoReplicacao) };
+            tela.Show();
+            Application.DoEvents();
+            var grade = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "gridViewConsultaMonitoramentoReplicacao");
+            Func<SituacaoReplicacao> linha = () => Enumerable.Range(0, grade.RowCount).Select(i => (SituacaoReplicacao)grade.GetRow(i)).Single(r => r.IdServidorTerminal == servidor);
+            Assert.Equal("N", linha().SincronizacaoAtiva);
+
+            Campo<SimpleButton>(tela, "sBAtivarSincronizacao").PerformClick();
+            Assert.Contains("É necessário selecionar ao menos um servidor de terminal.", mensagens);
+
+            linha().Marcado = true;
+            Campo<SimpleButton>(tela, "sBAtivarSincronizacao").PerformClick();
+            Assert.Contains("Ativação da sincronização ocorrida com sucesso.", mensagens);
+            Assert.Equal("S", linha().SincronizacaoAtiva);
+            tela.Dispose();
         }
     }
 }

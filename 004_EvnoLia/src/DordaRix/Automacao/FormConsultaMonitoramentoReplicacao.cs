@@ -10,8 +10,6 @@ using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.AdaptiveERP.Automacao.Server;
 using System.Threading;
-using EvnoLia.PelvaLio.ObjetoBase;
-using EvnoLia.PelvaLio.Proxy;
 #endregion assemblies
 
 namespace EvnoLia.AdaptiveERP.Automacao
