@@ -39,6 +39,7 @@ namespace EvnoLia.Tests.Automacao
         private const string ServidorTerminal = "6F20AF76AE1CE74769D392194534F4A5";
         private const string TerminalVenda = "FADF59D574A9B957B29FC9690B07EFB4";
         private const string MonitoramentoReplicacao = "EF72C03B7CDF3748CBBA2EAFBC037D3A";
+        private const string SimuladorVendaPdv = "5A76B24ED07A798DA57D81196C22D7D8";
 
         public VendasTerminalTests() : base(typeof(FormColetaValor))
         {
@@ -705,6 +706,50 @@ namespace EvnoLia.Tests.Automacao
             Campo<SimpleButton>(tela, "sBAtivarSincronizacao").PerformClick();
             Assert.Contains("Ativação da sincronização ocorrida com sucesso.", mensagens);
             Assert.Equal("S", linha().SincronizacaoAtiva);
+            tela.Dispose();
+        }
+    
+
+        /// <summary>
+        /// Simulador Venda PDV: an item added without a customer is refused with the screen's message; with one, the item is
+        /// priced at its company's price, and a payment simulates the sale: the item's 10 % discount condition is applied
+        /// and listed with its value.
+        /// </summary>
+        [Fact]
+        public void SimuladorVendaPdvAplicaCondicaoDoItem()
+        {
+            long item = 900000000 + DateTime.Now.Ticks % 90000000;
+            DataSet precos = new DSItemEmpresaPreco();
+            DataRow preco = precos.Tables["vwfw_item_empresa_preco"].NewRow();
+            preco["id_item"] = item;
+            preco["id_empresa"] = 1L;
+            preco["codigo"] = "S" + item;
+            preco["denominacao"] = "Lubrificante " + item;
+            preco["qtd_casas_decimal_item"] = 2L;
+            foreach (string nivel in new[] { "", "_2", "_3", "_4", "_5" })
+                preco["preco" + nivel] = preco["preco" + nivel + "_atual"] = 25m;
+            precos.Tables["vwfw_item_empresa_preco"].Rows.Add(preco);
+            Sessao.obtemRemoteDataAdapter("AutomacaoService").Update(precos);
+            string nome = "Promoção " + item;
+            Grava("condicao_venda", ("denominacao", nome), ("id_item", item), ("tipo_condicao", 1L), ("valor_porcentagem_condicao", 10d), ("prioridade", -1L));
+            long forma = Grava("forma_recebimento", ("denominacao", "Dinheiro " + item), ("id_tipo_recebimento", 1L));
+            var tela = new FormSimuladorVendaPDV { Programa = ProgramaDoMenu(SimuladorVendaPdv) };
+            tela.Show();
+            Application.DoEvents();
+            Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(tela, "buttonEditItem").Tag = item;
+            Campo<BaseEdit>(tela, "textEditItem").EditValue = "Lubrificante " + item;
+            Campo<BaseEdit>(tela, "calcEditQuantidade").EditValue = 2m;
+            Campo<SimpleButton>(tela, "sbAdicionarItem").PerformClick();
+            Assert.Contains("Selecione um cliente.", mensagens);
+
+            Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(tela, "buttonEditCliente").Tag = 1L;
+            Campo<SimpleButton>(tela, "sbAdicionarItem").PerformClick();
+            Assert.Equal(50m, Convert.ToDecimal(Campo<BaseEdit>(tela, "calcEditValor").EditValue));
+            Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(tela, "buttonEditFormaRecebimento").Tag = forma;
+            Campo<SimpleButton>(tela, "sbAdicionarRecebimento").PerformClick();
+            var aplicacao = ((List<GridAplicacoes>)Campo<BindingSource>(tela, "bindingSourceGridAplicacao").DataSource).Single(a => a.CondicaoVenda == nome);
+            Assert.Equal(5m, aplicacao.Desconto);
+            Assert.Equal(45m, aplicacao.ValorTotal);
             tela.Dispose();
         }
     }
