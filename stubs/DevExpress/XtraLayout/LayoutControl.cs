@@ -189,8 +189,6 @@ namespace DevExpress.XtraLayout
                 Point at = new Point(client.X + item.Location.X, client.Y + item.Location.Y);
                 if (item is LayoutGroup child)
                     LayoutGroup(child, at, groupShown);
-                else if (item is EmptySpaceItem)
-                    continue;
                 else if (item is LayoutControlItem lci)
                     LayoutControlItem(lci, at, groupShown && item.Visible);
                 else if (item is SimpleLabelItem)

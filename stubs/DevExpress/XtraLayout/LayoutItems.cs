@@ -163,7 +163,7 @@ namespace DevExpress.XtraLayout
         public bool TrimClientAreaToControl { get; set; } = true;
     }
 
-    public partial class EmptySpaceItem : LayoutControlItem
+    public partial class EmptySpaceItem : BaseLayoutItem
     {
         public EmptySpaceItem() { }
         public EmptySpaceItem(LayoutGroup parent) { parent?.AddItem(this); }

@@ -552,7 +552,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
 			//
 			//emptySpaceItem10
 			//
-			((DevExpress.XtraLayout.LayoutControlItem)emptySpaceItem10).AllowHotTrack = false;
+			((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem10).AllowHotTrack = false;
 			((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem10).CustomizationFormText = "emptySpaceItem10";
 			((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem10).Location = new System.Drawing.Point(0, 24);
 			((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem10).Name = "emptySpaceItem10";
@@ -646,7 +646,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
 			//
 			//emptySpaceItem1
 			//
-			((DevExpress.XtraLayout.LayoutControlItem)emptySpaceItem1).AllowHotTrack = false;
+			((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem1).AllowHotTrack = false;
 			((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem1).Location = new System.Drawing.Point(465, 24);
 			((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem1).Name = "emptySpaceItem1";
 			((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem1).Size = new System.Drawing.Size(468, 24);

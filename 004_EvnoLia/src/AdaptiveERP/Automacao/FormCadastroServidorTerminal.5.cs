@@ -79,7 +79,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
 			((BaseLayoutItem)layoutControlItem28).Size = new Size(475, 24);
 			((BaseLayoutItem)layoutControlItem28).Text = "sincronizado";
 			((BaseLayoutItem)layoutControlItem28).TextSize = new Size(157, 13);
-			((LayoutControlItem)emptySpaceItem2).AllowHotTrack = false;
+			((BaseLayoutItem)emptySpaceItem2).AllowHotTrack = false;
 			((BaseLayoutItem)emptySpaceItem2).CustomizationFormText = "emptySpaceItem2";
 			((BaseLayoutItem)emptySpaceItem2).Location = new Point(0, 120);
 			((BaseLayoutItem)emptySpaceItem2).Name = "emptySpaceItem2";
@@ -99,7 +99,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
 			((BaseLayoutItem)layoutControlItem24).Size = new Size(475, 24);
 			((BaseLayoutItem)layoutControlItem24).Text = "ultima_importacao";
 			((BaseLayoutItem)layoutControlItem24).TextSize = new Size(157, 13);
-			((LayoutControlItem)emptySpaceItem11).AllowHotTrack = false;
+			((BaseLayoutItem)emptySpaceItem11).AllowHotTrack = false;
 			((BaseLayoutItem)emptySpaceItem11).Location = new Point(475, 96);
 			((BaseLayoutItem)emptySpaceItem11).Name = "emptySpaceItem11";
 			((BaseLayoutItem)emptySpaceItem11).Size = new Size(475, 24);

@@ -168,7 +168,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
             ((DevExpress.XtraLayout.BaseLayoutItem)(lc_local_estoque)).Name = "lc_local_estoque";
             ((DevExpress.XtraLayout.BaseLayoutItem)(lc_local_estoque)).Size = new System.Drawing.Size(546, 24);
             ((DevExpress.XtraLayout.BaseLayoutItem)(lc_local_estoque)).TextSize = new System.Drawing.Size(191, 13);
-            ((DevExpress.XtraLayout.LayoutControlItem)(lc_botoes)).AllowHotTrack = false;
+            ((DevExpress.XtraLayout.BaseLayoutItem)(lc_botoes)).AllowHotTrack = false;
             ((DevExpress.XtraLayout.BaseLayoutItem)(lc_botoes)).CustomizationFormText = "emptySpaceItem3";
             ((DevExpress.XtraLayout.BaseLayoutItem)(lc_botoes)).Location = new System.Drawing.Point(0, 212);
             ((DevExpress.XtraLayout.BaseLayoutItem)(lc_botoes)).Name = "lc_botoes";
@@ -202,7 +202,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
             ((DevExpress.XtraLayout.BaseLayoutItem)(lc_tipo_movimento_venda)).Name = "lc_tipo_movimento_venda";
             ((DevExpress.XtraLayout.BaseLayoutItem)(lc_tipo_movimento_venda)).Size = new System.Drawing.Size(555, 24);
             ((DevExpress.XtraLayout.BaseLayoutItem)(lc_tipo_movimento_venda)).TextSize = new System.Drawing.Size(191, 13);
-            ((DevExpress.XtraLayout.LayoutControlItem)(emptySpaceItem6)).AllowHotTrack = false;
+            ((DevExpress.XtraLayout.BaseLayoutItem)(emptySpaceItem6)).AllowHotTrack = false;
             ((DevExpress.XtraLayout.BaseLayoutItem)(emptySpaceItem6)).CustomizationFormText = "emptySpaceItem6";
             ((DevExpress.XtraLayout.BaseLayoutItem)(emptySpaceItem6)).Location = new System.Drawing.Point(546, 120);
             ((DevExpress.XtraLayout.BaseLayoutItem)(emptySpaceItem6)).Name = "emptySpaceItem6";
@@ -238,7 +238,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
             ((DevExpress.XtraLayout.BaseLayoutItem)(lc_data_confirmacao)).Size = new System.Drawing.Size(555, 24);
             ((DevExpress.XtraLayout.BaseLayoutItem)(lc_data_confirmacao)).Text = "data_confirmacao";
             ((DevExpress.XtraLayout.BaseLayoutItem)(lc_data_confirmacao)).TextSize = new System.Drawing.Size(191, 13);
-            ((DevExpress.XtraLayout.LayoutControlItem)(emptySpaceItem1)).AllowHotTrack = false;
+            ((DevExpress.XtraLayout.BaseLayoutItem)(emptySpaceItem1)).AllowHotTrack = false;
             ((DevExpress.XtraLayout.BaseLayoutItem)(emptySpaceItem1)).CustomizationFormText = "emptySpaceItem1";
             ((DevExpress.XtraLayout.BaseLayoutItem)(emptySpaceItem1)).Location = new System.Drawing.Point(0, 743);
             ((DevExpress.XtraLayout.BaseLayoutItem)(emptySpaceItem1)).Name = "emptySpaceItem1";
@@ -528,7 +528,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
             ((DevExpress.XtraLayout.BaseLayoutItem)(lc_sangria)).Name = "lc_sangria";
             ((DevExpress.XtraLayout.BaseLayoutItem)(lc_sangria)).Size = new System.Drawing.Size(539, 24);
             ((DevExpress.XtraLayout.BaseLayoutItem)(lc_sangria)).TextSize = new System.Drawing.Size(191, 13);
-            ((DevExpress.XtraLayout.LayoutControlItem)(emptySpaceItem2)).AllowHotTrack = false;
+            ((DevExpress.XtraLayout.BaseLayoutItem)(emptySpaceItem2)).AllowHotTrack = false;
             ((DevExpress.XtraLayout.BaseLayoutItem)(emptySpaceItem2)).Location = new System.Drawing.Point(0, 352);
             ((DevExpress.XtraLayout.BaseLayoutItem)(emptySpaceItem2)).Name = "emptySpaceItem2";
             ((DevExpress.XtraLayout.BaseLayoutItem)(emptySpaceItem2)).Size = new System.Drawing.Size(539, 10);
@@ -582,7 +582,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
             ((DevExpress.XtraLayout.BaseLayoutItem)(lc_falta_caixa)).Size = new System.Drawing.Size(538, 24);
             ((DevExpress.XtraLayout.BaseLayoutItem)(lc_falta_caixa)).Text = "falta_caixa";
             ((DevExpress.XtraLayout.BaseLayoutItem)(lc_falta_caixa)).TextSize = new System.Drawing.Size(191, 13);
-            ((DevExpress.XtraLayout.LayoutControlItem)(emptySpaceItem3)).AllowHotTrack = false;
+            ((DevExpress.XtraLayout.BaseLayoutItem)(emptySpaceItem3)).AllowHotTrack = false;
             ((DevExpress.XtraLayout.BaseLayoutItem)(emptySpaceItem3)).CustomizationFormText = "emptySpaceItem3";
             ((DevExpress.XtraLayout.BaseLayoutItem)(emptySpaceItem3)).Location = new System.Drawing.Point(0, 48);
             ((DevExpress.XtraLayout.BaseLayoutItem)(emptySpaceItem3)).Name = "emptySpaceItem3";
@@ -597,7 +597,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
             ((System.Windows.Forms.Control)(this.gridControl5)).Location = new System.Drawing.Point(0, 0);
             this.gridControl5.MainView = this.gridViewVendas;
             ((System.Windows.Forms.Control)(this.gridControl5)).Name = "gridControl5";
-            ((DevExpress.XtraEditors.Container.EditorContainer)(this.gridControl5)).RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.gridControl5.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             this.repositoryItemCheckEdit1});
             ((System.Windows.Forms.Control)(this.gridControl5)).Size = new System.Drawing.Size(1162, 482);
             ((System.Windows.Forms.Control)(this.gridControl5)).TabIndex = 0;

@@ -2,8 +2,7 @@
 namespace DevExpress.XtraEditors.Container
 {
     /// <summary>A control that hosts in-place editors.</summary>
-    public partial class EditorContainer : System.Windows.Forms.UserControl
+    public partial class EditorContainer : System.Windows.Forms.Control
     {
-        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
     }
 }
