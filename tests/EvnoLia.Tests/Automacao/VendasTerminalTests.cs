@@ -35,10 +35,15 @@ namespace EvnoLia.Tests.Automacao
         private const string ConsultaVendas = "F2DB3471F04AD6B9F9F3A875A5F84ACE";
         private const string ComandaEletronica = "17F771D617DBB3FB9F9590B32F5D4E04";
         private const string EntradaTrocaNumerario = "0291CA884CEDA2C2D3629312129291CC";
+        private const string MovimentoVendaTerminal = "3D5DBEE4BDEEFBC9E147B24EC72FB336";
+        private const string ServidorTerminal = "6F20AF76AE1CE74769D392194534F4A5";
+        private const string TerminalVenda = "FADF59D574A9B957B29FC9690B07EFB4";
+        private const string MonitoramentoReplicacao = "EF72C03B7CDF3748CBBA2EAFBC037D3A";
+        private const string SimuladorVendaPdv = "5A76B24ED07A798DA57D81196C22D7D8";
 
         public VendasTerminalTests() : base(typeof(FormColetaValor))
         {
-            foreach (Type tela in new[] { typeof(FormRegraPontuacao), typeof(FormReclassificacaoItem), typeof(FormConsultaVendas), typeof(FormNavegadorComandaEletronica) })
+            foreach (Type tela in new[] { typeof(FormRegraPontuacao), typeof(FormReclassificacaoItem), typeof(FormConsultaVendas), typeof(FormNavegadorComandaEletronica), typeof(FormMovimentoVendaTerminal), typeof(FormCadastroServidorTerminal), typeof(FormCadastroTerminalVenda) })
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
@@ -118,18 +123,18 @@ namespace EvnoLia.Tests.Automacao
             }
         }
 
-        /// <summary>A closed terminal movement of company 1 of today (number given), with cash movements (type, receipt
+        /// <summary>A closed terminal movement of company 1 (terminal 1) of today (number given), with cash movements (type, receipt
         /// number, value) and one sale with items (item, quantity, total); gives the movement's id.</summary>
         private long GravaMovimento(long numero, (long tipo, long comprovante, decimal valor)[] numerarios, (long item, decimal quantidade, decimal total)[] itens, long? condicao = null)
         {
             var dados = new DataSet();
             DataTable movimento = dados.Tables.Add("movimento_venda_terminal");
             movimento.PrimaryKey = new[] { movimento.Columns.Add("id_movimento_venda_terminal", typeof(long)) };
-            foreach (string c in new[] { "id_empresa", "numero_movimento", "situacao", "id_usuario" })
+            foreach (string c in new[] { "id_empresa", "numero_movimento", "situacao", "id_usuario", "id_terminal_venda" })
                 movimento.Columns.Add(c, typeof(long));
             movimento.Columns.Add("data_movimento", typeof(DateTime));
             movimento.Columns.Add("venda_produto", typeof(double));
-            movimento.Rows.Add(-1L, 1L, numero, 2L, Sessao.ConexaoUsuario.Usuario.IdUsuario, DateTime.Today, (double)itens.Sum(i => i.total));
+            movimento.Rows.Add(-1L, 1L, numero, 2L, Sessao.ConexaoUsuario.Usuario.IdUsuario, 1L, DateTime.Today, (double)itens.Sum(i => i.total));
             DataTable numerario = dados.Tables.Add("movimento_numerario_terminal");
             numerario.PrimaryKey = new[] { numerario.Columns.Add("id_movimento_numerario_terminal", typeof(long)) };
             foreach (string c in new[] { "id_movimento_venda_terminal", "tipo_movimento", "numero_comprovante" })
@@ -655,6 +660,235 @@ namespace EvnoLia.Tests.Automacao
                 Sessao.FormPrincipal = anterior;
                 principal.Dispose();
             }
+        }
+
+            /// <summary>A closed movement whose sale of 100 was paid 80 in cash (a payment form of receipt type 1); gives its id.</summary>
+        private long MovimentoComFalta(long numero)
+        {
+            long id = GravaMovimento(numero, new (long, long, decimal)[0], new[] { (1L, 2m, 100m) });
+            var vendas = new DataSet();
+            Sessao.obtemRemoteDataAdapter("AutomacaoService").Fill(vendas, new[] { "venda_cf" },
+                new[] { RemObjects.DataAbstract.DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "id_movimento_venda_terminal" }, new object[] { id }) });
+            long forma = Grava("forma_recebimento", ("denominacao", "Dinheiro " + numero), ("id_tipo_recebimento", 1L));
+            Grava("recebimento_venda_cf", ("id_venda_cf", (long)vendas.Tables[0].Rows[0]["id_venda_cf"]), ("id_forma_recebimento", forma), ("valor_recebido", 80d), ("cancelado", "N"));
+            return id;
+        }
+
+        /// <summary>
+        /// Navegador Movimento Venda Terminal: a closed movement opens for editing with its sale of 100 and cash receipts of
+        /// 80, a shortage of 20; Confirmar is refused while the shortage is not allotted (the form's message) and the
+        /// movement stays closed; allotted to an attendant, it is confirmed, and opens again for consultation only.
+        /// </summary>
+        [Fact]
+        public void MovimentoVendaTerminalConfirmadoAposRateioDaFalta()
+        {
+            long numero = DateTime.Now.Ticks % 1000000000;
+            long id = MovimentoComFalta(numero);
+            Programa programa = Programa(MovimentoVendaTerminal, "movimento_venda_terminal");
+            var form = (FormMovimentoVendaTerminal)Abre(programa, "id_movimento_venda_terminal", TipoAcaoFormulario.Editar, id);
+            DataSet dados = Campo<DataSet>(form, "dSMovimentoVendaTerminal");
+            DataRow movimento = dados.Tables["movimento_venda_terminal"].Rows[0];
+            Assert.Equal(100d, movimento["venda_produto"]);
+            Assert.Equal(80d, movimento["recebimento_especie_fisica"]);
+            Assert.Equal(20d, movimento["falta_caixa"]);
+            Assert.Equal(1, dados.Tables["vwfw_recebimento_movimento"].Rows.Count);
+
+            Acao(form, "Confirmar").PerformClick();
+            Application.DoEvents();
+            Assert.Contains(mensagens, m => m != null && m.Contains("Rateio de Perdas e Sobras não foi feito corretamente."));
+            Assert.Equal(2L, CoAutomacaoService.Create(Sessao.Message, Sessao.Channel).ObtemSituacaoMovimentoVendaTerminal(id));
+
+            Campo<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(form, "tabPageRateio");
+            Application.DoEvents();
+            dados.Tables["rateio_diferenca_movto_venda"].Rows.Add(-1L, id, 1L, 0d, 20d);
+            Acao(form, "Confirmar").PerformClick();
+            Application.DoEvents();
+            Assert.Contains("Movimento de Venda do Terminal confirmado com sucesso.", mensagens);
+            Assert.Equal(3L, CoAutomacaoService.Create(Sessao.Message, Sessao.Channel).ObtemSituacaoMovimentoVendaTerminal(id));
+
+            var consulta = Abre(programa, "id_movimento_venda_terminal", TipoAcaoFormulario.Editar, id);
+            Assert.Equal(TipoAcaoFormulario.Consultar, consulta.VerificaTipoAcao(Campo<DataSet>(consulta, "dSMovimentoVendaTerminal").Tables["movimento_venda_terminal"].Rows[0], TipoAcaoFormulario.Editar));
+            consulta.Dispose();
+        }
+    
+
+        /// <summary>
+        /// The movement's Movimento de Numerário tab: the grid's "+" asks which cash movement to add; a withdrawal (Sangria)
+        /// without a value is refused with the dialog's message, with 15 it is added to the movement and listed in the tab.
+        /// </summary>
+        [Fact]
+        public void SangriaLancadaNoMovimentoDeNumerario()
+        {
+            long id = MovimentoComFalta(DateTime.Now.Ticks % 1000000000);
+            var form = (FormMovimentoVendaTerminal)Abre(Programa(MovimentoVendaTerminal, "movimento_venda_terminal"), "id_movimento_venda_terminal", TipoAcaoFormulario.Editar, id);
+            Campo<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(form, "tabPageMovimentoNumerario");
+            Application.DoEvents();
+            var grid = Campo<DevExpress.XtraGrid.GridControl>(form, "gridControlMovimentoNumerario");
+            ComDialogo<Form>(f =>
+            {
+                if (f is FormOpcaoLancamentoMovimentoNumerario opcao)
+                {
+                    Campo<RadioGroup>(opcao, "radioGroupTipo").EditValue = 1L;
+                    opcao.DialogResult = DialogResult.OK;
+                }
+                else if (f is FormPagamentoDespesa sangria)
+                {
+                    Campo<SimpleButton>(sangria, "sbConfirmar").PerformClick();
+                    Application.DoEvents();
+                    Campo<BaseEdit>(sangria, "calcEditValor").EditValue = 15m;
+                    Campo<BaseEdit>(sangria, "memoEditObservacao").EditValue = "Cofre";
+                    Campo<SimpleButton>(sangria, "sbConfirmar").PerformClick();
+                }
+                else
+                {
+                    mensagens.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f)
+                        ?? string.Join(" ", Todos(f).OfType<Label>().Select(l => l.Text)));
+                    f.DialogResult = DialogResult.OK;
+                }
+            }, () => typeof(DevExpress.XtraGrid.GridControl).GetMethod("ClicaNavegador", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { grid.EmbeddedNavigator.Buttons.Append }));
+            Assert.Contains("Informe o valor do movimento.", mensagens);
+            DataRow sangriaLancada = Campo<DataSet>(form, "dSMovimentoVendaTerminal").Tables["vwfw_movimento_numerario_terminal"].Rows.Cast<DataRow>().Single();
+            Assert.Equal(1L, sangriaLancada["tipo_movimento"]);
+            Assert.Equal(15d, Convert.ToDouble(sangriaLancada["valor_movimento"]));
+            Assert.Equal("Cofre", sangriaLancada["observacao"]);
+            form.Dispose();
+        }
+    
+
+        /// <summary>
+        /// Cadastro Servidor Terminal: a new terminal server whose minimum time of the Z reduction is not "hh:mm" is refused
+        /// with the form's message; with "08:30" it is included, and opens again with its name and time.
+        /// </summary>
+        [Fact]
+        public void ServidorTerminalIncluidoComHorarioValido()
+        {
+            Programa programa = Programa(ServidorTerminal, "servidor_terminal");
+            var form = Abre(programa, "id_servidor_terminal", TipoAcaoFormulario.Adicionar);
+            string nome = "Servidor " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Campo<BaseEdit>(form, "textEdit2").EditValue = nome;
+            Campo<BaseEdit>(form, "tEHorarioMinimoReducao").EditValue = "8:30";
+            DataSet dados = (DataSet)form.BindingSourceMaster.DataSource;
+            form.ValidateChildren();
+            var confirma = (BarItem)typeof(FormPadraoManutencaoFormulario).GetField("btnConfirma", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            confirma.PerformClick();
+            Application.DoEvents();
+            Assert.Contains("É necessário informar um valor valido para o campo [Horário Mínimo da Redução Z].", mensagens);
+            Assert.Empty(dados.Tables["servidor_terminal"].Rows);
+
+            Campo<BaseEdit>(form, "tEHorarioMinimoReducao").EditValue = "08:30";
+            form.ValidateChildren();
+            confirma.PerformClick();
+            Application.DoEvents();
+            long id = (long)dados.Tables["servidor_terminal"].Rows[0]["id_servidor_terminal"];
+            Assert.True(id > 0);
+
+            var edicao = Abre(programa, "id_servidor_terminal", TipoAcaoFormulario.Editar, id);
+            Assert.Equal(nome, Campo<BaseEdit>(edicao, "textEdit2").EditValue);
+            Assert.Equal("08:30", Campo<BaseEdit>(edicao, "tEHorarioMinimoReducao").Text);
+            edicao.Dispose();
+        }
+    
+
+        /// <summary>
+        /// Cadastro Terminal Venda: a new terminal without a name is refused with the form's message; named, with D-TEF (whose
+        /// acquirer code the form fills in), it is included and opens again with its name, TEF and code.
+        /// </summary>
+        [Fact]
+        public void TerminalVendaIncluidoComTef()
+        {
+            Programa programa = Programa(TerminalVenda, "terminal_venda");
+            var form = Abre(programa, "id_terminal_venda", TipoAcaoFormulario.Adicionar);
+            Campo<BaseEdit>(form, "lookUpEditTipoTerminalTef").EditValue = 4L;
+            DataSet dados = (DataSet)form.BindingSourceMaster.DataSource;
+            form.ValidateChildren();
+            var confirma = (BarItem)typeof(FormPadraoManutencaoFormulario).GetField("btnConfirma", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            confirma.PerformClick();
+            Application.DoEvents();
+            Assert.Contains("É necessário informar um valor para os campos destacados.", mensagens);
+            Assert.Empty(dados.Tables["terminal_venda"].Rows);
+
+            string nome = "Caixa " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Campo<BaseEdit>(form, "textEdit3").EditValue = nome;
+            form.ValidateChildren();
+            confirma.PerformClick();
+            Application.DoEvents();
+            long id = (long)dados.Tables["terminal_venda"].Rows[0]["id_terminal_venda"];
+
+            var edicao = Abre(programa, "id_terminal_venda", TipoAcaoFormulario.Editar, id);
+            Assert.Equal(nome, Campo<BaseEdit>(edicao, "textEdit3").EditValue);
+            Assert.Equal(4L, Convert.ToInt64(Campo<BaseEdit>(edicao, "lookUpEditTipoTerminalTef").EditValue));
+            Assert.Equal("00082", Campo<BaseEdit>(edicao, "textEditCodigoAdquirente").EditValue);
+            edicao.Dispose();
+        }
+    
+
+        /// <summary>
+        /// Consulta Monitoramento Replicacao lists the terminal servers: Ativar Sincronização with none marked is refused with
+        /// the screen's message; the server marked has its synchronization turned on, as the list shows.
+        /// </summary>
+        [Fact]
+        public void MonitoramentoReplicacaoAtivaSincronizacaoDoServidorMarcado()
+        {
+            long servidor = Grava("servidor_terminal", ("id_empresa", 1L), ("denominacao", "Servidor " + Guid.NewGuid().ToString("N").Substring(0, 8)), ("sincronizacao_ativa", "N"));
+            var tela = new FormConsultaMonitoramentoReplicacao { Programa = ProgramaDoMenu(MonitoramentoReplicacao) };
+            tela.Show();
+            Application.DoEvents();
+            var grade = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "gridViewConsultaMonitoramentoReplicacao");
+            Func<SituacaoReplicacao> linha = () => Enumerable.Range(0, grade.RowCount).Select(i => (SituacaoReplicacao)grade.GetRow(i)).Single(r => r.IdServidorTerminal == servidor);
+            Assert.Equal("N", linha().SincronizacaoAtiva);
+
+            Campo<SimpleButton>(tela, "sBAtivarSincronizacao").PerformClick();
+            Assert.Contains("É necessário selecionar ao menos um servidor de terminal.", mensagens);
+
+            linha().Marcado = true;
+            Campo<SimpleButton>(tela, "sBAtivarSincronizacao").PerformClick();
+            Assert.Contains("Ativação da sincronização ocorrida com sucesso.", mensagens);
+            Assert.Equal("S", linha().SincronizacaoAtiva);
+            tela.Dispose();
+        }
+    
+
+        /// <summary>
+        /// Simulador Venda PDV: an item added without a customer is refused with the screen's message; with one, the item is
+        /// priced at its company's price, and a payment simulates the sale: the item's 10 % discount condition is applied
+        /// and listed with its value.
+        /// </summary>
+        [Fact]
+        public void SimuladorVendaPdvAplicaCondicaoDoItem()
+        {
+            long item = 900000000 + DateTime.Now.Ticks % 90000000;
+            DataSet precos = new DSItemEmpresaPreco();
+            DataRow preco = precos.Tables["vwfw_item_empresa_preco"].NewRow();
+            preco["id_item"] = item;
+            preco["id_empresa"] = 1L;
+            preco["codigo"] = "S" + item;
+            preco["denominacao"] = "Lubrificante " + item;
+            preco["qtd_casas_decimal_item"] = 2L;
+            foreach (string nivel in new[] { "", "_2", "_3", "_4", "_5" })
+                preco["preco" + nivel] = preco["preco" + nivel + "_atual"] = 25m;
+            precos.Tables["vwfw_item_empresa_preco"].Rows.Add(preco);
+            Sessao.obtemRemoteDataAdapter("AutomacaoService").Update(precos);
+            string nome = "Promoção " + item;
+            Grava("condicao_venda", ("denominacao", nome), ("id_item", item), ("tipo_condicao", 1L), ("valor_porcentagem_condicao", 10d), ("prioridade", -1L));
+            long forma = Grava("forma_recebimento", ("denominacao", "Dinheiro " + item), ("id_tipo_recebimento", 1L));
+            var tela = new FormSimuladorVendaPDV { Programa = ProgramaDoMenu(SimuladorVendaPdv) };
+            tela.Show();
+            Application.DoEvents();
+            Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(tela, "buttonEditItem").Tag = item;
+            Campo<BaseEdit>(tela, "textEditItem").EditValue = "Lubrificante " + item;
+            Campo<BaseEdit>(tela, "calcEditQuantidade").EditValue = 2m;
+            Campo<SimpleButton>(tela, "sbAdicionarItem").PerformClick();
+            Assert.Contains("Selecione um cliente.", mensagens);
+
+            Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(tela, "buttonEditCliente").Tag = 1L;
+            Campo<SimpleButton>(tela, "sbAdicionarItem").PerformClick();
+            Assert.Equal(50m, Convert.ToDecimal(Campo<BaseEdit>(tela, "calcEditValor").EditValue));
+            Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(tela, "buttonEditFormaRecebimento").Tag = forma;
+            Campo<SimpleButton>(tela, "sbAdicionarRecebimento").PerformClick();
+            var aplicacao = ((List<GridAplicacoes>)Campo<BindingSource>(tela, "bindingSourceGridAplicacao").DataSource).Single(a => a.CondicaoVenda == nome);
+            Assert.Equal(5m, aplicacao.Desconto);
+            Assert.Equal(45m, aplicacao.ValorTotal);
+            tela.Dispose();
         }
     }
 }

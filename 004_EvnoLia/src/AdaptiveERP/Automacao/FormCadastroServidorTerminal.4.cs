@@ -12,27 +12,13 @@ using RemObjects.DataAbstract.Schema;
 using RemObjects.SDK;
 using RemObjects.SDK.Server;
 using EvnoLia.PelvaLio;
-using EvnoLia.UtilidadesGerais;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Data;
 using DevExpress.XtraEditors;
-using EvnoLia.AdaptiveERP.Estoque;
-using EvnoLia.AdaptiveERP.VendaImediata;
-using EvnoLia.AdaptiveERP.Venda;
-using EvnoLia.PelvaLioUtil;
-using EvnoLia.AdaptiveFrotaUtil;
-using EvnoLia.AdaptiveERP.Online;
-using EvnoLia.AdaptiveERP.Recurso;
-using EvnoLia.AdaptiveERP.Promocoes;
-using EvnoLia.PelvaLio.Docs;
-using EvnoLia.AdaptiveERP.Cotacao;
-using EvnoLia.AdaptiveFastReportUtil;
-using EvnoLia.UtilidadesGerais.AcionadorConfiguracao;
 using DevExpress.Data.Filtering;
-using EvnoLia.AdaptiveERP.Faturamento;
 
 
 namespace EvnoLia.AdaptiveERP.Automacao
@@ -566,7 +552,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
 			//
 			//emptySpaceItem10
 			//
-			((DevExpress.XtraLayout.LayoutControlItem)emptySpaceItem10).AllowHotTrack = false;
+			((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem10).AllowHotTrack = false;
 			((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem10).CustomizationFormText = "emptySpaceItem10";
 			((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem10).Location = new System.Drawing.Point(0, 24);
 			((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem10).Name = "emptySpaceItem10";
@@ -660,7 +646,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
 			//
 			//emptySpaceItem1
 			//
-			((DevExpress.XtraLayout.LayoutControlItem)emptySpaceItem1).AllowHotTrack = false;
+			((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem1).AllowHotTrack = false;
 			((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem1).Location = new System.Drawing.Point(465, 24);
 			((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem1).Name = "emptySpaceItem1";
 			((DevExpress.XtraLayout.BaseLayoutItem)emptySpaceItem1).Size = new System.Drawing.Size(468, 24);

@@ -186,13 +186,24 @@ namespace DevExpress.XtraEditors.Repository
         public CheckBoxStyle Style { get; set; }
     }
 
-    public partial class RepositoryItemCheckEdit : RepositoryItem
+    public partial class BaseRepositoryItemCheckEdit : RepositoryItem
     {
         private string caption = "Check";
 
-        public override string EditorTypeName => "CheckEdit";
         public object ValueChecked { get; set; } = true;
         public object ValueUnchecked { get; set; } = false;
+
+        public string Caption
+        {
+            get { return caption; }
+            set { caption = value ?? string.Empty; OnPropertiesChanged(); }
+        }
+    }
+
+    public partial class RepositoryItemCheckEdit : BaseRepositoryItemCheckEdit
+    {
+
+        public override string EditorTypeName => "CheckEdit";
         public object ValueGrayed { get; set; }
         public bool AllowGrayed { get; set; }
         public CheckStyles CheckStyle { get; set; }
@@ -201,12 +212,6 @@ namespace DevExpress.XtraEditors.Repository
         public HorzAlignment GlyphVAlignment { get; set; }
         public DevExpress.XtraEditors.Controls.StyleIndeterminate NullStyle { get; set; }
         public int RadioGroupIndex { get; set; } = -1;
-
-        public string Caption
-        {
-            get { return caption; }
-            set { caption = value ?? string.Empty; OnPropertiesChanged(); }
-        }
 
         public event EventHandler CheckedChanged;
         public event EventHandler CheckStateChanged;
