@@ -18,30 +18,6 @@ namespace AppServer
 {
     public partial class AutomacaoService
     {
-        /// <summary>The item's prices of the company (levels 1 to 5) and its category; zeros when it has none.</summary>
-        public Binary ObtemPrecosItem(long IdEmpresa, long IdItem)
-        {
-            var _ = UsuarioSessao;
-            Func<DataRow, string, decimal> preco = (r, c) => Valor(r, c) == null ? 0 : Convert.ToDecimal(r[c]);
-            DataRow linha = Contexto.Banco.Tabela("vwfw_item_empresa_preco").Rows.Cast<DataRow>()
-                .FirstOrDefault(r => Convert.ToInt64(r["id_item"]) == IdItem && Convert.ToInt64(r["id_empresa"]) == IdEmpresa);
-            DataRow item = Contexto.Banco.Tabela("item").Rows.Cast<DataRow>().FirstOrDefault(r => Convert.ToInt64(r["id_item"]) == IdItem);
-            var resultado = new ItemPreco { IdItem = IdItem, IdEmpresa = IdEmpresa };
-            if (linha != null)
-            {
-                resultado.Codigo = Convert.ToString(linha["codigo"]);
-                resultado.Denominacao = Convert.ToString(linha["denominacao"]);
-                resultado.Preco1 = preco(linha, "preco");
-                resultado.Preco2 = preco(linha, "preco_2");
-                resultado.Preco3 = preco(linha, "preco_3");
-                resultado.Preco4 = preco(linha, "preco_4");
-                resultado.Preco5 = preco(linha, "preco_5");
-            }
-            object categoria = (linha == null ? null : Valor(linha, "id_categoria_item")) ?? (item == null ? null : Valor(item, "id_categoria_item"));
-            resultado.IdCategoriaItem = categoria == null ? 0 : Convert.ToInt64(categoria);
-            return BinaryUtil.SerializaObjeto(resultado);
-        }
-
         public void CalculaCondicoesVendaSimulado(Binary BinItens, Binary BinRecebimentos, long IdCliente, long IdEmpresa, out Binary BinItensRetorno, out Binary BinRecebimentosRetorno, out Binary BinListaAplicacao)
         {
             var _ = UsuarioSessao;
