@@ -38,21 +38,23 @@ namespace AppServer
         /// <summary>The server's processing of an incoming invoice, by route. "atualiza_capa_nota" (after each save, and before it): each item's
         /// total (quantity times unit value, plus its surcharge, less its discount) and the header's totals from its items
         /// (products; the invoice adds the items' IPI, substitution ICMS, freight, insurance and other expenses, less the
-        /// discounts). Another route is refused with its name.</summary>
+        /// discounts). "obtem_calculo_imposto" (Calcular Impostos, of one item or of the whole invoice) works out the same totals:
+        /// the stand-in holds no fiscal rules, so the taxes stay as typed. Another route is refused with its name.</summary>
         public void ProcessaEntidadeNotaFiscalEntrada(string PRota, string PParametro, out bool RStatus, out string RMensagem, out string RMsgErro, out string RRetorno)
         {
             var _ = UsuarioSessao;
             RMensagem = RMsgErro = RRetorno = string.Empty;
             RStatus = false;
-            if (PRota != "atualiza_capa_nota")
+            if (PRota != "atualiza_capa_nota" && PRota != "obtem_calculo_imposto")
             {
                 RMsgErro = "Processamento [" + PRota + "] não disponível.";
                 return;
             }
-            // The invoice: the header object the form sends ("Selecionados" after a save, "dsNotaFiscalEntrada" while it edits);
-            // one not saved yet (its key not positive) has nothing kept to work out.
+            // The invoice: the header object the form sends ("Selecionados" after a save, "dsNotaFiscalEntrada" while it edits,
+            // "nfeAuxiliar" for one item's taxes, its whole DataSet for the invoice's); one not saved yet (its key not positive)
+            // has nothing kept to work out.
             JObject objeto = JObject.Parse(PParametro);
-            long id = (objeto["Selecionados"] ?? objeto["dsNotaFiscalEntrada"]).First.Value<long>("id_nota_fiscal_entrada");
+            long id = (objeto["Selecionados"] ?? objeto["dsNotaFiscalEntrada"] ?? objeto["nfeAuxiliar"] ?? objeto["nota_fiscal_entrada"]).First.Value<long>("id_nota_fiscal_entrada");
             RStatus = true;
             if (id <= 0)
                 return;

@@ -106,6 +106,33 @@ namespace EvnoLia.Tests.Suprimentos
             Assert.Equal(25d, lida["total_nota"]);
             Assert.Equal(25d, lidos.Tables["item_nfe"].Rows.Cast<DataRow>().Single()["total_produto"]);
 
+            // An item typed on the Itens page: the page shows its grid, the grid's "+" gives a row that the fields below
+            // edit, and Confirmar Alterações keeps it.
+            var abas = (DevExpress.XtraTab.XtraTabControl)edicao.Controls.Find("xtraTabControl", true).Single();
+            abas.SelectedTabPage = abas.TabPages.Cast<DevExpress.XtraTab.XtraTabPage>().Single(p => p.Name == "xTPItens");
+            Application.DoEvents();
+            var editarItens = (SimpleButton)edicao.Controls.Find("sbEditarItens", true).Single();
+            editarItens.PerformClick();
+            Application.DoEvents();
+            var gridItens = (DevExpress.XtraGrid.GridControl)edicao.Controls.Find("gCItens", true).Single();
+            ((DevExpress.XtraGrid.Views.Base.ColumnView)gridItens.MainView).AddNewRow();
+            Application.DoEvents();
+            ((EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit)edicao.Controls.Find("bEItem", true).Single()).Tag = 2L;
+            var quantidade = (BaseEdit)edicao.Controls.Find("cEQtde", true).Single();
+            quantidade.EditValue = 4d;
+            quantidade.DataBindings["EditValue"].WriteValue(); // as its validation on leaving it does
+            Application.DoEvents();
+            DataRow digitado = lidos.Tables["item_nfe"].Rows.Cast<DataRow>().Single(r => (long)r["id_item_nfe"] < 0);
+            Assert.Equal(2L, digitado["id_item"]);
+            Assert.Equal(4d, digitado["quantidade"]);
+            digitado["id_local_estoque"] = 1L;
+            digitado["id_cfop"] = 1102L;
+            editarItens.PerformClick();
+            Application.DoEvents();
+            edicao.Dispose();
+            edicao = Abre(TipoAcaoFormulario.Editar, id);
+            Assert.Equal(new[] { 1L, 2L }, ((DataSet)edicao.BindingSourceMaster.DataSource).Tables["item_nfe"].Rows.Cast<DataRow>().Select(r => (long)r["id_item"]).OrderBy(i => i));
+
             // Confirmed through its action; a confirmed invoice opened for editing is only shown.
             var acoes = (BarSubItem)typeof(FormPadraoManutencaoFormulario).GetField("barSubItemMenuAcoes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(edicao);
             acoes.ItemLinks.Cast<BarItemLink>().Select(l => l.Item).Single(i => i.Caption == "Confirmar Nota Fiscal").PerformClick();
@@ -126,7 +153,7 @@ namespace EvnoLia.Tests.Suprimentos
             // The dialog as that action fills it: the item to give back, and a return without its collection type refused.
             var devolucao = new NotaFiscalDevolucao { IdCliente = 1, IdNotaFiscalOrigem = id, EntradaSaida = 2, TipoReferencia = 1 };
             devolucao.Itens = (List<ItemDevolucao>)BinaryUtil.DeserializaObjeto(CoSuprimentosService.Create(Sessao.Message, Sessao.Channel).ObtemItensNFEDevolucao(id));
-            Assert.Equal(10m, devolucao.Itens.Single().QuantidadeOriginal);
+            Assert.Equal(new[] { 4m, 10m }, devolucao.Itens.Select(i => i.QuantidadeOriginal).OrderBy(q => q));
             var dialogo = new FormDadosNFDevolucao(devolucao);
             dialogo.Show();
             Application.DoEvents();

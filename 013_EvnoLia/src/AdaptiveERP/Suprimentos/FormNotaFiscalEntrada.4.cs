@@ -186,11 +186,12 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                 }
 
                 // The item is written to the row after the location list is rebuilt. The focused
-                // grid row is then refreshed to show it.
+                // grid row is then refreshed to show it. The item counts as handled before the row is
+                // written: the row's binding gives the field its value again, which comes back here.
+                ultimoIdItem = idItem;
                 this.infeRow.id_item = idItem;
                 this.lUELocalEstoque.Refresh();
                 gVItens.RefreshRow(gVItens.FocusedRowHandle);
-                ultimoIdItem = idItem;
             }
         }
 

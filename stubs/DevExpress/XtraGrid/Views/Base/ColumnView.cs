@@ -728,6 +728,8 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 int prev = lastFocusedRow;
                 lastFocusedRow = row;
+                // The real grid moves its source's currency with the focused row: the editors bound to it follow.
+                GridControl?.PosicionaOrigem();
                 FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, row));
             }
             GridColumn col = FocusedColumn;
