@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using EvnoLia.AdaptiveERP.Financeiro.Util;
 using EvnoLia.PelvaLio.Util;
 using Npgsql;
@@ -19,8 +20,15 @@ namespace AppServer
         public Binary ObtemDadosTipoCobranca(long IdTipoCobranca)
         {
             var _ = UsuarioSessao;
+            return DadosTipoCobranca(Contexto, IdTipoCobranca);
+        }
+
+        /// <summary>The collection type as ObtemDadosTipoCobranca answers it (SuprimentosService answers the same).</summary>
+        internal static Binary DadosTipoCobranca(Contexto contexto, long IdTipoCobranca)
+        {
             var tipo = new TipoCobranca();
-            DataRow r = Linha("tipo_cobranca", "id_tipo_cobranca", IdTipoCobranca);
+            DataTable tabela = contexto.Banco.Tabela("tipo_cobranca");
+            DataRow r = tabela.Columns.Contains("id_tipo_cobranca") ? tabela.Rows.Cast<DataRow>().FirstOrDefault(l => Convert.ToInt64(l["id_tipo_cobranca"]) == IdTipoCobranca) : null;
             if (r == null)
                 return BinaryUtil.SerializaObjeto(tipo);
             tipo.IdTipoCobranca = IdTipoCobranca;

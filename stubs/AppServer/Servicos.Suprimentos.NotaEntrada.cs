@@ -35,6 +35,13 @@ namespace AppServer
             });
         }
 
+        /// <summary>The collection type of an invoice's installment (Parcelas page), as FinanceiroService answers it.</summary>
+        public Binary ObtemDadosTipoCobranca(long IdTipoCobranca)
+        {
+            var _ = UsuarioSessao;
+            return FinanceiroService.DadosTipoCobranca(Contexto, IdTipoCobranca);
+        }
+
         /// <summary>The server's processing of an incoming invoice, by route. "atualiza_capa_nota" (after each save, and before it): each item's
         /// total (quantity times unit value, plus its surcharge, less its discount) and the header's totals from its items
         /// (products; the invoice adds the items' IPI, substitution ICMS, freight, insurance and other expenses, less the

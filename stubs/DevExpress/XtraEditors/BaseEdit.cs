@@ -214,7 +214,8 @@ namespace DevExpress.XtraEditors
             base.OnVisibleChanged(e);
             if (Visible && !IsDisposed && !Disposing)
                 foreach (Binding binding in DataBindings)
-                    if (binding.BindingManagerBase?.Current is System.Data.DataRowView linha && linha.IsNew)
+                    if (binding.BindingManagerBase != null && binding.BindingManagerBase.Position >= 0 && binding.BindingManagerBase.Position < binding.BindingManagerBase.Count
+                        && binding.BindingManagerBase.Current is System.Data.DataRowView linha && linha.IsNew)
                         binding.ReadValue();
         }
 
