@@ -177,6 +177,29 @@ namespace AppServer
             return BinaryUtil.SerializaObjeto(itens);
         }
 
+        /// <summary>The invoice's expense groups (Despesas page). The stand-in keeps none (it does not answer
+        /// AtualizaItemNFETipoDespesa), so the list is empty.</summary>
+        public Binary ObtemDadosDespesaNfe(long idNfe)
+        {
+            var _ = UsuarioSessao;
+            return BinaryUtil.SerializaObjeto(new List<AgrupamentoDespesaItemNfe>());
+        }
+
+        /// <summary>The invoice's items that an expense may be shared over (FormVinculaRateioItemNfe): each item with its
+        /// code, name and product total; none belongs to a group, as the stand-in keeps none.</summary>
+        public Binary ObtemDadosItemConsumoNfe(long idNfe, long idDespesaAgrupadora)
+        {
+            var _ = UsuarioSessao;
+            var itens = new List<ItemDespesaNfe>();
+            foreach (DataRow i in Contexto.Banco.Tabela("item_nfe").Rows.Cast<DataRow>().Where(r => Convert.ToInt64(r["id_nota_fiscal_entrada"]) == idNfe))
+            {
+                long idItem = Convert.ToInt64(i["id_item"]);
+                var item = ((List<EvnoLia.AdaptiveERP.Fiscal.Util.Item>)BinaryUtil.DeserializaObjeto(new FiscalService(Contexto).ObtemDadosItemDoServidor(new List<long> { idItem })))[0];
+                itens.Add(new ItemDespesaNfe(Convert.ToInt64(i["id_item_nfe"]), item.Denominacao, idItem.ToString(), i["total_produto"] == DBNull.Value ? 0 : Convert.ToDecimal(i["total_produto"])));
+            }
+            return BinaryUtil.SerializaObjeto(itens);
+        }
+
         /// <summary>The item's unit (its id, and the unit as FiscalService.ObtemDadosUnidadeMedida gives it).</summary>
         public long ObtemUnidadeMedidaItem(long idItem, out Binary UnidadeMedida)
         {

@@ -132,6 +132,13 @@ namespace EvnoLia.Tests.Suprimentos
             edicao.Dispose();
             edicao = Abre(TipoAcaoFormulario.Editar, id);
             Assert.Equal(new[] { 1L, 2L }, ((DataSet)edicao.BindingSourceMaster.DataSource).Tables["item_nfe"].Rows.Cast<DataRow>().Select(r => (long)r["id_item"]).OrderBy(i => i));
+            // Its other pages open (installments, transport, NF-e, events, expenses).
+            abas = (DevExpress.XtraTab.XtraTabControl)edicao.Controls.Find("xtraTabControl", true).Single();
+            foreach (DevExpress.XtraTab.XtraTabPage pagina in abas.TabPages.Cast<DevExpress.XtraTab.XtraTabPage>().ToList())
+            {
+                abas.SelectedTabPage = pagina;
+                Application.DoEvents();
+            }
 
             // Confirmed through its action; a confirmed invoice opened for editing is only shown.
             var acoes = (BarSubItem)typeof(FormPadraoManutencaoFormulario).GetField("barSubItemMenuAcoes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(edicao);
