@@ -35,24 +35,33 @@ namespace AppServer
             });
         }
 
+        /// <summary>The collection type of an invoice's installment (Parcelas page), as FinanceiroService answers it.</summary>
+        public Binary ObtemDadosTipoCobranca(long IdTipoCobranca)
+        {
+            var _ = UsuarioSessao;
+            return new FinanceiroService(Contexto).ObtemDadosTipoCobranca(IdTipoCobranca);
+        }
+
         /// <summary>The server's processing of an incoming invoice, by route. "atualiza_capa_nota" (after each save, and before it): each item's
         /// total (quantity times unit value, plus its surcharge, less its discount) and the header's totals from its items
         /// (products; the invoice adds the items' IPI, substitution ICMS, freight, insurance and other expenses, less the
-        /// discounts). Another route is refused with its name.</summary>
+        /// discounts). "obtem_calculo_imposto" (Calcular Impostos, of one item or of the whole invoice) works out the same totals:
+        /// the stand-in holds no fiscal rules, so the taxes stay as typed. Another route is refused with its name.</summary>
         public void ProcessaEntidadeNotaFiscalEntrada(string PRota, string PParametro, out bool RStatus, out string RMensagem, out string RMsgErro, out string RRetorno)
         {
             var _ = UsuarioSessao;
             RMensagem = RMsgErro = RRetorno = string.Empty;
             RStatus = false;
-            if (PRota != "atualiza_capa_nota")
+            if (PRota != "atualiza_capa_nota" && PRota != "obtem_calculo_imposto")
             {
                 RMsgErro = "Processamento [" + PRota + "] não disponível.";
                 return;
             }
-            // The invoice: the header object the form sends ("Selecionados" after a save, "dsNotaFiscalEntrada" while it edits);
-            // one not saved yet (its key not positive) has nothing kept to work out.
+            // The invoice: the header object the form sends ("Selecionados" after a save, "dsNotaFiscalEntrada" while it edits,
+            // "nfeAuxiliar" for one item's taxes, its whole DataSet for the invoice's); one not saved yet (its key not positive)
+            // has nothing kept to work out.
             JObject objeto = JObject.Parse(PParametro);
-            long id = (objeto["Selecionados"] ?? objeto["dsNotaFiscalEntrada"]).First.Value<long>("id_nota_fiscal_entrada");
+            long id = (objeto["Selecionados"] ?? objeto["dsNotaFiscalEntrada"] ?? objeto["nfeAuxiliar"] ?? objeto["nota_fiscal_entrada"]).First.Value<long>("id_nota_fiscal_entrada");
             RStatus = true;
             if (id <= 0)
                 return;
@@ -164,6 +173,29 @@ namespace AppServer
                     L("id_cfop"), cfop, D("base_pis"), D("aliquota_pis"), D("pis"), D("base_cofins"), D("aliquota_cofins"), D("cofins"),
                     L("id_cst_pis"), L("id_tipo_tributacao_pis"), L("id_cst_cofins"), L("id_tipo_tributacao_cofins"), N("id_cst_ipi"), D("base_fcp"), D("aliquota_fcp"), D("fcp"), N("id_tipo_tributacao_aliquota_fcp"),
                     D("rateio_frete"), D("rateio_seguro")));
+            }
+            return BinaryUtil.SerializaObjeto(itens);
+        }
+
+        /// <summary>The invoice's expense groups (Despesas page). The stand-in keeps none (it does not answer
+        /// AtualizaItemNFETipoDespesa), so the list is empty.</summary>
+        public Binary ObtemDadosDespesaNfe(long idNfe)
+        {
+            var _ = UsuarioSessao;
+            return BinaryUtil.SerializaObjeto(new List<AgrupamentoDespesaItemNfe>());
+        }
+
+        /// <summary>The invoice's items that an expense may be shared over (FormVinculaRateioItemNfe): each item with its
+        /// code, name and product total; none belongs to a group, as the stand-in keeps none.</summary>
+        public Binary ObtemDadosItemConsumoNfe(long idNfe, long idDespesaAgrupadora)
+        {
+            var _ = UsuarioSessao;
+            var itens = new List<ItemDespesaNfe>();
+            foreach (DataRow i in Contexto.Banco.Tabela("item_nfe").Rows.Cast<DataRow>().Where(r => Convert.ToInt64(r["id_nota_fiscal_entrada"]) == idNfe))
+            {
+                long idItem = Convert.ToInt64(i["id_item"]);
+                var item = ((List<EvnoLia.AdaptiveERP.Fiscal.Util.Item>)BinaryUtil.DeserializaObjeto(new FiscalService(Contexto).ObtemDadosItemDoServidor(new List<long> { idItem })))[0];
+                itens.Add(new ItemDespesaNfe(Convert.ToInt64(i["id_item_nfe"]), item.Denominacao, idItem.ToString(), i["total_produto"] == DBNull.Value ? 0 : Convert.ToDecimal(i["total_produto"])));
             }
             return BinaryUtil.SerializaObjeto(itens);
         }
