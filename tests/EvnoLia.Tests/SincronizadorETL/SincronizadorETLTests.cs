@@ -86,8 +86,9 @@ namespace EvnoLia.Tests.SincronizadorETL
                 processo.StandardInput.Write("\x03");
                 processo.StandardInput.Flush();
                 bool terminou = processo.WaitForExit(30000);
+                // The output's end is waited for only after a normal exit: a killed terminal may leave the program holding it.
                 if (!terminou) processo.Kill();
-                processo.WaitForExit();
+                else processo.WaitForExit();
                 Assert.True(terminou, "Ctrl+C não encerrou o programa:\n" + Texto(saida));
                 Assert.Equal(0, processo.ExitCode);
             }
