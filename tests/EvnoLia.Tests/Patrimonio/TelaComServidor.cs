@@ -110,6 +110,10 @@ namespace EvnoLia.Tests.Patrimonio
             foreach (Form tela in Application.OpenForms.Cast<Form>().Where(f => f != principal).ToList())
                 tela.Dispose();
             principal.Dispose();
+            // What they leave is finalized now, test by test, while no screen runs: libgdiplus freed fonts twice when
+            // the whole run's were finalized at once as the test domain unloaded, and the test host crashed or hung.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             Sessao.ServidorConectado = false;
             Sessao.Channel.Active = false;
             servidor.Close();
