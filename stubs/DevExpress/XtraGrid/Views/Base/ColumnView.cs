@@ -410,7 +410,22 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>The field that holds the rows' selection (check box selection bound to a field), else null.</summary>
         protected virtual string CampoSelecao => null;
 
-        private bool Marcada(int rowHandle) => GetDataRow(rowHandle) is DataRow r && r.Table.Columns.Contains(CampoSelecao) && true.Equals(r[CampoSelecao]);
+        private bool Marcada(int rowHandle) => true.Equals(GetRowValue(GetRow(rowHandle), CampoSelecao));
+
+        /// <summary>The name of the check box column drawn for that field when no column of the view shows it.</summary>
+        private const string ColunaSelecao = "__selecao";
+
+        /// <summary>A click on the check box column marks or unmarks its row, whatever the rows are.</summary>
+        internal void OnCellClick(DataGridViewCellEventArgs e)
+        {
+            if (CampoSelecao == null || e.RowIndex < 0 || e.ColumnIndex < 0 || Grid.Columns[e.ColumnIndex].Name != ColunaSelecao)
+                return;
+            if (Marcada(e.RowIndex))
+                UnselectRow(e.RowIndex);
+            else
+                SelectRow(e.RowIndex);
+            Grid.InvalidateRow(e.RowIndex);
+        }
 
         public int[] GetSelectedRows()
         {
@@ -436,8 +451,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void SelectRow(int rowHandle)
         {
-            if (CampoSelecao != null && GetDataRow(rowHandle) is DataRow marcada && marcada.Table.Columns.Contains(CampoSelecao))
-                marcada[CampoSelecao] = true;
+            if (CampoSelecao != null)
+                SetRowValue(GetRow(rowHandle), CampoSelecao, true);
             if (Grid != null && IsValidRowHandle(rowHandle))
             {
                 Grid.Rows[rowHandle].Selected = true;
@@ -447,8 +462,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void UnselectRow(int rowHandle)
         {
-            if (CampoSelecao != null && GetDataRow(rowHandle) is DataRow marcada && marcada.Table.Columns.Contains(CampoSelecao))
-                marcada[CampoSelecao] = false;
+            if (CampoSelecao != null)
+                SetRowValue(GetRow(rowHandle), CampoSelecao, false);
             if (Grid != null && IsValidRowHandle(rowHandle))
             {
                 Grid.Rows[rowHandle].Selected = false;
@@ -605,6 +620,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 int focusedRow = grid.CurrentCell?.RowIndex ?? -1;
                 grid.AutoGenerateColumns = false;
                 grid.Columns.Clear();
+                if (CampoSelecao != null && !VisibleColumns.Any(c => c.FieldName == CampoSelecao))
+                    grid.Columns.Add(new DataGridViewCheckBoxColumn { Name = ColunaSelecao, HeaderText = string.Empty, ReadOnly = true, Width = 35, SortMode = DataGridViewColumnSortMode.NotSortable });
                 foreach (GridColumn c in VisibleColumns)
                     grid.Columns.Add(CreateGridColumn(c));
                 ApplyBehavior(grid);
@@ -675,6 +692,12 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (e.RowIndex < 0 || e.ColumnIndex < 0)
                 return;
+            if (Grid.Columns[e.ColumnIndex].Name == ColunaSelecao && CampoSelecao != null)
+            {
+                e.Value = Marcada(e.RowIndex);
+                e.FormattingApplied = true;
+                return;
+            }
             GridColumn column = ColumnOf(Grid.Columns[e.ColumnIndex]);
             if (column == null || Grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn || Grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn)
             {
