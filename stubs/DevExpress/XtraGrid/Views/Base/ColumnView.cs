@@ -694,6 +694,10 @@ namespace DevExpress.XtraGrid.Views.Base
                 return;
             if (Grid.Columns[e.ColumnIndex].Name == ColunaSelecao && CampoSelecao != null)
             {
+                // Mono paints a check box from the cell's value: the unbound cell follows the row's field.
+                DataGridViewCell celula = Grid.Rows[e.RowIndex].Cells[e.ColumnIndex];
+                if (!Marcada(e.RowIndex).Equals(celula.Value))
+                    celula.Value = Marcada(e.RowIndex);
                 e.Value = Marcada(e.RowIndex);
                 e.FormattingApplied = true;
                 return;

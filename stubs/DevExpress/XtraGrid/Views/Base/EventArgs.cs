@@ -6,6 +6,8 @@ using DevExpress.XtraGrid.Columns;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
+    using DevExpress.XtraEditors.Controls;
+
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
     public delegate void FocusedColumnChangedEventHandler(object sender, FocusedColumnChangedEventArgs e);
     public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
@@ -14,7 +16,6 @@ namespace DevExpress.XtraGrid.Views.Base
     public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
     public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
     public delegate void RowObjectEventHandler(object sender, RowObjectEventArgs e);
-    public delegate void InvalidValueExceptionEventHandler(object sender, InvalidValueExceptionEventArgs e);
 
     public partial class FocusedRowChangedEventArgs : EventArgs
     {
@@ -74,22 +75,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public string ErrorText { get; set; }
     }
 
-    public enum ExceptionMode { DisplayError, ThrowException, NoAction, Ignore }
-
-    public partial class ExceptionEventArgs : EventArgs
-    {
-        public ExceptionEventArgs(string errorText, Exception exception)
-        {
-            ErrorText = errorText;
-            Exception = exception;
-        }
-
-        public string ErrorText { get; set; }
-        public string WindowCaption { get; set; }
-        public Exception Exception { get; private set; }
-        public ExceptionMode ExceptionMode { get; set; }
-    }
-
     public partial class InvalidRowExceptionEventArgs : ExceptionEventArgs
     {
         public InvalidRowExceptionEventArgs(int rowHandle, object row, string errorText, Exception exception) : base(errorText, exception)
@@ -100,16 +85,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public int RowHandle { get; private set; }
         public object Row { get; private set; }
-    }
-
-    public partial class InvalidValueExceptionEventArgs : ExceptionEventArgs
-    {
-        public InvalidValueExceptionEventArgs(string errorText, Exception exception, object value) : base(errorText, exception)
-        {
-            Value = value;
-        }
-
-        public object Value { get; private set; }
     }
 
     public partial class CustomColumnDataEventArgs : EventArgs
@@ -164,6 +139,35 @@ namespace DevExpress.XtraGrid.Views.Base
 
 namespace DevExpress.XtraEditors.Controls
 {
+    // The editors' error handling, as the designers and handlers name it (DevExpress.XtraEditors.Controls).
+    public delegate void InvalidValueExceptionEventHandler(object sender, InvalidValueExceptionEventArgs e);
+
+    public enum ExceptionMode { DisplayError, ThrowException, NoAction, Ignore }
+
+    public partial class ExceptionEventArgs : EventArgs
+    {
+        public ExceptionEventArgs(string errorText, Exception exception)
+        {
+            ErrorText = errorText;
+            Exception = exception;
+        }
+
+        public string ErrorText { get; set; }
+        public string WindowCaption { get; set; }
+        public Exception Exception { get; private set; }
+        public ExceptionMode ExceptionMode { get; set; }
+    }
+
+    public partial class InvalidValueExceptionEventArgs : ExceptionEventArgs
+    {
+        public InvalidValueExceptionEventArgs(string errorText, Exception exception, object value) : base(errorText, exception)
+        {
+            Value = value;
+        }
+
+        public object Value { get; private set; }
+    }
+
     public delegate void BaseContainerValidateEditorEventHandler(object sender, BaseContainerValidateEditorEventArgs e);
 
     public partial class BaseContainerValidateEditorEventArgs : EventArgs
