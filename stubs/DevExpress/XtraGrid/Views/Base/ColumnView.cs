@@ -606,12 +606,31 @@ namespace DevExpress.XtraGrid.Views.Base
             Grid?.Invalidate();
         }
 
+        private int emMudancaCelula;
+        private bool reconstrucaoPendente;
+
         /// <summary>Makes the DataGridView's columns from the view's columns and binds the data.</summary>
         internal void BuildColumns()
         {
             DataGridView grid = Grid;
             if (grid == null || building || IsLoading)
                 return;
+            // Asked from a handler of the grid's change of current cell (FocusedRowChanged): Mono's grid goes on, after
+            // the handler, with the rows and cells it had (clearing its rows, or keeping a cell of the columns taken
+            // away as its current one), so the columns are made again once it is done.
+            if (emMudancaCelula > 0 && grid.IsHandleCreated)
+            {
+                if (!reconstrucaoPendente)
+                {
+                    reconstrucaoPendente = true;
+                    grid.BeginInvoke(new Action(() =>
+                    {
+                        reconstrucaoPendente = false;
+                        BuildColumns();
+                    }));
+                }
+                return;
+            }
             building = true;
             try
             {
@@ -717,6 +736,19 @@ namespace DevExpress.XtraGrid.Views.Base
         protected virtual void OnCellStyle(int rowHandle, GridColumn column, DataGridViewCellStyle style) { }
 
         internal void OnCurrentCellChanged()
+        {
+            emMudancaCelula++;
+            try
+            {
+                MudaCelula();
+            }
+            finally
+            {
+                emMudancaCelula--;
+            }
+        }
+
+        private void MudaCelula()
         {
             int row = FocusedRowHandle;
             if (row != lastFocusedRow)
