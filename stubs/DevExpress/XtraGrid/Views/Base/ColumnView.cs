@@ -424,7 +424,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 UnselectRow(e.RowIndex);
             else
                 SelectRow(e.RowIndex);
-            Grid.InvalidateRow(e.RowIndex);
+            // Mono paints a check box from its cell's value: the unbound cell takes the row's mark.
+            Grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = Marcada(e.RowIndex);
         }
 
         public int[] GetSelectedRows()
@@ -713,10 +714,6 @@ namespace DevExpress.XtraGrid.Views.Base
                 return;
             if (Grid.Columns[e.ColumnIndex].Name == ColunaSelecao && CampoSelecao != null)
             {
-                // Mono paints a check box from the cell's value: the unbound cell follows the row's field.
-                DataGridViewCell celula = Grid.Rows[e.RowIndex].Cells[e.ColumnIndex];
-                if (!Marcada(e.RowIndex).Equals(celula.Value))
-                    celula.Value = Marcada(e.RowIndex);
                 e.Value = Marcada(e.RowIndex);
                 e.FormattingApplied = true;
                 return;
