@@ -110,8 +110,8 @@ namespace EvnoLia.Tests.Patrimonio
             foreach (Form tela in Application.OpenForms.Cast<Form>().Where(f => f != principal).ToList())
                 tela.Dispose();
             principal.Dispose();
-            // What they leave is finalized now, test by test, while no screen runs: libgdiplus freed fonts twice when
-            // the whole run's were finalized at once as the test domain unloaded, and the test host crashed or hung.
+            // What they leave is finalized now, test by test, while no screen runs: libgdiplus's shared font family,
+            // counted by the finalizer thread and the screens' thread at once, was freed twice (EvnoLia.Tests.runsettings).
             GC.Collect();
             GC.WaitForPendingFinalizers();
             Sessao.ServidorConectado = false;
