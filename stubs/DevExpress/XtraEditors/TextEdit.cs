@@ -81,6 +81,15 @@ namespace DevExpress.XtraEditors
             p.Appearance.ApplyTo(textBox);
         }
 
+        /// <summary>The value was typed (not set in code) and its bindings may not have written it yet.</summary>
+        internal bool Digitado { get; set; }
+
+        protected override void OnEditValueChanged()
+        {
+            Digitado = typing;
+            base.OnEditValueChanged();
+        }
+
         private void TextBox_TextChanged(object sender, EventArgs e)
         {
             if (showing)

@@ -127,11 +127,20 @@ namespace EvnoLia.Tests.Suprimentos
             Assert.Equal(4d, digitado["quantidade"]);
             digitado["id_local_estoque"] = 1L;
             digitado["id_cfop"] = 1102L;
+            // Its unit value typed into Valor Unitário and left, as a user does.
+            var valorUnitario = (TextEdit)edicao.Controls.Find("cEVlUnit", true).Single();
+            valorUnitario.Focus();
+            valorUnitario.MaskBox.Text = "3";
+            quantidade.Focus();
+            Application.DoEvents();
             editarItens.PerformClick();
             Application.DoEvents();
             edicao.Dispose();
             edicao = Abre(TipoAcaoFormulario.Editar, id);
-            Assert.Equal(new[] { 1L, 2L }, ((DataSet)edicao.BindingSourceMaster.DataSource).Tables["item_nfe"].Rows.Cast<DataRow>().Select(r => (long)r["id_item"]).OrderBy(i => i));
+            DataRow[] relidos = ((DataSet)edicao.BindingSourceMaster.DataSource).Tables["item_nfe"].Rows.Cast<DataRow>().OrderBy(r => (long)r["id_item"]).ToArray();
+            Assert.Equal(new[] { 1L, 2L }, relidos.Select(r => (long)r["id_item"]));
+            Assert.Equal(3d, relidos[1]["valor_unitario"]);
+            Assert.Equal(12d, relidos[1]["total_produto"]);
             // Its other pages open (installments, transport, NF-e, events, expenses).
             abas = (DevExpress.XtraTab.XtraTabControl)edicao.Controls.Find("xtraTabControl", true).Single();
             foreach (DevExpress.XtraTab.XtraTabPage pagina in abas.TabPages.Cast<DevExpress.XtraTab.XtraTabPage>().ToList())

@@ -104,6 +104,15 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (Grid == null)
                     return;
+                // Moving the focused row ends the row's edit, which on .NET writes the values typed into the editors bound to
+                // the grid's list and not yet validated; Mono's CurrencyManager writes none.
+                if (GridControl.DataSource is BindingSource origem)
+                    foreach (Binding b in origem.CurrencyManager.Bindings)
+                        if (b.Control is DevExpress.XtraEditors.TextEdit editor && editor.Digitado)
+                        {
+                            b.WriteValue();
+                            editor.Digitado = false;
+                        }
                 int row = value == GridControl.NewItemRowHandle && Grid.AllowUserToAddRows ? Grid.Rows.Count - 1 : value;
                 if (row < 0 || row >= Grid.Rows.Count)
                 {
