@@ -18,7 +18,6 @@ namespace AppServer
 {
     public partial class AutomacaoService
     {
-        private static object Valor(DataRow r, string coluna) => r.Table.Columns.Contains(coluna) && !r.IsNull(coluna) ? r[coluna] : null;
 
         /// <summary>Each terminal server with its synchronization settings and the count of its messages and packages.</summary>
         public Binary ObtemDadosSituacaoSincronizador()

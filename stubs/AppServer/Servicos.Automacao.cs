@@ -832,7 +832,7 @@ namespace AppServer
         {
             var _ = UsuarioSessao;
             Func<string, long> id = nome => p.TryGetValue(nome, out object v) && v != null && v != DBNull.Value ? Convert.ToInt64(v) : 0L;
-            Func<DataRow, string, object> c = (r, coluna) => r.Table.Columns.Contains(coluna) && !r.IsNull(coluna) ? r[coluna] : null;
+            Func<DataRow, string, object> c = Valor;
             DateTime inicio = Convert.ToDateTime(p["data_inicial"]).Date, fim = Convert.ToDateTime(p["data_final"]).Date;
             string placa = Convert.ToString(p.TryGetValue("placa", out object pl) ? pl : null)?.Trim() ?? string.Empty;
             DataRow[] itens = Contexto.Banco.Tabela("item_venda_cf").Rows.Cast<DataRow>().Where(r => !Equals(c(r, "cancelado"), "S")).ToArray();
@@ -957,7 +957,7 @@ namespace AppServer
             DataRow v = Contexto.Banco.Tabela("venda_cf").Rows.Cast<DataRow>().FirstOrDefault(r => Convert.ToInt64(r["id_venda_cf"]) == IdVenda);
             if (v == null)
                 throw new Exception("Venda [" + IdVenda + "] não encontrada.");
-            Func<DataRow, string, object> c = (r, coluna) => r.Table.Columns.Contains(coluna) && !r.IsNull(coluna) ? r[coluna] : null;
+            Func<DataRow, string, object> c = Valor;
             DataRow movimento = Contexto.Banco.Tabela("movimento_venda_terminal").Rows.Cast<DataRow>().FirstOrDefault(r => Equals(c(v, "id_movimento_venda_terminal"), r["id_movimento_venda_terminal"]));
             long idCliente = Convert.ToInt64(c(v, "id_cliente") ?? 0L);
             var venda = new DadosVendaVO

@@ -43,7 +43,6 @@ namespace AppServer
             return tabela;
         }
 
-        private static object Valor(DataRow r, string coluna) => r.Table.Columns.Contains(coluna) && !r.IsNull(coluna) ? r[coluna] : null;
         private static decimal ValorDecimal(DataRow r, string coluna) => Convert.ToDecimal(Valor(r, coluna) ?? 0m, CultureInfo.InvariantCulture);
 
         /// <summary>The items asked, with the company's sale price (item_empresa.preco); the client does not change it here.</summary>

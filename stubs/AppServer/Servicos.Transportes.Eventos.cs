@@ -374,6 +374,6 @@ namespace AppServer
             return BinaryUtil.SerializaObjeto(lista);
         }
 
-        private static string Valor(DataRow r, string coluna) => r.Table.Columns.Contains(coluna) && !r.IsNull(coluna) ? Convert.ToString(r[coluna]) : null;
+        private static new string Valor(DataRow r, string coluna) => r.Table.Columns.Contains(coluna) && !r.IsNull(coluna) ? Convert.ToString(r[coluna]) : null;
     }
 }

@@ -20,6 +20,9 @@ namespace AppServer
         public ServicoBase(Contexto contexto) { Contexto = contexto; }
         public Contexto Contexto { get; }
 
+        /// <summary>The row's value in that column; null when the column is not there or the value is empty.</summary>
+        protected static object Valor(DataRow r, string coluna) => r.Table.Columns.Contains(coluna) && !r.IsNull(coluna) ? r[coluna] : null;
+
         /// <summary>The user of this session; raises SessionNotFoundException when nobody logged in on it.</summary>
         protected UsuarioDados UsuarioSessao
         {
