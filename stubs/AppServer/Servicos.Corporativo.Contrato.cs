@@ -157,21 +157,5 @@ namespace AppServer
             }
             return Contexto.Dados.ListasValor.TryGetValue("municipio", out var lista) && lista.ContainsKey(CodigoIbge) ? CodigoIbge : 0;
         }
-
-        /// <summary>The rows as new rows of a copy of their table, numbered -1, -2, ... in their key (id_ and the table's name).</summary>
-        private static DataTable Copia(DataSet ds, DataTable tabela, IEnumerable<DataRow> linhas)
-        {
-            DataTable copia = tabela.Clone();
-            ds.Tables.Add(copia);
-            DataColumn id = copia.Columns["id_" + tabela.TableName] ?? copia.Columns[0];
-            copia.PrimaryKey = new[] { id };
-            long chave = 0;
-            foreach (DataRow r in linhas)
-            {
-                DataRow nova = copia.Rows.Add(r.ItemArray);
-                nova[id] = --chave;
-            }
-            return copia;
-        }
     }
 }

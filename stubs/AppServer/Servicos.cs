@@ -23,6 +23,22 @@ namespace AppServer
         /// <summary>The row's value in that column; null when the column is not there or the value is empty.</summary>
         protected static object Valor(DataRow r, string coluna) => r.Table.Columns.Contains(coluna) && !r.IsNull(coluna) ? r[coluna] : null;
 
+        /// <summary>The rows as new rows of a copy of their table, numbered -1, -2, ... in their key (id_ and the table's name).</summary>
+        protected static DataTable Copia(DataSet ds, DataTable tabela, IEnumerable<DataRow> linhas)
+        {
+            DataTable copia = tabela.Clone();
+            ds.Tables.Add(copia);
+            DataColumn id = copia.Columns["id_" + tabela.TableName] ?? copia.Columns[0];
+            copia.PrimaryKey = new[] { id };
+            long chave = 0;
+            foreach (DataRow r in linhas)
+            {
+                DataRow nova = copia.Rows.Add(r.ItemArray);
+                nova[id] = --chave;
+            }
+            return copia;
+        }
+
         /// <summary>The user of this session; raises SessionNotFoundException when nobody logged in on it.</summary>
         protected UsuarioDados UsuarioSessao
         {

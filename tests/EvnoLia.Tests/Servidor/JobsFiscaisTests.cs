@@ -86,7 +86,7 @@ namespace EvnoLia.Tests.Servidor
         [Fact]
         public void TheCfopOfARuleIsChosenAmongTheActiveCfopsOfTheNaturesDirection()
         {
-            FormPadraoManutencaoFormulario form = AbreInclusao("F54DB198F0AF274611FC41A160A7623B");
+            FormPadraoManutencaoFormulario form = AbreInclusao("40EF057B15A944FCB0ED6AB6D01BA624");
             GridView regras = Campo<GridView>(form, "gVRegra");
             Campo<BaseEdit>(form, "lUENatureza").EditValue = 1L; // Venda de mercadoria: saída
             Campo<BaseEdit>(form, "lUEOrigemDestino").EditValue = 1L;
@@ -122,6 +122,54 @@ namespace EvnoLia.Tests.Servidor
             var inicio = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-1);
             Assert.Equal(inicio, Campo<BaseEdit>(form, "dateEditInicial").EditValue);
             Assert.Equal(inicio.AddMonths(1).AddDays(-1), Campo<BaseEdit>(form, "dateEditFinal").EditValue);
+        }
+
+        /// <summary>
+        /// Cadastro Cenário Fiscal's "Duplicar Cenário" on the sale scenario (its rule with ICMS and PIS): the server's copy
+        /// holds a copy of the rule and its two calculations, and the form opens the copy under the program it names.
+        /// </summary>
+        [Fact]
+        public void DuplicarCenarioCopiaSuasRegrasEAbreACopia()
+        {
+            Fiscal.CenarioFiscalVenda.Cria();
+            Sessao.DicionarioService.ObterDadosProgramaGenerico("40EF057B15A944FCB0ED6AB6D01BA624", "cenario_fiscal", false, true, true, true, out Binary binPrograma);
+            Programa programa = BinaryUtil.DeserializaObjeto<Programa>(binPrograma);
+            var form = (FormCadastroCenarioFiscal)FormBase.CriaInstanciaFormulario(null, programa);
+            form.Programa = programa;
+            form.TipoAcao = TipoAcaoFormulario.Editar;
+            form.ChavePrimaria = new[] { "id_cenario_fiscal" };
+            form.IdChavePrimaria = new[] { 9171L };
+            Assert.True(form.InicializaDados(true));
+            form.Show();
+            Application.DoEvents();
+
+            // EditarRegistro reads the program from the main window's menu: a main window holding only it stands in. It
+            // is no MDI container, so the copy's form, made and loaded, is refused as its child at the end.
+            var principal = (FormPrincipal)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(FormPrincipal));
+            GC.SuppressFinalize(principal);
+            typeof(FormPrincipal).GetField("programasArvoreMenu", BindingFlags.Instance | BindingFlags.NonPublic)
+                .SetValue(principal, new Dictionary<string, Programa> { { programa.IdPrograma, programa } });
+            Form anterior = Sessao.FormPrincipal;
+            Sessao.FormPrincipal = principal;
+            try { Assert.Contains("MdiParent", Assert.Throws<ArgumentException>(() => form.DuplicarCenario()).Message); }
+            finally { Sessao.FormPrincipal = anterior; }
+
+            long copia = Consulta("SELECT max(id_registro) FROM sis_referencia_registro WHERE tabela = 'cenario_fiscal' AND id_registro_origem = 9171");
+            Assert.NotEqual(9171L, copia);
+            Assert.Equal(1L, Consulta("SELECT id_natureza_operacao FROM cenario_fiscal WHERE id_cenario_fiscal = " + copia));
+            long regra = Consulta("SELECT id_regra_fiscal FROM regra_fiscal WHERE id_cenario_fiscal = " + copia + " AND id_cfop = 5102");
+            Assert.NotEqual(9171L, regra);
+            Assert.Equal(2L, Consulta("SELECT count(*) FROM calculo_imposto WHERE id_tipo_tributacao IN (9171, 9172) AND id_regra_fiscal = " + regra));
+        }
+
+        private static long Consulta(string sql)
+        {
+            using (var c = new NpgsqlConnection(global::AppServer.Program.ConexaoPadrao.Replace("Database=evnolia", "Database=" + (Environment.GetEnvironmentVariable("EVNOLIA_BANCO_TESTES") ?? "evnolia_testes"))))
+            using (var cmd = new NpgsqlCommand(sql, c))
+            {
+                c.Open();
+                return Convert.ToInt64(cmd.ExecuteScalar());
+            }
         }
     }
 }
