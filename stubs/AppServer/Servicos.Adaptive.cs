@@ -63,7 +63,7 @@ namespace AppServer
             File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DadosAdaptive.json"), Encoding.UTF8)));
     }
 
-    public class AdaptiveService : ServicoBase
+    public partial class AdaptiveService : ServicoBase
     {
         public AdaptiveService(Contexto contexto) : base(contexto) { }
 

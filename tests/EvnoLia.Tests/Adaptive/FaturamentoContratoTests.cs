@@ -1,0 +1,88 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using EvnoLia.AdaptiveERP.Adaptive;
+using EvnoLia.AdaptiveERP.BraleDor;
+using EvnoLia.PelvaLio;
+using EvnoLia.PelvaLio.Util;
+using Xunit;
+
+namespace EvnoLia.Tests.Adaptive
+{
+    /// <summary>The contracts' billing: FormContrato's "Gerar Faturamento" bills its months one at a time (none before its
+    /// period begins), Faturamento Contrato (menu) finds the billings and undoes them.</summary>
+    [Collection("Patrimonio")]
+    public class FaturamentoContratoTests : TelaAdaptive<FormContrato>
+    {
+        public FaturamentoContratoTests() : base("4F8AF3D66D00CA07948EBB65CE3FBA16", "adp_contrato", "id_contrato")
+        {
+            Sessao.FormsAssembly[nameof(FormFaturamentoContrato)] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(typeof(FormFaturamentoContrato).Assembly), FullName = typeof(FormFaturamentoContrato).FullName };
+        }
+
+        private static void Chama(object form, string metodo, params object[] argumentos) =>
+            form.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, argumentos);
+
+        [Fact]
+        public void ContratoEhFaturadoMesAMesEOFaturamentoEhEncontradoEDesfeito()
+        {
+            Responde<FormCondicaoPoliticaComercial>(condicoes =>
+            {
+                var grade = (GridView)typeof(FormCondicaoPoliticaComercial).GetField("gridViewCondicaoPoliticaComercial", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(condicoes);
+                grade.FocusedRowHandle = Enumerable.Range(0, grade.RowCount).Single(i => ((CondicaoPoliticaComercialValida)grade.GetRow(i)).Denominacao == "Mensalidade Padrão");
+                grade.SelectRow(grade.FocusedRowHandle);
+                typeof(FormCondicaoPoliticaComercial).GetMethod("simpleButtonOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(condicoes, new object[] { null, EventArgs.Empty });
+            });
+            DateTime inicio = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-1);
+            FormContrato inclusao = Abre(TipoAcaoFormulario.Adicionar);
+            Digita(inclusao, "buttonEditCodigoCliente", "3");
+            Digita(inclusao, "buttonEditCodigoDistribuidor", "4");
+            Campo(inclusao, "dateEditDataInicioContrato").EditValue = inicio;
+            Campo(inclusao, "spinEditDiaVencimento").EditValue = 15m;
+            Campo(inclusao, "spinEditQuantidadeParcelas").EditValue = 12m;
+            long id = Inclui(inclusao);
+
+            // Last month and this month are billed; next month has not begun.
+            FormContrato contrato = Abre(TipoAcaoFormulario.Editar, id);
+            Acao(contrato, "Gerar Faturamento").PerformClick();
+            Application.DoEvents();
+            Acao(contrato, "Gerar Faturamento").PerformClick();
+            Application.DoEvents();
+            Assert.Equal(2, mensagens.Count(m => m == "Faturamento realizado com sucesso"));
+            Acao(contrato, "Gerar Faturamento").PerformClick();
+            Application.DoEvents();
+            Assert.Contains(mensagens, m => m.EndsWith("O contrato já está faturado até " + inicio.AddMonths(2).AddDays(-1).ToString("dd/MM/yyyy") + "."));
+            DataRow[] faturados = ((DataSet)contrato.BindingSourceMaster.DataSource).Tables["adp_faturamento_contrato"].Select("id_contrato = " + id, "inicio_calculo");
+            Assert.Equal(new[] { inicio, inicio.AddMonths(1) }, faturados.Select(f => (DateTime)f["inicio_calculo"]));
+            Assert.All(faturados, f => Assert.Equal(350m, Convert.ToDecimal(f["valor_liquido"])));
+            contrato.Dispose();
+
+            // Faturamento Contrato: the client's billings of the two months, then undone.
+            Programa programa = BinaryUtil.DeserializaObjeto<ArvoreMenu>(arvore).ArvoresFilhas.SelectMany(a => a.Programas).Single(p => p.IdPrograma == "773CF62A91107E26BBFA523BC9F897A8");
+            FormFullNameAssembly nome = Sessao.FormsAssembly[programa.FormularioNavegacao];
+            var tela = (FormFaturamentoContrato)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
+            tela.Programa = programa;
+            tela.Show();
+            Application.DoEvents();
+            ((PelvaLio.Componentes.PelvaLioButtonEdit)Campo(tela, "buttonEditCodigoCliente")).Tag = 3L;
+            Campo(tela, "dateEditInicioCalculo").EditValue = inicio;
+            Campo(tela, "dateEditFimCalculo").EditValue = inicio.AddMonths(2).AddDays(-1);
+            Chama(tela, "Pesquisar", true);
+            var grade = (GridView)typeof(FormFaturamentoContrato).GetField("gridViewAdpFaturamentoContrato", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
+            List<FaturamentoContrato> doContrato = Enumerable.Range(0, grade.RowCount).Select(i => (FaturamentoContrato)grade.GetRow(i)).Where(f => f.IdContrato == id).ToList();
+            Assert.Equal(2, doContrato.Count);
+            Assert.All(doContrato, f => Assert.Equal("Posto Boa Viagem", f.NomeCliente));
+            Assert.All(doContrato, f => Assert.Equal(350m, f.ValorLiquido));
+
+            doContrato.ForEach(f => f.Marcado = true);
+            Chama(tela, "DesfazerFaturamento");
+            Assert.Contains("Faturamento desfeito com sucesso.", mensagens);
+            Assert.DoesNotContain(Enumerable.Range(0, grade.RowCount).Select(i => (FaturamentoContrato)grade.GetRow(i)), f => f.IdContrato == id);
+            tela.Dispose();
+        }
+    }
+}
