@@ -1,5 +1,5 @@
 // Stand-in for the application server: AdaptiveService, the contracts' billing of part 001 (FormContrato's "Gerar
-// Faturamento" and its billing grid, FormFaturamentoContrato's search, details, company change and undo). A billing is a
+// Faturamento" and its billing grid, its cancellation, FormFaturamentoContrato's search, details, company change and undo). A billing is a
 // row of adp_faturamento_contrato, one calculation period (a month) of a contract (adp_contrato); its value is the
 // contract's, less the loyalty discount in force (adp_fidelizacao_contrato) and the authorised discount adjustments
 // (adp_ajuste_contrato), plus the authorised surcharge adjustments; its representatives' commissions come from
@@ -136,6 +136,38 @@ namespace AppServer
             if (ids.Select(id => Linha("adp_faturamento_contrato", "id_faturamento_contrato", id)).Any(f => f != null && Valor(f, "id_receita") != null))
                 throw new Exception("Há faturamento com receita gerada entre os selecionados.");
             Executa("DELETE FROM adp_faturamento_contrato WHERE id_faturamento_contrato = ANY(@ids)", ("ids", ids));
+        }
+
+        /// <summary>Cancels the contract (situação 4) at the request's date, by this user now, with the reason and its kind; the
+        /// fine computed is the loyalty plan's cancellation percentage of the contract's value for each month of the plan
+        /// still to run, and is the fine charged until changed.</summary>
+        public void CancelarContrato(long IdContrato, DateTime DataSolicitacaoCancelamento, string Motivo, long TipoMotivoCancelamento)
+        {
+            long usuario = UsuarioSessao.IdUsuario;
+            DataRow contrato = Linha("adp_contrato", "id_contrato", IdContrato) ?? throw new Exception("Contrato [" + IdContrato + "] não encontrado.");
+            if (Valor(contrato, "data_cancelamento") != null)
+                throw new Exception("Não é permitido cancelar um contrato já cancelado.");
+            DataRow fidelizacao = FidelizacaoEmVigor(IdContrato, DataSolicitacaoCancelamento.Date);
+            decimal multa = 0;
+            if (fidelizacao != null && Valor(fidelizacao, "fim_vigencia") != null)
+            {
+                DateTime fim = Convert.ToDateTime(fidelizacao["fim_vigencia"]);
+                int meses = Math.Max(0, (fim.Year - DataSolicitacaoCancelamento.Year) * 12 + fim.Month - DataSolicitacaoCancelamento.Month);
+                multa = Math.Round(Decimal(contrato, "valor_contrato") * Decimal(fidelizacao, "percentual_multa_cancelamento") / 100 * meses, 2);
+            }
+            Executa("UPDATE adp_contrato SET situacao_contrato = @situacao, data_solicitacao_cancelamento = @solicitacao, data_cancelamento = now(), id_usuario_cancelamento = @usuario, "
+                + "observacao_cancelamento = @motivo, tipo_motivo_cancelamento = @tipo, multa_calculada_cancelamento = @multa, multa_cobrada_cancelamento = @multa WHERE id_contrato = @id",
+                ("situacao", ContratoCancelado), ("solicitacao", DataSolicitacaoCancelamento.Date), ("usuario", usuario), ("motivo", Motivo),
+                ("tipo", TipoMotivoCancelamento == 0 ? null : (object)TipoMotivoCancelamento), ("multa", multa), ("id", IdContrato));
+        }
+
+        /// <summary>Whether the cancellation (or its reversal) at that date may change: no billing of the contract begins on or
+        /// after it.</summary>
+        public bool VerificaCancelamentoEstornoCancelamentoContrato(long IdContrato, bool Cancelamento, DateTime DataCancelamento)
+        {
+            var _ = UsuarioSessao;
+            CriaTabelaFaturamento();
+            return !Linhas("adp_faturamento_contrato", "id_contrato", IdContrato).Any(f => Convert.ToDateTime(f["inicio_calculo"]) >= DataCancelamento.Date);
         }
 
         /// <summary>The contract's loyalty plan in force at that date (not cancelled, not suspended then).</summary>

@@ -15,7 +15,7 @@ using Xunit;
 namespace EvnoLia.Tests.Adaptive
 {
     /// <summary>The contracts' billing: FormContrato's "Gerar Faturamento" bills its months one at a time (none before its
-    /// period begins), Faturamento Contrato (menu) finds the billings and undoes them.</summary>
+    /// period begins), Faturamento Contrato (menu) finds the billings and undoes them; the contract is then cancelled.</summary>
     [Collection("Patrimonio")]
     public class FaturamentoContratoTests : TelaAdaptive<FormContrato>
     {
@@ -83,6 +83,23 @@ namespace EvnoLia.Tests.Adaptive
             Assert.Contains("Faturamento desfeito com sucesso.", mensagens);
             Assert.DoesNotContain(Enumerable.Range(0, grade.RowCount).Select(i => (FaturamentoContrato)grade.GetRow(i)), f => f.IdContrato == id);
             tela.Dispose();
+
+            // Cancelar Contrato: the reason typed in its dialog, the contract cancelled as of the request's date.
+            contrato = Abre(TipoAcaoFormulario.Editar, id);
+            Responde<EvnoLia.AdaptiveERP.Adaptive.FormMotivoCancelamento>(motivo =>
+            {
+                ((Control)typeof(EvnoLia.AdaptiveERP.Adaptive.FormMotivoCancelamento).GetField("memoEditMotivo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(motivo)).Text = "Encerrou as atividades";
+                ((BaseEdit)typeof(EvnoLia.AdaptiveERP.Adaptive.FormMotivoCancelamento).GetField("lookUpEditTipoMotivo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(motivo)).EditValue = 2L;
+                Chama(motivo, "Confirmar");
+            });
+            Acao(contrato, "Cancelar Contrato").PerformClick();
+            Application.DoEvents();
+            Assert.Contains("Cancelamento do contrato realizado com sucesso.", mensagens);
+            DataRow cancelado = Registro(Abre(TipoAcaoFormulario.VisualizarDetalhes, id));
+            Assert.Equal(4L, cancelado["situacao_contrato"]);
+            Assert.Equal("Encerrou as atividades", cancelado["observacao_cancelamento"]);
+            Assert.Equal(DateTime.Today, cancelado["data_solicitacao_cancelamento"]);
+            Assert.Equal(2L, cancelado["tipo_motivo_cancelamento"]);
         }
     }
 }
