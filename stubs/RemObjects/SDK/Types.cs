@@ -22,7 +22,7 @@ namespace RemObjects.SDK.Types
 
 namespace RemObjects.SDK
 {
-    public enum StreamingFormat { Default, Native, Standard, AnsiString, UTF8String, Utf8String, WideString, Variant, XmlBase64, None, Unspecified, ByRef, BaseType }
+    public enum StreamingFormat { Default, Native, Standard, AnsiString, UTF8String, Utf8String, WideString, Variant, XmlBase64, None, Unspecified, ByRef, BaseType, Auto }
 
     public enum ParameterDirection { In, Out, InOut, Result }
 

@@ -1,14 +1,6 @@
 using System;
-using EvnoLia.AdaptiveGeral.Geral.Client.Library;
 using RemObjects.SDK.Types;
-using EvnoLia.MarketSuite.Financeiro.Common.Entidades;
-using EvnoLia.MarketSuite.Suprimentos.Common.Entidades;
-using EvnoLia.APX2.Vendas.Common.Entidades;
 using RemObjects.DataAbstract.Server;
-using EvnoLia.MarketSuite.Suprimentos.Server.Library;
-using EvnoLia.AdaptiveGeral.Geral.Server.Library;
-using EvnoLia.AdaptiveGeral.Geral.Common.Entidades;
-using EvnoLia.MarketSuite.Financeiro.Server.Library;
 
 namespace EvnoLia.AdaptivePreVenda.PreVenda.Server.Library
 {
