@@ -40,10 +40,11 @@ namespace EvnoLia.Tests.Automacao
         private const string TerminalVenda = "FADF59D574A9B957B29FC9690B07EFB4";
         private const string MonitoramentoReplicacao = "EF72C03B7CDF3748CBBA2EAFBC037D3A";
         private const string SimuladorVendaPdv = "5A76B24ED07A798DA57D81196C22D7D8";
+        private const string PrevendaConsulta = "D45D8E89C01D664E147CEF4C3E73F0AC";
 
         public VendasTerminalTests() : base(typeof(FormColetaValor))
         {
-            foreach (Type tela in new[] { typeof(FormRegraPontuacao), typeof(FormReclassificacaoItem), typeof(FormConsultaVendas), typeof(FormNavegadorComandaEletronica), typeof(FormMovimentoVendaTerminal), typeof(FormCadastroServidorTerminal), typeof(FormCadastroTerminalVenda) })
+            foreach (Type tela in new[] { typeof(FormRegraPontuacao), typeof(FormReclassificacaoItem), typeof(FormConsultaVendas), typeof(FormNavegadorComandaEletronica), typeof(FormMovimentoVendaTerminal), typeof(FormCadastroServidorTerminal), typeof(FormCadastroTerminalVenda), typeof(EvnoLia.AdaptiveERP.PreVenda.FormPrevendaConsulta) })
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
@@ -889,6 +890,44 @@ namespace EvnoLia.Tests.Automacao
             Assert.Equal(5m, aplicacao.Desconto);
             Assert.Equal(45m, aplicacao.ValorTotal);
             tela.Dispose();
+        }
+
+        /// <summary>
+        /// Prevenda Consulta: the record list finds a pre-sale kept by the terminals (an order, type 5) and opens it: its data,
+        /// the delivery group in place of the vehicle's, its items, and on the commission tab the items not cancelled with their
+        /// totals (the server's answer).
+        /// </summary>
+        [Fact]
+        public void PrevendaConsultaListaEAbreAPrevendaComSeusItens()
+        {
+            long numero = DateTime.Now.Ticks % 1000000000;
+            long id = Grava("prevenda", ("id_empresa", 1L), ("numero_prevenda", numero), ("tipo_prevenda", 5L), ("situacao", 1L), ("id_cliente", 1L),
+                ("data_prevenda", DateTime.Today), ("total_item", 30d), ("total_prevenda", 30d), ("endereco_entrega", "Rua das Flores, 10"));
+            Grava("item_prevenda", ("id_prevenda", id), ("id_item", 1L), ("quantidade", 2d), ("preco", 10d), ("total_bruto", 20d), ("desconto", 1d), ("total_item", 19d), ("cancelado", "N"));
+            Grava("item_prevenda", ("id_prevenda", id), ("id_item", 2L), ("quantidade", 1d), ("preco", 11d), ("total_bruto", 11d), ("desconto", 0d), ("total_item", 11d), ("cancelado", "N"));
+            Grava("item_prevenda", ("id_prevenda", id), ("id_item", 2L), ("quantidade", 1d), ("preco", 11d), ("total_bruto", 11d), ("desconto", 0d), ("total_item", 11d), ("cancelado", "S"));
+
+            var navegador = new FormPadraoNavegador { Programa = ProgramaDoMenu(PrevendaConsulta) };
+            navegador.Show();
+            Application.DoEvents();
+            ((BarItem)typeof(FormPadraoNavegador).GetField("btnAtualizaRegistros", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(navegador)).PerformClick();
+            Application.DoEvents();
+            var grade = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(navegador, "gridView1");
+            grade.FocusedRowHandle = Enumerable.Range(0, grade.DataRowCount).Single(i => Convert.ToInt64(grade.GetDataRow(i)["id_prevenda"]) == id);
+            ((BarItem)typeof(FormPadraoNavegador).GetField("btnEditaRegistro", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(navegador)).PerformClick();
+            Application.DoEvents();
+
+            var prevenda = Application.OpenForms.OfType<EvnoLia.AdaptiveERP.PreVenda.FormPrevendaConsulta>().Single();
+            Assert.Equal(numero, Convert.ToInt64(Campo<BaseEdit>(prevenda, "spinEdit1").EditValue));
+            Assert.Equal("Rua das Flores, 10", Campo<BaseEdit>(prevenda, "textEdit9").EditValue);
+            Assert.Equal(DevExpress.XtraLayout.Utils.LayoutVisibility.Never, Campo<DevExpress.XtraLayout.LayoutControlGroup>(prevenda, "lc_grupo_veiculos").Visibility);
+            Assert.Equal(3, Campo<DataSet>(prevenda, "dSPrevenda").Tables["item_prevenda"].Rows.Count);
+            var comissao = (List<ItemPreVendaComissao>)Campo<BindingSource>(prevenda, "bindingSourceComissao").DataSource;
+            Assert.Equal(new[] { 19m, 11m }, comissao.Select(c => c.TotalItem));
+            Assert.Equal(1m, comissao[0].TotalDesconto);
+            Assert.All(comissao, c => Assert.True(c.Marcado));
+            prevenda.Dispose();
+            navegador.Dispose();
         }
     }
 }

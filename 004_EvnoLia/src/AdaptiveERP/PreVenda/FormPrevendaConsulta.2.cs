@@ -9,12 +9,10 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using EvnoLia.PelvaLio;
 using System.Linq;
-using EvnoLia.PelvaLioUtil;
 using EvnoLia.AdaptiveERP.Util;
 using EvnoLia.AdaptiveERP.Automacao.Util;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
-using EvnoLia.AdaptiveERP.CRM;
 
 namespace EvnoLia.AdaptiveERP.PreVenda
 {
@@ -48,7 +46,7 @@ namespace EvnoLia.AdaptiveERP.PreVenda
             // Tag format is "type|scope": the first field is a SummaryItemType number and the
             // second selects marked items (0) or all items (1). A Tag without a '|' throws
             // IndexOutOfRangeException when the second field is read.
-            string[] GridCalculoLinha = item.Tag.ToString().Split('|', StringSplitOptions.None);
+            string[] GridCalculoLinha = item.Tag.ToString().Split(new[] { '|' }, StringSplitOptions.None);
 
             if (!int.TryParse(GridCalculoLinha[0], out int _))
                 return;
