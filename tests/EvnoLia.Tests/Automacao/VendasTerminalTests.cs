@@ -893,9 +893,9 @@ namespace EvnoLia.Tests.Automacao
         }
 
         /// <summary>
-        /// Prevenda Consulta: the record list finds a pre-sale kept by the terminals (an order, type 5) and opens it: its data,
-        /// the delivery group in place of the vehicle's, its items, and on the commission tab the items not cancelled with their
-        /// totals (the server's answer).
+        /// Prevenda Consulta: the record list (which makes no pre-sale) finds one kept by the terminals (an order, type 5) and
+        /// opens it: its data, the delivery group in place of the vehicle's, its items, and on the commission tab the items not
+        /// cancelled with their totals (the server's answer).
         /// </summary>
         [Fact]
         public void PrevendaConsultaListaEAbreAPrevendaComSeusItens()
@@ -910,6 +910,8 @@ namespace EvnoLia.Tests.Automacao
             var navegador = new FormPadraoNavegador { Programa = ProgramaDoMenu(PrevendaConsulta) };
             navegador.Show();
             Application.DoEvents();
+            // The terminals make the pre-sales: the list offers no new one (the form reads the pre-sale it opens).
+            Assert.False(((BarItem)typeof(FormPadraoNavegador).GetField("btnAdicionaRegistro", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(navegador)).Enabled);
             ((BarItem)typeof(FormPadraoNavegador).GetField("btnAtualizaRegistros", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(navegador)).PerformClick();
             Application.DoEvents();
             var grade = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(navegador, "gridView1");

@@ -1,9 +1,10 @@
 // Written layout of FormPrevendaConsulta: no file of the repository holds its designer. Each control that the form's
 // pieces declare and its code uses is created here and placed plainly (fields two a row, groups one under the other, one
-// layout per tab page); each editor sits in the layout item that ConfiguraFormulario binds to its field, each grid shows
-// the detail table (or the commission list) that its binding source names, and the form's handlers are attached to the
-// controls their names give. The declared items that no code binds (lc_natureza1, lc_numero_fabricacao1, lc_seguro,
-// layoutControlItem3, their editors lUENaturezaOper1, textEdit72, lookUpEdit4, and the empty space items) are not placed.
+// layout per tab page; the vehicle's and the order's groups share one place, as the form's Load shows only one); each
+// editor sits in the layout item that ConfiguraFormulario binds to its field, each grid shows the detail table (or the
+// commission list) that its binding source names, and the form's handlers are attached to the controls their names
+// give. The declared items that no code binds (lc_natureza1, lc_numero_fabricacao1, lc_seguro, layoutControlItem3,
+// their editors lUENaturezaOper1, textEdit72, lookUpEdit4, and the empty space items) are not placed.
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -99,7 +100,7 @@ namespace EvnoLia.AdaptiveERP.PreVenda
             lc_grupo_veiculos.Size = new System.Drawing.Size(870, 136);
             lc_grupo_veiculos.Items.AddRange(new BaseLayoutItem[] { lc_placa, lc_marca, lc_modelo, lc_ano_fabricacao, lc_renavam, lc_odometro, lc_numero_fabricacao });
             layoutControlGroup1.Items.Add(lc_grupo_veiculos);
-            lc_grupo_encomenda = new LayoutControlGroup { Name = "lc_grupo_encomenda", Text = "Encomenda", Location = new System.Drawing.Point(0, 488) };
+            lc_grupo_encomenda = new LayoutControlGroup { Name = "lc_grupo_encomenda", Text = "Encomenda", Location = new System.Drawing.Point(0, 352) };
             dateEdit3 = new PelvaLioDateEdit { Name = "dateEdit3" };
             lc_data_previsaoEntrega = new LayoutControlItem { Name = "lc_data_previsaoEntrega", Control = dateEdit3, Text = "Previsão Entrega", Location = new System.Drawing.Point(0, 0), Size = new System.Drawing.Size(430, 24) };
             lookUpEdit51 = new PelvaLioLookUpEdit { Name = "lookUpEdit51" };
@@ -113,7 +114,7 @@ namespace EvnoLia.AdaptiveERP.PreVenda
             lc_grupo_encomenda.Size = new System.Drawing.Size(870, 112);
             lc_grupo_encomenda.Items.AddRange(new BaseLayoutItem[] { lc_data_previsaoEntrega, lc_tipo_entrega, lc_endereco_pessoa, lc_data_liberacao_impressao_producao, lc_id_usuario_liberacao_impressao_producao });
             layoutControlGroup1.Items.Add(lc_grupo_encomenda);
-            layoutControlGroup7 = new LayoutControlGroup { Name = "layoutControlGroup7", Text = "Controle", Location = new System.Drawing.Point(0, 600) };
+            layoutControlGroup7 = new LayoutControlGroup { Name = "layoutControlGroup7", Text = "Controle", Location = new System.Drawing.Point(0, 488) };
             textEdit5 = new PelvaLioTextEdit { Name = "textEdit5" };
             lc_guid_prevenda = new LayoutControlItem { Name = "lc_guid_prevenda", Control = textEdit5, Text = "GUID", Location = new System.Drawing.Point(0, 0), Size = new System.Drawing.Size(430, 24) };
             lookTipoPrevenda1 = new PelvaLioLookUpEdit { Name = "lookTipoPrevenda1" };
@@ -147,7 +148,7 @@ namespace EvnoLia.AdaptiveERP.PreVenda
             layoutControlGroup7.Size = new System.Drawing.Size(870, 232);
             layoutControlGroup7.Items.AddRange(new BaseLayoutItem[] { lc_guid_prevenda, lc_id_servidor_terminal, lc_numero_ccf, lc_numero_cupom_venda, lc_coo_impressao, lc_ecf_impressao, lc_prevenda_anterior, lc_numero_origem, lc_data_validade, lc_data_confirmacao, lc_id_usuario_inclusao, lc_data_inclusao, lc_id_usuario_cancelamento, lc_data_cancelamento, lc_motivo_cancelamento });
             layoutControlGroup1.Items.Add(layoutControlGroup7);
-            layoutControlGroup1.Size = new System.Drawing.Size(890, 852);
+            layoutControlGroup1.Size = new System.Drawing.Size(890, 740);
             layoutControl1.Root = layoutControlGroup1;
             layoutControl1.EndInit();
             xtraTabPage1.Controls.Add(layoutControl1);
@@ -155,25 +156,25 @@ namespace EvnoLia.AdaptiveERP.PreVenda
             gridViewItem = new GridView { Name = "gridViewItem", GridControl = gridControlItem };
             colid_item_prevenda = new GridColumn { Name = "colid_item_prevenda", FieldName = "id_item_prevenda", Caption = "Id" };
             colid_prevenda1 = new GridColumn { Name = "colid_prevenda1", FieldName = "id_prevenda", Caption = "Pré-venda" };
-            colid_item = new GridColumn { Name = "colid_item", FieldName = "id_item", Caption = "Item" };
-            gridCodItem = new GridColumn { Name = "gridCodItem", FieldName = "codigo_item", Caption = "Código", Visible = true, VisibleIndex = 0 };
-            gridItem = new GridColumn { Name = "gridItem", FieldName = "denominacao_item", Caption = "Item", Visible = true, VisibleIndex = 1 };
-            colquantidade = new GridColumn { Name = "colquantidade", FieldName = "quantidade", Caption = "Quantidade", Visible = true, VisibleIndex = 2 };
-            colpreco = new GridColumn { Name = "colpreco", FieldName = "preco", Caption = "Preço", Visible = true, VisibleIndex = 3 };
-            coltotal_bruto = new GridColumn { Name = "coltotal_bruto", FieldName = "total_bruto", Caption = "Total Bruto", Visible = true, VisibleIndex = 4 };
-            coldesconto = new GridColumn { Name = "coldesconto", FieldName = "desconto", Caption = "Desconto", Visible = true, VisibleIndex = 5 };
-            colacrescimo = new GridColumn { Name = "colacrescimo", FieldName = "acrescimo", Caption = "Acréscimo", Visible = true, VisibleIndex = 6 };
+            colid_item = new GridColumn { Name = "colid_item", FieldName = "id_item", Caption = "Item", Visible = true, VisibleIndex = 0 };
+            gridCodItem = new GridColumn { Name = "gridCodItem", FieldName = "codigo_item", Caption = "Código", Visible = true, VisibleIndex = 1 };
+            gridItem = new GridColumn { Name = "gridItem", FieldName = "denominacao_item", Caption = "Item", Visible = true, VisibleIndex = 2 };
+            colquantidade = new GridColumn { Name = "colquantidade", FieldName = "quantidade", Caption = "Quantidade", Visible = true, VisibleIndex = 3 };
+            colpreco = new GridColumn { Name = "colpreco", FieldName = "preco", Caption = "Preço", Visible = true, VisibleIndex = 4 };
+            coltotal_bruto = new GridColumn { Name = "coltotal_bruto", FieldName = "total_bruto", Caption = "Total Bruto", Visible = true, VisibleIndex = 5 };
+            coldesconto = new GridColumn { Name = "coldesconto", FieldName = "desconto", Caption = "Desconto", Visible = true, VisibleIndex = 6 };
+            colacrescimo = new GridColumn { Name = "colacrescimo", FieldName = "acrescimo", Caption = "Acréscimo", Visible = true, VisibleIndex = 7 };
             coldesconto_automatico = new GridColumn { Name = "coldesconto_automatico", FieldName = "desconto_automatico", Caption = "Desconto Automático" };
             colacrescimo_automatico = new GridColumn { Name = "colacrescimo_automatico", FieldName = "acrescimo_automatico", Caption = "Acréscimo Automático" };
-            coltotal_item = new GridColumn { Name = "coltotal_item", FieldName = "total_item", Caption = "Total", Visible = true, VisibleIndex = 7 };
-            colid_atendente = new GridColumn { Name = "colid_atendente", FieldName = "id_atendente", Caption = "Atendente" };
-            gridColumnCodigoAtendente = new GridColumn { Name = "gridColumnCodigoAtendente", FieldName = "codigo_atendente", Caption = "Cód. Atendente", Visible = true, VisibleIndex = 8 };
-            gridColumnNomeAtendente = new GridColumn { Name = "gridColumnNomeAtendente", FieldName = "nome_atendente", Caption = "Atendente", Visible = true, VisibleIndex = 9 };
+            coltotal_item = new GridColumn { Name = "coltotal_item", FieldName = "total_item", Caption = "Total", Visible = true, VisibleIndex = 8 };
+            colid_atendente = new GridColumn { Name = "colid_atendente", FieldName = "id_atendente", Caption = "Atendente", Visible = true, VisibleIndex = 9 };
+            gridColumnCodigoAtendente = new GridColumn { Name = "gridColumnCodigoAtendente", FieldName = "codigo_atendente", Caption = "Cód. Atendente", Visible = true, VisibleIndex = 10 };
+            gridColumnNomeAtendente = new GridColumn { Name = "gridColumnNomeAtendente", FieldName = "nome_atendente", Caption = "Atendente", Visible = true, VisibleIndex = 11 };
             colid_executante_servico = new GridColumn { Name = "colid_executante_servico", FieldName = "id_executante_servico", Caption = "Executante" };
             gridColumnCodigoExecutanteServico = new GridColumn { Name = "gridColumnCodigoExecutanteServico", FieldName = "codigo_executante_servico", Caption = "Cód. Executante" };
             gridColumnNomeExecutanteServico = new GridColumn { Name = "gridColumnNomeExecutanteServico", FieldName = "nome_executante_servico", Caption = "Executante" };
-            colcancelado = new GridColumn { Name = "colcancelado", FieldName = "cancelado", Caption = "Cancelado", Visible = true, VisibleIndex = 10 };
-            colobservacao1 = new GridColumn { Name = "colobservacao1", FieldName = "observacao", Caption = "Observação", Visible = true, VisibleIndex = 11 };
+            colcancelado = new GridColumn { Name = "colcancelado", FieldName = "cancelado", Caption = "Cancelado", Visible = true, VisibleIndex = 12 };
+            colobservacao1 = new GridColumn { Name = "colobservacao1", FieldName = "observacao", Caption = "Observação", Visible = true, VisibleIndex = 13 };
             colchecksum = new GridColumn { Name = "colchecksum", FieldName = "checksum", Caption = "Checksum" };
             colguid_item_prevenda = new GridColumn { Name = "colguid_item_prevenda", FieldName = "guid_item_prevenda", Caption = "GUID" };
             colquantidade_original = new GridColumn { Name = "colquantidade_original", FieldName = "quantidade_original", Caption = "Quantidade Original" };
@@ -236,14 +237,14 @@ namespace EvnoLia.AdaptiveERP.PreVenda
             colid_entrega_prevenda = new GridColumn { Name = "colid_entrega_prevenda", FieldName = "id_entrega_prevenda", Caption = "Id" };
             coluuid_entrega_prevenda = new GridColumn { Name = "coluuid_entrega_prevenda", FieldName = "uuid_entrega_prevenda", Caption = "UUID" };
             colid_prevenda2 = new GridColumn { Name = "colid_prevenda2", FieldName = "id_prevenda", Caption = "Pré-venda" };
-            colid_entregador = new GridColumn { Name = "colid_entregador", FieldName = "id_entregador", Caption = "Entregador" };
-            colCodEntregador = new GridColumn { Name = "colCodEntregador", FieldName = "codigo_entregador", Caption = "Cód. Entregador", Visible = true, VisibleIndex = 0 };
-            gridColEntregador = new GridColumn { Name = "gridColEntregador", FieldName = "nome_entregador", Caption = "Entregador", Visible = true, VisibleIndex = 1 };
-            coldata_inclusao = new GridColumn { Name = "coldata_inclusao", FieldName = "data_inclusao", Caption = "Data Inclusão", Visible = true, VisibleIndex = 2 };
+            colid_entregador = new GridColumn { Name = "colid_entregador", FieldName = "id_entregador", Caption = "Entregador", Visible = true, VisibleIndex = 0 };
+            colCodEntregador = new GridColumn { Name = "colCodEntregador", FieldName = "codigo_entregador", Caption = "Cód. Entregador", Visible = true, VisibleIndex = 1 };
+            gridColEntregador = new GridColumn { Name = "gridColEntregador", FieldName = "nome_entregador", Caption = "Entregador", Visible = true, VisibleIndex = 2 };
+            coldata_inclusao = new GridColumn { Name = "coldata_inclusao", FieldName = "data_inclusao", Caption = "Data Inclusão", Visible = true, VisibleIndex = 3 };
             colid_usuario_inclusao = new GridColumn { Name = "colid_usuario_inclusao", FieldName = "id_usuario_inclusao", Caption = "Usuário Inclusão" };
-            coldata_entrega = new GridColumn { Name = "coldata_entrega", FieldName = "data_entrega", Caption = "Data Entrega", Visible = true, VisibleIndex = 3 };
-            colsituacao = new GridColumn { Name = "colsituacao", FieldName = "situacao", Caption = "Situação", Visible = true, VisibleIndex = 4 };
-            colobservacao = new GridColumn { Name = "colobservacao", FieldName = "observacao", Caption = "Observação", Visible = true, VisibleIndex = 5 };
+            coldata_entrega = new GridColumn { Name = "coldata_entrega", FieldName = "data_entrega", Caption = "Data Entrega", Visible = true, VisibleIndex = 4 };
+            colsituacao = new GridColumn { Name = "colsituacao", FieldName = "situacao", Caption = "Situação", Visible = true, VisibleIndex = 5 };
+            colobservacao = new GridColumn { Name = "colobservacao", FieldName = "observacao", Caption = "Observação", Visible = true, VisibleIndex = 6 };
             gridViewEntrega.Columns.AddRange(new GridColumn[] { colid_entrega_prevenda, coluuid_entrega_prevenda, colid_prevenda2, colid_entregador, colCodEntregador, gridColEntregador, coldata_inclusao, colid_usuario_inclusao, coldata_entrega, colsituacao, colobservacao });
             gridViewEntrega.OptionsView.ShowGroupPanel = false;
             gridViewEntrega.OptionsBehavior.Editable = false;
