@@ -128,6 +128,24 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             private global::System.Data.DataColumn columntipo_conta_pagamento;
             private global::System.Data.DataColumn columndata_pagamento;
             private global::System.Data.DataColumn columngera_titulo_receber_vinculado;
+
+            // The columns FormTituloFuncionario reads by name (Row.Field<T>(table.xColumn.ColumnName)).
+            public global::System.Data.DataColumn id_titulo_financeiroColumn { get { return this.columnid_titulo_financeiro; } }
+            public global::System.Data.DataColumn pagar_receberColumn { get { return this.columnpagar_receber; } }
+            public global::System.Data.DataColumn natureza_tituloColumn { get { return this.columnnatureza_titulo; } }
+            public global::System.Data.DataColumn numero_tituloColumn { get { return this.columnnumero_titulo; } }
+            public global::System.Data.DataColumn numero_parcelaColumn { get { return this.columnnumero_parcela; } }
+            public global::System.Data.DataColumn data_emissaoColumn { get { return this.columndata_emissao; } }
+            public global::System.Data.DataColumn data_vencimentoColumn { get { return this.columndata_vencimento; } }
+            public global::System.Data.DataColumn data_vencimento_realColumn { get { return this.columndata_vencimento_real; } }
+            public global::System.Data.DataColumn data_vencimento_originalColumn { get { return this.columndata_vencimento_original; } }
+            public global::System.Data.DataColumn valor_tituloColumn { get { return this.columnvalor_titulo; } }
+            public global::System.Data.DataColumn juros_cobrancaColumn { get { return this.columnjuros_cobranca; } }
+            public global::System.Data.DataColumn multa_cobrancaColumn { get { return this.columnmulta_cobranca; } }
+            public global::System.Data.DataColumn desconto_cobrancaColumn { get { return this.columndesconto_cobranca; } }
+            public global::System.Data.DataColumn retencao_tributariaColumn { get { return this.columnretencao_tributaria; } }
+            public global::System.Data.DataColumn valor_taxa_administracaoColumn { get { return this.columnvalor_taxa_administracao; } }
+            public global::System.Data.DataColumn tarifa_transacaoColumn { get { return this.columntarifa_transacao; } }
             private global::System.Data.DataColumn columnid_tipo_cobranca_titulo_receber;
             private global::System.Data.DataColumn columntipo_chave_pix;
             private global::System.Data.DataColumn columnchave_pix;

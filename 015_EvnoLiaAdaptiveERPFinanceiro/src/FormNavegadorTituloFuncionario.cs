@@ -1,5 +1,4 @@
 using EvnoLia.PelvaLio;
-using EvnoLia.PelvaLio.Dominios;
 using EvnoLia.PelvaLio.Util;
 using System.Collections.Generic;
 using System.Data;
@@ -8,9 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors;
-using EvnoLia.PelvaLio.Controles;
 using EvnoLia.AdaptiveERP.Financeiro.Util;
-using EvnoLia.AdaptiveERPUtil.Login;
 using EvnoLia.AdaptiveERP.Financeiro.Server;
 
 namespace EvnoLia.AdaptiveERP.Financeiro

@@ -13,5 +13,6 @@ namespace EvnoLia.AdaptiveERP.Financeiro
         Colaborador = 4,
         RECEBER = Receber,
         FUNCIONARIO = Colaborador,
+        FuncionarioDebito = Colaborador,
     }
 }

@@ -72,7 +72,9 @@ namespace AppServer
                 long natureza = Convert.ToInt64(r["natureza_titulo"]);
                 long situacao = Convert.ToInt64(r["situacao"]);
                 decimal valor = Convert.ToDecimal(r["valor_titulo"]);
-                titulos.Add(new TituloParenteVO(Convert.ToInt64(r["id_empresa"]), false, Convert.ToInt64(r["pagar_receber"]), Convert.ToString(r["id_empresa"]),
+                // The form that opens it: 1 cheque, 2 collaborator's title, 3 payable, 4 receivable.
+                long formulario = Convert.ToInt64(r["tipo_titulo"]) == 3 ? 1 : new long[] { 107, 110, 111, 207, 210, 211 }.Contains(natureza) ? 2 : Convert.ToInt64(r["pagar_receber"]) == 1 ? 3 : 4;
+                titulos.Add(new TituloParenteVO(Convert.ToInt64(r["id_empresa"]), false, formulario, Convert.ToString(r["id_empresa"]),
                     natureza, Convert.ToString(r["numero_titulo"]), id, Convert.ToInt64(r["numero_parcela"]), Convert.ToDecimal(r["valor_principal"]), valor,
                     Convert.ToDecimal(r["acrescimo_financeiro"]), Convert.ToDecimal(r["desconto_financeiro"]), Convert.ToDecimal(r["juros_cobranca"]),
                     Convert.ToDecimal(r["multa_cobranca"]), valor, Convert.ToDecimal(r["valor_liquidado"]), Convert.ToDateTime(r["data_emissao"]),
@@ -123,6 +125,43 @@ namespace AppServer
                 ("multa", (double)vo.Multa), ("desconto", (double)vo.Desconto), ("retencao", (double)vo.RetencaoTributaria),
                 ("vencimento", !total && vo.DataVencimento != DateTime.MinValue ? vo.DataVencimento.Date : Convert.ToDateTime(titulo["data_vencimento"])),
                 ("id", vo.IdTituloFinanceiro));
+        }
+
+        /// <summary>Settles each of the titles in full (FormNavegadorTituloFuncionario's batch "Liquidar"): the dialog's account,
+        /// kind, date, document and remark; each title's own net value (value + interest + fine - discount - withheld tax,
+        /// less what it already had settled).</summary>
+        public void LiquidaTitulosEmLote(Binary binLiquidacaoTituloVO, Binary binIds)
+        {
+            var _ = UsuarioSessao;
+            var vo = (LiquidacaoTituloVO)BinaryUtil.DeserializaObjeto(binLiquidacaoTituloVO);
+            foreach (long id in (List<long>)BinaryUtil.DeserializaObjeto(binIds))
+            {
+                DataRow t = Linha("titulo_financeiro", "id_titulo_financeiro", id);
+                if (t == null)
+                    throw new Exception("Título financeiro [" + id + "] não encontrado.");
+                decimal juros = Convert.ToDecimal(t["juros_cobranca"]), multa = Convert.ToDecimal(t["multa_cobranca"]);
+                decimal desconto = Convert.ToDecimal(t["desconto_cobranca"]), retencao = Convert.ToDecimal(t["retencao_tributaria"]);
+                decimal saldo = Convert.ToDecimal(t["valor_titulo"]) + juros + multa - desconto - retencao - Convert.ToDecimal(t["valor_liquidado"]);
+                LiquidaTitulo(Convert.ToInt64(t["id_empresa"]), BinaryUtil.SerializaObjeto(new LiquidacaoTituloVO(id, vo.IdContaLiquidacao, vo.DataLiquidacao, saldo,
+                    vo.IdEspecieLiquidacao, vo.DocumentoEspecieLiquidacao, vo.PreDatadoLiquidacao, vo.ObservacaoLiquidacao, juros, multa, desconto, retencao, false, false)), null);
+            }
+        }
+
+        /// <summary>The collaborator's advances still open in the company (titles of nature 210, Adiantamento a Funcionários,
+        /// open or partly settled: what is left of each). The stand-in keeps no salaries, so no creditor with a salary is
+        /// named (IdCredor empty) and the screen applies no salary limit.</summary>
+        public Binary ObtemValorAdiantamentoFuncPendente(long IdEmpresa, long IdColaborador)
+        {
+            var _ = UsuarioSessao;
+            var colaborador = new ColaboradorVO();
+            foreach (DataRow r in Contexto.Banco.Tabela("titulo_financeiro").Rows)
+            {
+                long situacao = Convert.ToInt64(r["situacao"]);
+                if (Convert.ToInt64(r["id_empresa"]) == IdEmpresa && Convert.ToInt64(r["id_credor_devedor"]) == IdColaborador
+                    && Convert.ToInt64(r["natureza_titulo"]) == 210 && (situacao == 1 || situacao == 3))
+                    colaborador.AdiantamentosPendentes += Convert.ToDecimal(r["valor_titulo"]) - Convert.ToDecimal(r["valor_liquidado"]);
+            }
+            return BinaryUtil.SerializaObjeto(colaborador);
         }
 
         /// <summary>Undoes the title's settlement: open again (1), nothing settled, the settlement fields cleared.</summary>

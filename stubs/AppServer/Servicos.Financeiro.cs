@@ -538,6 +538,9 @@ namespace AppServer
         /// <summary>The integer parameter of the company (the data base's, else the data file's; 0 when not set).</summary>
         public long ObtemValorParametroInteiro(string IdParametro, long IdEmpresa) => Convert.ToInt64(string.IsNullOrEmpty(ObtemValorParametroAlfaNumerico(IdParametro, IdEmpresa)) ? "0" : ObtemValorParametroAlfaNumerico(IdParametro, IdEmpresa));
 
+        /// <summary>The decimal parameter of the company (the data base's, else the data file's; 0 when not set).</summary>
+        public decimal ObtemValorParametroDecimal(string IDParametro, long IdEmpresa) => string.IsNullOrEmpty(ObtemValorParametroAlfaNumerico(IDParametro, IdEmpresa)) ? 0m : Convert.ToDecimal(ObtemValorParametroAlfaNumerico(IDParametro, IdEmpresa), System.Globalization.CultureInfo.InvariantCulture);
+
         /// <summary>
         /// The server's query conferencia_movimento_financeiro (FormConferenciaMovimentoFinanceiro): the movements of the account
         /// (movimento_financeiro) between the two dates, checked or not (conferido S/N), of the company (0: all) and direction
