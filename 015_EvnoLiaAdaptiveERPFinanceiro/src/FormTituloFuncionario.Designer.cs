@@ -308,6 +308,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
             this.ClientSize = new Size(940, 640);
             this.Controls.Add(this.layoutControl1);
+            this.Controls.SetChildIndex(this.layoutControl1, 0);
             this.Name = "FormTituloFuncionario";
             this.Text = "Título de Colaborador";
             this.Load += new System.EventHandler(this.FormTituloFuncionario_Load);
