@@ -25,7 +25,6 @@ using EvnoLia.AdaptiveERP.Automacao.Server;
 using EvnoLia.AdaptiveERP.Automacao.Util;
 using EvnoLia.AdaptiveERP.Financeiro.Util;
 using EvnoLia.PelvaLio;
-using EvnoLia.PelvaLio.Gerador;
 using EvnoLia.PelvaLio.Util;
 
 #endregion references

@@ -14,7 +14,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using static EvnoLia.PelvaLio.AppBase;
 
 namespace EvnoLia.AdaptiveERP.Financeiro
 {
@@ -129,7 +128,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 return;
 
             string msg = String.Empty;
-            if (tefTituloFinanceira.CompatibilidadeConciliacao(ref msg))
+            if (tefTituloFinanceira.CompatibilidadeConciliacao(out msg))
             {
                 bool isConciliado = false;
                 if (Question(this, msg + "\nDeseja efetivar a conciliação?"))
@@ -218,7 +217,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
 
             string msg = string.Empty;
-            if (tefTituloFinanceira.CompatibilidadeRecebimento(ref msg))
+            if (tefTituloFinanceira.CompatibilidadeRecebimento(out msg))
             {
                 if (Question(this, msg + "\nDeseja realmente alterar o recebimento de venda?"))
                 {

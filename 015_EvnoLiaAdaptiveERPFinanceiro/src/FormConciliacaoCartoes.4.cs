@@ -1,7 +1,3 @@
-using EvnoLia.AdaptiveERPUtil;
-using EvnoLia.PelvaLioUtil;
-using EvnoLia.AutomacaoUtil;
-using DevExpress.Data.Utils;
 using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;

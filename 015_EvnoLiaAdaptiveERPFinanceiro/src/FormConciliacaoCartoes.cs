@@ -23,6 +23,8 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 {
     public partial class FormConciliacaoCartoes : FormBase
     {
+        private static readonly NLog.Logger logger = NLog.LogManager.GetCurrentClassLogger();
+
         /// <summary>
         /// These fixed identifiers are kept as 32-character hexadecimal strings. Compare and pass
         /// them exactly as written, with no reformatting or case change.
@@ -323,7 +325,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             // strings for every grid in the process, not only the grids on this form. It must stay
             // after InitializeComponent so the form's controls exist before any localized text is
             // requested.
-            GridLocalizer.Active = new CustomGridLocalizer();
+            GridLocalizer.Active = new FormGeraBoleto.CustomGridLocalizer();
         }
     }
 }

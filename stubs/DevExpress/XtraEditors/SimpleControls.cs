@@ -48,7 +48,7 @@ namespace DevExpress.XtraEditors
         public Image Image { get; set; }
         public Utils.Svg.SvgImage SvgImage { get; set; }
         public Size SvgImageSize { get; set; }
-        public ImageAlignToText Alignment { get; set; }
+        public ContentAlignment Alignment { get; set; }
     }
 
     public partial class SimpleButtonImageOptions

@@ -135,7 +135,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public GridHitInfo CalcHitInfo(Point pt)
         {
-            var info = new GridHitInfo { HitPoint = pt };
+            var info = new GridHitInfo { HitPoint = pt, View = this };
             DataGridView grid = Grid;
             if (grid == null)
                 return info;
