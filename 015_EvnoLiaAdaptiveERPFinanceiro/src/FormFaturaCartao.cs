@@ -12,10 +12,8 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Localization;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Base.Selection;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
-using RemObjects.SDK.CrossPlatform;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -167,7 +165,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             InitializeComponent();
 
             // The localizer is a process-wide setting and affects every grid opened afterwards.
-            GridLocalizer.Active = new CustomGridLocalizer();
+            GridLocalizer.Active = new FormGeraBoleto.CustomGridLocalizer();
         }
 
         #endregion
@@ -206,11 +204,11 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             ConfiguraCheckedComboBoxEdit(cCBETipoTitulo, ID_LV_TIPO_TITULO, true, "Selecione o Tipo do Título.");
 
 
-            ConfiguraColunaGrid(colIdCarteira, ColumnEditType.PelvaLioLookUpEdit, ID_LV_CARTEIRA_TITULO);
+            ConfiguraColunaGrid(colIdCarteira, ColumnEditType.LookUpEdit, ID_LV_CARTEIRA_TITULO);
 
-            ConfiguraColunaGrid(colIdTipoCobranca, ColumnEditType.PelvaLioLookUpEdit, ID_LV_TIPO_COBRANCA);
+            ConfiguraColunaGrid(colIdTipoCobranca, ColumnEditType.LookUpEdit, ID_LV_TIPO_COBRANCA);
 
-            ConfiguraColunaGrid(colIdEspecieLiquidacao, ColumnEditType.PelvaLioLookUpEdit, ID_LV_ESPECIE);
+            ConfiguraColunaGrid(colIdEspecieLiquidacao, ColumnEditType.LookUpEdit, ID_LV_ESPECIE);
 
             // Columns listed here stay editable. The same list is checked against both the master
             // and detail views, so a detail column only needs to be added here.

@@ -1041,7 +1041,7 @@ namespace EvnoLia.PelvaLio
             coluna.ColumnEdit = controle;
         }
 
-        protected void ConfiguraCheckedComboBoxEdit(DevExpress.XtraEditors.CheckedComboBoxEdit checkedComboBoxEdit, string listaValor, bool exibeBotaoLimpeza, string textoNulo, string condicaoAdicional)
+        protected void ConfiguraCheckedComboBoxEdit(DevExpress.XtraEditors.CheckedComboBoxEdit checkedComboBoxEdit, string listaValor, bool exibeBotaoLimpeza, string textoNulo = "", string condicaoAdicional = null)
         {
             logger.Trace(string.Empty);
             logger.Debug("listaValor=" + listaValor);

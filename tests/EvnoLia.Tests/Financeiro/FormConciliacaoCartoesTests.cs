@@ -16,8 +16,8 @@ namespace EvnoLia.Tests.Financeiro
     {
         private const string ConciliacaoCartoes = "DA5CAFC4E44276511F37F8ABAA746C53";
 
-        /// <summary>An open card receivable of company 1 of the network, saved as the title screens save them.</summary>
-        private static long NovoTituloCartao(long rede, string nsu, DateTime emissao, double valor)
+        /// <summary>An open card receivable of company 1 of the network, debtor and nature, saved as the title screens save them.</summary>
+        private static long NovoTituloCartao(long rede, string nsu, DateTime emissao, DateTime vencimento, double valor, long devedor = 2, long natureza = 201)
         {
             var dados = new DSTituloFinanceiro();
             DataTable tabela = dados.Tables["titulo_financeiro"];
@@ -33,12 +33,12 @@ namespace EvnoLia.Tests.Financeiro
             r["id_titulo_financeiro"] = -1L;
             r["id_empresa"] = 1L;
             r["pagar_receber"] = 2L;
-            r["natureza_titulo"] = 201L;
-            r["id_credor_devedor"] = 2L;
+            r["natureza_titulo"] = natureza;
+            r["id_credor_devedor"] = devedor;
             r["numero_titulo"] = "CT" + nsu;
             r["numero_parcela"] = 1L;
             r["data_emissao"] = emissao;
-            r["data_vencimento"] = emissao.AddDays(30);
+            r["data_vencimento"] = vencimento;
             r["valor_principal"] = valor;
             r["valor_titulo"] = valor;
             r["situacao"] = 1L;
@@ -68,7 +68,7 @@ namespace EvnoLia.Tests.Financeiro
                     + "parcela, quantidade_parcela, valor_transacao, valor_parcela, taxa_administracao, valor_taxa_administracao, valor_liquido) "
                     + "VALUES (@arquivo, 1, @rede, 1, 1, @dia, @vencimento, @nsu, 1, 1, @valor, @valor, 2, @taxa, @valor - @taxa)",
                     ("arquivo", arquivo), ("rede", rede), ("dia", dia), ("vencimento", dia.AddDays(30)), ("nsu", nsu), ("valor", valor), ("taxa", valor * 0.02m));
-            long titulo = NovoTituloCartao(rede, "123", dia, 150.0);
+            long titulo = NovoTituloCartao(rede, "123", dia, dia.AddDays(30), 150.0);
 
             // The screen searches the session's working day.
             Sessao.DataTrabalho = dia;
