@@ -70,8 +70,10 @@ namespace EvnoLia.Tests.Financeiro
                     ("arquivo", arquivo), ("rede", rede), ("dia", dia), ("vencimento", dia.AddDays(30)), ("nsu", nsu), ("valor", valor), ("taxa", valor * 0.02m));
             long titulo = NovoTituloCartao(rede, "123", dia, dia.AddDays(30), 150.0);
 
-            // The screen searches the session's working day.
+            // The screen searches the session's working day, in the networks of its list (read again: the client keeps the
+            // lists it read, as an earlier screen left them).
             Sessao.DataTrabalho = dia;
+            Sessao.LimpaCacheListaValor(true);
             var tela = AbreTela<FormConciliacaoCartoes>(ConciliacaoCartoes);
             List<TEF> vendas = VendasCartao(tela, rede);
             Assert.Equal(new[] { "000123", "000456" }, vendas.Select(v => v.Nsu));
@@ -104,6 +106,29 @@ namespace EvnoLia.Tests.Financeiro
             Assert.Null(vendas[0].IdTituloFinanceiro);
             tela.Close();
             Sessao.DataTrabalho = default(DateTime);
+        }
+
+        /// <summary>The check before a sale is tied by hand to a title (TEF.CompatibilidadeConciliacao): the value may differ by a
+        /// cent per instalment after the first, which the title then takes; past that, or issued more than three days apart,
+        /// or a sale cancelled by chargeback, it is refused with its reasons.</summary>
+        [Fact]
+        public void VendaSoEhCompativelComTituloDaMesmaParcelaValorEData()
+        {
+            var titulo = new TituloTEF { IdEmpresa = 1, CodigoEmpresa = "1", NomeEmpresa = "Matriz", DataEmissao = new DateTime(2026, 5, 12), DataVencimento = new DateTime(2026, 6, 10),
+                Parcela = 1, ValorTitulo = 100.02m, Nsu = "123", Situacao = 1 };
+            var venda = new TEF { IdEmpresa = 1, Empresa = "1 - Matriz", DataEmissao = new DateTime(2026, 5, 10), DataVencimento = new DateTime(2026, 6, 10), Parcela = 1,
+                QuantidadeParcela = 3, ValorParcela = 100m, Nsu = "000123", Situacao = 1, TF = titulo };
+
+            Assert.True(venda.CompatibilidadeConciliacao(out string mensagem));
+            Assert.Contains("Valor do Título: <b><color=red>[" + 100.02m.ToString("N2") + "]", mensagem);
+
+            titulo.ValorTitulo = 100.03m;
+            titulo.DataEmissao = new DateTime(2026, 5, 14);
+            venda.Situacao = 4;
+            Assert.False(venda.CompatibilidadeConciliacao(out mensagem));
+            Assert.Contains("O valor da parcela [" + 100m.ToString("N2") + "] da adquirente é diferente", mensagem);
+            Assert.Contains("menor ou maior que três dias", mensagem);
+            Assert.Contains("A situação da TEF é Cancelada por Chargeback.", mensagem);
         }
     }
 }
