@@ -14,7 +14,6 @@ namespace EvnoLia.AdaptiveERP.Financeiro {
     using EvnoLia.PelvaLio;
     using EvnoLia.PelvaLio.Componentes;
     using EvnoLia.PelvaLio.Util;
-    using EvnoLia.PelvaLioUtil;
     using DevExpress.Data;
     using DevExpress.Data.Filtering;
     using DevExpress.Utils;
@@ -23,11 +22,9 @@ namespace EvnoLia.AdaptiveERP.Financeiro {
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraLayout;
-    using FinanceiroUtil;
     using Google.Authenticator;
     using Microsoft.IdentityModel.Tokens;
     using Newtonsoft.Json;
-    using RemObjects.DataAbstract.Storage;
     using static EvnoLia.AdaptiveERP.Financeiro.DSConciliacaoMovimentoFinanceiro;
     using Object = System.Object;
 

@@ -274,7 +274,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 			calcEdit1.Properties.Appearance.Options.UseFont = true;
 			calcEdit1.Properties.Appearance.Options.UseForeColor = true;
 			calcEdit1.Properties.Buttons.AddRange(new EditorButton[] {
-				new EditorButton(ButtonPredefines.Combo, "", -1, true, false, false, ImageLocation.MiddleCenter, null, new KeyShortcut(Keys.None), serializableAppearanceObject1, "", null, null, false)});
+				new EditorButton(ButtonPredefines.Combo, "", -1, true, false, false, DevExpress.XtraEditors.Controls.ImageLocation.MiddleCenter, null, new KeyShortcut(Keys.None), serializableAppearanceObject1, "", null, null, false)});
 			calcEdit1.Properties.DisplayFormat.FormatString = "#,##0.00;(#,##0.00)";
 			calcEdit1.Properties.DisplayFormat.FormatType = FormatType.Numeric;
 			calcEdit1.Properties.ReadOnly = true;

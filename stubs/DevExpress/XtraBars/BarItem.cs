@@ -189,8 +189,8 @@ namespace DevExpress.XtraBars
         }
 
         public int GroupIndex { get; set; }
-        public BarCheckStyles CheckBoxVisibility { get; set; }
-        public CheckBoxVisibility CheckStyle { get; set; }
+        public CheckBoxVisibility CheckBoxVisibility { get; set; }
+        public BarCheckStyles CheckStyle { get; set; }
 
         public bool Checked
         {

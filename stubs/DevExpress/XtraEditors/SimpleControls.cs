@@ -58,7 +58,7 @@ namespace DevExpress.XtraEditors
         public Size SvgImageSize { get; set; }
         public ImageAlignToText ImageToTextAlignment { get; set; }
         public int ImageToTextIndent { get; set; }
-        public ContentAlignment Location { get; set; }
+        public DevExpress.XtraEditors.ImageLocation Location { get; set; }
         public object ImageList { get; set; }
         public int ImageIndex { get; set; } = -1;
     }
@@ -102,7 +102,7 @@ namespace DevExpress.XtraEditors
             set { ImageOptions.Image = value; base.Image = value; }
         }
 
-        public ImageLocation ImageLocation { get; set; }
+        public DevExpress.XtraEditors.Controls.ImageLocation ImageLocation { get; set; }
 
         protected override void OnCreateControl()
         {
