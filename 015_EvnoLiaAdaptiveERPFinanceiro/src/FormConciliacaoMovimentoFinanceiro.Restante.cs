@@ -464,10 +464,11 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
         private void BarCheckExtrato_CheckedChanged(object sender, ItemClickEventArgs e)
         {
-            if (STATUS_BOTAO_CONCILIACAO == 1 && !btnPesquisar.Enabled)
+            // Shown during a reconciliation, the statement is read; hidden (or a wallet account), its panel is hidden.
+            if (barCheckExtrato.Checked && STATUS_BOTAO_CONCILIACAO == 1)
                 PesquisaExtratoBancario();
             else
-                AjustarTelaExtrato(barCheckExtrato.Checked && buttonEditContaFinanceira.Tag != null ? (long)buttonEditContaFinanceira.Tag : 0);
+                AjustarTelaExtrato(buttonEditContaFinanceira.Tag != null ? (long)buttonEditContaFinanceira.Tag : 0);
             AjustarMenuFinanceiro();
         }
 
