@@ -477,14 +477,12 @@ namespace AppServer
                     Denominacao = Convert.ToString(conta["denominacao"]), RegistroAtivo = !"N".Equals(conta["registro_ativo"]),
                     TipoIntegracaoConta = (conta["tipo_integracao_conta"] is DBNull ? 0 : Convert.ToInt64(conta["tipo_integracao_conta"])),
                     // The type, bank, agency and account number, which the reconciliation compares with an OFX file's.
-                    Tipo = (EvnoLia.AdaptiveERP.TipoContaFinanceira)Convert.ToInt64(Coluna(conta, "tipo") ?? 0L), CodigoBanco = Convert.ToInt64(Coluna(conta, "id_banco") ?? 0L),
-                    AgenciaCadastro = Convert.ToString(Coluna(conta, "agencia")), NumeroContaCadastro = Convert.ToString(Coluna(conta, "numero_conta")) });
+                    Tipo = (EvnoLia.AdaptiveERP.TipoContaFinanceira)Convert.ToInt64(Valor(conta, "tipo") ?? 0L), CodigoBanco = Convert.ToInt64(Valor(conta, "id_banco") ?? 0L),
+                    AgenciaCadastro = Convert.ToString(Valor(conta, "agencia")), NumeroContaCadastro = Convert.ToString(Valor(conta, "numero_conta")) });
             if (!Contexto.Dados.ListasValor.TryGetValue("conta_financeira", out var contas) || !contas.TryGetValue(idContaFinanceira, out string nome))
                 throw new Exception("Conta financeira " + idContaFinanceira + " não encontrada.");
             return BinaryUtil.SerializaObjeto(new ContaFinanceiraVO { IdContaFinanceira = idContaFinanceira, Codigo = idContaFinanceira.ToString(), Denominacao = nome, RegistroAtivo = true });
         }
-
-        private static object Coluna(System.Data.DataRow linha, string coluna) => linha.Table.Columns.Contains(coluna) && !(linha[coluna] is DBNull) ? linha[coluna] : null;
 
         /// <summary>
         /// A transfer between two accounts: one movement leaving the origin (entrada_saida 2) and one entering the destination
