@@ -80,8 +80,11 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
             ConfiguraButtonEditLOV(ID_LISTA_VALOR_CONTA, layoutControlItem1, layoutControlItem2);
             ConfiguraLookupCombo(lookUpEditEmpresa, ID_LV_EMPRESA, true, string.Empty);
+            // The marks are the screen's own (a click on the check column): the grids are not edited, laid out again as such.
             gridViewMovFin.OptionsBehavior.Editable = false;
             gridViewExtrato.OptionsBehavior.Editable = false;
+            gridViewMovFin.LayoutChanged();
+            gridViewExtrato.LayoutChanged();
 
             dateEditDataConciliacao.DateTime = Sessao.DataTrabalho;
             checkEditNaoConciliado.Checked = true;
@@ -197,8 +200,8 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             PesquisaExtratoBancario();
             PesquisaInicial = false;
 
+            // The filters are locked until "Limpa Pesquisa" (CamposPesquisa enables it).
             CamposPesquisa(false);
-            HabilitaDesabilitaCampos(true);
             AtualizarTotalExtrato();
         }
 
@@ -264,14 +267,14 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 vinculados += row.situacao_conciliado == "U" || row.situacao_conciliado == "M" ? 1 : 0;
             }
 
-            string texto = "Movimento Financeiro ( " + total.ToString("N0") + " Registros";
+            string texto = "Lançamentos ( " + total.ToString("N0") + " Registros";
             if (marcados > 0)
                 texto += " / " + marcados.ToString("N0") + " Selecionado" + (marcados > 1 ? "s" : "");
             if (conciliados > 0)
                 texto += " / " + conciliados.ToString("N0") + " Conciliado" + (conciliados > 1 ? "s" : "");
             if (vinculados > 0)
                 texto += " / " + vinculados.ToString("N0") + " Vinc. Memória";
-            lc_grupo_pesquisa.Text = texto + ")";
+            lcLancamentos.Text = texto + ")";
 
             calcEditBatimento.EditValue = totalMarcado;
             AtualizarDiferenca();
@@ -481,7 +484,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
         private void BarImportarExtrato_ItemClick(object sender, ItemClickEventArgs e) => ImportaArquivos();
 
-        /// <summary>Ignores the marked pending lines (situation 3), or deletes the marked ones when already ignored.</summary>
+        /// <summary>"Excluir Registro": deletes the marked statement lines that are pending or ignored.</summary>
         private void BarIgnorarRegExtrato_ItemClick(object sender, ItemClickEventArgs e) => ExcluirRegistroExtrato();
 
         private void SmpVincularMemoria_Click(object sender, EventArgs e) => VinculoMemoria();

@@ -96,7 +96,6 @@ namespace EvnoLia.AdaptiveERP.Financeiro {
             // 
             // FormConciliacaoMovimentoFinanceiro
             // 
-            this.ClientSize = new System.Drawing.Size(736, 451);
             this.Name = "FormConciliacaoMovimentoFinanceiro";
             this.Controls.SetChildIndex(this.barDockControlTopControle, 0);
             this.Controls.SetChildIndex(this.barDockControlBottomControle, 0);
