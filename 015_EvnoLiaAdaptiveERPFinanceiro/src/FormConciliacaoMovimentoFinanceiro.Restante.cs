@@ -158,6 +158,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
             HabilitaDesabilitaCampos(true);
             CamposPesquisa(true);
+            ObtemSaldos();
             ObtemSaldoAtual();
         }
 
@@ -248,6 +249,20 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             gridViewMovFin.RefreshData();
             AtualizaTotaisMovFinanceiro();
             AjustarMenuFinanceiro();
+            ObtemSaldos();
+        }
+
+        /// <summary>
+        /// The account's balances at the reconciliation date (ObtemSaldosConciliacaoMovimentoFinanceiro, four values): available
+        /// before the date and up to it, reconciled before the date and up to it.
+        /// </summary>
+        private void ObtemSaldos()
+        {
+            decimal[] saldos = (decimal[])BinaryUtil.DeserializaObjeto(financeiroService.ObtemSaldosConciliacaoMovimentoFinanceiro((long)buttonEditContaFinanceira.Tag, dateEditDataConciliacao.DateTime));
+            calcEditValorDispAnterior.EditValue = saldos[0];
+            calcEditValorDispAtual.EditValue = saldos[1];
+            calcEditValorConcAnterior.EditValue = saldos[2];
+            calcEditValorConcAtual.EditValue = saldos[3];
         }
 
         /// <summary>The movements' group caption (rows, marked, reconciled, linked in memory) and the marked total.</summary>

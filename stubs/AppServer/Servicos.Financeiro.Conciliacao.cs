@@ -92,6 +92,32 @@ namespace AppServer
             }
         }
 
+        /// <summary>
+        /// The account's balances for the reconciliation at the date, as four values: available (entries less exits) before the
+        /// date and up to it, reconciled (the movements reconciled by then) before the date and up to it.
+        /// </summary>
+        public Binary ObtemSaldosConciliacaoMovimentoFinanceiro(long IdContaFinanceira, DateTime DataConciliacao)
+        {
+            var _ = UsuarioSessao;
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            {
+                CriaTabelasConciliacao(c);
+                using (var cmd = new NpgsqlCommand("SELECT COALESCE(SUM(v) FILTER (WHERE data_movimento::date < @data), 0), COALESCE(SUM(v) FILTER (WHERE data_movimento::date <= @data), 0), "
+                    + "COALESCE(SUM(v) FILTER (WHERE conciliado = 'S' AND data_conciliacao::date < @data), 0), COALESCE(SUM(v) FILTER (WHERE conciliado = 'S' AND data_conciliacao::date <= @data), 0) "
+                    + "FROM (SELECT data_movimento, conciliado, data_conciliacao, CASE WHEN entrada_saida = 1 THEN valor ELSE -valor END AS v FROM movimento_financeiro "
+                    + "WHERE id_conta_financeira = @conta) m", c))
+                {
+                    cmd.Parameters.AddWithValue("conta", IdContaFinanceira);
+                    cmd.Parameters.AddWithValue("data", DataConciliacao.Date);
+                    using (NpgsqlDataReader r = cmd.ExecuteReader())
+                    {
+                        r.Read();
+                        return BinaryUtil.SerializaObjeto(new[] { r.GetDecimal(0), r.GetDecimal(1), r.GetDecimal(2), r.GetDecimal(3) });
+                    }
+                }
+            }
+        }
+
         /// <summary>Whether the account has statement lines (1 pending, 2 reconciled, 3 both) up to the date.</summary>
         public bool ExtratoBancarioVerificaRegistro(long IdContaFinanceira, DateTime DataConciliacao, long Conciliado)
         {

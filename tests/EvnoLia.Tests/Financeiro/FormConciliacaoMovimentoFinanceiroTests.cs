@@ -127,10 +127,13 @@ namespace EvnoLia.Tests.Financeiro
             Assert.Contains(mensagens, m => m.StartsWith("O Valor selecionado em cada grade deve ser igual."));
             Assert.Equal("N", movimento["situacao_conciliado"]);
 
-            // Reconciled directly; once reconciled it is not reconciled again, and unreconciling returns it.
+            // Reconciled directly (the reconciled balance up to the date takes its value); once reconciled it is not reconciled
+            // again, and unreconciling returns it.
+            decimal conciliado = Convert.ToDecimal(Editor(tela, "calcEditValorConcAtual").EditValue);
             Clica(tela, "SmpConciliar_Click");
             movimento = Movimento(tela, historico);
             Assert.Equal("S", movimento["situacao_conciliado"]);
+            Assert.Equal(conciliado + 15.5m, Convert.ToDecimal(Editor(tela, "calcEditValorConcAtual").EditValue));
             movimento["selecionado"] = "S";
             Clica(tela, "SmpConciliar_Click");
             Assert.Contains("Apenas Lançamentos do Movimento Financeiro Não Conciliados podem ser conciliados.", mensagens);
