@@ -16,7 +16,7 @@ namespace EvnoLia.Tests.Financeiro
     /// <summary>Reconciling an account's movements with its bank statement (FormConciliacaoMovimentoFinanceiro), opened by its program as the menu opens it.</summary>
     public partial class FormCadastroGradesFinanceiroTests
     {
-        private const string ConciliacaoMovimento = "B4F385665CC63541C674C4F68DA3CB0B";
+        private const string ConciliacaoMovimento = "7A7B1EC999B3469C80E5368CC58BC749";
 
         /// <summary>An entry of the value into account 2 today (a transfer from account 1, as the server records it).</summary>
         private static void EntradaNaConta2(decimal valor, string historico)
