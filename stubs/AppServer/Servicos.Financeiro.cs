@@ -475,7 +475,10 @@ namespace AppServer
             if (conta != null)
                 return BinaryUtil.SerializaObjeto(new ContaFinanceiraVO { IdContaFinanceira = idContaFinanceira, Codigo = Convert.ToString(conta["codigo"]),
                     Denominacao = Convert.ToString(conta["denominacao"]), RegistroAtivo = !"N".Equals(conta["registro_ativo"]),
-                    TipoIntegracaoConta = (conta["tipo_integracao_conta"] is DBNull ? 0 : Convert.ToInt64(conta["tipo_integracao_conta"])) });
+                    TipoIntegracaoConta = (conta["tipo_integracao_conta"] is DBNull ? 0 : Convert.ToInt64(conta["tipo_integracao_conta"])),
+                    // The type, bank, agency and account number, which the reconciliation compares with an OFX file's.
+                    Tipo = (EvnoLia.AdaptiveERP.TipoContaFinanceira)Convert.ToInt64(Valor(conta, "tipo") ?? 0L), CodigoBanco = Convert.ToInt64(Valor(conta, "id_banco") ?? 0L),
+                    AgenciaCadastro = Convert.ToString(Valor(conta, "agencia")), NumeroContaCadastro = Convert.ToString(Valor(conta, "numero_conta")) });
             if (!Contexto.Dados.ListasValor.TryGetValue("conta_financeira", out var contas) || !contas.TryGetValue(idContaFinanceira, out string nome))
                 throw new Exception("Conta financeira " + idContaFinanceira + " não encontrada.");
             return BinaryUtil.SerializaObjeto(new ContaFinanceiraVO { IdContaFinanceira = idContaFinanceira, Codigo = idContaFinanceira.ToString(), Denominacao = nome, RegistroAtivo = true });
@@ -538,6 +541,9 @@ namespace AppServer
         /// <summary>The integer parameter of the company (the data base's, else the data file's; 0 when not set).</summary>
         public long ObtemValorParametroInteiro(string IdParametro, long IdEmpresa) => Convert.ToInt64(string.IsNullOrEmpty(ObtemValorParametroAlfaNumerico(IdParametro, IdEmpresa)) ? "0" : ObtemValorParametroAlfaNumerico(IdParametro, IdEmpresa));
 
+        /// <summary>The decimal parameter of the company (the data base's, else the data file's; 0 when not set).</summary>
+        public decimal ObtemValorParametroDecimal(string IDParametro, long IdEmpresa) => string.IsNullOrEmpty(ObtemValorParametroAlfaNumerico(IDParametro, IdEmpresa)) ? 0m : Convert.ToDecimal(ObtemValorParametroAlfaNumerico(IDParametro, IdEmpresa), System.Globalization.CultureInfo.InvariantCulture);
+
         /// <summary>
         /// The server's query conferencia_movimento_financeiro (FormConferenciaMovimentoFinanceiro): the movements of the account
         /// (movimento_financeiro) between the two dates, checked or not (conferido S/N), of the company (0: all) and direction
@@ -545,6 +551,8 @@ namespace AppServer
         /// </summary>
         public override Binary GetData(string[] aTableNameArray, RemObjects.DataAbstract.Server.TableRequestInfo[] aTableRequestInfoArray)
         {
+            if (aTableNameArray.Length == 1 && aTableNameArray[0] == "conciliacao_movimento_financeiro")
+                return ObtemConciliacaoMovimentoFinanceiro(aTableRequestInfoArray[0].Parameters.ToDictionary(x => x.Name, x => x.Value));
             if (aTableNameArray.Length != 1 || aTableNameArray[0] != "conferencia_movimento_financeiro")
                 return base.GetData(aTableNameArray, aTableRequestInfoArray);
             var _ = UsuarioSessao;
