@@ -42,7 +42,7 @@ namespace EvnoLia.Tests.Fiscal
                 + "INSERT INTO item (id_item, codigo, denominacao, id_unidade_medida, tipo_item, id_codigo_fiscal) VALUES (9171, '9171', 'Gasolina aditivada', 1, 1, 9171) ON CONFLICT DO NOTHING");
         }
 
-        private static void Executa(string sql)
+        internal static void Executa(string sql)
         {
             string banco = global::AppServer.Program.ConexaoPadrao.Replace("Database=evnolia", "Database=" + (System.Environment.GetEnvironmentVariable("EVNOLIA_BANCO_TESTES") ?? "evnolia_testes"));
             using (var c = new Npgsql.NpgsqlConnection(banco))

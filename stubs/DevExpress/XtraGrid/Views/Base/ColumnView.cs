@@ -626,6 +626,9 @@ namespace DevExpress.XtraGrid.Views.Base
             // DataGridView fail on the current cell of the rows it had.
             if (!(GridControl?.BindingSource.List is System.ComponentModel.IBindingList))
                 GridControl?.BindingSource.ResetBindings(false);
+            // A form's BindingSource over a plain list (the grid's data source) is re-read the same way.
+            else if (GridControl.BindingSource.List is BindingSource fonte && !(fonte.List is System.ComponentModel.IBindingList))
+                fonte.ResetBindings(false);
             Grid?.Invalidate();
         }
 
