@@ -156,6 +156,30 @@ namespace EvnoLia.Tests.Fiscal
         }
 
         [Fact]
+        public void NotaPendenteEhExcluidaMasNaoQuandoAguardaASefaz()
+        {
+            // The record list's delete asks the form first (PreparaExclusao): a pending NF-e may go; one sent to the SEFAZ
+            // (its lot number set) and not yet answered may not.
+            long id = (long)((DataRowView)IncluiNota().BindingSourceMaster.Current).Row["id_nota_fiscal_saida"];
+            FormNotaFiscalSaida form = Abre(TipoAcaoFormulario.Editar, id);
+            DataRow nota = ((DataRowView)form.BindingSourceMaster.Current).Row;
+            bool continuar = true;
+            form.PreparaExclusao(Sessao.FormPrincipal, nota, ref continuar);
+            Assert.True(continuar);
+
+            var lote = new DataSet();
+            DataTable t = lote.Tables.Add(Tabela);
+            t.PrimaryKey = new[] { t.Columns.Add("id_nota_fiscal_saida", typeof(long)) };
+            t.Columns.Add("numero_lote_nfe", typeof(string));
+            t.Rows.Add(nota["id_nota_fiscal_saida"], null).AcceptChanges();
+            t.Rows[0]["numero_lote_nfe"] = "77";
+            Sessao.obtemRemoteDataAdapter(programa.ServicoRemoto).Update(lote);
+            form.PreparaExclusao(Sessao.FormPrincipal, nota, ref continuar);
+            Assert.False(continuar);
+            Assert.Contains("Não é permitido excluir uma Nota Fiscal de Saída que esteja aguardando reconhecimento da SEFAZ.", mensagens);
+        }
+
+        [Fact]
         public void ItemSemRegraFiscalTemCalculoRecusadoENotaAutorizadaNaoEhEditada()
         {
             // CFOP 5352 has no rule in the scenario of the operation nature: the invoice is saved, its taxes refused.
