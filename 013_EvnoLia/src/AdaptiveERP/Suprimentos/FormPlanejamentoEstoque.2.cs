@@ -2,11 +2,9 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
 {
     using EvnoLia.AdaptiveERP.Fiscal.Util;
     using EvnoLia.AdaptiveERP.Suprimentos;
-    using EvnoLia.AdaptiveERP.Suprimentos.Gui;
     using EvnoLia.AdaptiveERP.Suprimentos.Server;
     using EvnoLia.AdaptiveERP.Suprimentos.Util;
     using EvnoLia.PelvaLio;
-    using EvnoLia.PelvaLio.Gui;
     using EvnoLia.PelvaLio.Util;
     using DevExpress.Data;
     using DevExpress.XtraEditors;

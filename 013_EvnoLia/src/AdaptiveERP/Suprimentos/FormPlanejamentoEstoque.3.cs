@@ -4,7 +4,6 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.DXErrorProvider;
     using DevExpress.XtraEditors.Filtering;
-    using DevExpress.XtraEditors.Registrator;
     using DevExpress.XtraGrid.Views.Grid;
     using System;
     using System.Collections.Generic;

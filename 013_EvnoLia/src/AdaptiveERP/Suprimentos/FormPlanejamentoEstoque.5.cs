@@ -2,11 +2,9 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
 {
     #region Using
 
-    using EvnoLia.AdaptiveERP.BuscaBancoDados;
     using EvnoLia.AdaptiveERP.Financeiro.Util;
     using EvnoLia.AdaptiveERP.Fiscal.Server;
     using EvnoLia.AdaptiveERP.Fiscal.Util;
-    using EvnoLia.AdaptiveERP.Plugin.Gerenciador;
     using EvnoLia.AdaptiveERP.Suprimentos.Server;
     using EvnoLia.AdaptiveERP.Suprimentos.Util;
     using EvnoLia.PelvaLio;

@@ -9,7 +9,7 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 
 using EvnoLia.PelvaLio;
-using EvnoLia.PelvaLio.Sessao;
+using static EvnoLia.PelvaLio.Sessao;
 
 namespace EvnoLia.AdaptiveERP.Suprimentos {
     public partial class FormPlanejamentoEstoque : FormBase {

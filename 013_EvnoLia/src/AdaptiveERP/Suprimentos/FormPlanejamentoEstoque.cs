@@ -1,9 +1,7 @@
 using EvnoLia.AdaptiveERP.Fiscal.Server;
 using EvnoLia.AdaptiveERP.Fiscal.Util;
-using EvnoLia.AdaptiveERP.Suprimentos.Relatorio;
 using EvnoLia.AdaptiveERP.Suprimentos.Server;
 using EvnoLia.AdaptiveERP.Suprimentos.Util;
-using EvnoLia.AdaptiveERPUtil.Model.Exception;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
 using DevExpress.XtraEditors;

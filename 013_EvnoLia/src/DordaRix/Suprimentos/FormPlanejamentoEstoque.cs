@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq;
+using EvnoLia.AdaptiveERP.Fiscal.Util;
 using EvnoLia.AdaptiveERP.Suprimentos.Util;
 using EvnoLia.AdaptiveERP.Suprimentos.Server;
 using EvnoLia.PelvaLio;
-using EvnoLia.PelvaLio.Serialization;
-using EvnoLia.PelvaLio.Data.QueryCriteria;
-using EvnoLia.PelvaLio.Data;
 using EvnoLia.PelvaLio.Componentes;
 using EvnoLia.PelvaLio.Util;
 using FinanceiroUtil = EvnoLia.AdaptiveERP.Financeiro.Util;
@@ -48,7 +46,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
 
         private void ConfiguraCheckedComboBoxEditPlanejamento(DevExpress.XtraEditors.CheckedComboBoxEdit checkedComboBoxEdit, string listaValor, Boolean exibeBotaoLimpeza, String textoNulo, string condicaoAdicional)
         {
-            ListaValorCorp listaValorCorp = Sessao.ObtemDadosListaValor(listaValor, IdEmpresa(), condicaoAdicional);
+            ListaValor listaValorCorp = Sessao.ObtemDadosListaValor(listaValor, IdEmpresa(), condicaoAdicional);
             checkedComboBoxEdit.Properties.DataSource = listaValorCorp.ListaValorEstatica;
             checkedComboBoxEdit.Properties.DisplayMember = "Titulo";
             checkedComboBoxEdit.Properties.ValueMember = "Id";

@@ -213,6 +213,12 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // ----- cells -----
 
+        /// <summary>A column is unbound when its UnboundType says so and the data source holds no field of its name (DevExpress binds
+        /// a column to the source's field of its name whatever its UnboundType).</summary>
+        private bool Desvinculada(GridColumn column) =>
+            column.UnboundType != UnboundColumnType.Bound && !(GridControl?.BindingSource.DataSource != null && !string.IsNullOrEmpty(column.FieldName)
+                && GridControl.BindingSource.GetItemProperties(null).Find(column.FieldName, false) != null);
+
         public object GetRowCellValue(int rowHandle, string fieldName)
         {
             GridColumn col = Columns.ColumnByFieldName(fieldName);
@@ -228,7 +234,7 @@ namespace DevExpress.XtraGrid.Views.Base
             object row = GetRow(rowHandle);
             if (row == null)
                 return null;
-            if (column.UnboundType != UnboundColumnType.Bound)
+            if (Desvinculada(column))
                 return GetUnboundValue(row, column);
             return GetRowValue(row, column.FieldName);
         }
@@ -274,7 +280,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (row == null || column == null)
                 return;
             CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
-            if (column.UnboundType != UnboundColumnType.Bound)
+            if (Desvinculada(column))
             {
                 SetUnboundValue(row, column, value);
                 CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(column, GetDataSourceRowIndex(rowHandle), row, value, false));
@@ -708,7 +714,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 col = new DataGridViewTextBoxColumn();
             col.Name = string.IsNullOrEmpty(c.Name) ? c.FieldName : c.Name;
             col.HeaderText = c.OptionsColumn.ShowCaption ? c.GetCaption() : string.Empty;
-            col.DataPropertyName = c.UnboundType == UnboundColumnType.Bound ? c.FieldName : string.Empty;
+            col.DataPropertyName = Desvinculada(c) ? string.Empty : c.FieldName;
             col.Width = Math.Max(c.MinWidth, c.Width);
             col.ReadOnly = c.ReadOnly || (edit != null && edit.ReadOnly);
             col.Frozen = c.Fixed == FixedStyle.Left;
