@@ -50,6 +50,8 @@ namespace EvnoLia.Tests.Suprimentos
             var servico = Sessao.obtemRemoteDataAdapter("SuprimentosService");
             DataSet item = new DSItem();
             DataRow linha = item.Tables["item"].NewRow();
+            // An id of its own, that no other test's orders or movements name.
+            linha["id_item"] = 100000 + DateTime.Now.Ticks % 100000000;
             linha["denominacao"] = "ITEM PLANEJADO " + Guid.NewGuid().ToString("N").Substring(0, 6);
             linha["codigo"] = Guid.NewGuid().ToString("N").Substring(0, 8);
             linha["id_unidade_medida"] = 1L;
@@ -129,24 +131,15 @@ namespace EvnoLia.Tests.Suprimentos
 
         private static BaseEdit Editor(Form form, string nome) => (BaseEdit)form.Controls.Find(nome, true).Single();
 
-        /// <summary>The item picked in the planning's item dialog; the planned row of company 1 shows its balance, demand and
-        /// the three demands (the resupply point 2 x 5 + 10 = 20, for 10, 30 and 60 days, less the balance of 40); demand 3
-        /// before demand 2 and an order with no row marked are refused; a quantity past the maximum stock is refused and
-        /// undone; one within it marks the row, and Gerar Pedido writes the purchase order at the last cost.</summary>
-        [Fact]
-        public void PlanejamentoCalculaDemandasEGeraPedidoCompra()
+        /// <summary>The item planned on the screen opened from the menu: the last 30 days analysed, the item picked in the
+        /// planning's item dialog; its planned row of company 1.</summary>
+        private (FormPlanejamentoEstoque, GridView, int) Planeja(long idItem)
         {
-            long idItem = ItemPlanejado();
             // The login's working date, which the screen's defaults start from.
             Sessao.DataTrabalho = DateTime.Today;
             FormPlanejamentoEstoque tela = Abre();
             Editor(tela, "dateEditDataDe").EditValue = DateTime.Today.AddDays(-29);
             Editor(tela, "dateEditDataAte").EditValue = DateTime.Today;
-            Editor(tela, "spinEditDemanda3").EditValue = 20m;
-            Clica(tela, "btnAdicionarItens");
-            Assert.Contains("A demanda 3 deve ser maior que a demanda 2.", mensagens);
-            Editor(tela, "spinEditDemanda3").EditValue = 60m;
-
             ComDialogo<FormLOVItensPlanejamentoEstoque>(d =>
             {
                 var lista = Todos(d).OfType<CheckedListBoxControl>().Single();
@@ -154,9 +147,26 @@ namespace EvnoLia.Tests.Suprimentos
                     lista.SetItemChecked(i, Convert.ToInt64(lista.Items[i].Value) == idItem);
                 d.DialogResult = DialogResult.OK;
             }, () => Clica(tela, "btnAdicionarItens"));
-
             GridView resultado = (GridView)tela.Controls.Find("gridControlResultadoPlanejamento", true).OfType<DevExpress.XtraGrid.GridControl>().Single().MainView;
-            int linha = Enumerable.Range(0, resultado.RowCount).Single(i => ((ItemEmpresaPlanejado)resultado.GetRow(i)).IdItem == idItem);
+            return (tela, resultado, Enumerable.Range(0, resultado.RowCount).Single(i => ((ItemEmpresaPlanejado)resultado.GetRow(i)).IdItem == idItem));
+        }
+
+        /// <summary>Demand 3 before demand 2 is refused; the planned row shows the item's balance, demand and the three demands
+        /// (the resupply point 2 x 5 + 10 = 20, for 10, 30 and 60 days, less the balance of 40); an order with no row marked is
+        /// refused; a quantity past the maximum stock is refused and undone; one within it marks the row, and Gerar Pedido
+        /// writes the purchase order at the last cost.</summary>
+        [Fact]
+        public void PlanejamentoCalculaDemandasEGeraPedidoCompra()
+        {
+            long idItem = ItemPlanejado();
+            Sessao.DataTrabalho = DateTime.Today;
+            FormPlanejamentoEstoque primeira = Abre();
+            Editor(primeira, "spinEditDemanda3").EditValue = 20m;
+            Clica(primeira, "btnAdicionarItens");
+            Assert.Contains("A demanda 3 deve ser maior que a demanda 2.", mensagens);
+            primeira.Dispose();
+
+            var (tela, resultado, linha) = Planeja(idItem);
             var planejado = (ItemEmpresaPlanejado)resultado.GetRow(linha);
             Assert.Equal(1L, planejado.IdEmpresa);
             Assert.Equal(40m, planejado.Saldo);
@@ -194,6 +204,40 @@ namespace EvnoLia.Tests.Suprimentos
             Assert.Equal(idItem, itemPedido["id_item"]);
             Assert.Equal(40d, itemPedido["quantidade_compra"]);
             Assert.Equal(5d, (double)itemPedido["preco"], 6);
+        }
+
+        /// <summary>A marked row's quantity goes into a quotation through FormAdicionaCotacao (responsible person, validity and
+        /// one supplier), written as a draft with the item's line for that supplier.</summary>
+        [Fact]
+        public void PlanejamentoGeraCotacao()
+        {
+            long idItem = ItemPlanejado();
+            var (tela, resultado, linha) = Planeja(idItem);
+            resultado.SetRowCellValue(linha, resultado.Columns["QuantidadeEscolhida"], 30m);
+            ComDialogo<FormAdicionaCotacao>(d =>
+            {
+                Editor(d, "dateEditValidade").EditValue = DateTime.Today.AddDays(10);
+                // The person picked in its list: the field keeps its id in its own Tag.
+                ((EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit)Editor(d, "buttonEditPessoaResponsavel")).Tag = 1L;
+                var fornecedores = (Dictionary<long, SelecaoFornecedor>)typeof(FormAdicionaCotacao).GetField("fornecedor", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(d);
+                fornecedores[3] = new SelecaoFornecedor(3, "3", "João Lima", string.Empty, 1);
+                Clica(d, "btnGerarCotacao");
+            }, () => Clica(tela, "btnGerarCotacao"));
+            string gerada = mensagens.Single(m => m.StartsWith("A Cotação N° ["));
+            Assert.EndsWith("foi gerada com sucesso para a Empresa: Matriz", gerada);
+            long numero = Convert.ToInt64(gerada.Substring(gerada.IndexOf('[') + 1, gerada.IndexOf(']') - gerada.IndexOf('[') - 1));
+
+            DataSet cotacoes = new DSCotacao();
+            Sessao.obtemRemoteDataAdapter("SuprimentosService").Fill(cotacoes, new[] { "cotacao" },
+                new[] { DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "id_empresa", "numero" }, new object[] { 1L, numero }) });
+            DataRow cotacao = cotacoes.Tables["cotacao"].Rows.Cast<DataRow>().Single();
+            Assert.Equal(1L, cotacao["situacao"]);
+            Sessao.obtemRemoteDataAdapter("SuprimentosService").Fill(cotacoes, new[] { "item_cotacao" },
+                new[] { DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "id_cotacao" }, new object[] { cotacao["id_cotacao"] }) });
+            DataRow item = cotacoes.Tables["item_cotacao"].Rows.Cast<DataRow>().Single();
+            Assert.Equal(idItem, item["id_item"]);
+            Assert.Equal(3L, item["id_fornecedor"]);
+            Assert.Equal(30d, item["quantidade"]);
         }
 
         private static IEnumerable<Control> Todos(Control c) => new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(Todos));
