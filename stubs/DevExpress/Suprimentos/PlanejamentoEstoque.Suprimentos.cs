@@ -1,5 +1,4 @@
 // Stand-in for DevExpress: members that part 013's FormPlanejamentoEstoque and its designer use. Called members only.
-using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors.Repository
 {
@@ -7,9 +6,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         /// <summary>The indent of the items' columns (kept; the stand-in's radio group lays its items out itself).</summary>
         public int ColumnIndent { get; set; }
-
-        /// <summary>The space around the items (kept).</summary>
-        public Padding Padding { get; set; }
     }
 }
 
