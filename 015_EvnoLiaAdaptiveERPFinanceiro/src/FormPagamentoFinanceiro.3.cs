@@ -2,14 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using EvnoLia.PelvaLio;
-using EvnoLia.PelvaLioUtil.UtilObjetos;
 using EvnoLia.AdaptiveERP.Financeiro.Server;
 using EvnoLia.AdaptiveERP.Financeiro.Util;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.PelvaLioUtil.UtilStrings;
-using EvnoLia.PelvaLioUtil.UtilQuery;
 using System.Windows.Forms;
 
 namespace EvnoLia.AdaptiveERP.Financeiro

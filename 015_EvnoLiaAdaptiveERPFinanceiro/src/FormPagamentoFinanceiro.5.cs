@@ -240,7 +240,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                             // Each document is downloaded separately, then unzipped before
                             // writing. Its name goes through CombinarCaminhoNoDiretorio, so a name
                             // that leaves the folder is rejected.
-                            SisDocumento sisDocumento = BinaryUtil.DeserializaObjeto(Sessao.DicionarioService.DownloadDocumento(sisDocumentoTemp.UuidDocumento, sisDocumentoTemp.Nome, ref msg)) as SisDocumento;
+                            SisDocumento sisDocumento = BinaryUtil.DeserializaObjeto(Sessao.DicionarioService.DownloadDocumento(sisDocumentoTemp.UuidDocumento, sisDocumentoTemp.Nome, out msg)) as SisDocumento;
 
                             try
                             {
@@ -299,7 +299,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             string diretorioCompleto = Path.GetFullPath(diretorio);
             // The trailing separator keeps a sibling folder from passing the prefix test. Without
             // it, "C:\outro\a.txt" would start with "C:\out".
-            string prefixo = Path.EndsInDirectorySeparator(diretorioCompleto) ? diretorioCompleto : diretorioCompleto + Path.DirectorySeparatorChar;
+            string prefixo = diretorioCompleto.EndsWith(Path.DirectorySeparatorChar.ToString()) ? diretorioCompleto : diretorioCompleto + Path.DirectorySeparatorChar;
             string caminho = Path.GetFullPath(Path.Combine(diretorioCompleto, nomeArquivo));
 
             // The comparison ignores case, so a differently cased spelling of the same folder

@@ -12,8 +12,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Columns;
 using EvnoLia.AdaptiveERP.Financeiro.Server;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.AdaptiveERPUtil.Server;
-using EvnoLia.AdaptiveERPUtil.Util;
 
 namespace EvnoLia.AdaptiveERP.Financeiro
 {
@@ -315,7 +313,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             // Automatic choice applies only to titles whose collection type settles as Receber and
             // whose barcode is longer than three characters. In every other case the title's
             // current IdTipoForma is returned unchanged.
-            if ((TituloFinanceiro.TipoLiquidacaoTipoCobranca == (long)eTipoLiquidacaoTipoCobranca.Receber) && TituloFinanceiro.CodigoBarrasBoleto != string.Empty && TituloFinanceiro.CodigoBarrasBoleto.Length > 3)
+            if ((TituloFinanceiro.TipoLiquidacaoTipoCobranca == (long)TipoLiquidacaoTipoCobranca.BoletoDePagamento) && TituloFinanceiro.CodigoBarrasBoleto != string.Empty && TituloFinanceiro.CodigoBarrasBoleto.Length > 3)
             {
                 // Without a settlement account there is no bank to compare against, so the
                 // existing payment method is kept.

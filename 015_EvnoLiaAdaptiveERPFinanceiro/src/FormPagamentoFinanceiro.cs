@@ -181,17 +181,17 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             ConfiguraGridNaoEditavel(gVTitulo, false, permiteEditar, true);
             ConfiguraGridNaoEditavel(gridViewArquivo, false, false, false);
 
-            ConfiguraColunaGrid(colIdTipoForma, ColumnEditType.LOVEditor, ID_LV_TIPO_FORMA_LANCAMENTO);
-            ConfiguraColunaGrid(colIdTipoFinalidade, ColumnEditType.LOVEditor, ID_LV_TIPO_FINALIDADE_LANCAMENTO);
-            ConfiguraColunaGrid(colIdBancoFavorecido, ColumnEditType.LOVEditor, ID_LV_BANCO);
-            ConfiguraColunaGrid(colTipoContaFavorecido, ColumnEditType.LOVEditor, ID_LV_TIPO_CONTA);
-            ConfiguraColunaGrid(colIdTipoCobranca, ColumnEditType.LOVEditor, ID_LV_TIPO_COBRANCA);
-            ConfiguraColunaGrid(colIdCarteiraTituloFinanceiro, ColumnEditType.LOVEditor, ID_LV_CARTEIRA_TITULO);
-            ConfiguraColunaGrid(colDenominacaoContaLiquidacao, ColumnEditType.TextEditor, ID_LV_CONTA_FINANCEIRA);
+            ConfiguraColunaGrid(colIdTipoForma, ColumnEditType.LookUpEdit, ID_LV_TIPO_FORMA_LANCAMENTO);
+            ConfiguraColunaGrid(colIdTipoFinalidade, ColumnEditType.LookUpEdit, ID_LV_TIPO_FINALIDADE_LANCAMENTO);
+            ConfiguraColunaGrid(colIdBancoFavorecido, ColumnEditType.LookUpEdit, ID_LV_BANCO);
+            ConfiguraColunaGrid(colTipoContaFavorecido, ColumnEditType.LookUpEdit, ID_LV_TIPO_CONTA);
+            ConfiguraColunaGrid(colIdTipoCobranca, ColumnEditType.LookUpEdit, ID_LV_TIPO_COBRANCA);
+            ConfiguraColunaGrid(colIdCarteiraTituloFinanceiro, ColumnEditType.LookUpEdit, ID_LV_CARTEIRA_TITULO);
+            ConfiguraColunaGrid(colDenominacaoContaLiquidacao, ColumnEditType.TextEdit, ID_LV_CONTA_FINANCEIRA);
 
-            ConfiguraColunaGrid(colDataEmissao, ColumnEditType.DateEditor);
-            ConfiguraColunaGrid(colDataPagamento, ColumnEditType.DateEditor);
-            ConfiguraColunaGrid(colDataVencimento, ColumnEditType.DateEditor);
+            ConfiguraColunaGrid(colDataEmissao, ColumnEditType.DateEdit);
+            ConfiguraColunaGrid(colDataPagamento, ColumnEditType.DateEdit);
+            ConfiguraColunaGrid(colDataVencimento, ColumnEditType.DateEdit);
 
 
             // The first search passes false, unlike the search button, which passes true.

@@ -21,10 +21,11 @@ namespace DevExpress.XtraEditors
 
         public new RepositoryItemCheckedComboBoxEdit Properties => (RepositoryItemCheckedComboBoxEdit)base.Properties;
 
-        /// <summary>Sets the value and checks the items that it names.</summary>
+        /// <summary>Sets the value and checks the items that it names; one item's value (a company's id) is kept in the
+        /// text form of the list of checked values ("1").</summary>
         public void SetEditValue(object value)
         {
-            EditValue = value;
+            EditValue = value == null || value is string ? value : Convert.ToString(value);
         }
 
         public void CheckAll() => SetChecked(true);
