@@ -443,7 +443,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
             // Any edit other than the mark checkbox flags the bill as corrected; bills already
             // flagged are left as they are.
-            if (!e.Column.Name.Equals("Marcado"))
+            if (!e.Column.Name.Equals("colMarcado"))
             {
                 long idTituloFinanceiro = (long)gridView.GetRowCellValue(e.RowHandle, colIdTituloFinanceiro);
 

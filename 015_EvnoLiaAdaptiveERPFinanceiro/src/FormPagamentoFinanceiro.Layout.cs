@@ -730,6 +730,8 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             this.colListaAnexos.OptionsColumn.AllowEdit = false;
             this.colIdTituloFinanceiro.OptionsColumn.AllowEdit = false;
             this.colIdContaLiquidacao.Visible = false;
+            // The marks are check boxes, as a grid shows a column of truth values.
+            this.colMarcado.ColumnEdit = this.colOFMarcado.ColumnEdit = this.colMarcado1.ColumnEdit = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
             this.colCodigoContaLiquidacao.ColumnEdit = this.rIBEContaLiquidacao;
             this.colCodigoBarrasBoleto.ColumnEdit = this.repositoryItemTextEditCodigoBarraBoleto;
             this.colSituacaoBordero.ColumnEdit = this.rIICBSituacaoBordero;

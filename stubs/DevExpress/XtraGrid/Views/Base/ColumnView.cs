@@ -808,13 +808,26 @@ namespace DevExpress.XtraGrid.Views.Base
             RaiseDataSourceChanged();
         }
 
+        /// <summary>A cell that the grid reports again while the view's handler of its change runs (the handler's RefreshData
+        /// resets the bindings, which commit the cell once more) is one change, raised once.</summary>
+        private bool notificandoCelula;
+
         internal void OnCellValueChanged(int rowIndex, int columnIndex)
         {
-            if (building || rowIndex < 0 || columnIndex < 0 || activeEditor != null)
+            if (building || notificandoCelula || rowIndex < 0 || columnIndex < 0 || activeEditor != null)
                 return;
             GridColumn column = ColumnOf(Grid.Columns[columnIndex]);
-            if (column != null)
+            if (column == null)
+                return;
+            notificandoCelula = true;
+            try
+            {
                 CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowIndex, column, GetRowCellValue(rowIndex, column)));
+            }
+            finally
+            {
+                notificandoCelula = false;
+            }
         }
 
         /// <summary>Before the grid edits a cell: ShowingEditor may stop it; a ColumnEdit (or the editor a handler gives the cell) gives
