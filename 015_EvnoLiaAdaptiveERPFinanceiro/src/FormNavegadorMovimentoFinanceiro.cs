@@ -1,9 +1,7 @@
 using EvnoLia.PelvaLio;
-using EvnoLia.PelvaLio.Dominios;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using EvnoLia.AdaptiveERPUtil.Login;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
