@@ -156,6 +156,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             this.Controls.Add(this.layoutControl1);
             this.Name = "FormMovimentoFinanceiro";
             this.Text = "Movimento Financeiro";
+            this.Controls.SetChildIndex(this.layoutControl1, 0);
             this.ResumeLayout(false);
         }
 
