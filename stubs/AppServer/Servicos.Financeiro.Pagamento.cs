@@ -37,13 +37,14 @@ namespace AppServer
             long? L(DataRow r, string c) => r == null || !r.Table.Columns.Contains(c) || r[c] is DBNull ? (long?)null : Convert.ToInt64(r[c]);
 
             var titulos = new List<TituloFinanceiroPagFor>();
-            foreach (DataRow r in Contexto.Banco.Tabela("titulo_financeiro").Rows.Cast<DataRow>().OrderBy(r => Convert.ToDateTime(r["data_vencimento"])))
+            foreach (DataRow r in Contexto.Banco.Tabela("titulo_financeiro").Rows.Cast<DataRow>().OrderBy(r => Valor(r, "data_vencimento") as DateTime? ?? DateTime.MinValue))
             {
+                if (N(r, "pagar_receber") != 1 || N(r, "situacao") != 1 || !empresas.Contains(N(r, "id_empresa")))
+                    continue;
                 DateTime emissao = Convert.ToDateTime(r["data_emissao"]).Date, vencimento = Convert.ToDateTime(r["data_vencimento"]).Date;
                 long id = N(r, "id_titulo_financeiro");
                 pagamentos.TryGetValue(id, out DataRow p);
-                if (N(r, "pagar_receber") != 1 || N(r, "situacao") != 1 || !empresas.Contains(N(r, "id_empresa"))
-                    || emissao < pp.EmissaoInicial || emissao > pp.EmissaoFinal || vencimento < pp.VencimentoInicial || vencimento > pp.VencimentoFinal
+                if (emissao < pp.EmissaoInicial || emissao > pp.EmissaoFinal || vencimento < pp.VencimentoInicial || vencimento > pp.VencimentoFinal
                     || (pp.IdTipoCobranca > 0 && (L(p, "id_tipo_cobranca") ?? N(r, "id_tipo_cobranca")) != pp.IdTipoCobranca)
                     || (pp.IdCredor > 0 && N(r, "id_credor_devedor") != pp.IdCredor)
                     || (pp.IdContaFinanceiraTF > 0 && L(p, "id_conta_liquidacao") != pp.IdContaFinanceiraTF))
