@@ -17,6 +17,8 @@ INSERT INTO cfop VALUES
   (6352, 'Prestação de serviço de transporte a estabelecimento industrial (interestadual)', 1, 'S'),
   (5101, 'Venda de produção do estabelecimento', 1, 'N')
 ON CONFLICT DO NOTHING;
+-- The CFOP of a purchase return (Devolução de Compra gives 1102's goods back under it).
+INSERT INTO cfop VALUES (5202, 'Devolução de compra para comercialização', 1, 'S') ON CONFLICT DO NOTHING;
 
 -- A fiscal document of company 1 issued the day before the database was made, with its two items.
 CREATE TABLE IF NOT EXISTS documento_fiscal (id_documento_fiscal bigint PRIMARY KEY, id_modelo_documento_fiscal bigint, tipo_modelo_documento text,

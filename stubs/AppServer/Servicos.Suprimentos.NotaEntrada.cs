@@ -154,11 +154,12 @@ namespace AppServer
         }
 
         /// <summary>The lines of an incoming invoice that a purchase return may give back (table item_nfe): each with its
-        /// quantities, price, taxes and CFOP as the invoice holds them; the quantities already returned are none.</summary>
+        /// quantities, price, taxes and CFOP as the invoice holds them, with the quantities that earlier returns gave back.</summary>
         public Binary ObtemItensNFEDevolucao(long IdNotaFiscalEntrada)
         {
             var _ = UsuarioSessao;
             var itens = new List<ItemDevolucao>();
+            var devolvidas = QuantidadesDevolvidas();
             foreach (DataRow i in Contexto.Banco.Tabela("item_nfe").Rows.Cast<DataRow>().Where(r => Convert.ToInt64(r["id_nota_fiscal_entrada"]) == IdNotaFiscalEntrada))
             {
                 decimal D(string c) => i.Table.Columns.Contains(c) && i[c] != DBNull.Value ? Convert.ToDecimal(i[c]) : 0;
@@ -167,7 +168,8 @@ namespace AppServer
                 long idItem = L("id_item");
                 var item = ((List<EvnoLia.AdaptiveERP.Fiscal.Util.Item>)BinaryUtil.DeserializaObjeto(new FiscalService(Contexto).ObtemDadosItemDoServidor(new List<long> { idItem })))[0];
                 CfopVO cfop = L("id_cfop") == 0 ? null : ((List<CfopVO>)BinaryUtil.DeserializaObjeto(ObtemDadosCfop(new object[] { L("id_cfop") })))[0];
-                itens.Add(new ItemDevolucao(L("id_item_nfe"), idItem, L("id_local_estoque"), item.Denominacao, D("quantidade"), D("quantidade_convertida"), 0, 0,
+                devolvidas.TryGetValue(L("id_item_nfe"), out var devolvida);
+                itens.Add(new ItemDevolucao(L("id_item_nfe"), idItem, L("id_local_estoque"), item.Denominacao, D("quantidade"), D("quantidade_convertida"), devolvida.quantidade, devolvida.convertida,
                     D("valor_unitario"), D("desconto"), D("acrescimo"), D("rateio_despesa_acessoria"), D("total_produto"), D("base_icms"), D("reducao_base_icms"), D("base_icms_reduzida"),
                     D("aliquota_icms"), D("icms"), D("base_icms_substituicao"), D("icms_substituicao"), D("ipi"), L("id_unidade_medida"), L("id_unidade_medida"), L("id_cst_icms"), L("id_tipo_tributacao"),
                     L("id_cfop"), cfop, D("base_pis"), D("aliquota_pis"), D("pis"), D("base_cofins"), D("aliquota_cofins"), D("cofins"),
@@ -177,36 +179,13 @@ namespace AppServer
             return BinaryUtil.SerializaObjeto(itens);
         }
 
-        /// <summary>The invoice's expense groups (Despesas page). The stand-in keeps none (it does not answer
-        /// AtualizaItemNFETipoDespesa), so the list is empty.</summary>
-        public Binary ObtemDadosDespesaNfe(long idNfe)
-        {
-            var _ = UsuarioSessao;
-            return BinaryUtil.SerializaObjeto(new List<AgrupamentoDespesaItemNfe>());
-        }
-
-        /// <summary>The invoice's items that an expense may be shared over (FormVinculaRateioItemNfe): each item with its
-        /// code, name and product total; none belongs to a group, as the stand-in keeps none.</summary>
-        public Binary ObtemDadosItemConsumoNfe(long idNfe, long idDespesaAgrupadora)
-        {
-            var _ = UsuarioSessao;
-            var itens = new List<ItemDespesaNfe>();
-            foreach (DataRow i in Contexto.Banco.Tabela("item_nfe").Rows.Cast<DataRow>().Where(r => Convert.ToInt64(r["id_nota_fiscal_entrada"]) == idNfe))
-            {
-                long idItem = Convert.ToInt64(i["id_item"]);
-                var item = ((List<EvnoLia.AdaptiveERP.Fiscal.Util.Item>)BinaryUtil.DeserializaObjeto(new FiscalService(Contexto).ObtemDadosItemDoServidor(new List<long> { idItem })))[0];
-                itens.Add(new ItemDespesaNfe(Convert.ToInt64(i["id_item_nfe"]), item.Denominacao, idItem.ToString(), i["total_produto"] == DBNull.Value ? 0 : Convert.ToDecimal(i["total_produto"])));
-            }
-            return BinaryUtil.SerializaObjeto(itens);
-        }
-
-        /// <summary>The item's unit (its id, and the unit as FiscalService.ObtemDadosUnidadeMedida gives it).</summary>
+        /// <summary>The item's unit (its id, and the unit as ObtemDadosUnidadeMedida gives it).</summary>
         public long ObtemUnidadeMedidaItem(long idItem, out Binary UnidadeMedida)
         {
             var _ = UsuarioSessao;
             var fiscal = new FiscalService(Contexto);
             long idUnidade = ((List<EvnoLia.AdaptiveERP.Fiscal.Util.Item>)BinaryUtil.DeserializaObjeto(fiscal.ObtemDadosItemDoServidor(new List<long> { idItem })))[0].IdUnidadeMedida;
-            UnidadeMedida = BinaryUtil.SerializaObjeto(((System.Collections.IList)BinaryUtil.DeserializaObjeto(fiscal.ObtemDadosUnidadeMedida(new object[] { idUnidade })))[0]);
+            UnidadeMedida = BinaryUtil.SerializaObjeto(((System.Collections.IList)BinaryUtil.DeserializaObjeto(ObtemDadosUnidadeMedida(new object[] { idUnidade })))[0]);
             return idUnidade;
         }
 

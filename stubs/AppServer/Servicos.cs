@@ -366,11 +366,15 @@ namespace AppServer
             if (Contexto.Dados.ListasValor.TryGetValue(tabela, out Dictionary<long, string> lista))
                 return lista.Where(i => chaves == null || chaves.Length == 0 || chaves.Contains(i.Key)).Select(i => new ItemListaValor(i.Key, i.Key.ToString(), i.Value)).ToList();
             DataTable t = Contexto.Banco.Tabela(Contexto.Dados.TabelasListaValor.TryGetValue(tabela, out string nome) ? nome : tabela, condicao);
+            // A table that nobody saved yet: the data file's list of the table's name, where it has one.
+            if (t.Columns.Count == 0 && nome != null && Contexto.Dados.ListasValor.ContainsKey(nome))
+                return Itens(nome, chaves);
             var itens = new List<ItemListaValor>();
             foreach (DataRow r in t.Rows)
             {
                 if (chaves != null && chaves.Length > 0 && !chaves.Contains(Convert.ToInt64(r[0]))) continue;
-                itens.Add(new ItemListaValor(r[0], Convert.ToString(r[0]), t.Columns.Count > 1 ? Convert.ToString(r[1]) : Convert.ToString(r[0])));
+                // The code a user types is the row's column codigo, where the table has one.
+                itens.Add(new ItemListaValor(r[0], Convert.ToString(t.Columns.Contains("codigo") ? r["codigo"] : r[0]), t.Columns.Count > 1 ? Convert.ToString(r[1]) : Convert.ToString(r[0])));
             }
             return itens;
         }

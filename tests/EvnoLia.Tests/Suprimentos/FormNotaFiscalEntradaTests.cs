@@ -117,13 +117,20 @@ namespace EvnoLia.Tests.Suprimentos
             var gridItens = (DevExpress.XtraGrid.GridControl)edicao.Controls.Find("gCItens", true).Single();
             ((DevExpress.XtraGrid.Views.Base.ColumnView)gridItens.MainView).AddNewRow();
             Application.DoEvents();
-            ((EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit)edicao.Controls.Find("bEItem", true).Single()).Tag = 2L;
+            // Its item typed by its code into the Item field and left: the field takes the item, its name and unit.
+            var campoItem = (EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit)edicao.Controls.Find("bEItem", true).Single();
+            ItemListaValor item2 = Sessao.ObtemListaValorDinamica(campoItem.IdListaValor, 2L, 1L, string.Empty);
+            campoItem.Text = item2.Codigo;
+            campoItem._onValidating(campoItem, new System.ComponentModel.CancelEventArgs());
+            Application.DoEvents();
+            Assert.Equal(item2.Titulo, edicao.Controls.Find("textEdit1", true).Single().Text);
             var quantidade = (BaseEdit)edicao.Controls.Find("cEQtde", true).Single();
             quantidade.EditValue = 4d;
             quantidade.DataBindings["EditValue"].WriteValue(); // as its validation on leaving it does
             Application.DoEvents();
             DataRow digitado = lidos.Tables["item_nfe"].Rows.Cast<DataRow>().Single(r => (long)r["id_item_nfe"] < 0);
             Assert.Equal(2L, digitado["id_item"]);
+            Assert.False(digitado.IsNull("id_unidade_medida"));
             Assert.Equal(4d, digitado["quantidade"]);
             digitado["id_local_estoque"] = 1L;
             digitado["id_cfop"] = 1102L;
@@ -177,8 +184,46 @@ namespace EvnoLia.Tests.Suprimentos
             ((SimpleButton)dialogo.Controls.Find("simpleButtonOK", true).Single()).PerformClick();
             Application.DoEvents();
             Assert.Contains("Informe o Tipo de Cobrança.", mensagens);
+
+            // With it, 3 of the 4 units of item 2 given back: the outgoing invoice of the return, numbered by model 55.
+            ((BaseEdit)dialogo.Controls.Find("lookUpEditModelo", true).Single()).EditValue = 55L;
+            ((BaseEdit)dialogo.Controls.Find("lookUpEditTipoCobranca", true).Single()).EditValue = 1L;
+            ((BaseEdit)dialogo.Controls.Find("dateEditDataVencimentoParc", true).Single()).EditValue = DateTime.Today.AddDays(30);
+            ((SpinEdit)dialogo.Controls.Find("spinEditNumeroParc", true).Single()).Value = 1;
+            devolucao.Itens.Single(i => i.IdItem == 2).Quantidade = 3;
+            mensagens.Clear();
+            ((SimpleButton)dialogo.Controls.Find("simpleButtonOK", true).Single()).PerformClick();
+            Application.DoEvents();
+            string gerada = mensagens.Single(m => m.StartsWith("Devolução número ["));
+            long numero = long.Parse(gerada.Split('[', ']')[1]);
+            DataRow saida = BancoDeTeste().Tabela("nota_fiscal_saida").Rows.Cast<DataRow>().Single(r => (long)r["numero"] == numero && (long)r["id_modelo_documento_fiscal"] == 55);
+            Assert.Equal(3L, saida["id_natureza_operacao"]);
+            Assert.Equal(9d, saida["total_nota"]);
+            DataRow linha = BancoDeTeste().Tabela("item_nfs").Rows.Cast<DataRow>().Single(r => (long)r["id_nota_fiscal_saida"] == (long)saida["id_nota_fiscal_saida"]);
+            Assert.Equal(5202L, linha["id_cfop"]);
+            Assert.Equal(3d, linha["quantidade"]);
+            dialogo.Dispose();
+
+            // The invoice's lines then show what was given back, and giving back more than the 1 unit left is refused.
+            devolucao.Itens = (List<ItemDevolucao>)BinaryUtil.DeserializaObjeto(CoSuprimentosService.Create(Sessao.Message, Sessao.Channel).ObtemItensNFEDevolucao(id));
+            Assert.Equal(3m, devolucao.Itens.Single(i => i.IdItem == 2).QuantidadeDevolvida);
+            devolucao.Itens.Single(i => i.IdItem == 2).Quantidade = 2;
+            dialogo = new FormDadosNFDevolucao(devolucao);
+            dialogo.Show();
+            Application.DoEvents();
+            ((BaseEdit)dialogo.Controls.Find("lookUpEditModelo", true).Single()).EditValue = 55L;
+            ((BaseEdit)dialogo.Controls.Find("lookUpEditTipoCobranca", true).Single()).EditValue = 1L;
+            ((BaseEdit)dialogo.Controls.Find("dateEditDataVencimentoParc", true).Single()).EditValue = DateTime.Today.AddDays(30);
+            ((SpinEdit)dialogo.Controls.Find("spinEditNumeroParc", true).Single()).Value = 1;
+            mensagens.Clear();
+            ((SimpleButton)dialogo.Controls.Find("simpleButtonOK", true).Single()).PerformClick();
+            Application.DoEvents();
+            Assert.Contains("não pode ser maior que [1]", mensagens.Single());
             dialogo.Dispose();
         });
+
+        private static global::AppServer.BancoDados BancoDeTeste() =>
+            new global::AppServer.BancoDados(global::AppServer.Program.ConexaoPadrao.Replace("Database=evnolia", "Database=" + (Environment.GetEnvironmentVariable("EVNOLIA_BANCO_TESTES") ?? "evnolia_testes")));
 
         private FormNotaFiscalEntrada Abre(TipoAcaoFormulario tipoAcao, long id)
         {

@@ -2868,6 +2868,12 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             btnMarcarDesmarcarItens.Click += btnMarcarDesmarcarItens_Click;
             btnObterCusto.Click += btnObterCusto_Click;
             cEVlUnit.Leave += cEVlUnit_Leave;
+            cEQtde.Validated += DadosItem_Changed;
+            cEVlUnit.Validated += DadosItem_Changed;
+            cEAcres.Validated += DadosItem_Changed;
+            cEDesc.Validated += DadosItem_Changed;
+            cETotalProd.Validated += DadosItem_Changed;
+            lUEUnidade.Validated += DadosItem_Changed;
             dEEmissao.EditValueChanged += dEEmissao_EditValueChanged;
             cEValorParcela.EditValueChanged += dadosTotalParcela_Changed;
             cEAcrescimoFinanceiro.EditValueChanged += dadosTotalParcela_Changed;
