@@ -23,8 +23,8 @@ namespace AppServer
         }
 
         /// <summary>The expense type (table tipo_despesa_receita, saved by Cadastro Tipo Despesa Receita) as the expense dialog
-        /// splits it: allocation 3 (Não permite) does not split; one with default centres (table rateio_padrao_despesa_receita)
-        /// splits by them; any other is split by hand.</summary>
+        /// splits it: one with default centres (table rateio_padrao_despesa_receita) splits by them; else allocation 1
+        /// (Obrigatório) is split by hand, 2 (Opcional) and 3 (Não permite) are not split.</summary>
         public Binary ObtemTipoDespesaReceita(long IdTipoDespesaReceita)
         {
             var _ = UsuarioSessao;
@@ -37,7 +37,7 @@ namespace AppServer
                     Convert.ToDecimal(p["percentual_rateio"]))).ToList();
             long rateio = Valor(r, "tipo_rateio") == null ? 0 : Convert.ToInt64(r["tipo_rateio"]);
             var tipo = new TipoDespesaReceita(IdTipoDespesaReceita, Convert.ToString(r["codigo"]), Convert.ToString(r["denominacao"]),
-                rateio == 3 ? TipoRateioDespesaReceita.NaoRateia : padrao.Count > 0 ? TipoRateioDespesaReceita.Padrao : TipoRateioDespesaReceita.Manual,
+                padrao.Count > 0 ? TipoRateioDespesaReceita.Padrao : rateio == 1 ? TipoRateioDespesaReceita.Manual : TipoRateioDespesaReceita.NaoRateia,
                 "S".Equals(Valor(r, "permite_titulo_financeiro")), "S".Equals(Valor(r, "permite_movimento_financeiro")),
                 Valor(r, "despesa_receita") != null && Convert.ToInt64(r["despesa_receita"]) == 2 ? TipoDespesaReceita.DespesaReceitaEnum.Receita : TipoDespesaReceita.DespesaReceitaEnum.Despesa,
                 "S".Equals(Valor(r, "exige_aprovacao")), "S".Equals(Valor(r, "exige_solicitacao_gasto")), "S".Equals(Valor(r, "exige_contrato")));
@@ -45,8 +45,9 @@ namespace AppServer
             return BinaryUtil.SerializaObjeto(tipo);
         }
 
-        /// <summary>Puts the chosen items of the invoice under expense number numeroDespesa of the type; each item takes the
-        /// split's percentages, its values worked out from its own total.</summary>
+        /// <summary>Puts the chosen items of the invoice under expense number numeroDespesa of the type (an item already under an
+        /// expense moves: the dialog opened on an expense sends its items again); each item takes the split's percentages, its
+        /// values worked out from its own total.</summary>
         public bool AtualizaItemNFETipoDespesa(long idNfe, long numeroDespesa, long idTipoDespesa, Binary binItemConsumo, Binary binRateio, out string msgErro)
         {
             var _ = UsuarioSessao;
@@ -59,6 +60,8 @@ namespace AppServer
             {
                 foreach (ItemDespesaNfe item in itens)
                 {
+                    foreach (string tabela in new[] { "rateio_despesa_item_nfe", "despesa_item_nfe" })
+                        ExecutaDespesa(c, t, "DELETE FROM " + tabela + " WHERE id_nota_fiscal_entrada = @nfe AND id_item_nfe = @item", idNfe, 0, ("item", item.IdItemNfe));
                     ExecutaDespesa(c, t, "INSERT INTO despesa_item_nfe VALUES (@nfe, @despesa, @item, @tipo)", idNfe, numeroDespesa, ("item", item.IdItemNfe), ("tipo", idTipoDespesa));
                     foreach (RateioDespesaReceita r in rateio)
                         ExecutaDespesa(c, t, "INSERT INTO rateio_despesa_item_nfe VALUES (@nfe, @despesa, @item, @centro, @nome, @percentual, @valor)", idNfe, numeroDespesa,

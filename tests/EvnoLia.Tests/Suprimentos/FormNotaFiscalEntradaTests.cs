@@ -222,6 +222,109 @@ namespace EvnoLia.Tests.Suprimentos
             dialogo.Dispose();
         });
 
+        [Fact]
+        public void DespesaAgrupaItensDaNota() => ComMenuPrincipal(() =>
+        {
+            // An expense type saved by its own program (allocation Opcional: not split), and an invoice with two items.
+            var tipoPrograma = typeof(EvnoLia.AdaptiveERP.Financeiro.FormCadastroTipoDespesaReceita);
+            Sessao.FormsAssembly[tipoPrograma.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tipoPrograma.Assembly), FullName = tipoPrograma.FullName };
+            Sessao.DicionarioService.ObterDadosProgramaGenerico("D97677220042A4FCDC08C2B7AF011E1F", "tipo_despesa_receita", false, true, true, true, out RemObjects.SDK.Types.Binary binTipo);
+            Programa programaTipo = BinaryUtil.DeserializaObjeto<Programa>(binTipo);
+            var tipo = (FormPadraoManutencaoFormulario)FormBase.CriaInstanciaFormulario(null, programaTipo);
+            tipo.Programa = programaTipo;
+            tipo.TipoAcao = TipoAcaoFormulario.Adicionar;
+            Assert.True(tipo.InicializaDados(true));
+            tipo.Show();
+            Application.DoEvents();
+            ((BaseEdit)tipo.GetType().GetField("textEdit2", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tipo)).EditValue = "Frete " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            tipo.ValidateChildren();
+            Confirma(tipo);
+            long idTipo = (long)((DataSet)tipo.BindingSourceMaster.DataSource).Tables["tipo_despesa_receita"].Rows[0]["id_tipo_despesa_receita"];
+            long id = NovaNota(1L, 2L);
+
+            // The Despesas page's Aplicar opens the dialog with the invoice's items under no expense.
+            FormNotaFiscalEntrada nota = Abre(TipoAcaoFormulario.Editar, id);
+            var abas = (DevExpress.XtraTab.XtraTabControl)nota.Controls.Find("xtraTabControl", true).Single();
+            abas.SelectedTabPage = abas.TabPages.Cast<DevExpress.XtraTab.XtraTabPage>().Single(p => p.Name == "xTPDespesa");
+            Application.DoEvents();
+            var itens = (List<ItemDespesaNfe>)BinaryUtil.DeserializaObjeto(CoSuprimentosService.Create(Sessao.Message, Sessao.Channel).ObtemDadosItemConsumoNfe(id, 0));
+            Assert.Equal(2, itens.Count);
+            var dialogo = new FormVinculaRateioItemNfe(1, 0, TipoAcaoFormulario.Adicao, id, itens, null);
+            dialogo.RefreshGrid = () => nota.GetType().GetMethod("buscaDadosDespesaItem", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(nota, null);
+            dialogo.Show();
+            Application.DoEvents();
+            var aplicar = (SimpleButton)dialogo.Controls.Find("sBAplicar", true).Single();
+            // Without a type, and without an item, it is refused.
+            mensagens.Clear();
+            aplicar.PerformClick();
+            Application.DoEvents();
+            Assert.Contains("Selecione um Tipo de Despesa.", mensagens.Single());
+            ((BaseEdit)dialogo.Controls.Find("cBETipoDespesa", true).Single()).EditValue = idTipo;
+            mensagens.Clear();
+            aplicar.PerformClick();
+            Application.DoEvents();
+            Assert.Contains("Selecione pelo menos um item.", mensagens.Single());
+            // The first item under expense 1: kept, and the invoice's Despesas page shows it.
+            itens[0].Selecionado = true;
+            mensagens.Clear();
+            aplicar.PerformClick();
+            Application.DoEvents();
+            Assert.Contains("Itens atualizados com sucesso.", mensagens);
+            var despesas = (List<AgrupamentoDespesaItemNfe>)nota.GetType().GetField("agrupamentoDespesaItemNfe", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(nota);
+            AgrupamentoDespesaItemNfe despesa = despesas.Single();
+            Assert.Equal(1L, despesa.IdDespesaAgrupadora);
+            Assert.Equal(idTipo, despesa.TipoDespesaReceita.IdTipoDespesaReceita);
+            Assert.Equal(new[] { itens[0].IdItemNfe }, despesa.ListaItem.Select(i => i.IdItemNfe));
+            Assert.Single((List<ItemDespesaNfe>)BinaryUtil.DeserializaObjeto(CoSuprimentosService.Create(Sessao.Message, Sessao.Channel).ObtemDadosItemConsumoNfe(id, 0)));
+            dialogo.Dispose();
+
+            // Excluir Despesa takes the expense away.
+            Application.DoEvents();
+            mensagens.Clear();
+            ((SimpleButton)nota.GetType().GetField("sBExcluirDespesa", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(nota)).PerformClick();
+            Application.DoEvents();
+            Assert.Contains("Despesa excluída com sucesso.", mensagens);
+            Assert.Empty((List<AgrupamentoDespesaItemNfe>)nota.GetType().GetField("agrupamentoDespesaItemNfe", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(nota));
+        });
+
+        /// <summary>An invoice of supplier 1 saved through the navigator's Novo Registro, one unit of each item at 10.</summary>
+        private long NovaNota(params long[] itens)
+        {
+            var navegador = new FormNavegadorNotaFiscalEntrada { Programa = programa };
+            navegador.Show();
+            Application.DoEvents();
+            ((BarItem)typeof(FormPadraoNavegador).GetField("btnAdicionaRegistro", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(navegador)).PerformClick();
+            Application.DoEvents();
+            FormNotaFiscalEntrada inclusao = Application.OpenForms.OfType<FormNotaFiscalEntrada>().Single(f => f.TipoAcao == TipoAcaoFormulario.Adicionar);
+            var dados = (DataSet)inclusao.BindingSourceMaster.DataSource;
+            DataRow nota = ((DataRowView)inclusao.BindingSourceMaster.Current).Row;
+            ((BaseEdit)inclusao.Controls.Find("lUEModelo", true).Single()).EditValue = 1L;
+            inclusao.BindingSourceMaster.EndEdit();
+            nota["id_fornecedor"] = 1L;
+            nota["numero"] = 124L;
+            inclusao.BindingSourceMaster.EndEdit();
+            foreach (long idItem in itens)
+                dados.Tables["item_nfe"].Rows.Add(dados.Tables["item_nfe"].NewRow().ItemArray);
+            DataRow[] linhas = dados.Tables["item_nfe"].Rows.Cast<DataRow>().ToArray();
+            for (int i = 0; i < itens.Length; i++)
+            {
+                linhas[i]["id_nota_fiscal_entrada"] = nota["id_nota_fiscal_entrada"];
+                linhas[i]["id_item"] = itens[i];
+                linhas[i]["id_local_estoque"] = 1L;
+                linhas[i]["id_cfop"] = 1102L;
+                linhas[i]["id_unidade_medida"] = 1L;
+                linhas[i]["quantidade"] = linhas[i]["quantidade_convertida"] = 1d;
+                linhas[i]["valor_unitario"] = 10d;
+            }
+            Application.DoEvents();
+            Confirma(inclusao);
+            Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+            long id = (long)dados.Tables["nota_fiscal_entrada"].Rows[0]["id_nota_fiscal_entrada"];
+            inclusao.Dispose();
+            navegador.Dispose();
+            return id;
+        }
+
         private static global::AppServer.BancoDados BancoDeTeste() =>
             new global::AppServer.BancoDados(global::AppServer.Program.ConexaoPadrao.Replace("Database=evnolia", "Database=" + (Environment.GetEnvironmentVariable("EVNOLIA_BANCO_TESTES") ?? "evnolia_testes")));
 
