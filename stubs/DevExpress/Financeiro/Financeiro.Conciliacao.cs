@@ -52,9 +52,9 @@ namespace DevExpress.XtraBars
 namespace DevExpress.LookAndFeel
 {
     /// <summary>The skin's named colours.</summary>
-    public static class DXSkinColors
+    public static partial class DXSkinColors
     {
-        public static class ForeColors
+        public static partial class ForeColors
         {
             public static System.Drawing.Color Critical => System.Drawing.Color.Firebrick;
         }

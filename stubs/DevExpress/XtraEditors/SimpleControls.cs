@@ -58,7 +58,7 @@ namespace DevExpress.XtraEditors
         public Size SvgImageSize { get; set; }
         public ImageAlignToText ImageToTextAlignment { get; set; }
         public int ImageToTextIndent { get; set; }
-        public ContentAlignment Location { get; set; }
+        public Controls.ImageLocation Location { get; set; }
         public object ImageList { get; set; }
         public int ImageIndex { get; set; } = -1;
     }

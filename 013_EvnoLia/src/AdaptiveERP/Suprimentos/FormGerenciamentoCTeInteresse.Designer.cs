@@ -1032,7 +1032,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             // 
             this.sBErrosThread.ImageOptions.ImageIndex = 8;
             this.sBErrosThread.ImageOptions.ImageList = this.imageCollec;
-            this.sBErrosThread.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            this.sBErrosThread.ImageOptions.Location = DevExpress.XtraEditors.Controls.ImageLocation.MiddleLeft;
             this.sBErrosThread.Location = new System.Drawing.Point(595, 532);
             this.sBErrosThread.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.sBErrosThread.Name = "sBErrosThread";

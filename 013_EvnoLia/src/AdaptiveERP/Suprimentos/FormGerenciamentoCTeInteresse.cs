@@ -24,7 +24,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.AdaptiveERPUtil;
+using DSNFeReport = EvnoLia.AdaptiveERP.Fiscal.Util.DSNFeReport;
 
 namespace EvnoLia.AdaptiveERP.Suprimentos
 {
@@ -869,7 +869,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                         {
                             string msg;
                             suprimentosService.AtualizaStatusCTeCancelado(0L, x.ChaveAcessoNFe, out msg);
-                            if (msg.IsNullOrEmpty())
+                            if (string.IsNullOrEmpty(msg))
                             {
                                 InfoMsg("CT-e Cancelado com Sucesso");
                             }

@@ -2,6 +2,7 @@ using EvnoLia.AdaptiveERP.Suprimentos.Util;
 using EvnoLia.PelvaLio;
 using System.IO.Compression;
 using System.Linq;
+using DSNFeReport = EvnoLia.AdaptiveERP.Fiscal.Util.DSNFeReport;
 
 namespace EvnoLia.AdaptiveERP.Suprimentos
 {

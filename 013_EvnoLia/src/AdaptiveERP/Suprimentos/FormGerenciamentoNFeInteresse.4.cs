@@ -4,7 +4,7 @@ using System.IO;
 using System.Windows.Forms;
 using EvnoLia.AdaptiveERP.Suprimentos.Util;
 using EvnoLia.PelvaLio;
-using EvnoLia.PelvaLio.Sessao;
+using static EvnoLia.PelvaLio.Sessao;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraGrid.Views.Grid;
 
@@ -60,7 +60,7 @@ public partial class FormGerenciamentoNFeInteresse : FormBase {
 		if (cBDesconhecimento.Checked)
 			situacaoResumoNFe.Add((long)ResumoNFe.SituacaoMDFe.AutorizadoComNegacao);
 
-		if (cBDesconhecimento.Checked)
+		if (cBNaoRealizada.Checked)
 			situacaoResumoNFe.Add((long)ResumoNFe.SituacaoMDFe.Cancelado);
 		
 		if (cBEntrada.Checked)

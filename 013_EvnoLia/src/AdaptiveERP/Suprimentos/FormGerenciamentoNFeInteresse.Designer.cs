@@ -1153,7 +1153,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             // 
             this.sBErrosThread.ImageOptions.ImageIndex = 8;
             this.sBErrosThread.ImageOptions.ImageList = this.iC;
-            this.sBErrosThread.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.TopLeft;
+            this.sBErrosThread.ImageOptions.Location = DevExpress.XtraEditors.Controls.ImageLocation.TopLeft;
             this.sBErrosThread.Location = new System.Drawing.Point(116, 556);
             this.sBErrosThread.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.sBErrosThread.Name = "sBErrosThread";

@@ -20,7 +20,29 @@ namespace EvnoLia.AdaptiveERP.Suprimentos.Util
       CIENCIA = 2,
       CONFIRMACAO = 3,
       DESCONHECIMENTO = 4,
-      NAO_REALIZACAO = 5
+      NAO_REALIZACAO = 5,
+      // The names that the NF-e and CT-e of interest screens give these situations.
+      Pendente = PENDENTE,
+      CienciaDestinatario = CIENCIA,
+      ConfirmadaOperacao = CONFIRMACAO,
+      DesconhecidaOperacao = DESCONHECIMENTO,
+      NaoRealizadaOperacao = NAO_REALIZACAO,
+      AutorizadoComSucesso = CIENCIA,
+      AutorizadoComRejeicao = CONFIRMACAO,
+      AutorizadoComNegacao = DESCONHECIMENTO,
+      Cancelado = NAO_REALIZACAO,
+      // A CT-e's situations, which no manifestation event gives.
+      NaoLancado = 6,
+      EncerradoTerceiro = 7,
+      LancadoPendente = 8,
+      EncerradoLocal = 9
+    }
+
+    /// <summary>The document's direction, as its TipoOperacao holds it (the NF-e's tpNF).</summary>
+    public enum EntradaSaida : Int64
+    {
+      Entrada = 0,
+      Saida = 1
     }
 
     public Int64 IdResumoNFe { get; set; }

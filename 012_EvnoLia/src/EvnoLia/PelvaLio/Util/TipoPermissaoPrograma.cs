@@ -19,6 +19,7 @@ namespace EvnoLia.PelvaLio.Util
         Permitido = Liberado,
         _Permitido = Liberado,
         Permitir = Liberado,
+        TemPermissao = Liberado,
         Permissivel = Liberado,
         Concede = Liberado,
         Ativada = Liberado,
