@@ -137,8 +137,9 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             get
             {
+                // The row selector's check column is no column of the view: the focused column stays a data column.
                 if (Grid != null && Grid.CurrentCell != null)
-                    return ColumnOf(Grid.Columns[Grid.CurrentCell.ColumnIndex]);
+                    return ColumnOf(Grid.Columns[Grid.CurrentCell.ColumnIndex]) ?? focusedColumn ?? VisibleColumns.FirstOrDefault();
                 return focusedColumn;
             }
             set
