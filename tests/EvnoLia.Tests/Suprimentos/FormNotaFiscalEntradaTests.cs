@@ -185,12 +185,12 @@ namespace EvnoLia.Tests.Suprimentos
             Application.DoEvents();
             Assert.Contains("Informe o Tipo de Cobrança.", mensagens);
 
-            // With it, 3 of the 4 units of item 2 given back: the outgoing invoice of the return, numbered by model 55.
+            // With it, 3 of the 10 units of item 1 given back: the outgoing invoice of the return, numbered by model 55.
             ((BaseEdit)dialogo.Controls.Find("lookUpEditModelo", true).Single()).EditValue = 55L;
             ((BaseEdit)dialogo.Controls.Find("lookUpEditTipoCobranca", true).Single()).EditValue = 1L;
             ((BaseEdit)dialogo.Controls.Find("dateEditDataVencimentoParc", true).Single()).EditValue = DateTime.Today.AddDays(30);
             ((SpinEdit)dialogo.Controls.Find("spinEditNumeroParc", true).Single()).Value = 1;
-            devolucao.Itens.Single(i => i.IdItem == 2).Quantidade = 3;
+            devolucao.Itens.Single(i => i.IdItem == 1).Quantidade = 3;
             mensagens.Clear();
             ((SimpleButton)dialogo.Controls.Find("simpleButtonOK", true).Single()).PerformClick();
             Application.DoEvents();
@@ -198,16 +198,16 @@ namespace EvnoLia.Tests.Suprimentos
             long numero = long.Parse(gerada.Split('[', ']')[1]);
             DataRow saida = BancoDeTeste().Tabela("nota_fiscal_saida").Rows.Cast<DataRow>().Single(r => (long)r["numero"] == numero && (long)r["id_modelo_documento_fiscal"] == 55);
             Assert.Equal(3L, saida["id_natureza_operacao"]);
-            Assert.Equal(9d, saida["total_nota"]);
+            Assert.Equal(7.5d, saida["total_nota"]);
             DataRow linha = BancoDeTeste().Tabela("item_nfs").Rows.Cast<DataRow>().Single(r => (long)r["id_nota_fiscal_saida"] == (long)saida["id_nota_fiscal_saida"]);
             Assert.Equal(5202L, linha["id_cfop"]);
             Assert.Equal(3d, linha["quantidade"]);
             dialogo.Dispose();
 
-            // The invoice's lines then show what was given back, and giving back more than the 1 unit left is refused.
+            // The invoice's lines then show what was given back, and giving back more than the 7 units left is refused.
             devolucao.Itens = (List<ItemDevolucao>)BinaryUtil.DeserializaObjeto(CoSuprimentosService.Create(Sessao.Message, Sessao.Channel).ObtemItensNFEDevolucao(id));
-            Assert.Equal(3m, devolucao.Itens.Single(i => i.IdItem == 2).QuantidadeDevolvida);
-            devolucao.Itens.Single(i => i.IdItem == 2).Quantidade = 2;
+            Assert.Equal(3m, devolucao.Itens.Single(i => i.IdItem == 1).QuantidadeDevolvida);
+            devolucao.Itens.Single(i => i.IdItem == 1).Quantidade = 8;
             dialogo = new FormDadosNFDevolucao(devolucao);
             dialogo.Show();
             Application.DoEvents();
@@ -218,7 +218,7 @@ namespace EvnoLia.Tests.Suprimentos
             mensagens.Clear();
             ((SimpleButton)dialogo.Controls.Find("simpleButtonOK", true).Single()).PerformClick();
             Application.DoEvents();
-            Assert.Contains("não pode ser maior que [1]", mensagens.Single());
+            Assert.Contains("não pode ser maior que [7]", mensagens.Single());
             dialogo.Dispose();
         });
 
