@@ -47,7 +47,6 @@ namespace DevExpress.LookAndFeel
         {
             public static System.Drawing.Color Question => System.Drawing.Color.RoyalBlue;
             public static System.Drawing.Color Information => System.Drawing.Color.SeaGreen;
-            public static System.Drawing.Color Warning => System.Drawing.Color.DarkOrange;
         }
     }
 }
