@@ -367,6 +367,18 @@ namespace EvnoLia.Tests.Financeiro
         [Fact]
         public void PagamentoDosMovimentosDeBonificacaoEhGeradoPendente()
         {
+            GeraPagamentoBonificacao(out _, out _).Close();
+        }
+
+        private static T Lista<T>(Form tela, string campo) => (T)tela.GetType().GetField(campo, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
+
+        private static void SelecionaPessoa(Form tela) =>
+            tela.GetType().GetMethod("gridViewPessoa_SelectionChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { null, null });
+
+        /// <summary>A movement of 80 for person 3 saved through FormMovimentoBonificacao, then its pending payment generated
+        /// through FormPagamentoBonificacao, which is left in payments mode with the payment's row selected.</summary>
+        private FormPagamentoBonificacao GeraPagamentoBonificacao(out long idMovimentoGerado, out long idPagamento)
+        {
             long tipo = NovoTipoBonificacao(2L, "N");
             long tipoPagamento = NovoTipoBonificacao(4L, "N");
             DateTime data = new DateTime(2026, 3, 9);
@@ -380,18 +392,17 @@ namespace EvnoLia.Tests.Financeiro
             movimento.ValidateChildren();
             DataSet dados = (DataSet)movimento.BindingSourceMaster.DataSource;
             Confirma(movimento);
-            long idMovimento = (long)dados.Tables["movimento_bonificacao"].Rows[0]["id_movimento_bonificacao"];
+            long idMovimento = idMovimentoGerado = (long)dados.Tables["movimento_bonificacao"].Rows[0]["id_movimento_bonificacao"];
             movimento.Dispose();
 
             var tela = AbreTelaRegistrada<FormPagamentoBonificacao>(PagamentoBonificacao);
             Editor(tela, "dEDataInicial").EditValue = data.AddDays(-8);
             Editor(tela, "dEDataFinal").EditValue = data.AddDays(22);
             Clica(tela, "sbPesquisar_Click");
-            T Lista<T>(string campo) => (T)tela.GetType().GetField(campo, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
-            MovimentoBonificacao pessoa = Lista<List<MovimentoBonificacao>>("listaPessoaBindingSource").Single(m => m.IdPessoaBonificada == 3L && m.Valor >= 80m);
+            MovimentoBonificacao pessoa = Lista<List<MovimentoBonificacao>>(tela, "listaPessoaBindingSource").Single(m => m.IdPessoaBonificada == 3L && m.Valor >= 80m);
             pessoa.Selecionado = true;
-            tela.GetType().GetMethod("gridViewPessoa_SelectionChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { null, null });
-            MovimentoBonificacao doMes = Lista<List<MovimentoBonificacao>>("listaMovimentosBindingSource").Single(m => m.IdMovimentoBonificacao == idMovimento);
+            SelecionaPessoa(tela);
+            MovimentoBonificacao doMes = Lista<List<MovimentoBonificacao>>(tela, "listaMovimentosBindingSource").Single(m => m.IdMovimentoBonificacao == idMovimento);
             Assert.Equal(80m, doMes.Valor);
 
             Clica(tela, "sBGerarPagamento_Click");
@@ -404,9 +415,57 @@ namespace EvnoLia.Tests.Financeiro
             Assert.Contains("1 pagamento(s) de bonificação gerado(s), aguardando aprovação.", mensagens);
             // The approver is switched to the payments, where the new one waits (situation 1) with the movement's value.
             Assert.True(((DevExpress.XtraEditors.CheckEdit)Editor(tela, "cEBuscaPagamentos")).Checked);
-            PagamentoBonificacao gerado = Lista<List<MovimentoBonificacao>>("listaMovimentosBonificacao").Single(m => m.IdMovimentoBonificacao == idMovimento).pagamentoBonificacao;
+            PagamentoBonificacao gerado = Lista<List<MovimentoBonificacao>>(tela, "listaMovimentosBonificacao").Single(m => m.IdMovimentoBonificacao == idMovimento).pagamentoBonificacao;
             Assert.Equal(1L, gerado.Situacao);
-            Assert.Equal(80m, Lista<List<PagamentoBonificacao>>("listaPagamentosBindingSource").Single(p => p.IdPagamentoBonificacao == gerado.IdPagamentoBonificacao).Valor);
+            PagamentoBonificacao resumo = Lista<List<PagamentoBonificacao>>(tela, "listaPagamentosBindingSource").Single(p => p.IdPagamentoBonificacao == gerado.IdPagamentoBonificacao);
+            Assert.Equal(80m, resumo.Valor);
+            idPagamento = gerado.IdPagamentoBonificacao;
+            resumo.Selecionado = true;
+            SelecionaPessoa(tela);
+            return tela;
+        }
+
+        [Fact]
+        public void PagamentoDeBonificacaoAprovadoUmaVez()
+        {
+            var tela = GeraPagamentoBonificacao(out long idMovimento, out long idPagamento);
+            // Issued within the searched period, so that the payment movement is listed with the payment.
+            Editor(tela, "deDataEmissao").EditValue = new DateTime(2026, 3, 31);
+            mensagens.Clear();
+            Clica(tela, "sBGerarPagamento_Click");
+            Assert.Contains("1 pagamento(s) de bonificação aprovado(s).", mensagens);
+            // Approved: its movements now carry the approval, and a payment movement (left out of the total) joins them.
+            var doPagamento = Lista<List<MovimentoBonificacao>>(tela, "listaMovimentosBonificacao").Where(m => m.pagamentoBonificacao.IdPagamentoBonificacao == idPagamento).ToList();
+            Assert.Equal(2L, doPagamento.Single(m => m.IdMovimentoBonificacao == idMovimento).pagamentoBonificacao.Situacao);
+            Assert.Equal(80m, doPagamento.Single(m => m.TipoMovimento == 4).Valor);
+            Assert.Equal(80m, Lista<List<PagamentoBonificacao>>(tela, "listaPagamentosBindingSource").Single(p => p.IdPagamentoBonificacao == idPagamento).Valor);
+
+            // Approving it again is refused by the server.
+            Lista<List<PagamentoBonificacao>>(tela, "listaPagamentosBindingSource").Single(p => p.IdPagamentoBonificacao == idPagamento).Selecionado = true;
+            SelecionaPessoa(tela);
+            mensagens.Clear();
+            Clica(tela, "sBGerarPagamento_Click");
+            Assert.Contains("Pagamento Bonificação [" + idPagamento + "] já aprovado.", mensagens);
+            tela.Close();
+        }
+
+        [Fact]
+        public void PagamentoDeBonificacaoExcluidoLiberaSeusMovimentos()
+        {
+            var tela = GeraPagamentoBonificacao(out long idMovimento, out long idPagamento);
+            mensagens.Clear();
+            Clica(tela, "sBExcluirPagamentos_Click");
+            Assert.Contains("É necessário selecionar um ou mais movimentos para exclusão dos pagamentos.", mensagens);
+
+            Lista<List<MovimentoBonificacao>>(tela, "listaMovimentosBindingSource").Single(m => m.IdMovimentoBonificacao == idMovimento).Selecionado = true;
+            mensagens.Clear();
+            Clica(tela, "sBExcluirPagamentos_Click");
+            Assert.Contains("1 pagamento(s) de bonificação excluído(s).", mensagens);
+            Assert.DoesNotContain(Lista<List<PagamentoBonificacao>>(tela, "listaPagamentosBindingSource"), p => p.IdPagamentoBonificacao == idPagamento);
+            // The movement waits for a payment again.
+            ((DevExpress.XtraEditors.CheckEdit)Editor(tela, "cEBuscaPagamentos")).Checked = false;
+            Clica(tela, "sbPesquisar_Click");
+            Assert.Contains(Lista<List<MovimentoBonificacao>>(tela, "listaMovimentosBonificacao"), m => m.IdMovimentoBonificacao == idMovimento);
             tela.Close();
         }
     }

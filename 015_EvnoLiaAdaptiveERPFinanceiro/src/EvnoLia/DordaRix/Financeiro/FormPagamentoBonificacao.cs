@@ -685,9 +685,8 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
             // This is a positional contract with "aprovar_pagamento": payments map, type, expense
             // type, dates, document number, user, movement type.
-            var tuple6 = new Tuple<Dictionary<long, long>,long,long ,DateTime, DateTime,string,long,long>
-                (listaPagamentos,tipoPagamento,idListaValorTipoDespesa,dataEmissao, dataVencimento,numeroDocumento,Sessao.ConexaoUsuario.Usuario.IdUsuario
-                ,idListaValorTipoMovimentoPagamento);
+            var tuple6 = new { Item1 = listaPagamentos, Item2 = tipoPagamento, Item3 = idListaValorTipoDespesa, Item4 = dataEmissao, Item5 = dataVencimento, Item6 = numeroDocumento, Item7 = Sessao.ConexaoUsuario.Usuario.IdUsuario
+                , Item8 = idListaValorTipoMovimentoPagamento };
 
             bool jaChecado = false;
             string tratamentoPositivo = String.Empty;
