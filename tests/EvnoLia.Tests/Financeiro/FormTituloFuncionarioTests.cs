@@ -87,6 +87,12 @@ namespace EvnoLia.Tests.Financeiro
             string numero = "TF" + Guid.NewGuid().ToString("N").Substring(0, 8);
             long id = NovoAdiantamentoFuncionario(navegador, numero, 300m, semTipoCobranca: true);
             navegador.Close();
+            // A staff title (a receivable) is listed with the staff titles only, not with the receivables.
+            Programa receber = ProgramaDoMenu(TituloReceber);
+            var receberNavegador = new FormNavegadorTituloAReceber { Programa = receber };
+            receberNavegador.Show();
+            Assert.DoesNotContain(Linhas(receberNavegador), r => numero.Equals(r["numero_titulo"]));
+            receberNavegador.Close();
 
             DataRow lido = LeTituloFuncionario(id);
             Assert.Equal(numero, lido["numero_titulo"]);
