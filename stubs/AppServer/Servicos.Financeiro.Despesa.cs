@@ -28,15 +28,11 @@ namespace AppServer
                 Sim("exige_aprovacao"), Sim("exige_solicitacao_gasto"), Sim("exige_contrato")));
         }
 
-        /// <summary>The financial species (table especie_financeira, saved by its grid program). One that the table does not
-        /// hold but the data file's species list (the one the settlement dialog offers) names has the entity's defaults:
-        /// cash and bank movements, no numbering, no payment cheque, active.</summary>
+        /// <summary>The financial species (table especie_financeira, saved by its grid program; the settlement dialog's list).</summary>
         public Binary ObtemDadosEspecieFinanceira(long idEspecieFinanceira)
         {
             var _ = UsuarioSessao;
             DataRow r = Linha("especie_financeira", "id_especie_financeira", idEspecieFinanceira);
-            if (r == null && Contexto.Dados.ListasValor.TryGetValue("74CF146E7791495A84CDF3BAA6137E90", out var especies) && especies.TryGetValue(idEspecieFinanceira, out string nome))
-                return BinaryUtil.SerializaObjeto(new EspecieFinanceiraVO(idEspecieFinanceira, nome, true, true, false, false, true));
             if (r == null)
                 throw new Exception("Espécie Financeira [" + idEspecieFinanceira + "] não encontrada.");
             bool Sim(string coluna) => r.Table.Columns.Contains(coluna) && "S".Equals(r[coluna]);

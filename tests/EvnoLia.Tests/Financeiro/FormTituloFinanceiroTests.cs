@@ -165,6 +165,15 @@ namespace EvnoLia.Tests.Financeiro
         public void TituloPagarEhLiquidadoPelaAcaoLiquidar()
         {
             long id = NovoTituloPagar("TL" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            // A species registered through its grid program, which the dialog's Espécie lists.
+            string pix = "Pix " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            FormPadraoManutencaoGrid especies = Abre("6E545670AB5136B344775256E4A4365D");
+            ClicaGrade(especies, "btnNovo");
+            Digita(especies, ("denominacao", pix));
+            ClicaGrade(especies, "btnSalvar");
+            especies.Close();
+            long especie = (long)Le("6E545670AB5136B344775256E4A4365D", "especie_financeira", pix)["id_especie_financeira"];
+            Sessao.LimpaCacheListaValor(true); // the client keeps the lists it read for its session
             Sessao.DataTrabalho = DateTime.Today; // the login's working date, the dialog's settlement date
             var edicao = AbreRegistro<FormTituloPagar>(TituloPagar, "titulo_financeiro", TipoAcaoFormulario.Editar, id);
             var dialogos = new Dictionary<Type, Action<Form>>
@@ -178,7 +187,9 @@ namespace EvnoLia.Tests.Financeiro
                     // No species: refused; with one (its flags from the stand-in), the whole value is settled.
                     confirma.PerformClick();
                     Assert.Contains("Preencha todos os campos obrigatórios (*).", mensagens);
-                    Editor(f, "lookUpEditEspecieLiquidacao").EditValue = 1L;
+                    var lista = (DevExpress.XtraEditors.LookUpEdit)Editor(f, "lookUpEditEspecieLiquidacao");
+                    Assert.Contains((List<ItemListaValor>)lista.Properties.DataSource, i => pix == i.Titulo && especie.Equals(Convert.ToInt64(i.Id)));
+                    lista.EditValue = especie;
                     confirma.PerformClick();
                     if (f.DialogResult == DialogResult.None)
                         f.DialogResult = DialogResult.Cancel;
@@ -192,7 +203,7 @@ namespace EvnoLia.Tests.Financeiro
             DataRow lido = ((DataRowView)relido.BindingSourceMaster.Current).Row;
             Assert.Equal(2L, Convert.ToInt64(lido["situacao"]));
             Assert.Equal(1500.0, Convert.ToDouble(lido["valor_liquidado"]));
-            Assert.Equal(1L, Convert.ToInt64(lido["id_especie_liquidacao"]));
+            Assert.Equal(especie, Convert.ToInt64(lido["id_especie_liquidacao"]));
             relido.Dispose();
         }
 
