@@ -28,7 +28,7 @@ namespace AppServer
                 (inicio == DateTime.MinValue || Convert.ToDateTime(data).Date >= inicio.Date) && (fim == DateTime.MinValue || Convert.ToDateTime(data).Date <= fim.Date);
             long Numero(DataRow r, string coluna) => r[coluna] is DBNull ? 0 : Convert.ToInt64(r[coluna]);
             decimal Valor(DataRow r, string coluna) => r[coluna] is DBNull ? 0 : Convert.ToDecimal(r[coluna]);
-            var titulos = Contexto.Banco.Tabela("titulo_financeiro", "situacao IS NOT NULL").Rows.Cast<DataRow>().Where(r =>
+            var titulos = Contexto.Banco.Tabela("titulo_financeiro").Rows.Cast<DataRow>().Where(r =>
                 Numero(r, "pagar_receber") == 2 && Numero(r, "natureza_titulo") == Natureza && Numero(r, "id_titulo_pai") == 0
                 && (Situacao == 0 ? Numero(r, "situacao") == 1 || Numero(r, "situacao") == 9 : Numero(r, "situacao") == Situacao)
                 && NoPeriodo(r["data_emissao"], EmissaoInicial, EmissaoFinal) && NoPeriodo(r["data_vencimento"], VencimentoInicial, VencimentoFinal)

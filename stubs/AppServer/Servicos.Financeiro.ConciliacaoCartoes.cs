@@ -155,7 +155,7 @@ namespace AppServer
         /// <summary>The company's titles with a network, with their reconciliation from the sales tied to them.</summary>
         private List<TituloTEF> TitulosTEF(long idEmpresa)
         {
-            DataTable titulos = Contexto.Banco.Tabela("titulo_financeiro", "situacao IS NOT NULL");
+            DataTable titulos = Contexto.Banco.Tabela("titulo_financeiro");
             var lista = new List<TituloTEF>();
             if (!titulos.Columns.Contains("id_rede_tef"))
                 return lista;

@@ -24,7 +24,7 @@ namespace AppServer
             var _ = UsuarioSessao;
             List<long> Lista(string texto) => (texto ?? string.Empty).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(s => long.Parse(s.Trim())).ToList();
             List<long> naturezas = Lista(NaturezaTitulo), tipos = Lista(TipoTitulo);
-            DataTable tabela = Contexto.Banco.Tabela("titulo_financeiro", "situacao IS NOT NULL");
+            DataTable tabela = Contexto.Banco.Tabela("titulo_financeiro");
             var grupos = new List<TituloCartao>();
             if (!tabela.Columns.Contains("id_rede_tef"))
                 return BinaryUtil.SerializaObjeto(grupos);

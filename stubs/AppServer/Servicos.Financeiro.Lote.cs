@@ -197,8 +197,7 @@ namespace AppServer
         /// desmembramento (4); any other an original (1).</summary>
         private List<TituloFinanceiro> Titulos(Func<DataRow, bool> condicao)
         {
-            // A row without situation is no title (other parts' tests write such rows: a sale's link to its title).
-            DataTable tabela = Contexto.Banco.Tabela("titulo_financeiro", "situacao IS NOT NULL");
+            DataTable tabela = Contexto.Banco.Tabela("titulo_financeiro");
             var situacoes = tabela.Rows.Cast<DataRow>().ToDictionary(r => Convert.ToInt64(r["id_titulo_financeiro"]), r => Convert.ToInt64(r["situacao"]));
             var pais = tabela.Rows.Cast<DataRow>().Where(r => !(r["id_titulo_pai"] is DBNull) && Convert.ToInt64(r["situacao"]) == 7)
                 .Select(r => Convert.ToInt64(r["id_titulo_pai"])).ToHashSet();

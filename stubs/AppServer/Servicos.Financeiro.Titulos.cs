@@ -63,7 +63,7 @@ namespace AppServer
             var titulos = new List<TituloParenteVO>();
             DataRow titulo = Linha("titulo_financeiro", "id_titulo_financeiro", IdTituloFinanceiro);
             long idPai = titulo == null || titulo["id_titulo_pai"] is DBNull ? 0 : Convert.ToInt64(titulo["id_titulo_pai"]);
-            foreach (DataRow r in Contexto.Banco.Tabela("titulo_financeiro", "situacao IS NOT NULL").Rows)
+            foreach (DataRow r in Contexto.Banco.Tabela("titulo_financeiro").Rows)
             {
                 long id = Convert.ToInt64(r["id_titulo_financeiro"]);
                 bool filho = !(r["id_titulo_pai"] is DBNull) && Convert.ToInt64(r["id_titulo_pai"]) == IdTituloFinanceiro;
@@ -154,7 +154,7 @@ namespace AppServer
         {
             var _ = UsuarioSessao;
             var colaborador = new ColaboradorVO();
-            foreach (DataRow r in Contexto.Banco.Tabela("titulo_financeiro", "situacao IS NOT NULL").Rows)
+            foreach (DataRow r in Contexto.Banco.Tabela("titulo_financeiro").Rows)
             {
                 long situacao = Convert.ToInt64(r["situacao"]);
                 if (Convert.ToInt64(r["id_empresa"]) == IdEmpresa && Convert.ToInt64(r["id_credor_devedor"]) == IdColaborador
@@ -247,7 +247,7 @@ namespace AppServer
         {
             var _ = UsuarioSessao;
             mensagem = string.Empty;
-            foreach (DataRow r in Contexto.Banco.Tabela("titulo_financeiro", "situacao IS NOT NULL").Rows)
+            foreach (DataRow r in Contexto.Banco.Tabela("titulo_financeiro").Rows)
             {
                 long situacao = Convert.ToInt64(r["situacao"]);
                 if (Convert.ToInt64(r["id_empresa"]) == IdEmpresa && (situacao == 1 || situacao == 9) && string.Equals(Convert.ToString(r["cmc7"]), CMC7))
