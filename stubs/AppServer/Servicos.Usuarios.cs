@@ -150,7 +150,19 @@ namespace AppServer
             return true;
         }
 
-        /// <summary>The stand-in keeps no people, so no account has one linked.</summary>
-        public long ObtemPessoaUsuarioVinculado(long IdUsuario) { var _ = UsuarioSessao; return 0; }
+        /// <summary>The person linked to the account (Cadastro Pessoa's pessoa.id_usuario); 0 when none is.</summary>
+        public long ObtemPessoaUsuarioVinculado(long IdUsuario)
+        {
+            var _ = UsuarioSessao;
+            using (Npgsql.NpgsqlConnection c = Contexto.Banco.Abre())
+            {
+                if (!BancoDados.Colunas(c, "pessoa").Contains("id_usuario")) return 0;
+                using (var cmd = new Npgsql.NpgsqlCommand("SELECT id_pessoa FROM pessoa WHERE id_usuario = @u ORDER BY id_pessoa LIMIT 1", c))
+                {
+                    cmd.Parameters.AddWithValue("u", IdUsuario);
+                    return Convert.ToInt64(cmd.ExecuteScalar() ?? 0L);
+                }
+            }
+        }
     }
 }
