@@ -15,7 +15,8 @@ namespace EvnoLia.Tests.Corporativo
 {
     /// <summary>
     /// Cadastro Pessoa (FormCadastroPessoa, part 018) as its navigator's "Novo Registro" opens it, against the application-server
-    /// stand-in started in-process: a person saved and read back with its code and fiscal profile; an invalid e-mail refused.
+    /// stand-in started in-process: a person saved and read back with its code and fiscal profile; an invalid e-mail refused;
+    /// a situation passed between a person and the user account linked to it, each way.
     /// </summary>
     [Collection("Patrimonio")]
     public class FormCadastroPessoaTests : TelaComServidor
@@ -73,6 +74,75 @@ namespace EvnoLia.Tests.Corporativo
             // Without a state registration the person is given the profile of a non-taxpayer.
             DataRow perfil = lido.Tables["perfil_fiscal_pessoa"].Rows.Cast<DataRow>().Single(r => System.Convert.ToInt64(r["id_pessoa"]) == System.Convert.ToInt64(pessoa["id_pessoa"]));
             Assert.Equal(9L, System.Convert.ToInt64(perfil["id_perfil_fiscal"]));
+        }
+
+        /// <summary>A person linked to the account OPERADOR (2), saved, its id; no other person stays linked to that account.</summary>
+        private long PessoaDoOperador()
+        {
+            string banco = global::AppServer.Program.ConexaoPadrao.Replace("Database=evnolia", "Database=" + (System.Environment.GetEnvironmentVariable("EVNOLIA_BANCO_TESTES") ?? "evnolia_testes"));
+            using (var c = new Npgsql.NpgsqlConnection(banco))
+            using (var cmd = new Npgsql.NpgsqlCommand("DO $$ BEGIN IF to_regclass('pessoa') IS NOT NULL THEN UPDATE pessoa SET id_usuario = NULL WHERE id_usuario = 2; END IF; END $$", c))
+            {
+                c.Open();
+                cmd.ExecuteNonQuery();
+            }
+            FormCadastroPessoa form = Abre();
+            string nome = "Operador " + System.DateTime.Now.Ticks;
+            Digita(form, "textEditNomePessoa", nome);
+            Digita(form, "lookUpEditMunicipio", 3550308L);
+            var pessoa = (DataRowView)((BindingSource)typeof(FormCadastroPessoa).GetField("pessoaBindingSource", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Current;
+            pessoa["id_usuario"] = 2L;
+            Clica(form, "btnConfirma");
+            var lido = new DataSet();
+            Sessao.obtemRemoteDataAdapter(programa.ServicoRemoto).Fill(lido, new[] { "pessoa" }, new[] {
+                DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "nome" }, new object[] { nome }) });
+            return System.Convert.ToInt64(lido.Tables["pessoa"].Rows.Cast<DataRow>().Single()["id_pessoa"]);
+        }
+
+        private static long SituacaoOperador() => BinaryUtil.DeserializaObjeto<System.Collections.Generic.List<UsuarioControleAcesso>>(
+            Sessao.DicionarioService.ObtemGruposUsuarios(false)).Single(u => u.IdUsuario == 2).Situacao;
+
+        /// <summary>A person's situation changed on its record (Inativa) is given to its user account, when confirmed.</summary>
+        [Fact]
+        public void SituacaoAlteradaDaPessoaPassaAoSeuUsuario()
+        {
+            long id = PessoaDoOperador();
+            var form = (FormCadastroPessoa)FormBase.CriaInstanciaFormulario(null, programa);
+            form.Programa = programa;
+            form.TipoAcao = TipoAcaoFormulario.Editar;
+            form.ChavePrimaria = new[] { "id_pessoa" };
+            form.IdChavePrimaria = new[] { id };
+            Assert.True(form.InicializaDados(true));
+            form.Show();
+            Application.DoEvents();
+            Assert.Equal((long)SituacaoUsuario.Ativo, SituacaoOperador());
+            Digita(form, "lookUpEditSituacao", (long)SituacaoPessoa.Inativa);
+            Clica(form, "btnConfirma");
+            Assert.Contains("Deseja replicar a situação da pessoa ao usuário associado?", mensagens);
+            Assert.Equal((long)SituacaoUsuario.Inativo, SituacaoOperador());
+        }
+
+        /// <summary>An account blocked in the users' administration blocks the person linked to it, when confirmed.</summary>
+        [Fact]
+        public void UsuarioBloqueadoBloqueiaSuaPessoa()
+        {
+            long id = PessoaDoOperador();
+            var usuario = BinaryUtil.DeserializaObjeto<UsuarioControleAcesso>(Sessao.DicionarioService.ObtemDadosUsuarioControleAcesso(2, 0));
+            using (var tela = new FormUsuarioControleAcesso(usuario, new System.Collections.Generic.List<long>()))
+            {
+                tela.Show();
+                Application.DoEvents();
+                // The situation chosen in the account's property grid.
+                var grade = (DevExpress.XtraVerticalGrid.PropertyGridControl)tela.GetType().GetField("propertyGridPrincipal", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
+                ((UsuarioControleAcesso)grade.SelectedObject).Situacao = (long)SituacaoUsuario.Bloqueado;
+                tela.GetType().GetMethod("confirmarEdicao", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, null);
+            }
+            Assert.Contains("Deseja replicar a situação do usuário a pessoa associada?", mensagens);
+            var lido = new DataSet();
+            Sessao.obtemRemoteDataAdapter(programa.ServicoRemoto).Fill(lido, new[] { "pessoa" }, new[] {
+                DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "id_pessoa" }, new object[] { id }) });
+            Assert.Equal((long)SituacaoPessoa.Bloqueada, System.Convert.ToInt64(lido.Tables["pessoa"].Rows.Cast<DataRow>().Single()["situacao"]));
+            Assert.Equal((long)SituacaoUsuario.Bloqueado, SituacaoOperador());
         }
 
         [Fact]
