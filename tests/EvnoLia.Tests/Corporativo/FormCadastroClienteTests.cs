@@ -362,5 +362,61 @@ namespace EvnoLia.Tests.Corporativo
                 Sessao.FormPrincipal = anterior;
             }
         }
+
+        /// <summary>
+        /// A driver/vehicle restriction of a saved client (person 3) removed on its tab (Excluir, confirmed): it is gone from the
+        /// server at once and from the record's data.
+        /// </summary>
+        [Fact]
+        public void RestricaoMotoristaVeiculoExcluidaSaiDoServidor()
+        {
+            Form anterior = Sessao.FormPrincipal;
+            string banco = global::AppServer.Program.ConexaoPadrao.Replace("Database=evnolia", "Database=" + (Environment.GetEnvironmentVariable("EVNOLIA_BANCO_TESTES") ?? "evnolia_testes"));
+            long Restricoes()
+            {
+                using (var c = new Npgsql.NpgsqlConnection(banco))
+                using (var cmd = new Npgsql.NpgsqlCommand("SELECT count(*) FROM vwfw_restricao_motorista_veiculo WHERE id_cliente = 3", c))
+                {
+                    c.Open();
+                    return (long)cmd.ExecuteScalar();
+                }
+            }
+            try
+            {
+                Sessao.FormPrincipal = Principal();
+                FormPadraoManutencaoFormulario inclusao = Abre(TipoAcaoFormulario.Adicionar);
+                Edita(inclusao, "buttonEditCodigoPessoa", 3L);
+                Confirma(inclusao);
+                Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+                using (var c = new Npgsql.NpgsqlConnection(banco))
+                using (var cmd = new Npgsql.NpgsqlCommand("CREATE TABLE IF NOT EXISTS vwfw_restricao_motorista_veiculo (id_cliente bigint, id_motorista_cliente bigint, id_veiculo_cliente bigint, "
+                    + "placa text, nome_veiculo text, nome_motorista text); DELETE FROM vwfw_restricao_motorista_veiculo WHERE id_cliente = 3; "
+                    + "INSERT INTO vwfw_restricao_motorista_veiculo VALUES (3, 901, 902, 'RST1A23', 'Caminhão', 'Motorista'), (3, 903, 902, 'RST1A23', 'Caminhão', 'Outro')", c))
+                {
+                    c.Open();
+                    cmd.ExecuteNonQuery();
+                }
+
+                FormPadraoManutencaoFormulario edicao = Abre(TipoAcaoFormulario.Editar, 3);
+                var restricoes = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(FormCadastroCliente).GetField("gridViewRestricoesMotoristaVeiculo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(edicao);
+                // The restrictions' tab brought to the front, as the user does.
+                for (Control c = restricoes.GridControl; c != null; c = c.Parent)
+                    if (c is DevExpress.XtraTab.XtraTabPage pagina)
+                        ((DevExpress.XtraTab.XtraTabControl)pagina.Parent).SelectedTabPage = pagina;
+                Application.DoEvents();
+                Assert.Equal(2, restricoes.RowCount);
+                restricoes.FocusedRowHandle = restricoes.LocateByValue("id_motorista_cliente", 901L);
+                typeof(FormCadastroCliente).GetMethod("SBExcluir_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(edicao, new object[] { null, EventArgs.Empty });
+                Application.DoEvents();
+                Assert.Contains("Tem certeza que deseja excluir esta restriçăo?", mensagens);
+                Assert.Equal(903L, Dados(edicao).Tables["vwfw_restricao_motorista_veiculo"].Rows.Cast<DataRow>().Single()["id_motorista_cliente"]);
+                Assert.Equal(1L, Restricoes());
+                edicao.Dispose();
+            }
+            finally
+            {
+                Sessao.FormPrincipal = anterior;
+            }
+        }
 }
 }
