@@ -16,7 +16,7 @@ namespace EvnoLia.Tests.Corporativo
     /// <summary>
     /// Cadastro Pessoa (FormCadastroPessoa, part 018) as its navigator's "Novo Registro" opens it, against the application-server
     /// stand-in started in-process: a person saved and read back with its code and fiscal profile; an invalid e-mail refused;
-    /// a situation passed between a person and the user account linked to it, each way.
+    /// a situation passed between a person and the user account linked to it, each way; a CNPJ looked up in the registry.
     /// </summary>
     [Collection("Patrimonio")]
     public class FormCadastroPessoaTests : TelaComServidor
@@ -143,6 +143,42 @@ namespace EvnoLia.Tests.Corporativo
                 DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "id_pessoa" }, new object[] { id }) });
             Assert.Equal((long)SituacaoPessoa.Bloqueada, System.Convert.ToInt64(lido.Tables["pessoa"].Rows.Cast<DataRow>().Single()["situacao"]));
             Assert.Equal((long)SituacaoUsuario.Bloqueado, SituacaoOperador());
+        }
+
+        /// <summary>
+        /// "Consulta CNPJ" on a new person fills it from the registration the server holds for that CNPJ (a saved company's
+        /// name and trade name); a CNPJ that nobody holds is reported not found.
+        /// </summary>
+        [Fact]
+        public void ConsultaCNPJPreencheAPessoaComORegistroDoServidor()
+        {
+            const string Cnpj = "11444777000161";
+            FormCadastroPessoa form = Abre();
+            string nome = "Empresa " + System.DateTime.Now.Ticks;
+            Digita(form, "textEditNomePessoa", nome);
+            Digita(form, "textEditFantasia", "Fantasia " + nome);
+            Digita(form, "lookUpEditMunicipio", 3550308L);
+            Digita(form, "lookUpEditNatureza", 2L);
+            Digita(form, "textEditCpfCnpj", Cnpj);
+            Clica(form, "btnConfirma");
+            Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+
+            FormCadastroPessoa nova = Abre();
+            void Consulta()
+            {
+                BarItem acao = ((BarSubItem)typeof(FormPadraoManutencaoFormulario).GetField("barSubItemMenuAcoes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(nova))
+                    .ItemLinks.Cast<BarItemLink>().Select(l => l.Item).Single(i => i.Tag is AcaoFormulario a && a.IdFuncionalidadeExtra == 80007);
+                acao.PerformClick();
+                Application.DoEvents();
+            }
+            Digita(nova, "textEditCpfCnpj", "11555999000151");
+            Consulta();
+            Assert.Contains(mensagens, m => m.Contains("não encontrado no cadastro nacional"));
+            Digita(nova, "textEditCpfCnpj", Cnpj);
+            Consulta();
+            var pessoa = (DataRowView)((BindingSource)typeof(FormCadastroPessoa).GetField("pessoaBindingSource", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(nova)).Current;
+            Assert.Equal(nome, pessoa["nome"]);
+            Assert.Equal("Fantasia " + nome, pessoa["fantasia_codinome"]);
         }
 
         [Fact]
