@@ -15,7 +15,7 @@ using RemObjects.SDK.Types;
 namespace AppServer
 {
     /// <summary>What every service shares: the store, the database, and the data calls of RemoteDataAdapter.</summary>
-    public class ServicoBase : Service, IDataAbstractService
+    public partial class ServicoBase : Service, IDataAbstractService
     {
         public ServicoBase(Contexto contexto) { Contexto = contexto; }
         public Contexto Contexto { get; }
@@ -138,7 +138,7 @@ namespace AppServer
             // No company is chosen yet: the client picks one and tells the session (MudaEmpresaSessao).
             Session["IdUsuario"] = u.IdUsuario;
             binConexao = BinaryUtil.SerializaObjeto(MontaConexao(u));
-            binArvoreMenu = BinaryUtil.SerializaObjeto(MontaArvore());
+            binArvoreMenu = BinaryUtil.SerializaObjeto(ArvoreDoUsuario(u));
             return true;
         }
 
@@ -194,7 +194,7 @@ namespace AppServer
         public void TestaSessao() { var _ = UsuarioSessao; }
         public DateTime ObtemDataHoraServidor() => DateTime.Now;
         public Binary AtualizaSessaoCliente() => BinaryUtil.SerializaObjeto(MontaConexao(UsuarioSessao));
-        public Binary ObtemArvoreAcessoUsuario(long IdConfiguracao) { var _ = UsuarioSessao; return BinaryUtil.SerializaObjeto(MontaArvore()); }
+        public Binary ObtemArvoreAcessoUsuario(long IdConfiguracao) => BinaryUtil.SerializaObjeto(ArvoreDoUsuario(UsuarioSessao));
         public void MudaEmpresaSessao(long IdEmpresa) { var _ = UsuarioSessao; Session["IdEmpresa"] = IdEmpresa; }
         public long ObtemSequencia(string nomeSequence) { var _ = UsuarioSessao; return Contexto.Banco.ObtemSequencia(nomeSequence); }
         public void RegistraAcessoUsuario(string IdPrograma) { var _ = UsuarioSessao; }

@@ -214,5 +214,36 @@ namespace EvnoLia.Tests.Servidor
             Assert.Equal(string.Empty, visualizador.Controls.OfType<TextBox>().Single().Text.Trim());
             visualizador.Dispose();
         }
+
+        /// <summary>
+        /// Administracao Usuarios' "Limpar Todas as Permissões" on OPERADOR: its next login gets a menu without programs;
+        /// "Permissão Total" gives it the whole menu again.
+        /// </summary>
+        [Fact]
+        public void PermissoesLimpasEDepoisTotaisMudamOMenuDoUsuario()
+        {
+            Sessao.FormsAssembly[nameof(FormAdministracaoUsuarios)] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(typeof(FormAdministracaoUsuarios).Assembly), FullName = typeof(FormAdministracaoUsuarios).FullName };
+            FormBase form = AbreDoMenu(typeof(FormAdministracaoUsuarios), ProgramaDoMenu("21353871919B7B4C5F816A7B4BC84827"));
+            var usuarios = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewUsuario");
+            int ProgramasDoOperador()
+            {
+                Assert.True(Sessao.LoginService.AutenticaUsuario(0, "OPERADOR", "operador", "", "", "", DateTime.Today, "1.0", out RemObjects.SDK.Types.Binary _, out RemObjects.SDK.Types.Binary menu));
+                Assert.True(Sessao.LoginService.AutenticaUsuario(0, "ADMIN", "admin", "", "", "", DateTime.Today, "1.0", out RemObjects.SDK.Types.Binary _, out RemObjects.SDK.Types.Binary _));
+                return BinaryUtil.DeserializaObjeto<ArvoreMenu>(menu).ArvoresFilhas.Sum(a => a.Programas.Count);
+            }
+            void Clica(string botao)
+            {
+                usuarios.FocusedRowHandle = Enumerable.Range(0, usuarios.RowCount).Single(h => ((UsuarioControleAcesso)usuarios.GetRow(h)).IdUsuario == 2);
+                form.GetType().GetMethod(botao, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+                Application.DoEvents();
+            }
+            Clica("btnLimparTodasAsPermissoes_Click");
+            Assert.Contains("Permissões eliminadas com sucesso.", mensagens);
+            Assert.Equal(0, ProgramasDoOperador());
+            Clica("btnPermissaoTotal_Click");
+            Assert.Contains("Permissões liberadas com sucesso.", mensagens);
+            Assert.True(ProgramasDoOperador() > 0);
+            form.Dispose();
+        }
 }
 }
