@@ -546,7 +546,13 @@ namespace EvnoLia.Tests.Automacao
             titulo.Columns.Add("guid_venda_ticket_vale_cred", typeof(string));
             titulo.Columns.Add("valor_titulo", typeof(double));
             titulo.Columns.Add("data_liquidacao", typeof(DateTime));
-            titulo.Rows.Add(-1L, guid + guid, 25.5, DBNull.Value);
+            // A whole open title (the title screens' tests read every title of the database).
+            foreach (string coluna in new[] { "id_empresa", "pagar_receber", "natureza_titulo", "tipo_titulo", "situacao" })
+                titulo.Columns.Add(coluna, typeof(long));
+            titulo.Columns.Add("valor_principal", typeof(double));
+            titulo.Columns.Add("data_emissao", typeof(DateTime));
+            titulo.Columns.Add("data_vencimento_real", typeof(DateTime));
+            titulo.Rows.Add(-1L, guid + guid, 25.5, DBNull.Value, 1L, 1L, 114L, 1L, 1L, 25.5, DateTime.Today, DateTime.Today);
             Sessao.obtemRemoteDataAdapter("AutomacaoService").Update(dados);
             long movimento = GravaMovimento(numero, new (long, long, decimal)[0], new[] { (1L, 10m, 59.9m) });
             var lidos = new DataSet();
@@ -617,7 +623,8 @@ namespace EvnoLia.Tests.Automacao
                 cmd.ExecuteNonQuery();
             }
             long titulo = Grava("titulo_financeiro", ("pagar_receber", 2L), ("numero_titulo", "V" + numero), ("id_empresa", 1L), ("id_credor_devedor", 1L),
-                ("guid_movimento_venda_terminal", guid), ("valor_titulo", 59.9), ("data_emissao", DateTime.Today), ("data_vencimento", DateTime.Today));
+                ("guid_movimento_venda_terminal", guid), ("valor_titulo", 59.9), ("data_emissao", DateTime.Today), ("data_vencimento", DateTime.Today),
+                ("valor_principal", 59.9), ("data_vencimento_real", DateTime.Today), ("natureza_titulo", 201L), ("tipo_titulo", 1L), ("situacao", 1L));
             // The title screen opens inside the main window, an MDI container holding the menu's programs: a main window
             // built as a plain form (its own constructor reads the installation's files).
             var principal = (FormPrincipal)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(FormPrincipal));

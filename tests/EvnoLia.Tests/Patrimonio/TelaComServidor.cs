@@ -29,6 +29,7 @@ namespace EvnoLia.Tests.Patrimonio
     /// </summary>
     public abstract class TelaComServidor : IDisposable
     {
+        private static bool bancoRecriado;
         private readonly IpSuperTcpServerChannel servidor;
         private readonly string arquivoDados = Path.GetTempFileName();
         private readonly Timer respondeMensagens = new Timer { Interval = 100 };
@@ -41,7 +42,23 @@ namespace EvnoLia.Tests.Patrimonio
         protected TelaComServidor(Type tela)
         {
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Dados.json"), arquivoDados, true);
-            var banco = new BancoDados(Program.ConexaoPadrao.Replace("Database=evnolia", "Database=" + (Environment.GetEnvironmentVariable("EVNOLIA_BANCO_TESTES") ?? "evnolia_testes")));
+            string cadeiaBanco = Program.ConexaoPadrao.Replace("Database=evnolia", "Database=" + (Environment.GetEnvironmentVariable("EVNOLIA_BANCO_TESTES") ?? "evnolia_testes"));
+            // A run starts on a new database: the rows an earlier run left are not read as this run's.
+            if (!bancoRecriado)
+            {
+                var b = new Npgsql.NpgsqlConnectionStringBuilder(cadeiaBanco);
+                string nome = b.Database;
+                b.Database = "postgres";
+                using (var c = new Npgsql.NpgsqlConnection(b.ConnectionString))
+                using (var apaga = new Npgsql.NpgsqlCommand("DROP DATABASE IF EXISTS \"" + nome.Replace("\"", "\"\"") + "\" WITH (FORCE)", c))
+                {
+                    c.Open();
+                    apaga.ExecuteNonQuery();
+                }
+                Npgsql.NpgsqlConnection.ClearAllPools();
+                bancoRecriado = true;
+            }
+            var banco = new BancoDados(cadeiaBanco);
             banco.CriaBanco();
             servidor = Program.CriaServidor(new Contexto { Dados = Dados.Carrega(arquivoDados), Banco = banco, Versao = "1.0" }, 0, null);
             servidor.Open();
