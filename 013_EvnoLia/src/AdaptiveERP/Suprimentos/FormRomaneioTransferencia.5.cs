@@ -5,14 +5,10 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using EvnoLia.PelvaLio;
 using EvnoLia.AdaptiveERP.Suprimentos.Util;
-using EvnoLia.PelvaLioUtil;
 using System.Data.Common;
 using DevExpress.XtraEditors;
-using EvnoLia.AdaptiveERP.Estoque.Controles;
-using EvnoLia.AdaptiveERPUtil.Seguranca;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
-using EvnoLia.PelvaLio.Controles;
 
 #endregion
 
