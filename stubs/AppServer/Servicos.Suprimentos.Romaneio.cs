@@ -194,9 +194,10 @@ namespace AppServer
             foreach (RomaneioTransferencia r in romaneios)
             {
                 DataRow atual = atuais.First(a => Convert.ToInt64(a["id_romaneio_transferencia"]) == r.IdRomaneioTransferencia);
-                object Mantem(string coluna, bool data) => data ? DateTime.Now : atual[coluna];
+                // A column that no write made yet is empty.
+                object Mantem(string coluna, bool data) => data ? DateTime.Now : Valor(atual, coluna) ?? DBNull.Value;
                 Altera(tabela, r.IdRomaneioTransferencia, r.Situacao, Mantem("data_separacao", r.Situacao == 2), Mantem("data_conferencia", r.Situacao == 3),
-                    r.Situacao == 4 ? (object)(r.IdUsuarioTransito ?? usuario.IdUsuario) : atual["id_usuario_transito"], Mantem("data_transito", r.Situacao == 4));
+                    r.Situacao == 4 ? (object)(r.IdUsuarioTransito ?? usuario.IdUsuario) : Mantem("id_usuario_transito", false), Mantem("data_transito", r.Situacao == 4));
             }
             GravaRomaneio(tabela);
             mensagemRomaneios = romaneios.All(r => r.Situacao == 4) ? "Romaneio(s) enviado(s) para trânsito." : string.Empty;

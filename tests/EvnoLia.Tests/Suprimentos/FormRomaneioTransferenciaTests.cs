@@ -146,6 +146,22 @@ namespace EvnoLia.Tests.Suprimentos
             Assert.DoesNotContain(((List<AgrupamentoPedidosPendente>)Campo<BindingSource>(tela, "bindingSourceAprovados").DataSource), g => g.Pedidos.Any(p => p.CodigoItem == codigo));
         }
 
+        /// <summary>Enviar P/ Separação on tab Aberto: the marked manifest moves to tab Separação.</summary>
+        [Fact]
+        public void EnviarParaSeparacao()
+        {
+            string codigo = NovoItem();
+            FormRomaneioTransferencia tela = Abre();
+            RomaneioTransferencia romaneio = GeraRomaneio(tela, codigo);
+            Campo<XtraTabControl>(tela, "rr").SelectedTabPage = Campo<XtraTabPage>(tela, "xtraTabAbertos");
+            romaneio.Marcado = true;
+            Clica(tela, "btnAlterarSituacaoRomaneio");
+            Assert.Contains("Romaneio(s) enviado(s) para separação", mensagens);
+            RomaneioTransferencia separacao = ((List<RomaneioTransferencia>)Campo<BindingSource>(tela, "bindingSourceSeparacao").DataSource).Single(r => r.IdRomaneioTransferencia == romaneio.IdRomaneioTransferencia);
+            Assert.Equal(1L, separacao.Situacao);
+            Assert.DoesNotContain((List<RomaneioTransferencia>)Campo<BindingSource>(tela, "bindingSourceAbertos").DataSource, r => r.IdRomaneioTransferencia == romaneio.IdRomaneioTransferencia);
+        }
+
         /// <summary>Cancelar Romaneio on tab Aberto: refused with none marked; the marked manifest's requests cancelled (an open
         /// manifest of the same companies takes the new request, the message's Yes), and the manifest with them (it leaves the
         /// open ones).</summary>
