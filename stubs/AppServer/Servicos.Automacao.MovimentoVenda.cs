@@ -109,6 +109,9 @@ namespace AppServer
                     case "vwfw_movimento_numerario_terminal":
                         lida = LeMovimentoVenda("SELECT n.*, n.id_movimento_numerario_terminal AS id_movimento_numerario FROM movimento_numerario_terminal n WHERE n.id_movimento_venda_terminal = @m ORDER BY n.id_movimento_numerario_terminal",
                             "movimento_numerario_terminal", idMovimento);
+                        foreach (string c in new[] { "cancelado", "cancelado_original", "automatico" })
+                            if (!lida.Columns.Contains(c))
+                                lida.Columns.Add(c, typeof(string));
                         break;
                     case "vwfw_venda_cf":
                         lida = VendasTerminal.Consulta(Contexto.Banco, "SELECT v.*, (SELECT SUM(i.total_item) FROM item_venda_cf i WHERE i.id_venda_cf = v.id_venda_cf AND COALESCE(i.cancelado, 'N') <> 'S') AS total_venda_itens "

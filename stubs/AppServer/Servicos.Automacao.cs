@@ -749,6 +749,10 @@ namespace AppServer
                 RecebeComRestricao = sim("recebe_com_restricao"),
                 PermiteTroco = sim("permite_troco"),
                 PermiteConsumidor = sim("permite_consumidor"),
+                PermiteAdiantamento = sim("permite_adiantamento"),
+                PermitePrePagamento = sim("permite_pre_pagamento"),
+                PermiteSangriaDeposito = sim("permite_sangria_deposito"),
+                PermiteSuprimento = sim("permite_suprimento"),
                 // The type's kind by its key, as the receipt screens name them: 2 cheque, 3 post-dated cheque, 4 and 5
                 // cards, 7 freight voucher, 8 ticket.
                 IsCheque = idTipo == 2 || idTipo == 3,

@@ -26,7 +26,7 @@ namespace EvnoLia.Tests.Automacao
     /// their tables through the session's data adapter, as the terminals' movement screen saves them.
     /// </summary>
     [Collection("Patrimonio")]
-    public class VendasTerminalTests : TelaComServidor
+    public partial class VendasTerminalTests : TelaComServidor
     {
         private const string ColetaValor = "5E99FF42B76F13A13B6EE844149612E4";
         private const string RegraPontuacao = "359C8BBA5140B1A9FABA58260578229E";
