@@ -194,11 +194,11 @@ namespace AppServer
             var _ = UsuarioSessao;
         }
 
-        /// <summary>The kind of server the terminal runs under (servidor_terminal of the terminal's row of terminal_venda); 0 (none) when it has none.</summary>
+        /// <summary>The kind of server the terminal runs under (tipo_terminal of the servidor_terminal of the terminal's row of terminal_venda); 0 (none) when it has none.</summary>
         public long VerificaTipoServidorTerminalPosto(long IdTerminalVenda)
         {
             var _ = UsuarioSessao;
-            DataTable t = VendasTerminal.Consulta(Contexto.Banco, "SELECT s.tipo_servidor FROM terminal_venda t JOIN servidor_terminal s ON s.id_servidor_terminal = t.id_servidor_terminal WHERE t.id_terminal_venda = @t",
+            DataTable t = VendasTerminal.Consulta(Contexto.Banco, "SELECT s.tipo_terminal FROM terminal_venda t JOIN servidor_terminal s ON s.id_servidor_terminal = t.id_servidor_terminal WHERE t.id_terminal_venda = @t",
                 new[] { "terminal_venda", "servidor_terminal" }, ("t", IdTerminalVenda));
             return t.Rows.Count == 0 || t.Rows[0].IsNull(0) ? 0 : Convert.ToInt64(t.Rows[0][0]);
         }
