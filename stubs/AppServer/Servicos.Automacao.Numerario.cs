@@ -2,7 +2,7 @@
 // (movimento_numerario_terminal) of a terminal's sales movement, as FormMovimentoVendaTerminal and its dialogs ask them:
 // a customer advance and a driver voucher added to the movement (FormAdiantamentoCliente, FormValeMotorista), a cash
 // movement cancelled or restored, removed, and whether an expense payment's expense is posted (the financial movement
-// the row points at).
+// the row points at); and the movement's own deletion (Excluir), allowed on the terminal's last movement only.
 using System;
 using System.Data;
 using System.Linq;
@@ -104,6 +104,42 @@ namespace AppServer
         {
             var _ = UsuarioSessao;
             ExecutaNumerario("DELETE FROM movimento_numerario_terminal WHERE id_movimento_numerario_terminal = @id", ("id", IdMovimentoNumerarioTerminal));
+        }
+
+        /// <summary>Deletes the movement with what the terminal sent with it (its cash movements, sales with their items and
+        /// receipts, species, meter readings and split of differences) when it is the last one of its terminal (the latest
+        /// day, then the last received); false, and nothing deleted, for an earlier one.</summary>
+        public bool VerificaExclusaoMovimentoVendaTerminal(long IdMovimentoVendaTerminal)
+        {
+            var _ = UsuarioSessao;
+            DataTable ultimo = VendasTerminal.Consulta(Contexto.Banco, "SELECT u.id_movimento_venda_terminal FROM movimento_venda_terminal m JOIN movimento_venda_terminal u "
+                + "ON u.id_terminal_venda = m.id_terminal_venda WHERE m.id_movimento_venda_terminal = @m ORDER BY u.data_movimento DESC, u.id_movimento_venda_terminal DESC LIMIT 1",
+                new[] { "movimento_venda_terminal" }, ("m", IdMovimentoVendaTerminal));
+            if (ultimo.Rows.Count == 0 || Convert.ToInt64(ultimo.Rows[0][0]) != IdMovimentoVendaTerminal)
+                return false;
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            using (NpgsqlTransaction tr = c.BeginTransaction())
+            {
+                var existentes = new System.Collections.Generic.HashSet<string>(new[] { "item_venda_cf", "recebimento_venda_cf", "movimento_numerario_terminal", "especie_movimento_venda",
+                    "encerrante_movimento_venda", "rateio_diferenca_movto_venda", "venda_cf" }.Where(t => BancoDados.Colunas(c, t).Count > 0));
+                var comandos = new[] {
+                    ("item_venda_cf", "DELETE FROM item_venda_cf WHERE id_venda_cf IN (SELECT id_venda_cf FROM venda_cf WHERE id_movimento_venda_terminal = @m)"),
+                    ("recebimento_venda_cf", "DELETE FROM recebimento_venda_cf WHERE id_venda_cf IN (SELECT id_venda_cf FROM venda_cf WHERE id_movimento_venda_terminal = @m)"),
+                    ("movimento_numerario_terminal", "DELETE FROM movimento_numerario_terminal WHERE id_movimento_venda_terminal = @m"),
+                    ("especie_movimento_venda", "DELETE FROM especie_movimento_venda WHERE id_movimento_venda_terminal = @m"),
+                    ("encerrante_movimento_venda", "DELETE FROM encerrante_movimento_venda WHERE id_movimento_venda_terminal = @m"),
+                    ("rateio_diferenca_movto_venda", "DELETE FROM rateio_diferenca_movto_venda WHERE id_movimento_venda_terminal = @m"),
+                    ("venda_cf", "DELETE FROM venda_cf WHERE id_movimento_venda_terminal = @m"),
+                    ("movimento_venda_terminal", "DELETE FROM movimento_venda_terminal WHERE id_movimento_venda_terminal = @m") };
+                foreach (var (tabela, sql) in comandos.Where(x => x.Item1 == "movimento_venda_terminal" || existentes.Contains(x.Item1)))
+                    using (var cmd = new NpgsqlCommand(sql, c, tr))
+                    {
+                        cmd.Parameters.AddWithValue("m", IdMovimentoVendaTerminal);
+                        cmd.ExecuteNonQuery();
+                    }
+                tr.Commit();
+            }
+            return true;
         }
 
         /// <summary>Whether every cash movement of the list (ids joined by commas) has its expense posted (the financial movement

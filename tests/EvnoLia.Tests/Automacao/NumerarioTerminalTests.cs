@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using EvnoLia.AdaptiveERP.Automacao;
+using EvnoLia.AdaptiveERP.Automacao.Server;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
 using Xunit;
@@ -159,6 +160,31 @@ namespace EvnoLia.Tests.Automacao
             ComDialogo<FormMotivo>(f => { }, () => Clica(form, "sBEstornarCancelamento_Click"));
             Assert.Contains("Estorno de cancelamento não permitido para movimento numerário não cancelado.", mensagens);
             form.Dispose();
+        }
+    
+        /// <summary>
+        /// Excluir on a terminal movement: an earlier movement of the terminal is refused with the form's message and stays;
+        /// the terminal's last one is deleted with its sale.
+        /// </summary>
+        [Fact]
+        public void SoUltimoMovimentoDoTerminalEhExcluido()
+        {
+            long numero = DateTime.Now.Ticks % 1000000000;
+            long anterior = GravaMovimento(numero, new (long, long, decimal)[0], new[] { (1L, 1m, 10m) });
+            long ultimo = GravaMovimento(numero + 1, new (long, long, decimal)[0], new[] { (1L, 1m, 10m) });
+            var servico = CoAutomacaoService.Create(Sessao.Message, Sessao.Channel);
+            foreach (long id in new[] { anterior, ultimo })
+            {
+                var form = AbreNumerario(id);
+                bool continuar = true;
+                form.PreparaExclusao(form, Campo<DataSet>(form, "dSMovimentoVendaTerminal").Tables["movimento_venda_terminal"].Rows[0], ref continuar);
+                Application.DoEvents();
+                form.Dispose();
+            }
+            Assert.Contains(mensagens, m => m != null && m.StartsWith("Não foi possível excluir o Movimento de Venda."));
+            Assert.Contains("Movimento de Venda excluido com sucesso.", mensagens);
+            Assert.Equal(2L, servico.ObtemSituacaoMovimentoVendaTerminal(anterior));
+            Assert.Equal(0L, servico.ObtemSituacaoMovimentoVendaTerminal(ultimo));
         }
     }
 }
