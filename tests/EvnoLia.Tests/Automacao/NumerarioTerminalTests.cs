@@ -7,8 +7,10 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using EvnoLia.AdaptiveERP.Automacao;
 using EvnoLia.AdaptiveERP.Automacao.Server;
+using EvnoLia.AdaptiveERP.Automacao.Util;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
+using EvnoLia.PelvaLio.Util;
 using Xunit;
 
 namespace EvnoLia.Tests.Automacao
@@ -50,11 +52,16 @@ namespace EvnoLia.Tests.Automacao
                         dialogo.DialogResult = DialogResult.Cancel;
                 }
                 else
-                {
-                    mensagens.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f));
-                    f.DialogResult = DialogResult.Yes;
-                }
+                    Responde(f);
             }, () => typeof(DevExpress.XtraGrid.GridControl).GetMethod("ClicaNavegador", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { botao }));
+        }
+
+        /// <summary>A message box (the framework's own or the DevExpress one) with its text kept, answered Yes.</summary>
+        private void Responde(Form f)
+        {
+            mensagens.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f)
+                ?? string.Join(" ", Todos(f).OfType<Label>().Select(l => l.Text)));
+            f.DialogResult = DialogResult.Yes;
         }
 
         private static void Foca(FormMovimentoVendaTerminal form, long comprovante)
@@ -185,6 +192,44 @@ namespace EvnoLia.Tests.Automacao
             Assert.Contains("Movimento de Venda excluido com sucesso.", mensagens);
             Assert.Equal(2L, servico.ObtemSituacaoMovimentoVendaTerminal(anterior));
             Assert.Equal(0L, servico.ObtemSituacaoMovimentoVendaTerminal(ultimo));
+        }
+    
+        /// <summary>
+        /// Troca de Numerário: a new exchange whose exits do not total its entries is refused with the dialog's message; made to
+        /// total, it is kept and listed on the movement, opens again with its entries, and Excluir deletes it.
+        /// </summary>
+        [Fact]
+        public void TrocaNumerarioGravadaReabertaEExcluida()
+        {
+            long numero = DateTime.Now.Ticks % 1000000000;
+            long forma = Grava("forma_recebimento", ("denominacao", "Troca " + numero), ("id_tipo_recebimento", 1L));
+            var form = AbreNumerario(GravaMovimento(numero, new (long, long, decimal)[0], new[] { (1L, 1m, 10m) }));
+            Func<decimal, LancamentoDadosTrocaNumerarioVO> lancamento = valor => new LancamentoDadosTrocaNumerarioVO { IdFormaRecebimento = forma, ValorTroca = valor };
+            ComDialogo<Form>(f =>
+            {
+                if (!(f is FormDadosTrocaNumerario d))
+                {
+                    Responde(f);
+                    return;
+                }
+                var troca = Campo<DadosTrocaNumerarioVO>(d, "troca");
+                troca.LancamentosEntrada.Add(lancamento(50m));
+                troca.LancamentosSaida.Add(lancamento(40m));
+                Campo<SimpleButton>(d, "sbConfirmar").PerformClick();
+                troca.LancamentosSaida.Add(lancamento(10m));
+                Campo<SimpleButton>(d, "sbConfirmar").PerformClick();
+            }, () => Clica(form, "sBLancarNovaTrocaNumerario_Click"));
+            Assert.Contains("Não foi possível gravar a troca de numerário.", mensagens);
+            DataRow gravada = Campo<DataSet>(form, "dSMovimentoVendaTerminal").Tables["vwfw_troca_numerario"].Rows.Cast<DataRow>().Single();
+            var lida = (DadosTrocaNumerarioVO)BinaryUtil.DeserializaObjeto(CoAutomacaoService.Create(Sessao.Message, Sessao.Channel).ObtemTrocaNumerario((long)gravada["id_troca_numerario"]));
+            Assert.Equal(new[] { 50m }, lida.LancamentosEntrada.Select(l => l.ValorTroca));
+            Assert.Equal(new[] { 40m, 10m }, lida.LancamentosSaida.Select(l => l.ValorTroca));
+
+            Campo<GridView>(form, "gridViewTrocaNumerario").FocusedRowHandle = 0;
+            Clica(form, "sBExcluirTrocaNumerario_Click");
+            Assert.Contains("Troca de Numerário excluido com sucesso.", mensagens);
+            Assert.Empty(Campo<DataSet>(form, "dSMovimentoVendaTerminal").Tables["vwfw_troca_numerario"].Rows);
+            form.Dispose();
         }
     }
 }
