@@ -15,7 +15,7 @@ using RemObjects.SDK.Types;
 namespace AppServer
 {
     /// <summary>What every service shares: the store, the database, and the data calls of RemoteDataAdapter.</summary>
-    public class ServicoBase : Service, IDataAbstractService
+    public partial class ServicoBase : Service, IDataAbstractService
     {
         public ServicoBase(Contexto contexto) { Contexto = contexto; }
         public Contexto Contexto { get; }
@@ -138,7 +138,7 @@ namespace AppServer
             // No company is chosen yet: the client picks one and tells the session (MudaEmpresaSessao).
             Session["IdUsuario"] = u.IdUsuario;
             binConexao = BinaryUtil.SerializaObjeto(MontaConexao(u));
-            binArvoreMenu = BinaryUtil.SerializaObjeto(MontaArvore());
+            binArvoreMenu = BinaryUtil.SerializaObjeto(ArvoreDoUsuario(u));
             return true;
         }
 
@@ -194,7 +194,7 @@ namespace AppServer
         public void TestaSessao() { var _ = UsuarioSessao; }
         public DateTime ObtemDataHoraServidor() => DateTime.Now;
         public Binary AtualizaSessaoCliente() => BinaryUtil.SerializaObjeto(MontaConexao(UsuarioSessao));
-        public Binary ObtemArvoreAcessoUsuario(long IdConfiguracao) { var _ = UsuarioSessao; return BinaryUtil.SerializaObjeto(MontaArvore()); }
+        public Binary ObtemArvoreAcessoUsuario(long IdConfiguracao) => BinaryUtil.SerializaObjeto(ArvoreDoUsuario(UsuarioSessao));
         public void MudaEmpresaSessao(long IdEmpresa) { var _ = UsuarioSessao; Session["IdEmpresa"] = IdEmpresa; }
         public long ObtemSequencia(string nomeSequence) { var _ = UsuarioSessao; return Contexto.Banco.ObtemSequencia(nomeSequence); }
         public void RegistraAcessoUsuario(string IdPrograma) { var _ = UsuarioSessao; }
@@ -382,11 +382,15 @@ namespace AppServer
             if (Contexto.Dados.ListasValor.TryGetValue(tabela, out Dictionary<long, string> lista))
                 return lista.Where(i => chaves == null || chaves.Length == 0 || chaves.Contains(i.Key)).Select(i => new ItemListaValor(i.Key, i.Key.ToString(), i.Value)).ToList();
             DataTable t = Contexto.Banco.Tabela(Contexto.Dados.TabelasListaValor.TryGetValue(tabela, out string nome) ? nome : tabela, condicao);
+            // A table that nobody saved yet: the data file's list of the table's name, where it has one.
+            if (t.Columns.Count == 0 && nome != null && Contexto.Dados.ListasValor.ContainsKey(nome))
+                return Itens(nome, chaves);
             var itens = new List<ItemListaValor>();
             foreach (DataRow r in t.Rows)
             {
                 if (chaves != null && chaves.Length > 0 && !chaves.Contains(Convert.ToInt64(r[0]))) continue;
-                itens.Add(new ItemListaValor(r[0], Convert.ToString(r[0]), t.Columns.Count > 1 ? Convert.ToString(r[1]) : Convert.ToString(r[0])));
+                // The code a user types is the row's column codigo, where the table has one.
+                itens.Add(new ItemListaValor(r[0], Convert.ToString(t.Columns.Contains("codigo") ? r["codigo"] : r[0]), t.Columns.Count > 1 ? Convert.ToString(r[1]) : Convert.ToString(r[0])));
             }
             return itens;
         }

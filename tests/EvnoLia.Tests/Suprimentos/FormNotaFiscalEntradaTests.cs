@@ -117,13 +117,20 @@ namespace EvnoLia.Tests.Suprimentos
             var gridItens = (DevExpress.XtraGrid.GridControl)edicao.Controls.Find("gCItens", true).Single();
             ((DevExpress.XtraGrid.Views.Base.ColumnView)gridItens.MainView).AddNewRow();
             Application.DoEvents();
-            ((EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit)edicao.Controls.Find("bEItem", true).Single()).Tag = 2L;
+            // Its item typed by its code into the Item field and left: the field takes the item, its name and unit.
+            var campoItem = (EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit)edicao.Controls.Find("bEItem", true).Single();
+            ItemListaValor item2 = Sessao.ObtemListaValorDinamica(campoItem.IdListaValor, 2L, 1L, string.Empty);
+            campoItem.Text = item2.Codigo;
+            campoItem._onValidating(campoItem, new System.ComponentModel.CancelEventArgs());
+            Application.DoEvents();
+            Assert.Equal(item2.Titulo, edicao.Controls.Find("textEdit1", true).Single().Text);
             var quantidade = (BaseEdit)edicao.Controls.Find("cEQtde", true).Single();
             quantidade.EditValue = 4d;
             quantidade.DataBindings["EditValue"].WriteValue(); // as its validation on leaving it does
             Application.DoEvents();
             DataRow digitado = lidos.Tables["item_nfe"].Rows.Cast<DataRow>().Single(r => (long)r["id_item_nfe"] < 0);
             Assert.Equal(2L, digitado["id_item"]);
+            Assert.False(digitado.IsNull("id_unidade_medida"));
             Assert.Equal(4d, digitado["quantidade"]);
             digitado["id_local_estoque"] = 1L;
             digitado["id_cfop"] = 1102L;
@@ -177,8 +184,149 @@ namespace EvnoLia.Tests.Suprimentos
             ((SimpleButton)dialogo.Controls.Find("simpleButtonOK", true).Single()).PerformClick();
             Application.DoEvents();
             Assert.Contains("Informe o Tipo de Cobrança.", mensagens);
+
+            // With it, 3 of the 10 units of item 1 given back: the outgoing invoice of the return, numbered by model 55.
+            ((BaseEdit)dialogo.Controls.Find("lookUpEditModelo", true).Single()).EditValue = 55L;
+            ((BaseEdit)dialogo.Controls.Find("lookUpEditTipoCobranca", true).Single()).EditValue = 1L;
+            ((BaseEdit)dialogo.Controls.Find("dateEditDataVencimentoParc", true).Single()).EditValue = DateTime.Today.AddDays(30);
+            ((SpinEdit)dialogo.Controls.Find("spinEditNumeroParc", true).Single()).Value = 1;
+            devolucao.Itens.Single(i => i.IdItem == 1).Quantidade = 3;
+            mensagens.Clear();
+            ((SimpleButton)dialogo.Controls.Find("simpleButtonOK", true).Single()).PerformClick();
+            Application.DoEvents();
+            string gerada = mensagens.Single(m => m.StartsWith("Devolução número ["));
+            long numero = long.Parse(gerada.Split('[', ']')[1]);
+            DataRow saida = BancoDeTeste().Tabela("nota_fiscal_saida").Rows.Cast<DataRow>().Single(r => (long)r["numero"] == numero && (long)r["id_modelo_documento_fiscal"] == 55);
+            Assert.Equal(3L, saida["id_natureza_operacao"]);
+            Assert.Equal(7.5d, saida["total_nota"]);
+            DataRow linha = BancoDeTeste().Tabela("item_nfs").Rows.Cast<DataRow>().Single(r => (long)r["id_nota_fiscal_saida"] == (long)saida["id_nota_fiscal_saida"]);
+            Assert.Equal(5202L, linha["id_cfop"]);
+            Assert.Equal(3d, linha["quantidade"]);
+            dialogo.Dispose();
+
+            // The invoice's lines then show what was given back, and giving back more than the 7 units left is refused.
+            devolucao.Itens = (List<ItemDevolucao>)BinaryUtil.DeserializaObjeto(CoSuprimentosService.Create(Sessao.Message, Sessao.Channel).ObtemItensNFEDevolucao(id));
+            Assert.Equal(3m, devolucao.Itens.Single(i => i.IdItem == 1).QuantidadeDevolvida);
+            devolucao.Itens.Single(i => i.IdItem == 1).Quantidade = 8;
+            dialogo = new FormDadosNFDevolucao(devolucao);
+            dialogo.Show();
+            Application.DoEvents();
+            ((BaseEdit)dialogo.Controls.Find("lookUpEditModelo", true).Single()).EditValue = 55L;
+            ((BaseEdit)dialogo.Controls.Find("lookUpEditTipoCobranca", true).Single()).EditValue = 1L;
+            ((BaseEdit)dialogo.Controls.Find("dateEditDataVencimentoParc", true).Single()).EditValue = DateTime.Today.AddDays(30);
+            ((SpinEdit)dialogo.Controls.Find("spinEditNumeroParc", true).Single()).Value = 1;
+            mensagens.Clear();
+            ((SimpleButton)dialogo.Controls.Find("simpleButtonOK", true).Single()).PerformClick();
+            Application.DoEvents();
+            Assert.Contains("não pode ser maior que [7]", mensagens.Single());
             dialogo.Dispose();
         });
+
+        [Fact]
+        public void DespesaAgrupaItensDaNota() => ComMenuPrincipal(() =>
+        {
+            // An expense type saved by its own program (allocation Opcional: not split), and an invoice with two items.
+            var tipoPrograma = typeof(EvnoLia.AdaptiveERP.Financeiro.FormCadastroTipoDespesaReceita);
+            Sessao.FormsAssembly[tipoPrograma.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tipoPrograma.Assembly), FullName = tipoPrograma.FullName };
+            Sessao.DicionarioService.ObterDadosProgramaGenerico("D97677220042A4FCDC08C2B7AF011E1F", "tipo_despesa_receita", false, true, true, true, out RemObjects.SDK.Types.Binary binTipo);
+            Programa programaTipo = BinaryUtil.DeserializaObjeto<Programa>(binTipo);
+            var tipo = (FormPadraoManutencaoFormulario)FormBase.CriaInstanciaFormulario(null, programaTipo);
+            tipo.Programa = programaTipo;
+            tipo.TipoAcao = TipoAcaoFormulario.Adicionar;
+            Assert.True(tipo.InicializaDados(true));
+            tipo.Show();
+            Application.DoEvents();
+            ((BaseEdit)tipo.GetType().GetField("textEdit2", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tipo)).EditValue = "Frete " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            tipo.ValidateChildren();
+            Confirma(tipo);
+            long idTipo = (long)((DataSet)tipo.BindingSourceMaster.DataSource).Tables["tipo_despesa_receita"].Rows[0]["id_tipo_despesa_receita"];
+            long id = NovaNota(1L, 2L);
+
+            // The Despesas page's Aplicar opens the dialog with the invoice's items under no expense.
+            FormNotaFiscalEntrada nota = Abre(TipoAcaoFormulario.Editar, id);
+            var abas = (DevExpress.XtraTab.XtraTabControl)nota.Controls.Find("xtraTabControl", true).Single();
+            abas.SelectedTabPage = abas.TabPages.Cast<DevExpress.XtraTab.XtraTabPage>().Single(p => p.Name == "xTPDespesa");
+            Application.DoEvents();
+            var itens = (List<ItemDespesaNfe>)BinaryUtil.DeserializaObjeto(CoSuprimentosService.Create(Sessao.Message, Sessao.Channel).ObtemDadosItemConsumoNfe(id, 0));
+            Assert.Equal(2, itens.Count);
+            var dialogo = new FormVinculaRateioItemNfe(1, 0, TipoAcaoFormulario.Adicao, id, itens, null);
+            dialogo.RefreshGrid = () => nota.GetType().GetMethod("buscaDadosDespesaItem", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(nota, null);
+            dialogo.Show();
+            Application.DoEvents();
+            var aplicar = (SimpleButton)dialogo.Controls.Find("sBAplicar", true).Single();
+            // Without a type, and without an item, it is refused.
+            mensagens.Clear();
+            aplicar.PerformClick();
+            Application.DoEvents();
+            Assert.Contains("Selecione um Tipo de Despesa.", mensagens.Single());
+            ((BaseEdit)dialogo.Controls.Find("cBETipoDespesa", true).Single()).EditValue = idTipo;
+            mensagens.Clear();
+            aplicar.PerformClick();
+            Application.DoEvents();
+            Assert.Contains("Selecione pelo menos um item.", mensagens.Single());
+            // The first item under expense 1: kept, and the invoice's Despesas page shows it.
+            itens[0].Selecionado = true;
+            mensagens.Clear();
+            aplicar.PerformClick();
+            Application.DoEvents();
+            Assert.Contains("Itens atualizados com sucesso.", mensagens);
+            var despesas = (List<AgrupamentoDespesaItemNfe>)nota.GetType().GetField("agrupamentoDespesaItemNfe", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(nota);
+            AgrupamentoDespesaItemNfe despesa = despesas.Single();
+            Assert.Equal(1L, despesa.IdDespesaAgrupadora);
+            Assert.Equal(idTipo, despesa.TipoDespesaReceita.IdTipoDespesaReceita);
+            Assert.Equal(new[] { itens[0].IdItemNfe }, despesa.ListaItem.Select(i => i.IdItemNfe));
+            Assert.Single((List<ItemDespesaNfe>)BinaryUtil.DeserializaObjeto(CoSuprimentosService.Create(Sessao.Message, Sessao.Channel).ObtemDadosItemConsumoNfe(id, 0)));
+            dialogo.Dispose();
+
+            // Excluir Despesa takes the expense away.
+            Application.DoEvents();
+            mensagens.Clear();
+            ((SimpleButton)nota.GetType().GetField("sBExcluirDespesa", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(nota)).PerformClick();
+            Application.DoEvents();
+            Assert.Contains("Despesa excluída com sucesso.", mensagens);
+            Assert.Empty((List<AgrupamentoDespesaItemNfe>)nota.GetType().GetField("agrupamentoDespesaItemNfe", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(nota));
+        });
+
+        /// <summary>An invoice of supplier 1 saved through the navigator's Novo Registro, one unit of each item at 10.</summary>
+        private long NovaNota(params long[] itens)
+        {
+            var navegador = new FormNavegadorNotaFiscalEntrada { Programa = programa };
+            navegador.Show();
+            Application.DoEvents();
+            ((BarItem)typeof(FormPadraoNavegador).GetField("btnAdicionaRegistro", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(navegador)).PerformClick();
+            Application.DoEvents();
+            FormNotaFiscalEntrada inclusao = Application.OpenForms.OfType<FormNotaFiscalEntrada>().Single(f => f.TipoAcao == TipoAcaoFormulario.Adicionar);
+            var dados = (DataSet)inclusao.BindingSourceMaster.DataSource;
+            DataRow nota = ((DataRowView)inclusao.BindingSourceMaster.Current).Row;
+            ((BaseEdit)inclusao.Controls.Find("lUEModelo", true).Single()).EditValue = 1L;
+            inclusao.BindingSourceMaster.EndEdit();
+            nota["id_fornecedor"] = 1L;
+            nota["numero"] = 124L;
+            inclusao.BindingSourceMaster.EndEdit();
+            foreach (long idItem in itens)
+                dados.Tables["item_nfe"].Rows.Add(dados.Tables["item_nfe"].NewRow().ItemArray);
+            DataRow[] linhas = dados.Tables["item_nfe"].Rows.Cast<DataRow>().ToArray();
+            for (int i = 0; i < itens.Length; i++)
+            {
+                linhas[i]["id_nota_fiscal_entrada"] = nota["id_nota_fiscal_entrada"];
+                linhas[i]["id_item"] = itens[i];
+                linhas[i]["id_local_estoque"] = 1L;
+                linhas[i]["id_cfop"] = 1102L;
+                linhas[i]["id_unidade_medida"] = 1L;
+                linhas[i]["quantidade"] = linhas[i]["quantidade_convertida"] = 1d;
+                linhas[i]["valor_unitario"] = 10d;
+            }
+            Application.DoEvents();
+            Confirma(inclusao);
+            Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+            long id = (long)dados.Tables["nota_fiscal_entrada"].Rows[0]["id_nota_fiscal_entrada"];
+            inclusao.Dispose();
+            navegador.Dispose();
+            return id;
+        }
+
+        private static global::AppServer.BancoDados BancoDeTeste() =>
+            new global::AppServer.BancoDados(global::AppServer.Program.ConexaoPadrao.Replace("Database=evnolia", "Database=" + (Environment.GetEnvironmentVariable("EVNOLIA_BANCO_TESTES") ?? "evnolia_testes")));
 
         private FormNotaFiscalEntrada Abre(TipoAcaoFormulario tipoAcao, long id)
         {
