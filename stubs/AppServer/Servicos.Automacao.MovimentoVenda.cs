@@ -109,6 +109,9 @@ namespace AppServer
                     case "vwfw_movimento_numerario_terminal":
                         lida = LeMovimentoVenda("SELECT n.*, n.id_movimento_numerario_terminal AS id_movimento_numerario FROM movimento_numerario_terminal n WHERE n.id_movimento_venda_terminal = @m ORDER BY n.id_movimento_numerario_terminal",
                             "movimento_numerario_terminal", idMovimento);
+                        foreach (string c in new[] { "cancelado", "cancelado_original", "automatico" })
+                            if (!lida.Columns.Contains(c))
+                                lida.Columns.Add(c, typeof(string));
                         break;
                     case "vwfw_venda_cf":
                         lida = VendasTerminal.Consulta(Contexto.Banco, "SELECT v.*, (SELECT SUM(i.total_item) FROM item_venda_cf i WHERE i.id_venda_cf = v.id_venda_cf AND COALESCE(i.cancelado, 'N') <> 'S') AS total_venda_itens "
@@ -191,11 +194,11 @@ namespace AppServer
             var _ = UsuarioSessao;
         }
 
-        /// <summary>The kind of server the terminal runs under (servidor_terminal of the terminal's row of terminal_venda); 0 (none) when it has none.</summary>
+        /// <summary>The kind of server the terminal runs under (tipo_terminal of the servidor_terminal of the terminal's row of terminal_venda); 0 (none) when it has none.</summary>
         public long VerificaTipoServidorTerminalPosto(long IdTerminalVenda)
         {
             var _ = UsuarioSessao;
-            DataTable t = VendasTerminal.Consulta(Contexto.Banco, "SELECT s.tipo_servidor FROM terminal_venda t JOIN servidor_terminal s ON s.id_servidor_terminal = t.id_servidor_terminal WHERE t.id_terminal_venda = @t",
+            DataTable t = VendasTerminal.Consulta(Contexto.Banco, "SELECT s.tipo_terminal FROM terminal_venda t JOIN servidor_terminal s ON s.id_servidor_terminal = t.id_servidor_terminal WHERE t.id_terminal_venda = @t",
                 new[] { "terminal_venda", "servidor_terminal" }, ("t", IdTerminalVenda));
             return t.Rows.Count == 0 || t.Rows[0].IsNull(0) ? 0 : Convert.ToInt64(t.Rows[0][0]);
         }
