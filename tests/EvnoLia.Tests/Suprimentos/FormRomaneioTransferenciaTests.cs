@@ -118,6 +118,9 @@ namespace EvnoLia.Tests.Suprimentos
             var grupos = (List<AgrupamentoPedidosPendente>)Campo<BindingSource>(tela, "bindingSourceAprovados").DataSource;
             int linha = grupos.FindIndex(g => g.Pedidos.Any(p => p.CodigoItem == codigo));
             Assert.True(linha >= 0);
+            // Mono's grid on a tab page not yet shown made no rows for the list that replaced an empty one (the first
+            // request of a new database): shown, it reads its list again.
+            aprovados.RefreshData();
             aprovados.FocusedRowHandle = -1;
             aprovados.FocusedRowHandle = aprovados.GetRowHandle(linha);
             PedidoTransferencia pedido = ((List<PedidoTransferencia>)Campo<BindingSource>(tela, "bindingSourceDetalhes").DataSource).Single();
