@@ -105,30 +105,20 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             DialogResult = DialogResult.OK;
         }
 
-        private T Campo<T>(string rotulo, T controle, int linha) where T : Control
-        {
-            Controls.Add(new Label { Text = rotulo, Location = new Point(12, 15 + linha * 28), AutoSize = true });
-            controle.Location = new Point(150, 12 + linha * 28);
-            controle.Size = new Size(260, 20);
-            controle.TabIndex = linha;
-            Controls.Add(controle);
-            return controle;
-        }
-
         private void InitializeComponent()
         {
             this.SuspendLayout();
-            this.lookUpEditConta = Campo("Conta Financeira", new PelvaLioLookUpEdit { Name = "lookUpEditConta" }, 0);
-            this.lookUpEditEspecie = Campo("Espécie", new PelvaLioLookUpEdit { Name = "lookUpEditEspecie" }, 1);
-            this.dateEditLiquidacao = Campo("Data de Liquidação", new PelvaLioDateEdit { Name = "dateEditLiquidacao" }, 2);
-            this.textEditDocumento = Campo("Documento", new PelvaLioTextEdit { Name = "textEditDocumento" }, 3);
-            this.dateEditPredatado = Campo("Pré-datado", new PelvaLioDateEdit { Name = "dateEditPredatado" }, 4);
-            this.calcEditDesconto = Campo("Desconto", new PelvaLioCalcEdit { Name = "calcEditDesconto" }, 5);
-            this.calcEditJuros = Campo("Juros", new PelvaLioCalcEdit { Name = "calcEditJuros" }, 6);
-            this.calcEditMulta = Campo("Multa", new PelvaLioCalcEdit { Name = "calcEditMulta" }, 7);
-            this.calcEditLiquido = Campo("Valor a Liquidar", new PelvaLioCalcEdit { Name = "calcEditLiquido" }, 8);
+            this.lookUpEditConta = this.Campo("Conta Financeira", new PelvaLioLookUpEdit { Name = "lookUpEditConta" }, 0);
+            this.lookUpEditEspecie = this.Campo("Espécie", new PelvaLioLookUpEdit { Name = "lookUpEditEspecie" }, 1);
+            this.dateEditLiquidacao = this.Campo("Data de Liquidação", new PelvaLioDateEdit { Name = "dateEditLiquidacao" }, 2);
+            this.textEditDocumento = this.Campo("Documento", new PelvaLioTextEdit { Name = "textEditDocumento" }, 3);
+            this.dateEditPredatado = this.Campo("Pré-datado", new PelvaLioDateEdit { Name = "dateEditPredatado" }, 4);
+            this.calcEditDesconto = this.Campo("Desconto", new PelvaLioCalcEdit { Name = "calcEditDesconto" }, 5);
+            this.calcEditJuros = this.Campo("Juros", new PelvaLioCalcEdit { Name = "calcEditJuros" }, 6);
+            this.calcEditMulta = this.Campo("Multa", new PelvaLioCalcEdit { Name = "calcEditMulta" }, 7);
+            this.calcEditLiquido = this.Campo("Valor a Liquidar", new PelvaLioCalcEdit { Name = "calcEditLiquido" }, 8);
             this.calcEditLiquido.Properties.ReadOnly = true;
-            this.memoEditObservacao = Campo("Observação", new PelvaLioMemoEdit { Name = "memoEditObservacao" }, 9);
+            this.memoEditObservacao = this.Campo("Observação", new PelvaLioMemoEdit { Name = "memoEditObservacao" }, 9);
             this.memoEditObservacao.Size = new Size(260, 60);
             this.calcEditDesconto.EditValueChanged += new EventHandler(this.AtualizaLiquido);
             this.calcEditJuros.EditValueChanged += new EventHandler(this.AtualizaLiquido);

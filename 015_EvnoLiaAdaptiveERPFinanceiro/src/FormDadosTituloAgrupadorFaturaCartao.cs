@@ -98,27 +98,17 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             DialogResult = DialogResult.OK;
         }
 
-        private T Campo<T>(string rotulo, T controle, int linha) where T : Control
-        {
-            Controls.Add(new Label { Text = rotulo, Location = new Point(12, 15 + linha * 28), AutoSize = true });
-            controle.Location = new Point(150, 12 + linha * 28);
-            controle.Size = new Size(260, 20);
-            controle.TabIndex = linha;
-            Controls.Add(controle);
-            return controle;
-        }
-
         private void InitializeComponent()
         {
             this.SuspendLayout();
-            this.lookUpEditCarteira = Campo("Carteira", new PelvaLioLookUpEdit { Name = "lookUpEditCarteira" }, 0);
-            this.lookUpEditTipoCobranca = Campo("Tipo de Cobrança", new PelvaLioLookUpEdit { Name = "lookUpEditTipoCobranca" }, 1);
-            this.dateEditVencimento = Campo("Vencimento", new PelvaLioDateEdit { Name = "dateEditVencimento" }, 2);
-            this.lookUpEditConta = Campo("Conta de Liquidação", new PelvaLioLookUpEdit { Name = "lookUpEditConta" }, 3);
-            this.lookUpEditEspecie = Campo("Espécie", new PelvaLioLookUpEdit { Name = "lookUpEditEspecie" }, 4);
-            this.dateEditLiquidacao = Campo("Data de Liquidação", new PelvaLioDateEdit { Name = "dateEditLiquidacao" }, 5);
-            this.textEditDocumento = Campo("Documento", new PelvaLioTextEdit { Name = "textEditDocumento" }, 6);
-            this.memoEditObservacao = Campo("Observação", new PelvaLioMemoEdit { Name = "memoEditObservacao" }, 7);
+            this.lookUpEditCarteira = this.Campo("Carteira", new PelvaLioLookUpEdit { Name = "lookUpEditCarteira" }, 0);
+            this.lookUpEditTipoCobranca = this.Campo("Tipo de Cobrança", new PelvaLioLookUpEdit { Name = "lookUpEditTipoCobranca" }, 1);
+            this.dateEditVencimento = this.Campo("Vencimento", new PelvaLioDateEdit { Name = "dateEditVencimento" }, 2);
+            this.lookUpEditConta = this.Campo("Conta de Liquidação", new PelvaLioLookUpEdit { Name = "lookUpEditConta" }, 3);
+            this.lookUpEditEspecie = this.Campo("Espécie", new PelvaLioLookUpEdit { Name = "lookUpEditEspecie" }, 4);
+            this.dateEditLiquidacao = this.Campo("Data de Liquidação", new PelvaLioDateEdit { Name = "dateEditLiquidacao" }, 5);
+            this.textEditDocumento = this.Campo("Documento", new PelvaLioTextEdit { Name = "textEditDocumento" }, 6);
+            this.memoEditObservacao = this.Campo("Observação", new PelvaLioMemoEdit { Name = "memoEditObservacao" }, 7);
             this.memoEditObservacao.Size = new Size(260, 60);
             this.btnOK = new SimpleButton { Name = "btnOK", Text = "OK", Location = new Point(254, 290), Size = new Size(75, 23), TabIndex = 8 };
             this.btnOK.Click += new EventHandler(this.btnOK_Click);

@@ -73,25 +73,15 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             DialogResult = DialogResult.OK;
         }
 
-        private T Campo<T>(string rotulo, T controle, int linha) where T : Control
-        {
-            Controls.Add(new Label { Text = rotulo, Location = new Point(12, 15 + linha * 28), AutoSize = true });
-            controle.Location = new Point(150, 12 + linha * 28);
-            controle.Size = new Size(260, 20);
-            controle.TabIndex = linha;
-            Controls.Add(controle);
-            return controle;
-        }
-
         private void InitializeComponent()
         {
             this.SuspendLayout();
-            this.lookUpEditConta = Campo("Conta Financeira", new PelvaLioLookUpEdit { Name = "lookUpEditConta" }, 0);
-            this.lookUpEditEspecie = Campo("Espécie", new PelvaLioLookUpEdit { Name = "lookUpEditEspecie" }, 1);
-            this.dateEditLiquidacao = Campo("Data de Liquidação", new PelvaLioDateEdit { Name = "dateEditLiquidacao" }, 2);
-            this.textEditDocumento = Campo("Documento", new PelvaLioTextEdit { Name = "textEditDocumento" }, 3);
-            this.dateEditPredatado = Campo("Pré-datado", new PelvaLioDateEdit { Name = "dateEditPredatado" }, 4);
-            this.memoEditObservacao = Campo("Observação", new PelvaLioMemoEdit { Name = "memoEditObservacao" }, 5);
+            this.lookUpEditConta = this.Campo("Conta Financeira", new PelvaLioLookUpEdit { Name = "lookUpEditConta" }, 0);
+            this.lookUpEditEspecie = this.Campo("Espécie", new PelvaLioLookUpEdit { Name = "lookUpEditEspecie" }, 1);
+            this.dateEditLiquidacao = this.Campo("Data de Liquidação", new PelvaLioDateEdit { Name = "dateEditLiquidacao" }, 2);
+            this.textEditDocumento = this.Campo("Documento", new PelvaLioTextEdit { Name = "textEditDocumento" }, 3);
+            this.dateEditPredatado = this.Campo("Pré-datado", new PelvaLioDateEdit { Name = "dateEditPredatado" }, 4);
+            this.memoEditObservacao = this.Campo("Observação", new PelvaLioMemoEdit { Name = "memoEditObservacao" }, 5);
             this.memoEditObservacao.Size = new Size(260, 60);
             this.btnOK = new SimpleButton { Name = "btnOK", Text = "OK", Location = new Point(254, 220), Size = new Size(75, 23), TabIndex = 6 };
             this.btnOK.Click += new EventHandler(this.btnOK_Click);
