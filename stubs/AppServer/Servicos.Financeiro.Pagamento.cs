@@ -1,8 +1,8 @@
 // Stand-in for the application server: FinanceiroService's bank payment of payable titles (FormPagamentoFinanceiro). The
 // open payable titles (table titulo_financeiro) are listed with their stage in the payment batch, kept in table
 // pagamento_titulo_financeiro with the payment data the screen configured: scheduling takes a title to awaiting approval,
-// approval to awaiting remittance (with its scheduling occurrence), and a title is handed back one stage. The stand-in
-// generates no remittance and imports no bank return, so it holds no bank files.
+// approval to awaiting remittance (with its scheduling occurrence), and a title is handed back one stage. The bank files
+// (remittance, return) are in Servicos.Financeiro.PagamentoArquivo.cs.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -106,30 +106,17 @@ namespace AppServer
                 }
                 // An approved payment carries its scheduling occurrence, to be sent in the remittance.
                 if (t.SituacaoBordero >= (long)EnumBordero.AguardandoRemessa)
-                    t.ListaOcorrenciaFinanceira = new List<OcorrenciaFinanceira> { new OcorrenciaFinanceira
-                    {
-                        IdOcorrenciaFinanceira = id,
-                        IdTituloFinanceiro = id,
-                        IdTipoOcorrenciaFinanceira = (long)EnumTipoOcorrenciaFinanceira.Agendamento,
-                        TipoOcorrenciaFinanceira = "Agendamento",
-                        EnvioRetorno = (long)EnumEnvioRetorno.Envio,
-                        TituloEnvioRetorno = "Envio",
-                        DataOcorrencia = p["data_aprovacao"] is DBNull ? DateTime.Now : Convert.ToDateTime(p["data_aprovacao"]),
-                        DataPagamento = t.DataPagamento ?? t.DataVencimento,
-                        ValorTitulo = t.ValorTitulo
-                    } };
+                    t.ListaOcorrenciaFinanceira = new List<OcorrenciaFinanceira> { OcorrenciaPagamento(t, p) };
                 titulos.Add(t);
             }
             return BinaryUtil.SerializaObjeto(titulos);
         }
 
-        /// <summary>The bank files: the stand-in generates no remittance and imports no return, so it holds none (an export
-        /// asks for the lines of none).</summary>
+        /// <summary>The bank files (remittances generated, returns imported: Servicos.Financeiro.PagamentoArquivo.cs).</summary>
         public Binary PagForObtemArquivo(Binary BinParametroPesquisa)
         {
             var _ = UsuarioSessao;
-            var pp = (ParametrosPesquisa)BinaryUtil.DeserializaObjeto(BinParametroPesquisa);
-            return pp.Exportacao ? BinaryUtil.SerializaObjeto(new Dictionary<string, List<string>>()) : BinaryUtil.SerializaObjeto(new List<ArquivoFinanceiro>());
+            return ArquivosPagamento((ParametrosPesquisa)BinaryUtil.DeserializaObjeto(BinParametroPesquisa));
         }
 
         /// <summary>Scheduling (the titles awaiting scheduling or approval go to awaiting approval) or approval (those awaiting

@@ -84,12 +84,12 @@ namespace AppServer
             return BinaryUtil.SerializaObjeto(titulos);
         }
 
-        /// <summary>The first business day from the date on (Saturday and Sunday move to Monday).</summary>
+        /// <summary>The first business day from the date on (Saturday, Sunday and a holiday of table feriado move to the next).</summary>
         public DateTime ObtemDataProximoDiaUtil(DateTime DataVencimento)
         {
             var _ = UsuarioSessao;
             DateTime data = DataVencimento.Date;
-            while (data.DayOfWeek == DayOfWeek.Saturday || data.DayOfWeek == DayOfWeek.Sunday)
+            while (data.DayOfWeek == DayOfWeek.Saturday || data.DayOfWeek == DayOfWeek.Sunday || ObtemFeriadoCadastradoNaData(data))
                 data = data.AddDays(1);
             return data;
         }
