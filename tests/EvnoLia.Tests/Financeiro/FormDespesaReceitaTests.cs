@@ -52,7 +52,7 @@ namespace EvnoLia.Tests.Financeiro
         }
 
         [Fact]
-        public void DespesaComParcelaEhConfirmadaEAprovada()
+        public void DespesaComParcelaEhConfirmadaAprovadaEDesconfirmada()
         {
             long tipoCobranca = NovoTipoCobrancaManual();
             long tipo = NovoTipoDespesa(null);
@@ -96,7 +96,16 @@ namespace EvnoLia.Tests.Financeiro
             DataRow lida = ((DataSet)aprovada.BindingSourceMaster.DataSource).Tables["despesa_receita"].Rows[0];
             Assert.Equal(3L, lida["situacao"]);
             Assert.Equal("Conferida", lida["observacao_aprovacao"]);
+
+            // Unconfirmed, it is a draft again, its approval cleared.
+            Acao(aprovada, "desconfirmarDespesaReceita");
+            Assert.Contains("Despesa desconfirmada com sucesso.", mensagens);
             aprovada.Dispose();
+            FormDespesaReceita rascunho = AbreDespesa(TipoAcaoFormulario.Editar, id);
+            lida = ((DataSet)rascunho.BindingSourceMaster.DataSource).Tables["despesa_receita"].Rows[0];
+            Assert.Equal(1L, lida["situacao"]);
+            Assert.True(lida.IsNull("id_usuario_aprovador"));
+            rascunho.Dispose();
         }
 
     }
