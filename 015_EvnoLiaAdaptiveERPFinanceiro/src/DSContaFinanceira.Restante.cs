@@ -1219,12 +1219,13 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 this["habilita_pagamento_fornecedor"] = global::System.Convert.DBNull;
             }
 
+            /// <summary>The internet banking fields (endpoint_api to api_user_password) read as null when empty: the screen
+            /// tests them with string.IsNullOrWhiteSpace and compares them before encrypting.</summary>
             public string endpoint_api
             {
                 get
                 {
-                    try { return (string)this["endpoint_api"]; }
-                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column 'endpoint_api' is DBNull.", e); }
+                    return this.IsNull("endpoint_api") ? null : (string)this["endpoint_api"];
                 }
                 set { this["endpoint_api"] = value; }
             }
@@ -1243,8 +1244,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             {
                 get
                 {
-                    try { return (string)this["api_key"]; }
-                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column 'api_key' is DBNull.", e); }
+                    return this.IsNull("api_key") ? null : (string)this["api_key"];
                 }
                 set { this["api_key"] = value; }
             }
@@ -1263,8 +1263,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             {
                 get
                 {
-                    try { return (string)this["api_secret"]; }
-                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column 'api_secret' is DBNull.", e); }
+                    return this.IsNull("api_secret") ? null : (string)this["api_secret"];
                 }
                 set { this["api_secret"] = value; }
             }
@@ -1283,8 +1282,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             {
                 get
                 {
-                    try { return (string)this["api_user_name"]; }
-                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column 'api_user_name' is DBNull.", e); }
+                    return this.IsNull("api_user_name") ? null : (string)this["api_user_name"];
                 }
                 set { this["api_user_name"] = value; }
             }
@@ -1303,8 +1301,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             {
                 get
                 {
-                    try { return (string)this["api_user_password"]; }
-                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column 'api_user_password' is DBNull.", e); }
+                    return this.IsNull("api_user_password") ? null : (string)this["api_user_password"];
                 }
                 set { this["api_user_password"] = value; }
             }
