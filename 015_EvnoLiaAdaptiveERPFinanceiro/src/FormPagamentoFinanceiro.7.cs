@@ -73,6 +73,11 @@ namespace EvnoLia.AdaptiveERP.Financeiro
         private void gridView_ShowingEditor(object sender, CancelEventArgs e)
         {
             DevExpress.XtraGrid.Views.Grid.GridView gv = (DevExpress.XtraGrid.Views.Grid.GridView)sender;
+            // The "Marcado" column stays editable in any situation (as gridView_ValidatingEditor
+            // lets it), so titles awaiting remittance can be marked for the remittance or
+            // Desaprovar.
+            if (gv.FocusedColumn != null && gv.FocusedColumn.FieldName == "Marcado")
+                return;
             // The cell value is unboxed straight to long, so a null or DBNull situation throws
             // here rather than reaching the comparison.
             long? SituacaoBordero = (long)gv.GetRowCellValue(gv.FocusedRowHandle, colSituacaoBordero);
