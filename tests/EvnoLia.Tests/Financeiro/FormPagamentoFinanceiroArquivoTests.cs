@@ -17,14 +17,15 @@ namespace EvnoLia.Tests.Financeiro
     /// free to be sent again; a return read before its remittance waits, and is processed once the payment is sent.</summary>
     public partial class FormCadastroGradesFinanceiroTests
     {
-        /// <summary>A bank account (bank 341, agency 1234, that account number) enabled for integrated payments with its remittance and
-        /// return ETLs, saved through its form.</summary>
-        private long NovaContaPagamento(string numero)
+        /// <summary>A bank account (bank 341, agency 1234, that account number, that integration type) enabled for integrated
+        /// payments with its remittance and return ETLs, saved through its form.</summary>
+        private long NovaContaPagamento(string numero, long integracao = 0)
         {
             var conta = AbreRegistro<FormCadastroContaFinanceira>(ContaFinanceira, "conta_financeira", TipoAcaoFormulario.Adicionar, 0);
             string codigo = "P" + new Random().Next(1000000);
             Editor(conta, "textEdit7").EditValue = codigo;
             Editor(conta, "textEdit1").EditValue = "Pagamentos " + codigo;
+            Editor(conta, "lookUpEditTipoIntegracaoConta").EditValue = integracao;
             conta.ValidateChildren();
             DataSet contas = (DataSet)conta.BindingSourceMaster.DataSource;
             DataRow linha = ((DataRowView)conta.BindingSourceMaster.Current).Row;
