@@ -4,10 +4,13 @@
 // of its financial movements (entries less exits), and its statement lists those movements, each once, as the bank's lines.
 // A PIX cash-out goes to the holder's plain bank account (a current account with a bank and no API integration).
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using EvnoLia.AdaptiveERP.Financeiro.Util;
+using EvnoLia.PelvaLio.Util;
 using Npgsql;
+using RemObjects.SDK.Types;
 
 namespace AppServer
 {
@@ -105,6 +108,38 @@ namespace AppServer
             var _ = UsuarioSessao;
             return !string.IsNullOrEmpty(documento) && Contexto.Banco.Tabela("movimento_financeiro").Rows.Cast<DataRow>()
                 .Any(m => Convert.ToInt64(Valor(m, "id_conta_financeira") ?? 0L) == idContaFinanceiraOrigemPix && documento.Equals(Valor(m, "documento")));
+        }
+
+        /// <summary>The internet banking statement of the period (integration type 3): the balances before and at its end, and
+        /// one item per movement of the account in it (nature 1 an exit, 2 an entry).</summary>
+        public Binary ObtemExtratoInternetBanking(long IdContaFinanceira, DateTime DataInicial, DateTime DataFinal, out string MensagemErro)
+        {
+            var _ = UsuarioSessao;
+            MensagemErro = IntegracaoBanco(IdContaFinanceira, (long)EnumTipoIntegracaoConta.BancoBrasil_Cobranca_API_V2);
+            if (MensagemErro.Length > 0)
+                return BinaryUtil.SerializaObjeto(new StatusOKExtrato());
+            var movimentos = Contexto.Banco.Tabela("movimento_financeiro").Rows.Cast<DataRow>()
+                .Where(m => Convert.ToInt64(Valor(m, "id_conta_financeira") ?? 0L) == IdContaFinanceira).ToList();
+            DateTime Data(DataRow m) => Convert.ToDateTime(m["data_movimento"]);
+            double Sinal(DataRow m) => (double)Convert.ToDecimal(Valor(m, "valor") ?? 0m) * (Convert.ToInt64(Valor(m, "entrada_saida") ?? 1L) == 2 ? -1 : 1);
+            return BinaryUtil.SerializaObjeto(new StatusOKExtrato
+            {
+                Saldo = new ExtratoSaldo { Inicial = movimentos.Where(m => Data(m) < DataInicial.Date).Sum(Sinal), Final = movimentos.Where(m => Data(m) < DataFinal.Date.AddDays(1)).Sum(Sinal) },
+                HistoricoMovimentacao = new APIBancoBS2HistoricoMovimentacao
+                {
+                    Itens = movimentos.Where(m => Data(m) >= DataInicial.Date && Data(m) < DataFinal.Date.AddDays(1)).OrderBy(Data).Select(m => new APIBancoBS2Iten
+                    {
+                        MovimentoEm = Data(m),
+                        Natureza = Convert.ToInt64(Valor(m, "entrada_saida") ?? 1L) == 2 ? 1 : 2,
+                        Favorecido = new APIBancoBS2Favorecido { Nome = string.Empty, Documento = string.Empty, Banco = string.Empty, Agencia = string.Empty, Conta = string.Empty },
+                        Descricao = Convert.ToString(Valor(m, "historico") ?? string.Empty),
+                        DescricaoAbreviada = string.Empty,
+                        Documento = Convert.ToString(Valor(m, "documento") ?? string.Empty),
+                        Valor = (double)Convert.ToDecimal(Valor(m, "valor") ?? 0m),
+                        Observacao = Convert.ToString(Valor(m, "historico") ?? string.Empty)
+                    }).ToList()
+                }
+            });
         }
     }
 }
