@@ -22,11 +22,7 @@ namespace EvnoLia.Tests.Financeiro
         [Fact]
         public void UltimoNossoNumeroEhAlteradoEContaEmUsoNaoEhExcluida()
         {
-            // Accounts 1 and 2 are also the data file's, on which other tests' transfers move money: the account to be
-            // deleted is a later one.
-            long conta = NovaContaPagamento(new Random().Next(10000, 99999).ToString());
-            while (conta <= 2)
-                conta = NovaContaPagamento(new Random().Next(10000, 99999).ToString());
+            long conta = NovaContaSemMovimentos();
             var edicao = AbreRegistro<FormCadastroContaFinanceira>(ContaFinanceira, "conta_financeira", TipoAcaoFormulario.Editar, conta);
             string proximo = null;
             var dialogos = new Dictionary<Type, Action<Form>>

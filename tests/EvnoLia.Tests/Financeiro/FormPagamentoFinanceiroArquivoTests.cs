@@ -42,6 +42,16 @@ namespace EvnoLia.Tests.Financeiro
             return (long)contas.Tables["conta_financeira"].Rows[0]["id_conta_financeira"];
         }
 
+        /// <summary>Such an account whose id is past the data file's accounts 1 and 2, on which other tests' transfers move money.</summary>
+        private long NovaContaSemMovimentos(long integracao = 0)
+        {
+            long conta;
+            do
+                conta = NovaContaPagamento(new Random().Next(10000, 99999).ToString(), integracao);
+            while (conta <= 2);
+            return conta;
+        }
+
         private static T Campo<T>(FormPagamentoFinanceiro tela, string nome) =>
             (T)typeof(FormPagamentoFinanceiro).GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
 

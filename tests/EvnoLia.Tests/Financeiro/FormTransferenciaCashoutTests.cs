@@ -14,7 +14,7 @@ namespace EvnoLia.Tests.Financeiro
         {
             // A plain current account (with a bank, no integration) for the cash-out to go to.
             NovaContaPagamento(new Random().Next(10000, 99999).ToString());
-            long pix = NovaContaPagamento(new Random().Next(10000, 99999).ToString(), 4L);
+            long pix = NovaContaSemMovimentos(4L);
             var tela = AbreTela<FormTransferenciaFinanceira>(TransferenciaCaixas);
             var origem = (PelvaLioButtonEdit)Editor(tela, "buttonEditContaOrigem");
             origem.Tag = pix;
