@@ -476,6 +476,7 @@ namespace AppServer
                 return BinaryUtil.SerializaObjeto(new ContaFinanceiraVO { IdContaFinanceira = idContaFinanceira, Codigo = Convert.ToString(conta["codigo"]),
                     Denominacao = Convert.ToString(conta["denominacao"]), RegistroAtivo = !"N".Equals(conta["registro_ativo"]),
                     TipoIntegracaoConta = (conta["tipo_integracao_conta"] is DBNull ? 0 : Convert.ToInt64(conta["tipo_integracao_conta"])),
+                    HabilitaCobrancaBancaria = "S".Equals(Valor(conta, "habilita_cobranca_bancaria")),
                     // The type, bank, agency and account number, which the reconciliation compares with an OFX file's.
                     Tipo = (EvnoLia.AdaptiveERP.TipoContaFinanceira)Convert.ToInt64(Valor(conta, "tipo") ?? 0L), CodigoBanco = Convert.ToInt64(Valor(conta, "id_banco") ?? 0L),
                     AgenciaCadastro = Convert.ToString(Valor(conta, "agencia")), NumeroContaCadastro = Convert.ToString(Valor(conta, "numero_conta")) });

@@ -192,8 +192,9 @@ namespace EvnoLia.Tests.Financeiro
         }
 
         /// <summary>A bank account (agency 1234, account 56789, bank 341) with its slip print form and remittance ETL, saved
-        /// through its form, and a slip collection type of it saved through its own form; gives back the collection type.</summary>
-        private long NovoTipoCobrancaBoleto()
+        /// through its form, and a slip collection type of it saved through its own form; gives back the collection type. With
+        /// internetBanking, the account registers its slips through the bank's API (integration API BS2, bank collection on).</summary>
+        private long NovoTipoCobrancaBoleto(bool internetBanking = false)
         {
             var conta = AbreRegistro<FormCadastroContaFinanceira>("19F890D0D02D9EE6AE644FD23DA9E84E", "conta_financeira", TipoAcaoFormulario.Adicionar, 0);
             string codigo = "B" + new Random().Next(1000000);
@@ -207,6 +208,11 @@ namespace EvnoLia.Tests.Financeiro
             linhaConta["numero_conta"] = "56789";
             linhaConta["id_formulario_cobranca"] = "FORMULARIOBOLETO";
             linhaConta["id_etl_remessa"] = "ETLREMESSA";
+            if (internetBanking)
+            {
+                linhaConta["tipo_integracao_conta"] = 3L;
+                linhaConta["habilita_cobranca_bancaria"] = "S";
+            }
             mensagens.Clear();
             Confirma(conta);
             Assert.Contains("Inclusão realizada com sucesso.", mensagens);
