@@ -89,8 +89,8 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                                                                                                                       idCredorDevedor,
                                                                                                                       idEmpresa,                 
                                                                                                                       idGrupoEmpresa,
-                                                                                                                      idSitucao,
-                                                                                                                      idNaturezaTitulo));
+                                                                                                                      idNaturezaTitulo,
+                                                                                                                      idSitucao));
 
             this.bindingSource1.DataSource = faturas;
             this.gridViewFatura.RefreshData();
