@@ -899,7 +899,6 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             public carta_correcao_nfsDataTable()
             {
                 this.TableName = "carta_correcao_nfs";
-                this.Columns.Add("id_carta_correcao", typeof(long));
                 this.Columns.Add("id_nota_fiscal_saida", typeof(long));
                 this.Columns.Add("correcao", typeof(string));
                 this.Columns.Add("id_carta_correcao_nfs", typeof(long));
@@ -909,11 +908,11 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                 this.Columns.Add("email_destinatario_nfe", typeof(string));
                 this.Columns.Add("mensagem_sefaz", typeof(string));
                 this.Columns.Add("numero_protocolo", typeof(string));
-                this.Columns["id_carta_correcao"].AllowDBNull = false;
-                this.Columns["id_carta_correcao"].AutoIncrement = true;
-                this.Columns["id_carta_correcao"].AutoIncrementSeed = -1;
-                this.Columns["id_carta_correcao"].AutoIncrementStep = -1;
-                this.PrimaryKey = new[] { this.Columns["id_carta_correcao"] };
+                this.Columns["id_carta_correcao_nfs"].AllowDBNull = false;
+                this.Columns["id_carta_correcao_nfs"].AutoIncrement = true;
+                this.Columns["id_carta_correcao_nfs"].AutoIncrementSeed = -1;
+                this.Columns["id_carta_correcao_nfs"].AutoIncrementStep = -1;
+                this.PrimaryKey = new[] { this.Columns["id_carta_correcao_nfs"] };
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new carta_correcao_nfsRow(builder); }
@@ -934,10 +933,6 @@ namespace EvnoLia.AdaptiveERP.Fiscal
         public partial class carta_correcao_nfsRow : LinhaDSNotaFiscalSaida
         {
             internal carta_correcao_nfsRow(global::System.Data.DataRowBuilder rb) : base(rb) { }
-
-            public long id_carta_correcao { get { return (long)this.Valor("id_carta_correcao"); } set { this["id_carta_correcao"] = value; } }
-            public bool Isid_carta_correcaoNull() { return this.IsNull("id_carta_correcao"); }
-            public void Setid_carta_correcaoNull() { this["id_carta_correcao"] = global::System.Convert.DBNull; }
 
             public long id_nota_fiscal_saida { get { return (long)this.Valor("id_nota_fiscal_saida"); } set { this["id_nota_fiscal_saida"] = value; } }
             public bool Isid_nota_fiscal_saidaNull() { return this.IsNull("id_nota_fiscal_saida"); }

@@ -646,7 +646,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 			// 
 			// colid_carta_correcao
 			// 
-			colid_carta_correcao.FieldName = "id_carta_correcao";
+			colid_carta_correcao.FieldName = "id_carta_correcao_nfs";
 			colid_carta_correcao.Name = "colid_carta_correcao";
 			// 
 			// colid_nota_fiscal_saida4

@@ -297,9 +297,10 @@ namespace EvnoLia.AdaptiveERP.Fiscal {
                             modelo.EmissaoPropria && (modelo.Tipo == 4 || modelo.Tipo == 7)) ||
                             (dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == 9 && modelo.Tipo == 6 && modelo.CodigoModeloDocumento == "65" && // Caso NFC-e autorizada e REIMPRIMIR
                                 !dSNotaFiscalSaida.nota_fiscal_saida[0].Ischave_acesso_nfeNull() && dSNotaFiscalSaida.nota_fiscal_saida[0].chave_acesso_nfe.Length == 44)));
-                // Query and correction letter share one rule through case fall-through. Every path
-                // that fails a condition reaches the final return false.
+                // Query, correction letter and the NF-e's cancellation share one rule through case
+                // fall-through. Every path that fails a condition reaches the final return false.
                 case FE_CONSULTAR_SEFAZ:
+                case FE_CANCELAR_NFE:
                 case FE_CARTA_CORRECAO:
                     if (dSNotaFiscalSaida.nota_fiscal_saida.Rows.Count > 0) {
                         if (modelo.Tipo == 4 || modelo.Tipo == 7) {

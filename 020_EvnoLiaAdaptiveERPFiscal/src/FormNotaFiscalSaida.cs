@@ -80,11 +80,12 @@ namespace EvnoLia.AdaptiveERP.Fiscal
         private const long FE_CANCELAMENTO_INSUCESSO_ENTREGA_NFE = 9125;
         /// <summary>
         /// The codes under the names that VerificaFuncionalidadeExtraHabilitada reads: the same action under its other
-        /// name takes its code; the rest follow the 91xx run.
+        /// name takes its code; the rest follow the 91xx run. FE_CANCELAR_SEFAZ (a cancelled invoice of a model that is
+        /// no NF-e) is not "Cancelar NF-e", whose action takes only the NF-e's models (4 and 7).
         /// </summary>
         private const long FE_CONFIRMAR = FE_CONFIRMAR_NFS;
         private const long FE_AUTORIZAR = FE_EMITIR_NFE;
-        private const long FE_CANCELAR_SEFAZ = FE_CANCELAR_NFE;
+        private const long FE_CANCELAR_SEFAZ = 9134;
         private const long FE_CONSULTAR_SEFAZ = FE_RECONHECER_CANCELAMENTO_EXTEMPORANEO;
         private const long FE_CARTA_CORRECAO = FE_EMITIR_CARTA_CORRECAO;
         private const long FE_VERIFICAR_DANFE_XML = FE_SALVAR_DANFE_XML;

@@ -21,7 +21,7 @@ namespace EvnoLia.Tests.Fiscal
     /// stand-in started in-process: a new invoice opened on the default model, refused without items.
     /// </summary>
     [Collection("Patrimonio")]
-    public class FormNotaFiscalSaidaTests : TelaComServidor
+    public partial class FormNotaFiscalSaidaTests : TelaComServidor
     {
         private const string IdPrograma = "4BA26EFC5F1B39D54399CC758D2092D8";
         private const string Tabela = "nota_fiscal_saida";
