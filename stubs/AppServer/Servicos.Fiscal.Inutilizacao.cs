@@ -112,14 +112,16 @@ namespace AppServer
 
         private IEnumerable<DataRow> Inutilizacoes() => Contexto.Banco.Tabela("inutilizacao_dfe").Rows.Cast<DataRow>();
 
-        /// <summary>The numbers of the company's outgoing invoices of the model (table nota_fiscal_saida).</summary>
+        /// <summary>The numbers of the company's outgoing invoices of the model (table nota_fiscal_saida); one cancelled without
+        /// an access key never reached SEFAZ, and its number is to be inutilized.</summary>
         private IEnumerable<long> NumerosEmitidos(long idEmpresa, long idModelo)
         {
             DataTable t = Contexto.Banco.Tabela("nota_fiscal_saida");
             if (!t.Columns.Contains("id_modelo_documento_fiscal"))
                 return Enumerable.Empty<long>();
             return t.Rows.Cast<DataRow>().Where(r => !r.IsNull("id_modelo_documento_fiscal") && Convert.ToInt64(r["id_modelo_documento_fiscal"]) == idModelo
-                && (r.IsNull("id_empresa") || Convert.ToInt64(r["id_empresa"]) == idEmpresa) && !r.IsNull("numero")).Select(r => Convert.ToInt64(r["numero"])).ToList();
+                && (r.IsNull("id_empresa") || Convert.ToInt64(r["id_empresa"]) == idEmpresa) && !r.IsNull("numero")
+                && !(Situacao(r) == 2 && string.IsNullOrEmpty(Convert.ToString(Valor(r, "chave_acesso_nfe"))))).Select(r => Convert.ToInt64(r["numero"])).ToList();
         }
     }
 }

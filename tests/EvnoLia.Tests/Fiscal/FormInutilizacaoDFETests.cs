@@ -18,7 +18,7 @@ namespace EvnoLia.Tests.Fiscal
     /// refused by the SEFAZ stand-in while the justification is short, then homologated, and found by the screen's search.
     /// </summary>
     [Collection("Patrimonio")]
-    public class FormInutilizacaoDFETests : TelaComServidor
+    public partial class FormInutilizacaoDFETests : TelaComServidor
     {
         private readonly FormInutilizacaoDFE tela;
 
