@@ -1,7 +1,7 @@
 // Stand-in for the application server: FiscalService's calls of FormLoteNFe (the batch of electronic documents) on the NF-e
 // and NFC-e of table nota_fiscal_saida, answered by the SEFAZ stand-in (Sefaz.cs) from what it holds (the XML of table
-// xml_dfe): the check of an access key ("Batimento Chave"), whether the DANFE was made, the NFC-e issued in contingency
-// sent for authorization, and the numbers of a model that no document holds in a period (which must be inutilized).
+// xml_dfe): the check of an access key ("Batimento Chave"), whether the DANFE was made, and the numbers of a model that no
+// document holds in a period (which must be inutilized).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -40,42 +40,6 @@ namespace AppServer
             var _ = UsuarioSessao;
             DataRow nota = NFe(IdNotaFiscal, false);
             return nota != null && Sefaz.Xml(Contexto, Convert.ToString(Valor(nota, "chave_acesso_nfe"))).Length > 0;
-        }
-
-        /// <summary>
-        /// An NFC-e issued in contingency (situation 9, "Pendência SEFAZ", or 6, asked to be processed), sent to the SEFAZ stand-in
-        /// under the key it was issued with: authorized (situation 1, a protocol, its XML kept). Refused when it is not in
-        /// contingency or has no 44-digit key.
-        /// </summary>
-        public bool ProcessaProximaNFCeContingencia(long IdEmpresa, long IdNotaFiscalSaida, long CodigoUF, out string MensagemErro, out bool Rejeicao656, out bool NotaProcessada)
-        {
-            var _ = UsuarioSessao;
-            Rejeicao656 = false;
-            NotaProcessada = false;
-            DataRow nota = NFe(IdNotaFiscalSaida, false);
-            string chave = nota == null ? string.Empty : Convert.ToString(Valor(nota, "chave_acesso_nfe"));
-            long situacao = Situacao(nota);
-            if (nota == null || (situacao != 9 && situacao != 6))
-            {
-                MensagemErro = "A NFC-e não está em contingência.";
-                return false;
-            }
-            if (chave.Length != 44 || !chave.All(char.IsDigit) || !chave.StartsWith(CodigoUF.ToString("00")))
-            {
-                MensagemErro = "Rejeição: chave de acesso da NFC-e inválida [" + chave + "].";
-                return false;
-            }
-            DateTime agora = DateTime.Now;
-            string protocolo = "9" + chave.Substring(0, 2) + agora.ToString("yy") + (IdNotaFiscalSaida % 10000000000).ToString("0000000000");
-            Altera("nota_fiscal_saida", IdNotaFiscalSaida, new Dictionary<string, object>
-            {
-                ["situacao"] = 1L, ["numero_protocolo_nfe"] = protocolo, ["data_autorizacao_nfe"] = agora, ["mensagem_sefaz"] = "100 - Autorizado o uso da NFC-e"
-            }, XmlDfe(chave, "nfce", "<?xml version=\"1.0\" encoding=\"UTF-8\"?><nfeProc xmlns=\"http://www.portalfiscal.inf.br/nfe\" versao=\"4.00\"><NFe><infNFe Id=\"NFe" + chave
-                + "\" versao=\"4.00\"><ide><mod>65</mod><nNF>" + nota["numero"] + "</nNF><tpEmis>9</tpEmis></ide></infNFe></NFe><protNFe versao=\"4.00\"><infProt><chNFe>" + chave
-                + "</chNFe><dhRecbto>" + agora.ToString("yyyy-MM-ddTHH:mm:ss") + "</dhRecbto><nProt>" + protocolo + "</nProt><cStat>100</cStat></infProt></protNFe></nfeProc>", agora));
-            NotaProcessada = true;
-            MensagemErro = "100 - Autorizado o uso da NFC-e. Protocolo " + protocolo + ".";
-            return true;
         }
 
         /// <summary>

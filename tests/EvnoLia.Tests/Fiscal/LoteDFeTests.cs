@@ -22,7 +22,7 @@ namespace EvnoLia.Tests.Fiscal
     /// among the confirmed ones with its access key (the MDF-e then printed: its DAMDFE).
     /// </summary>
     [Collection("Patrimonio")]
-    public class LoteDFeTests : TelaComServidor
+    public partial class LoteDFeTests : TelaComServidor
     {
         private readonly FormLoteNFe tela;
 
@@ -97,8 +97,31 @@ namespace EvnoLia.Tests.Fiscal
         [Fact]
         public void NotaFiscalPendenteEhEmitidaNoLoteComSuaChave()
         {
-            // A pending outgoing invoice with one item, as Nota Fiscal Saida saves it.
             long numero = 800000 + DateTime.Now.Ticks % 99999;
+            NotaPendente(numero);
+            DocumentoFiscalGenerico pendente = Pesquisa(0).Single(d => d.Numero == numero.ToString() && d.TipoModeloDocumentoFiscal == 4);
+            pendente.Marcado = true;
+            Clica("btnEmitir");
+            Aguarda();
+            Assert.Equal((long)SituacaoNotaFiscalEletronica.Completo, pendente.Situacao);
+            DocumentoFiscalGenerico confirmado = Pesquisa(1).Single(d => d.Numero == numero.ToString() && d.TipoModeloDocumentoFiscal == 4);
+            Assert.Equal(44, confirmado.ChaveAcesso.Length);
+            Assert.Equal("100 - Autorizado o uso do NF-e", confirmado.MensagemSefaz);
+        }
+
+        /// <summary>While the batch's worker runs (its buttons off).</summary>
+        private void Aguarda()
+        {
+            for (int i = 0; i < 300 && !Campo<SimpleButton>("btnPesquisar").Enabled; i++)
+            {
+                System.Threading.Thread.Sleep(100);
+                Application.DoEvents();
+            }
+        }
+
+        /// <summary>A pending outgoing invoice of today with one item, as Nota Fiscal Saida saves it.</summary>
+        private void NotaPendente(long numero)
+        {
             var ds = new DataSet();
             DataTable nota = ds.Tables.Add("nota_fiscal_saida");
             foreach (var (coluna, tipo) in new[] { ("id_nota_fiscal_saida", typeof(long)), ("id_empresa", typeof(long)), ("id_modelo_documento_fiscal", typeof(long)), ("id_cliente", typeof(long)),
@@ -113,19 +136,6 @@ namespace EvnoLia.Tests.Fiscal
             item.PrimaryKey = new[] { item.Columns[0] };
             item.Rows.Add(-1L, -1L, 1L, 5102L, 10.0, 6.0, 60.0);
             Sessao.obtemRemoteDataAdapter("FiscalService").Update(ds);
-
-            DocumentoFiscalGenerico pendente = Pesquisa(0).Single(d => d.Numero == numero.ToString() && d.TipoModeloDocumentoFiscal == 4);
-            pendente.Marcado = true;
-            Clica("btnEmitir");
-            for (int i = 0; i < 300 && !Campo<SimpleButton>("btnPesquisar").Enabled; i++)
-            {
-                System.Threading.Thread.Sleep(100);
-                Application.DoEvents();
-            }
-            Assert.Equal((long)SituacaoNotaFiscalEletronica.Completo, pendente.Situacao);
-            DocumentoFiscalGenerico confirmado = Pesquisa(1).Single(d => d.Numero == numero.ToString() && d.TipoModeloDocumentoFiscal == 4);
-            Assert.Equal(44, confirmado.ChaveAcesso.Length);
-            Assert.Equal("100 - Autorizado o uso do NF-e", confirmado.MensagemSefaz);
         }
     }
 }
