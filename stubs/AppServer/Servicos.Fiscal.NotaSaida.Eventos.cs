@@ -5,7 +5,7 @@
 // (an NF-e not authorized, a justification or correction outside the layout's length), else homologated with a protocol,
 // the event's XML kept in table xml_dfe (under "CANC" and the access key for a cancellation, "CCE", the key and the
 // letter's sequence for a correction letter) and the invoice's row updated. The sale behind an invoice (ObtemTipoVenda) is
-// read from the terminals' sales (venda_cf, by guid_venda_cf); an XML the user corrects by hand is kept in xml_dfe.
+// read from the terminals' sales (venda_cf, by guid_venda_cf).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -174,28 +174,15 @@ namespace AppServer
             return true;
         }
 
-        /// <summary>The terminal's sale (venda_cf, by its guid): its kind (tipo_venda, 1 when unset), whether it was cancelled and
-        /// whether another sale replaced it (guid_venda_substituta set); no such sale: kind 0.</summary>
+        /// <summary>The terminal's sale (venda_cf, by its guid): its kind (tipo_venda, 1 when unset) and whether it was cancelled;
+        /// no such sale: kind 0. The stand-in keeps no sale replaced by another.</summary>
         public void ObtemTipoVenda(string GUIDVenda, out long TipoVenda, out bool Cancelada, out bool VendaSubstituida)
         {
             var _ = UsuarioSessao;
             DataRow venda = Consulta("SELECT * FROM venda_cf WHERE upper(guid_venda_cf) = upper(@guid)", ("guid", (GUIDVenda ?? string.Empty).Trim())).Rows.Cast<DataRow>().FirstOrDefault();
             TipoVenda = venda == null ? 0 : Convert.ToInt64(Valor(venda, "tipo_venda") ?? 1L);
             Cancelada = venda != null && Equals(Valor(venda, "cancelada"), "S");
-            VendaSubstituida = venda != null && !string.IsNullOrWhiteSpace(Convert.ToString(Valor(venda, "guid_venda_substituta")));
-        }
-
-        /// <summary>An XML the user corrected by hand (its key checked by the screen) kept as the NF-e's: authorization (types 1
-        /// and 5) under its access key, cancellation (6 and 7) under "CANC" and the key.</summary>
-        public void SalvaXMLCorrigido(long IdNotaFiscalSaida, string GUIDVenda, long TipoDocumento, DateTime Emissao, string ChaveAcesso, Binary BinXml)
-        {
-            var _ = UsuarioSessao;
-            if (string.IsNullOrEmpty(ChaveAcesso))
-                throw new Exception("A NF-e não tem chave de acesso.");
-            bool cancelamento = TipoDocumento == 6 || TipoDocumento == 7;
-            var xml = (byte[])BinaryUtil.DeserializaObjeto(BinXml);
-            Contexto.Banco.UpdateData(new RemObjects.DataAbstract.Bin2DataStreamer().WriteDataSet(new DataSet { Tables = { XmlDfe((cancelamento ? "CANC" : "") + ChaveAcesso,
-                cancelamento ? "nfe Cancelamento" : "nfe", System.Text.Encoding.UTF8.GetString(xml), DateTime.Now) } }, true));
+            VendaSubstituida = false;
         }
     }
 }

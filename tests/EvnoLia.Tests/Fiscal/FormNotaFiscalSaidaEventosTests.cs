@@ -48,6 +48,31 @@ namespace EvnoLia.Tests.Fiscal
         }
 
         [Fact]
+        public void NFeDeVendaDoCaixaNaoEhCanceladaAqui()
+        {
+            // The invoice of an NFC-e sale (tipo_venda 5) of the terminals, which is cancelled at the till.
+            long id = NotaAutorizada();
+            string guid = Guid.NewGuid().ToString("N");
+            var ds = new DataSet();
+            DataTable venda = ds.Tables.Add("venda_cf");
+            venda.PrimaryKey = new[] { venda.Columns.Add("id_venda_cf", typeof(long)) };
+            venda.Columns.Add("guid_venda_cf", typeof(string));
+            venda.Columns.Add("tipo_venda", typeof(long));
+            venda.Columns.Add("cancelada", typeof(string));
+            venda.Rows.Add(-1L, guid, 5L, "N");
+            DataTable nota = ds.Tables.Add(Tabela);
+            nota.PrimaryKey = new[] { nota.Columns.Add("id_nota_fiscal_saida", typeof(long)) };
+            nota.Columns.Add("guid_venda", typeof(string));
+            nota.Rows.Add(id, null).AcceptChanges();
+            nota.Rows[0]["guid_venda"] = guid;
+            Sessao.obtemRemoteDataAdapter(programa.ServicoRemoto).Update(ds);
+
+            Acao(Abre(TipoAcaoFormulario.VisualizarDetalhes, id), "Cancelar NF-e");
+            Assert.Contains(mensagens, m => m != null && m.StartsWith("Opção não permitida para Notas Fiscais de Vendas do tipo NF-e, NFC-e e SAT CF-e."));
+            Assert.Equal(1L, Convert.ToInt64(Lido(id).Tables[Tabela].Rows[0]["situacao"]));
+        }
+
+        [Fact]
         public void CancelamentoHomologadoForaDaTelaEhReconhecido()
         {
             long id = NotaAutorizada();
