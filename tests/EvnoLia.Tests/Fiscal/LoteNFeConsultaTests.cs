@@ -37,6 +37,21 @@ namespace EvnoLia.Tests.Fiscal
         }
 
         [Fact]
+        public void ComCertificadoDoGerenciadorODanfeGeradoVemDoServidor()
+        {
+            // With that certificate kind the batch asks the server whether the emitted NF-e's DANFE was made.
+            long numero = 600000 + DateTime.Now.Ticks % 99999;
+            NotaPendente(numero);
+            typeof(FormLoteNFe).GetField("tipoCertificadoDigital", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(tela, (TipoCertificadoDigital?)TipoCertificadoDigital.TodosManagerMicrosiga);
+            DocumentoFiscalGenerico pendente = Pesquisa(0).Single(d => d.Numero == numero.ToString());
+            pendente.Marcado = true;
+            Clica("btnEmitir");
+            Aguarda();
+            Assert.Equal((long)SituacaoNotaFiscalEletronica.Completo, pendente.Situacao);
+            Assert.True(pendente.DanfeGerado);
+        }
+
+        [Fact]
         public void PesquisaDeCanceladasAvisaDosNumerosAInutilizar()
         {
             // NF-e of June 2091 numbered n, n + 1 (cancelled before it had a key) and n + 2.
