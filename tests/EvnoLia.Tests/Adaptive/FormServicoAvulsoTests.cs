@@ -2,10 +2,12 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using EvnoLia.AdaptiveERP.Adaptive;
 using EvnoLia.AdaptiveERP.BraleDor;
 using EvnoLia.PelvaLio;
+using RemObjects.DataAbstract;
 using Xunit;
 
 namespace EvnoLia.Tests.Adaptive
@@ -60,6 +62,50 @@ namespace EvnoLia.Tests.Adaptive
             Assert.False(Acao(edicao, "Autorizar Serviço Avulso").Enabled);
             Assert.True(Campo(edicao, "calcEditQuantidade").ReadOnly);
             edicao.Dispose();
+        }
+
+        [Fact]
+        public void ServicoAutorizadoEmiteNotaFiscalDeServicoQueSeDesvincula()
+        {
+            Responde<FormCondicaoPoliticaComercial>(condicoes =>
+            {
+                var grade = (GridView)typeof(FormCondicaoPoliticaComercial).GetField("gridViewCondicaoPoliticaComercial", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(condicoes);
+                grade.SelectRow(grade.FocusedRowHandle = 0);
+                typeof(FormCondicaoPoliticaComercial).GetMethod("simpleButtonOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(condicoes, new object[] { null, EventArgs.Empty });
+            });
+            FormServicoAvulso inclusao = Abre(TipoAcaoFormulario.Adicionar);
+            Digita(inclusao, "buttonEditCodigoCliente", "2");
+            Campo(inclusao, "dateEditDataServico").EditValue = DateTime.Today;
+            Campo(inclusao, "spinEditDiaVencimento").EditValue = 10m;
+            Campo(inclusao, "calcEditQuantidade").EditValue = 2m;
+            long id = Inclui(inclusao);
+            FormServicoAvulso edicao = Abre(TipoAcaoFormulario.Editar, id);
+            Assert.False(Acao(edicao, "Emitir Nota Fiscal de Serviço").Enabled);
+            Acao(edicao, "Autorizar Serviço Avulso").PerformClick();
+            edicao.Dispose();
+
+            edicao = Abre(TipoAcaoFormulario.Editar, id);
+            decimal total = (decimal)Registro(edicao)["total"];
+            Acao(edicao, "Emitir Nota Fiscal de Serviço").PerformClick();
+            Application.DoEvents();
+            Assert.Contains(mensagens, m => m.StartsWith("Nota Fiscal de Serviço [1/1"));
+            Assert.True(edicao.IsDisposed);
+
+            FormServicoAvulso exclusao = Abre(TipoAcaoFormulario.Excluindo, id);
+            long nota = (long)Registro(exclusao)["id_nota_fiscal_saida"];
+            var lido = new DataSet();
+            Sessao.obtemRemoteDataAdapter("FiscalService").Fill(lido, new[] { "nota_fiscal_saida" }, new[] {
+                DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "id_nota_fiscal_saida" }, new object[] { nota }) });
+            DataRow linha = lido.Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal((double)total, Convert.ToDouble(linha["total_nota"]));
+            Assert.Equal(2L, Convert.ToInt64(linha["id_cliente"]));
+            Assert.Equal(90L, Convert.ToInt64(linha["id_modelo_documento_fiscal"]));
+            Acao(exclusao, "Desvincular Nota Fiscal de Saída").PerformClick();
+            Assert.Contains("Nota fiscal de saída desvinculada com sucesso.", mensagens);
+            Assert.Equal(TipoAcaoFormulario.Alterando, exclusao.TipoAcao);
+            Assert.True(Registro(exclusao).IsNull("id_nota_fiscal_saida"));
+            Assert.True(Acao(exclusao, "Emitir Nota Fiscal de Serviço").Enabled);
+            exclusao.Dispose();
         }
     }
 }
