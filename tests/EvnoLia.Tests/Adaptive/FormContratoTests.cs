@@ -2,6 +2,8 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using EvnoLia.AdaptiveERP.Adaptive;
 using EvnoLia.AdaptiveERP.BraleDor;
@@ -51,6 +53,70 @@ namespace EvnoLia.Tests.Adaptive
             Assert.Equal(1L, lido["situacao_contrato"]);
             Assert.Equal("Posto Boa Viagem", Campo(edicao, "textEditCliente").Text);
             edicao.Dispose();
+        }
+
+        private static void Chama(object form, string metodo, params object[] argumentos) =>
+            form.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, argumentos);
+
+        private static T Membro<T>(object form, string nome) => (T)form.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+
+        /// <summary>A recurring contract of client 3 priced from "Mensalidade Padrão" (350), 12 instalments from the month given.</summary>
+        private long NovoContrato(DateTime inicio, long? principal = null)
+        {
+            Responde<FormCondicaoPoliticaComercial>(condicoes =>
+            {
+                var grade = Membro<GridView>(condicoes, "gridViewCondicaoPoliticaComercial");
+                grade.FocusedRowHandle = Enumerable.Range(0, grade.RowCount).Single(i => ((CondicaoPoliticaComercialValida)grade.GetRow(i)).Denominacao == "Mensalidade Padrão");
+                grade.SelectRow(grade.FocusedRowHandle);
+                Chama(condicoes, "simpleButtonOK_Click", null, EventArgs.Empty);
+            });
+            FormContrato inclusao = Abre(TipoAcaoFormulario.Adicionar);
+            Digita(inclusao, "buttonEditCodigoCliente", "3");
+            Digita(inclusao, "buttonEditCodigoDistribuidor", "4");
+            Campo(inclusao, "dateEditDataInicioContrato").EditValue = inicio;
+            Campo(inclusao, "spinEditDiaVencimento").EditValue = 15m;
+            Campo(inclusao, "spinEditQuantidadeParcelas").EditValue = 12m;
+            if (principal != null)
+                Registro(inclusao)["id_contrato_principal"] = principal.Value;
+            return Inclui(inclusao);
+        }
+
+        [Fact]
+        public void AlteracaoDoContratoEhGravadaPendenteEAutorizadaAplicaOsNovosValores()
+        {
+            long id = NovoContrato(new DateTime(2024, 2, 1));
+            FormContrato contrato = Abre(TipoAcaoFormulario.Editar, id);
+            Responde<FormAlteracaoContrato>(alteracao =>
+            {
+                Membro<BaseEdit>(alteracao, "spinEditDiaVencimentoAlterado").EditValue = 20m;
+                Membro<BaseEdit>(alteracao, "calcEditComissaoAlterada").EditValue = 5m;
+                Membro<BaseEdit>(alteracao, "memoEditObservacao").Text = "Cliente pediu outro vencimento";
+                Chama(alteracao, "btnOK_Click", null, EventArgs.Empty);
+            });
+            Chama(contrato, "SimpleButtonAlteracaoAlterar_Click", null, EventArgs.Empty);
+            Assert.Contains("Alteração do contrato gravada com sucesso.", mensagens);
+            DataRow alteracao = ((DataSet)contrato.BindingSourceMaster.DataSource).Tables["adp_alteracao_contrato"].Rows.Cast<DataRow>().Single();
+            Assert.Equal(15L, Convert.ToInt64(alteracao["dia_vencimento_anterior"]));
+            Assert.Equal(20L, Convert.ToInt64(alteracao["dia_vencimento_alterado"]));
+            Assert.True(alteracao.IsNull("data_autorizacao"));
+
+            // A second change waits for the first one's authorisation.
+            Chama(contrato, "SimpleButtonAlteracaoAlterar_Click", null, EventArgs.Empty);
+            Assert.Contains("Não é permitido alterar o contrato pois já existe uma alteração pendente aguardando autorização.", mensagens);
+
+            Responde<EvnoLia.AdaptiveERP.Adaptive.FormMotivoCancelamento>(motivo =>
+            {
+                Membro<Control>(motivo, "memoEditMotivo").Text = "Aprovado pelo comercial";
+                Chama(motivo, "Confirmar");
+            });
+            Chama(contrato, "SimpleButtonAlteracaoAutorizar_Click", null, EventArgs.Empty);
+            Assert.Contains("Autorização da alteração do contrato realizada com sucesso.", mensagens);
+            Assert.True(contrato.IsDisposed);
+
+            DataRow lido = Registro(Abre(TipoAcaoFormulario.Editar, id));
+            Assert.Equal(20L, lido["dia_vencimento"]);
+            Assert.Equal(5m, lido["comissao"]);
+            Assert.Equal(350m, lido["valor_contrato"]);
         }
     }
 }
