@@ -123,14 +123,6 @@ namespace AppServer
                 .ToDictionary(p => p.IdPoliticaComercial, p => new PoliticaComercial(p.IdPoliticaComercial, p.InicioValidade, p.FimValidade)));
         }
 
-        /// <summary>The audits of the contract's billing calculation: none, the stand-in audits no billing (that is the
-        /// real server's work).</summary>
-        public Binary ObtemDadosAuditoriaMemoriaCalculoFaturamentoContrato(long IdContrato)
-        {
-            var _ = UsuarioSessao;
-            return BinaryUtil.SerializaObjeto(new List<AuditoriaMemoriaCalculoContrato>());
-        }
-
         /// <summary>The persons that are this installation's companies.</summary>
         public Binary ObtemListaIdPessoaEmpresa()
         {

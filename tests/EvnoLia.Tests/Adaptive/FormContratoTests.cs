@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -79,6 +80,71 @@ namespace EvnoLia.Tests.Adaptive
             if (principal != null)
                 Registro(inclusao)["id_contrato_principal"] = principal.Value;
             return Inclui(inclusao);
+        }
+
+        /// <summary>The contract sent and signed (Ações: Enviar Contrato, Assinar Contrato, each dated today).</summary>
+        private void EnviaEAssina(long id)
+        {
+            foreach (string acao in new[] { "Enviar Contrato", "Assinar Contrato" })
+            {
+                FormContrato contrato = Abre(TipoAcaoFormulario.Editar, id);
+                Responde<FormDataAcaoContrato>(data => Chama(data, "Confirmar"));
+                Acao(contrato, acao).PerformClick();
+                Application.DoEvents();
+                contrato.Dispose();
+            }
+        }
+
+        [Fact]
+        public void AuditoriaDaMemoriaDeCalculoMostraADiferencaDoFaturadoEAjustaOContrato()
+        {
+            DateTime inicio = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-1);
+            long id = NovoContrato(inicio);
+            EnviaEAssina(id);
+            FormContrato contrato = Abre(TipoAcaoFormulario.Editar, id);
+            Acao(contrato, "Gerar Faturamento").PerformClick();
+            Application.DoEvents();
+            Acao(contrato, "Gerar Faturamento").PerformClick();
+            Application.DoEvents();
+            // The contract's value rises after both months were billed at 350.
+            Registro(contrato)["valor_contrato"] = 400m;
+            Clica(contrato, "btnConfirma");
+            Assert.Equal(2, mensagens.Count(m => m == "Faturamento realizado com sucesso"));
+            contrato.Dispose();
+
+            contrato = Abre(TipoAcaoFormulario.Editar, id);
+            List<MemoriaCalculoContrato> memoria = null;
+            Responde<FormMemoriaCalculoContrato>(tela =>
+            {
+                memoria = (List<MemoriaCalculoContrato>)Membro<BindingSource>(tela, "bindingSourceMemoriaCalculoContrato").DataSource;
+                Membro<BaseEdit>(tela, "memoEditObservacao").Text = "Reajuste não faturado";
+                Membro<CheckEdit>(tela, "checkEditAjustaContrato").Checked = true;
+                Chama(tela, "simpleButtonOK_Click", null, EventArgs.Empty);
+            });
+            Acao(contrato, "Auditar Memória de Cálculo").PerformClick();
+            Application.DoEvents();
+            Assert.Contains(mensagens, m => m.StartsWith("Auditoria Realizada com sucesso. O Contrato foi atualizado"));
+            Assert.Equal(new[] { 350m, 350m }, memoria.Select(m => m.ValorFaturado));
+            Assert.All(memoria, m => Assert.Equal(50m, m.Diferenca));
+
+            // The audit is listed on the contract; its lines are viewed again and its note changed.
+            contrato = Abre(TipoAcaoFormulario.Editar, id);
+            DataRow ajuste = ((DataSet)contrato.BindingSourceMaster.DataSource).Tables["adp_ajuste_contrato"].Rows.Cast<DataRow>().Single();
+            Assert.Equal(100m, Convert.ToDecimal(ajuste["valor"]));
+            Assert.Equal(1L, Convert.ToInt64(ajuste["acrescimo_desconto"]));
+            Assert.Equal(inicio.AddMonths(2), Convert.ToDateTime(ajuste["inicio_vigencia"]));
+            var auditorias = (List<AuditoriaMemoriaCalculoContrato>)Membro<BindingSource>(contrato, "bindingSourceAuditoriaMemoriaCalculo").DataSource;
+            Assert.Equal(100m, Assert.Single(auditorias).ValorAuditado);
+            Responde<FormMemoriaCalculoContrato>(tela =>
+            {
+                Assert.Equal("Reajuste não faturado", Membro<BaseEdit>(tela, "memoEditObservacao").Text);
+                Membro<BaseEdit>(tela, "memoEditObservacao").Text = "Reajuste de 400 não faturado";
+                Chama(tela, "simpleButtonOK_Click", null, EventArgs.Empty);
+            });
+            Chama(contrato, "SimpleButtonMemoriaVisualizar_Click", null, EventArgs.Empty);
+            Assert.Contains("Observação da Auditoria alterada com sucesso.", mensagens);
+            Assert.Equal("Reajuste de 400 não faturado", ((List<AuditoriaMemoriaCalculoContrato>)Membro<BindingSource>(contrato, "bindingSourceAuditoriaMemoriaCalculo").DataSource).Single().Observacao);
+            contrato.Dispose();
         }
 
         [Fact]
