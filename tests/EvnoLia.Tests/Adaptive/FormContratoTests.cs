@@ -62,7 +62,7 @@ namespace EvnoLia.Tests.Adaptive
         private static T Membro<T>(object form, string nome) => (T)form.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 
         /// <summary>A recurring contract of client 3 priced from "Mensalidade Padrão" (350), 12 instalments from the month given.</summary>
-        private long NovoContrato(DateTime inicio, long? principal = null)
+        private long NovoContrato(DateTime inicio)
         {
             Responde<FormCondicaoPoliticaComercial>(condicoes =>
             {
@@ -77,8 +77,6 @@ namespace EvnoLia.Tests.Adaptive
             Campo(inclusao, "dateEditDataInicioContrato").EditValue = inicio;
             Campo(inclusao, "spinEditDiaVencimento").EditValue = 15m;
             Campo(inclusao, "spinEditQuantidadeParcelas").EditValue = 12m;
-            if (principal != null)
-                Registro(inclusao)["id_contrato_principal"] = principal.Value;
             return Inclui(inclusao);
         }
 
@@ -144,6 +142,41 @@ namespace EvnoLia.Tests.Adaptive
             Chama(contrato, "SimpleButtonMemoriaVisualizar_Click", null, EventArgs.Empty);
             Assert.Contains("Observação da Auditoria alterada com sucesso.", mensagens);
             Assert.Equal("Reajuste de 400 não faturado", ((List<AuditoriaMemoriaCalculoContrato>)Membro<BindingSource>(contrato, "bindingSourceAuditoriaMemoriaCalculo").DataSource).Single().Observacao);
+            contrato.Dispose();
+        }
+
+        [Fact]
+        public void ContratosRelacionadosMostraOsContratosSobOPrincipal()
+        {
+            long principal = NovoContrato(new DateTime(2024, 2, 1));
+            long vinculado = NovoContrato(new DateTime(2024, 3, 1));
+            // The main contract's list (data file's "contrato") holds only the example contracts: the tie is written as saved.
+            string banco = global::AppServer.Program.ConexaoPadrao.Replace("Database=evnolia", "Database=" + (Environment.GetEnvironmentVariable("EVNOLIA_BANCO_TESTES") ?? "evnolia_testes"));
+            using (var c = new Npgsql.NpgsqlConnection(banco))
+            using (var liga = new Npgsql.NpgsqlCommand("UPDATE adp_contrato SET id_contrato_principal = @p WHERE id_contrato = @v", c))
+            {
+                c.Open();
+                liga.Parameters.AddWithValue("p", principal);
+                liga.Parameters.AddWithValue("v", vinculado);
+                liga.ExecuteNonQuery();
+            }
+            FormContrato contrato = Abre(TipoAcaoFormulario.Editar, principal);
+            var abas = (DevExpress.XtraTab.XtraTabControl)contrato.Controls.Find("xtraTabControlContrato", true).Single();
+            abas.SelectedTabPage = Membro<DevExpress.XtraTab.XtraTabPage>(contrato, "xtraTabPageContratosRelacionados");
+            Application.DoEvents();
+            var lista = (List<Contrato>)Membro<BindingSource>(contrato, "bindingSourceContratosRelacionados").DataSource;
+            Contrato filho = Assert.Single(lista);
+            Assert.Equal(vinculado, filho.IdContrato);
+            Assert.Equal("Vinculado", filho.Vinculo);
+            Assert.Equal("Posto Boa Viagem", filho.PessoaFaturamento);
+            Assert.Equal("01/03/2024", filho.InicioContrato);
+            contrato.Dispose();
+
+            contrato = Abre(TipoAcaoFormulario.Editar, vinculado);
+            abas = (DevExpress.XtraTab.XtraTabControl)contrato.Controls.Find("xtraTabControlContrato", true).Single();
+            abas.SelectedTabPage = Membro<DevExpress.XtraTab.XtraTabPage>(contrato, "xtraTabPageContratosRelacionados");
+            Application.DoEvents();
+            Assert.Equal("Principal", Assert.Single((List<Contrato>)Membro<BindingSource>(contrato, "bindingSourceContratosRelacionados").DataSource).Vinculo);
             contrato.Dispose();
         }
 
