@@ -9,6 +9,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using EvnoLia.AdaptiveERP.Adaptive;
 using EvnoLia.AdaptiveERP.BraleDor;
 using EvnoLia.PelvaLio;
+using EvnoLia.PelvaLio.Util;
+using RemObjects.SDK.Types;
 using Xunit;
 
 namespace EvnoLia.Tests.Adaptive
@@ -178,6 +180,37 @@ namespace EvnoLia.Tests.Adaptive
             Application.DoEvents();
             Assert.Equal("Principal", Assert.Single((List<Contrato>)Membro<BindingSource>(contrato, "bindingSourceContratosRelacionados").DataSource).Vinculo);
             contrato.Dispose();
+        }
+
+        [Fact]
+        public void DocumentoAdicionadoAoContratoEhListadoEGuardado()
+        {
+            long id = NovoContrato(new DateTime(2024, 2, 1));
+            string pasta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "p18d-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(pasta);
+            string arquivo = System.IO.Path.Combine(pasta, "contrato assinado.txt");
+            System.IO.File.WriteAllText(arquivo, "Contrato de prestação de serviços");
+            FormContrato contrato = Abre(TipoAcaoFormulario.Editar, id);
+            // The file dialog's own form: the file's name typed and "Abrir" pressed.
+            Responde<Form>(dialogo =>
+            {
+                var escolha = Membro<OpenFileDialog>(contrato, "fileDialog");
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(escolha)).Text = arquivo;
+                typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(escolha, new object[] { null, EventArgs.Empty });
+            });
+            Chama(contrato, "SimpleButtonDocumentoAdicionar_Click", null, EventArgs.Empty);
+            Assert.Contains("Arquivo [contrato assinado.txt] gravado com sucesso.", mensagens);
+            DataRow documento = ((DataSet)contrato.BindingSourceMaster.DataSource).Tables["adp_documento_contrato"].Rows.Cast<DataRow>().Single();
+            Assert.Equal("contrato assinado.txt", documento["nome"]);
+
+            // The download's folder dialog starts from the client's own folder (its entry assembly, which a test host lacks): the
+            // document is read back through the screen's proxy call instead.
+            EvnoLia.AdaptiveERP.Adaptive.Server.CoAdaptiveService.Create(Sessao.Message, Sessao.Channel).ObtemDocumentoContrato((long)documento["id_documento_contrato"], out Binary lido);
+            var baixado = (DocumentoContrato)BinaryUtil.DeserializaObjeto(lido);
+            Assert.Equal("contrato assinado.txt", baixado.Nome);
+            Assert.Equal("Contrato de prestação de serviços", System.Text.Encoding.UTF8.GetString(baixado.Documento));
+            contrato.Dispose();
+            System.IO.Directory.Delete(pasta, true);
         }
 
         [Fact]
