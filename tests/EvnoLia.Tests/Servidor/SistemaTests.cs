@@ -23,7 +23,7 @@ namespace EvnoLia.Tests.Servidor
     {
         public SistemaTests() : base(typeof(FormConfiguraParametrosEmpresa))
         {
-            foreach (Type tela in new[] { typeof(FormAdministracaoAlertas), typeof(FormObjetoCustomizado) })
+            foreach (Type tela in new[] { typeof(FormAdministracaoAlertas), typeof(FormObjetoCustomizado), typeof(FormConfiguraParametrosGlobais) })
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
@@ -80,6 +80,44 @@ namespace EvnoLia.Tests.Servidor
             Assert.NotEqual(servidor, Smtp(EscolheEmpresa(outra, 2)).ValorAlfaNumerico);
             Assert.Equal(servidor, Sessao.DicionarioService.ObtemValorParametroAlfanumerico("monitoramento.servidor_smtp", 1));
             outra.Dispose();
+        }
+
+        /// <summary>Configura Parametros Globais' "Testar" on the Monitoramento parameters: the test e-mail to the address asked is
+        /// sent through the SMTP stand-in (recorded); an invalid address is refused with the server's errors.</summary>
+        [Fact]
+        public void EmailDeTesteDoMonitoramentoEhEnviadoOuRecusado()
+        {
+            FormBase form = AbreDoMenu(typeof(FormConfiguraParametrosGlobais));
+            Campo<BarManager>(form, "barManager1").Items.Cast<BarItem>().Single(i => i.Tag is ClasseParametroVO c && c.IdClasseParametro == 3).PerformClick();
+            Application.DoEvents();
+            var grade = Campo<DevExpress.XtraVerticalGrid.VGridControl>(form, "vGridControl");
+            grade.Rows["monitoramento.servidor_smtp"].Properties.Value = "smtp.posto.local";
+            grade.Rows["monitoramento.porta_servidor_smtp"].Properties.Value = 587m;
+            grade.Rows["monitoramento.usuario_servidor_smtp"].Properties.Value = "alertas@posto.local";
+            foreach (string destinatario in new[] { "gerente@posto.local", "gerente" })
+            {
+                // The recipient's dialog is answered here; the message boxes after it as the fixture answers them.
+                var mensagensFixture = (Timer)typeof(TelaComServidor).GetField("respondeMensagens", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this);
+                mensagensFixture.Stop();
+                var responde = new Timer { Interval = 50 };
+                responde.Tick += (s, e) =>
+                {
+                    foreach (FormObtemInformacao pergunta in Application.OpenForms.OfType<FormObtemInformacao>().Where(f => f.Visible).ToList())
+                    {
+                        responde.Stop();
+                        Campo<TextEdit>(pergunta, "txtDenominacao").Text = destinatario;
+                        pergunta.DialogResult = DialogResult.OK;
+                        mensagensFixture.Start();
+                    }
+                };
+                responde.Start();
+                Campo<BarItem>(form, "btnTestar").PerformClick();
+                Application.DoEvents();
+                responde.Dispose();
+            }
+            Assert.Contains("E-mail de teste enviado com sucesso para [gerente@posto.local].", mensagens);
+            Assert.Contains(mensagens, m => m.StartsWith("Erros") && m.Contains("E-mail do destinatário inválido [gerente]."));
+            form.Dispose();
         }
 
         /// <summary>The alerts' search runs (the stand-in runs no job, so none is listed).</summary>
