@@ -8,6 +8,8 @@ INSERT INTO natureza_operacao VALUES
   (3, 'Devolução de compra', 1),
   (4, 'Compra para comercialização', 0)
 ON CONFLICT DO NOTHING;
+-- The nature of a sale return (Nota Fiscal Entrada's Devolução de Venda).
+INSERT INTO natureza_operacao VALUES (5, 'Devolução de venda', 0) ON CONFLICT DO NOTHING;
 
 CREATE TABLE IF NOT EXISTS cfop (id_cfop bigint PRIMARY KEY, denominacao text, entrada_saida bigint, registro_ativo text);
 INSERT INTO cfop VALUES

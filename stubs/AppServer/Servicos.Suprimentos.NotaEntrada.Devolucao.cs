@@ -2,7 +2,8 @@
 // of FormNotaFiscalEntrada's action Devolução de Compra (dialog FormDadosNFDevolucao): the outgoing invoice that gives
 // the chosen quantities back to the supplier, written in PostgreSQL as Fiscal's outgoing invoice keeps it (tables
 // nota_fiscal_saida, item_nfs, parcela_nfs; columns typed as its DataSet types them), each line holding the incoming
-// invoice's line it returns (id_item_nfe_devolucao), from which the quantities already returned are counted.
+// invoice's line it returns (id_item_nfe_devolucao), from which the quantities already returned are counted, and the
+// stock location the goods leave.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -26,7 +27,7 @@ namespace AppServer
                 + "icms_substituicao double precision, total_nota double precision"),
             ("item_nfs", "id_nota_fiscal_saida bigint, id_item bigint, id_cfop bigint, id_unidade_medida bigint, quantidade double precision, "
                 + "quantidade_convertida double precision, valor_unitario double precision, total_item double precision, base_icms double precision, "
-                + "aliquota_icms double precision, icms double precision, ipi double precision, icms_substituicao double precision, id_item_nfe_devolucao bigint"),
+                + "aliquota_icms double precision, icms double precision, ipi double precision, icms_substituicao double precision, id_item_nfe_devolucao bigint, id_local_estoque bigint"),
             ("parcela_nfs", "id_nota_fiscal_saida bigint, id_tipo_cobranca bigint, numero bigint, valor double precision, vencimento timestamp")
         };
 
@@ -77,12 +78,12 @@ namespace AppServer
                     ("observacao", devolucao.Observacao ?? string.Empty), ("produtos", (double)produtos), ("ipi", (double)ipi), ("st", (double)st), ("total", total)));
                 foreach (ItemDevolucao i in itens)
                     Comando("INSERT INTO item_nfs (id_nota_fiscal_saida, id_item, id_cfop, id_unidade_medida, quantidade, quantidade_convertida, valor_unitario, total_item, "
-                        + "base_icms, aliquota_icms, icms, ipi, icms_substituicao, id_item_nfe_devolucao) VALUES (@nota, @item, @cfop, @unidade, @quantidade, @convertida, "
-                        + "@preco, @total, @base, @aliquota, @icms, @ipi, @st, @origem)",
+                        + "base_icms, aliquota_icms, icms, ipi, icms_substituicao, id_item_nfe_devolucao, id_local_estoque) VALUES (@nota, @item, @cfop, @unidade, @quantidade, @convertida, "
+                        + "@preco, @total, @base, @aliquota, @icms, @ipi, @st, @origem, @local)",
                         ("nota", idNota), ("item", i.IdItem), ("cfop", CfopDevolucao(i.IdCfopOriginal)), ("unidade", i.IdUnidadeMedida), ("quantidade", (double)i.Quantidade),
                         ("convertida", (double)i.QuantidadeConvertida), ("preco", (double)i.PrecoDevolucao), ("total", (double)i.TotalDevolucao),
                         ("base", (double)Parte(i, i.BaseIcms)), ("aliquota", (double)i.AliquotaIcms), ("icms", (double)Parte(i, i.Icms)), ("ipi", (double)Parte(i, i.Ipi)),
-                        ("st", (double)Parte(i, i.IcmsSubstituicao)), ("origem", i.IdItemNFE));
+                        ("st", (double)Parte(i, i.IcmsSubstituicao)), ("origem", i.IdItemNFE), ("local", i.IdLocalEstoque == 0 ? null : (object)i.IdLocalEstoque));
                 Comando("INSERT INTO parcela_nfs (id_nota_fiscal_saida, id_tipo_cobranca, numero, valor, vencimento) VALUES (@nota, @tipo, @numero, @valor, @vencimento)",
                     ("nota", idNota), ("tipo", devolucao.IdTipoCobranca), ("numero", devolucao.NumeroParcela), ("valor", total), ("vencimento", devolucao.DataVencimento));
                 t.Commit();

@@ -312,6 +312,68 @@ namespace EvnoLia.Tests.Suprimentos
             Assert.False(servico.DesconfirmarNFe(id, false, false));
         });
 
+        [Fact]
+        public void DevolucaoDeVendaGeraNotaDeEntrada() => ComMenuPrincipal(() =>
+        {
+            // An outgoing invoice to person 1 with 10 units of item 1 at 10 (the purchase return's, which writes one).
+            long idEntrada = NovaNota(1L);
+            Fiscal.CenarioFiscalVenda.Executa("UPDATE item_nfe SET quantidade = 10, quantidade_convertida = 10, total_produto = 100 WHERE id_nota_fiscal_entrada = " + idEntrada);
+            var servico = CoSuprimentosService.Create(Sessao.Message, Sessao.Channel);
+            var compra = new NotaFiscalDevolucao { IdCliente = 1, IdNotaFiscalOrigem = idEntrada, EntradaSaida = 2, TipoReferencia = 1, IdModeloDocFiscal = 55, IdTipoCobranca = 1,
+                Emissao = DateTime.Today, DataVencimento = DateTime.Today, NumeroParcela = 1 };
+            compra.Itens = (List<ItemDevolucao>)BinaryUtil.DeserializaObjeto(servico.ObtemItensNFEDevolucao(idEntrada));
+            compra.Itens[0].Quantidade = compra.Itens[0].QuantidadeConvertida = 10;
+            compra.Itens[0].PrecoDevolucao = 10;
+            compra.Itens[0].TotalDevolucao = 100;
+            long numeroSaida = servico.GeraNFSDevolucao(Sessao.ConexaoUsuario.IdEmpresaPadrao, BinaryUtil.SerializaObjeto(compra));
+
+            // Pesquisa Origem da Devolução finds it by client and number.
+            var pesquisa = new FormPesquisaOrigemDevolucao();
+            pesquisa.Show();
+            Application.DoEvents();
+            ((BaseEdit)pesquisa.Controls.OfType<Control>().SelectMany(Todos).OfType<TextEdit>().First()).EditValue = "1";
+            ((BaseEdit)pesquisa.Controls.OfType<Control>().SelectMany(Todos).OfType<TextEdit>().Where(t => !(t is DateEdit)).ElementAt(1)).EditValue = numeroSaida.ToString();
+            pesquisa.Pesquisa();
+            pesquisa.Controls.OfType<Control>().SelectMany(Todos).OfType<ListBoxControl>().Single().SelectedIndex = 0;
+            NotaFiscalReferencia origem = pesquisa.Referencia;
+            Assert.Equal(numeroSaida, origem.Numero);
+            Assert.Equal(1L, origem.TipoReferencia);
+            pesquisa.Dispose();
+
+            // The return's dialog, as Devolução de Venda fills it: 4 of the 10 units taken back.
+            var devolucao = new NotaFiscalDevolucao { IdCliente = origem.IdCliente, IdNotaFiscalOrigem = origem.IdNotaFiscal, EntradaSaida = 1, TipoReferencia = origem.TipoReferencia };
+            devolucao.Itens = (List<ItemDevolucao>)BinaryUtil.DeserializaObjeto(servico.ObtemItensNFSDevolucao(origem.IdNotaFiscal, origem.TipoReferencia));
+            Assert.Equal(10m, devolucao.Itens.Single().QuantidadeOriginal);
+            devolucao.Itens.Single().Quantidade = 4;
+            var dialogo = new FormDadosNFDevolucao(devolucao);
+            dialogo.Show();
+            Application.DoEvents();
+            ((BaseEdit)dialogo.Controls.Find("lookUpEditModelo", true).Single()).EditValue = 55L;
+            ((BaseEdit)dialogo.Controls.Find("lookUpEditTipoCobranca", true).Single()).EditValue = 1L;
+            ((BaseEdit)dialogo.Controls.Find("dateEditDataVencimentoParc", true).Single()).EditValue = DateTime.Today.AddDays(30);
+            ((SpinEdit)dialogo.Controls.Find("spinEditNumeroParc", true).Single()).Value = 1;
+            mensagens.Clear();
+            ((SimpleButton)dialogo.Controls.Find("simpleButtonOK", true).Single()).PerformClick();
+            Application.DoEvents();
+            long numero = long.Parse(mensagens.Single(m => m.StartsWith("Devolução número [")).Split('[', ']')[1]);
+            dialogo.Dispose();
+            DataRow nota = BancoDeTeste().Tabela("nota_fiscal_entrada").Rows.Cast<DataRow>().Single(r => (long)r["numero"] == numero && (long)r["id_modelo_documento_fiscal"] == 55);
+            Assert.Equal(0L, nota["situacao"]);
+            Assert.Equal(5L, nota["id_natureza_operacao"]);
+            Assert.Equal(40d, nota["total_nota"]);
+            DataRow linha = BancoDeTeste().Tabela("item_nfe").Rows.Cast<DataRow>().Single(r => (long)r["id_nota_fiscal_entrada"] == (long)nota["id_nota_fiscal_entrada"]);
+            Assert.Equal(1202L, linha["id_cfop"]);
+            Assert.Equal(4d, linha["quantidade"]);
+
+            // What was taken back counts: 7 more of the 6 left are refused.
+            devolucao.Itens = (List<ItemDevolucao>)BinaryUtil.DeserializaObjeto(servico.ObtemItensNFSDevolucao(origem.IdNotaFiscal, origem.TipoReferencia));
+            Assert.Equal(4m, devolucao.Itens.Single().QuantidadeDevolvida);
+            devolucao.Itens.Single().Quantidade = devolucao.Itens.Single().QuantidadeConvertida = 7;
+            Assert.Contains("maior que a disponível", Assert.ThrowsAny<Exception>(() => servico.GeraNFEDevolucao(Sessao.ConexaoUsuario.IdEmpresaPadrao, BinaryUtil.SerializaObjeto(devolucao))).Message);
+        });
+
+        private static IEnumerable<Control> Todos(Control c) => new[] { c }.Concat(c.Controls.OfType<Control>().SelectMany(Todos));
+
         private static void Acao(Form form, string titulo)
         {
             var acoes = (BarSubItem)typeof(FormPadraoManutencaoFormulario).GetField("barSubItemMenuAcoes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
