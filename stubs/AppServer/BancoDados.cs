@@ -110,12 +110,16 @@ namespace AppServer
                     PreparaTabela(c, t, tabela);
                     DataTable resultado = resposta.Tables.Add(tabela.TableName);
                     DataColumn[] chave = Chave(tabela);
+                    // A detail's column that a relation ties to its master's key under another name (the master's key by name).
+                    Dictionary<string, string> mestres = tabela.ParentRelations.Cast<DataRelation>().Where(r => r.ChildColumns.Length == 1)
+                        .GroupBy(r => r.ChildColumns[0].ColumnName).ToDictionary(g => g.Key, g => g.First().ParentColumns[0].ColumnName);
                     foreach (DataRow linha in tabela.Rows)
                     {
                         if (linha.RowState == DataRowState.Added)
                         {
                             foreach (DataColumn col in tabela.Columns)
-                                if (linha[col] != DBNull.Value && Inteiro(col.DataType) && novasChaves.TryGetValue(col.ColumnName, out var mapa) && mapa.TryGetValue(Convert.ToInt64(linha[col]), out object nova))
+                                if (linha[col] != DBNull.Value && Inteiro(col.DataType) && novasChaves.TryGetValue(mestres.TryGetValue(col.ColumnName, out string mestre) ? mestre : col.ColumnName, out var mapa)
+                                    && mapa.TryGetValue(Convert.ToInt64(linha[col]), out object nova))
                                     linha[col] = nova;
                             object antiga = chave.Length == 1 && Inteiro(chave[0].DataType) ? linha[chave[0]] : DBNull.Value;
                             Executa(c, t, Insere(tabela, linha), resultado);

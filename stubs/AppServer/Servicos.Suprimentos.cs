@@ -768,7 +768,7 @@ namespace AppServer
             return BinaryUtil.SerializaObjeto(NotasEntrada(r => Convert.ToInt64(r["id_empresa"]) == IdEmpresa
                 && (idFornecedor == 0 || Convert.ToInt64(r["id_fornecedor"]) == idFornecedor) && (idModeloDocFiscal == 0 || Convert.ToInt64(r["id_modelo_documento_fiscal"]) == idModeloDocFiscal)
                 && (numero == 0 || Convert.ToString(r["numero"]) == numero.ToString())
-                && Convert.ToDateTime(r["data_emissao"]).Date >= emissaoInicial.Date && Convert.ToDateTime(r["data_emissao"]).Date <= emissaoFinal.Date));
+                && Convert.ToDateTime(r["emissao"]).Date >= emissaoInicial.Date && Convert.ToDateTime(r["emissao"]).Date <= emissaoFinal.Date));
         }
 
         private List<ResumoNotaFiscalEntrada> NotasEntrada(Func<DataRow, bool> filtro)
@@ -782,7 +782,7 @@ namespace AppServer
                 return new ResumoNotaFiscalEntrada
                 {
                     IdNotaFiscalEntrada = Convert.ToInt64(r["id_nota_fiscal_entrada"]), Numero = long.TryParse(Convert.ToString(r["numero"]), out long n) ? n : 0,
-                    Emissao = Convert.ToDateTime(r["data_emissao"]), ModeloDocumento = modelo, Fornecedor = fornecedor
+                    Emissao = Convert.ToDateTime(r["emissao"]), ModeloDocumento = modelo, Fornecedor = fornecedor
                 };
             }).ToList();
         }

@@ -4,7 +4,8 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
     /// Typed DataSet of FormConhecimentoTransporte: the freight document (conhecimento_transporte) with the columns that
     /// the form binds and reads, its instalments (parcela_conhecimento_transporte, the detail grid) and its references to
     /// the incoming invoices whose freight it carries (sis_referencia_registro_frete: a the document, b the invoice),
-    /// related by the relations that the grids' sources name.
+    /// related by the relations that the grids' sources name. entrada_saida, which the form leaves empty (a received
+    /// document), is the column by which the navigator tells received documents from Transportes' issued ones.
     /// </summary>
     [global::System.Serializable]
     public partial class DSConhecimentoTransporte : global::System.Data.DataSet
@@ -58,7 +59,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             {
                 this.TableName = "conhecimento_transporte";
                 Chave(this, "id_conhecimento_transporte");
-                foreach (string c in new[] { "id_empresa", "id_modelo_documento_fiscal", "id_transportadora", "id_municipio_inicio_prestacao", "id_municipio_fim_prestacao", "tipo_frete", "id_cfop", "id_tipo_tributacao", "situacao", "id_cst", "tipo_rateio_frete", "id_cst_pis", "id_cst_cofins", "id_tipo_tributacao_pis", "id_tipo_tributacao_cofins", "id_natureza_operacao", "tipo_cte", "id_usuario_inclusao" })
+                foreach (string c in new[] { "id_empresa", "id_modelo_documento_fiscal", "id_transportadora", "id_municipio_inicio_prestacao", "id_municipio_fim_prestacao", "tipo_frete", "id_cfop", "id_tipo_tributacao", "situacao", "id_cst", "tipo_rateio_frete", "id_cst_pis", "id_cst_cofins", "id_tipo_tributacao_pis", "id_tipo_tributacao_cofins", "id_natureza_operacao", "tipo_cte", "id_usuario_inclusao", "entrada_saida" })
                     this.Columns.Add(c, typeof(long));
                 foreach (string c in new[] { "valor_frete", "base_icms", "icms", "aliquota", "base_icms_reduzida", "aliquota_pis", "pis", "aliquota_cofins", "base_cofins", "base_pis", "cofins", "icms_desoneracao" })
                     this.Columns.Add(c, typeof(double));
