@@ -372,6 +372,46 @@ namespace EvnoLia.Tests.Suprimentos
             Assert.Contains("maior que a disponível", Assert.ThrowsAny<Exception>(() => servico.GeraNFEDevolucao(Sessao.ConexaoUsuario.IdEmpresaPadrao, BinaryUtil.SerializaObjeto(devolucao))).Message);
         });
 
+        [Fact]
+        public void SeriesDoItemEntramComANota() => ComMenuPrincipal(() =>
+        {
+            // An invoice's line of 3 units: its series dialog, as the Itens page's Séries opens it.
+            long id = NovaNota(1L);
+            Fiscal.CenarioFiscalVenda.Executa("UPDATE item_nfe SET quantidade = 3, quantidade_convertida = 3 WHERE id_nota_fiscal_entrada = " + id);
+            long linha = Convert.ToInt64(BancoDeTeste().Tabela("item_nfe").Rows.Cast<DataRow>().Single(r => (long)r["id_nota_fiscal_entrada"] == id)["id_item_nfe"]);
+            string serie = "SN" + id;
+            var dialogo = new FormListaSerieItemNFe(linha, 3, false) { DescricaoItem = "Item 1" };
+            dialogo.Show();
+            Application.DoEvents();
+            T Campo<T>(string nome) => (T)typeof(FormListaSerieItemNFe).GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialogo);
+            List<SerieItemNFe> Lista() => (List<SerieItemNFe>)Campo<BindingSource>("bindingSourceListaSerie").DataSource;
+
+            // One typed series comes in; typed again, it is in use.
+            Campo<BaseEdit>("textEdit1").EditValue = serie;
+            Campo<SimpleButton>("btnIncluir").PerformClick();
+            Assert.Equal(new[] { serie }, Lista().Select(s => s.Serie));
+            mensagens.Clear();
+            Campo<SimpleButton>("btnIncluir").PerformClick();
+            Assert.Contains("A série informada já está sendo utilizada.", mensagens);
+
+            // A range of two numbers comes in: the line's three series, serials of item 1 in stock at the company.
+            long inicio = 900000 + id * 10;
+            Campo<BaseEdit>("spinEdit1").EditValue = inicio;
+            Campo<BaseEdit>("spinEdit2").EditValue = inicio + 1;
+            Campo<SimpleButton>("btnGerarSeries").PerformClick();
+            Assert.Equal(3, Lista().Count);
+            DataRow gravada = BancoDeTeste().Tabela("serie_item").Rows.Cast<DataRow>().Single(r => (string)r["serie"] == (inicio + 1).ToString());
+            Assert.Equal(1L, gravada["id_item"]);
+            Assert.Equal(1L, gravada["situacao"]);
+
+            // Excluir takes the marked one away.
+            Lista().Single(s => s.Serie == serie).Marcado = true;
+            Campo<SimpleButton>("btnExcluirSerie").PerformClick();
+            Assert.Equal(new[] { inicio.ToString(), (inicio + 1).ToString() }, Lista().Select(s => s.Serie));
+            Assert.DoesNotContain(BancoDeTeste().Tabela("serie_item").Rows.Cast<DataRow>(), r => (string)r["serie"] == serie);
+            dialogo.Dispose();
+        });
+
         private static IEnumerable<Control> Todos(Control c) => new[] { c }.Concat(c.Controls.OfType<Control>().SelectMany(Todos));
 
         private static void Acao(Form form, string titulo)
