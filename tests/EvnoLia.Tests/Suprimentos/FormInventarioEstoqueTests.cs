@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -7,6 +8,8 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using EvnoLia.AdaptiveERP.Suprimentos;
 using EvnoLia.AdaptiveERP.Suprimentos.Formularios;
+using EvnoLia.AdaptiveERP.Suprimentos.Server;
+using EvnoLia.AdaptiveERP.Suprimentos.Util;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.Tests.Patrimonio;
@@ -204,6 +207,65 @@ namespace EvnoLia.Tests.Suprimentos
             Assert.Equal(5m, Convert.ToDecimal(item["quantidade_contagem_aceita"]));
             Assert.Equal(2m, Convert.ToDecimal(item["quantidade_movimentada"]));
             Assert.Equal(2L, Convert.ToInt64(item["entrada_saida"]));
+            inventario.Dispose();
+        }
+
+        /// <summary>
+        /// "Inserir Contagem Coletor": the collector's file read by the count dialog (its lines, code and quantity, as the dialog
+        /// keeps them once read) and confirmed; the server names the item by its code and keeps the count's quantity.
+        /// </summary>
+        [Fact]
+        public void ContagemDoColetorImportaOsItensPeloCodigo()
+        {
+            long idItem = ItemComMovimentos();
+            string codigo = Convert.ToString(new global::AppServer.BancoDados(global::AppServer.Program.ConexaoPadrao.Replace("Database=evnolia", "Database="
+                + (Environment.GetEnvironmentVariable("EVNOLIA_BANCO_TESTES") ?? "evnolia_testes"))).Tabela("item").Rows.Cast<DataRow>().Single(r => (long)r["id_item"] == idItem)["codigo"]);
+            var lidos = new List<ItemContagemInventEstoque> { new ItemContagemInventEstoque(codigo, 3m), new ItemContagemInventEstoque(codigo, 1m) };
+            // The dialog names the items read by their code.
+            var nomeados = (List<ItemContagemInventEstoque>)BinaryUtil.DeserializaObjeto(CoSuprimentosService.Create(Sessao.Message, Sessao.Channel)
+                .AtualizaCodigoDemominacaoItemInventario(1, BinaryUtil.SerializaObjeto(lidos)));
+            Assert.Equal(idItem, nomeados.Single().IdItem);
+
+            FormInventarioEstoque inventario = NovoInventario();
+            var respostaPadrao = (Timer)typeof(TelaComServidor).GetField("respondeMensagens", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this);
+            respostaPadrao.Stop();
+            bool confirmado = false;
+            int voltas = 0;
+            using (var dialogos = new Timer { Interval = 50 })
+            {
+                dialogos.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        if (f is FormIncluirItemContagemInventario contagem && !confirmado)
+                        {
+                            confirmado = true;
+                            contagem.ItemContagem.AddRange(lidos);
+                            contagem.ListaArquivos.Add("coleta.txt", contagem.ItemContagem);
+                            Campo<BaseEdit>(contagem, "textEditNomeArquivo").Text = "coleta.txt";
+                            Campo<BindingSource>(contagem, "bindingSourceItemContagemInventario").ResetBindings(false);
+                            contagem.BeginInvoke(new Action(() => Campo<SimpleButton>(contagem, "btnConfirmar").PerformClick()));
+                        }
+                        else if (!(f is FormIncluirItemContagemInventario) || ++voltas > 200)
+                        {
+                            mensagens.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f) ?? f.GetType().Name);
+                            f.DialogResult = f is FormIncluirItemContagemInventario ? DialogResult.Cancel : DialogResult.Yes;
+                        }
+                    }
+                };
+                dialogos.Start();
+                Campo<DevExpress.XtraTab.XtraTabControl>(inventario, "xtraTabControlInventarioEstoque").SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(inventario, "xtraTabContagem");
+                Application.DoEvents();
+                inventario.GetType().GetMethod("BtnInserirContagemColetor_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(inventario, new object[] { null, EventArgs.Empty });
+                Application.DoEvents();
+            }
+            respostaPadrao.Start();
+
+            Assert.True(confirmado, string.Join(" | ", mensagens));
+            DataSet dados = (DataSet)inventario.BindingSourceMaster.DataSource;
+            Assert.Equal("coleta.txt", dados.Tables["contagem_inventario_estoque"].Rows.Cast<DataRow>().Single()["nome_arquivo"]);
+            DataRow item = dados.Tables["item_inventario_estoque"].Rows.Cast<DataRow>().Single(r => (long)r["id_item"] == idItem);
+            Assert.Equal(4m, Convert.ToDecimal(item["quantidade_contagem_aceita"]));
             inventario.Dispose();
         }
 
