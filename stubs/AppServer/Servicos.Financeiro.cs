@@ -286,11 +286,11 @@ namespace AppServer
             return false;
         }
 
-        /// <summary>The stand-in holds no expenses tied to spending requests: the approved sum is 0.</summary>
+        /// <summary>What expenses already took of a spending request, as SuprimentosService answers it.</summary>
         public decimal ObtemSomaValorDespesaAprovadaSolicitacaoGasto(long IdSolicitacaoGasto)
         {
             var _ = UsuarioSessao;
-            return 0m;
+            return new SuprimentosService(Contexto).ObtemSomaValorDespesaAprovadaSolicitacaoGasto(IdSolicitacaoGasto);
         }
 
         /// <summary>A company parameter of the data base, else of the data file (empty when neither holds it).</summary>

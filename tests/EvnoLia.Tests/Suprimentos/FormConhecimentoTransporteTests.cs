@@ -130,7 +130,8 @@ namespace EvnoLia.Tests.Suprimentos
             Editor(inclusao, "buttonEditTransportador").Text = "1";
             Editor(inclusao, "CE_TOTAL_FRETE").EditValue = 40m;
             Editor(inclusao, "lookUpEditCfop").EditValue = 1353L;
-            Editor(inclusao, "textEditChaveAcessoCTe").EditValue = "35240611222333000181570010000012341000012345";
+            // The key of the CT-e whose authorized XML the DF-e distribution brought (Dados.sql).
+            Editor(inclusao, "textEditChaveAcessoCTe").EditValue = "35261211222333000262570010000005021000005022";
             inclusao.ValidateChildren();
             DataRow registro = ((DataRowView)inclusao.BindingSourceMaster.Current).Row;
             registro["id_cst"] = 2L;
@@ -150,6 +151,10 @@ namespace EvnoLia.Tests.Suprimentos
             Assert.Contains("Conhecimento de Frete confirmado com sucesso.", mensagens);
             Assert.Equal(SituacaoComprovante.Confirmado, Situacao(id));
             Assert.Equal(new[] { 10m, 30m }, Rateio(id));
+            // Salvar DACTE/XML gets its XML and DACTE.
+            servico.ObtemArquivosDacteXML(id, out RemObjects.SDK.Types.Binary erros, out RemObjects.SDK.Types.Binary arquivos);
+            Assert.Empty((List<string>)BinaryUtil.DeserializaObjeto(erros));
+            Assert.Contains("<cteProc", System.Text.Encoding.UTF8.GetString(((Dictionary<TipoArquivoDacteXml, ArquivoDacteXml>)BinaryUtil.DeserializaObjeto(arquivos))[TipoArquivoDacteXml.Xml].Arquivo));
 
             // Desconfirmar: back to Incompleto, the apportionment gone.
             FormConhecimentoTransporte confirmado = Abre(TipoAcaoFormulario.Visualizar, id);
