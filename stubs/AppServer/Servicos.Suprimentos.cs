@@ -789,10 +789,15 @@ namespace AppServer
 
         public long ObtemProximoNumeroPedidoCompraEmpresa(long IdEmpresa) => ObtemProximoNumeroPedidoCompra(IdEmpresa);
 
-        /// <summary>A supplier: a person of the data file's list pessoa (no e-mail kept).</summary>
+        /// <summary>A supplier: a person of Cadastro Pessoa (table pessoa: its code, name and commercial and billing e-mails),
+        /// else of the data file's list pessoa (no e-mail kept).</summary>
         public Binary ObtemDadosFornecedor(long IdFornecedor)
         {
             var _ = UsuarioSessao;
+            DataRow pessoa = Contexto.Banco.Tabela("pessoa").Rows.Cast<DataRow>().FirstOrDefault(r => Convert.ToInt64(r["id_pessoa"]) == IdFornecedor);
+            if (pessoa != null)
+                return BinaryUtil.SerializaObjeto(new Fornecedor(IdFornecedor, Convert.ToString(Valor(pessoa, "codigo") ?? IdFornecedor), Convert.ToString(pessoa["nome"]),
+                    Convert.ToString(Valor(pessoa, "email_comercial") ?? string.Empty), Convert.ToString(Valor(pessoa, "email_cobranca") ?? string.Empty)));
             if (!Contexto.Dados.ListasValor["pessoa"].TryGetValue(IdFornecedor, out string nome))
                 throw new Exception("Fornecedor [" + IdFornecedor + "] não encontrado.");
             return BinaryUtil.SerializaObjeto(new Fornecedor(IdFornecedor, IdFornecedor.ToString(), nome, string.Empty, string.Empty));
