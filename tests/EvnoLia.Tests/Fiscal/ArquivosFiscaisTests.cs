@@ -1,0 +1,163 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraLayout;
+using EvnoLia.AdaptiveERP.Fiscal;
+using EvnoLia.PelvaLio;
+using EvnoLia.PelvaLio.Util;
+using EvnoLia.Tests.Patrimonio;
+using RemObjects.SDK.Types;
+using Xunit;
+
+namespace EvnoLia.Tests.Fiscal
+{
+    /// <summary>
+    /// The files that the Fiscal screens write into a folder the user picks: Gera EFD (ICMS/IPI) and Gera EFD Pis Cofins as
+    /// the navigator opens their records, and Capturar Arquivo Movimento ECF as the menu opens it, against the stand-in's
+    /// fiscal documents (Dados.sql: documents 1001 of the day before and 1002 of the day, of company 1).
+    /// </summary>
+    [Collection("Patrimonio")]
+    public class ArquivosFiscaisTests : TelaComServidor
+    {
+        private readonly string pasta = Path.Combine(Path.GetTempPath(), "efd-" + Guid.NewGuid().ToString("N"));
+
+        public ArquivosFiscaisTests() : base(typeof(FormGeraEFD))
+        {
+            Sessao.FormsAssembly[nameof(FormGeraEFDPisCofins)] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(typeof(FormGeraEFD).Assembly), FullName = typeof(FormGeraEFDPisCofins).FullName };
+            Directory.CreateDirectory(pasta);
+            // The folder dialogs start at the user's last folder, kept in Adaptive.ini beside the entry assembly
+            // (AdaptiveCNF.ReadINI), which the test runner's domain lacks: the stand-in's Main, which stops at once on a
+            // folder without Adaptive.ini, becomes it (as AdaptiveReport's tests do).
+            if (Assembly.GetEntryAssembly() == null)
+                try { AppDomain.CurrentDomain.ExecuteAssembly(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AppServer.exe"), new[] { pasta }); }
+                catch (InvalidOperationException) { }
+        }
+
+        private static Programa Programa(string idPrograma, string idEntidade)
+        {
+            Sessao.DicionarioService.ObterDadosProgramaGenerico(idPrograma, idEntidade, false, true, true, true, out Binary binPrograma);
+            return BinaryUtil.DeserializaObjeto<Programa>(binPrograma);
+        }
+
+        /// <summary>The record form as the navigator opens it, on screen.</summary>
+        private static FormPadraoManutencaoFormulario Abre(Programa programa, TipoAcaoFormulario tipoAcao, long id = 0)
+        {
+            var form = (FormPadraoManutencaoFormulario)FormBase.CriaInstanciaFormulario(null, programa);
+            form.Programa = programa;
+            form.TipoAcao = tipoAcao;
+            if (id > 0)
+            {
+                form.ChavePrimaria = new[] { "id_" + programa.IdEntidade };
+                form.IdChavePrimaria = new[] { id };
+            }
+            Assert.True(form.InicializaDados(true));
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static BaseEdit Editor(Form form, string item) =>
+            (BaseEdit)((LayoutControlItem)form.GetType().GetField(item, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Control;
+
+        private static T Campo<T>(object form, string nome) => (T)form.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+
+        /// <summary>Saves the new record (Confirmar) and gives its key.</summary>
+        private long Inclui(FormPadraoManutencaoFormulario form)
+        {
+            form.ValidateChildren();
+            DataTable tabela = ((DataRowView)form.BindingSourceMaster.Current).Row.Table;
+            ((BarItem)typeof(FormPadraoManutencaoFormulario).GetField("btnConfirma", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PerformClick();
+            Application.DoEvents();
+            Assert.True(mensagens.Contains("Inclusão realizada com sucesso."), string.Join(" / ", mensagens));
+            return (long)tabela.Rows[0][0];
+        }
+
+        /// <summary>
+        /// Runs the screen's job with the folder dialog answered with the test's folder (the other dialogs answered Yes, their
+        /// texts kept), as the fixture answers them.
+        /// </summary>
+        private void ComPasta(FolderBrowserDialog dialogo, Action acao)
+        {
+            var fixture = (Timer)typeof(TelaComServidor).GetField("respondeMensagens", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this);
+            fixture.Stop();
+            using (var responde = new Timer { Interval = 50 })
+            {
+                responde.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                        if (Controles(f).Any(c => c.GetType().FullName.Contains("FolderBrowser")))
+                        {
+                            dialogo.SelectedPath = pasta;
+                            f.DialogResult = DialogResult.OK;
+                        }
+                        else
+                        {
+                            FieldInfo texto = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                            mensagens.Add(texto != null ? (string)texto.GetValue(f) : string.Join(" ", (IEnumerable<string>)typeof(TelaComServidor)
+                                .GetMethod("Textos", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { f })));
+                            f.DialogResult = DialogResult.Yes;
+                        }
+                };
+                responde.Start();
+                try { acao(); }
+                finally { fixture.Start(); }
+            }
+        }
+
+        private static IEnumerable<Control> Controles(Control c) => new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(Controles));
+
+        private static void Executa(object form, string metodo)
+        {
+            form.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+            Application.DoEvents();
+        }
+
+        /// <summary>The file's lines; its block 9 counts each record and the whole file.</summary>
+        private static string[] Arquivo(string pasta, string prefixo)
+        {
+            string[] linhas = File.ReadAllLines(Directory.GetFiles(pasta, prefixo + "*").Single());
+            Assert.Equal("|9999|" + linhas.Length + "|", linhas.Last());
+            foreach (var registro in linhas.GroupBy(l => l.Split('|')[1]))
+                Assert.Contains("|9900|" + registro.Key + "|" + registro.Count() + "|", linhas);
+            return linhas;
+        }
+
+        [Fact]
+        public void EFDIcmsIpiEhRecusadoComInconsistenciasEGeradoComOsDocumentosDoPeriodo()
+        {
+            DateTime ontem = DateTime.Today.AddDays(-1);
+            Programa programa = Programa("287EBD0D6E908373D1EEC63F7792F8BE", "geracao_efd_icms_ipi");
+            FormPadraoManutencaoFormulario inclusao = Abre(programa, TipoAcaoFormulario.Adicionar);
+            Editor(inclusao, "lc_data_inicial").EditValue = ontem;
+            Editor(inclusao, "layoutControlItem2").EditValue = DateTime.Today;
+            Editor(inclusao, "lc_verifica_consistencia_sped").EditValue = "S";
+            long id = Inclui(inclusao);
+
+            // The consistency check finds the NF-e 1001 without its access key: no file.
+            var form = (FormGeraEFD)Abre(programa, TipoAcaoFormulario.Editar, id);
+            ComPasta(Campo<FolderBrowserDialog>(form, "folderBrowserDialog1"), () => Executa(form, "doGerarEFD"));
+            Assert.Contains("Foram encontrados problemas com relação a consistência dos dados do sped.", mensagens);
+            Assert.Empty(Directory.GetFiles(pasta));
+
+            Editor(form, "lc_verifica_consistencia_sped").EditValue = "N";
+            ComPasta(Campo<FolderBrowserDialog>(form, "folderBrowserDialog1"), () => Executa(form, "doGerarEFD"));
+            Assert.True(mensagens.Any(m => m != null && m.StartsWith("Arquivo EFD gerado com sucesso.")), string.Join(" / ", mensagens));
+            string[] linhas = Arquivo(pasta, "EFD_ICMS_IPI_11222333000181_" + ontem.ToString("ddMMyyyy"));
+            Assert.StartsWith("|0000|017|0|" + ontem.ToString("ddMMyyyy") + "|" + DateTime.Today.ToString("ddMMyyyy") + "|EvnoLia Comercio Ltda|11222333000181|", linhas[0]);
+            Assert.Contains(linhas, l => l.StartsWith("|C100|1|0|3|55|00|1|1002|35261211222333000181550010000010021000010023|" + DateTime.Today.ToString("ddMMyyyy") + "|"
+                + DateTime.Today.ToString("ddMMyyyy") + "|420,00|"));
+            Assert.Contains(linhas, l => l.StartsWith("|C170|2|2||3|UN|90,00|0,00|0|000|5102||90,00|18,00|16,20|"));
+            // The ICMS of the outgoing documents is the period's debit and the amount to pay.
+            Assert.Contains(linhas, l => l.StartsWith("|E110|27,00|") && l.EndsWith("|27,00|0,00|27,00|0,00|0,00|"));
+            form.Dispose();
+            Directory.Delete(pasta, true);
+        }
+    }
+}
