@@ -253,16 +253,19 @@ namespace AppServer
                 {
                     f.Add(Registro("F010", Contexto.Dados.Empresas.First(e => e.IdEmpresa == estabelecimento.Key).CNPJ));
                     foreach (DataRow r in estabelecimento)
-                        f.Add(Registro("F100", 0, Valor(r, "id_pessoa"), Valor(r, "id_item"), Valor(r, "data_operacao"), ValorDecimal(r, "valor_operacao"),
-                            Valor(r, "id_cst_pis"), ValorDecimal(r, "base_pis"), AliquotaDe(r, "pis"), ValorDecimal(r, "valor_pis"),
-                            Valor(r, "id_cst_cofins"), ValorDecimal(r, "base_cofins"), AliquotaDe(r, "cofins"), ValorDecimal(r, "valor_cofins"),
+                        f.Add(Registro("F100", Valor(r, "natureza_base_calculo") == null ? 1 : 0, Valor(r, "id_pessoa"), Valor(r, "id_item"), Valor(r, "data_operacao"),
+                            ValorDecimal(r, "valor_operacao"), Cst(r, "id_cst_pis"), ValorDecimal(r, "base_pis"), AliquotaDe(r, "pis"), ValorDecimal(r, "valor_pis"),
+                            Cst(r, "id_cst_cofins"), ValorDecimal(r, "base_cofins"), AliquotaDe(r, "cofins"), ValorDecimal(r, "valor_cofins"),
                             Valor(r, "natureza_base_calculo"), 0, Valor(r, "id_conta_contabil"), "", Valor(r, "descricao")));
                 }
             }
             return BinaryUtil.SerializaObjeto(FechaArquivo(new[] { "0", "A", "C", "D", "F", "I", "M", "P", "1" }, conteudo));
         }
 
-        /// <summary>The rate of an F100 row's tax: its value over its base, in percent.</summary>
+        private static string Cst(DataRow r, string coluna) => Valor(r, coluna) == null ? "" : Convert.ToInt64(r[coluna]).ToString("00");
+
+        /// <summary>The rate of an F100 row's tax: its value over its base, in percent. F100's operation: a credit when it has the
+        /// nature of the credit's base (0), else a revenue (1).</summary>
         private static decimal AliquotaDe(DataRow r, string imposto) =>
             ValorDecimal(r, "base_" + imposto) == 0 ? 0 : Math.Round(ValorDecimal(r, "valor_" + imposto) * 100 / ValorDecimal(r, "base_" + imposto), 4);
 

@@ -159,5 +159,55 @@ namespace EvnoLia.Tests.Fiscal
             form.Dispose();
             Directory.Delete(pasta, true);
         }
+
+        /// <summary>A tax type of the given rate (table tipo_tributacao, as Cadastro Tipo Tributacao saves it); its key.</summary>
+        private static long TipoTributacao(string denominacao, decimal aliquota)
+        {
+            var ds = new DataSet();
+            DataTable tipo = ds.Tables.Add("tipo_tributacao");
+            tipo.PrimaryKey = new[] { tipo.Columns.Add("id_tipo_tributacao", typeof(long)) };
+            tipo.Columns.Add("denominacao", typeof(string));
+            tipo.Columns.Add("tipo_tributacao", typeof(long));
+            tipo.Columns.Add("aliquota", typeof(decimal));
+            tipo.Rows.Add(-1L, denominacao, 1L, aliquota);
+            Sessao.obtemRemoteDataAdapter("FiscalService").Update(ds);
+            return (long)tipo.Rows[0][0];
+        }
+
+        [Fact]
+        public void EFDPisCofinsLevaOsDocumentosEAsOutrasOperacoesComOsImpostosDosTiposDeTributacao()
+        {
+            DateTime ontem = DateTime.Today.AddDays(-1);
+            long pis = TipoTributacao("PIS 1,65%", 1.65m), cofins = TipoTributacao("COFINS 7,6%", 7.6m);
+            Programa programa = Programa("EF601A8394A028EFB3E5C793E54C6A7D", "geracao_efd_pis_cofins");
+            FormPadraoManutencaoFormulario inclusao = Abre(programa, TipoAcaoFormulario.Adicionar);
+            Editor(inclusao, "lc_data_inicial").EditValue = ontem;
+            Editor(inclusao, "lc_data_final").EditValue = DateTime.Today;
+
+            // An other operation (F100): its bases follow its value, its taxes the rates of its tax types.
+            GridView f100 = Campo<GridView>(inclusao, "gridViewf100");
+            f100.AddNewRow();
+            int linha = f100.FocusedRowHandle;
+            f100.SetRowCellValue(linha, "valor_operacao", 1000m);
+            f100.SetRowCellValue(linha, "id_tipo_tributacao_pis", pis);
+            f100.SetRowCellValue(linha, "id_tipo_tributacao_cofins", cofins);
+            f100.SetRowCellValue(linha, "descricao", "Aluguel recebido");
+            f100.SetRowCellValue(linha, "data_operacao", DateTime.Today);
+            f100.UpdateCurrentRow();
+            Assert.Equal(16.5m, Convert.ToDecimal(f100.GetRowCellValue(linha, "valor_pis")));
+            Assert.Equal(76m, Convert.ToDecimal(f100.GetRowCellValue(linha, "valor_cofins")));
+            long id = Inclui(inclusao);
+
+            var form = (FormGeraEFDPisCofins)Abre(programa, TipoAcaoFormulario.Editar, id);
+            ComPasta(Campo<FolderBrowserDialog>(form, "folderBrowserDialog"), () => Executa(form, "doGerarEFD"));
+            Assert.True(mensagens.Any(m => m != null && m.StartsWith("Arquivo EFD gerado com sucesso.")), string.Join(" / ", mensagens));
+            string[] linhas = Arquivo(pasta, "EFD_PIS_COFINS_11222333000181_");
+            Assert.StartsWith("|0000|006|0|", linhas[0]);
+            Assert.Contains("|C010|11222333000181|2|", linhas);
+            Assert.Contains(linhas, l => l.StartsWith("|C100|1|0|3|55|00|1|1002|"));
+            Assert.Contains("|F100|1|||" + DateTime.Today.ToString("ddMMyyyy") + "|1000,00||1000,00|1,65|16,50||1000,00|7,60|76,00||0|||Aluguel recebido|", linhas);
+            form.Dispose();
+            Directory.Delete(pasta, true);
+        }
     }
 }
