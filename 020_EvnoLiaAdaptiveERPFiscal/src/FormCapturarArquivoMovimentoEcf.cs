@@ -78,10 +78,10 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                                                                 idEcf,
                                                                 Convert.ToInt64(dateEditAnoMesInicial.DateTime.ToString("yyyyMMdd")),
                                                                 Convert.ToInt64(dateEditAnoMesFinal.DateTime.ToString("yyyyMMdd")),
-                                                                Convert.ToInt64(dateEditAnoMesInicial.DateTime.ToString("yyyyMM")),
-                                                                Convert.ToInt64(dateEditAnoMesFinal.DateTime.ToString("yyyyMM")),
                                                                 (int)radioGroupTipoArquivo.EditValue,
-                                                                (int)radioGroupTipoPeriodo.EditValue));
+                                                                (int)radioGroupTipoPeriodo.EditValue,
+                                                                Convert.ToInt64(dateEditAnoMesInicial.DateTime.ToString("yyyyMM")),
+                                                                Convert.ToInt64(dateEditAnoMesFinal.DateTime.ToString("yyyyMM"))));
             //Informa ao usuario se nenhum registro foi encontrado de acordo com os parametros informados.
             if (listaArquivosMovimentoEcf.Count == 0)
             {

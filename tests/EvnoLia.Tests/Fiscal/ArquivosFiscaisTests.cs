@@ -209,5 +209,78 @@ namespace EvnoLia.Tests.Fiscal
             form.Dispose();
             Directory.Delete(pasta, true);
         }
+
+        /// <summary>
+        /// Capturar Arquivo Movimento ECF: the company's files that its printers sent are found by period and kind (a daily Ato
+        /// Cotepe file of the day, a monthly Espelho MFD file of the month; another company's is not), and the one marked is
+        /// unzipped into the folder picked.
+        /// </summary>
+        [Fact]
+        public void ArquivosMovimentoEcfSaoPesquisadosEBaixados()
+        {
+            var ds = new DataSet();
+            DataTable arquivo = ds.Tables.Add("arquivo_movimento_ecf");
+            arquivo.PrimaryKey = new[] { arquivo.Columns.Add("id_arquivo_movimento_ecf", typeof(long)) };
+            foreach (string c in new[] { "id_empresa", "id_ecf", "ano_mes_movimento", "tipo_periodo", "tipo_arquivo" })
+                arquivo.Columns.Add(c, typeof(long));
+            arquivo.Columns.Add("numero_serie_ecf", typeof(string));
+            arquivo.Columns.Add("data_captura", typeof(DateTime));
+            arquivo.Columns.Add("nome_arquivo", typeof(string));
+            arquivo.Columns.Add("arquivo", typeof(byte[]));
+            long dia = long.Parse(DateTime.Today.ToString("yyyyMMdd")), mes = long.Parse(DateTime.Today.ToString("yyyyMM"));
+            arquivo.Rows.Add(-1L, 1L, 1L, dia, 2L, 1L, "BE0101", DateTime.Now, "COTEPE_" + dia + ".txt", Zip("COTEPE_" + dia + ".txt", "E01|BE0101"));
+            arquivo.Rows.Add(-2L, 1L, 1L, mes, 1L, 2L, "BE0101", DateTime.Now, "MFD_" + mes + ".txt", Zip("MFD_" + mes + ".txt", "E14|BE0101"));
+            arquivo.Rows.Add(-3L, 2L, 2L, dia, 2L, 1L, "BE0202", DateTime.Now, "COTEPE_FILIAL.txt", Zip("COTEPE_FILIAL.txt", "E01|BE0202"));
+            Sessao.obtemRemoteDataAdapter("FiscalService").Update(ds);
+
+            Programa programa = ProgramaDoMenu("A1B01E0F98AC95054F2C07FFD6DD1CAE");
+            Sessao.FormsAssembly[nameof(FormCapturarArquivoMovimentoEcf)] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(typeof(FormGeraEFD).Assembly), FullName = typeof(FormCapturarArquivoMovimentoEcf).FullName };
+            var tela = (FormCapturarArquivoMovimentoEcf)Sessao.ModulosCarregados[Sessao.FormsAssembly[programa.FormularioNavegacao].AssemblyIndex].CreateInstance(typeof(FormCapturarArquivoMovimentoEcf).FullName);
+            tela.Programa = programa;
+            tela.Show();
+            Application.DoEvents();
+            Campo<BaseEdit>(tela, "dateEditAnoMesInicial").EditValue = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            Campo<BaseEdit>(tela, "dateEditAnoMesFinal").EditValue = DateTime.Today;
+            Campo<RadioGroup>(tela, "radioGroupTipoPeriodo").EditValue = 0;
+            Campo<RadioGroup>(tela, "radioGroupTipoArquivo").EditValue = 0;
+            Clica(tela, "buttonPesquisar");
+            var achados = (List<EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoMovimentoEcf>)Campo<BindingSource>(tela, "bindingSource").DataSource;
+            Assert.Equal(new[] { "MFD_" + mes + ".txt|Espelho MFD|Mensal", "COTEPE_" + dia + ".txt|Ato Cotepe|Diário" }.OrderBy(n => n),
+                achados.Select(a => a.NomeArquivo + "|" + a.TipoArquivo + "|" + a.TipoPeriodo).OrderBy(n => n));
+
+            // Only the Ato Cotepe files: the daily one, which is downloaded.
+            Clica(tela, "buttonLimparPesquisa");
+            Campo<RadioGroup>(tela, "radioGroupTipoArquivo").EditValue = 1;
+            Clica(tela, "buttonPesquisar");
+            achados = (List<EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoMovimentoEcf>)Campo<BindingSource>(tela, "bindingSource").DataSource;
+            Assert.Equal(dia, Assert.Single(achados).AnoMesMovimento);
+            Clica(tela, "buttonMarcarTodos");
+            ComPasta(Campo<FolderBrowserDialog>(tela, "folderBrowserDialog1"), () => Clica(tela, "buttonBaixarArquivo"));
+            Assert.Contains("Arquivo salvo com sucesso.", mensagens);
+            Assert.Equal("E01|BE0101", File.ReadAllText(Path.Combine(pasta, "COTEPE_" + dia + ".txt")));
+            tela.Dispose();
+            Directory.Delete(pasta, true);
+        }
+
+        private static void Clica(Form tela, string botao)
+        {
+            tela.GetType().GetMethod(botao + "_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { tela, EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        /// <summary>A zip holding one file with the text, as the printers' files are kept.</summary>
+        private static byte[] Zip(string nome, string texto)
+        {
+            using (var memoria = new MemoryStream())
+            {
+                using (var zip = new ICSharpCode.SharpZipLib.Zip.ZipOutputStream(memoria))
+                {
+                    zip.PutNextEntry(new ICSharpCode.SharpZipLib.Zip.ZipEntry(nome));
+                    byte[] dados = System.Text.Encoding.ASCII.GetBytes(texto);
+                    zip.Write(dados, 0, dados.Length);
+                }
+                return memoria.ToArray();
+            }
+        }
     }
 }
