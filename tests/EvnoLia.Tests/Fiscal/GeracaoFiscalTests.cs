@@ -19,16 +19,17 @@ using Xunit;
 namespace EvnoLia.Tests.Fiscal
 {
     /// <summary>
-    /// The files that the Fiscal screens write into a folder the user picks: Gera EFD (ICMS/IPI) and Gera EFD Pis Cofins as
-    /// the navigator opens their records, and Capturar Arquivo Movimento ECF as the menu opens it, against the stand-in's
-    /// fiscal documents (Dados.sql: documents 1001 of the day before and 1002 of the day, of company 1).
+    /// The Fiscal screens' generations: the files written into a folder the user picks (Gera EFD (ICMS/IPI) and Gera EFD Pis
+    /// Cofins as the navigator opens their records, against the stand-in's fiscal documents, Dados.sql: documents 1001 of the
+    /// day before and 1002 of the day, of company 1; Capturar Arquivo Movimento ECF as the menu opens it) and Gera NFS's
+    /// invoices of sale receipts.
     /// </summary>
     [Collection("Patrimonio")]
-    public class ArquivosFiscaisTests : TelaComServidor
+    public class GeracaoFiscalTests : TelaComServidor
     {
         private readonly string pasta = Path.Combine(Path.GetTempPath(), "efd-" + Guid.NewGuid().ToString("N"));
 
-        public ArquivosFiscaisTests() : base(typeof(FormGeraEFD))
+        public GeracaoFiscalTests() : base(typeof(FormGeraEFD))
         {
             Sessao.FormsAssembly[nameof(FormGeraEFDPisCofins)] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(typeof(FormGeraEFD).Assembly), FullName = typeof(FormGeraEFDPisCofins).FullName };
             Directory.CreateDirectory(pasta);
@@ -79,31 +80,41 @@ namespace EvnoLia.Tests.Fiscal
             return (long)tabela.Rows[0][0];
         }
 
-        /// <summary>
-        /// Runs the screen's job with the folder dialog answered with the test's folder (the other dialogs answered Yes, their
-        /// texts kept), as the fixture answers them.
-        /// </summary>
-        private void ComPasta(FolderBrowserDialog dialogo, Action acao)
+        /// <summary>Runs the screen's job with the folder dialog answered with the test's folder.</summary>
+        private void ComPasta(FolderBrowserDialog dialogo, Action acao) => Respondendo(f =>
         {
+            if (!Controles(f).Any(c => c.GetType().FullName.Contains("FolderBrowser")))
+                return false;
+            dialogo.SelectedPath = pasta;
+            f.DialogResult = DialogResult.OK;
+            return true;
+        }, acao);
+
+        /// <summary>
+        /// Runs the screen's job with its dialogs answered by trata (once each), the others answered Yes with their texts kept,
+        /// as the fixture answers them.
+        /// </summary>
+        private void Respondendo(Func<Form, bool> trata, Action acao)
+        {
+            var tratados = new HashSet<Form>();
             var fixture = (Timer)typeof(TelaComServidor).GetField("respondeMensagens", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this);
             fixture.Stop();
             using (var responde = new Timer { Interval = 50 })
             {
                 responde.Tick += (s, e) =>
                 {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                        if (Controles(f).Any(c => c.GetType().FullName.Contains("FolderBrowser")))
-                        {
-                            dialogo.SelectedPath = pasta;
-                            f.DialogResult = DialogResult.OK;
-                        }
-                        else
-                        {
-                            FieldInfo texto = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                            mensagens.Add(texto != null ? (string)texto.GetValue(f) : string.Join(" ", (IEnumerable<string>)typeof(TelaComServidor)
-                                .GetMethod("Textos", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { f })));
-                            f.DialogResult = DialogResult.Yes;
-                        }
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !tratados.Contains(f)).ToList())
+                    {
+                        // Kept as answered before trata runs: a dialog that trata confirms may show another one meanwhile.
+                        tratados.Add(f);
+                        if (trata(f))
+                            continue;
+                        tratados.Remove(f);
+                        FieldInfo texto = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        mensagens.Add(texto != null ? (string)texto.GetValue(f) : string.Join(" ", (IEnumerable<string>)typeof(TelaComServidor)
+                            .GetMethod("Textos", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { f })));
+                        f.DialogResult = DialogResult.Yes;
+                    }
                 };
                 responde.Start();
                 try { acao(); }
@@ -260,6 +271,85 @@ namespace EvnoLia.Tests.Fiscal
             Assert.Equal("E01|BE0101", File.ReadAllText(Path.Combine(pasta, "COTEPE_" + dia + ".txt")));
             tela.Dispose();
             Directory.Delete(pasta, true);
+        }
+
+        /// <summary>
+        /// Gera NFS: the customer's sale receipts of the day are found, all marked and grouped by item (the unit price recalculated
+        /// from the totals) into one pending invoice of the default model, numbered on from its counter, under the operation
+        /// nature chosen in the generation dialog; the receipts grouped are not found again.
+        /// </summary>
+        [Fact]
+        public void CuponsDoClienteSaoAgrupadosEmUmaNotaFiscalPorItem()
+        {
+            // Two receipts of customer 2 (Transportes Souza) and one of customer 3, of the day.
+            var ds = new DataSet();
+            DataTable venda = ds.Tables.Add("venda_cf");
+            venda.PrimaryKey = new[] { venda.Columns.Add("id_venda_cf", typeof(long)) };
+            foreach (string c in new[] { "id_empresa", "id_cliente", "numero_cupom" })
+                venda.Columns.Add(c, typeof(long));
+            venda.Columns.Add("data_cupom", typeof(DateTime));
+            DataTable item = ds.Tables.Add("item_venda_cf");
+            item.PrimaryKey = new[] { item.Columns.Add("id_item_venda_cf", typeof(long)) };
+            foreach (string c in new[] { "id_venda_cf", "sequencia_item", "id_item" })
+                item.Columns.Add(c, typeof(long));
+            item.Columns.Add("quantidade", typeof(double));
+            item.Columns.Add("total_item", typeof(double));
+            item.Columns.Add("cancelado", typeof(string));
+            long cupom = 700000 + new Random().Next(90000);
+            venda.Rows.Add(-1L, 1L, 2L, cupom, DateTime.Now);
+            venda.Rows.Add(-2L, 1L, 2L, cupom + 1, DateTime.Now);
+            venda.Rows.Add(-3L, 1L, 3L, cupom + 2, DateTime.Now);
+            item.Rows.Add(-1L, -1L, 1L, 1L, 10d, 60d, "N");
+            item.Rows.Add(-2L, -1L, 2L, 2L, 3d, 90d, "N");
+            item.Rows.Add(-3L, -1L, 3L, 2L, 1d, 30d, "S");
+            item.Rows.Add(-4L, -2L, 1L, 1L, 5d, 30.5d, "N");
+            item.Rows.Add(-5L, -3L, 1L, 1L, 1d, 6d, "N");
+            Sessao.obtemRemoteDataAdapter("AutomacaoService").Update(ds);
+            // The invoice's number: one past the counter of the default model, NF-e 55 (fiscal.modelo_documento_nota_fiscal_saida_padrao).
+            long numero = EvnoLia.AdaptiveERP.Fiscal.Server.CoFiscalService.Create(Sessao.Message, Sessao.Channel).ObtemNumeracaoAtual(55) + 1;
+
+            Programa programa = ProgramaDoMenu("B8CC5A00E979BA348C8692F8E57E7A1C");
+            Sessao.FormsAssembly[nameof(FormGeraNFS)] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(typeof(FormGeraNFS).Assembly), FullName = typeof(FormGeraNFS).FullName };
+            var tela = (FormGeraNFS)Sessao.ModulosCarregados[Sessao.FormsAssembly[programa.FormularioNavegacao].AssemblyIndex].CreateInstance(typeof(FormGeraNFS).FullName);
+            tela.Programa = programa;
+            tela.Show();
+            Application.DoEvents();
+            Campo<BaseEdit>(tela, "dateEditInicial").EditValue = DateTime.Today;
+            Campo<BaseEdit>(tela, "dateEditFinal").EditValue = DateTime.Today;
+            Campo<BaseEdit>(tela, "lookUpEditOpcoesAgrupamento").EditValue = 1;
+            Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(tela, "buttonEditCliente").Tag = 2L;
+            Clica(tela, "simpleButtonPesquisar");
+            var achados = (List<EvnoLia.AdaptiveERP.Fiscal.Util.CupomFiscalNFS>)Campo<BindingSource>(tela, "bindingSourcePesquisa").DataSource;
+            Assert.Equal(new[] { cupom, cupom + 1 }, achados.Select(c => c.NumeroCupom));
+            Assert.Equal(150m, achados[0].TotalCupom);
+
+            Clica(tela, "simpleButtonMarcarTodos");
+            Respondendo(f =>
+            {
+                if (!(f is FormDadosGeracaoNFS))
+                    return false;
+                Controles(f).OfType<LookUpEdit>().Single().EditValue = 1L;
+                // Clicked once the timer's tick is over: Mono's timer does not tick again within its tick, and the click
+                // shows the generation's message.
+                f.BeginInvoke((Action)(() => Controles(f).OfType<SimpleButton>().First(b => b.Text == "&OK").PerformClick()));
+                return true;
+            }, () => Clica(tela, "sBGerar"));
+            Assert.True(mensagens.Contains("NFS geradas: " + numero + " a " + numero + "."), string.Join(" / ", mensagens));
+            Assert.Equal(0, Campo<GridView>(tela, "gridViewCupons").DataRowCount);
+
+            var notas = new DataSet();
+            Sessao.obtemRemoteDataAdapter("FiscalService").Fill(notas, new[] { "nota_fiscal_saida", "item_nfs" }, new[] {
+                RemObjects.DataAbstract.DataAbstractUtils.NewTableRequestInfo("", -1, false, new string[0], new object[0]),
+                RemObjects.DataAbstract.DataAbstractUtils.NewTableRequestInfo("", -1, false, new string[0], new object[0]) });
+            DataRow nota = notas.Tables["nota_fiscal_saida"].Rows.Cast<DataRow>().Single(n => Convert.ToInt64(n["numero"]) == numero);
+            Assert.Equal(2L, Convert.ToInt64(nota["id_cliente"]));
+            Assert.Equal(180.5, Convert.ToDouble(nota["total_nota"]));
+            Assert.Equal("Cupom(ns) fiscal(is): " + cupom + ", " + (cupom + 1), nota["observacao"]);
+            var itens = notas.Tables["item_nfs"].Rows.Cast<DataRow>().Where(i => Convert.ToInt64(i["id_nota_fiscal_saida"]) == Convert.ToInt64(nota["id_nota_fiscal_saida"]))
+                .ToDictionary(i => Convert.ToInt64(i["id_item"]));
+            Assert.Equal((15d, 90.5d, 6.033d), (Convert.ToDouble(itens[1]["quantidade"]), Convert.ToDouble(itens[1]["total_item"]), Convert.ToDouble(itens[1]["valor_unitario"])));
+            Assert.Equal((3d, 90d), (Convert.ToDouble(itens[2]["quantidade"]), Convert.ToDouble(itens[2]["total_item"])));
+            tela.Dispose();
         }
 
         private static void Clica(Form tela, string botao)
