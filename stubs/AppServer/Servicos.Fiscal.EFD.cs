@@ -81,9 +81,12 @@ namespace AppServer
         private List<long> Estabelecimentos(long idEmpresa, long tipoSped) => tipoSped == 1 ? new List<long> { idEmpresa }
             : new[] { idEmpresa }.Concat((List<long>)BinaryUtil.DeserializaObjeto(ObtemIdEmpresasFiliais(idEmpresa))).ToList();
 
-        /// <summary>The generation's row (table geracao_efd_icms_ipi or geracao_efd_pis_cofins).</summary>
+        /// <summary>The generation's row (table geracao_efd_icms_ipi or geracao_efd_pis_cofins); one not saved yet (the form's new
+        /// record, key -1) is refused.</summary>
         private DataRow Geracao(string tabela, long id)
         {
+            if (id <= 0)
+                throw new Exception("Inclua a geração EFD antes de gerar o arquivo.");
             DataRow r = Consulta("SELECT * FROM " + tabela + " WHERE id_" + tabela + " = @id", ("id", id)).Rows.Cast<DataRow>().FirstOrDefault();
             return r ?? throw new Exception("Geração EFD " + id + " não encontrada.");
         }
