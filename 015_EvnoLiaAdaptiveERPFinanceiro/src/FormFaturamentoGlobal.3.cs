@@ -1,7 +1,6 @@
 using EvnoLia.AdaptiveERP.Financeiro.Server;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.PelvaLio.Data;
 using EvnoLia.PelvaLio.Util;
 using DevExpress.Data;
 using DevExpress.XtraEditors;

@@ -1,25 +1,16 @@
-using DevExpress.Utils.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using System.Collections.Generic;
 using System;
-using RemObjects.DataAbstract.Instantiate;
 using RemObjects.SDK;
 using DevExpress.XtraEditors;
 using PelvaLio;
-using PelvaLioUtil;
 using System.Windows.Forms;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
 using EvnoLia.AdaptiveERP.Financeiro.Util;
-using DevExpress.XtraFilter.Helpers;
-using EvnoLia.AdaptiveER.FinanceiroUtil.Util;
-using AdaptiveERPUtil;
-using EvnoLia.AdaptiveERP.Financeiro.Dialogs;
-using Formulario = EvnoLia.PelvaLio.Formulario;
 using DevExpress.XtraGrid.Localization;
-using AdaptiveERPUtil.Resources;
 
 namespace EvnoLia.AdaptiveERP.Financeiro
 {

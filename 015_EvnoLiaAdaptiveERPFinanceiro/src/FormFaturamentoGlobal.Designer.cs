@@ -11,7 +11,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             // 
             // emptySpaceItem2
             // 
-            ((DevExpress.XtraLayout.LayoutControlItem)(this.emptySpaceItem2)).AllowHotTrack = false;
+            ((DevExpress.XtraLayout.BaseLayoutItem)(this.emptySpaceItem2)).AllowHotTrack = false;
             ((DevExpress.XtraLayout.BaseLayoutItem)(this.emptySpaceItem2)).Location = new System.Drawing.Point(1146, 0);
             ((DevExpress.XtraLayout.BaseLayoutItem)(this.emptySpaceItem2)).Name = "emptySpaceItem2";
             ((DevExpress.XtraLayout.BaseLayoutItem)(this.emptySpaceItem2)).Size = new System.Drawing.Size(91, 24);
@@ -223,7 +223,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             // 
             // emptySpaceItem1
             // 
-            ((DevExpress.XtraLayout.LayoutControlItem)(this.emptySpaceItem1)).AllowHotTrack = false;
+            ((DevExpress.XtraLayout.BaseLayoutItem)(this.emptySpaceItem1)).AllowHotTrack = false;
             ((DevExpress.XtraLayout.BaseLayoutItem)(this.emptySpaceItem1)).Location = new System.Drawing.Point(0, 242);
             ((DevExpress.XtraLayout.BaseLayoutItem)(this.emptySpaceItem1)).Name = "emptySpaceItem1";
             ((DevExpress.XtraLayout.BaseLayoutItem)(this.emptySpaceItem1)).Size = new System.Drawing.Size(457, 26);
@@ -373,7 +373,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             // 
             // empDataFaturamento
             // 
-            ((DevExpress.XtraLayout.LayoutControlItem)(this.empDataFaturamento)).AllowHotTrack = false;
+            ((DevExpress.XtraLayout.BaseLayoutItem)(this.empDataFaturamento)).AllowHotTrack = false;
             ((DevExpress.XtraLayout.BaseLayoutItem)(this.empDataFaturamento)).Location = new System.Drawing.Point(618, 26);
             ((DevExpress.XtraLayout.BaseLayoutItem)(this.empDataFaturamento)).Name = "empDataFaturamento";
             ((DevExpress.XtraLayout.BaseLayoutItem)(this.empDataFaturamento)).Size = new System.Drawing.Size(619, 24);
@@ -439,7 +439,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             // 
             // emptySpaceItem5
             // 
-            ((DevExpress.XtraLayout.LayoutControlItem)(this.emptySpaceItem5)).AllowHotTrack = false;
+            ((DevExpress.XtraLayout.BaseLayoutItem)(this.emptySpaceItem5)).AllowHotTrack = false;
             ((DevExpress.XtraLayout.BaseLayoutItem)(this.emptySpaceItem5)).Location = new System.Drawing.Point(208, 0);
             ((DevExpress.XtraLayout.BaseLayoutItem)(this.emptySpaceItem5)).Name = "emptySpaceItem5";
             ((DevExpress.XtraLayout.BaseLayoutItem)(this.emptySpaceItem5)).Size = new System.Drawing.Size(879, 26);
@@ -466,7 +466,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             // 
             // empSituacao
             // 
-            ((DevExpress.XtraLayout.LayoutControlItem)(this.empSituacao)).AllowHotTrack = false;
+            ((DevExpress.XtraLayout.BaseLayoutItem)(this.empSituacao)).AllowHotTrack = false;
             ((DevExpress.XtraLayout.BaseLayoutItem)(this.empSituacao)).Location = new System.Drawing.Point(412, 218);
             ((DevExpress.XtraLayout.BaseLayoutItem)(this.empSituacao)).Name = "empSituacao";
             ((DevExpress.XtraLayout.BaseLayoutItem)(this.empSituacao)).Size = new System.Drawing.Size(412, 24);
@@ -478,15 +478,15 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             // 
             // popupGrade
             // 
-            ((DevExpress.XtraBars.PopupMenuBase)(this.popupGrade)).LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            this.popupGrade.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.barVisualizarDetalhes),
             new DevExpress.XtraBars.LinkPersistInfo(this.barEditarObservacao),
             new DevExpress.XtraBars.LinkPersistInfo(this.barAlterarVencimento),
             new DevExpress.XtraBars.LinkPersistInfo(this.barImprimirTela),
             new DevExpress.XtraBars.LinkPersistInfo(this.barExpandirColunas, true),
             new DevExpress.XtraBars.LinkPersistInfo(this.barLegenda)});
-            ((DevExpress.XtraBars.PopupMenuBase)(this.popupGrade)).Manager = this.barManager1;
-            ((DevExpress.XtraBars.PopupMenuBase)(this.popupGrade)).Name = "popupGrade";
+            this.popupGrade.Manager = this.barManager1;
+            this.popupGrade.Name = "popupGrade";
             // 
             // FormFaturamentoGlobal
             // 

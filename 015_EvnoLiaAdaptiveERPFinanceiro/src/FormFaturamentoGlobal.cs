@@ -4,10 +4,9 @@ using System.Linq;
 using System.Windows.Forms;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
-using EvnoLia.PelvaLio.Servico;
-using EvnoLia.PelvaLio.Sessao;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.AdaptiveERP.Financeiro.Util;
+using static EvnoLia.PelvaLio.Sessao;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
@@ -290,14 +289,6 @@ namespace EvnoLia.AdaptiveERP.Financeiro
         private DevExpress.XtraLayout.LayoutControlItem lc_btnAbortar;
 
         #region Métodos privados
-        /// <summary>
-        /// Construtor do formulário
-        /// </summary>
-        public FormFaturamentoGlobal() : base()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Builds lookups, permissions, parameters and the initial layout. It expects
         /// InitializeComponent to have run and Programa and ConexaoUsuario to be available. The

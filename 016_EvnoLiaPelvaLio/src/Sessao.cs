@@ -1444,7 +1444,7 @@ public static Form FormPrincipal {
         }
 
 
-        public static void ImprimeFormularioContinuoMultiplos(long IdEmpresa, String idFormulario, List<long> listaId, Boolean iniciarMultiplos, Boolean gravaArquivo, String tipoArquivo, short NumeroCopias) {
+        public static void ImprimeFormularioContinuoMultiplos(long IdEmpresa, String idFormulario, List<long> listaId, Boolean iniciarMultiplos, Boolean gravaArquivo, String tipoArquivo, short NumeroCopias = 1) {
             logger.Trace(string.Empty);
             logger.Debug("idFormulario=" + idFormulario);
 

@@ -21,7 +21,7 @@ namespace DevExpress.XtraGrid
 
     /// <summary>A grid view's format condition: the appearance given to the cells of its column whose value meets the
     /// condition (one with no column shows nothing).</summary>
-    public class StyleFormatCondition
+    public partial class StyleFormatCondition
     {
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
         public FormatConditionEnum Condition { get; set; }

@@ -13,7 +13,14 @@ namespace EvnoLia.AdaptiveERP.Financeiro.Util
     public enum EModoOperacao
     {
       Faturamento = 1,
-      Impressao = 2
+      Impressao = 2,
+      // The screen's pieces name the two modes otherwise: billing (searching titles to bill) and
+      // printing (reviewing and issuing the global invoices already made).
+      Faturar = Faturamento,
+      Faturar_e_imprimir = Faturamento,
+      PESQUISA = Faturamento,
+      Emissao = Impressao,
+      CONFERENCIA = Impressao
     }
 
     public enum EModoImpressao
@@ -21,13 +28,26 @@ namespace EvnoLia.AdaptiveERP.Financeiro.Util
       SemProcesso = 0,
       Processando = 1,
       Concluido = 2,
-      Cancelado = 3
+      Cancelado = 3,
+      // The screen's names: Tela/Modo1 shows the titles' grid (no run), Imprimindo a run in
+      // progress, Cancelando a stop asked while it runs, NaoSelecionado a run stopped by the user.
+      Tela = SemProcesso,
+      Modo1 = SemProcesso,
+      Imprimindo = Processando,
+      Cancelando = 4,
+      NaoSelecionado = 5
     }
 
     public enum ETipoImpressao
     {
       Impressao = 1,
-      SalvarArquivo =2
+      SalvarArquivo =2,
+      // The settings dialog's "Impressão Direto" (shown or printed) and "Salvar Arquivos" (one PDF
+      // per document in the chosen folder).
+      Direto = Impressao,
+      Exibir = Impressao,
+      MeioFisico = SalvarArquivo,
+      PDFIndividual = SalvarArquivo
     }
 
     #endregion Enums

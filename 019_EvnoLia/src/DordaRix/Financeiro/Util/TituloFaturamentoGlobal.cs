@@ -4,6 +4,11 @@ namespace EvnoLia.AdaptiveERP.Financeiro.Util {
 	[Serializable()]
 	public class TituloFaturamentoGlobal
 	{
+		/// <summary>GeraBoleto: the invoice gets a bank slip (3 is blocked, see the constructor).</summary>
+		public enum EBoleto { Sim = 1 }
+		/// <summary>GeraNfs: the invoice's service note goes to the city's provider.</summary>
+		public enum ETitulo { EnviarProvedor = 1 }
+
 		/// <summary>
 		/// Marcado is the only field with a setter; the other fields are fixed at construction.
 		/// </summary>
