@@ -137,7 +137,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             radioTipoImpressao.EditValue = 0;
             // Depends on Configuracao already being set by the caller; it is read here without a
             // null check.
-            radioTipoImpressao.EditValue = Configuracao.TipoImpressao;
+            radioTipoImpressao.EditValue = (long)Configuracao.TipoImpressao;
             textLocalSalvar.EditValue = Configuracao.CaminhoSalvar;
             checkEditPreConferencia.Checked = Configuracao.PreConferencia;
             checkEditConferencia.Checked = Configuracao.Conferencia;

@@ -111,11 +111,12 @@ namespace EvnoLia.Tests.Financeiro
             }, () => Clica(tela, "SimpleButtonDetalhes_Click"));
             Assert.Equal(2, detalhes);
 
-            // Printing again: the dialog shows the choices saved before.
+            // Printing again: the dialog shows the choices saved before (the invoice printed, saved as files in the folder).
             bool imprimirFatura = false;
             ComDialogos(new Dictionary<Type, Action<Form>>
             {
-                [typeof(FormFaturamentoGlobalCfg)] = Configura(pasta, f => imprimirFatura = ((DevExpress.XtraEditors.CheckEdit)Editor(f, "checkEditImprimirFatura")).Checked)
+                [typeof(FormFaturamentoGlobalCfg)] = Configura(pasta, f => imprimirFatura = ((DevExpress.XtraEditors.CheckEdit)Editor(f, "checkEditImprimirFatura")).Checked
+                    && Equals(Editor(f, "radioTipoImpressao").EditValue, 2L) && Equals(Editor(f, "textLocalSalvar").EditValue, pasta))
             }, () => Clica(tela, "SimpleButtonFaturarImprimir_Click"));
             Assert.True(imprimirFatura);
             Assert.Equal(2L, Assert.Single(LinhasImpressao(tela), l => l.IdTituloFinanceiro == fatura).Processamento);
