@@ -190,6 +190,15 @@ namespace AppServer
             return BinaryUtil.SerializaObjeto(lista);
         }
 
+        /// <summary>Moves the due date of the open titles listed (List&lt;long&gt;), as Faturamento Global's "Alterar" asks.</summary>
+        public void AtualizarDataVencimento(DateTime DataVencimento, Binary binListaTitulos)
+        {
+            var _ = UsuarioSessao;
+            foreach (long id in (List<long>)BinaryUtil.DeserializaObjeto(binListaTitulos))
+                Executa("UPDATE titulo_financeiro SET data_vencimento = @vencimento, data_vencimento_real = @vencimento WHERE id_titulo_financeiro = @id AND situacao IN (1, 9)",
+                    ("vencimento", DataVencimento.Date), ("id", id));
+        }
+
         /// <summary>The titles behind the ids given (each "id,id,..."): an invoice's own titles, or the titles themselves.</summary>
         public Binary ObterTitulosDetalheFaturamentoGlobal(Binary binListaTitulos)
         {

@@ -124,5 +124,37 @@ namespace EvnoLia.Tests.Financeiro
             Sql("DELETE FROM parametro WHERE id_parametro = @p AND id_empresa = 1 AND id_usuario = 0", ("p", FormularioFaturaGlobal));
             Directory.Delete(pasta, true);
         }
+        [Fact]
+        public void ClienteComTituloVencidoNaoEhFaturadoAteAlterarOVencimento()
+        {
+            Registra(typeof(FormFaturamentoGlobal));
+            long cliente = 100000 + new Random().Next(900000);
+            string numero = "FV" + new Random().Next(100000);
+            NovosTitulosReceber(DateTime.Today.AddDays(-1), (numero, 70.0));
+            Sql("UPDATE titulo_financeiro SET id_credor_devedor = @c WHERE numero_titulo = @n", ("c", cliente), ("n", numero));
+
+            var tela = AbreTela<FormFaturamentoGlobal>(FaturamentoGlobal);
+            Editor(tela, "lookUpEditEmpresaCobranca").EditValue = 1L;
+            CampoGlobal<Control>(tela, "buttonEditCliente").Tag = cliente;
+            Clica(tela, "SmpPesquisar_Click");
+            Assert.True(Assert.Single(LinhasGlobal(tela)).BloqueiaPorVencimento);
+            Clica(tela, "SimpleButtonMarcarTodos_Click");
+            Clica(tela, "SimpleButtonFaturarImprimir_Click");
+            Assert.Contains(mensagens, m => m.StartsWith("Faturamento não permitido para o cliente [") && m.EndsWith("] pois existem títulos vencidos."));
+
+            // Alterar: a due date before the billing day is refused; a later one frees the customer.
+            Type dialogo = typeof(FormFaturamentoGlobal).GetNestedType("DialogoFaturamentoGlobal", BindingFlags.NonPublic);
+            Action<Form> vencimento(DateTime data) => f =>
+            {
+                Controles(f).OfType<DevExpress.XtraEditors.DateEdit>().Single().EditValue = data;
+                f.DialogResult = DialogResult.OK;
+            };
+            ComDialogos(new Dictionary<Type, Action<Form>> { [dialogo] = vencimento(DateTime.Today.AddDays(-2)) }, () => Clica(tela, "SmpAlterarVencimento_Click"));
+            Assert.Equal(1L, Sql("SELECT COUNT(*) FROM titulo_financeiro WHERE numero_titulo = @n AND data_vencimento::date = @d", ("n", numero), ("d", DateTime.Today.AddDays(-1))));
+            ComDialogos(new Dictionary<Type, Action<Form>> { [dialogo] = vencimento(DateTime.Today.AddDays(5)) }, () => Clica(tela, "SmpAlterarVencimento_Click"));
+            Assert.False(Assert.Single(LinhasGlobal(tela)).BloqueiaPorVencimento);
+            Assert.Equal(DateTime.Today.AddDays(5), Assert.Single(LinhasGlobal(tela)).DataVencimento);
+            tela.Close();
+        }
     }
 }
