@@ -206,8 +206,8 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 return;
             using (var dialogo = new DialogoFaturamentoGlobal("Observação"))
             {
-                var fatura = dialogo.Campo("Observação da Fatura:", new MemoEdit { EditValue = alvo[0].ObservacaoFaturamento });
-                var nota = dialogo.Campo("Observação da Nota Fiscal:", new MemoEdit { EditValue = alvo[0].ObservacaoNotaFiscal });
+                var fatura = dialogo.Campo("Observação da Fatura:", new TextEdit { EditValue = alvo[0].ObservacaoFaturamento });
+                var nota = dialogo.Campo("Observação da Nota Fiscal:", new TextEdit { EditValue = alvo[0].ObservacaoNotaFiscal });
                 if (dialogo.ShowDialog(this) != DialogResult.OK)
                     return;
                 foreach (TituloFaturamentoGlobal titulo in alvo)
