@@ -57,7 +57,7 @@ namespace EvnoLia.Tests.Financeiro
 
             var tela = AbreTela<FormFaturamentoGlobal>(FaturamentoGlobal);
             Editor(tela, "lookUpEditEmpresaCobranca").EditValue = 1L;
-            CampoGlobal<Control>(tela, "buttonEditCliente").Tag = cliente;
+            CampoGlobal<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(tela, "buttonEditCliente").Tag = cliente;
             Clica(tela, "SmpPesquisar_Click");
             TituloFaturamentoGlobal linha = Assert.Single(LinhasGlobal(tela));
             Assert.Equal(2L, linha.QuantidadeTitulo);
@@ -135,7 +135,7 @@ namespace EvnoLia.Tests.Financeiro
 
             var tela = AbreTela<FormFaturamentoGlobal>(FaturamentoGlobal);
             Editor(tela, "lookUpEditEmpresaCobranca").EditValue = 1L;
-            CampoGlobal<Control>(tela, "buttonEditCliente").Tag = cliente;
+            CampoGlobal<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(tela, "buttonEditCliente").Tag = cliente;
             Clica(tela, "SmpPesquisar_Click");
             Assert.True(Assert.Single(LinhasGlobal(tela)).BloqueiaPorVencimento);
             Clica(tela, "SimpleButtonMarcarTodos_Click");
