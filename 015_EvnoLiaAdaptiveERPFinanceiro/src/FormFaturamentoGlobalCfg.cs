@@ -4,11 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.PelvaLio.Sistema;
 using DevExpress.XtraEditors;
 using EvnoLia.AdaptiveERP.Financeiro.Util;
-using EvnoLia.AdaptiveERP.Financeiro.Entidades;
-using EvnoLia.AdaptiveERP.Financeiro.Entidades.Infra;
 using EvnoLia.PelvaLio.Componentes;
 using System.IO;
 using EvnoLia.AdaptiveERP.Automacao;
@@ -140,7 +137,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             radioTipoImpressao.EditValue = 0;
             // Depends on Configuracao already being set by the caller; it is read here without a
             // null check.
-            radioTipoImpressao.EditValue = Configuracao.TipoImpressao;
+            radioTipoImpressao.EditValue = (long)Configuracao.TipoImpressao;
             textLocalSalvar.EditValue = Configuracao.CaminhoSalvar;
             checkEditPreConferencia.Checked = Configuracao.PreConferencia;
             checkEditConferencia.Checked = Configuracao.Conferencia;
