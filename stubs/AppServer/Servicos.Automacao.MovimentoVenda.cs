@@ -109,9 +109,12 @@ namespace AppServer
                     case "vwfw_movimento_numerario_terminal":
                         lida = LeMovimentoVenda("SELECT n.*, n.id_movimento_numerario_terminal AS id_movimento_numerario FROM movimento_numerario_terminal n WHERE n.id_movimento_venda_terminal = @m ORDER BY n.id_movimento_numerario_terminal",
                             "movimento_numerario_terminal", idMovimento);
-                        foreach (string c in new[] { "cancelado", "cancelado_original", "automatico" })
+                        foreach (string c in new[] { "cancelado", "cancelado_original", "automatico", "observacao" })
                             if (!lida.Columns.Contains(c))
                                 lida.Columns.Add(c, typeof(string));
+                        // a movement the terminal sent without a note has an empty one (the expense posted from it takes it)
+                        foreach (DataRow r in lida.Rows.Cast<DataRow>().Where(r => r.IsNull("observacao")))
+                            r["observacao"] = string.Empty;
                         break;
                     case "vwfw_venda_cf":
                         lida = VendasTerminal.Consulta(Contexto.Banco, "SELECT v.*, (SELECT SUM(i.total_item) FROM item_venda_cf i WHERE i.id_venda_cf = v.id_venda_cf AND COALESCE(i.cancelado, 'N') <> 'S') AS total_venda_itens "
@@ -198,9 +201,10 @@ namespace AppServer
         public long VerificaTipoServidorTerminalPosto(long IdTerminalVenda)
         {
             var _ = UsuarioSessao;
-            DataTable t = VendasTerminal.Consulta(Contexto.Banco, "SELECT s.tipo_terminal FROM terminal_venda t JOIN servidor_terminal s ON s.id_servidor_terminal = t.id_servidor_terminal WHERE t.id_terminal_venda = @t",
+            // s.*: a server saved without its kind (the table made from the first rows saved) has none
+            DataTable t = VendasTerminal.Consulta(Contexto.Banco, "SELECT s.* FROM terminal_venda t JOIN servidor_terminal s ON s.id_servidor_terminal = t.id_servidor_terminal WHERE t.id_terminal_venda = @t",
                 new[] { "terminal_venda", "servidor_terminal" }, ("t", IdTerminalVenda));
-            return t.Rows.Count == 0 || t.Rows[0].IsNull(0) ? 0 : Convert.ToInt64(t.Rows[0][0]);
+            return t.Rows.Count == 0 ? 0 : Convert.ToInt64(Valor(t.Rows[0], "tipo_terminal") ?? 0L);
         }
 
         /// <summary>The terminal server the terminal belongs to (terminal_venda.id_servidor_terminal); 0 when it has none.</summary>

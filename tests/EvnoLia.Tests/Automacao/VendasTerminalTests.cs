@@ -124,9 +124,9 @@ namespace EvnoLia.Tests.Automacao
             }
         }
 
-        /// <summary>A closed terminal movement of company 1 (terminal 1) of today (number given), with cash movements (type, receipt
+        /// <summary>A closed terminal movement of company 1 (terminal 1 unless given) of today (number given), with cash movements (type, receipt
         /// number, value) and one sale with items (item, quantity, total); gives the movement's id.</summary>
-        private long GravaMovimento(long numero, (long tipo, long comprovante, decimal valor)[] numerarios, (long item, decimal quantidade, decimal total)[] itens, long? condicao = null)
+        private long GravaMovimento(long numero, (long tipo, long comprovante, decimal valor)[] numerarios, (long item, decimal quantidade, decimal total)[] itens, long? condicao = null, long terminal = 1L)
         {
             var dados = new DataSet();
             DataTable movimento = dados.Tables.Add("movimento_venda_terminal");
@@ -135,7 +135,7 @@ namespace EvnoLia.Tests.Automacao
                 movimento.Columns.Add(c, typeof(long));
             movimento.Columns.Add("data_movimento", typeof(DateTime));
             movimento.Columns.Add("venda_produto", typeof(double));
-            movimento.Rows.Add(-1L, 1L, numero, 2L, Sessao.ConexaoUsuario.Usuario.IdUsuario, 1L, DateTime.Today, (double)itens.Sum(i => i.total));
+            movimento.Rows.Add(-1L, 1L, numero, 2L, Sessao.ConexaoUsuario.Usuario.IdUsuario, terminal, DateTime.Today, (double)itens.Sum(i => i.total));
             DataTable numerario = dados.Tables.Add("movimento_numerario_terminal");
             numerario.PrimaryKey = new[] { numerario.Columns.Add("id_movimento_numerario_terminal", typeof(long)) };
             foreach (string c in new[] { "id_movimento_venda_terminal", "tipo_movimento", "numero_comprovante" })
