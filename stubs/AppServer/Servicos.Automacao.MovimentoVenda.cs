@@ -109,12 +109,19 @@ namespace AppServer
                     case "vwfw_movimento_numerario_terminal":
                         lida = LeMovimentoVenda("SELECT n.*, n.id_movimento_numerario_terminal AS id_movimento_numerario FROM movimento_numerario_terminal n WHERE n.id_movimento_venda_terminal = @m ORDER BY n.id_movimento_numerario_terminal",
                             "movimento_numerario_terminal", idMovimento);
-                        foreach (string c in new[] { "cancelado", "cancelado_original", "automatico", "observacao" })
+                        foreach (string c in new[] { "cancelado", "cancelado_original", "automatico" })
                             if (!lida.Columns.Contains(c))
                                 lida.Columns.Add(c, typeof(string));
-                        // a movement the terminal sent without a note has an empty one (the expense posted from it takes it)
-                        foreach (DataRow r in lida.Rows.Cast<DataRow>().Where(r => r.IsNull("observacao")))
-                            r["observacao"] = string.Empty;
+                        // a movement the terminal sent without a note, register or cheque data has them empty (the screen reads
+                        // them as it posts an expense from the movement or opens an invoice payment)
+                        foreach (string c in new[] { "observacao", "registrador_original", "registrador_traduzido", "nsu", "checksum", "cnpj_cpf_emitente_cheque",
+                            "agencia_cheque", "conta_corrente_cheque", "observacao_cheque", "cmc7" })
+                        {
+                            if (!lida.Columns.Contains(c))
+                                lida.Columns.Add(c, typeof(string));
+                            foreach (DataRow r in lida.Rows.Cast<DataRow>().Where(r => r.IsNull(c)))
+                                r[c] = string.Empty;
+                        }
                         break;
                     case "vwfw_venda_cf":
                         lida = VendasTerminal.Consulta(Contexto.Banco, "SELECT v.*, (SELECT SUM(i.total_item) FROM item_venda_cf i WHERE i.id_venda_cf = v.id_venda_cf AND COALESCE(i.cancelado, 'N') <> 'S') AS total_venda_itens "

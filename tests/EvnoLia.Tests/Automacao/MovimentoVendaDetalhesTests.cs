@@ -148,5 +148,32 @@ namespace EvnoLia.Tests.Automacao
             Assert.Empty(Campo<DataSet>(reaberto, "dSMovimentoVendaTerminal").Tables["especie_movimento_venda"].Rows);
             reaberto.Dispose();
         }
+
+        /// <summary>
+        /// A double click on an invoice payment (cash movement of type 5) opens it with its payment form's name; the note changed
+        /// in the dialog is written to the cash movement ("Pagamento de Fatura alterado com Sucesso.").
+        /// </summary>
+        [Fact]
+        public void PagamentoFaturaAbertoComSuaFormaEAlterado()
+        {
+            long numero = DateTime.Now.Ticks % 1000000000;
+            long dinheiro = Grava("forma_recebimento", ("denominacao", "Dinheiro " + numero), ("id_tipo_recebimento", 1L));
+            long id = GravaMovimento(numero, new (long, long, decimal)[0], new[] { (1L, 1m, 10m) });
+            long pagamento = Grava("movimento_numerario_terminal", ("id_movimento_venda_terminal", id), ("tipo_movimento", 5L), ("numero_comprovante", 4L), ("data_comprovante", DateTime.Now),
+                ("valor_movimento", 45d), ("id_forma_recebimento", dinheiro), ("quantidade_parcela", 1L), ("numero_cheque", 0L), ("id_usuario_lancamento", 1L), ("cancelado", "N"));
+            var form = AbreNumerario(id);
+            Foca(form, 4);
+            string mostrada = null;
+            ComDialogo<FormRecebimentoFaturaPista>(d =>
+            {
+                mostrada = Campo<TextEdit>(d, "textEditFormaRecebimento").Text;
+                Campo<MemoEdit>(d, "memoEditObs").Text = "Fatura 77";
+                Campo<SimpleButton>(d, "btnConfirmar").PerformClick();
+            }, () => Clica(form, "gridViewMovimentoNumerario_DoubleClick"));
+            Assert.Equal("Dinheiro " + numero, mostrada);
+            Assert.Contains("Pagamento de Fatura alterado com Sucesso.", mensagens);
+            Assert.Equal("Fatura 77", Linha("movimento_numerario_terminal", "id_movimento_numerario_terminal", pagamento)["observacao_cheque"]);
+            form.Dispose();
+        }
     }
 }
