@@ -237,5 +237,36 @@ namespace EvnoLia.Tests.Automacao
             Assert.NotEqual(original["uuid_restricao_venda"], copia["uuid_restricao_venda"]);
             Assert.Equal(original["fim_validade"], copia["fim_validade"]);
         }
+
+        /// <summary>
+        /// A condition of one customer and payment form opens (a failing server call would close it) with their codes in its
+        /// editors (the server's answer).
+        /// </summary>
+        [Fact]
+        public void CondicaoDoClienteAbreComOsCodigosDoClienteEDaForma()
+        {
+            var dados = new DSCondicaoVenda();
+            DataRow nova = dados.Tables["condicao_venda"].NewRow();
+            nova["id_condicao_venda"] = -1L;
+            nova["codigo"] = 800000L + new Random().Next(99999);
+            nova["uuid_condicao_venda"] = Guid.NewGuid();
+            nova["denominacao"] = "Condição " + Guid.NewGuid().ToString("N");
+            nova["inicio_validade"] = DateTime.Today;
+            nova["tipo_condicao"] = 1L;
+            nova["valor_porcentagem_condicao"] = 5d;
+            nova["id_cliente"] = 2L;
+            nova["id_forma_recebimento"] = 3L;
+            nova["origem_condicao"] = 0L;
+            nova["id_usuario_cadastro"] = Sessao.ConexaoUsuario.Usuario.IdUsuario;
+            nova["data_cadastro"] = DateTime.Now;
+            dados.Tables["condicao_venda"].Rows.Add(nova);
+            Sessao.obtemRemoteDataAdapter("AutomacaoService").Update(dados);
+
+            FormPadraoManutencaoFormulario edicao = Abre(Programa(CondicaoVenda, "condicao_venda"), "id_condicao_venda", TipoAcaoFormulario.Editar, (long)nova["id_condicao_venda"]);
+            Assert.False(edicao.IsDisposed);
+            Assert.Equal("2", Campo<BaseEdit>(edicao, "buttonEditCliente").EditValue);
+            Assert.Equal("3", Campo<BaseEdit>(edicao, "buttonEditFormaRecebimento").EditValue);
+            edicao.Dispose();
+        }
     }
 }
