@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using EvnoLia.AdaptiveERP.Automacao;
+using EvnoLia.AdaptiveERP.Automacao.Util;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
 using Xunit;
@@ -173,6 +174,44 @@ namespace EvnoLia.Tests.Automacao
             Assert.Equal("Dinheiro " + numero, mostrada);
             Assert.Contains("Pagamento de Fatura alterado com Sucesso.", mensagens);
             Assert.Equal("Fatura 77", Linha("movimento_numerario_terminal", "id_movimento_numerario_terminal", pagamento)["observacao_cheque"]);
+            form.Dispose();
+        }
+
+        /// <summary>
+        /// Dados Venda, changed to a customer that requires an authorization: a number whose only authorization is another
+        /// customer's is refused with the form's message; with the customer's own authorization of that number, valid today,
+        /// OK takes it into the sale.
+        /// </summary>
+        [Fact]
+        public void VendaDeClienteQueExigeAutorizacaoTomaASuaAutorizacao()
+        {
+            long numero = DateTime.Now.Ticks % 1000000000;
+            long cliente = Grava("cliente", 1000000000 + numero, ("ativo", "S"), ("exige_requisicao", "S"));
+            long movimento = GravaMovimento(numero, new (long, long, decimal)[0], new[] { (1L, 10m, 59.9m) });
+            var vendas = new DataSet();
+            Sessao.obtemRemoteDataAdapter("AutomacaoService").Fill(vendas, new[] { "venda_cf" },
+                new[] { RemObjects.DataAbstract.DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "id_movimento_venda_terminal" }, new object[] { movimento }) });
+            long idVenda = (long)vendas.Tables[0].Rows[0]["id_venda_cf"];
+            Func<long, long> autorizacao = dono => Grava("autorizacao_venda", ("id_empresa", 1L), ("id_cliente", dono), ("numero", numero), ("situacao", 1L),
+                ("inicio_validade", DateTime.Today.AddDays(-1)), ("fim_validade", DateTime.Today.AddDays(1)), ("litragem_autorizada", 100d), ("tipo_autorizacao", 1L));
+            autorizacao(1L);
+            var automacao = EvnoLia.AdaptiveERP.Automacao.Server.CoAutomacaoService.Create(Sessao.Message, Sessao.Channel);
+            var venda = (DadosVendaVO)BinaryUtil.DeserializaObjeto(automacao.ObtemVendaCF(idVenda, out bool _));
+            var form = new FormDadosVenda(venda, true, Programa(DadosVenda, ""), new System.Collections.Generic.List<long>());
+            form.Show();
+            Application.DoEvents();
+            var botao = Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(form, "buttonEditCliente");
+            botao.EditValue = cliente.ToString();
+            botao.Tag = cliente;
+            Campo<BaseEdit>(form, "txtNumeroRequisicao").EditValue = numero.ToString();
+            Clica(form, "btnConfirmar_Click");
+            Assert.Contains("Autorização de Venda não encontrada para este cliente.", mensagens);
+            Assert.Equal(DialogResult.None, form.DialogResult);
+
+            long propria = autorizacao(cliente);
+            Clica(form, "btnConfirmar_Click");
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            Assert.Equal(propria, form.Venda.IdAutorizacao);
             form.Dispose();
         }
     }
