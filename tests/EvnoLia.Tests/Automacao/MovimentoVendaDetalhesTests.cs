@@ -214,5 +214,33 @@ namespace EvnoLia.Tests.Automacao
             Assert.Equal(propria, form.Venda.IdAutorizacao);
             form.Dispose();
         }
+
+        /// <summary>
+        /// Dados Venda's change cheques (FormChequeTroco): searched by number, a change cheque released at the cash desk is
+        /// listed with its value; a payment cheque of the next number is not a change cheque, and the search says none was found.
+        /// </summary>
+        [Fact]
+        public void ChequeTrocoPesquisadoPeloNumero()
+        {
+            long numero = 500000 + DateTime.Now.Ticks % 400000;
+            foreach (var (n, tipo) in new[] { (numero, 1L), (numero + 1, 2L) })
+                Grava("cheque_emitido", ("id_empresa", 1L), ("id_conta_financeira", 2L), ("tipo_cheque", tipo), ("numero", n), ("tipo_valor", 1L), ("valor", 25m),
+                    ("data_emissao", DateTime.Today), ("situacao", 1L), ("liberado_frente_caixa", "S"));
+            var dialogo = new FormChequeTroco(25m);
+            dialogo.Show();
+            Application.DoEvents();
+            Func<string, object> campo = nome => typeof(FormChequeTrocoTicketTrocaNumerario).GetField(nome, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dialogo);
+            var grade = (GridView)campo("gridViewChequeTroco");
+            ((BaseEdit)campo("spinEditNumeroCheque")).EditValue = (decimal)numero;
+            ((SimpleButton)campo("sBPesquisarCheque")).PerformClick();
+            Assert.Equal(1, grade.RowCount);
+            Assert.Equal(25m, ((ChequeTroco)grade.GetRow(0)).Valor);
+
+            ((BaseEdit)campo("spinEditNumeroCheque")).EditValue = (decimal)(numero + 1);
+            ((SimpleButton)campo("sBPesquisarCheque")).PerformClick();
+            Assert.Contains("Não foram encontrados cheques para as condições de pesquisa.", mensagens);
+            Assert.Equal(0, grade.RowCount);
+            dialogo.Dispose();
+        }
     }
 }
