@@ -77,6 +77,10 @@ namespace AppServer
         private DataRow MovimentoFinanceiroDaDespesa(long idMovimentoNumerario)
         {
             ExecutaNumerario(null);
+            // movimento_financeiro made by other screens' movements has no expense column yet
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            using (var cmd = new NpgsqlCommand("ALTER TABLE IF EXISTS movimento_financeiro ADD COLUMN IF NOT EXISTS id_despesa_receita bigint", c))
+                cmd.ExecuteNonQuery();
             DataTable t = VendasTerminal.Consulta(Contexto.Banco, "SELECT f.id_movimento_financeiro, f.id_despesa_receita, d.id_tipo_despesa_receita FROM movimento_numerario_terminal n "
                 + "JOIN movimento_financeiro f ON f.id_movimento_financeiro = n.id_movimento_financeiro_origem LEFT JOIN despesa_receita d ON d.id_despesa_receita = f.id_despesa_receita "
                 + "WHERE n.id_movimento_numerario_terminal = @id", new[] { "movimento_numerario_terminal", "movimento_financeiro", "despesa_receita" }, ("id", idMovimentoNumerario));
