@@ -81,21 +81,23 @@ namespace AppServer
             using (NpgsqlConnection c = Contexto.Banco.Abre())
             using (var cmd = new NpgsqlCommand("ALTER TABLE IF EXISTS movimento_financeiro ADD COLUMN IF NOT EXISTS id_despesa_receita bigint", c))
                 cmd.ExecuteNonQuery();
-            DataTable t = VendasTerminal.Consulta(Contexto.Banco, "SELECT f.id_movimento_financeiro, f.id_despesa_receita, d.id_tipo_despesa_receita FROM movimento_numerario_terminal n "
+            DataTable t = VendasTerminal.Consulta(Contexto.Banco, "SELECT f.id_movimento_financeiro, f.id_despesa_receita, d.id_tipo_despesa_receita, d.id_pessoa FROM movimento_numerario_terminal n "
                 + "JOIN movimento_financeiro f ON f.id_movimento_financeiro = n.id_movimento_financeiro_origem LEFT JOIN despesa_receita d ON d.id_despesa_receita = f.id_despesa_receita "
                 + "WHERE n.id_movimento_numerario_terminal = @id", new[] { "movimento_numerario_terminal", "movimento_financeiro", "despesa_receita" }, ("id", idMovimentoNumerario));
             return t.Rows.Count == 0 ? null : t.Rows[0];
         }
 
-        /// <summary>Whether the cash movement's expense is of a withheld tax's expense type (table despesa_imposto_retido).</summary>
+        /// <summary>Whether the cash movement's expense is a withheld tax's: of the expense type and to the responsible person
+        /// of an active withheld-tax configuration (table despesa_imposto_retido).</summary>
         public bool VerificaDespesaMovimentoNumerarioImpostoRetido(long IdMovimentoNumerario)
         {
             var _ = UsuarioSessao;
             DataRow f = MovimentoFinanceiroDaDespesa(IdMovimentoNumerario);
-            if (f == null || f.IsNull("id_tipo_despesa_receita"))
+            if (f == null || f.IsNull("id_tipo_despesa_receita") || f.IsNull("id_pessoa"))
                 return false;
             return Contexto.Banco.Tabela("despesa_imposto_retido").Rows.Cast<DataRow>()
-                .Any(r => Convert.ToInt64(Valor(r, "id_tipo_despesa") ?? 0L) == Convert.ToInt64(f["id_tipo_despesa_receita"]));
+                .Any(r => !"N".Equals(Valor(r, "registro_ativo")) && Convert.ToInt64(Valor(r, "id_tipo_despesa") ?? 0L) == Convert.ToInt64(f["id_tipo_despesa_receita"])
+                    && Convert.ToInt64(Valor(r, "id_pessoa_responsavel") ?? 0L) == Convert.ToInt64(f["id_pessoa"]));
         }
 
         /// <summary>Reverses the cash movement's expense: its financial movement and expense are deleted and the cash movement no
