@@ -8,6 +8,8 @@ INSERT INTO natureza_operacao VALUES
   (3, 'Devolução de compra', 1),
   (4, 'Compra para comercialização', 0)
 ON CONFLICT DO NOTHING;
+-- The nature of a sale return (Nota Fiscal Entrada's Devolução de Venda).
+INSERT INTO natureza_operacao VALUES (5, 'Devolução de venda', 0) ON CONFLICT DO NOTHING;
 
 CREATE TABLE IF NOT EXISTS cfop (id_cfop bigint PRIMARY KEY, denominacao text, entrada_saida bigint, registro_ativo text);
 INSERT INTO cfop VALUES
@@ -44,6 +46,13 @@ CREATE TABLE IF NOT EXISTS modelo_documento_fiscal (id_modelo_documento_fiscal b
 INSERT INTO modelo_documento_fiscal (id_modelo_documento_fiscal, denominacao, serie, codigo_modelo_documento, permite_produto,
   permite_servico, numeracao_atual, tipo, emissao_propria, entrada_saida, registro_ativo) VALUES
   (55, 'NF-e - Nota Fiscal Eletrônica', '1', '55', 'S', 'N', 0, 4, 'S', 1, 'S')
+ON CONFLICT DO NOTHING;
+
+-- The service invoice's model (NFS-e, issued by the company, services only), the one Serviço Avulso's "Emitir Nota Fiscal de
+-- Serviço" numbers.
+INSERT INTO modelo_documento_fiscal (id_modelo_documento_fiscal, denominacao, serie, codigo_modelo_documento, permite_produto,
+  permite_servico, numeracao_atual, tipo, emissao_propria, entrada_saida, registro_ativo) VALUES
+  (90, 'NFS-e - Nota Fiscal de Serviço Eletrônica', '1', 'SE', 'N', 'S', 0, 5, 'S', 1, 'S')
 ON CONFLICT DO NOTHING;
 
 -- An outgoing NF-e of company 1 authorized the day the database was made (its access key with its check digit),

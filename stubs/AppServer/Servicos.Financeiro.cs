@@ -286,11 +286,11 @@ namespace AppServer
             return false;
         }
 
-        /// <summary>The stand-in holds no expenses tied to spending requests: the approved sum is 0.</summary>
+        /// <summary>What expenses already took of a spending request, as SuprimentosService answers it.</summary>
         public decimal ObtemSomaValorDespesaAprovadaSolicitacaoGasto(long IdSolicitacaoGasto)
         {
             var _ = UsuarioSessao;
-            return 0m;
+            return new SuprimentosService(Contexto).ObtemSomaValorDespesaAprovadaSolicitacaoGasto(IdSolicitacaoGasto);
         }
 
         /// <summary>A company parameter of the data base, else of the data file (empty when neither holds it).</summary>
@@ -476,6 +476,7 @@ namespace AppServer
                 return BinaryUtil.SerializaObjeto(new ContaFinanceiraVO { IdContaFinanceira = idContaFinanceira, Codigo = Convert.ToString(conta["codigo"]),
                     Denominacao = Convert.ToString(conta["denominacao"]), RegistroAtivo = !"N".Equals(conta["registro_ativo"]),
                     TipoIntegracaoConta = (conta["tipo_integracao_conta"] is DBNull ? 0 : Convert.ToInt64(conta["tipo_integracao_conta"])),
+                    HabilitaCobrancaBancaria = "S".Equals(Valor(conta, "habilita_cobranca_bancaria")),
                     // The type, bank, agency and account number, which the reconciliation compares with an OFX file's.
                     Tipo = (EvnoLia.AdaptiveERP.TipoContaFinanceira)Convert.ToInt64(Valor(conta, "tipo") ?? 0L), CodigoBanco = Convert.ToInt64(Valor(conta, "id_banco") ?? 0L),
                     AgenciaCadastro = Convert.ToString(Valor(conta, "agencia")), NumeroContaCadastro = Convert.ToString(Valor(conta, "numero_conta")) });

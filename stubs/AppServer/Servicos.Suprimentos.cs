@@ -768,7 +768,7 @@ namespace AppServer
             return BinaryUtil.SerializaObjeto(NotasEntrada(r => Convert.ToInt64(r["id_empresa"]) == IdEmpresa
                 && (idFornecedor == 0 || Convert.ToInt64(r["id_fornecedor"]) == idFornecedor) && (idModeloDocFiscal == 0 || Convert.ToInt64(r["id_modelo_documento_fiscal"]) == idModeloDocFiscal)
                 && (numero == 0 || Convert.ToString(r["numero"]) == numero.ToString())
-                && Convert.ToDateTime(r["data_emissao"]).Date >= emissaoInicial.Date && Convert.ToDateTime(r["data_emissao"]).Date <= emissaoFinal.Date));
+                && Convert.ToDateTime(r["emissao"]).Date >= emissaoInicial.Date && Convert.ToDateTime(r["emissao"]).Date <= emissaoFinal.Date));
         }
 
         private List<ResumoNotaFiscalEntrada> NotasEntrada(Func<DataRow, bool> filtro)
@@ -782,17 +782,22 @@ namespace AppServer
                 return new ResumoNotaFiscalEntrada
                 {
                     IdNotaFiscalEntrada = Convert.ToInt64(r["id_nota_fiscal_entrada"]), Numero = long.TryParse(Convert.ToString(r["numero"]), out long n) ? n : 0,
-                    Emissao = Convert.ToDateTime(r["data_emissao"]), ModeloDocumento = modelo, Fornecedor = fornecedor
+                    Emissao = Convert.ToDateTime(r["emissao"]), ModeloDocumento = modelo, Fornecedor = fornecedor
                 };
             }).ToList();
         }
 
         public long ObtemProximoNumeroPedidoCompraEmpresa(long IdEmpresa) => ObtemProximoNumeroPedidoCompra(IdEmpresa);
 
-        /// <summary>A supplier: a person of the data file's list pessoa (no e-mail kept).</summary>
+        /// <summary>A supplier: a person of Cadastro Pessoa (table pessoa: its code, name and commercial and billing e-mails),
+        /// else of the data file's list pessoa (no e-mail kept).</summary>
         public Binary ObtemDadosFornecedor(long IdFornecedor)
         {
             var _ = UsuarioSessao;
+            DataRow pessoa = Contexto.Banco.Tabela("pessoa").Rows.Cast<DataRow>().FirstOrDefault(r => Convert.ToInt64(r["id_pessoa"]) == IdFornecedor);
+            if (pessoa != null)
+                return BinaryUtil.SerializaObjeto(new Fornecedor(IdFornecedor, Convert.ToString(Valor(pessoa, "codigo") ?? IdFornecedor), Convert.ToString(pessoa["nome"]),
+                    Convert.ToString(Valor(pessoa, "email_comercial") ?? string.Empty), Convert.ToString(Valor(pessoa, "email_cobranca") ?? string.Empty)));
             if (!Contexto.Dados.ListasValor["pessoa"].TryGetValue(IdFornecedor, out string nome))
                 throw new Exception("Fornecedor [" + IdFornecedor + "] não encontrado.");
             return BinaryUtil.SerializaObjeto(new Fornecedor(IdFornecedor, IdFornecedor.ToString(), nome, string.Empty, string.Empty));
