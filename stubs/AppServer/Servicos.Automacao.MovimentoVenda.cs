@@ -112,6 +112,16 @@ namespace AppServer
                         foreach (string c in new[] { "cancelado", "cancelado_original", "automatico" })
                             if (!lida.Columns.Contains(c))
                                 lida.Columns.Add(c, typeof(string));
+                        // a movement the terminal sent without a note, register or cheque data has them empty (the screen reads
+                        // them as it posts an expense from the movement or opens an invoice payment)
+                        foreach (string c in new[] { "observacao", "registrador_original", "registrador_traduzido", "nsu", "checksum", "cnpj_cpf_emitente_cheque",
+                            "agencia_cheque", "conta_corrente_cheque", "observacao_cheque", "cmc7" })
+                        {
+                            if (!lida.Columns.Contains(c))
+                                lida.Columns.Add(c, typeof(string));
+                            foreach (DataRow r in lida.Rows.Cast<DataRow>().Where(r => r.IsNull(c)))
+                                r[c] = string.Empty;
+                        }
                         break;
                     case "vwfw_venda_cf":
                         lida = VendasTerminal.Consulta(Contexto.Banco, "SELECT v.*, (SELECT SUM(i.total_item) FROM item_venda_cf i WHERE i.id_venda_cf = v.id_venda_cf AND COALESCE(i.cancelado, 'N') <> 'S') AS total_venda_itens "
@@ -198,9 +208,10 @@ namespace AppServer
         public long VerificaTipoServidorTerminalPosto(long IdTerminalVenda)
         {
             var _ = UsuarioSessao;
-            DataTable t = VendasTerminal.Consulta(Contexto.Banco, "SELECT s.tipo_terminal FROM terminal_venda t JOIN servidor_terminal s ON s.id_servidor_terminal = t.id_servidor_terminal WHERE t.id_terminal_venda = @t",
+            // s.*: a server saved without its kind (the table made from the first rows saved) has none
+            DataTable t = VendasTerminal.Consulta(Contexto.Banco, "SELECT s.* FROM terminal_venda t JOIN servidor_terminal s ON s.id_servidor_terminal = t.id_servidor_terminal WHERE t.id_terminal_venda = @t",
                 new[] { "terminal_venda", "servidor_terminal" }, ("t", IdTerminalVenda));
-            return t.Rows.Count == 0 || t.Rows[0].IsNull(0) ? 0 : Convert.ToInt64(t.Rows[0][0]);
+            return t.Rows.Count == 0 ? 0 : Convert.ToInt64(Valor(t.Rows[0], "tipo_terminal") ?? 0L);
         }
 
         /// <summary>The terminal server the terminal belongs to (terminal_venda.id_servidor_terminal); 0 when it has none.</summary>
