@@ -85,15 +85,7 @@ namespace AppServer
             using (NpgsqlConnection c = Contexto.Banco.Abre())
             using (NpgsqlTransaction t = c.BeginTransaction())
             {
-                object Comando(string sql, params (string nome, object valor)[] parametros)
-                {
-                    using (var cmd = new NpgsqlCommand(sql, c, t))
-                    {
-                        foreach (var p in parametros)
-                            cmd.Parameters.AddWithValue(p.nome, p.valor ?? DBNull.Value);
-                        return cmd.ExecuteScalar();
-                    }
-                }
+                object Comando(string sql, params (string nome, object valor)[] parametros) => Executa(c, t, sql, parametros);
                 long ultimo = Convert.ToInt64(Comando("SELECT COALESCE(MAX(nsu), 0) FROM resumo_dfe WHERE id_empresa = @empresa", ("empresa", IdEmpresa)));
                 long consulta = Convert.ToInt64(Comando("INSERT INTO consulta_dfe (id_empresa, id_usuario, tipo, data, nsu_consultado, ultimo_nsu) VALUES (@empresa, @usuario, @tipo, @agora, @nsu, @nsu) "
                     + "RETURNING id_consulta_dfe", ("empresa", IdEmpresa), ("usuario", IdUsuario), ("tipo", TipoConsulta), ("agora", DateTime.Now), ("nsu", ultimo)));
