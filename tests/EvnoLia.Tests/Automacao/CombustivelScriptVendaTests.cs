@@ -40,11 +40,6 @@ namespace EvnoLia.Tests.Automacao
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
-        private static Programa Programa(string idPrograma, string idEntidade)
-        {
-            Sessao.DicionarioService.ObterDadosProgramaGenerico(idPrograma, idEntidade, false, true, true, true, out Binary binPrograma);
-            return BinaryUtil.DeserializaObjeto<Programa>(binPrograma);
-        }
 
         /// <summary>The record form as the navigator opens it (AdicionaRegistro, EditaRegistro), on screen.</summary>
         private FormPadraoManutencaoFormulario Abre(Programa programa, string chave, TipoAcaoFormulario tipoAcao, long id = 0)

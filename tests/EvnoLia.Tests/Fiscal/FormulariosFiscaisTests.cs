@@ -29,28 +29,7 @@ namespace EvnoLia.Tests.Fiscal
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
-        private static Programa Programa(string idPrograma, string idEntidade)
-        {
-            Sessao.DicionarioService.ObterDadosProgramaGenerico(idPrograma, idEntidade, false, true, true, true, out Binary binPrograma);
-            return BinaryUtil.DeserializaObjeto<Programa>(binPrograma);
-        }
 
-        /// <summary>The record form as the navigator opens it (AdicionaRegistro, EditaRegistro), on screen.</summary>
-        private static FormPadraoManutencaoFormulario Abre(Programa programa, TipoAcaoFormulario tipoAcao, long id = 0)
-        {
-            var form = (FormPadraoManutencaoFormulario)FormBase.CriaInstanciaFormulario(null, programa);
-            form.Programa = programa;
-            form.TipoAcao = tipoAcao;
-            if (id > 0)
-            {
-                form.ChavePrimaria = new[] { "id_" + programa.IdEntidade };
-                form.IdChavePrimaria = new[] { id };
-            }
-            Assert.True(form.InicializaDados(true));
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
 
         /// <summary>The editor of a layout item of the form.</summary>
         private static BaseEdit Editor(Form form, string item) =>

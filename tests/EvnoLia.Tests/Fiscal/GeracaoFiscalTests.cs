@@ -41,28 +41,7 @@ namespace EvnoLia.Tests.Fiscal
                 catch (InvalidOperationException) { }
         }
 
-        private static Programa Programa(string idPrograma, string idEntidade)
-        {
-            Sessao.DicionarioService.ObterDadosProgramaGenerico(idPrograma, idEntidade, false, true, true, true, out Binary binPrograma);
-            return BinaryUtil.DeserializaObjeto<Programa>(binPrograma);
-        }
 
-        /// <summary>The record form as the navigator opens it, on screen.</summary>
-        private static FormPadraoManutencaoFormulario Abre(Programa programa, TipoAcaoFormulario tipoAcao, long id = 0)
-        {
-            var form = (FormPadraoManutencaoFormulario)FormBase.CriaInstanciaFormulario(null, programa);
-            form.Programa = programa;
-            form.TipoAcao = tipoAcao;
-            if (id > 0)
-            {
-                form.ChavePrimaria = new[] { "id_" + programa.IdEntidade };
-                form.IdChavePrimaria = new[] { id };
-            }
-            Assert.True(form.InicializaDados(true));
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
 
         private static BaseEdit Editor(Form form, string item) =>
             (BaseEdit)((LayoutControlItem)form.GetType().GetField(item, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Control;

@@ -101,6 +101,30 @@ namespace EvnoLia.Tests.Patrimonio
             return programa;
         }
 
+        /// <summary>The program with its entity, as the dictionary gives it.</summary>
+        protected static Programa Programa(string idPrograma, string idEntidade)
+        {
+            Sessao.DicionarioService.ObterDadosProgramaGenerico(idPrograma, idEntidade, false, true, true, true, out Binary binPrograma);
+            return BinaryUtil.DeserializaObjeto<Programa>(binPrograma);
+        }
+
+        /// <summary>The record form as the navigator opens it (AdicionaRegistro, EditaRegistro), on screen.</summary>
+        protected static FormPadraoManutencaoFormulario Abre(Programa programa, TipoAcaoFormulario tipoAcao, long id = 0)
+        {
+            var form = (FormPadraoManutencaoFormulario)FormBase.CriaInstanciaFormulario(null, programa);
+            form.Programa = programa;
+            form.TipoAcao = tipoAcao;
+            if (id > 0)
+            {
+                form.ChavePrimaria = new[] { "id_" + programa.IdEntidade };
+                form.IdChavePrimaria = new[] { id };
+            }
+            Assert.True(form.InicializaDados(true));
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
         /// <summary>A grid screen as FormPrincipal.criaInstanciaPrograma opens it: by the program's form name, on screen.</summary>
         protected static FormPadraoManutencaoGrid AbreGrade(Programa programa)
         {
