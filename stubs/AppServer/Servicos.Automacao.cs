@@ -286,6 +286,7 @@ namespace AppServer
             var itens = (Dictionary<long, ItemPreco>)BinaryUtil.DeserializaObjeto(listaAlteracaoPrecoItem);
             var niveis = (bool[])BinaryUtil.DeserializaObjeto(listaNivelPrecoSelecionado);
             string[] colunas = { "preco", "preco_2", "preco_3", "preco_4", "preco_5" };
+            DataTable antes = Contexto.Banco.Tabela("vwfw_item_empresa_preco");
             using (NpgsqlConnection c = Contexto.Banco.Abre())
             using (NpgsqlTransaction tr = c.BeginTransaction())
             {
@@ -301,6 +302,7 @@ namespace AppServer
                             }
                 tr.Commit();
             }
+            RegistraAlteracoes("vwfw_item_empresa_preco", new[] { "id_item", "id_empresa" }, antes);
         }
 
         /// <summary>

@@ -112,6 +112,7 @@ namespace AppServer
         {
             var _ = UsuarioSessao;
             var lotes = BinaryUtil.DeserializaObjeto<List<ItemSalvarLote>>(binItemSalvarLote);
+            DataTable item = Contexto.Banco.Tabela("item"), itemEmpresa = Contexto.Banco.Tabela("item_empresa");
             using (NpgsqlConnection c = Contexto.Banco.Abre())
             using (NpgsqlTransaction t = c.BeginTransaction())
             {
@@ -140,6 +141,8 @@ namespace AppServer
                 }
                 t.Commit();
             }
+            RegistraAlteracoes("item", new[] { "id_item" }, item);
+            RegistraAlteracoes("item_empresa", new[] { "id_item", "id_empresa" }, itemEmpresa);
         }
 
         private static HashSet<long> Ids(string lista) =>

@@ -81,7 +81,9 @@ namespace AppServer
         public void AtivaDesativaItem(long IdItem, bool Ativa)
         {
             var _ = UsuarioSessao;
+            DataTable antes = Contexto.Banco.Tabela("item");
             Executa("UPDATE item SET registro_ativo = @a WHERE id_item = @i", ("a", Ativa ? "S" : "N"), ("i", IdItem));
+            RegistraAlteracoes("item", new[] { "id_item" }, antes);
         }
 
         /// <summary>Whether an active combo holds the item; its combos' ids in listaIdsCombo.</summary>
@@ -112,13 +114,6 @@ namespace AppServer
                         }
                 t.Commit();
             }
-        }
-
-        /// <summary>The item's change history: none is kept.</summary>
-        public Binary ObtemAlteracoesItem(long IDItem)
-        {
-            var _ = UsuarioSessao;
-            return BinaryUtil.SerializaObjeto(new List<AlteracaoItem>());
         }
 
         /// <summary>As the data service; a new item's companies, which the form sends as one row of vwfw_inclusao_item_empresa
@@ -169,14 +164,9 @@ namespace AppServer
         public void AtivaDesativaItemEmpresa(long IdEmpresa, long IdItem, bool Ativa)
         {
             var _ = UsuarioSessao;
+            DataTable antes = Contexto.Banco.Tabela("item_empresa");
             Executa("UPDATE item_empresa SET registro_ativo = @a WHERE id_item = @i AND id_empresa = @e", ("a", Ativa ? "S" : "N"), ("i", IdItem), ("e", IdEmpresa));
-        }
-
-        /// <summary>The item's price changes in the company: none is kept.</summary>
-        public Binary ObtemAlteracaoPrecoItemEmpresa(long IdItem, long IdEmpresa)
-        {
-            var _ = UsuarioSessao;
-            return BinaryUtil.SerializaObjeto(new List<AlteracaoPrecoItemEmpresa>());
+            RegistraAlteracoes("item_empresa", new[] { "id_item", "id_empresa" }, antes);
         }
 
         private DataRow Item(long idItem) => Contexto.Banco.Tabela("item").Rows.Cast<DataRow>().FirstOrDefault(r => Convert.ToInt64(r["id_item"]) == idItem);

@@ -61,7 +61,9 @@ namespace AppServer
         public virtual Binary UpdateData(Binary aDelta)
         {
             var _ = UsuarioSessao;
-            return Contexto.Banco.UpdateData(aDelta);
+            Binary resposta = Contexto.Banco.UpdateData(aDelta);
+            RegistraAlteracoes(aDelta);
+            return resposta;
         }
 
         public string GetSchema(string aFilter) => string.Empty;
@@ -324,15 +326,6 @@ namespace AppServer
                 .Select(c => Tabela(Entidade(c.IdEntidadeDetalhe), c.IdEntidadeDetalhe)).ToList();
             tabelas.Add(Tabela(p.Entidade, p.IdEntidade));
             Contexto.Banco.ExcluiRegistro(tabelas, ChavePrimaria, IDChavePrimaria);
-        }
-
-        /// <summary>The record's log of changes: the stand-in keeps none, so table SQLResult is empty.</summary>
-        public Binary ObtemLogAlteracoesRegistro(long IdTabela, string ChavePrimaria)
-        {
-            var _ = UsuarioSessao;
-            var ds = new DataSet("Dados");
-            ds.Tables.Add("SQLResult");
-            return new RemObjects.DataAbstract.Bin2DataStreamer().WriteDataSet(ds, false);
         }
 
         /// <summary>The navigator's views, by entity, kept in the session as its filters are.</summary>

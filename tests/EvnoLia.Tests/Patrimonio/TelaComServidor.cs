@@ -36,6 +36,9 @@ namespace EvnoLia.Tests.Patrimonio
         private readonly Form principal = new Form { IsMdiContainer = true };
         protected readonly List<string> mensagens = new List<string>();
 
+        /// <summary>Called with each modal window (a dialog, a message box) before the answerer closes it.</summary>
+        protected Action<Form> aoResponder;
+
         /// <summary>The user's menu tree that the login returned.</summary>
         protected readonly Binary arvore;
 
@@ -84,6 +87,7 @@ namespace EvnoLia.Tests.Patrimonio
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
+                    aoResponder?.Invoke(f);
                     FieldInfo texto = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                     mensagens.Add(texto != null ? (string)texto.GetValue(f) : string.Join(" ", Textos(f)));
                     f.DialogResult = DialogResult.Yes;

@@ -1,13 +1,16 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using EvnoLia.AdaptiveERP.Suprimentos;
 using EvnoLia.AdaptiveERP.Suprimentos.Formularios;
+using EvnoLia.AdaptiveERP.Suprimentos.Util;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.Tests.Patrimonio;
@@ -113,6 +116,28 @@ namespace EvnoLia.Tests.Suprimentos
             Assert.Equal(25m, Convert.ToDecimal(Registro(lido)["margem_desejada"]));
             lido.Dispose();
         }
+
+        /// <summary>After a price is saved, Ações › Visualizar Alterações de Preço lists the level's price before and after,
+        /// who and when.</summary>
+        [Fact]
+        public void AlteracoesDePrecoMostramPrecoAnteriorEAtual()
+        {
+            long id = GravaItem("ITEM PRECO");
+            FormCadastroItemEmpresa edicao = Abre(id);
+            Edita(edicao, "calcEditPreco", 6.49m);
+            Confirma(edicao);
+            edicao.Dispose();
+
+            List<AlteracaoPrecoItemEmpresa> alteracoes = null;
+            aoResponder = f => alteracoes = f is FormVisualizarAlteracaoPrecoItemEmpresa ? (List<AlteracaoPrecoItemEmpresa>)Grade(f).DataSource : alteracoes;
+            var acoes = (BarSubItem)typeof(FormPadraoManutencaoFormulario).GetField("barSubItemMenuAcoes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Abre(id));
+            acoes.ItemLinks.Cast<BarItemLink>().Single(l => l.Item.Caption == "Visualizar Alterações de Preço").Item.PerformClick();
+            AlteracaoPrecoItemEmpresa alteracao = Assert.Single(alteracoes);
+            Assert.Equal((0m, 6.49m, 1L, "ADMIN"), (alteracao.PrecoAnterior, alteracao.PrecoAtual, alteracao.Nivel, alteracao.Usuario));
+            Assert.InRange(alteracao.DataAlteracao, DateTime.Now.AddMinutes(-1), DateTime.Now);
+        }
+
+        private static GridControl Grade(Control c) => c.Controls.OfType<GridControl>().Concat(c.Controls.Cast<Control>().Select(Grade).Where(g => g != null)).FirstOrDefault();
 
         /// <summary>With the company's sale price worked out as contribution margin (parameter 2), a minimum or desired margin
         /// above 100% is refused with the form's message and nothing is saved.</summary>

@@ -8,6 +8,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using EvnoLia.AdaptiveERP.Suprimentos;
 using EvnoLia.AdaptiveERP.Suprimentos.Formularios;
+using EvnoLia.AdaptiveERP.Suprimentos.Util;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.Tests.Patrimonio;
@@ -160,6 +161,68 @@ namespace EvnoLia.Tests.Suprimentos
             Assert.Equal("S", Registro(edicao)["registro_ativo"]);
             Assert.Equal(2L, Registro(edicao)["tipo_aplicacao"]);
             edicao.Dispose();
+        }
+
+        /// <summary>An item typed in, then renamed through its form; its id.</summary>
+        private long ItemRenomeado(string antes, string depois)
+        {
+            FormCadastroItem inclusao = Preenche(antes, 2);
+            var dados = (DataSet)inclusao.BindingSourceMaster.DataSource;
+            Confirma(inclusao);
+            long id = (long)dados.Tables["item"].Rows[0]["id_item"];
+            FormCadastroItem edicao = Abre(TipoAcaoFormulario.Editar, id);
+            Edita(edicao, "textEditDenominacao", depois);
+            Confirma(edicao);
+            edicao.Dispose();
+            return id;
+        }
+
+        private static BarItem Botao(Type tipo, Form form, string nome) => (BarItem)tipo.GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+
+        private static T Controle<T>(Control c) => c.Controls.OfType<T>().Concat(c.Controls.Cast<Control>().Select(Controle<T>).Where(x => x != null)).FirstOrDefault();
+
+        /// <summary>The "Ações" menu's item of that caption, clicked.</summary>
+        private void Acao(FormCadastroItem form, string denominacao)
+        {
+            var acoes = (BarSubItem)Botao(typeof(FormPadraoManutencaoFormulario), form, "barSubItemMenuAcoes");
+            ComMenuPrincipal(() => acoes.ItemLinks.Cast<BarItemLink>().Single(l => l.Item.Caption == denominacao).Item.PerformClick());
+        }
+
+        /// <summary>Ações › Visualizar Alterações (offered for an inactive item) lists the item as it stood before it was
+        /// renamed, with who and when; its deactivation changed none of the fields listed.</summary>
+        [Fact]
+        public void AlteracoesDoItemMostramOItemAntesDeCadaAlteracao()
+        {
+            long id = ItemRenomeado("ITEM ANTES", "ITEM DEPOIS");
+            Acao(Abre(TipoAcaoFormulario.Editar, id), "Desativar Item");
+            List<AlteracaoItem> alteracoes = null;
+            aoResponder = f => alteracoes = f is FormVisualizarAlteracaoItem ? (List<AlteracaoItem>)Controle<DevExpress.XtraGrid.GridControl>(f).DataSource : alteracoes;
+            Acao(Abre(TipoAcaoFormulario.Editar, id), "Visualizar Alterações");
+            AlteracaoItem alteracao = Assert.Single(alteracoes);
+            Assert.Equal(("ITEM ANTES", "Combustíveis", "ADMIN"), (alteracao.Denominacao, alteracao.Categoria, alteracao.IdUsuarioAlteracao));
+            Assert.InRange(alteracao.DataAlteracao, DateTime.Now.AddMinutes(-1), DateTime.Now);
+        }
+
+        /// <summary>The navigator's Histórico opens the record, whose Log de Alterações lists each changed field: when, who, the
+        /// field, its value before and after.</summary>
+        [Fact]
+        public void LogDeAlteracoesDoRegistroMostraCampoAntesEDepois()
+        {
+            long id = ItemRenomeado("REGISTRO ANTES", "REGISTRO DEPOIS");
+            FormFullNameAssembly nome = Sessao.FormsAssembly[programa.FormularioNavegacao];
+            var navegador = (FormNavegadorItem)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
+            navegador.Programa = programa;
+            navegador.Show();
+            Application.DoEvents();
+            var grade = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(FormPadraoNavegador).GetField("gridView1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(navegador);
+            grade.FocusedRowHandle = Enumerable.Range(0, grade.RowCount).Single(i => (long)grade.GetDataRow(i)["id_item"] == id);
+            ComMenuPrincipal(() => Botao(typeof(FormPadraoNavegador), navegador, "barButtonHistorico").PerformClick());
+            FormCadastroItem registro = Application.OpenForms.OfType<FormCadastroItem>().Single();
+
+            List<string> linhas = null;
+            aoResponder = f => linhas = f is FormListaErros ? Controle<ListBoxControl>(f).Items.Cast<string>().ToList() : linhas;
+            Botao(typeof(FormPadraoManutencaoFormulario), registro, "btnVisualizarLogAlteracao").PerformClick();
+            Assert.Contains(linhas, l => l.EndsWith(" | ADMIN | denominacao | REGISTRO ANTES | REGISTRO DEPOIS"));
         }
 
         /// <summary>An item for sale (Comercialização) without fiscal code is refused with the form's message, nothing saved.</summary>
