@@ -53,7 +53,9 @@ namespace AppServer
         {
             DataTable depois = Contexto.Banco.Tabela(tabela);
             Func<DataRow, string> chaveLinha = r => ChaveLog(chave.Select(k => (k, r[k])));
-            Dictionary<string, DataRow> anteriores = antes.Rows.Cast<DataRow>().ToDictionary(chaveLinha);
+            var anteriores = new Dictionary<string, DataRow>();
+            foreach (DataRow r in antes.Rows)
+                anteriores[chaveLinha(r)] = r;
             RegistraAlteracoes(depois.Rows.Cast<DataRow>().Where(r => anteriores.ContainsKey(chaveLinha(r)))
                 .SelectMany(r => depois.Columns.Cast<DataColumn>().Select(c => (tabela, chaveLinha(r), c.ColumnName,
                     antes.Columns.Contains(c.ColumnName) ? anteriores[chaveLinha(r)][c.ColumnName] : DBNull.Value, r[c]))).ToList());
