@@ -235,11 +235,11 @@ namespace AppServer
             return pessoa == null || !pessoa.Table.Columns.Contains("situacao") || pessoa["situacao"] is DBNull ? 1 : Convert.ToInt64(pessoa["situacao"]);
         }
 
-        /// <summary>Whether the title went in a bank collection file; the stand-in sends none, so it did not.</summary>
+        /// <summary>Whether the title went in a bank remittance (Gera Remessa Cobrança, Integração CNAB).</summary>
         public bool VerificaTituloRemessa(long IdTitulo)
         {
             var _ = UsuarioSessao;
-            return false;
+            return TitulosRemetidos().Contains(IdTitulo);
         }
 
         /// <summary>Whether the CMC7 line is already on an open (1) or draft (9) title of the company.</summary>
@@ -259,13 +259,7 @@ namespace AppServer
             return false;
         }
 
-        /// <summary>The client's credit limit for a cheque; the stand-in holds no credit limits, so the cheque fits.</summary>
-        public bool VerificaLimiteCreditoCliente(long IdEmpresa, long NaturazaTitulo, long IdPessoa, decimal ValorTitulo, out string MensagemErro)
-        {
-            var _ = UsuarioSessao;
-            MensagemErro = string.Empty;
-            return true;
-        }
+
 
         /// <summary>The bank of that clearing code (the data file's list "banco", keyed by the code); 0 when there is none.</summary>
         public long ObtemIdBanco(long CodigoBanco)
