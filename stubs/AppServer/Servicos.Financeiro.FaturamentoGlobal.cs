@@ -2,7 +2,8 @@
 // The titles to invoice are the open or draft receivables of titulo_financeiro not yet grouped, one row per company and
 // customer; the billing company is the titles' company (the stand-in keeps no customer register, classes, billing types or
 // company groups, so those filters pass). Invoicing groups a row's titles into one new open title of the customer
-// (AgrupaTituloFinanceiro), the titles Agrupado under it; the global invoices are the titles that others stand under.
+// (AgrupaTituloFinanceiro), of nature Faturamento Global (221), the titles Agrupado under it; the global invoices are the
+// titles that others stand under.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -16,6 +17,7 @@ namespace AppServer
     public partial class FinanceiroService
     {
         private const string FormularioFaturaGlobal = "financeiro.formulario_fatura_global";
+        private const long NaturezaFaturaGlobal = 221;
 
         private static bool FatGlobalNoPeriodo(object data, DateTime inicio, DateTime fim) =>
             (inicio == DateTime.MinValue || Convert.ToDateTime(data).Date >= inicio.Date) && (fim == DateTime.MinValue || fim == DateTime.MaxValue || Convert.ToDateTime(data).Date <= fim.Date);
@@ -82,7 +84,7 @@ namespace AppServer
                 {
                     PagarReceber = 2,
                     IdEmpresa = item.IdEmpresa,
-                    NaturezaTitulo = FatGlobalNumero(primeiro, "natureza_titulo"),
+                    NaturezaTitulo = NaturezaFaturaGlobal,
                     IdCredorDevedor = FatGlobalNumero(primeiro, "id_credor_devedor"),
                     NumeroTitulo = "FG" + DataFaturamento.ToString("yyyyMMdd") + "-" + FatGlobalNumero(primeiro, "id_credor_devedor"),
                     DataEmissao = DataFaturamento.Date,
@@ -94,6 +96,7 @@ namespace AppServer
                 agrupador.TitulosFilho.AddRange(ids.Select(id => new TituloFinanceiro { IdTituloFinanceiro = id }));
                 AgrupaTituloFinanceiro(item.IdEmpresa, BinaryUtil.SerializaObjeto(new List<TituloAgrupador> { agrupador }));
                 long novo = FatGlobalNumero(Linha("titulo_financeiro", "id_titulo_financeiro", ids[0]), "id_titulo_pai");
+                Executa("UPDATE titulo_financeiro SET natureza_titulo = @natureza, lancamento_automatico = 'N' WHERE id_titulo_financeiro = @id", ("natureza", NaturezaFaturaGlobal), ("id", novo));
                 faturas.Add(new TituloFatGlobalFaturamento(novo, item.IdEmpresa, item.ObservacaoNFe) { ObservacaoFaturmento = item.ObservacaoFaturmento, IdTitulosAFaturar = item.IdTitulosAFaturar });
             }
             return BinaryUtil.SerializaObjeto(faturas);
