@@ -316,6 +316,17 @@ namespace EvnoLia.Tests.Financeiro
             }
             var remetidos = (List<string>)BinaryUtil.DeserializaObjeto(financeiro.VerificaTitulosRemessa(BinaryUtil.SerializaObjeto(new List<long> { id })));
             Assert.Single(remetidos);
+
+            // Titulo Receber refuses editing the title now in a remittance where the company does not allow it.
+            Sql("CREATE TABLE IF NOT EXISTS parametro (id_parametro text, id_empresa bigint, id_usuario bigint, valor text); "
+                + "INSERT INTO parametro (id_parametro, id_empresa, id_usuario, valor) VALUES ('financeiro.permite_editar_titulo_boleto_com_remessa', 1, 0, 'N')");
+            var titulo = AbreRegistro<FormTituloReceber>(TituloReceber, "titulo_financeiro", TipoAcaoFormulario.VisualizarDetalhes, id);
+            bool continuar = true;
+            titulo.PreparaEdicao(titulo, ((DataRowView)titulo.BindingSourceMaster.Current).Row, ref continuar);
+            titulo.Dispose();
+            Sql("DELETE FROM parametro WHERE id_parametro = 'financeiro.permite_editar_titulo_boleto_com_remessa'");
+            Assert.False(continuar);
+            Assert.Contains("Não é permitido editar um Título para o qual já exista uma remessa bancária gerada.", mensagens);
         }
 
         [Fact]
