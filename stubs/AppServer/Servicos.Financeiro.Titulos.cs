@@ -259,8 +259,6 @@ namespace AppServer
             return false;
         }
 
-
-
         /// <summary>The bank of that clearing code (the data file's list "banco", keyed by the code); 0 when there is none.</summary>
         public long ObtemIdBanco(long CodigoBanco)
         {
