@@ -38,12 +38,13 @@ namespace AppServer
             return VendasTerminal.Consulta(Contexto.Banco, sql, new[] { tabela }, ("m", idMovimento));
         }
 
-        /// <summary>The movement's receipts (recebimento_venda_cf of its sales) not cancelled, with the receipt type of their form.</summary>
+        /// <summary>The movement's receipts (recebimento_venda_cf of its sales, and its cash movements paid in a payment form), with the receipt type of their form.</summary>
         private DataTable RecebimentosMovimento(long idMovimento)
         {
             DataTable t = VendasTerminal.Consulta(Contexto.Banco,
                 "SELECT r.*, v.numero_cupom, v.id_cliente FROM recebimento_venda_cf r JOIN venda_cf v ON v.id_venda_cf = r.id_venda_cf WHERE v.id_movimento_venda_terminal = @m ORDER BY r.id_recebimento_venda_cf",
                 new[] { "recebimento_venda_cf", "venda_cf" }, ("m", idMovimento));
+            AdicionaRecebimentosNumerario(t, idMovimento);
             t.Columns.Add("tipo_recebimento_forma", typeof(long));
             DataTable formas = Contexto.Banco.Tabela("forma_recebimento");
             foreach (DataRow r in t.Rows)
@@ -93,6 +94,8 @@ namespace AppServer
                             foreach (var total in TotaisRecebimento(Convert.ToInt64(r["id_movimento_venda_terminal"])).Where(x => MovimentoVenda.ColunasRecebimento.Contains(x.Key)))
                                 r[total.Key] = (double)total.Value;
                             bool semDiferenca = r.IsNull("sobra_caixa") && r.IsNull("falta_caixa");
+                            foreach (var total in TotaisNumerario(Convert.ToInt64(r["id_movimento_venda_terminal"])).Where(x => r.IsNull(x.Key)))
+                                r[total.Key] = total.Value;
                             foreach (string c in MovimentoVenda.ColunasValor.Where(c => r.IsNull(c)))
                                 r[c] = 0d;
                             if (semDiferenca)
@@ -138,7 +141,6 @@ namespace AppServer
                         foreach (DataRow r in lida.Rows)
                         {
                             r["denominacao_forma_recebimento"] = r.IsNull("id_forma_recebimento") ? string.Empty : VendasTerminal.Titulo(Contexto.Dados, "forma_recebimento", r["id_forma_recebimento"]);
-                            r["movimento_numerario"] = "N";
                             r["troca_numerario"] = "N";
                         }
                         break;
