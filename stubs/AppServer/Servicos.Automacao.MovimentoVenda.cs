@@ -42,7 +42,7 @@ namespace AppServer
         private DataTable RecebimentosMovimento(long idMovimento)
         {
             DataTable t = VendasTerminal.Consulta(Contexto.Banco,
-                "SELECT r.*, v.numero_cupom, v.id_cliente FROM recebimento_venda_cf r JOIN venda_cf v ON v.id_venda_cf = r.id_venda_cf WHERE v.id_movimento_venda_terminal = @m ORDER BY r.id_recebimento_venda_cf",
+                "SELECT r.*, v.numero_cupom, v.id_cliente, v.id_movimento_venda_terminal FROM recebimento_venda_cf r JOIN venda_cf v ON v.id_venda_cf = r.id_venda_cf WHERE v.id_movimento_venda_terminal = @m ORDER BY r.id_recebimento_venda_cf",
                 new[] { "recebimento_venda_cf", "venda_cf" }, ("m", idMovimento));
             AdicionaRecebimentosNumerario(t, idMovimento);
             t.Columns.Add("tipo_recebimento_forma", typeof(long));

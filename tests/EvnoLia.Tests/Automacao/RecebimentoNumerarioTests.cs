@@ -16,8 +16,8 @@ namespace EvnoLia.Tests.Automacao
     public partial class VendasTerminalTests
     {
         /// <summary>
-        /// A customer's advance of 50 in cash stands among the movement's receipts (cash received 80 + 50) as a cash movement;
-        /// its double click shows the cash movement: customer, voucher, value, kind and note.
+        /// A customer's advance of 50 in cash stands among the movement's receipts, beside the sale's (cash received 80 + 50), as a
+        /// cash movement; its double click shows the cash movement: customer, voucher, value, kind and note.
         /// </summary>
         [Fact]
         public void RecebimentoDeAdiantamentoMostraSeuMovimentoDeNumerario()
@@ -30,6 +30,7 @@ namespace EvnoLia.Tests.Automacao
             var form = (FormMovimentoVendaTerminal)Abre(Programa(MovimentoVendaTerminal, "movimento_venda_terminal"), "id_movimento_venda_terminal", TipoAcaoFormulario.Editar, id);
             Assert.Equal(130d, Campo<DataSet>(form, "dSMovimentoVendaTerminal").Tables["movimento_venda_terminal"].Rows[0]["recebimento_especie_fisica"]);
             var recebimentos = Campo<GridView>(form, "gridViewRecebimentos");
+            Assert.Equal(2, recebimentos.RowCount);
             recebimentos.FocusedRowHandle = Enumerable.Range(0, recebimentos.RowCount).Single(h => "S".Equals(recebimentos.GetDataRow(h)["movimento_numerario"]));
             string[] mostrados = null;
             ComDialogo<FormDadosMovimentoNumerario>(d =>
