@@ -92,11 +92,14 @@ namespace AppServer
                 return BinaryUtil.SerializaObjeto(Etl.ETLs.Where(e => e.Id == IdEtl).ToList());
         }
 
-        /// <summary>Receives one file (its name and lines) for the ETL; a synchronizer's file is recorded as a run of its schedule.</summary>
+        /// <summary>Receives one file (its name and lines) for the ETL; a synchronizer's file is recorded as a run of its schedule.
+        /// A file a user sends to a card network's processing routine is the acquirer's (Arquivo Conciliação Cartões).</summary>
         public void SincronizaArquivos(string IdSincronizador, string IdEtlSincronizador, string IdEtl, Binary ListaArquivos)
         {
             VerificaSessaoEtl();
             var arquivo = (KeyValuePair<string, List<string>>)BinaryUtil.DeserializaObjeto(ListaArquivos);
+            if (string.IsNullOrEmpty(IdSincronizador) && FinanceiroService.ImportaArquivoCartao(Contexto, IdEtl, arquivo.Key, arquivo.Value, UsuarioSessao.IdUsuario))
+                return;
             lock (Etl)
             {
                 ETL etl = Etl.ETLs.FirstOrDefault(e => e.Id == IdEtl);

@@ -1,8 +1,7 @@
 // Stand-in for the application server: FinanceiroService, the calls of the card acquirers' files screen
 // (FormArquivoConciliacaoCartoes) and its dialogs (FormFaturaCartaoSelecionaRede, FormVisualizaInformacoesArquivoTef).
 // The files are the rows of table arquivo_tef; the networks and their establishment codes are what Rede TEF saved
-// (rede_tef, codigo_estabelecimento_rede_tef). The stand-in keeps no card sales, payments or adjustments: processing a
-// file marks it processed, and a file's transactions are none.
+// (rede_tef, codigo_estabelecimento_rede_tef). Importing, processing and cancelling a file: Servicos.Financeiro.ArquivoCartoes.cs.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -83,46 +82,12 @@ namespace AppServer
                     + "ON CONFLICT (id_rede_tef, id_empresa) DO UPDATE SET data_inicial = @data", ("rede", idRedeTef), ("empresa", empresa), ("data", dataInicial.Date));
         }
 
-        /// <summary>The warning put before a cancel or delete question when a file's transactions are reconciled or paid:
-        /// none, as the stand-in keeps no transactions.</summary>
-        public string ObtemRegistroComprometidoArquivoPagamento(Binary binListaId, bool origemPagamento)
-        {
-            var _ = UsuarioSessao;
-            return string.Empty;
-        }
-
-        /// <summary>Marks the files processed, by the session's user, now.</summary>
-        public void ProcessarArquivoTEF(Binary BinListaIdArquivoTEF)
-        {
-            long usuario = UsuarioSessao.IdUsuario;
-            foreach (long id in (List<long>)BinaryUtil.DeserializaObjeto(BinListaIdArquivoTEF))
-                Executa("UPDATE arquivo_tef SET data_processamento = @data, id_usuario_processamento = @usuario WHERE id_arquivo_tef = @id",
-                    ("data", DateTime.Now), ("usuario", usuario), ("id", id));
-        }
-
-        /// <summary>Undoes the processing of the processed files among those given; counts those cancelled and the others.</summary>
-        public void CancelarArquivoTEF(Binary BinListaIdArquivoTEF, out long arquivosCancelados, out long arquivosNaoCancelados)
-        {
-            var _ = UsuarioSessao;
-            arquivosCancelados = arquivosNaoCancelados = 0;
-            foreach (long id in (List<long>)BinaryUtil.DeserializaObjeto(BinListaIdArquivoTEF))
-            {
-                DataRow r = Linha("arquivo_tef", "id_arquivo_tef", id);
-                if (r == null || r["data_processamento"] is DBNull)
-                {
-                    arquivosNaoCancelados++;
-                    continue;
-                }
-                Executa("UPDATE arquivo_tef SET data_processamento = NULL, id_usuario_processamento = NULL WHERE id_arquivo_tef = @id", ("id", id));
-                arquivosCancelados++;
-            }
-        }
-
+        /// <summary>Deletes the files given that are not processed (a processed file whose cancellation was refused stays).</summary>
         public void ExcluirArquivoTEF(Binary BinListaIdArquivoTEF)
         {
             var _ = UsuarioSessao;
             foreach (long id in (List<long>)BinaryUtil.DeserializaObjeto(BinListaIdArquivoTEF))
-                Executa("DELETE FROM arquivo_tef WHERE id_arquivo_tef = @id", ("id", id));
+                Executa("DELETE FROM arquivo_tef WHERE id_arquivo_tef = @id AND data_processamento IS NULL", ("id", id));
         }
 
         /// <summary>Each file as { id, name, generation date, lines }.</summary>

@@ -2,8 +2,8 @@
 // (FormConciliacaoCartoes). The acquirers' card sales are the rows of table transacao_tef (one per instalment, with the
 // file they came in); the card receivables are the titles of titulo_financeiro with a network (id_rede_tef). Reconciling
 // ties a pending sale to a pending title of the same company, instalment and value (within a cent per instalment after
-// the first) issued within three days: by its NSU too, unless date and value are enough. The stand-in keeps no acquirer
-// payments, adjustments or sales receipts: those lists are empty.
+// the first) issued within three days: by its NSU too, unless date and value are enough. The acquirers' payments,
+// adjustments and the sales receipts: Servicos.Financeiro.PagamentoCartoes.cs.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -42,33 +42,13 @@ namespace AppServer
                     tipo, Denominacao("tipo_transacao_tef", tipo), bandeira, Denominacao("bandeira_tef", bandeira), emissao, string.Empty,
                     Convert.ToString(r["codigo_autorizacao"]), Convert.ToString(r["nsu"]), Convert.ToInt64(r["quantidade_parcela"]), Convert.ToInt64(r["parcela"]),
                     Convert.ToDecimal(r["valor_transacao"]), Convert.ToDecimal(r["valor_parcela"]), Convert.ToDecimal(r["taxa_administracao"]),
-                    Convert.ToDecimal(r["valor_taxa_administracao"]), 0m, Convert.ToDecimal(r["valor_liquido"]), vencimento, null, situacao, SituacoesTef[situacao],
+                    Convert.ToDecimal(r["valor_taxa_administracao"]), Convert.ToDecimal(r["valor_taxa_antecipacao"]), Convert.ToDecimal(r["valor_liquido"]), vencimento,
+                    r["id_pagamento_tef"] is DBNull ? (long?)null : Convert.ToInt64(r["id_pagamento_tef"]), situacao, SituacoesTef[situacao],
                     r["data_conciliacao"] is DBNull ? (DateTime?)null : Convert.ToDateTime(r["data_conciliacao"]), conciliacao, conciliacao == 1 ? "Pendente" : "Conciliada",
                     r["id_usuario_conciliacao"] is DBNull ? (long?)null : Convert.ToInt64(r["id_usuario_conciliacao"]),
                     r["id_titulo_financeiro"] is DBNull ? (long?)null : Convert.ToInt64(r["id_titulo_financeiro"]), Convert.ToString(r["observacao"]), 0, string.Empty));
             }
             return BinaryUtil.SerializaObjeto(vendas);
-        }
-
-        /// <summary>The acquirers' payments: none, as the stand-in keeps none.</summary>
-        public Binary ObtemPagamentoTEF(long IdEmpresa, string TipoConsulta, DateTime DataInicial, DateTime DataFinal, Binary ListaIdRedeTEF)
-        {
-            var _ = UsuarioSessao;
-            return BinaryUtil.SerializaObjeto(new List<PagamentoTEF>());
-        }
-
-        /// <summary>The acquirers' adjustments: none, as the stand-in keeps none.</summary>
-        public Binary ObtemAjusteTEF(long IdEmpresa, DateTime DataInicial, DateTime DataFinal)
-        {
-            var _ = UsuarioSessao;
-            return BinaryUtil.SerializaObjeto(new List<AjusteTEF>());
-        }
-
-        /// <summary>The sales receipts awaiting their card data: none, as the stand-in keeps no sales receipts.</summary>
-        public Binary ObtemRecebimentoVenda(long IdEmpresa, DateTime EmissaoInicial, DateTime EmissaoFinal)
-        {
-            var _ = UsuarioSessao;
-            return BinaryUtil.SerializaObjeto(new List<RecebimentoVenda>());
         }
 
         /// <summary>The company's card receivables (titles with a network) issued or due in the period; a title is reconciled
@@ -134,7 +114,7 @@ namespace AppServer
         {
             var _ = UsuarioSessao;
             foreach (long id in (List<long>)BinaryUtil.DeserializaObjeto(BinListaIdTransacaoTEF))
-                Executa("UPDATE transacao_tef SET situacao_conciliacao = 1, id_titulo_financeiro = NULL, data_conciliacao = NULL, id_usuario_conciliacao = NULL "
+                Executa("UPDATE transacao_tef SET situacao_conciliacao = 1, id_titulo_financeiro = NULL, id_recebimento_venda_cf = NULL, data_conciliacao = NULL, id_usuario_conciliacao = NULL "
                     + "WHERE id_transacao_tef = @id", ("id", id));
         }
 

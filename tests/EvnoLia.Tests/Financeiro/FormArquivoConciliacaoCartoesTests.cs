@@ -61,7 +61,7 @@ namespace EvnoLia.Tests.Financeiro
             long rede = CriaRede("Rede " + Guid.NewGuid().ToString("N").Substring(0, 8));
             foreach (long sequencia in new[] { 1L, 2L })
                 Sql("INSERT INTO arquivo_tef (id_empresa, id_rede_tef, data_geracao, sequencia_arquivo, nome_arquivo, tipo_arquivo, titulo_tipo_arquivo, registros, data_importacao, id_usuario_importacao) "
-                    + "VALUES (1, @rede, CURRENT_DATE, @seq, @nome, 1, 'Vendas', 'A0\nL1', now(), 1)", ("rede", rede), ("seq", sequencia), ("nome", "EEVD" + sequencia + ".txt"));
+                    + "VALUES (1, @rede, CURRENT_DATE, @seq, @nome, 1, 'Vendas', 'A;1020304050;20260101;1;1', now(), 1)", ("rede", rede), ("seq", sequencia), ("nome", "EEVD" + sequencia + ".txt"));
 
             // The screen lists from the working day before the session's date to it.
             Sessao.DataTrabalho = DateTime.Today;
