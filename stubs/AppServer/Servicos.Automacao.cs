@@ -1033,6 +1033,7 @@ namespace AppServer
                     Nsu = Convert.ToString(c(r, "nsu"))
                 });
             }
+            venda.ChequesTroco.AddRange(ChequesTrocoDaVenda(IdVenda));
             return BinaryUtil.SerializaObjeto(venda);
         }
 
@@ -1058,8 +1059,9 @@ namespace AppServer
         }
 
         /// <summary>
-        /// Saves a sale changed in FormDadosVenda: its customer, vehicle and driver's data (venda_cf) and its payments
-        /// (recebimento_venda_cf: new ones included, the others' cancellation kept, those no longer in the sale removed).
+        /// Saves a sale changed in FormDadosVenda: its customer, vehicle and driver's data (venda_cf), its payments
+        /// (recebimento_venda_cf: new ones included, the others' cancellation kept, those no longer in the sale removed) and
+        /// its change cheques (written off to the sale).
         /// Answers the sale's financial surcharge and discount (the payments' not cancelled).
         /// </summary>
         public Binary GravaDadosVendaCF(long IdEmpresa, Binary BinVenda, bool RecalcularDescontoAcrescimo)
@@ -1107,6 +1109,7 @@ namespace AppServer
                     recebimentos.Rows.Add(valores);
             }
             Contexto.Banco.UpdateData(new RemObjects.DataAbstract.Bin2DataStreamer().WriteDataSet(dados, true));
+            BaixaChequesTroco(venda);
             List<RecebimentoDadosVendaVO> validos = venda.Recebimentos.Where(r => r.Cancelado == "N").ToList();
             return BinaryUtil.SerializaObjeto(new Dictionary<string, decimal>
             {

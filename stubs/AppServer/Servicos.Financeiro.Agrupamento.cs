@@ -118,14 +118,5 @@ namespace AppServer
                 }
             }
         }
-
-        /// <summary>The charge type and portfolio that a grouping proposes for the company (and employee): none, as the
-        /// stand-in holds no grouping defaults.</summary>
-        public void ObtemParametrosAgrupamentoTitulo(long IdEmpresa, long IdCredorDevedor, out long IdTipoCobranca, out long IdCarteiraTitulo)
-        {
-            var _ = UsuarioSessao;
-            IdTipoCobranca = 0;
-            IdCarteiraTitulo = 0;
-        }
     }
 }

@@ -46,15 +46,6 @@ namespace AppServer
             return BinaryUtil.SerializaObjeto(tipo);
         }
 
-        /// <summary>Whether the title is in a bank payment batch (and whether that was cancelled). The stand-in holds
-        /// no bank payment batches, so no title is linked to one.</summary>
-        public void VerificaVinculoPagamentoBancario(long IdTituloFinanceiro, out bool OcorrenciaPagamento, out bool CancelamentoOcorrenciaPagamento)
-        {
-            var _ = UsuarioSessao;
-            OcorrenciaPagamento = false;
-            CancelamentoOcorrenciaPagamento = false;
-        }
-
         /// <summary>The titles related to this one: the title it was split from or grouped into (its parent) and the
         /// titles split from it (its children).</summary>
         public Binary ObtemTitulosRelacionados(long IdTituloFinanceiro, long IdTituloFilho)
@@ -215,14 +206,6 @@ namespace AppServer
                 Executa("INSERT INTO titulo_financeiro (" + string.Join(", ", colunas) + ") VALUES (" + string.Join(", ", colunas.ConvertAll(c => "@" + c)) + ")", valores.ToArray());
             }
             Executa("UPDATE titulo_financeiro SET situacao = 8, data_liquidacao = @data WHERE id_titulo_financeiro = @id", ("data", DataLiquidacao.Date), ("id", IdTituloPai));
-        }
-
-        /// <summary>A restriction on receiving from the client (its credit limit); the stand-in holds no credit limits, so
-        /// there is none (an empty message).</summary>
-        public string ValidaRecebimentoCliente(long idCredorDevedor, long idEmpresa, long idTipoRecebimento, decimal valorTitulo)
-        {
-            var _ = UsuarioSessao;
-            return string.Empty;
         }
 
         /// <summary>The client's situation (table pessoa, column situacao: 1 active, 2 inactive; 1 when not recorded);

@@ -178,13 +178,6 @@ namespace AppServer
             }
         }
 
-        /// <summary>The sale that a change cheque was given in: the stand-in holds no point-of-sale sales, so none (no coupon, no value).</summary>
-        public Binary ObtemDadosVendaChequeTroco(long IdChequeTroco)
-        {
-            var _ = UsuarioSessao;
-            return BinaryUtil.SerializaObjeto(new DadosVendaChequeTroco(0, null, 0m, string.Empty));
-        }
-
         /// <summary>Every result centre (table centro_resultado) with its company and validity, as FormOrcamentoFinanceiro reads them.</summary>
         public Binary ObtemDadosCentroResultadoGeral()
         {
@@ -276,14 +269,6 @@ namespace AppServer
                     return Convert.ToDecimal(cmd.ExecuteScalar());
                 }
             }
-        }
-
-        /// <summary>The stand-in holds no incoming invoices: no request is referenced by one.</summary>
-        public bool VerificaNotaSolicitacaoGastos(long IdSolicitacaoGasto, out string Mensagem)
-        {
-            var _ = UsuarioSessao;
-            Mensagem = string.Empty;
-            return false;
         }
 
         /// <summary>What expenses already took of a spending request, as SuprimentosService answers it.</summary>
@@ -529,14 +514,6 @@ namespace AppServer
                     }
             }
             MensagemErro = string.Empty;
-        }
-
-        /// <summary>Whether the expense was made by an incoming consumption invoice (NF-e): the stand-in holds no such invoices, so none was.</summary>
-        public bool VerificaDespesaReceitaConsumo(long IdDespesaReceita, out string DadosNFEConsumo)
-        {
-            var _ = UsuarioSessao;
-            DadosNFEConsumo = string.Empty;
-            return false;
         }
 
         /// <summary>The integer parameter of the company (the data base's, else the data file's; 0 when not set).</summary>
