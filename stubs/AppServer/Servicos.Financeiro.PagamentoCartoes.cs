@@ -86,7 +86,7 @@ namespace AppServer
             var ligados = new HashSet<long>(Contexto.Banco.Tabela("transacao_tef").Rows.Cast<DataRow>().Where(t => !(t["id_recebimento_venda_cf"] is DBNull))
                 .Select(t => Convert.ToInt64(t["id_recebimento_venda_cf"])));
             var lista = new List<RecebimentoVenda>();
-            foreach (DataRow r in VendasTerminal.Consulta(Contexto.Banco, "SELECT r.*, v.numero_cupom, v.data_cupom, v.id_movimento_venda_terminal FROM recebimento_venda_cf r "
+            foreach (DataRow r in VendasTerminal.Consulta(Contexto.Banco, "SELECT r.*, v.numero_cupom, v.data_cupom, to_jsonb(v) ->> 'id_movimento_venda_terminal' AS id_movimento_venda_terminal FROM recebimento_venda_cf r "
                 + "JOIN venda_cf v ON v.id_venda_cf = r.id_venda_cf WHERE v.id_empresa = @empresa AND v.data_cupom::date BETWEEN @inicio AND @fim ORDER BY r.id_recebimento_venda_cf",
                 new[] { "recebimento_venda_cf", "venda_cf" }, ("empresa", IdEmpresa), ("inicio", EmissaoInicial.Date), ("fim", EmissaoFinal.Date)).Rows)
             {
@@ -98,7 +98,7 @@ namespace AppServer
                 decimal valor = Convert.ToDecimal(Valor(r, "valor_recebido") ?? 0m) - Convert.ToDecimal(Valor(r, "valor_troco") ?? 0m);
                 lista.Add(new RecebimentoVenda
                 {
-                    IdRecebimentoVenda = id, IdMovimentoVenda = Convert.ToInt64(Valor(r, "id_movimento_venda_terminal") ?? 0L), IdVenda = Convert.ToInt64(r["id_venda_cf"]), IdEmpresa = IdEmpresa,
+                    IdRecebimentoVenda = id, IdMovimentoVenda = Convert.ToInt64(Valor(r, "id_movimento_venda_terminal") ?? "0"), IdVenda = Convert.ToInt64(r["id_venda_cf"]), IdEmpresa = IdEmpresa,
                     IdFormaRecebimento = forma, FormaRecebimento = f == null ? forma.ToString() : Convert.ToString(Valor(f, "denominacao")),
                     IdRede = Id("id_rede_tef"), Rede = Id("id_rede_tef") is long rede ? NomeRede(rede) : string.Empty,
                     IdBandeira = Id("id_bandeira_tef"), Bandeira = Id("id_bandeira_tef") is long b ? Denominacao("bandeira_tef", b) : string.Empty,

@@ -107,5 +107,38 @@ namespace EvnoLia.Tests.Financeiro
             titulo.Dispose();
             navegador.Close();
         }
+
+        [Fact]
+        public void AgrupamentoPropoeACobrancaDoUltimoAgrupamentoDoDevedor()
+        {
+            long devedor = 26700 + new Random().Next(200);
+            Sessao.DataTrabalho = DateTime.Today;
+            // An earlier grouping of the debtor (its title with a title Agrupado under it, as Agrupar leaves them). The dialog also
+            // takes its portfolio into the portfolio's Tag, which the empty field's validation clears under the test's focus changes.
+            long agrupado = NovoTituloReceber("AG" + devedor + "A", 10m, devedor), anterior = NovoTituloReceber("AG" + devedor + "B", 20m, devedor);
+            long tipoCobranca = Sql("UPDATE titulo_financeiro SET situacao = 7, id_titulo_pai = @p WHERE id_titulo_financeiro = @a; UPDATE titulo_financeiro SET id_carteira_titulo_financeiro = 2 "
+                + "WHERE id_titulo_financeiro = @p; SELECT id_tipo_cobranca FROM titulo_financeiro WHERE id_titulo_financeiro = @p", ("a", agrupado), ("p", anterior));
+            long novo = NovoTituloReceber("AG" + devedor + "C", 30m, devedor);
+            var tela = AbreTelaRegistrada<FormAgrupamentoTitulos>(AgrupamentoTitulosReceber);
+            var credor = (EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit)Editor(tela, "buttonEditCredorDevedor");
+            credor.Tag = devedor;
+            credor.EditValue = devedor.ToString();
+            Editor(tela, "lookUpEditNaturezaTitulo").EditValue = 208L;
+            Clica(tela, "btnPesquisar_Click");
+            Marca(Grade(tela, "gridViewTitulos"), anterior, novo);
+            object cobranca = null;
+            var dialogos = new Dictionary<Type, Action<Form>>
+            {
+                [typeof(FormDadosTituloAgrupador)] = f =>
+                {
+                    cobranca = Editor(f, "lookUpEditTipoCobranca").EditValue;
+                    f.DialogResult = DialogResult.Cancel;
+                },
+            };
+            ComDialogos(dialogos, () => Clica(tela, "btnAgrupar_Click"));
+            Sessao.DataTrabalho = default(DateTime);
+            Assert.Equal(tipoCobranca, Convert.ToInt64(cobranca));
+            tela.Close();
+        }
     }
 }
