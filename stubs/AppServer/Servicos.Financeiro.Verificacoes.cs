@@ -101,7 +101,7 @@ namespace AppServer
         }
 
         /// <summary>The driver's signature of the sale the title came from (a sale of the customer in the terminal movement that
-        /// made the title) and the driver's name; an empty binary when the sale has none.</summary>
+        /// made the title), serialized as its bytes, and the driver's name; an empty binary when the sale has none.</summary>
         public void BuscaAssinaturaDigitalPorTitulo(long idTitulo, out Binary assinaturaDigital, out string nomeMotorista)
         {
             var _ = UsuarioSessao;
@@ -116,7 +116,7 @@ namespace AppServer
                 + "t.guid_movimento_venda_terminal JOIN venda_cf v ON v.id_movimento_venda_terminal = m.id_movimento_venda_terminal AND v.id_cliente = t.id_credor_devedor "
                 + "WHERE t.id_titulo_financeiro = @id AND coalesce(v.assinatura_digital, '') <> '' ORDER BY v.id_venda_cf LIMIT 1",
                 new[] { "titulo_financeiro", "movimento_venda_terminal", "venda_cf" }, ("id", idTitulo)).Rows.Cast<DataRow>().FirstOrDefault();
-            assinaturaDigital = new Binary(venda == null ? null : System.Text.Encoding.UTF8.GetBytes(Convert.ToString(venda["assinatura_digital"])));
+            assinaturaDigital = venda == null ? new Binary() : BinaryUtil.SerializaObjeto(System.Text.Encoding.UTF8.GetBytes(Convert.ToString(venda["assinatura_digital"])));
             nomeMotorista = venda == null ? string.Empty : Convert.ToString(Valor(venda, "motorista"));
         }
 

@@ -6,6 +6,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using EvnoLia.AdaptiveERP.Financeiro;
+using EvnoLia.AdaptiveERP.Financeiro.Server;
+using EvnoLia.AdaptiveERP.Financeiro.Util;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
 using Xunit;
@@ -62,11 +64,10 @@ namespace EvnoLia.Tests.Financeiro
         [Fact]
         public void TituloNoBorderoNaoEhDesmembradoEReceberAcimaDoCreditoEhRecusado()
         {
-            // A payable title scheduled in Pagamento Financeiro's batch (as Agendar keeps it, the title taking the payment date) is not split.
+            // A payable title scheduled in Pagamento Financeiro's batch (its Agendar's call) is not split.
             long pagar = NovoTituloPagar("BP" + Guid.NewGuid().ToString("N").Substring(0, 8));
-            Sql("CREATE TABLE IF NOT EXISTS pagamento_titulo_financeiro (id_titulo_financeiro bigint PRIMARY KEY, situacao_bordero bigint NOT NULL);"
-                + "INSERT INTO pagamento_titulo_financeiro (id_titulo_financeiro, situacao_bordero) VALUES (@t, 2); UPDATE titulo_financeiro SET data_pagamento = current_date "
-                + "WHERE id_titulo_financeiro = @t", ("t", pagar));
+            Assert.True(CoFinanceiroService.Create(Sessao.Message, Sessao.Channel).PagForAgendarAprovar(BinaryUtil.SerializaObjeto(new List<TituloFinanceiroPagFor>
+                { new TituloFinanceiroPagFor { IdTituloFinanceiro = pagar, DataPagamento = DateTime.Today } }), false, out string _));
             var edicao = AbreRegistro<FormTituloPagar>(TituloPagar, "titulo_financeiro", TipoAcaoFormulario.Editar, pagar);
             Acao(edicao, "desmembrar");
             Assert.Contains("Este Título está vinculado a um Borderô de Pagamento ativo, este recurso não está disponivel.", mensagens);
@@ -118,14 +119,15 @@ namespace EvnoLia.Tests.Financeiro
             long agrupado = NovoTituloReceber("AG" + devedor + "A", 10m, devedor), anterior = NovoTituloReceber("AG" + devedor + "B", 20m, devedor);
             long tipoCobranca = Sql("UPDATE titulo_financeiro SET situacao = 7, id_titulo_pai = @p WHERE id_titulo_financeiro = @a; UPDATE titulo_financeiro SET id_carteira_titulo_financeiro = 2 "
                 + "WHERE id_titulo_financeiro = @p; SELECT id_tipo_cobranca FROM titulo_financeiro WHERE id_titulo_financeiro = @p", ("a", agrupado), ("p", anterior));
-            long novo = NovoTituloReceber("AG" + devedor + "C", 30m, devedor);
+            long novo = NovoTituloReceber("AG" + devedor + "C", 30m, devedor), outro = NovoTituloReceber("AG" + devedor + "D", 40m, devedor);
             var tela = AbreTelaRegistrada<FormAgrupamentoTitulos>(AgrupamentoTitulosReceber);
             var credor = (EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit)Editor(tela, "buttonEditCredorDevedor");
             credor.Tag = devedor;
             credor.EditValue = devedor.ToString();
             Editor(tela, "lookUpEditNaturezaTitulo").EditValue = 208L;
+            tela.GetType().GetMethod("lookUpEditNaturezaTitulo_Validating", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { Editor(tela, "lookUpEditNaturezaTitulo"), new System.ComponentModel.CancelEventArgs() });
             Clica(tela, "btnPesquisar_Click");
-            Marca(Grade(tela, "gridViewTitulos"), anterior, novo);
+            Marca(Grade(tela, "gridViewTitulos"), novo, outro);
             object cobranca = null;
             var dialogos = new Dictionary<Type, Action<Form>>
             {
