@@ -180,11 +180,11 @@ namespace AppServer
             return lista;
         }
 
-        /// <summary>The name of a row of a card table (bandeira_tef, tipo_transacao_tef); its id when there is none.</summary>
+        /// <summary>The name of a row of a card table (bandeira_tef, tipo_transacao_tef); else the data file's list of that name.</summary>
         private string Denominacao(string tabela, long id)
         {
             DataRow r = Linha(tabela, "id_" + tabela, id);
-            return r == null || !r.Table.Columns.Contains("denominacao") ? id.ToString() : Convert.ToString(r["denominacao"]);
+            return r == null || !r.Table.Columns.Contains("denominacao") ? Titulo(tabela, id) : Convert.ToString(r["denominacao"]);
         }
     }
 }

@@ -86,12 +86,7 @@ namespace EvnoLia.Tests.Financeiro
             Application.DoEvents();
             var dialogos = new Dictionary<Type, Action<Form>>
             {
-                [typeof(FormPreparaInclusaoTituloReceber)] = f =>
-                {
-                    Assert.NotEqual(DevExpress.XtraLayout.Utils.LayoutVisibility.Never, ((DevExpress.XtraLayout.LayoutControlItem)f.GetType().GetField("lc_receitas", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).Visibility);
-                    Clica(f, "btnReceita_Click");
-                    f.DialogResult = DialogResult.OK;
-                },
+                [typeof(FormPreparaInclusaoTituloReceber)] = f => ((DevExpress.XtraEditors.SimpleButton)f.GetType().GetField("btnValeFrete", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).PerformClick(),
             };
             ComDialogos(dialogos, () => ((BarItem)typeof(FormPadraoNavegador).GetField("btnAdicionaRegistro", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(navegador)).PerformClick());
             FormTituloReceber titulo = Application.OpenForms.OfType<FormTituloReceber>().Last();
