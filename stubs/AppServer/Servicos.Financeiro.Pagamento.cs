@@ -142,7 +142,8 @@ namespace AppServer
                     ("finalidade", t.IdTipoFinalidade), ("banco", t.IdBancoFavorecido), ("tipoConta", t.TipoContaFavorecido),
                     ("agencia", t.AgenciaFavorecido), ("numero", t.NumeroContaCorrenteFavorecido), ("barras", t.CodigoBarrasBoleto),
                     ("usuario", Aprovar ? (object)usuario : null), ("aprovacao", Aprovar ? (object)DateTime.Now : null));
-                Executa("UPDATE titulo_financeiro SET data_pagamento = @data WHERE id_titulo_financeiro = @id", ("data", t.DataPagamento), ("id", t.IdTituloFinanceiro));
+                Executa("UPDATE titulo_financeiro SET data_pagamento = COALESCE(@data, data_pagamento, data_vencimento) WHERE id_titulo_financeiro = @id",
+                    ("data", t.DataPagamento), ("id", t.IdTituloFinanceiro));
             }
             return true;
         }
