@@ -107,21 +107,58 @@ namespace AppServer
             return BinaryUtil.SerializaObjeto(arquivos);
         }
 
-        public Binary ObtemVendaArquivoTEF(long idArquivoTef) => TransacoesArquivo(idArquivoTef, new List<VendasArquivoTef>());
+        /// <summary>The sales instalments a processed file holds.</summary>
+        public Binary ObtemVendaArquivoTEF(long idArquivoTef) => TransacoesArquivo(idArquivoTef, (rede, codigo) =>
+            Contexto.Banco.Tabela("transacao_tef").Rows.Cast<DataRow>().Where(v => Convert.ToInt64(v["id_arquivo_tef"]) == idArquivoTef).OrderBy(v => v["id_transacao_tef"])
+                .Select(v => new VendasArquivoTef(idArquivoTef, codigo, rede, Denominacao("tipo_transacao_tef", Convert.ToInt64(v["id_tipo_transacao_tef"])),
+                    Denominacao("bandeira_tef", Convert.ToInt64(v["id_bandeira_tef"])), string.Empty, string.Empty, Convert.ToDateTime(v["data_emissao"]), string.Empty,
+                    Convert.ToString(v["nsu"]), Convert.ToString(v["codigo_autorizacao"]), string.Empty, Convert.ToInt64(v["parcela"]), Convert.ToInt64(v["quantidade_parcela"]),
+                    Convert.ToDateTime(v["data_vencimento"]), Convert.ToDecimal(v["valor_transacao"]), Convert.ToDecimal(v["valor_parcela"]), Convert.ToDecimal(v["taxa_administracao"]),
+                    Convert.ToDecimal(v["valor_taxa_administracao"]), Convert.ToDecimal(v["valor_taxa_antecipacao"]), Convert.ToDecimal(v["valor_liquido"]), 0m, 0m)).ToList());
 
-        public Binary ObtemPagamentoArquivoTEF(long idArquivoTef) => TransacoesArquivo(idArquivoTef, new List<PagamentosArquivoTef>());
+        /// <summary>A processed payments file's records: each payment's instalments by transaction type and instalment.</summary>
+        public Binary ObtemPagamentoArquivoTEF(long idArquivoTef) => TransacoesArquivo(idArquivoTef, (rede, codigo) =>
+            PagamentosArquivo(idArquivoTef).SelectMany(p => ((List<RegistroPagamentoTef>)BinaryUtil.DeserializaObjeto(ObtemDadosRegistroPagamentoTef(Convert.ToInt64(p["id_pagamento_tef"]))))
+                .Select(r => new PagamentosArquivoTef { IdArquivoTef = idArquivoTef, CodigoPontoVenda = codigo, RedeTef = rede, TipoTransacaoTef = r.DenominacaoTipoTransacaoTef,
+                    BandeiraTef = Denominacao("bandeira_tef", Convert.ToInt64(p["id_bandeira_tef"])), Banco = Convert.ToInt64(ContaPagamento(p, "id_banco") ?? 0L),
+                    Agencia = Convert.ToString(ContaPagamento(p, "agencia")), ContaCorrente = Convert.ToString(ContaPagamento(p, "numero_conta")), DataLote = r.DataLote,
+                    NumeroLote = r.NumeroLote, QuantidadeComprovanteLote = r.QuantidadeComprovanteLote, NumeroParcela = r.NumeroParcela, QuantidadeParcela = r.QuantidadeParcela,
+                    DataPagamento = r.DataLote, ValorBruto = r.ValorBruto, ValorTaxaAdministracao = r.ValorTaxaAdministacao, ValorTaxaAntecipacao = r.ValorTaxaAntecipacao,
+                    ValorLiquido = r.ValorLiquido })).ToList());
 
-        public Binary ObtemAjusteArquivoTEF(long idArquivoTef) => TransacoesArquivo(idArquivoTef, new List<AjustesArquivoTef>());
+        /// <summary>A processed payments file's adjustments, with the batch and account of their payment.</summary>
+        public Binary ObtemAjusteArquivoTEF(long idArquivoTef) => TransacoesArquivo(idArquivoTef, (rede, codigo) =>
+            Contexto.Banco.Tabela("ajuste_tef").Rows.Cast<DataRow>().Where(a => Convert.ToInt64(a["id_arquivo_tef"]) == idArquivoTef).OrderBy(a => a["id_ajuste_tef"]).Select(a =>
+            {
+                DataRow p = PagamentosArquivo(idArquivoTef).FirstOrDefault(x => Equals(x["id_pagamento_tef"], a["id_pagamento_tef"]));
+                long origem = Convert.ToInt64(a["id_origem_ajuste_tef"]);
+                return new AjustesArquivoTef { IdArquivoTef = idArquivoTef, CodigoPontoVenda = codigo, RedeTef = rede, DebitoCredito = Convert.ToDecimal(a["valor_ajuste"]) < 0 ? "D" : "C",
+                    CodigoAjuste = origem.ToString(), DenominacaoAjuste = Titulo("origem_ajuste_tef", origem), DataAjuste = Convert.ToDateTime(a["data_ajuste"]),
+                    ValorAjuste = Convert.ToDecimal(a["valor_ajuste"]), DataLote = p == null ? Convert.ToDateTime(a["data_ajuste"]) : Convert.ToDateTime(p["data_pagamento"]),
+                    NumeroLote = p == null ? string.Empty : Convert.ToString(p["numero_lote"]), Banco = Convert.ToInt64((p == null ? null : ContaPagamento(p, "id_banco")) ?? 0L),
+                    Agencia = p == null ? string.Empty : Convert.ToString(ContaPagamento(p, "agencia")), ContaCorrente = p == null ? string.Empty : Convert.ToString(ContaPagamento(p, "numero_conta")) };
+            }).ToList());
 
-        public Binary ObtemCancelamentoArquivoTEF(long idArquivoTef) => TransacoesArquivo(idArquivoTef, new List<CancelamentosArquivoTef>());
+        /// <summary>Cancellations: none, as the acquirer's layout carries none.</summary>
+        public Binary ObtemCancelamentoArquivoTEF(long idArquivoTef) => TransacoesArquivo(idArquivoTef, (rede, codigo) => new List<CancelamentosArquivoTef>());
 
-        /// <summary>A file's transactions of one kind: none, as the stand-in keeps none.</summary>
-        private Binary TransacoesArquivo<T>(long idArquivoTef, List<T> nenhuma)
+        /// <summary>A file's transactions of one kind, made from its network's name and its company's establishment code.</summary>
+        private Binary TransacoesArquivo<T>(long idArquivoTef, Func<string, string, List<T>> transacoes)
         {
             var _ = UsuarioSessao;
-            if (Linha("arquivo_tef", "id_arquivo_tef", idArquivoTef) == null)
-                throw new Exception("Arquivo [" + idArquivoTef + "] não encontrado.");
-            return BinaryUtil.SerializaObjeto(nenhuma);
+            DataRow arquivo = Linha("arquivo_tef", "id_arquivo_tef", idArquivoTef) ?? throw new Exception("Arquivo [" + idArquivoTef + "] não encontrado.");
+            DataRow codigo = Contexto.Banco.Tabela("codigo_estabelecimento_rede_tef").Rows.Cast<DataRow>().FirstOrDefault(c => Equals(c["id_rede_tef"], arquivo["id_rede_tef"])
+                && Equals(c["id_empresa"], arquivo["id_empresa"]));
+            return BinaryUtil.SerializaObjeto(transacoes(NomeRede(Convert.ToInt64(arquivo["id_rede_tef"])), codigo == null ? string.Empty : Convert.ToString(codigo["codigo_estabelecimento"])));
+        }
+
+        private List<DataRow> PagamentosArquivo(long idArquivoTef) =>
+            Contexto.Banco.Tabela("pagamento_tef").Rows.Cast<DataRow>().Where(p => Convert.ToInt64(p["id_arquivo_tef"]) == idArquivoTef).OrderBy(p => p["id_pagamento_tef"]).ToList();
+
+        private object ContaPagamento(DataRow pagamento, string coluna)
+        {
+            DataRow conta = Linha("conta_financeira", "id_conta_financeira", Convert.ToInt64(pagamento["id_conta_financeira"]));
+            return conta == null ? null : Valor(conta, coluna);
         }
 
         private string NomeRede(long idRedeTef)

@@ -118,6 +118,14 @@ namespace EvnoLia.Tests.Financeiro
             lidos.ForEach(a => a.Marcado = true);
             Clica(arquivos, "sBProcessar_Click");
             Assert.All(Arquivos(arquivos, rede), a => Assert.True(a.Processado));
+            // The payments file's double click shows its records (sales, payments, adjustments, cancellations).
+            using (var informacoes = new FormVisualizaInformacoesArquivoTef(lidos.Max(a => a.IdArquivoTEF)))
+            {
+                informacoes.Show();
+                Application.DoEvents();
+                var paginas = ((DevExpress.XtraTab.XtraTabControl)typeof(FormVisualizaInformacoesArquivoTef).GetField("xTC", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(informacoes)).TabPages;
+                Assert.Equal(new[] { 0, 1, 1, 0 }, paginas.Cast<DevExpress.XtraTab.XtraTabPage>().Select(p => ((System.Collections.IList)((DevExpress.XtraGrid.GridControl)p.Controls[0]).DataSource).Count));
+            }
             arquivos.Close();
 
             Sessao.LimpaCacheListaValor(true);
