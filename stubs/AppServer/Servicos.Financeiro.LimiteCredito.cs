@@ -38,14 +38,18 @@ namespace AppServer
             if (contratos.Count == 0)
                 return true;
             decimal limite = contratos.Sum(c => Convert.ToDecimal(Valor(c, "valor") ?? 0m));
-            decimal utilizado = Contexto.Banco.Tabela("titulo_financeiro").Rows.Cast<DataRow>().Where(t => Numero(t, "pagar_receber") == 2
-                && Numero(t, "id_credor_devedor") == IdPessoa && (Numero(t, "situacao") == 1 || Numero(t, "situacao") == 3))
-                .Sum(t => Convert.ToDecimal(Valor(t, "valor_titulo") ?? 0m) - Convert.ToDecimal(Valor(t, "valor_liquidado") ?? 0m));
+            decimal utilizado = EmAbertoCliente(IdPessoa);
             if (ValorTitulo <= limite - utilizado)
                 return true;
             MensagemErro = "Limite de crédito do cliente excedido. Limite: " + limite.ToString("N2") + ", utilizado: " + utilizado.ToString("N2")
                 + ", disponível: " + Math.Max(0, limite - utilizado).ToString("N2") + ", valor do cheque: " + ValorTitulo.ToString("N2") + ".";
             return false;
         }
+
+        /// <summary>What the client's open (and partly settled) receivable titles still owe.</summary>
+        private decimal EmAbertoCliente(long idPessoa) => Contexto.Banco.Tabela("titulo_financeiro").Rows.Cast<DataRow>()
+            .Where(t => Convert.ToInt64(t["pagar_receber"]) == 2 && Convert.ToInt64(t["id_credor_devedor"]) == idPessoa
+                && (Convert.ToInt64(t["situacao"]) == 1 || Convert.ToInt64(t["situacao"]) == 3))
+            .Sum(t => Convert.ToDecimal(Valor(t, "valor_titulo") ?? 0m) - Convert.ToDecimal(Valor(t, "valor_liquidado") ?? 0m));
     }
 }
