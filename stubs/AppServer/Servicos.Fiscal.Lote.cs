@@ -21,7 +21,7 @@ namespace AppServer
 
         /// <summary>
         /// The electronic documents of a period for FormLoteNFe, as a file to download (ObtemDadosRelatorio): the CT-e and
-        /// MDF-e of the tables that their screens save, by emission date, batch situation, model (0: any), company (0: any).
+        /// MDF-e of the tables that their screens save (each with its model's print form), by emission date, batch situation, model (0: any), company (0: any).
         /// </summary>
         public string ObtemLoteNFe(DateTime dataInicial, DateTime dataFinal, long idModeloDocFiscal, long situacao, long idEmpresa, long idEmpresaCadastro, long idCliente, bool danfeGerado)
         {
@@ -64,6 +64,7 @@ namespace AppServer
                             ProtocoloCancelamento = texto("numero_protocolo_cancelamento_" + e.Sufixo),
                             TipoModeloDocumentoFiscal = e.TipoModelo,
                             IdModeloDocumentoFiscal = Convert.ToInt64(r["id_modelo_documento_fiscal"]),
+                            IdFormularioDocFiscal = ObtemIdFormularioModeloDocumentoFiscal(Convert.ToInt64(r["id_modelo_documento_fiscal"])),
                             MensagemSefaz = texto("mensagem_sefaz"),
                             Erros = new List<string>()
                         });

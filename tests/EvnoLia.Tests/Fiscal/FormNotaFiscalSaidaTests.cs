@@ -84,7 +84,7 @@ namespace EvnoLia.Tests.Fiscal
             Application.DoEvents();
         }
 
-        /// <summary>A new invoice to client 1 (as its search sets it), sale of goods, with one item (1, 10 at 6.00, CFOP 5102,
+        /// <summary>A new invoice to client 1 (as its search sets it and leaving the field validates it), sale of goods, with one item (1, 10 at 6.00, CFOP 5102,
         /// location 1) included through the items grid's navigator; saved.</summary>
         private FormNotaFiscalSaida IncluiNota(long cfop = 5102)
         {
@@ -93,6 +93,7 @@ namespace EvnoLia.Tests.Fiscal
             cliente.Tag = 1L;
             foreach (Binding b in cliente.DataBindings)
                 b.WriteValue();
+            typeof(Control).GetMethod("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cliente, new object[] { System.EventArgs.Empty });
             Application.DoEvents();
             Digita(form, "lookUpEditNaturezaOperacao", 1L);
             Campo<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControlNotaFiscalSaida").SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(form, "xtraTabPage2");
@@ -104,7 +105,9 @@ namespace EvnoLia.Tests.Fiscal
             item.Tag = 1L;
             foreach (Binding b in item.DataBindings)
                 b.WriteValue();
-            Digita(form, "lUECFOP", cfop);
+            // The CFOP is one of those the editor's list offers.
+            var cfops = (System.Collections.Generic.List<ItemListaValor>)Campo<LookUpEdit>(form, "lUECFOP").Properties.DataSource;
+            Digita(form, "lUECFOP", System.Convert.ToInt64(cfops.Single(c => System.Convert.ToInt64(c.Id) == cfop).Id));
             Digita(form, "lUELocalEstoque", 1L);
             Digita(form, "calcEditQuantidade", 10m);
             Digita(form, "calcEditValorUnitarioProduto", 6m);

@@ -73,7 +73,9 @@ namespace EvnoLia.Tests.Fiscal
         [Fact]
         public void ItemSemCodigoFiscalEhRecusado()
         {
-            EscolheItem(1);
+            // An item registered without its NCM.
+            CenarioFiscalVenda.Executa("INSERT INTO item (id_item, codigo, denominacao, tipo_item) VALUES (25001, '25001', 'Item sem NCM', 1) ON CONFLICT DO NOTHING");
+            EscolheItem(25001);
             Assert.Contains("É necessário informar um item que possua código fiscal.", mensagens);
         }
     }

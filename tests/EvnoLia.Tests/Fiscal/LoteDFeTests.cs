@@ -19,7 +19,7 @@ namespace EvnoLia.Tests.Fiscal
     /// <summary>
     /// FormLoteNFe's actions on the documents that the stand-in holds (an MDF-e, an outgoing NF-e), as the menu opens the
     /// screen: the pending one is found, emitted in the batch (its worker thread, through the SEFAZ stand-in), then found
-    /// among the confirmed ones with its access key (the MDF-e then printed: its DAMDFE).
+    /// among the confirmed ones with its access key (the MDF-e then printed: its DAMDFE; the NF-e shown: its DANFE form).
     /// </summary>
     [Collection("Patrimonio")]
     public partial class LoteDFeTests : TelaComServidor
@@ -107,6 +107,14 @@ namespace EvnoLia.Tests.Fiscal
             DocumentoFiscalGenerico confirmado = Pesquisa(1).Single(d => d.Numero == numero.ToString() && d.TipoModeloDocumentoFiscal == 4);
             Assert.Equal(44, confirmado.ChaveAcesso.Length);
             Assert.Equal("100 - Autorizado o uso do NF-e", confirmado.MensagemSefaz);
+
+            // Visualizar: the model's print form (the DANFE) rendered for the invoice, kept on the server and shown.
+            confirmado.Marcado = true;
+            Clica("btnVisualizar");
+            Assert.DoesNotContain(mensagens, m => m.StartsWith("Erro ao baixar"));
+            Form danfe = Application.OpenForms.Cast<Form>().Last(f => f.Text == confirmado.IdFormularioDocFiscal);
+            Assert.Contains("Id: " + confirmado.IdDocumentoFiscal, danfe.Controls.OfType<TextBox>().Single().Text);
+            danfe.Close();
         }
 
         /// <summary>While the batch's worker runs (its buttons off).</summary>
