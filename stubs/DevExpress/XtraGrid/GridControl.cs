@@ -241,6 +241,12 @@ namespace DevExpress.XtraGrid
             bool sobreDataSet = dataSource is BindingSource bs && string.IsNullOrEmpty(bs.DataMember) && bs.DataSource is System.Data.DataSet && !string.IsNullOrEmpty(dataMember);
             BindingSource.DataSource = sobreDataSet ? ((BindingSource)dataSource).DataSource : dataSource;
             BindingSource.DataMember = dataSource == null ? string.Empty : dataMember;
+            // Mono's BindingSource over another one makes its list again whenever the other's current row moves (.NET's does so
+            // only under a DataMember): two grids over one source moved it back and forth, and a second new row emptied the
+            // grid's rows while it moved its current cell there. The grid's source does not listen for that.
+            System.Reflection.MethodInfo refaz = typeof(BindingSource).GetMethod("OnParentCurrencyManagerChanged", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            if (BindingSource.DataSource is BindingSource origemDaGrade && string.IsNullOrEmpty(BindingSource.DataMember) && refaz != null)
+                origemDaGrade.CurrencyManager.CurrentItemChanged -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), BindingSource, refaz);
             if (mainView is ColumnView cv)
                 cv.BuildColumns();
             else

@@ -84,9 +84,10 @@ namespace EvnoLia.Tests.Fiscal
             Application.DoEvents();
         }
 
-        /// <summary>A new invoice to client 1 (as its search sets it and leaving the field validates it), sale of goods, with one item (1, 10 at 6.00, CFOP 5102,
-        /// location 1) included through the items grid's navigator; saved.</summary>
-        private FormNotaFiscalSaida IncluiNota(long cfop = 5102)
+        /// <summary>A new invoice to client 1 (as its search sets it and leaving the field validates it), sale of goods, with items
+        /// 1, 2, ... (each 10 at 6.00, the CFOP chosen from the editor's list, location 1) included through the items grid's
+        /// navigator; saved.</summary>
+        private FormNotaFiscalSaida IncluiNota(long cfop = 5102, int itens = 1)
         {
             FormNotaFiscalSaida form = Abre(TipoAcaoFormulario.Adicionar);
             var cliente = Campo<PelvaLioButtonEdit>(form, "buttonEditCliente");
@@ -99,19 +100,25 @@ namespace EvnoLia.Tests.Fiscal
             Campo<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControlNotaFiscalSaida").SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(form, "xtraTabPage2");
             Application.DoEvents();
             var grade = Campo<DevExpress.XtraGrid.GridControl>(form, "gridControlItens");
-            grade.Controls.OfType<ToolStrip>().Single().Items.Cast<ToolStripItem>().Single(b => b.Text == "+").PerformClick();
+            for (long i = 1; i <= itens; i++)
+            {
+                grade.Controls.OfType<ToolStrip>().Single().Items.Cast<ToolStripItem>().Single(b => b.Text == "+").PerformClick();
+                Application.DoEvents();
+                var item = Campo<PelvaLioButtonEdit>(form, "bEItem");
+                item.Tag = i;
+                foreach (Binding b in item.DataBindings)
+                    b.WriteValue();
+                // The CFOP is one of those the editor's list offers.
+                var cfops = (System.Collections.Generic.List<ItemListaValor>)Campo<LookUpEdit>(form, "lUECFOP").Properties.DataSource;
+                Digita(form, "lUECFOP", System.Convert.ToInt64(cfops.Single(c => System.Convert.ToInt64(c.Id) == cfop).Id));
+                Digita(form, "lUELocalEstoque", 1L);
+                Digita(form, "calcEditQuantidade", 10m);
+                Digita(form, "calcEditValorUnitarioProduto", 6m);
+                Campo<GridView>(form, "gridViewItens").UpdateCurrentRow();
+            }
+            // The first item's row clicked before Incluir (the form reopens on it).
+            Campo<GridView>(form, "gridViewItens").FocusedRowHandle = 0;
             Application.DoEvents();
-            var item = Campo<PelvaLioButtonEdit>(form, "bEItem");
-            item.Tag = 1L;
-            foreach (Binding b in item.DataBindings)
-                b.WriteValue();
-            // The CFOP is one of those the editor's list offers.
-            var cfops = (System.Collections.Generic.List<ItemListaValor>)Campo<LookUpEdit>(form, "lUECFOP").Properties.DataSource;
-            Digita(form, "lUECFOP", System.Convert.ToInt64(cfops.Single(c => System.Convert.ToInt64(c.Id) == cfop).Id));
-            Digita(form, "lUELocalEstoque", 1L);
-            Digita(form, "calcEditQuantidade", 10m);
-            Digita(form, "calcEditValorUnitarioProduto", 6m);
-            Campo<GridView>(form, "gridViewItens").UpdateCurrentRow();
             Clica(form, "btnConfirma");
             return form;
         }
@@ -135,17 +142,20 @@ namespace EvnoLia.Tests.Fiscal
         [Fact]
         public void NotaComItemEhGravadaLidaDeVoltaEEmitida()
         {
-            FormNotaFiscalSaida form = IncluiNota();
+            FormNotaFiscalSaida form = IncluiNota(itens: 2);
             Assert.Contains("Inclusão realizada com sucesso.", mensagens);
             long id = (long)((DataRowView)form.BindingSourceMaster.Current).Row["id_nota_fiscal_saida"];
 
-            // Read back: the item with the taxes of the scenario's rule (ICMS 18 % and PIS 1.65 % of 60.00), the header's totals.
+            // Read back: each item with the taxes of the scenario's rule (ICMS 18 % and PIS 1.65 % of 60.00), the header's totals.
             DataSet lido = Lido(id);
-            DataRow item = lido.Tables["item_nfs"].Rows.Cast<DataRow>().Single();
-            Assert.Equal(60.0, System.Convert.ToDouble(item["total_item"]));
-            Assert.Equal(10.8, System.Convert.ToDouble(item["icms"]), 2);
-            Assert.Equal(0.99, System.Convert.ToDouble(item["pis"]), 2);
-            Assert.Equal(60.0, System.Convert.ToDouble(lido.Tables[Tabela].Rows[0]["total_nota"]));
+            Assert.Equal(new[] { 1L, 2L }, lido.Tables["item_nfs"].Rows.Cast<DataRow>().Select(r => System.Convert.ToInt64(r["id_item"])).OrderBy(i => i));
+            foreach (DataRow item in lido.Tables["item_nfs"].Rows)
+            {
+                Assert.Equal(60.0, System.Convert.ToDouble(item["total_item"]));
+                Assert.Equal(10.8, System.Convert.ToDouble(item["icms"]), 2);
+                Assert.Equal(0.99, System.Convert.ToDouble(item["pis"]), 2);
+            }
+            Assert.Equal(120.0, System.Convert.ToDouble(lido.Tables[Tabela].Rows[0]["total_nota"]));
 
             // Ações › Emitir NF-e: authorized by the SEFAZ stand-in, read back with its access key and protocol.
             mensagens.Clear();

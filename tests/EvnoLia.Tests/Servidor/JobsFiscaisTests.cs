@@ -96,7 +96,7 @@ namespace EvnoLia.Tests.Servidor
 
             // The active exit CFOPs that Dados.sql seeds (5101 is inactive; 5202 is the purchase return's).
             var cfops = (IEnumerable<ItemListaValor>)((RepositoryItemLookUpEdit)regras.ActiveEditor.Properties).DataSource;
-            Assert.Equal(new[] { 5102L, 5202L, 5352L, 6352L }, cfops.Select(i => Convert.ToInt64(i.Id)).OrderBy(i => i));
+            Assert.Equal(new[] { 5102L, 5202L, 5352L, 6102L, 6352L }, cfops.Select(i => Convert.ToInt64(i.Id)).OrderBy(i => i));
         }
 
         [Fact]
