@@ -2,8 +2,8 @@
 // its screens make, answered plainly from the tables that those screens save (PostgreSQL). The fiscal work itself
 // (the NF-e's SEFAZ, SPED, the Sintegra records of the documents) is the real server's (the batch of CT-e and MDF-e and
 // their SEFAZ stand-in: Servicos.Fiscal.Lote.cs, Sefaz.cs): the stand-in's Sintegra file holds only its
-// opening record (10, the company and the period) and its closing record (90). The stand-in's companies have no head
-// office: each is its own, and the others are its branches.
+// opening record (10, the company and the period) and its closing record (90). A company's head office is the company of
+// the data file with the same CNPJ root whose establishment is 0001; the other companies are a company's branches.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -88,7 +88,14 @@ namespace AppServer
             Executa("INSERT INTO parametro (id_parametro, id_empresa, id_usuario, valor) VALUES (@p, @e, @u, @v)", cmd => cmd.ExecuteNonQuery(), parametros);
         }
 
-        public long ObtemIdEmpresaMatriz(long IdEmpresa) { var _ = UsuarioSessao; return IdEmpresa; }
+        public long ObtemIdEmpresaMatriz(long IdEmpresa)
+        {
+            var _ = UsuarioSessao;
+            string cnpj = Contexto.Dados.Empresas.FirstOrDefault(e => e.IdEmpresa == IdEmpresa)?.CNPJ ?? string.Empty;
+            EmpresaDados matriz = cnpj.Length == 14 ? Contexto.Dados.Empresas.FirstOrDefault(e => e.CNPJ != null && e.CNPJ.Length == 14
+                && e.CNPJ.Substring(0, 8) == cnpj.Substring(0, 8) && e.CNPJ.Substring(8, 4) == "0001") : null;
+            return matriz?.IdEmpresa ?? IdEmpresa;
+        }
 
         public Binary ObtemIdEmpresasFiliais(long IdEmpresa)
         {

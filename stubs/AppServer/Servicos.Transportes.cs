@@ -137,22 +137,29 @@ namespace AppServer
             return BinaryUtil.SerializaObjeto(new Municipio(idMunicipio, string.Empty, nome, idMunicipio, idMunicipio / 100000, 0, 0));
         }
 
-        /// <summary>The CT-e finality of a nature of operation: none is kept by the stand-in (0).</summary>
+        /// <summary>The DF-e finality of a nature of operation (table natureza_operacao, column finalidade_dfe: 5 a CT-e's
+        /// transport service, 6 its complement); 0 when the nature has none.</summary>
         public long ObtemFinalidadeNaturezaOperacao(long IdNaturezaOperacao)
         {
             var _ = UsuarioSessao;
-            return 0;
+            DataTable t = VendasTerminal.Consulta(Contexto.Banco, "SELECT * FROM natureza_operacao WHERE id_natureza_operacao = @id", new[] { "natureza_operacao" }, ("id", IdNaturezaOperacao));
+            return t.Rows.Count == 0 || !t.Columns.Contains("finalidade_dfe") || t.Rows[0].IsNull("finalidade_dfe") ? 0 : Convert.ToInt64(t.Rows[0]["finalidade_dfe"]);
         }
 
         /// <summary>The server's CT-e routes: the tax calculation answers with no tax found (the stand-in has no tax engine);
-        /// any other route (emission, complement, ...) needs SEFAZ and is refused.</summary>
+        /// "gerar_cte_complementar" makes the complementary CT-e (Servicos.Transportes.Complementar.cs); any other route is
+        /// refused. The screen reads the second answer as the route's result and the third as its error.</summary>
         public void ProcessaEntidadeConhecimentoTransporte(string PRota, string PParametro, out bool RStatus, out string RMensagem, out string RMsgErro, out string RRetorno)
         {
             var _ = UsuarioSessao;
-            RStatus = PRota == "obtem_calculo_imposto";
-            RMensagem = RStatus ? string.Empty : "O servidor de aplicação substituto não atende a rota " + PRota + " (sem SEFAZ).";
-            RMsgErro = string.Empty;
             RRetorno = string.Empty;
+            if (PRota == "gerar_cte_complementar")
+            {
+                RStatus = GeraCTeComplementar(PParametro, out RMensagem, out RMsgErro);
+                return;
+            }
+            RStatus = PRota == "obtem_calculo_imposto";
+            RMensagem = RMsgErro = RStatus ? string.Empty : "O servidor de aplicação substituto não atende a rota " + PRota + " (sem SEFAZ).";
         }
 
         /// <summary>Whether the CT-e is still pending (situacao 0), the only state in which it may be edited or deleted.</summary>

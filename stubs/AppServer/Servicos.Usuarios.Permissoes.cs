@@ -35,7 +35,7 @@ namespace AppServer
         /// <summary>The menu the account may open: the whole menu, or no program when its permissions were cleared.</summary>
         protected ArvoreMenu ArvoreDoUsuario(UsuarioDados u)
         {
-            return u.PermissoesLimpas && u.TipoUsuario != (int)TipoUsuario.Administrador ? new ArvoreMenu { Denominacao = "Menu" } : MontaArvore();
+            return u.PermissoesLimpas && u.TipoUsuario != (int)TipoUsuario.Administrador ? new ArvoreMenu { Denominacao = "Menu" } : Avaliacoes(MontaArvore(), u.IdUsuario);
         }
     }
 }

@@ -196,11 +196,22 @@ namespace EvnoLia.Tests.Fiscal
             Assert.Equal(crc, Registro(edicao)["crc_contabilista"]);
             edicao.Dispose();
 
-            // A new generation starts from the head office's last settings, which the fiscal service gives.
+            // A new generation, on the head office or on its branch, starts from the head office's last settings, which the
+            // fiscal service gives; generating one whose head office was cleared is refused.
             FormPadraoManutencaoFormulario nova = Abre(programa, TipoAcaoFormulario.Adicionar);
             Assert.Equal(crc, Registro(nova)["crc_contabilista"]);
-            Assert.Equal(Sessao.ConexaoUsuario.IdEmpresaPadrao, Registro(nova)["id_empresa_matriz"]);
+            Assert.Equal(1L, Registro(nova)["id_empresa_matriz"]);
             nova.Dispose();
+            Sessao.DicionarioService.MudaEmpresaSessao(Sessao.ConexaoUsuario.IdEmpresaPadrao = 2);
+            FormPadraoManutencaoFormulario filial = Abre(programa, TipoAcaoFormulario.Adicionar);
+            Assert.Equal(crc, Registro(filial)["crc_contabilista"]);
+            Assert.Equal(1L, Registro(filial)["id_empresa_matriz"]);
+            id = Inclui(filial, ("lc_data_inicial", new DateTime(2025, 2, 1)), ("lc_data_final", new DateTime(2025, 2, 28)));
+            edicao = Abre(programa, TipoAcaoFormulario.Editar, id);
+            Editor(edicao, "lc_empresa_matriz").EditValue = null;
+            edicao.GetType().GetMethod("doGerarEFD", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(edicao, null);
+            Assert.Contains("Informe a empresa matriz.", mensagens);
+            edicao.Dispose();
         }
 
         /// <summary>A row of the navigator's list with the given columns.</summary>

@@ -167,6 +167,66 @@ namespace EvnoLia.Tests.Transportes
             Assert.Equal(motivo, cancelado["motivo_cancelamento_cte"]);
         }
 
+        /// <summary>
+        /// An authorized CT-e whose nature's finality is 5 (a transport service) offers Ações › Gerar CT-e Complementar: a
+        /// complement without freight is refused, one with freight is made pending under the next number, of the complement's
+        /// nature, referencing the authorized CT-e; a CT-e of a nature with another finality does not offer it.
+        /// </summary>
+        [Fact]
+        public void ConhecimentoAutorizadoDeServicoDeTransporteGeraOComplementar()
+        {
+            Programa programa = Programa("1B52389899ED98997E0E16709F1A1247", "conhecimento_transporte");
+            const string tabela = "conhecimento_transporte", chave = "id_conhecimento_transporte";
+            long Autorizado(long natureza)
+            {
+                var form = Abre<FormConhecimentoDeTransportes>(programa, chave, TipoAcaoFormulario.Adicionar);
+                Campo<BaseEdit>(form, "calcEditValorFrete").EditValue = 800m;
+                foreach (var (botao, pessoa) in new[] { ("buttonEditRemetente", 2L), ("buttonEditDestinatario", 3L) })
+                {
+                    Campo<PelvaLioButtonEdit>(form, botao).Tag = pessoa;
+                    Campo<PelvaLioButtonEdit>(form, botao).DataBindings["Tag"].WriteValue();
+                    typeof(FormConhecimentoDeTransportes).GetMethod(botao + "_Validated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
+                }
+                Campo<BaseEdit>(form, "lookUpEditNatureza").EditValue = natureza;
+                form.ValidateChildren();
+                long id = Confirma(form, tabela, chave);
+                var edicao = Abre<FormConhecimentoDeTransportes>(programa, chave, TipoAcaoFormulario.Editar, id);
+                ComDialogos(new Dictionary<Type, Action<Form>> { [typeof(FormPesquisaNFSGlobal)] = MarcaNFe },
+                    () => typeof(FormConhecimentoDeTransportes).GetMethod("buttonReferenciarDocumentos_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(edicao, new object[] { edicao, EventArgs.Empty }));
+                Acao(edicao, "Emitir CT-e");
+                return id;
+            }
+            BarItem Complementar(Form form) => ((BarSubItem)typeof(FormPadraoManutencaoFormulario).GetField("barSubItemMenuAcoes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form))
+                .ItemLinks.Cast<BarItemLink>().Select(l => l.Item).Last(i => i.Caption == "Gerar CT-e Complementar");
+
+            Assert.False(Complementar(Abre<FormConhecimentoDeTransportes>(programa, chave, TipoAcaoFormulario.VisualizarDetalhes, Autorizado(1L))).Enabled);
+
+            long original = Autorizado(21L);
+            var vista = Abre<FormConhecimentoDeTransportes>(programa, chave, TipoAcaoFormulario.VisualizarDetalhes, original);
+            Assert.True(Complementar(vista).Enabled);
+            decimal frete = 0m;
+            var dialogo = new Dictionary<Type, Action<Form>> { [typeof(FormGerarCTeComplementar)] = f =>
+            {
+                var d = (FormGerarCTeComplementar)f;
+                d.lookUpEditNatureza.EditValue = 23L;
+                d.calcEditValorFrete.Value = frete;
+                d.txtInfCompl.Text = "Diferença de pedágio";
+                f.DialogResult = DialogResult.OK;
+            } };
+            ComDialogos(dialogo, () => Acao(vista, "Gerar CT-e Complementar"));
+            Assert.Contains("O valor do frete do CT-e complementar deve ser maior que zero.", mensagens);
+
+            frete = 120.5m;
+            ComDialogos(dialogo, () => Acao(vista, "Gerar CT-e Complementar"));
+            string numero = mensagens.Single(m => m != null && m.StartsWith("CTe complementar gerado com sucesso. Número: ")).Split(' ').Last();
+            var lidos = new DataSet();
+            Sessao.obtemRemoteDataAdapter(programa.ServicoRemoto).Fill(lidos, new[] { tabela, "referencia_conhecimento_transporte_dfe" },
+                new[] { DataAbstractUtils.NewTableRequestInfo("", -1, false, new string[0], new object[0]), DataAbstractUtils.NewTableRequestInfo("", -1, false, new string[0], new object[0]) });
+            DataRow complementar = lidos.Tables[tabela].Rows.Cast<DataRow>().Single(r => (string)r["numero"] == numero);
+            Assert.Equal(new object[] { 1L, 0L, 23L, 120.5, "Diferença de pedágio" }, new[] { "tipo_cte", "situacao", "id_natureza_operacao", "valor_frete", "informacao_complementar_contribuinte" }.Select(c => complementar[c]));
+            Assert.Equal(Lido(programa, tabela, chave, original)["chave_acesso_cte"], lidos.Tables[1].Rows.Cast<DataRow>().Single(r => Equals(r[chave], complementar[chave]))["chave_acesso_dfe"]);
+        }
+
         /// <summary>Runs the step with the fixture's answers stopped: a dialog of the given kinds is filled by its action,
         /// message boxes are kept and answered Yes.</summary>
         private void ComDialogos(Dictionary<Type, Action<Form>> dialogos, Action passo)
@@ -192,7 +252,7 @@ namespace EvnoLia.Tests.Transportes
                                 }));
                             else
                             {
-                                mensagens.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f));
+                                mensagens.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f) ?? string.Join(" ", Todos(f).OfType<Label>().Select(l => l.Text)));
                                 f.DialogResult = DialogResult.Yes;
                             }
                         }
