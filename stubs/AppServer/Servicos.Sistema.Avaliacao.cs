@@ -33,9 +33,12 @@ namespace AppServer
 
     public partial class ServicoBase
     {
-        /// <summary>The menu with each program's rating by the user (table avaliacao_programa).</summary>
+        /// <summary>The menu with each program's rating by the user (table avaliacao_programa; none on a stand-in started
+        /// without a database, as AdaptiveReport's login test starts it).</summary>
         protected ArvoreMenu Avaliacoes(ArvoreMenu arvore, long idUsuario)
         {
+            if (Contexto.Banco == null)
+                return arvore;
             var avaliacoes = VendasTerminal.Consulta(Contexto.Banco, "SELECT id_programa, avaliacao, observacao FROM avaliacao_programa WHERE id_usuario = @u",
                 new[] { "avaliacao_programa" }, ("u", idUsuario)).Rows.Cast<System.Data.DataRow>().ToDictionary(r => (string)r["id_programa"]);
             foreach (Programa p in arvore.ArvoresFilhas.SelectMany(a => a.Programas).Where(p => avaliacoes.ContainsKey(p.IdPrograma)))
