@@ -10,9 +10,9 @@ INSERT INTO natureza_operacao VALUES
 ON CONFLICT DO NOTHING;
 -- The nature of a sale return (Nota Fiscal Entrada's Devolução de Venda).
 INSERT INTO natureza_operacao VALUES (5, 'Devolução de venda', 0) ON CONFLICT DO NOTHING;
--- The CT-e's natures (Conhecimento De Transportes' list), by their DF-e finality (finalidade_dfe): 5 the transport service of
--- a normal CT-e, 6 the complement of its freight.
-ALTER TABLE natureza_operacao ADD COLUMN IF NOT EXISTS finalidade_dfe bigint;
+-- The natures' DF-e finality (finalidade_dfe; the others above: 1, a normal NF-e) and the CT-e's natures (Conhecimento De
+-- Transportes' list): 5 the transport service of a normal CT-e, 6 the complement of its freight.
+ALTER TABLE natureza_operacao ADD COLUMN IF NOT EXISTS finalidade_dfe bigint DEFAULT 1;
 INSERT INTO natureza_operacao (id_natureza_operacao, denominacao, entrada_saida, finalidade_dfe) VALUES
   (21, 'Prestação de serviço de transporte', 1, 5),
   (22, 'Prestação de serviço de transporte interestadual', 1, 5),
