@@ -10,9 +10,9 @@ INSERT INTO natureza_operacao VALUES
 ON CONFLICT DO NOTHING;
 -- The nature of a sale return (Nota Fiscal Entrada's Devolução de Venda).
 INSERT INTO natureza_operacao VALUES (5, 'Devolução de venda', 0) ON CONFLICT DO NOTHING;
--- The natures' DF-e finality (finalidade_dfe; the others above: 1, a normal NF-e) and the CT-e's natures (Conhecimento De
+-- The natures' DF-e finality (finalidade_dfe; the others: below) and the CT-e's natures (Conhecimento De
 -- Transportes' list): 5 the transport service of a normal CT-e, 6 the complement of its freight.
-ALTER TABLE natureza_operacao ADD COLUMN IF NOT EXISTS finalidade_dfe bigint DEFAULT 1;
+ALTER TABLE natureza_operacao ADD COLUMN IF NOT EXISTS finalidade_dfe bigint;
 INSERT INTO natureza_operacao (id_natureza_operacao, denominacao, entrada_saida, finalidade_dfe) VALUES
   (21, 'Prestação de serviço de transporte', 1, 5),
   (22, 'Prestação de serviço de transporte interestadual', 1, 5),
@@ -160,7 +160,6 @@ INSERT INTO cfop VALUES (6102, 'Venda de mercadoria adquirida (interestadual)', 
 ALTER TABLE cfop ADD COLUMN IF NOT EXISTS origem_destino bigint;
 UPDATE cfop SET origem_destino = CASE WHEN left(id_cfop::text, 1) IN ('1', '5') THEN 1 WHEN left(id_cfop::text, 1) IN ('2', '6') THEN 2 ELSE 3 END
   WHERE origem_destino IS NULL;
-ALTER TABLE natureza_operacao ADD COLUMN IF NOT EXISTS finalidade_dfe bigint;
 UPDATE natureza_operacao SET finalidade_dfe = CASE WHEN id_natureza_operacao IN (3, 5) THEN 4 ELSE 1 END WHERE finalidade_dfe IS NULL;
 ALTER TABLE natureza_operacao ALTER COLUMN finalidade_dfe SET DEFAULT 1;
 
