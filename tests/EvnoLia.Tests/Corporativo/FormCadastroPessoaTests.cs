@@ -16,7 +16,7 @@ namespace EvnoLia.Tests.Corporativo
     /// <summary>
     /// Cadastro Pessoa (FormCadastroPessoa, part 018) as its navigator's "Novo Registro" opens it, against the application-server
     /// stand-in started in-process: a person saved and read back with its code and fiscal profile; an invalid e-mail refused;
-    /// a situation passed between a person and the user account linked to it, each way; a CNPJ looked up in the registry.
+    /// a situation passed between a person and the user account linked to it, each way, and to its collaborator; a CNPJ looked up in the registry.
     /// </summary>
     [Collection("Patrimonio")]
     public class FormCadastroPessoaTests : TelaComServidor
@@ -120,6 +120,55 @@ namespace EvnoLia.Tests.Corporativo
             Clica(form, "btnConfirma");
             Assert.Contains("Deseja replicar a situação da pessoa ao usuário associado?", mensagens);
             Assert.Equal((long)SituacaoUsuario.Inativo, SituacaoOperador());
+        }
+
+        /// <summary>A person's situation changed on its record (Desativado) is given to its collaborator, its classification as
+        /// Funcionário, when confirmed.</summary>
+        [Fact]
+        public void SituacaoAlteradaDaPessoaPassaAoSeuColaborador()
+        {
+            FormCadastroPessoa form = Abre();
+            string nome = "Colaborador " + System.DateTime.Now.Ticks;
+            Digita(form, "textEditNomePessoa", nome);
+            Digita(form, "lookUpEditMunicipio", 3550308L);
+            Clica(form, "btnConfirma");
+            var lido = new DataSet();
+            Sessao.obtemRemoteDataAdapter(programa.ServicoRemoto).Fill(lido, new[] { "pessoa" }, new[] {
+                DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "nome" }, new object[] { nome }) });
+            long id = System.Convert.ToInt64(lido.Tables["pessoa"].Rows.Cast<DataRow>().Single()["id_pessoa"]);
+
+            // Classified as Funcionário on its Classificações tab.
+            form = Edita(id);
+            var classificacoes = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(FormCadastroPessoa).GetField("gridViewClassificacaoPessoa", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            classificacoes.AddNewRow();
+            classificacoes.SetRowCellValue(classificacoes.FocusedRowHandle, "id_tipo_classificacao_pessoa", 3L);
+            classificacoes.SetRowCellValue(classificacoes.FocusedRowHandle, "situacao", 1L);
+            classificacoes.UpdateCurrentRow();
+            Clica(form, "btnConfirma");
+
+            form = Edita(id);
+            Digita(form, "lookUpEditSituacao", 2L);
+            Clica(form, "btnConfirma");
+            Assert.Contains("Deseja replicar a situação da pessoa ao colaborador associado?", mensagens);
+            var classificacao = new DataSet();
+            Sessao.obtemRemoteDataAdapter(programa.ServicoRemoto).Fill(classificacao, new[] { "classificacao_pessoa" }, new[] {
+                DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "id_pessoa" }, new object[] { id }) });
+            DataRow funcionario = classificacao.Tables["classificacao_pessoa"].Rows.Cast<DataRow>().Single();
+            Assert.Equal(2L, System.Convert.ToInt64(funcionario["situacao"]));
+            Assert.False(funcionario.IsNull("data_desativacao"));
+        }
+
+        private FormCadastroPessoa Edita(long id)
+        {
+            var form = (FormCadastroPessoa)FormBase.CriaInstanciaFormulario(null, programa);
+            form.Programa = programa;
+            form.TipoAcao = TipoAcaoFormulario.Editar;
+            form.ChavePrimaria = new[] { "id_pessoa" };
+            form.IdChavePrimaria = new[] { id };
+            Assert.True(form.InicializaDados(true));
+            form.Show();
+            Application.DoEvents();
+            return form;
         }
 
         /// <summary>An account blocked in the users' administration blocks the person linked to it, when confirmed.</summary>

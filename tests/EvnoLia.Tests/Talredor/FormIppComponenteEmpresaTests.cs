@@ -116,10 +116,37 @@ namespace EvnoLia.Tests.Talredor
             edicao.ValidateChildren();
             Acao(edicao, "Gerar Chave de Acesso").PerformClick();
             Application.DoEvents();
-            Assert.Contains(TalredorService.IntegracaoIndisponivel, mensagens);
+            // The distributor does not know component 12: it refuses the key.
+            Assert.Contains("Componente [12] não cadastrado na distribuidora.", mensagens);
             Assert.Equal(2L, Registro(edicao)["id_servidor_terminal"]);
             Assert.Equal("Posto Chave Renomeado", Registro(edicao)["razao_social"]);
             edicao.Dispose();
+        }
+
+        [Fact]
+        public void ChaveDeAcessoEItensLocaisVaoParaADistribuidora()
+        {
+            DadosTalredor.Componente(27802, 500102, "2", 27803);
+            DadosTalredor.ItemLocal(27810, "27810", null);
+            FormIppComponenteEmpresa edicao = Abre(TipoAcaoFormulario.Editar, 27802);
+            Acao(edicao, "Gerar Chave de Acesso").PerformClick();
+            Application.DoEvents();
+            Assert.Contains("Chaves de Acesso geradas com sucesso.", mensagens);
+            DadosTalredor.ComDialogos(this, mensagens, new System.Collections.Generic.Dictionary<string, object> { ["spinInicial"] = 27810m, ["spinFinal"] = 27819m }, () =>
+            {
+                Acao(edicao, "Inserir Itens Locais").PerformClick();
+                Application.DoEvents();
+            });
+            Assert.Contains("Itens Locais inseridos com sucesso.", mensagens);
+            edicao.Dispose();
+
+            // Both runs are recorded in the integration's monitoring.
+            var lido = new DataSet();
+            Sessao.obtemRemoteDataAdapter(programa.ServicoRemoto).Fill(lido, new[] { "ipp_monitoramento" }, new[] {
+                RemObjects.DataAbstract.DataAbstractUtils.NewTableRequestInfo("", -1, false, new string[0], new object[0]) });
+            string[] registros = lido.Tables["ipp_monitoramento"].Rows.Cast<DataRow>().Select(r => (string)r["mensagem"]).ToArray();
+            Assert.Contains(registros, m => m.StartsWith("Servidor de terminal [27803]: 500102: "));
+            Assert.Contains(registros, m => m.StartsWith("1 item(ns) local(is) enviado(s)"));
         }
     }
 }

@@ -17,7 +17,7 @@ namespace EvnoLia.Tests.Talredor
 {
     /// <summary>
     /// The sales submissions' navigator as the menu opens it, against the stand-in started in-process: resending goes
-    /// out only for the marked rows that failed.
+    /// out to the distributor only for the marked rows that failed.
     /// </summary>
     [Collection("Patrimonio")]
     public class FormNavegadorMonitoramentoSalesTests : TelaComServidor
@@ -43,9 +43,11 @@ namespace EvnoLia.Tests.Talredor
             t.Columns.Add("guid_venda_mais_recente", typeof(string));
             t.Columns.Add("situacao", typeof(long));
             t.Columns.Add("mensagem", typeof(string));
-            t.Rows.Add(0L, "Enviada " + sufixo, 1L, Guid.NewGuid().ToString(), 1L, "");
-            t.Rows.Add(-1L, "Com Erro " + sufixo, 2L, Guid.NewGuid().ToString(), 2L, "Tempo esgotado");
+            t.Rows.Add(27804L, "Enviada " + sufixo, 27805L, Guid.NewGuid().ToString(), 1L, "");
+            t.Rows.Add(27806L, "Com Erro " + sufixo, 27805L, Guid.NewGuid().ToString(), 2L, "Tempo esgotado");
+            t.Rows.Add(27807L, "Sem Componente " + sufixo, 27808L, Guid.NewGuid().ToString(), 2L, "Tempo esgotado");
             Sessao.obtemRemoteDataAdapter(programa.ServicoRemoto).Update(envios);
+            DadosTalredor.Componente(27809, 500201, "1", 27805);
 
             FormFullNameAssembly nome = Sessao.FormsAssembly[programa.FormularioNavegacao];
             var navegador = (FormNavegadorMonitoramentoSales)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
@@ -61,9 +63,16 @@ namespace EvnoLia.Tests.Talredor
             menu.ItemLinks.Cast<BarItemLink>().Select(l => l.Item).Single(i => i.Caption == "Reenviar").PerformClick();
             Application.DoEvents();
 
-            Assert.Contains("Empresa [Com Erro " + sufixo + "]: " + TalredorService.IntegracaoIndisponivel, mensagens);
-            Assert.DoesNotContain(mensagens, m => m.Contains("Enviada " + sufixo));
+            // The failed sale goes to the distributor through its terminal server's component; one whose server has none is refused.
+            string resultado = mensagens.Single(m => m.Contains("Com Erro " + sufixo));
+            Assert.Contains("Empresa [Com Erro " + sufixo + "]: Enviado com sucesso!", resultado);
+            Assert.Contains("Empresa [Sem Componente " + sufixo + "]: Nenhum componente usa o servidor de terminal [27808].", resultado);
+            Assert.DoesNotContain("Enviada " + sufixo, resultado);
             navegador.Close();
+            var lido = new DataSet();
+            Sessao.obtemRemoteDataAdapter(programa.ServicoRemoto).Fill(lido, new[] { "ipp_monitoramento_sales" }, new[] {
+                RemObjects.DataAbstract.DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "id_ipp_monitoramento_sales" }, new object[] { 27806L }) });
+            Assert.Equal(1L, lido.Tables["ipp_monitoramento_sales"].Rows[0]["situacao"]);
         }
     }
 }
