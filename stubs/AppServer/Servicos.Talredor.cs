@@ -136,7 +136,7 @@ namespace AppServer
                     object idIppItem = Grava("ipp_item", MesmoCodigo(codigo), p)["id_ipp_item"];
                     // The item is integrated in the component's company, for its terminal server.
                     Grava("ipp_item_integracao_item_empresa", r => Equals(Valor(r, "id_ipp_item"), idIppItem) && Equals(Valor(r, "id_empresa"), componente["id_empresa"]),
-                        Atualizado(new Dictionary<string, object> { ["id_ipp_item"] = idIppItem, ["id_empresa"] = componente["id_empresa"], ["id_servidor_terminal"] = componente["id_servidor_terminal"],
+                        Atualizado(new Dictionary<string, object> { ["id_ipp_item"] = idIppItem, ["id_empresa"] = componente["id_empresa"], ["id_servidor_terminal"] = Valor(componente, "id_servidor_terminal"),
                             ["registro_ativo"] = "S" }, Convert.ToInt64(p["id_usuario_integracao"]), true));
                     break;
                 case "ProdutosCompostos":
