@@ -172,8 +172,28 @@ namespace AppServer
                 return;
             }
             decimal baseItem = ValorDecimal(item, "total_item") + ValorDecimal(item, "rateio_frete") + ValorDecimal(item, "rateio_seguro") + ValorDecimal(item, "rateio_despesa_acessoria");
-            var valores = new Dictionary<string, object> { ["id_regra_fiscal"] = regra["id_regra_fiscal"] };
             log.Add(nomeItem + ": regra fiscal " + Valor(regra, "codigo") + " - " + Valor(regra, "denominacao"));
+            Dictionary<string, object> valores = Impostos(regra, baseItem, log);
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            {
+                HashSet<string> colunas = BancoDados.Colunas(c, "item_nfs");
+                var sets = valores.Keys.Where(colunas.Contains).ToList();
+                if (sets.Count == 0 || idItemNfs <= 0)
+                    return;
+                using (var cmd = new NpgsqlCommand("UPDATE item_nfs SET " + string.Join(", ", sets.Select(k => k + " = @" + k)) + " WHERE id_item_nfs = @id", c))
+                {
+                    foreach (string k in sets)
+                        cmd.Parameters.AddWithValue(k, valores[k] ?? DBNull.Value);
+                    cmd.Parameters.AddWithValue("id", idItemNfs);
+                    cmd.ExecuteNonQuery();
+                }
+            }
+        }
+
+        /// <summary>The rule's taxes over the base (see the file's head), by the columns of an outgoing invoice's item.</summary>
+        internal Dictionary<string, object> Impostos(DataRow regra, decimal baseItem, List<string> log)
+        {
+            var valores = new Dictionary<string, object> { ["id_regra_fiscal"] = regra["id_regra_fiscal"] };
             foreach (DataRow calculo in Calculos(regra))
             {
                 decimal aliquota = ValorDecimal(calculo, "aliquota");
@@ -202,25 +222,12 @@ namespace AppServer
                         break;
                 }
             }
-            using (NpgsqlConnection c = Contexto.Banco.Abre())
-            {
-                HashSet<string> colunas = BancoDados.Colunas(c, "item_nfs");
-                var sets = valores.Keys.Where(colunas.Contains).ToList();
-                if (sets.Count == 0 || idItemNfs <= 0)
-                    return;
-                using (var cmd = new NpgsqlCommand("UPDATE item_nfs SET " + string.Join(", ", sets.Select(k => k + " = @" + k)) + " WHERE id_item_nfs = @id", c))
-                {
-                    foreach (string k in sets)
-                        cmd.Parameters.AddWithValue(k, valores[k] ?? DBNull.Value);
-                    cmd.Parameters.AddWithValue("id", idItemNfs);
-                    cmd.ExecuteNonQuery();
-                }
-            }
+            return valores;
         }
 
         /// <summary>The rule of the scenario of the operation nature for the CFOP (any CFOP: 0), valid at the issue date, the lowest
         /// priority number first; none: null.</summary>
-        private DataRow RegraFiscal(long natureza, long cfop, DateTime emissao) =>
+        internal DataRow RegraFiscal(long natureza, long cfop, DateTime emissao) =>
             Consulta("SELECT r.*, c.id_cenario_fiscal AS cenario FROM regra_fiscal r JOIN cenario_fiscal c ON c.id_cenario_fiscal = r.id_cenario_fiscal " +
                 "WHERE c.id_natureza_operacao = @natureza AND (@cfop = 0 OR r.id_cfop = @cfop) AND c.data_inativacao IS NULL AND r.data_inativacao IS NULL " +
                 "AND (r.inicio_validade IS NULL OR r.inicio_validade <= @emissao) AND (r.fim_validade IS NULL OR r.fim_validade >= @emissao) " +

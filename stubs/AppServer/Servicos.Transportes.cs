@@ -1,6 +1,6 @@
 // Stand-in for the application server's transport service (TransportesService, part 021's proxies): the calls that
 // FormVeiculoTransportadora, FormConhecimentoDeTransportes and FormManifestoDocumentoFiscal make, answered plainly from the PostgreSQL tables that the
-// screens write and the data file's lists. The tax calculation is the real server's: the stand-in computes no tax. The
+// screens write and the data file's lists. The tax calculation follows the fiscal scenario of the CT-e's operation nature. The
 // emission of a CT-e or MDF-e goes to a plain SEFAZ stand-in (Servicos.Transportes.Emissao.cs). Its data calls (GetData/UpdateData) are the shared ones of ServicoBase.
 using System;
 using System.Collections.Generic;
@@ -144,8 +144,11 @@ namespace AppServer
             return 0;
         }
 
-        /// <summary>The server's CT-e routes: the tax calculation answers with no tax found (the stand-in has no tax engine);
-        /// any other route (emission, complement, ...) needs SEFAZ and is refused.</summary>
+        /// <summary>The server's CT-e routes on the copy of the screen's data (JSON of its DataSet): the tax calculation
+        /// ("obtem_calculo_imposto") takes the rule of the scenario of the CT-e's operation nature for its CFOP, as the outgoing
+        /// invoice's does (FiscalService.Impostos), over the freight's value, and writes ICMS, PIS and COFINS to the saved CT-e;
+        /// without a nature there is nothing to compute, without a rule it is refused. Any other route (emission, complement,
+        /// ...) needs SEFAZ and is refused.</summary>
         public void ProcessaEntidadeConhecimentoTransporte(string PRota, string PParametro, out bool RStatus, out string RMensagem, out string RMsgErro, out string RRetorno)
         {
             var _ = UsuarioSessao;
@@ -153,6 +156,43 @@ namespace AppServer
             RMensagem = RStatus ? string.Empty : "O servidor de aplicação substituto não atende a rota " + PRota + " (sem SEFAZ).";
             RMsgErro = string.Empty;
             RRetorno = string.Empty;
+            DataRow cte = RStatus ? Newtonsoft.Json.JsonConvert.DeserializeObject<DataSet>(PParametro).Tables["conhecimento_transporte"]?.Rows.Cast<DataRow>().FirstOrDefault() : null;
+            long natureza = Convert.ToInt64(cte == null ? 0 : ServicoBase.Valor(cte, "id_natureza_operacao") ?? 0L);
+            if (natureza == 0)
+                return;
+            long cfop = Convert.ToInt64(ServicoBase.Valor(cte, "id_cfop") ?? 0L);
+            var fiscal = NaMesmaSessao(new FiscalService(Contexto));
+            DataRow regra = fiscal.RegraFiscal(natureza, cfop, Convert.ToDateTime(ServicoBase.Valor(cte, "data_emissao") ?? DateTime.Today));
+            if (regra == null)
+            {
+                RStatus = false;
+                RMsgErro = "Nenhuma regra fiscal do cenário da natureza de operação [" + natureza + "] para o CFOP [" + cfop + "].";
+                return;
+            }
+            var log = new List<string> { "Regra fiscal " + regra["codigo"] + " - " + regra["denominacao"] };
+            Dictionary<string, object> impostos = fiscal.Impostos(regra, Numero(cte, "valor_frete"), log);
+            // The CT-e keeps the ICMS's situation code and rate under id_cst and aliquota.
+            foreach (var (item, documento) in new[] { ("id_cst_icms", "id_cst"), ("aliquota_icms", "aliquota") })
+                if (impostos.TryGetValue(item, out object valor))
+                {
+                    impostos.Remove(item);
+                    impostos[documento] = valor;
+                }
+            RMensagem = string.Join("\n", log);
+            long id = Convert.ToInt64(cte["id_conhecimento_transporte"]);
+            using (NpgsqlConnection conexao = Contexto.Banco.Abre())
+            {
+                List<string> colunas = impostos.Keys.Where(BancoDados.Colunas(conexao, "conhecimento_transporte").Contains).ToList();
+                if (colunas.Count == 0 || id <= 0)
+                    return;
+                using (var cmd = new NpgsqlCommand("UPDATE conhecimento_transporte SET " + string.Join(", ", colunas.Select(k => k + " = @" + k)) + " WHERE id_conhecimento_transporte = @id", conexao))
+                {
+                    foreach (string k in colunas)
+                        cmd.Parameters.AddWithValue(k, impostos[k] ?? DBNull.Value);
+                    cmd.Parameters.AddWithValue("id", id);
+                    cmd.ExecuteNonQuery();
+                }
+            }
         }
 
         /// <summary>Whether the CT-e is still pending (situacao 0), the only state in which it may be edited or deleted.</summary>

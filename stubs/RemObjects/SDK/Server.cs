@@ -27,6 +27,15 @@ namespace RemObjects.SDK.Server
         public ServerSession Session { get; internal set; }
         internal Action<Guid> Destroy;
         public void DestroySession() { Destroy?.Invoke(ClientID); }
+
+        /// <summary>Another service of this server, called by this one, in the same client's session.</summary>
+        public T NaMesmaSessao<T>(T servico) where T : Service
+        {
+            servico.ClientID = ClientID;
+            servico.Session = Session;
+            servico.Destroy = Destroy;
+            return servico;
+        }
     }
 
     /// <summary>The services by name, and the client sessions.</summary>

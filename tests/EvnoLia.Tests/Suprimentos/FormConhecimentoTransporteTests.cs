@@ -165,6 +165,59 @@ namespace EvnoLia.Tests.Suprimentos
             Assert.Empty(Rateio(id));
         }
 
+        [Fact]
+        public void CalcularImpostosSegueOCenarioDaNaturezaESemNaturezaEhRecusado()
+        {
+            // The scenario of nature 4 (Compra para comercialização): for CFOP 1353, ICMS (CST 00) at the 12 % of its taxation kind.
+            Fiscal.CenarioFiscalVenda.Cria();
+            Fiscal.CenarioFiscalVenda.Executa("INSERT INTO tipo_tributacao (id_tipo_tributacao, denominacao, aliquota, tipo_imposto, tipo_tributacao, produto_servico, "
+                + "ipi_integra_base, deduz_icms_base_pis_cofins, permite_editar, registro_ativo) VALUES (27001, 'ICMS 12%', 12, 1, 1, 'S', 'N', 'N', 'S', 'S') ON CONFLICT DO NOTHING; "
+                + "INSERT INTO cenario_fiscal (id_cenario_fiscal, id_natureza_operacao) VALUES (27001, 4) ON CONFLICT DO NOTHING; "
+                + "INSERT INTO regra_fiscal (id_regra_fiscal, id_cenario_fiscal, codigo, denominacao, id_cfop, prioridade) VALUES (27001, 27001, '27001', 'Frete de compra', 1353, 0) ON CONFLICT DO NOTHING; "
+                + "INSERT INTO calculo_imposto (id_calculo_imposto, id_regra_fiscal, tipo_imposto, id_cst, id_tipo_tributacao, reducao_base_calculo, ordem_calculo) "
+                + "VALUES (27001, 27001, 1, 1, 27001, 0, 1) ON CONFLICT DO NOTHING");
+            var navegador = new FormPadraoNavegador { Programa = programa };
+            navegador.Show();
+            Application.DoEvents();
+            ((BarItem)typeof(FormPadraoNavegador).GetField("btnAdicionaRegistro", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(navegador)).PerformClick();
+            Application.DoEvents();
+            FormConhecimentoTransporte inclusao = Application.OpenForms.OfType<FormConhecimentoTransporte>().Single();
+            Editor(inclusao, "lookUpEditModeloDocumento").EditValue = 57L;
+            Editor(inclusao, "textEditNumero").EditValue = (DateTime.Now.Ticks % 100000000).ToString();
+            Editor(inclusao, "dateEditEmissao").EditValue = new DateTime(2024, 6, 12);
+            Editor(inclusao, "dateEditEntrada").EditValue = new DateTime(2024, 6, 13);
+            Editor(inclusao, "buttonEditTransportador").Text = "1";
+            Editor(inclusao, "CE_TOTAL_FRETE").EditValue = 200m;
+            Editor(inclusao, "lookUpEditCfop").EditValue = 1353L;
+            Editor(inclusao, "textEditChaveAcessoCTe").EditValue = "35240611222333000181570010000012351000012350";
+            inclusao.ValidateChildren();
+            Confirma(inclusao);
+            Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+            long id = (long)((DataSet)inclusao.BindingSourceMaster.DataSource).Tables["conhecimento_transporte"].Rows[0]["id_conhecimento_transporte"];
+            inclusao.Dispose();
+            navegador.Dispose();
+
+            FormConhecimentoTransporte edicao = Abre(TipoAcaoFormulario.Editar, id);
+            var calcular = (SimpleButton)edicao.Controls.Find("sbCalcularImpostos", true).Single();
+            mensagens.Clear();
+            calcular.PerformClick();
+            Application.DoEvents();
+            Assert.Contains("É necessário preencher o campo Natureza de Operação.", mensagens);
+
+            // With the nature the freight's ICMS is 12 % of 200, written to the document and shown.
+            Editor(edicao, "lookUpEditNaturezaOperacao").EditValue = 4L;
+            edicao.ValidateChildren();
+            mensagens.Clear();
+            calcular.PerformClick();
+            Application.DoEvents();
+            DataRow gravado = Banco().Tabela("conhecimento_transporte").Rows.Cast<DataRow>().Single(r => (long)r["id_conhecimento_transporte"] == id);
+            Assert.Equal(24.0, Convert.ToDouble(gravado["icms"]));
+            Assert.Equal(12.0, Convert.ToDouble(gravado["aliquota"]));
+            Assert.Equal(1L, Convert.ToInt64(gravado["id_cst"]));
+            Assert.Equal(24m, Convert.ToDecimal(Editor(edicao, "CE_ICMS").EditValue));
+            edicao.Dispose();
+        }
+
         private static global::AppServer.BancoDados Banco() =>
             new global::AppServer.BancoDados(global::AppServer.Program.ConexaoPadrao.Replace("Database=evnolia", "Database=" + (Environment.GetEnvironmentVariable("EVNOLIA_BANCO_TESTES") ?? "evnolia_testes")));
 
