@@ -36,6 +36,9 @@ namespace EvnoLia.Tests.Patrimonio
         private readonly Form principal = new Form { IsMdiContainer = true };
         protected readonly List<string> mensagens = new List<string>();
 
+        /// <summary>Answers a modal dialog as its user would (true); the others, and message boxes, are answered Yes.</summary>
+        protected Func<Form, bool> RespondeDialogo;
+
         /// <summary>The user's menu tree that the login returned.</summary>
         protected readonly Binary arvore;
 
@@ -84,6 +87,8 @@ namespace EvnoLia.Tests.Patrimonio
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
+                    if (RespondeDialogo?.Invoke(f) == true)
+                        continue;
                     FieldInfo texto = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                     mensagens.Add(texto != null ? (string)texto.GetValue(f) : string.Join(" ", Textos(f)));
                     f.DialogResult = DialogResult.Yes;
