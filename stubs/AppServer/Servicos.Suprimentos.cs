@@ -709,10 +709,13 @@ namespace AppServer
             return BinaryUtil.SerializaObjeto(new ModeloDocumentoFiscal { IdModeloDocumentoFiscal = IdModelo, Codigo = IdModelo.ToString(), Denominacao = nome, Tipo = ObtemTipoModeloDocumentoFiscal(IdModelo), EmissaoPropria = false });
         }
 
+        /// <summary>The model's kind as table modelo_documento_fiscal keeps it (Dados.sql: NF-e 55 is kind 4), else CT-e (57) 11
+        /// and any other 2.</summary>
         public long ObtemTipoModeloDocumentoFiscal(long IdModeloDocFiscal)
         {
             var _ = UsuarioSessao;
-            return IdModeloDocFiscal == 57 ? 11 : 2;
+            DataRow modelo = Contexto.Banco.Tabela("modelo_documento_fiscal").Rows.Cast<DataRow>().FirstOrDefault(r => Convert.ToInt64(r["id_modelo_documento_fiscal"]) == IdModeloDocFiscal);
+            return modelo != null && Valor(modelo, "tipo") is object tipo ? Convert.ToInt64(tipo) : IdModeloDocFiscal == 57 ? 11 : 2;
         }
 
         /// <summary>A person of the data file's list pessoa, with the municipality that its list municipio_pessoa gives.</summary>

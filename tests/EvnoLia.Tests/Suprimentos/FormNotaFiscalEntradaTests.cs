@@ -485,6 +485,49 @@ namespace EvnoLia.Tests.Suprimentos
             dialogo.Dispose();
         });
 
+        [Fact]
+        public void NotaFiscalEletronicaEntraComSuaChaveDeAcesso() => ComMenuPrincipal(() =>
+        {
+            // Model 55 (NF-e, a supplier's) chosen on the new invoice, with an item.
+            var navegador = new FormNavegadorNotaFiscalEntrada { Programa = programa };
+            navegador.Show();
+            Application.DoEvents();
+            ((BarItem)typeof(FormPadraoNavegador).GetField("btnAdicionaRegistro", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(navegador)).PerformClick();
+            Application.DoEvents();
+            FormNotaFiscalEntrada inclusao = Application.OpenForms.OfType<FormNotaFiscalEntrada>().Single(f => f.TipoAcao == TipoAcaoFormulario.Adicionar);
+            var dados = (DataSet)inclusao.BindingSourceMaster.DataSource;
+            DataRow nota = ((DataRowView)inclusao.BindingSourceMaster.Current).Row;
+            ((BaseEdit)inclusao.Controls.Find("lUEModelo", true).Single()).EditValue = 55L;
+            inclusao.BindingSourceMaster.EndEdit();
+            nota["id_fornecedor"] = 1L;
+            nota["numero"] = 27001L;
+            inclusao.BindingSourceMaster.EndEdit();
+            DataRow item = dados.Tables["item_nfe"].NewRow();
+            item["id_nota_fiscal_entrada"] = nota["id_nota_fiscal_entrada"];
+            item["id_item"] = 1L;
+            item["id_local_estoque"] = 1L;
+            item["id_cfop"] = 1102L;
+            item["id_unidade_medida"] = 1L;
+            item["quantidade"] = item["quantidade_convertida"] = 2d;
+            item["valor_unitario"] = 10d;
+            dados.Tables["item_nfe"].Rows.Add(item);
+            Application.DoEvents();
+            // Typed without its access key it is refused; with it, saved.
+            mensagens.Clear();
+            Confirma(inclusao);
+            Assert.Contains("Tipo de Modelo não permitido Inclusão Manual.", mensagens);
+            nota["chave_acesso_nfe"] = "35261211222333000262550010000270011000270016";
+            inclusao.BindingSourceMaster.EndEdit();
+            Confirma(inclusao);
+            Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+            long id = (long)dados.Tables["nota_fiscal_entrada"].Rows[0]["id_nota_fiscal_entrada"];
+            DataRow gravada = BancoDeTeste().Tabela("nota_fiscal_entrada").Rows.Cast<DataRow>().Single(r => (long)r["id_nota_fiscal_entrada"] == id);
+            Assert.Equal(55L, Convert.ToInt64(gravada["id_modelo_documento_fiscal"]));
+            Assert.Equal("35261211222333000262550010000270011000270016", gravada["chave_acesso_nfe"]);
+            inclusao.Dispose();
+            navegador.Dispose();
+        });
+
         private static IEnumerable<Control> Todos(Control c) => new[] { c }.Concat(c.Controls.OfType<Control>().SelectMany(Todos));
 
         private static void Acao(Form form, string titulo)
