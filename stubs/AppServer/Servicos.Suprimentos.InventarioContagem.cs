@@ -3,8 +3,8 @@
 // the form saves, their items those of table item_contagem_inventario_estoque, the inventory's items and adjustments
 // those that AtualizaDadosItemInventarioEstoqueForca works out (Servicos.Suprimentos.Contagem.cs); the confirmation
 // writes the adjustments as stock movements (entry type 1 or the inventory's, exit type 2 or the inventory's) and closes
-// the inventory (situation 3, Finalizado). The stand-in has no tax engine: an inventory adjusted by fiscal notes
-// (tipo_ajuste 3) is confirmed without fiscal rules.
+// the inventory (situation 3, Finalizado); an inventory adjusted by fiscal notes (tipo_ajuste 3) also gets its notes
+// (Servicos.Suprimentos.Impostos.cs).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -132,15 +132,9 @@ namespace AppServer
                 }
                 t.Commit();
             }
+            if (ListaNotaFiscalInventarioEstoque != null && Convert.ToInt64(Valor(inventario, "tipo_ajuste") ?? 0L) == 3 && m.Rows.Count > 0)
+                EmiteNotasInventario(inventario, (ParametrosNotaInventario)BinaryUtil.DeserializaObjeto(ListaNotaFiscalInventarioEstoque), m.Rows.Cast<DataRow>(), saida);
             return true;
-        }
-
-        /// <summary>The stand-in has no tax engine: no fiscal rule is applied (the form confirms the inventory without them).</summary>
-        public bool CalculaImpostosInventarioEstoque(long idInventarioEstoque, out string mensagemErro)
-        {
-            var _ = UsuarioSessao;
-            mensagemErro = "Não há regras fiscais para as notas do inventário: o servidor de aplicação substituto não calcula impostos.";
-            return false;
         }
 
         private List<DataRow> Contagens(long idInventario) => Contexto.Banco.Tabela("contagem_inventario_estoque").Rows.Cast<DataRow>()

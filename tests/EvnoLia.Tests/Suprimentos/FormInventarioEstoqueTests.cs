@@ -69,7 +69,7 @@ namespace EvnoLia.Tests.Suprimentos
 
         /// <summary>"Novo Registro" in the navigator with the dialog filled in (today, location 1, general, manual count, no
         /// adjustment) and OK; answers the inventory form it opens.</summary>
-        private FormInventarioEstoque NovoInventario()
+        private FormInventarioEstoque NovoInventario(long tipoAjuste = 1)
         {
             // The navigator opens the inventory inside the main window (an MDI child): it is shown, as the program's is.
             Sessao.FormPrincipal.Show();
@@ -93,7 +93,7 @@ namespace EvnoLia.Tests.Suprimentos
                     Campo<BaseEdit>(prepara, "lookUpEditLocalEstoque").EditValue = 1L;
                     Campo<BaseEdit>(prepara, "lookUpEditTipoInventario").EditValue = 1L;
                     Campo<BaseEdit>(prepara, "lookUpEditTipoContagem").EditValue = 1L;
-                    Campo<BaseEdit>(prepara, "lookUpEditTipoAjuste").EditValue = 1L;
+                    Campo<BaseEdit>(prepara, "lookUpEditTipoAjuste").EditValue = tipoAjuste;
                     Campo<SimpleButton>(prepara, "sBOk").PerformClick();
                     respostaPadrao.Start();
                 };
@@ -368,6 +368,55 @@ namespace EvnoLia.Tests.Suprimentos
             Assert.Equal(3L, Convert.ToInt64(lido["situacao"]));
             decimal saldo = Lido("movimento_estoque", "id_item", idItem).Sum(r => (Convert.ToInt64(r["id_tipo_movimento_estoque"]) == 2 ? -1 : 1) * Convert.ToDecimal(r["quantidade"]));
             Assert.Equal(5m, saldo);
+        }
+
+        /// <summary>
+        /// An inventory adjusted by fiscal notes (kind 3): Confirmar asks the notes' data (the exit nature left out is refused),
+        /// puts the 2 units missing on an outgoing invoice of the sale nature, whose scenario's rule (ICMS 18 %) gives its taxes.
+        /// </summary>
+        [Fact]
+        public void InventarioAjustadoPorNotasTemOsImpostosDoCenario()
+        {
+            Fiscal.CenarioFiscalVenda.Cria();
+            long idItem = ItemComMovimentos();
+            FormInventarioEstoque inventario = NovoInventario(3);
+            long id = (long)((DataSet)inventario.BindingSourceMaster.DataSource).Tables["inventario_estoque"].Rows[0]["id_inventario_estoque"];
+            var dialogos = new System.Collections.Generic.Dictionary<Type, Action<Form>>
+            {
+                [typeof(FormIncluirItemContagemInventario)] = f =>
+                {
+                    Campo<SimpleButton>(f, "btnIncluirItem").PerformClick();
+                    ((FormIncluirItemContagemInventario)f).ItemContagem.Single().Quantidade = 5;
+                    Campo<SimpleButton>(f, "btnConfirmar").PerformClick();
+                },
+                [typeof(FormTipoPesquisaItensInventarioEstoque)] = f =>
+                {
+                    Campo<SimpleButton>(f, "sBItem").PerformClick();
+                    Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(f, "buttonEditCodigo").Tag = idItem.ToString();
+                    Campo<SimpleButton>(f, "sBConfirma").PerformClick();
+                },
+                [typeof(FormDadosNFeInventario)] = f =>
+                {
+                    Campo<BaseEdit>(f, "lookUpEditModeloDocumentoFiscal").EditValue = 55L;
+                    Campo<BaseEdit>(f, "lookUpEditTipoCobranca").EditValue = 1L;
+                    Campo<BaseEdit>(f, "lookUpEditNaturezaOperacaoEntrada").EditValue = 4L;
+                    Campo<BaseEdit>(f, "dateEditDataVencimento").EditValue = DateTime.Today.AddDays(30);
+                    Campo<SimpleButton>(f, "simpleButtonOK").PerformClick();
+                    Assert.Contains("Informe a Natureza de Operação de Saída", mensagens);
+                    Campo<BaseEdit>(f, "lookUpEditNaturezaOperacaoSaida").EditValue = 1L;
+                    Campo<SimpleButton>(f, "simpleButtonOK").PerformClick();
+                },
+            };
+            ComDialogos(dialogos, () => typeof(FormInventarioEstoque).GetMethod("BtnInserirContagemManual_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(inventario, new object[] { inventario, EventArgs.Empty }));
+            var menu = (BarSubItem)typeof(FormPadraoManutencaoFormulario).GetField("barSubItemMenuAcoes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(inventario);
+            ComDialogos(dialogos, () => menu.ItemLinks.Cast<BarItemLink>().Select(l => l.Item).Single(i => i.Caption == "Confirmar Inventário").PerformClick());
+            Assert.Contains("Inventário de Estoque confirmado com sucesso!", mensagens);
+            long nota = Convert.ToInt64(Lido("inventario_estoque", "id_inventario_estoque", id).Single()["id_nota_fiscal_saida"]);
+            Assert.Equal(1L, Convert.ToInt64(Lido("nota_fiscal_saida", "id_nota_fiscal_saida", nota).Single()["id_natureza_operacao"]));
+            DataRow item = Lido("item_nfs", "id_nota_fiscal_saida", nota).Single();
+            Assert.Equal((idItem, 2d, 10d, 18d, 1.8d), ((long)item["id_item"], Convert.ToDouble(item["quantidade"]), Convert.ToDouble(item["total_item"]), Convert.ToDouble(item["aliquota_icms"]), Convert.ToDouble(item["icms"])));
+            Assert.Equal(5102L, Convert.ToInt64(item["id_cfop"]));
         }
 
         private static System.Collections.Generic.IEnumerable<Control> Todos(Control c) => new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(Todos));
