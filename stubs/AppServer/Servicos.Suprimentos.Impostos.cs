@@ -4,8 +4,8 @@
 // emitted CT-e), and the notes of an inventory adjusted by fiscal notes (FormInventarioEstoque's Confirmar Inventário with
 // FormDadosNFeInventario's data): its exits go out on an outgoing invoice (tables nota_fiscal_saida, item_nfs, parcela_nfs)
 // of the exit nature, its entries come in on an incoming invoice (nota_fiscal_entrada, item_nfe, parcela_nfe) of the entry
-// nature, both of the chosen model, numbered on from it, at the items' cost, one instalment each; the inventory keeps them
-// (columns id_nota_fiscal_saida, id_nota_fiscal_entrada of inventario_estoque).
+// nature, both of the chosen model, numbered on from it, at the items' cost, one instalment each; the inventory's page Notas Fiscais
+// lists them (table nota_fiscal_inventario_estoque).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -32,7 +32,8 @@ namespace AppServer
             {
                 CriaTabelas(c, t, TabelasNotaSaida);
                 CriaTabelas(c, t, TabelasNotaEntrada);
-                Executa(c, t, "ALTER TABLE inventario_estoque ADD COLUMN IF NOT EXISTS id_nota_fiscal_saida bigint, ADD COLUMN IF NOT EXISTS id_nota_fiscal_entrada bigint");
+                Executa(c, t, "CREATE TABLE IF NOT EXISTS nota_fiscal_inventario_estoque (id_nota_fiscal bigint, id_inventario_estoque bigint, numero bigint, emissao timestamp, "
+                    + "entrada_saida text, titulo_situacao text, quantidade_itens bigint, total_nota numeric, chave_acesso_nfe text)");
                 foreach (var grupo in ajustes.GroupBy(a => Convert.ToInt64(a["id_tipo_movimento_estoque"]) == tipoSaida))
                 {
                     string nota = grupo.Key ? "nota_fiscal_saida" : "nota_fiscal_entrada", item = grupo.Key ? "item_nfs" : "item_nfe", parcela = grupo.Key ? "parcela_nfs" : "parcela_nfe";
@@ -52,7 +53,9 @@ namespace AppServer
                             ("unitario", Convert.ToDouble(a["valor"]) / Convert.ToDouble(a["quantidade"])), ("valor", Convert.ToDouble(a["valor"])));
                     Executa(c, t, "INSERT INTO " + parcela + " (id_" + nota + ", id_tipo_cobranca, numero, vencimento, valor) VALUES (@nota, @tipo, @numero, @vencimento, @valor)",
                         ("nota", id), ("tipo", parametros.Parcela.IdTipoCobranca), ("numero", grupo.Key ? (object)parametros.Parcela.NumeroParcela : parametros.Parcela.NumeroParcela.ToString()), ("vencimento", parametros.Parcela.VencimentoParcela), ("valor", total));
-                    Executa(c, t, "UPDATE inventario_estoque SET id_" + nota + " = @nota WHERE id_inventario_estoque = @id", ("nota", id), ("id", inventario["id_inventario_estoque"]));
+                    Executa(c, t, "INSERT INTO nota_fiscal_inventario_estoque VALUES (@nota, @inventario, @numero, @data, @sentido, 'Em Digitação', @itens, @total, NULL)",
+                        ("nota", id), ("inventario", inventario["id_inventario_estoque"]), ("numero", numero), ("data", inventario["data_inventario"]),
+                        ("sentido", grupo.Key ? "Saída" : "Entrada"), ("itens", (long)grupo.Count()), ("total", (decimal)total));
                 }
                 t.Commit();
             }
@@ -65,12 +68,11 @@ namespace AppServer
         {
             var _ = UsuarioSessao;
             var fiscal = NaMesmaSessao(new FiscalService(Contexto));
-            DataRow inventario = Contexto.Banco.Tabela("inventario_estoque").Rows.Cast<DataRow>().First(r => Convert.ToInt64(r["id_inventario_estoque"]) == idInventarioEstoque);
             var erros = new List<string>();
-            foreach (var (nota, item, valor) in new[] { ("nota_fiscal_saida", "item_nfs", "total_item"), ("nota_fiscal_entrada", "item_nfe", "total_produto") })
+            foreach (DataRow nf in Contexto.Banco.Tabela("nota_fiscal_inventario_estoque").Rows.Cast<DataRow>().Where(r => Convert.ToInt64(r["id_inventario_estoque"]) == idInventarioEstoque))
             {
-                if (!(Valor(inventario, "id_" + nota) is object idNota))
-                    continue;
+                var (nota, item, valor) = "Saída".Equals(nf["entrada_saida"]) ? ("nota_fiscal_saida", "item_nfs", "total_item") : ("nota_fiscal_entrada", "item_nfe", "total_produto");
+                object idNota = nf["id_nota_fiscal"];
                 DataRow cabecalho = Contexto.Banco.Tabela(nota).Rows.Cast<DataRow>().First(r => Convert.ToInt64(r["id_" + nota]) == Convert.ToInt64(idNota));
                 long natureza = Convert.ToInt64(cabecalho["id_natureza_operacao"]);
                 DataRow regra = fiscal.RegraFiscal(natureza, 0, Convert.ToDateTime(cabecalho["emissao"]));

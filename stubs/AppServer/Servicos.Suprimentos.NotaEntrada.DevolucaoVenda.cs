@@ -30,7 +30,7 @@ namespace AppServer
             ("parcela_nfe", "id_nota_fiscal_entrada bigint, id_tipo_cobranca bigint, numero text, vencimento timestamp, valor double precision")
         };
 
-        /// <summary>The documents a sale return may come from: the company's outgoing invoices (reference kind 1) of the client
+        /// <summary>The documents a sale return may come from: the company's outgoing invoices to a client (reference kind 1; not an inventory's own) of the client
         /// (0: any) and number (0: any) issued in the period, with their model, client and value.</summary>
         public Binary ObtemDadosOrigemDevolucao(long idEmpresa, long Tipo, long IdCliente, long Numero, DateTime Inicio, DateTime Fim)
         {
@@ -42,7 +42,7 @@ namespace AppServer
             Dictionary<long, string> modelos = Contexto.Banco.Tabela("modelo_documento_fiscal").Rows.Cast<DataRow>()
                 .ToDictionary(m => Convert.ToInt64(m["id_modelo_documento_fiscal"]), m => Convert.ToString(m["denominacao"]));
             return BinaryUtil.SerializaObjeto(Contexto.Banco.Tabela("nota_fiscal_saida").Rows.Cast<DataRow>()
-                .Where(n => Convert.ToInt64(n["id_empresa"]) == idEmpresa && (IdCliente == 0 || Convert.ToInt64(n["id_cliente"]) == IdCliente)
+                .Where(n => Convert.ToInt64(n["id_empresa"]) == idEmpresa && !n.IsNull("id_cliente") && (IdCliente == 0 || Convert.ToInt64(n["id_cliente"]) == IdCliente)
                     && (Numero == 0 || Convert.ToInt64(n["numero"]) == Numero) && Convert.ToDateTime(n["emissao"]).Date >= Inicio.Date && Convert.ToDateTime(n["emissao"]).Date <= Fim.Date)
                 .OrderBy(n => Convert.ToDateTime(n["emissao"])).Select(n => new NotaFiscalReferencia
                 {

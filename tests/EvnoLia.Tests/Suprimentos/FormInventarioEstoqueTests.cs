@@ -412,7 +412,10 @@ namespace EvnoLia.Tests.Suprimentos
             var menu = (BarSubItem)typeof(FormPadraoManutencaoFormulario).GetField("barSubItemMenuAcoes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(inventario);
             ComDialogos(dialogos, () => menu.ItemLinks.Cast<BarItemLink>().Select(l => l.Item).Single(i => i.Caption == "Confirmar Inventário").PerformClick());
             Assert.Contains("Inventário de Estoque confirmado com sucesso!", mensagens);
-            long nota = Convert.ToInt64(Lido("inventario_estoque", "id_inventario_estoque", id).Single()["id_nota_fiscal_saida"]);
+            // The inventory's page Notas Fiscais lists the note.
+            DataRow listada = Lido("nota_fiscal_inventario_estoque", "id_inventario_estoque", id).Single();
+            Assert.Equal("Saída", listada["entrada_saida"]);
+            long nota = Convert.ToInt64(listada["id_nota_fiscal"]);
             Assert.Equal(1L, Convert.ToInt64(Lido("nota_fiscal_saida", "id_nota_fiscal_saida", nota).Single()["id_natureza_operacao"]));
             DataRow item = Lido("item_nfs", "id_nota_fiscal_saida", nota).Single();
             Assert.Equal((idItem, 2d, 10d, 18d, 1.8d), ((long)item["id_item"], Convert.ToDouble(item["quantidade"]), Convert.ToDouble(item["total_item"]), Convert.ToDouble(item["aliquota_icms"]), Convert.ToDouble(item["icms"])));
