@@ -38,6 +38,8 @@ namespace EvnoLia.Tests.Patrimonio
 
         /// <summary>Called with each modal window (a dialog, a message box) before the answerer closes it.</summary>
         protected Action<Form> aoResponder;
+        /// <summary>Answers a modal dialog as its user would (true); the others, and message boxes, are answered Yes.</summary>
+        protected Func<Form, bool> RespondeDialogo;
 
         /// <summary>The user's menu tree that the login returned.</summary>
         protected readonly Binary arvore;
@@ -88,6 +90,8 @@ namespace EvnoLia.Tests.Patrimonio
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
                     aoResponder?.Invoke(f);
+                    if (RespondeDialogo?.Invoke(f) == true)
+                        continue;
                     FieldInfo texto = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                     mensagens.Add(texto != null ? (string)texto.GetValue(f) : string.Join(" ", Textos(f)));
                     f.DialogResult = DialogResult.Yes;
