@@ -45,7 +45,7 @@ namespace DevExpress.XtraGrid
             Grid.CellFormatting += (s, e) => (MainView as ColumnView)?.OnCellFormatting(e);
             Grid.CellValueChanged += (s, e) => (MainView as ColumnView)?.OnCellValueChanged(e.RowIndex, e.ColumnIndex);
             Grid.CellBeginEdit += (s, e) => (MainView as ColumnView)?.OnCellBeginEdit(e);
-            Grid.CellEndEdit += (s, e) => (MainView as ColumnView)?.OnCellEndEdit();
+            Grid.CellEndEdit += (s, e) => (MainView as ColumnView)?.OnCellEndEdit(e.RowIndex);
             Grid.CellClick += (s, e) => (MainView as ColumnView)?.OnCellClick(e);
             Grid.CurrentCellDirtyStateChanged += (s, e) => { if (Grid.CurrentCell is DataGridViewCheckBoxCell || Grid.CurrentCell is DataGridViewComboBoxCell) Grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
             Grid.DataError += (s, e) => e.ThrowException = false;

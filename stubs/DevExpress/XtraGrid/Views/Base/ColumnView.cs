@@ -864,7 +864,16 @@ namespace DevExpress.XtraGrid.Views.Base
             ShownEditor?.Invoke(this, EventArgs.Empty);
         }
 
-        internal void OnCellEndEdit() => HiddenEditor?.Invoke(this, EventArgs.Empty);
+        /// <summary>A cell left with its value unchanged posts nothing, as the real grid's editor (Mono's DataGridView writes the cell
+        /// back all the same, which would leave its row modified): the row's edit that changed no value is dropped.</summary>
+        internal void OnCellEndEdit(int rowIndex)
+        {
+            DataRow row = (GetRow(rowIndex) as DataRowView)?.Row;
+            if (row != null && row.HasVersion(DataRowVersion.Proposed) && row.HasVersion(DataRowVersion.Current)
+                && row.Table.Columns.Cast<DataColumn>().All(c => Equals(row[c, DataRowVersion.Proposed], row[c, DataRowVersion.Current])))
+                row.CancelEdit();
+            HiddenEditor?.Invoke(this, EventArgs.Empty);
+        }
 
         /// <summary>The item that makes a cell's in-place editor: the column's ColumnEdit.</summary>
         internal virtual RepositoryItem EditorFor(int rowHandle, GridColumn column) => column.ColumnEdit;
