@@ -1,5 +1,6 @@
 // Stand-in for DevExpress: BarManager, its bars and dock controls. Each bar shows as a ToolStrip in the
-// dock control of its side (a bar marked as the main menu as a MenuStrip), built when the manager's
+// dock control of its side (the main menu too: Mono's MenuStrip never overflows, and a bar's links that don't fit
+// must stay reachable, in the strip's overflow), built when the manager's
 // initialisation ends and again when its links change.
 using System;
 using System.Collections.Generic;
@@ -274,7 +275,7 @@ namespace DevExpress.XtraBars
                 if (!bar.Visible)
                     continue;
                 BarDockControl dock = DockFor(bar);
-                ToolStrip strip = bar.IsMainMenu ? new MenuStrip() : bar == StatusBar ? new StatusStrip() : new ToolStrip();
+                ToolStrip strip = bar == StatusBar ? new StatusStrip() : new ToolStrip();
                 strip.GripStyle = ToolStripGripStyle.Hidden;
                 strip.Tag = bar;
                 BarLinksBuilder.Build(strip.Items, bar.AllLinks(), false);
