@@ -20,6 +20,18 @@ namespace DevExpress.XtraEditors
             properties = CreateRepositoryItem();
             properties.OwnerEdit = this;
             TabStop = true;
+            DataBindings.CollectionChanged += (s, e) => { if (e.Action == CollectionChangeAction.Add) ReentradaComoNoNet((Binding)e.Element); };
+        }
+
+        /// <summary>The project's bindings are made with formatting enabled, a flag Mono's Binding constructor drops. With it,
+        /// .NET's Binding skips a push into the editor made while it is pushing into it; Mono's pushes again, so a handler of
+        /// the pushed value that writes the bound row recursed without end. A nested push here gives the editor its own value.</summary>
+        private static void ReentradaComoNoNet(Binding b)
+        {
+            b.FormattingEnabled = true;
+            int enviando = 0;
+            b.Format += (s, e) => { if (enviando++ > 0) e.Value = TypeDescriptor.GetProperties(b.Control)[b.PropertyName].GetValue(b.Control); };
+            b.BindingComplete += (s, e) => { if (e.BindingCompleteContext == BindingCompleteContext.ControlUpdate) enviando--; };
         }
 
         protected virtual RepositoryItem CreateRepositoryItem() => new RepositoryItem();

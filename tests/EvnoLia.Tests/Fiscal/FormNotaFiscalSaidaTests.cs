@@ -116,9 +116,6 @@ namespace EvnoLia.Tests.Fiscal
                 Digita(form, "calcEditValorUnitarioProduto", 6m);
                 Campo<GridView>(form, "gridViewItens").UpdateCurrentRow();
             }
-            // The first item's row clicked before Incluir (the form reopens on it).
-            Campo<GridView>(form, "gridViewItens").FocusedRowHandle = 0;
-            Application.DoEvents();
             Clica(form, "btnConfirma");
             return form;
         }
