@@ -36,9 +36,8 @@ namespace EvnoLia.Tests.Patrimonio
         private readonly Form principal = new Form { IsMdiContainer = true };
         protected readonly List<string> mensagens = new List<string>();
 
-        /// <summary>Called with each modal window (a dialog, a message box) before the answerer closes it.</summary>
-        protected Action<Form> aoResponder;
-        /// <summary>Answers a modal dialog as its user would (true); the others, and message boxes, are answered Yes.</summary>
+        /// <summary>Called with each modal window (a dialog, a message box) first: answers it as its user would (true); the
+        /// others (false) are answered Yes.</summary>
         protected Func<Form, bool> RespondeDialogo;
 
         /// <summary>The user's menu tree that the login returned.</summary>
@@ -89,7 +88,6 @@ namespace EvnoLia.Tests.Patrimonio
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
-                    aoResponder?.Invoke(f);
                     if (RespondeDialogo?.Invoke(f) == true)
                         continue;
                     FieldInfo texto = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);

@@ -129,7 +129,7 @@ namespace EvnoLia.Tests.Suprimentos
             edicao.Dispose();
 
             List<AlteracaoPrecoItemEmpresa> alteracoes = null;
-            aoResponder = f => alteracoes = f is FormVisualizarAlteracaoPrecoItemEmpresa ? (List<AlteracaoPrecoItemEmpresa>)Grade(f).DataSource : alteracoes;
+            RespondeDialogo = f => { alteracoes = f is FormVisualizarAlteracaoPrecoItemEmpresa ? (List<AlteracaoPrecoItemEmpresa>)Grade(f).DataSource : alteracoes; return false; };
             var acoes = (BarSubItem)typeof(FormPadraoManutencaoFormulario).GetField("barSubItemMenuAcoes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Abre(id));
             acoes.ItemLinks.Cast<BarItemLink>().Single(l => l.Item.Caption == "Visualizar Alterações de Preço").Item.PerformClick();
             AlteracaoPrecoItemEmpresa alteracao = Assert.Single(alteracoes);

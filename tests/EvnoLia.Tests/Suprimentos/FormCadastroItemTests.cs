@@ -196,7 +196,7 @@ namespace EvnoLia.Tests.Suprimentos
             long id = ItemRenomeado("ITEM ANTES", "ITEM DEPOIS");
             Acao(Abre(TipoAcaoFormulario.Editar, id), "Desativar Item");
             List<AlteracaoItem> alteracoes = null;
-            aoResponder = f => alteracoes = f is FormVisualizarAlteracaoItem ? (List<AlteracaoItem>)Controle<DevExpress.XtraGrid.GridControl>(f).DataSource : alteracoes;
+            RespondeDialogo = f => { alteracoes = f is FormVisualizarAlteracaoItem ? (List<AlteracaoItem>)Controle<DevExpress.XtraGrid.GridControl>(f).DataSource : alteracoes; return false; };
             Acao(Abre(TipoAcaoFormulario.Editar, id), "Visualizar Alterações");
             AlteracaoItem alteracao = Assert.Single(alteracoes);
             Assert.Equal(("ITEM ANTES", "Combustíveis", "ADMIN"), (alteracao.Denominacao, alteracao.Categoria, alteracao.IdUsuarioAlteracao));
@@ -220,7 +220,7 @@ namespace EvnoLia.Tests.Suprimentos
             FormCadastroItem registro = Application.OpenForms.OfType<FormCadastroItem>().Single();
 
             List<string> linhas = null;
-            aoResponder = f => linhas = f is FormListaErros ? Controle<ListBoxControl>(f).Items.Cast<string>().ToList() : linhas;
+            RespondeDialogo = f => { linhas = f is FormListaErros ? Controle<ListBoxControl>(f).Items.Cast<string>().ToList() : linhas; return false; };
             Botao(typeof(FormPadraoManutencaoFormulario), registro, "btnVisualizarLogAlteracao").PerformClick();
             Assert.Contains(linhas, l => l.EndsWith(" | ADMIN | denominacao | REGISTRO ANTES | REGISTRO DEPOIS"));
         }
