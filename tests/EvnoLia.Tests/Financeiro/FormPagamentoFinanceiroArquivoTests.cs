@@ -134,9 +134,10 @@ namespace EvnoLia.Tests.Financeiro
             Assert.All(linhas.Skip(1).Take(2), l => Assert.Equal("000000000008000" + "01", l.Substring(32, 17)));
             Assert.Equal("3419000002000000000000016000", linhas[3]);
 
-            // The bank paid the first and refused the second: the first title is settled and leaves the list, the second
-            // awaits another remittance.
-            ArquivoFinanceiro retorno = Importa(Retorno(linhas, "00", "BD"));
+            // The bank paid the first title and refused the second (each line names its payment: the lines' order is not
+            // the titles'): the first title is settled and leaves the list, the second awaits another remittance.
+            long idPago = Titulos(tela).Single(t => t.NumeroTitulo == pago).IdTituloFinanceiro;
+            ArquivoFinanceiro retorno = Importa(Retorno(linhas, linhas.Skip(1).Take(2).Select(l => long.Parse(l.Substring(4, 20)) == idPago ? "00" : "BD").ToArray()));
             Assert.Equal(string.Empty, retorno.ErroProcessamento);
             Assert.True(retorno.Processado);
             Clica(tela, "sBPesquisar_Click");
