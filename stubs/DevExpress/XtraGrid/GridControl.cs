@@ -47,7 +47,7 @@ namespace DevExpress.XtraGrid
             Grid.CellBeginEdit += (s, e) => (MainView as ColumnView)?.OnCellBeginEdit(e);
             Grid.CellEndEdit += (s, e) => (MainView as ColumnView)?.OnCellEndEdit(e.RowIndex);
             Grid.CellClick += (s, e) => (MainView as ColumnView)?.OnCellClick(e);
-            Grid.CurrentCellDirtyStateChanged += (s, e) => { if (Grid.CurrentCell is DataGridViewCheckBoxCell || Grid.CurrentCell is DataGridViewComboBoxCell) Grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
+            Grid.CurrentCellDirtyStateChanged += (s, e) => { if (Grid.CurrentCell is DataGridViewCheckBoxCell) Grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
             Grid.DataError += (s, e) => e.ThrowException = false;
             Grid.SelectionChanged += (s, e) => (MainView as Views.Grid.GridView)?.OnSelectionChanged();
             Grid.Click += (s, e) => { MainView?.RaiseClick(e); OnClick(e); };

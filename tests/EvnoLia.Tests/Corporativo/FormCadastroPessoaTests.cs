@@ -16,7 +16,8 @@ namespace EvnoLia.Tests.Corporativo
     /// <summary>
     /// Cadastro Pessoa (FormCadastroPessoa, part 018) as its navigator's "Novo Registro" opens it, against the application-server
     /// stand-in started in-process: a person saved and read back with its code and fiscal profile; an invalid e-mail refused;
-    /// a situation passed between a person and the user account linked to it, each way, and to its collaborator; a CNPJ looked up in the registry.
+    /// a situation passed between a person and the user account linked to it, each way, and to its collaborator; a CNPJ looked up in the registry;
+    /// a classification chosen in its grid saved with its key.
     /// </summary>
     [Collection("Patrimonio")]
     public class FormCadastroPessoaTests : TelaComServidor
@@ -228,6 +229,58 @@ namespace EvnoLia.Tests.Corporativo
             var pessoa = (DataRowView)((BindingSource)typeof(FormCadastroPessoa).GetField("pessoaBindingSource", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(nova)).Current;
             Assert.Equal(nome, pessoa["nome"]);
             Assert.Equal("Fantasia " + nome, pessoa["fantasia_codinome"]);
+        }
+
+        /// <summary>The Classificações tab, shown, and its grid's DataGridView.</summary>
+        private static DataGridView AbaClassificacoes(FormCadastroPessoa form)
+        {
+            var abas = (DevExpress.XtraTab.XtraTabControl)typeof(FormCadastroPessoa).GetField("xtraTabControlPrincipal", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            abas.SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)typeof(FormCadastroPessoa).GetField("xtraTabPage3", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            Application.DoEvents();
+            var grade = (DevExpress.XtraGrid.GridControl)typeof(FormCadastroPessoa).GetField("gridControlClassificacaoPessoa", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            return grade.Controls.OfType<DataGridView>().Single();
+        }
+
+        /// <summary>The Classificações grid shows the columns of its rows only, not those of the list that holds them.</summary>
+        [Fact]
+        public void GradeDeClassificacoesMostraSoAsColunasDasLinhas()
+        {
+            FormCadastroPessoa form = Abre();
+            DataGridView grade = AbaClassificacoes(form);
+            var tabela = ((DataSet)typeof(FormCadastroPessoa).GetField("dSPessoa", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Tables["classificacao_pessoa"];
+            Assert.NotEmpty(grade.Columns);
+            Assert.All(grade.Columns.Cast<DataGridViewColumn>(), c => Assert.True(tabela.Columns.Contains(c.DataPropertyName), c.DataPropertyName));
+        }
+
+        /// <summary>A classification chosen in its grid's cell (a click opens the cell's list) is saved with its key, and the grid shows
+        /// it after the save.</summary>
+        [Fact]
+        public void ClassificacaoEscolhidaNaGradeEhGravadaComSuaChave()
+        {
+            FormCadastroPessoa form = Abre();
+            string nome = "Maria Teste " + System.DateTime.Now.Ticks;
+            Digita(form, "textEditNomePessoa", nome);
+            Digita(form, "lookUpEditMunicipio", 3550308L);
+            DataGridView grade = AbaClassificacoes(form);
+            var classificacoes = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(FormCadastroPessoa).GetField("gridViewClassificacaoPessoa", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            classificacoes.AddNewRow();
+            Application.DoEvents();
+            DataGridViewCell celula = grade.Rows[0].Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "id_tipo_classificacao_pessoa");
+            grade.CurrentCell = celula;
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grade, new object[] { new DataGridViewCellEventArgs(celula.ColumnIndex, 0) });
+            Application.DoEvents();
+            var editor = (LookUpEdit)classificacoes.ActiveEditor;
+            editor.EditValue = editor.Properties.GetKeyValueByDisplayText("Cliente");
+            Clica(form, "btnConfirma");
+            Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+
+            var lido = new DataSet();
+            Sessao.obtemRemoteDataAdapter(programa.ServicoRemoto).Fill(lido, new[] { "pessoa", "classificacao_pessoa" }, new[] {
+                DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "nome" }, new object[] { nome }), DataAbstractUtils.NewTableRequestInfo("", -1, false, new string[0], new object[0]) });
+            long id = System.Convert.ToInt64(lido.Tables["pessoa"].Rows.Cast<DataRow>().Single()["id_pessoa"]);
+            DataRow classificacao = lido.Tables["classificacao_pessoa"].Rows.Cast<DataRow>().Single(r => System.Convert.ToInt64(r["id_pessoa"]) == id);
+            Assert.Equal((long)EnumTipoClassificacaoPessoa.CLIENTE, System.Convert.ToInt64(classificacao["id_tipo_classificacao_pessoa"]));
+            Assert.Equal("Cliente", classificacoes.GetRowCellDisplayText(0, "id_tipo_classificacao_pessoa"));
         }
 
         [Fact]

@@ -441,9 +441,12 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>The name of the check box column drawn for that field when no column of the view shows it.</summary>
         private const string ColunaSelecao = "__selecao";
 
-        /// <summary>A click on the check box column marks or unmarks its row, whatever the rows are.</summary>
+        /// <summary>A click on the check box column marks or unmarks its row, whatever the rows are; a click on a lookup column's cell
+        /// opens its editor.</summary>
         internal void OnCellClick(DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && activeEditor == null && ColumnOf(Grid.Columns[e.ColumnIndex])?.ColumnEdit is RepositoryItemLookUpEditBase)
+                ShowEditor();
             if (CampoSelecao == null || e.RowIndex < 0 || e.ColumnIndex < 0 || Grid.Columns[e.ColumnIndex].Name != ColunaSelecao)
                 return;
             if (Marcada(e.RowIndex))
@@ -572,8 +575,12 @@ namespace DevExpress.XtraGrid.Views.Base
             if (GridControl == null)
                 return;
             Columns.Clear();
+            // A list's own properties (those of an IBindingList, while a detail source has not found its relation yet) are no
+            // columns of its rows.
             foreach (PropertyDescriptor pd in GridControl.BindingSource.GetItemProperties(null))
             {
+                if (typeof(IEnumerable).IsAssignableFrom(pd.ComponentType))
+                    continue;
                 var c = Columns.AddVisible(pd.Name, pd.DisplayName);
                 c.ColumnType = pd.PropertyType;
             }
@@ -712,8 +719,6 @@ namespace DevExpress.XtraGrid.Views.Base
             RepositoryItem edit = c.ColumnEdit;
             if (edit is RepositoryItemCheckEdit check)
                 col = new DataGridViewCheckBoxColumn { TrueValue = check.ValueChecked, FalseValue = check.ValueUnchecked, IndeterminateValue = check.ValueGrayed, ThreeState = check.AllowGrayed };
-            else if (edit is RepositoryItemLookUpEditBase lookup && lookup.DataSource != null && !(edit.ReadOnly || c.ReadOnly))
-                col = new DataGridViewComboBoxColumn { DataSource = lookup.DataSource, ValueMember = lookup.ValueMember, DisplayMember = string.IsNullOrEmpty(lookup.DisplayMember) ? lookup.ValueMember : lookup.DisplayMember, DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };
             else
                 col = new DataGridViewTextBoxColumn();
             col.Name = string.IsNullOrEmpty(c.Name) ? c.FieldName : c.Name;
@@ -761,7 +766,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 return;
             }
             GridColumn column = ColumnOf(Grid.Columns[e.ColumnIndex]);
-            if (column == null || Grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn || Grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn)
+            if (column == null || Grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
             {
                 OnCellStyle(e.RowIndex, column, e.CellStyle);
                 return;
@@ -887,6 +892,10 @@ namespace DevExpress.XtraGrid.Views.Base
             activeEditorColumn = column;
             editor.EditValue = GetRowCellValue(rowIndex, column);
             editor.IsModified = false;
+            // A key chosen from a lookup's list is written to the row at once: a click on the form's bar (Incluir) leaves the
+            // editor focused, so leaving it would write the key only after the save.
+            if (item is RepositoryItemLookUpEditBase)
+                editor.EditValueChanged += (s, a) => { if (activeEditor == editor) CommitActiveEditor(); };
             editor.Bounds = Grid.GetCellDisplayRectangle(col.Index, rowIndex, false);
             editor.KeyDown += (s, k) =>
             {
