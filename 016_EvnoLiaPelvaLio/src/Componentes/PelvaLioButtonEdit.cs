@@ -196,7 +196,8 @@ namespace EvnoLia.PelvaLio.Componentes
                 return;
             }
 
-            if (e.Button.Kind == ButtonPredefines.Combo)
+            // The designers give the list's button as the editor's default (Ellipsis) button.
+            if (e.Button.Kind == ButtonPredefines.Combo || e.Button.Kind == ButtonPredefines.Ellipsis)
             {
                 executaLOV();
             }

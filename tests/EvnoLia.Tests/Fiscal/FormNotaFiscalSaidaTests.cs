@@ -71,6 +71,22 @@ namespace EvnoLia.Tests.Fiscal
             Assert.Contains("Não é permitido uma nota fiscal de saída sem itens.", mensagens);
         }
 
+        /// <summary>The nature's editor shows its designer's one drop-down button; a click on it opens the list, and no
+        /// other button of that kind is left to reach the linked-record handler.</summary>
+        [Fact]
+        public void BotaoDaNaturezaAbreALista()
+        {
+            FormNotaFiscalSaida form = Abre(TipoAcaoFormulario.Adicionar);
+            var natureza = Campo<LookUpEdit>(form, "lookUpEditNaturezaOperacao");
+            foreach (var botao in natureza.Properties.Buttons.Where(b => b.Visible && b.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Combo).ToList())
+            {
+                natureza.PerformClick(botao);
+                Assert.True(natureza.IsPopupOpen);
+                natureza.CancelPopup();
+            }
+            form.Dispose();
+        }
+
         private static T Campo<T>(Form form, string nome) => (T)typeof(FormNotaFiscalSaida).GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
 
         /// <summary>A value typed into an editor, written to the record and validated as leaving the editor does.</summary>

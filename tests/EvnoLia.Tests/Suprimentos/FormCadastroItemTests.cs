@@ -236,5 +236,22 @@ namespace EvnoLia.Tests.Suprimentos
             Assert.True((long)Registro(inclusao)["id_item"] < 0);
             inclusao.Dispose();
         }
+
+        /// <summary>A click on the NCM field's list button of an item's record opens the list of values (FormPadraoLOV).</summary>
+        [Fact]
+        public void BotaoDoCodigoFiscalAbreAListaDeValores()
+        {
+            FormCadastroItem edicao = Abre(TipoAcaoFormulario.Editar, 1);
+            var ncm = Campo<ButtonEdit>(edicao, "buttonEditCodigoFiscal");
+            bool lista = false;
+            RespondeDialogo = f =>
+            {
+                lista |= f is FormPadraoLOV;
+                return false;
+            };
+            ncm.PerformClick(ncm.Properties.Buttons[0]);
+            Assert.True(lista);
+            edicao.Dispose();
+        }
     }
 }

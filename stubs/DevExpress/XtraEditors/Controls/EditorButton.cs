@@ -92,8 +92,14 @@ namespace DevExpress.XtraEditors.Controls
     {
         public event EventHandler CollectionChanged;
 
+        /// <summary>True while the collection holds only its repository item's default button.</summary>
+        internal bool HoldsDefault { get; set; }
+
+        /// <summary>The designer's buttons, its default one among them, stand instead of the default button.</summary>
         public void AddRange(EditorButton[] buttons)
         {
+            if (HoldsDefault)
+                Clear();
             foreach (var b in buttons)
                 Add(b);
         }
@@ -123,6 +129,7 @@ namespace DevExpress.XtraEditors.Controls
 
         protected override void InsertItem(int index, EditorButton item)
         {
+            HoldsDefault = false;
             item.Collection = this;
             base.InsertItem(index, item);
             CollectionChanged?.Invoke(this, EventArgs.Empty);
@@ -130,6 +137,7 @@ namespace DevExpress.XtraEditors.Controls
 
         protected override void RemoveItem(int index)
         {
+            HoldsDefault = false;
             this[index].Collection = null;
             base.RemoveItem(index);
             CollectionChanged?.Invoke(this, EventArgs.Empty);
@@ -137,6 +145,7 @@ namespace DevExpress.XtraEditors.Controls
 
         protected override void ClearItems()
         {
+            HoldsDefault = false;
             foreach (var b in this)
                 b.Collection = null;
             base.ClearItems();
@@ -145,6 +154,7 @@ namespace DevExpress.XtraEditors.Controls
 
         protected override void SetItem(int index, EditorButton item)
         {
+            HoldsDefault = false;
             item.Collection = this;
             base.SetItem(index, item);
             CollectionChanged?.Invoke(this, EventArgs.Empty);

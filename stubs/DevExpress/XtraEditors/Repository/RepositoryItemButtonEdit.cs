@@ -11,6 +11,7 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemButtonEdit()
         {
             Buttons.Add(new EditorButton());
+            Buttons.HoldsDefault = true;
             Buttons.CollectionChanged += (s, e) => OnPropertiesChanged();
         }
 
