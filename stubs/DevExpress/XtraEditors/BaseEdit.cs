@@ -14,6 +14,7 @@ namespace DevExpress.XtraEditors
         private RepositoryItem properties;
         private object editValue;
         private int updating;
+        private int recebendo;
 
         public BaseEdit()
         {
@@ -26,12 +27,37 @@ namespace DevExpress.XtraEditors
         /// <summary>The project's bindings are made with formatting enabled, a flag Mono's Binding constructor drops. With it,
         /// .NET's Binding skips a push into the editor made while it is pushing into it; Mono's pushes again, so a handler of
         /// the pushed value that writes the bound row recursed without end. A nested push here gives the editor its own value.</summary>
-        private static void ReentradaComoNoNet(Binding b)
+        private void ReentradaComoNoNet(Binding b)
         {
             b.FormattingEnabled = true;
             int enviando = 0;
-            b.Format += (s, e) => { if (enviando++ > 0) e.Value = TypeDescriptor.GetProperties(b.Control)[b.PropertyName].GetValue(b.Control); };
-            b.BindingComplete += (s, e) => { if (e.BindingCompleteContext == BindingCompleteContext.ControlUpdate) enviando--; };
+            b.Format += (s, e) => { recebendo++; if (enviando++ > 0) e.Value = TypeDescriptor.GetProperties(b.Control)[b.PropertyName].GetValue(b.Control); };
+            b.BindingComplete += (s, e) => { if (e.BindingCompleteContext == BindingCompleteContext.ControlUpdate) { enviando--; recebendo--; } };
+        }
+
+        /// <summary>.NET's Binding marks itself modified on the editor's EditValueChanged and writes at the row's EndCurrentEdit
+        /// even when it waits for validation; Mono's writes on validation only, which an editor that is not left (read-only, or
+        /// set in code) never has, and not at all before the editor's handle is made (a tab not yet opened). A value set outside a
+        /// push and outside the focused editor (whose typing is written on leave) is written to the row here.</summary>
+        private void EscreveValorDoPrograma()
+        {
+            if (recebendo > 0 || EditorContainsFocus)
+                return;
+            foreach (Binding b in DataBindings)
+            {
+                BindingManagerBase m = b.BindingManagerBase;
+                if (b.PropertyName != "EditValue" || b.DataSourceUpdateMode != DataSourceUpdateMode.OnValidation || m == null || m.Position < 0 || m.Position >= m.Count)
+                    continue;
+                PropertyDescriptor campo = m.GetItemProperties().Find(b.BindingMemberInfo.BindingField, true);
+                object valor = EditValue == null || "".Equals(EditValue) ? DBNull.Value : EditValue;
+                if (campo == null || Equals(campo.GetValue(m.Current), valor))
+                    continue;
+                if (b.IsBinding)
+                    b.WriteValue();
+                else
+                    try { campo.SetValue(m.Current, valor); }
+                    catch (ArgumentException) { } // a value the column does not take stays out, as the binding's parse leaves it
+            }
         }
 
         protected virtual RepositoryItem CreateRepositoryItem() => new RepositoryItem();
@@ -113,6 +139,7 @@ namespace DevExpress.XtraEditors
             EditValueChanged?.Invoke(this, EventArgs.Empty);
             properties.RaiseEditValueChanged(this, EventArgs.Empty);
             Modified?.Invoke(this, EventArgs.Empty);
+            EscreveValorDoPrograma();
         }
 
         /// <summary>Shows the value again (after the value or the settings changed).</summary>

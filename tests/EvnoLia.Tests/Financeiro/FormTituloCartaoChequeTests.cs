@@ -12,7 +12,7 @@ using Xunit;
 
 namespace EvnoLia.Tests.Financeiro
 {
-    /// <summary>Titulo Receber's card title, which takes its network, brand and fee from the payment form chosen, and Titulo
+    /// <summary>Titulo Receber's card title, which takes and saves its network, brand and fee from the payment form chosen, and Titulo
     /// Cheque's cheque, refused above what the client's credit contract leaves; both from their navigators as the menu opens them.</summary>
     public partial class FormCadastroGradesFinanceiroTests
     {
@@ -76,6 +76,9 @@ namespace EvnoLia.Tests.Financeiro
             Assert.Contains("Inclusão realizada com sucesso.", mensagens);
             DataRow listado = Linhas(navegador).Single(r => numero.Equals(r["numero_titulo"]));
             Assert.Equal(202L, Convert.ToInt64(listado["natureza_titulo"]));
+            // What the form set in its read-only editors is saved with the title.
+            Assert.Equal((26011L, 26012L, 26013L, 2.5m), (Convert.ToInt64(listado["id_rede_tef"]), Convert.ToInt64(listado["id_bandeira_tef"]),
+                Convert.ToInt64(listado["id_tipo_transacao_tef"]), Convert.ToDecimal(listado["taxa_administracao"])));
             navegador.Close();
         }
 
