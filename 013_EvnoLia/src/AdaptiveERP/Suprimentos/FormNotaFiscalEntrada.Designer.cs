@@ -2911,6 +2911,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             Shown += FormNotaFiscalEntrada_Shown;
             openFileDialog.Filter = "XML (*.xml)|*.xml";
             Controls.Add(layoutControl1);
+            Controls.SetChildIndex(layoutControl1, 0);
             ClientSize = new System.Drawing.Size(920, 680);
             Name = "FormNotaFiscalEntrada";
             Text = "Nota Fiscal de Entrada";
