@@ -95,10 +95,11 @@ namespace DevExpress.XtraEditors.Controls
         /// <summary>True while the collection holds only its repository item's default button.</summary>
         internal bool HoldsDefault { get; set; }
 
-        /// <summary>The designer's buttons, its default one among them, stand instead of the default button.</summary>
+        /// <summary>The designer's buttons, its default one among them, stand instead of the default button; a designer's list
+        /// without a button of the default's kind is added beside it.</summary>
         public void AddRange(EditorButton[] buttons)
         {
-            if (HoldsDefault)
+            if (HoldsDefault && Array.Exists(buttons, b => b.Kind == this[0].Kind))
                 Clear();
             foreach (var b in buttons)
                 Add(b);
