@@ -46,6 +46,28 @@ namespace DevExpress.XtraEditors
             return true;
         }
 
+        private bool fechando;
+
+        /// <summary>On closing (WM_CLOSE) Mono validates every child, disabled ones too; .NET validates only the control that
+        /// has the focus (and the controls holding it), so only that one is validated here then.</summary>
+        protected override void WndProc(ref Message m)
+        {
+            bool antes = fechando;
+            fechando = m.Msg == 0x0010;
+            try { base.WndProc(ref m); }
+            finally { fechando = antes; }
+        }
+
+        public override bool ValidateChildren()
+        {
+            if (!fechando)
+                return base.ValidateChildren();
+            for (Control c = ActiveControl; c != null; c = (c as ContainerControl)?.ActiveControl)
+                if (c is BaseEdit editor && editor.CausesValidation && !editor.DoValidate())
+                    return false;
+            return true;
+        }
+
         protected override void OnLoad(EventArgs e)
         {
             if (IconOptions.Icon != null)

@@ -227,6 +227,64 @@ namespace EvnoLia.Tests.Suprimentos
         });
 
         [Fact]
+        public void NotaDigitadaEhIncluidaPelaBarraAcimaDasAbas() => ComMenuPrincipal(() =>
+        {
+            // Novo Registro, the NF-e import dialog left: the framework's bar (Incluir, Ações) shows above the form's tabs.
+            var navegador = new FormNavegadorNotaFiscalEntrada { Programa = programa };
+            navegador.Show();
+            Application.DoEvents();
+            ((BarItem)typeof(FormPadraoNavegador).GetField("btnAdicionaRegistro", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(navegador)).PerformClick();
+            Application.DoEvents();
+            FormNotaFiscalEntrada inclusao = Application.OpenForms.OfType<FormNotaFiscalEntrada>().Single();
+            var barra = (Control)typeof(FormPadraoManutencaoFormulario).GetField("barDockControlTop", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(inclusao);
+            ToolStripItem[] botoes = barra.Controls.OfType<ToolStrip>().Single().Items.Cast<ToolStripItem>().ToArray();
+            Assert.Contains("&Ações", botoes.Select(b => b.Text));
+            Assert.True(inclusao.Controls.Find("layoutControl1", false).Single().Top >= barra.Bottom);
+
+            // The invoice typed: model, supplier (its code typed into the field), number; on Itens, one item.
+            ((BaseEdit)inclusao.Controls.Find("lUEModelo", true).Single()).EditValue = 1L;
+            inclusao.BindingSourceMaster.EndEdit();
+            var fornecedor = (EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit)inclusao.Controls.Find("bEFornecedor", true).Single();
+            fornecedor.Text = "1";
+            Assert.True(fornecedor.DoValidate());
+            DataRow nota = ((DataRowView)inclusao.BindingSourceMaster.Current).Row;
+            nota["numero"] = 125L;
+            inclusao.BindingSourceMaster.EndEdit();
+            var abas = (DevExpress.XtraTab.XtraTabControl)inclusao.Controls.Find("xtraTabControl", true).Single();
+            abas.SelectedTabPage = abas.TabPages.Cast<DevExpress.XtraTab.XtraTabPage>().Single(p => p.Name == "xTPItens");
+            Application.DoEvents();
+            DataTable itens = ((DataSet)inclusao.BindingSourceMaster.DataSource).Tables["item_nfe"];
+            itens.Rows.Add(itens.NewRow().ItemArray);
+            DataRow item = itens.Rows[0];
+            item["id_nota_fiscal_entrada"] = nota["id_nota_fiscal_entrada"];
+            item["id_item"] = 2L;
+            item["id_local_estoque"] = 1L;
+            item["id_cfop"] = 1102L;
+            item["id_unidade_medida"] = 1L;
+            item["quantidade"] = item["quantidade_convertida"] = 2d;
+            item["valor_unitario"] = 5d;
+            Application.DoEvents();
+
+            // Incluir on the bar saves it and closes the form, with no error on the way (as the client's global handler shows).
+            var erros = new List<string>();
+            System.Threading.ThreadExceptionEventHandler registra = (o, a) => erros.Add(a.Exception.ToString());
+            Application.ThreadException += registra;
+            try
+            {
+                botoes.Single(b => b.Text == "&Incluir").PerformClick();
+                Application.DoEvents();
+            }
+            finally { Application.ThreadException -= registra; }
+            Assert.Empty(erros);
+            Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+            Assert.True(inclusao.IsDisposed);
+            DataRow salva = BancoDeTeste().Tabela("nota_fiscal_entrada").Rows.Cast<DataRow>().Single(r => (long)r["numero"] == 125L);
+            Assert.Equal(1L, salva["id_fornecedor"]);
+            Assert.Equal(10d, BancoDeTeste().Tabela("item_nfe").Rows.Cast<DataRow>().Single(r => r["id_nota_fiscal_entrada"].Equals(salva["id_nota_fiscal_entrada"]))["total_produto"]);
+            navegador.Dispose();
+        });
+
+        [Fact]
         public void DespesaAgrupaItensDaNota() => ComMenuPrincipal(() =>
         {
             // An expense type saved by its own program (allocation Opcional: not split), and an invoice with two items.
