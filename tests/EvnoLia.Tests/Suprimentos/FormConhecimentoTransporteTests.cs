@@ -111,12 +111,14 @@ namespace EvnoLia.Tests.Suprimentos
                 + "id_nota_fiscal_entrada bigint, ADD COLUMN IF NOT EXISTS id_item bigint, ADD COLUMN IF NOT EXISTS quantidade double precision, ADD COLUMN IF NOT EXISTS total_produto double precision; "
                 + "INSERT INTO nota_fiscal_entrada (id_nota_fiscal_entrada, id_empresa, id_fornecedor, id_modelo_documento_fiscal, numero, emissao, situacao) "
                 + "VALUES (918101, 1, 1, 1, 918101, '2024-06-01', 1) ON CONFLICT DO NOTHING; INSERT INTO item_nfe (id_item_nfe, id_nota_fiscal_entrada, id_item, quantidade, total_produto) "
-                + "VALUES (918101, 918101, 1, 1, 30), (918102, 918101, 2, 3, 90) ON CONFLICT DO NOTHING");
+                + "VALUES (918101, 918101, 1, 1, 30), (918102, 918101, 2, 3, 90) ON CONFLICT DO NOTHING; "
+                + "INSERT INTO tipo_tributacao (id_tipo_tributacao, denominacao, aliquota, tipo_imposto, tipo_tributacao, produto_servico, registro_ativo) "
+                + "VALUES (918101, 'ICMS Isento', 0, 1, 2, 'S', 'S') ON CONFLICT DO NOTHING");
             var servico = CoSuprimentosService.Create(Sessao.Message, Sessao.Channel);
             List<ResumoNotaFiscalEntrada> notas = (List<ResumoNotaFiscalEntrada>)BinaryUtil.DeserializaObjeto(servico.ObtemNFEPesquisa(1, 1, 0, new DateTime(2024, 5, 1), new DateTime(2024, 6, 30), 918101));
             Assert.Equal(918101L, notas.Single().IdNotaFiscalEntrada);
 
-            // The document, exempt (CST 40, Isento), of freight 40, with that invoice.
+            // The document, exempt (CST 40, an exempt taxation kind at no rate), of freight 40, with that invoice.
             var navegador = new FormPadraoNavegador { Programa = programa };
             navegador.Show();
             Application.DoEvents();
@@ -135,7 +137,7 @@ namespace EvnoLia.Tests.Suprimentos
             inclusao.ValidateChildren();
             DataRow registro = ((DataRowView)inclusao.BindingSourceMaster.Current).Row;
             registro["id_cst"] = 2L;
-            registro["id_tipo_tributacao"] = 2L;
+            registro["id_tipo_tributacao"] = 918101L;
             inclusao.BindingSourceMaster.EndEdit();
             typeof(FormConhecimentoTransporte).GetField("notasAdicionadas", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(inclusao, notas);
             Confirma(inclusao);
