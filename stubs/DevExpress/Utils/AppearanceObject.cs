@@ -59,13 +59,20 @@ namespace DevExpress.Utils
         public FontStyle FontStyleDelta { get; set; }
         public int FontSizeDelta { get; set; }
 
-        /// <summary>The font with FontStyleDelta and FontSizeDelta applied.</summary>
+        private Font derivada, derivadaDe;
+
+        /// <summary>The font with FontStyleDelta and FontSizeDelta applied, made again only when the font or the deltas change.</summary>
         public Font GetFont()
         {
             Font f = Font;
             if (FontStyleDelta == FontStyle.Regular && FontSizeDelta == 0)
                 return f;
-            return new Font(f.FontFamily, f.Size + FontSizeDelta, f.Style | FontStyleDelta);
+            if (derivadaDe != f || derivada.Size != f.Size + FontSizeDelta || derivada.Style != (f.Style | FontStyleDelta))
+            {
+                derivada = new Font(f.FontFamily, f.Size + FontSizeDelta, f.Style | FontStyleDelta);
+                derivadaDe = f;
+            }
+            return derivada;
         }
 
         public void Assign(AppearanceObject source)

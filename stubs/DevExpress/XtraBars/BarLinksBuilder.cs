@@ -98,6 +98,9 @@ namespace DevExpress.XtraBars
 
         private static void Apply(ToolStripItem ts, BarItem item)
         {
+            // First, as the setters below measure the item: without a font of its own it takes the editors' default font, as
+            // Mono's ToolStripItem would make a new one at every read of its Font (SystemFonts.MessageBoxFont).
+            ts.Font = item.Appearance.Options.UseFont ? item.Appearance.Font : Control.DefaultFont;
             var link = ts.Tag as BarItemLink;
             if (!(ts is ToolStripControlHost))
                 ts.Text = link?.Caption ?? item.Caption;
@@ -120,8 +123,6 @@ namespace DevExpress.XtraBars
                 if (item.ItemShortcut.IsExist)
                     m.ShortcutKeyDisplayString = item.ItemShortcut.ToString();
             }
-            if (item.Appearance.Options.UseFont)
-                ts.Font = item.Appearance.Font;
             if (item.Appearance.Options.UseForeColor)
                 ts.ForeColor = item.Appearance.ForeColor;
         }

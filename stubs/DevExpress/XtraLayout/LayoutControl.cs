@@ -42,6 +42,8 @@ namespace DevExpress.XtraLayout
     {
         private LayoutControlGroup root;
         private readonly Dictionary<BaseLayoutItem, Control> captions = new Dictionary<BaseLayoutItem, Control>();
+        /// <summary>The bold font of each caption font, made once: a group's caption is laid out again at every change.</summary>
+        private readonly Dictionary<Font, Font> negritos = new Dictionary<Font, Font>();
         private int updating;
         private bool layingOut;
 
@@ -229,6 +231,16 @@ namespace DevExpress.XtraLayout
             control.Visible = shown && item.ContentVisible;
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            base.Dispose(disposing);
+            if (disposing)
+                foreach (var par in negritos)
+                    if (par.Value != par.Key)
+                        par.Value.Dispose();
+            negritos.Clear();
+        }
+
         private void ShowCaption(BaseLayoutItem item, bool shown, Rectangle bounds, bool bold)
         {
             if (!captions.TryGetValue(item, out var label))
@@ -244,7 +256,11 @@ namespace DevExpress.XtraLayout
             label.Text = item.Text;
             item.AppearanceItemCaption.ApplyTo(label);
             if (bold)
-                label.Font = new Font(label.Font, FontStyle.Bold);
+            {
+                if (!negritos.TryGetValue(label.Font, out Font negrito))
+                    negritos[label.Font] = negrito = label.Font.Bold ? label.Font : new Font(label.Font, FontStyle.Bold);
+                label.Font = negrito;
+            }
             label.Bounds = bounds;
             label.Visible = shown;
         }

@@ -157,8 +157,8 @@ namespace EvnoLia.Tests.Patrimonio
             foreach (Form tela in Application.OpenForms.Cast<Form>().Where(f => f != principal).ToList())
                 tela.Dispose();
             principal.Dispose();
-            // What they leave is finalized now, test by test, while no screen runs: libgdiplus's shared font family,
-            // counted by the finalizer thread and the screens' thread at once, was freed twice (EvnoLia.Tests.runsettings).
+            // What they leave is finalized now, test by test, while no screen runs: libgdiplus is not safe for the finalizer
+            // thread deleting fonts while the screens' thread makes and draws them (EvnoLia.Tests.runsettings).
             GC.Collect();
             GC.WaitForPendingFinalizers();
             Sessao.ServidorConectado = false;
