@@ -92,14 +92,14 @@ namespace DevExpress.XtraEditors.Controls
     {
         public event EventHandler CollectionChanged;
 
-        /// <summary>True while the collection holds only its repository item's default button.</summary>
-        internal bool HoldsDefault { get; set; }
+        /// <summary>The default button its repository item starts with.</summary>
+        internal EditorButton Padrao { get; set; }
 
         /// <summary>The designer's buttons, its default one among them, stand instead of the default button; a designer's list
         /// without a button of the default's kind is added beside it.</summary>
         public void AddRange(EditorButton[] buttons)
         {
-            if (HoldsDefault && Array.Exists(buttons, b => b.Kind == this[0].Kind))
+            if (Count == 1 && this[0] == Padrao && Array.Exists(buttons, b => b.Kind == Padrao.Kind))
                 Clear();
             foreach (var b in buttons)
                 Add(b);
@@ -130,7 +130,6 @@ namespace DevExpress.XtraEditors.Controls
 
         protected override void InsertItem(int index, EditorButton item)
         {
-            HoldsDefault = false;
             item.Collection = this;
             base.InsertItem(index, item);
             CollectionChanged?.Invoke(this, EventArgs.Empty);
@@ -138,7 +137,6 @@ namespace DevExpress.XtraEditors.Controls
 
         protected override void RemoveItem(int index)
         {
-            HoldsDefault = false;
             this[index].Collection = null;
             base.RemoveItem(index);
             CollectionChanged?.Invoke(this, EventArgs.Empty);
@@ -146,7 +144,6 @@ namespace DevExpress.XtraEditors.Controls
 
         protected override void ClearItems()
         {
-            HoldsDefault = false;
             foreach (var b in this)
                 b.Collection = null;
             base.ClearItems();
@@ -155,7 +152,6 @@ namespace DevExpress.XtraEditors.Controls
 
         protected override void SetItem(int index, EditorButton item)
         {
-            HoldsDefault = false;
             item.Collection = this;
             base.SetItem(index, item);
             CollectionChanged?.Invoke(this, EventArgs.Empty);

@@ -10,8 +10,7 @@ namespace DevExpress.XtraEditors.Repository
 
         public RepositoryItemButtonEdit()
         {
-            Buttons.Add(new EditorButton());
-            Buttons.HoldsDefault = true;
+            Buttons.Add(Buttons.Padrao = new EditorButton());
             Buttons.CollectionChanged += (s, e) => OnPropertiesChanged();
         }
 
