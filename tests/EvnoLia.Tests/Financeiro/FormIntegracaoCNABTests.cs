@@ -70,6 +70,7 @@ namespace EvnoLia.Tests.Financeiro
                 LinhaRetorno(nossoNumero, "06", DateTime.Today, 310m, 310m), LinhaRetorno(99999999999, "06", DateTime.Today, 5m, 5m), "9".PadRight(400) });
             List<TituloFinanceiroIntegracaoCNAB> lidos = null;
             var dialogoArquivo = (FileDialog)typeof(FormIntegracaoCNAB).GetField("openFileDialog", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
+            dialogoArquivo.InitialDirectory = Path.GetTempPath(); // not the folder that Mono's dialog kept from a hand run (at its virtual Desktop:// the typed path never opens)
             T Campo<T>(string nome) => (T)typeof(FileDialog).GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialogoArquivo);
             var dialogos = new Dictionary<Type, Action<Form>>
             {
