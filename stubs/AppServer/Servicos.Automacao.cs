@@ -307,8 +307,9 @@ namespace AppServer
 
         /// <summary>
         /// The items for a sale incentive: those of the categories given (table item, by id_categoria_item) and, with a number
-        /// of days and companies, those not sold in the companies for that many days. The stand-in keeps no sales, so no item
-        /// has sold: by days, every item (table item, else the data file's item list) comes, never sold.
+        /// of days and companies, those not sold in the companies for that many days (table item, else the data file's item
+        /// list). Each comes with its last sale in the companies (the latest venda_cf.data_cupom of its item_venda_cf rows, not
+        /// cancelled; DateTime.MinValue when never sold) and the days since it (the days asked when never sold).
         /// </summary>
         public Binary ObtemDadosItemCategoriaSemVenda(string IdCategoriaItem, string IdEmpresa, long DiaSemvenda)
         {
@@ -319,10 +320,19 @@ namespace AppServer
                 ? t.Rows.Cast<DataRow>().Select(r => new { Id = Convert.ToInt64(r["id_item"]), Codigo = Convert.ToString(r["codigo"]), Nome = Convert.ToString(r["denominacao"]), Categoria = t.Columns.Contains("id_categoria_item") && r["id_categoria_item"] != DBNull.Value ? Convert.ToInt64(r["id_categoria_item"]) : 0L }).ToList()
                 : Contexto.Dados.ListasValor["item"].Select(i => new { Id = i.Key, Codigo = i.Key.ToString(), Nome = i.Value, Categoria = 0L }).ToList();
             Dictionary<long, string> nomesCategoria = Contexto.Banco.Tabela("categoria_item").Rows.Cast<DataRow>().ToDictionary(r => Convert.ToInt64(r[0]), r => Convert.ToString(r["denominacao"]));
+            long[] empresas = VendasTerminal.Ids(IdEmpresa);
+            Dictionary<long, DateTime> ultimas = VendasTerminal.Consulta(Contexto.Banco, "SELECT i.id_item, MAX(v.data_cupom) AS ultima FROM item_venda_cf i "
+                + "JOIN venda_cf v ON v.id_venda_cf = i.id_venda_cf WHERE COALESCE(to_jsonb(i) ->> 'cancelado', 'N') <> 'S' AND COALESCE(to_jsonb(v) ->> 'cancelado', 'N') <> 'S' "
+                + "AND (cardinality(@empresas) = 0 OR v.id_empresa = ANY(@empresas)) GROUP BY i.id_item", new[] { "item_venda_cf", "venda_cf" }, ("empresas", empresas))
+                .Rows.Cast<DataRow>().Where(r => !r.IsNull("ultima")).ToDictionary(r => Convert.ToInt64(r["id_item"]), r => Convert.ToDateTime(r["ultima"]));
             var lista = new List<LovIncentivoVenda>();
             foreach (var i in itens)
-                if (categorias.Contains(i.Categoria) || (DiaSemvenda > 0 && !string.IsNullOrEmpty(IdEmpresa)))
-                    lista.Add(new LovIncentivoVenda(i.Id, i.Codigo, i.Nome, i.Categoria, nomesCategoria.TryGetValue(i.Categoria, out string nome) ? nome : string.Empty, DateTime.MinValue, DiaSemvenda));
+            {
+                DateTime ultima = ultimas.TryGetValue(i.Id, out DateTime d) ? d : DateTime.MinValue;
+                long dias = ultima == DateTime.MinValue ? DiaSemvenda : (long)(DateTime.Today - ultima.Date).TotalDays;
+                if (categorias.Contains(i.Categoria) || (DiaSemvenda > 0 && empresas.Length > 0 && dias >= DiaSemvenda))
+                    lista.Add(new LovIncentivoVenda(i.Id, i.Codigo, i.Nome, i.Categoria, nomesCategoria.TryGetValue(i.Categoria, out string nome) ? nome : string.Empty, ultima, dias));
+            }
             return BinaryUtil.SerializaObjeto(lista);
         }
 

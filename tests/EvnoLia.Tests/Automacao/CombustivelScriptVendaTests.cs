@@ -255,8 +255,9 @@ namespace EvnoLia.Tests.Automacao
             Assert.True(EvnoLia.AdaptiveERP.Automacao.Server.CoAutomacaoService.Create(Sessao.Message, Sessao.Channel).VerificaLMCAberto(id));
         }
     
-        /// <summary>Rows of one table saved through the session's RemoteDataAdapter; the first column is the key.</summary>
-        private static void Grava(string tabela, string[] colunas, Type[] tipos, params object[][] linhas)
+        /// <summary>Rows of one table saved through the session's RemoteDataAdapter; the first column is the key (the first
+        /// row's is given back).</summary>
+        private static long Grava(string tabela, string[] colunas, Type[] tipos, params object[][] linhas)
         {
             var dados = new DataSet();
             DataTable t = dados.Tables.Add(tabela);
@@ -266,6 +267,7 @@ namespace EvnoLia.Tests.Automacao
             foreach (object[] linha in linhas)
                 t.Rows.Add(linha);
             Sessao.obtemRemoteDataAdapter("AutomacaoService").Update(dados);
+            return Convert.ToInt64(t.Rows[0][0]);
         }
 
         /// <summary>
@@ -381,8 +383,9 @@ namespace EvnoLia.Tests.Automacao
         }
 
         /// <summary>
-        /// A sale incentive is refused with no items; the items not sold for 30 days in the company, checked in the search's
-        /// list, are added and the incentive is included and read back with them, pending.
+        /// A sale incentive is refused with no items; the search by 30 days without sale in company 1 leaves out an item sold
+        /// there today and lists one sold there 100 days ago (sold today only in company 2) with its last sale; checked, it is
+        /// added and the incentive is included and read back with it, pending.
         /// </summary>
         [Fact]
         public void IncentivoSemItensEhRecusadoEComItensDaPesquisaGravado()
@@ -398,11 +401,18 @@ namespace EvnoLia.Tests.Automacao
             // The items' tab, where the search stands.
             Campo<DevExpress.XtraTab.XtraTabControl>(inclusao, "xtraTabControlDados").SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(inclusao, "xtraTabPageItemIncentivo");
             Application.DoEvents();
+            string codigo = "IV" + DateTime.Now.Ticks % 1000000000;
+            long Item(string sufixo) => Grava("item", new[] { "id_item", "codigo", "denominacao" }, new[] { typeof(long), typeof(string), typeof(string) }, new object[] { -1L, codigo + sufixo, "Item " + codigo + sufixo });
+            void Venda(long item, long empresa, DateTime data) => Grava("item_venda_cf", new[] { "id_item_venda_cf", "id_venda_cf", "id_item" }, new[] { typeof(long), typeof(long), typeof(long) }, new object[] { -1L,
+                Grava("venda_cf", new[] { "id_venda_cf", "id_empresa", "numero_cupom", "data_cupom" }, new[] { typeof(long), typeof(long), typeof(long), typeof(DateTime) }, new object[] { -1L, empresa, 1L, data }), item });
+            long recente = Item("R"), antigo = Item("A");
+            Venda(recente, 1L, DateTime.Now);
+            Venda(antigo, 1L, DateTime.Today.AddDays(-100));
+            Venda(antigo, 2L, DateTime.Now);
             Edita(inclusao, "spinEditDiasSemVenda", 30m);
             Edita(inclusao, "checkedComboBoxEditEmpresas", "1");
             var respostas = (Timer)typeof(TelaComServidor).GetField("respondeMensagens", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this);
             respostas.Stop();
-            long escolhido = 0;
             var escolhe = new Timer { Interval = 10 };
             escolhe.Tick += (s, e) =>
             {
@@ -411,8 +421,11 @@ namespace EvnoLia.Tests.Automacao
                     return;
                 escolhe.Stop();
                 respostas.Start();
-                Campo<CheckedListBox>(lista, "checkedListBoxItens").SetItemChecked(1, true);
-                escolhido = Campo<List<LovIncentivoVenda>>(lista, "itens")[1].IdItem;
+                List<LovIncentivoVenda> itens = Campo<List<LovIncentivoVenda>>(lista, "itens");
+                int i = itens.FindIndex(l => l.IdItem == antigo);
+                if (i >= 0 && !itens.Any(l => l.IdItem == recente)
+                    && Campo<CheckedListBox>(lista, "checkedListBoxItens").Items[i].ToString().EndsWith("100 dias sem venda, última venda " + DateTime.Today.AddDays(-100).ToString("dd/MM/yyyy") + ")"))
+                    Campo<CheckedListBox>(lista, "checkedListBoxItens").SetItemChecked(i, true);
                 lista.Controls.OfType<SimpleButton>().Single(b => b.Text == "&OK").PerformClick();
             };
             escolhe.Start();
@@ -420,7 +433,7 @@ namespace EvnoLia.Tests.Automacao
             respostas.Start();
 
             DataSet dados = (DataSet)inclusao.BindingSourceMaster.DataSource;
-            Assert.Equal(new[] { escolhido }, dados.Tables["item_incentivo_venda"].Rows.Cast<DataRow>().Select(r => (long)r["id_item"]));
+            Assert.Equal(new[] { antigo }, dados.Tables["item_incentivo_venda"].Rows.Cast<DataRow>().Select(r => (long)r["id_item"]));
             Clica(inclusao, "btnConfirma");
             Assert.True(mensagens.Contains("Inclusão realizada com sucesso."), string.Join(" | ", mensagens));
             long id = (long)dados.Tables["incentivo_venda"].Rows[0]["id_incentivo_venda"];
@@ -429,7 +442,7 @@ namespace EvnoLia.Tests.Automacao
             Assert.Equal(denominacao, Registro(edicao)["denominacao"]);
             Assert.Equal(1L, Registro(edicao)["situacao"]);
             DataSet lidos = (DataSet)edicao.BindingSourceMaster.DataSource;
-            Assert.Equal(new[] { escolhido }, lidos.Tables["item_incentivo_venda"].Rows.Cast<DataRow>().Select(r => (long)r["id_item"]));
+            Assert.Equal(new[] { antigo }, lidos.Tables["item_incentivo_venda"].Rows.Cast<DataRow>().Select(r => (long)r["id_item"]));
             edicao.Dispose();
         }
 

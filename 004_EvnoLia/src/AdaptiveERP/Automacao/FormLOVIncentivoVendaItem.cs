@@ -10,7 +10,7 @@ using EvnoLia.PelvaLio;
 namespace EvnoLia.AdaptiveERP.Automacao
 {
     /// <summary>
-    /// FormCadastroIncentivoVenda's item search result: the items found (code, name, category, days without sale), of which
+    /// FormCadastroIncentivoVenda's item search result: the items found (code, name, category, days without sale and last sale, or none), of which
     /// the user checks those to add; OK returns their ids in ItemSelecionados.
     /// </summary>
     public class FormLOVIncentivoVendaItem : FormBase
@@ -25,7 +25,8 @@ namespace EvnoLia.AdaptiveERP.Automacao
             this.itens = itens;
             InitializeComponent();
             foreach (LovIncentivoVenda item in itens)
-                checkedListBoxItens.Items.Add(item.Codigo + " - " + item.Denominacao + " (" + item.NomeCategoria + ", " + item.DiasSemVenda + " dias sem venda)", item.Selecionado);
+                checkedListBoxItens.Items.Add(item.Codigo + " - " + item.Denominacao + " (" + item.NomeCategoria + ", "
+                    + (item.UltimaVenda == DateTime.MinValue ? "sem venda)" : item.DiasSemVenda + " dias sem venda, última venda " + item.UltimaVenda.ToString("dd/MM/yyyy") + ")"), item.Selecionado);
         }
 
         private void InitializeComponent()
