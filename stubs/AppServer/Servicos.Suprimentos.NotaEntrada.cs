@@ -46,12 +46,25 @@ namespace AppServer
         /// total (quantity times unit value, plus its surcharge, less its discount) and the header's totals from its items
         /// (products; the invoice adds the items' IPI, substitution ICMS, freight, insurance and other expenses, less the
         /// discounts). "obtem_calculo_imposto" (Calcular Impostos, of one item or of the whole invoice) works out the same totals:
-        /// the stand-in holds no fiscal rules, so the taxes stay as typed. Another route is refused with its name.</summary>
+        /// the stand-in holds no fiscal rules, so the taxes stay as typed. "atribuir_em_lote" (Atribuir a Selecionados / Atribuir a
+        /// Todos, on an item's Local Estoque): the line being edited ("Editados") gives its stock location to the chosen items
+        /// ("Selecionados") and keeps it itself. Another route is refused with its name.</summary>
         public void ProcessaEntidadeNotaFiscalEntrada(string PRota, string PParametro, out bool RStatus, out string RMensagem, out string RMsgErro, out string RRetorno)
         {
             var _ = UsuarioSessao;
             RMensagem = RMsgErro = RRetorno = string.Empty;
             RStatus = false;
+            if (PRota == "atribuir_em_lote")
+            {
+                JObject lote = JObject.Parse(PParametro);
+                JToken editado = lote["Editados"].First;
+                long[] itens = lote["Selecionados"].Append(editado).Select(i => i.Value<long>("id_item_nfe")).ToArray();
+                Executa("UPDATE item_nfe SET id_local_estoque = @local WHERE id_item_nfe = ANY(@itens)",
+                    ("local", (object)editado.Value<long?>("id_local_estoque") ?? DBNull.Value), ("itens", itens));
+                RStatus = true;
+                RMensagem = "Local de estoque atribuído aos itens.";
+                return;
+            }
             if (PRota != "atualiza_capa_nota" && PRota != "obtem_calculo_imposto")
             {
                 RMsgErro = "Processamento [" + PRota + "] não disponível.";

@@ -586,6 +586,46 @@ namespace EvnoLia.Tests.Suprimentos
             navegador.Dispose();
         });
 
+        [Fact]
+        public void LocalEstoqueAtribuidoEmLote() => ComMenuPrincipal(() =>
+        {
+            // Three lines in location 1; on the Itens page, the first line's Local Estoque cell set to 2 and right-clicked.
+            long id = NovaNota(1L, 2L, 2L);
+            FormNotaFiscalEntrada nota = Abre(TipoAcaoFormulario.Editar, id);
+            var abas = (DevExpress.XtraTab.XtraTabControl)nota.Controls.Find("xtraTabControl", true).Single();
+            abas.SelectedTabPage = abas.TabPages.Cast<DevExpress.XtraTab.XtraTabPage>().Single(p => p.Name == "xTPItens");
+            Application.DoEvents();
+            var grade = (DevExpress.XtraGrid.Views.Grid.GridView)((DevExpress.XtraGrid.GridControl)nota.Controls.Find("gCItens", true).Single()).MainView;
+            DataRow[] Linhas() => BancoDeTeste().Tabela("item_nfe").Rows.Cast<DataRow>().Where(r => (long)r["id_nota_fiscal_entrada"] == id).OrderBy(r => (long)r["id_item_nfe"]).ToArray();
+            void Atribui(string opcao)
+            {
+                grade.FocusedRowHandle = grade.LocateByValue("id_item_nfe", Linhas()[0]["id_item_nfe"]);
+                grade.FocusedColumn = grade.Columns["id_local_estoque"];
+                grade.FocusedValue = 2L;
+                var menu = new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs(DevExpress.XtraGrid.Views.Grid.GridMenuType.Row, new DevExpress.XtraGrid.Menu.GridViewMenu(grade), null, System.Drawing.Point.Empty);
+                typeof(FormNotaFiscalEntrada).GetMethod("gVItens_PopupMenuShowing", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(nota, new object[] { grade, menu });
+                menu.Menu.Items.Single(i => i.Caption == opcao).GenerateClickEvent();
+                Application.DoEvents();
+            }
+
+            // Atribuir a Selecionados, the second line checked in its dialog: the edited line and the second take location 2.
+            RespondeDialogo = f =>
+            {
+                if (!(f is FormLOVItemNFeAlteracaoLote))
+                    return false;
+                ((List<ItemNFe>)f.GetType().GetField("itens", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).Single(i => i.IdItemNfe == (long)Linhas()[1]["id_item_nfe"]).Marcado = true;
+                f.BeginInvoke((Action)(() => Clica(f, "btnOk")));
+                return true;
+            };
+            Atribui("Atribuir a Selecionados");
+            Assert.Equal(new[] { 2L, 2L, 1L }, Linhas().Select(r => (long)r["id_local_estoque"]));
+            // Atribuir a Todos: every line takes it, and the form shows what was kept.
+            Atribui("Atribuir a Todos");
+            Assert.Equal(new[] { 2L, 2L, 2L }, Linhas().Select(r => (long)r["id_local_estoque"]));
+            Assert.All(((DataSet)nota.BindingSourceMaster.DataSource).Tables["item_nfe"].Rows.Cast<DataRow>(), r => Assert.Equal(2L, r["id_local_estoque"]));
+            nota.Dispose();
+        });
+
         private static IEnumerable<Control> Todos(Control c) => new[] { c }.Concat(c.Controls.OfType<Control>().SelectMany(Todos));
 
         private static void Acao(Form form, string titulo)
