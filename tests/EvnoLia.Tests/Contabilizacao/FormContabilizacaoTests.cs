@@ -5,10 +5,14 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using EvnoLia.AdaptiveERP.Contabilizacao;
+using EvnoLia.AdaptiveERP.Fiscal;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
+using EvnoLia.Tests.Financeiro;
+using EvnoLia.Tests.Fiscal;
 using EvnoLia.Tests.Patrimonio;
 using Npgsql;
+using RemObjects.DataAbstract;
 using Program = AppServer.Program;
 using Xunit;
 
@@ -120,6 +124,47 @@ namespace EvnoLia.Tests.Contabilizacao
             Exception erro = Assert.ThrowsAny<Exception>(() => Sessao.DicionarioService.ExportaDadosETL(BinaryUtil.SerializaObjeto(etl), BinaryUtil.SerializaObjeto(parametros)));
             Assert.Contains("Erro ao compilar o script da ETL [", erro.Message);
             tela.Close();
+        }
+
+        [Fact]
+        public void ContabilizarGeraUmMovimentoPorItemDaNotaEPorTituloSemDuplicar()
+        {
+            // A two-item outgoing invoice saved through its screen and a receivable title, both of today at company 1.
+            Sessao.FormsAssembly[nameof(FormNotaFiscalSaida)] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(typeof(FormNotaFiscalSaida).Assembly), FullName = typeof(FormNotaFiscalSaida).FullName };
+            CenarioFiscalVenda.Cria();
+            FormNotaFiscalSaida nota = FormNotaFiscalSaidaTests.IncluiNota(Programa("4BA26EFC5F1B39D54399CC758D2092D8", "nota_fiscal_saida"), 5102, 2);
+            Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+            string numero = Convert.ToString(((System.Data.DataRowView)nota.BindingSourceMaster.Current).Row["numero"]);
+            long titulo = FormCadastroGradesFinanceiroTests.NovoTituloCartao(1, Guid.NewGuid().ToString("N").Substring(0, 8), DateTime.Today, DateTime.Today.AddDays(30), 150);
+
+            Campo<CheckedComboBoxEdit>("checkedComboBoxEditEmpresa").EditValue = "1";
+            Campo<BaseEdit>("dateEditInicial").EditValue = DateTime.Today;
+            Campo<BaseEdit>("dateEditFinal").EditValue = DateTime.Today;
+            Campo<CheckEdit>("chkMovimentos").Checked = true;
+            // Título Financeiro unchecked: the title is left out; then all kinds, twice.
+            Campo<CheckEdit>("checkEditBloco5000").Checked = false;
+            Assert.Equal("Movimento(s) gerado(s) com sucesso." + Environment.NewLine, Contabiliza());
+            Assert.DoesNotContain(Movimentos(), m => Equals(m["observacao"], "Contabilização: titulo_financeiro " + titulo));
+            Campo<CheckEdit>("checkEditBloco5000").Checked = true;
+            Contabiliza();
+            Contabiliza();
+
+            // One movement per item of the invoice, one for the title, filled from them.
+            var itens = Movimentos().Where(m => numero.Equals(m["documento"]) && 3000L.Equals(m["id_detalhe_evento"])).ToList();
+            Assert.Equal(new[] { 1L, 2L }, itens.Select(m => (long)m["id_item"]).OrderBy(i => i));
+            Assert.All(itens, m => Assert.Equal((1L, 5102L, 60.0, DateTime.Today), ((long)m["id_pessoa"], (long)m["id_cfop"], (double)m["valor_1"], (DateTime)m["data_movimento"])));
+            System.Data.DataRow doTitulo = Assert.Single(Movimentos(), m => Equals(m["observacao"], "Contabilização: titulo_financeiro " + titulo));
+            Assert.Equal((5000L, 150.0, 2L), ((long)doTitulo["id_detalhe_evento"], (double)doTitulo["valor_1"], (long)doTitulo["natureza_titulo"]));
+            tela.Close();
+        }
+
+        /// <summary>The accounting movements, as Movimento Contabil reads them.</summary>
+        private static List<System.Data.DataRow> Movimentos()
+        {
+            var dados = new System.Data.DataSet();
+            Sessao.obtemRemoteDataAdapter("ContabilizacaoService").Fill(dados, new[] { "movimento_contabil" },
+                new[] { DataAbstractUtils.NewTableRequestInfo("", -1, false, new string[0], new object[0]) });
+            return dados.Tables["movimento_contabil"].Rows.Cast<System.Data.DataRow>().ToList();
         }
 
         [Fact]

@@ -17,7 +17,7 @@ namespace EvnoLia.Tests.Financeiro
         private const string ConciliacaoCartoes = "DA5CAFC4E44276511F37F8ABAA746C53";
 
         /// <summary>An open card receivable of company 1 of the network, debtor and nature, saved as the title screens save them.</summary>
-        private static long NovoTituloCartao(long rede, string nsu, DateTime emissao, DateTime vencimento, double valor, long devedor = 2, long natureza = 201)
+        internal static long NovoTituloCartao(long rede, string nsu, DateTime emissao, DateTime vencimento, double valor, long devedor = 2, long natureza = 201)
         {
             var dados = new DSTituloFinanceiro();
             DataTable tabela = dados.Tables["titulo_financeiro"];

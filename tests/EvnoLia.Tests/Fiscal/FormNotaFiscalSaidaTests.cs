@@ -100,12 +100,14 @@ namespace EvnoLia.Tests.Fiscal
             Application.DoEvents();
         }
 
+        private FormNotaFiscalSaida IncluiNota(long cfop = 5102, int itens = 1) => IncluiNota(programa, cfop, itens);
+
         /// <summary>A new invoice to client 1 (as its search sets it and leaving the field validates it), sale of goods, with items
         /// 1, 2, ... (each 10 at 6.00, the CFOP chosen from the editor's list, location 1) included through the items grid's
         /// navigator; saved.</summary>
-        private FormNotaFiscalSaida IncluiNota(long cfop = 5102, int itens = 1)
+        internal static FormNotaFiscalSaida IncluiNota(Programa programa, long cfop, int itens)
         {
-            FormNotaFiscalSaida form = Abre(TipoAcaoFormulario.Adicionar);
+            var form = (FormNotaFiscalSaida)Abre(programa, TipoAcaoFormulario.Adicionar);
             var cliente = Campo<PelvaLioButtonEdit>(form, "buttonEditCliente");
             cliente.Tag = 1L;
             foreach (Binding b in cliente.DataBindings)
