@@ -237,4 +237,8 @@ INSERT INTO forma_recebimento (id_forma_recebimento, denominacao, id_pessoa, reg
   (5, 'Cartão de Crédito Visa', 1, 'S', 4, 0, 1, 1, 1, 2.50, 30),
   (6, 'Cartão de Débito Mastercard', 1, 'S', 5, 0, 1, 2, 3, 1.20, 1)
 ON CONFLICT DO NOTHING;
+-- The data file's 'Pix' (3): a cash form (type 1) marked pix, whose receipts carry the NSU of the PIX statement.
+ALTER TABLE forma_recebimento ADD COLUMN IF NOT EXISTS pix text;
+INSERT INTO forma_recebimento (id_forma_recebimento, denominacao, registro_ativo, id_tipo_recebimento, id_empresa, pix) VALUES (3, 'Pix', 'S', 1, 0, 'S')
+ON CONFLICT DO NOTHING;
 SELECT setval(pg_get_serial_sequence('forma_recebimento', 'id_forma_recebimento'), (SELECT MAX(id_forma_recebimento) FROM forma_recebimento));

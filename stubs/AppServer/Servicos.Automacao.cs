@@ -734,7 +734,8 @@ namespace AppServer
             SituacaoColeta(IdColetaValor, 3, "data_conferencia = @data, id_usuario_conferencia = @usuario", DateTime.Now);
         }
 
-        /// <summary>The payment form's receipt type (table forma_recebimento) with that type's rules (table tipo_recebimento).</summary>
+        /// <summary>The payment form's receipt type (table forma_recebimento) with that type's rules (table tipo_recebimento), and
+        /// whether the form is PIX (forma_recebimento.pix 'S').</summary>
         public Binary ObtemDadosTipoRecebimento(long IdFormaRecebimento, long IdServidorTerminal)
         {
             var _ = UsuarioSessao;
@@ -762,6 +763,7 @@ namespace AppServer
                 IsCartao = idTipo == 4 || idTipo == 5,
                 IsValeFrete = idTipo == 7,
                 IsTicket = idTipo == 8,
+                Pix = "S".Equals(Valor(forma, "pix")),
                 TrocoMaximo = tipo != null && tipo.Table.Columns.Contains("troco_maximo") && !tipo.IsNull("troco_maximo") ? Convert.ToDecimal(tipo["troco_maximo"]) : 0
             });
         }
