@@ -2,11 +2,13 @@
 // movement screen (FormMovimentoVendaTerminal, its navigator and dialogs), computed from the rows kept in PostgreSQL
 // (see Servicos.Vendas.cs): the movement with the totals the server keeps on it (its receipts by receipt type, and its
 // shortage or surplus where none is kept: sales less receipts and cash movements, as the screen checks it), the views the screen reads (its cash movements, sales, receipts, cash exchanges, calibrations and
-// tickets), its situation (1 open, 2 closed, 3 confirmed), its confirmation and the cash movements added to it.
+// tickets), its situation (1 open, 2 closed, 3 confirmed), its confirmation, its PIX species recalculated from its PIX receipts
+// and the cash movements added to it.
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using EvnoLia.AdaptiveERP;
 using EvnoLia.AdaptiveERP.Automacao.Util;
 using EvnoLia.PelvaLio.Util;
 using Npgsql;
@@ -200,10 +202,48 @@ namespace AppServer
             return BinaryUtil.SerializaObjeto(TotaisRecebimento(IdMovimentoVendaTerminal));
         }
 
-        /// <summary>The movement's PIX receipts are its digital cash: the stand-in keeps no PIX payment form, so there is nothing to move.</summary>
-        public void RecalcularEspeciePIXMovimento(long IdMovimentoVendaTerminal)
+        /// <summary>The movement's PIX species (its row of especie_movimento_venda on a PIX account: a species account, type 4,
+        /// integrated with the TEF's PIX, 7) is set to what its PIX receipts add up to (those not cancelled whose payment form
+        /// has pix 'S'); a movement without one gets it on the first active PIX account that serves its company (none saved in
+        /// empresa_conta_financeira, or its company), in the company's default species, when it has PIX receipts.</summary>
+        public void RecalcularEspeciePIXMovimento(long idMovimento)
         {
             var _ = UsuarioSessao;
+            bool Mesmo(object a, object b) => a != null && b != null && Convert.ToInt64(a) == Convert.ToInt64(b);
+            DataRow[] formas = Contexto.Banco.Tabela("forma_recebimento").Rows.Cast<DataRow>().Where(f => "S".Equals(Valor(f, "pix"))).ToArray();
+            decimal total = RecebimentosMovimento(idMovimento).Rows.Cast<DataRow>().Where(r => !"S".Equals(Valor(r, "cancelado"))
+                && formas.Any(f => Mesmo(f["id_forma_recebimento"], Valor(r, "id_forma_recebimento")))).Sum(r => Convert.ToDecimal(Valor(r, "valor_recebido") ?? 0m));
+            object empresa = LeMovimentoVenda("SELECT id_empresa FROM movimento_venda_terminal WHERE id_movimento_venda_terminal = @m", "movimento_venda_terminal", idMovimento)
+                .Rows.Cast<DataRow>().Select(r => Valor(r, "id_empresa")).FirstOrDefault();
+            DataRow[] vinculos = Contexto.Banco.Tabela("empresa_conta_financeira").Rows.Cast<DataRow>().ToArray();
+            DataRow[] contas = Contexto.Banco.Tabela("conta_financeira").Rows.Cast<DataRow>().Where(c => Convert.ToInt64(Valor(c, "tipo") ?? 0L) == (long)TipoContaFinanceira.EspecieFinanceira
+                && Convert.ToInt64(Valor(c, "tipo_integracao_conta") ?? 0L) == (long)TipoIntegracaoConta.StoneTefPix).OrderBy(c => Convert.ToInt64(c["id_conta_financeira"])).ToArray();
+            DataRow especie = LeMovimentoVenda("SELECT * FROM especie_movimento_venda WHERE id_movimento_venda_terminal = @m ORDER BY id_especie_movimento_venda", "especie_movimento_venda", idMovimento)
+                .Rows.Cast<DataRow>().FirstOrDefault(e => contas.Any(c => Mesmo(c["id_conta_financeira"], Valor(e, "id_conta_financeira"))));
+            if (especie != null)
+            {
+                using (NpgsqlConnection c = Contexto.Banco.Abre())
+                using (var cmd = new NpgsqlCommand("UPDATE especie_movimento_venda SET valor_especie = @v WHERE id_especie_movimento_venda = @e", c))
+                {
+                    cmd.Parameters.AddWithValue("v", (double)total);
+                    cmd.Parameters.AddWithValue("e", especie["id_especie_movimento_venda"]);
+                    cmd.ExecuteNonQuery();
+                }
+                return;
+            }
+            DataRow conta = contas.FirstOrDefault(c => !"N".Equals(Valor(c, "registro_ativo")) && (!vinculos.Any(v => Mesmo(v["id_conta_financeira"], c["id_conta_financeira"]))
+                || vinculos.Any(v => Mesmo(v["id_conta_financeira"], c["id_conta_financeira"]) && Mesmo(Valor(v, "id_empresa"), empresa))));
+            if (total == 0 || conta == null)
+                return;
+            long padrao = Convert.ToInt64(Contexto.Banco.ValorParametro("financeiro.especie_financeira_padrao", Convert.ToInt64(empresa ?? 0L), 0) ?? "0");
+            var ds = new DataSet();
+            DataTable t = ds.Tables.Add("especie_movimento_venda");
+            t.PrimaryKey = new[] { t.Columns.Add("id_especie_movimento_venda", typeof(long)) };
+            foreach (string c in new[] { "id_movimento_venda_terminal", "id_conta_financeira", "id_especie_financeira" })
+                t.Columns.Add(c, typeof(long));
+            t.Columns.Add("valor_especie", typeof(double));
+            t.Rows.Add(-1L, idMovimento, conta["id_conta_financeira"], padrao > 0 ? (object)padrao : DBNull.Value, (double)total);
+            Contexto.Banco.UpdateData(new RemObjects.DataAbstract.Bin2DataStreamer().WriteDataSet(ds, true));
         }
 
         /// <summary>The kind of server the terminal runs under (tipo_terminal of the servidor_terminal of the terminal's row of terminal_venda); 0 (none) when it has none.</summary>

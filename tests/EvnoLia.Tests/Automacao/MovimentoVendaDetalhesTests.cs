@@ -151,6 +151,36 @@ namespace EvnoLia.Tests.Automacao
         }
 
         /// <summary>
+        /// Ações › Confirmar recalculates the movement's PIX species from its PIX receipts (payment form 3, not cancelled): a
+        /// species of 30 is added on the company's PIX account (a species account integrated with Stone TEF Pix); after another
+        /// PIX receipt of 20, the same species holds 50.
+        /// </summary>
+        [Fact]
+        public void ConfirmarRecalculaEspeciePixDoMovimento()
+        {
+            long numero = DateTime.Now.Ticks % 1000000000;
+            long id = GravaMovimento(numero, new (long, long, decimal)[0], new[] { (1L, 1m, 100m) });
+            long venda = Convert.ToInt64(Linha("venda_cf", "id_movimento_venda_terminal", id)["id_venda_cf"]);
+            long conta = Grava("conta_financeira", ("codigo", "PIX" + numero), ("denominacao", "Pix " + numero), ("tipo", 4L), ("tipo_integracao_conta", 7L), ("registro_ativo", "S"));
+            foreach (var (valor, cancelado) in new[] { (30d, "N"), (40d, "S") })
+                Grava("recebimento_venda_cf", ("id_venda_cf", venda), ("id_forma_recebimento", 3L), ("valor_recebido", valor), ("cancelado", cancelado));
+            Programa programa = Programa(MovimentoVendaTerminal, "movimento_venda_terminal");
+            double[] Confirma()
+            {
+                var form = (FormMovimentoVendaTerminal)Abre(programa, "id_movimento_venda_terminal", TipoAcaoFormulario.Editar, id);
+                Acao(form, "Confirmar").PerformClick();
+                Application.DoEvents();
+                var especies = Campo<DataSet>(form, "dSMovimentoVendaTerminal").Tables["especie_movimento_venda"].Rows.Cast<DataRow>().ToList();
+                Assert.All(especies, e => Assert.Equal(conta, Convert.ToInt64(e["id_conta_financeira"])));
+                form.Dispose();
+                return especies.Select(e => Convert.ToDouble(e["valor_especie"])).ToArray();
+            }
+            Assert.Equal(new[] { 30d }, Confirma());
+            Grava("recebimento_venda_cf", ("id_venda_cf", venda), ("id_forma_recebimento", 3L), ("valor_recebido", 20d), ("cancelado", "N"));
+            Assert.Equal(new[] { 50d }, Confirma());
+        }
+
+        /// <summary>
         /// A double click on an invoice payment (cash movement of type 5) opens it with its payment form's name; the note changed
         /// in the dialog is written to the cash movement ("Pagamento de Fatura alterado com Sucesso.").
         /// </summary>
