@@ -71,19 +71,22 @@ namespace AppServer
         }
 
         /// <summary>
-        /// A PIX receipt's NSU: refused when a sale's receipt not cancelled already holds it; else it is looked for in the
-        /// PIX statement, which the stand-in does not hold, so it is refused as not found there (the screen then lets the
-        /// user keep it).
+        /// A PIX receipt's NSU: refused when a sale's receipt not cancelled already holds it; else it must be in the PIX statement
+        /// the stand-in keeps for the PIX reconciliation (lancamento_extrato_bancario of the accounts integrated with the EvbeMex
+        /// API, 4: ObtemExtratoEvbeMex's lines): a credit whose document is the NSU, of the value received.
         /// </summary>
         public bool ValidarAdicionarEditarRecebimentoPix(long idFormaRecebimento, string nsu, decimal valor, out string mensagemErro)
         {
             var _ = UsuarioSessao;
+            mensagemErro = string.Empty;
             if (TemColunas("recebimento_venda_cf", "nsu", "cancelado") && VendasTerminal.Consulta(Contexto.Banco, "SELECT 1 FROM recebimento_venda_cf WHERE nsu = @nsu AND coalesce(cancelado, 'N') <> 'S'",
                 new[] { "recebimento_venda_cf" }, ("nsu", (nsu ?? string.Empty).Trim())).Rows.Count > 0)
                 mensagemErro = "O NSU [" + nsu + "] já foi utilizado em outro recebimento.";
-            else
+            else if (!TemColunas("conta_financeira", "tipo_integracao_conta") || VendasTerminal.Consulta(Contexto.Banco, "SELECT 1 FROM lancamento_extrato_bancario l JOIN conta_financeira c ON c.id_conta_financeira = l.id_conta_financeira "
+                + "WHERE c.tipo_integracao_conta = 4 AND l.credito_debito = 1 AND trim(l.documento) = @nsu AND l.valor = @valor", new[] { "lancamento_extrato_bancario", "conta_financeira" },
+                ("nsu", (nsu ?? string.Empty).Trim()), ("valor", valor)).Rows.Count == 0)
                 mensagemErro = "O NSU [" + nsu + "] no valor de " + valor.ToString("N2") + " não foi encontrado no extrato PIX.";
-            return false;
+            return mensagemErro.Length == 0;
         }
 
         /// <summary>

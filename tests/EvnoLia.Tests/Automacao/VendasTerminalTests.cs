@@ -596,6 +596,53 @@ namespace EvnoLia.Tests.Automacao
         }
 
         /// <summary>
+        /// Dados Venda's "Adicionar Recebimento" with the PIX form (3): an NSU that the PIX statement holds (the EvbeMex account's
+        /// line fetched by ObtemExtratoEvbeMex) at the value received is taken without a warning; at another value it is not
+        /// found there, and an NSU already on a sale's receipt is refused as used (the form's warnings, then kept on request).
+        /// </summary>
+        [Fact]
+        public void RecebimentoPixConfereNsuNoExtrato()
+        {
+            long numero = DateTime.Now.Ticks % 1000000000;
+            string nsu = "PIX" + numero, usado = "USO" + numero;
+            long conta = Grava("conta_financeira", ("codigo", "EVB" + numero), ("denominacao", "EvbeMex " + numero), ("tipo", 2L), ("tipo_integracao_conta", 4L), ("registro_ativo", "S"));
+            var financeiro = EvnoLia.AdaptiveERP.Financeiro.Server.CoFinanceiroService.Create(Sessao.Message, Sessao.Channel);
+            financeiro.ObtemExtratoEvbeMex(conta, DateTime.Today, DateTime.Today, out string _);
+            Grava("movimento_financeiro", ("id_conta_financeira", conta), ("entrada_saida", 1L), ("data_movimento", DateTime.Today), ("valor", 25.5m), ("documento", nsu));
+            financeiro.ObtemExtratoEvbeMex(conta, DateTime.Today, DateTime.Today, out string _);
+            long movimento = GravaMovimento(numero, new (long, long, decimal)[0], new[] { (1L, 10m, 59.9m) });
+            var lidos = new DataSet();
+            Sessao.obtemRemoteDataAdapter("AutomacaoService").Fill(lidos, new[] { "venda_cf" },
+                new[] { RemObjects.DataAbstract.DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "id_movimento_venda_terminal" }, new object[] { movimento }) });
+            long idVenda = (long)lidos.Tables[0].Rows[0]["id_venda_cf"];
+            Grava("recebimento_venda_cf", ("id_venda_cf", idVenda), ("id_forma_recebimento", 3L), ("valor_recebido", 10.0), ("cancelado", "N"), ("nsu", usado));
+            var venda = (DadosVendaVO)BinaryUtil.DeserializaObjeto(CoAutomacaoService.Create(Sessao.Message, Sessao.Channel).ObtemVendaCF(idVenda, out bool _));
+            var form = new FormDadosVenda(venda, true, Programa(DadosVenda, ""), new List<long>());
+            form.Show();
+            Application.DoEvents();
+            string[] Adiciona(string numeroNsu, decimal valor)
+            {
+                int antes = mensagens.Count;
+                ComDialogo<FormRecebimentoVenda>(d =>
+                {
+                    var botao = Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(d, "buttonEditFormaRecebimento");
+                    botao.EditValue = "3";
+                    botao.Tag = 3L;
+                    Clica(d, "buttonEditFormaRecebimento_Validated");
+                    Campo<BaseEdit>(d, "calcEditValorRecebido").EditValue = valor;
+                    Campo<TextEdit>(d, "textEditNSU").Text = numeroNsu;
+                    Clica(d, "btnConfirmar_Click");
+                    Assert.Equal(DialogResult.OK, d.DialogResult);
+                }, () => Clica(form, "btnAdicionarRecebimento_Click"));
+                return mensagens.Skip(antes).Where(m => m != null).ToArray();
+            }
+            Assert.Empty(Adiciona(nsu, 25.5m));
+            Assert.Contains("O NSU [" + nsu + "] no valor de " + 20m.ToString("N2") + " não foi encontrado no extrato PIX.", Adiciona(nsu, 20m));
+            Assert.Contains("O NSU [" + usado + "] já foi utilizado em outro recebimento.", Adiciona(usado, 25.5m));
+            form.Dispose();
+        }
+
+        /// <summary>
         /// Consulta Vendas' "Título Financeiro" on a listed sale: the receivable title that the sale's terminal movement
         /// made for its customer is opened in the title screen; a sale without titles gets the form's warning.
         /// </summary>
