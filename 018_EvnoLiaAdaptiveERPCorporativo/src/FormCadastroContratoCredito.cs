@@ -1397,7 +1397,7 @@ namespace EvnoLia.AdaptiveERP.Corporativo
                     BinaryUtil.DeserializaObjeto(
                         CoCorporativoService.Create(Sessao.Message, Sessao.Channel)
                             .ObtemDetalhamentoUsoContratoCredito(
-                            ((gridViewCliente.GetDataRow(0)) as DSContratoCredito.cliente_contrato_creditoRow).id_cliente));
+                            ((gridViewCliente.GetDataRow(container)) as DSContratoCredito.cliente_contrato_creditoRow).id_cliente));
                 lisDetalhamentoUsoContratoCredito.AddRange(lisDetalhamentoUsoContratoCreditoReferenciado);
             }
 

@@ -12,6 +12,8 @@ namespace AppServer
     public partial class CorporativoService
     {
         private const long SituacaoContratoPendente = 1;
+        /// <summary>Type 1 of list tipo_contrato_credito ("Contrato"), as Contrato Crédito's form reads it on every contract.</summary>
+        private const long TipoContratoCredito = 1;
 
         /// <summary>
         /// A pending copy of the contract under the next number, registered by the user now, with its active clients and its
@@ -45,7 +47,7 @@ namespace AppServer
         }
 
         /// <summary>
-        /// Cadastro Cliente's simplified credit contract: the contract (pending, valid from today), the client on it and its
+        /// Cadastro Cliente's simplified credit contract: the contract (of type Contrato, pending, valid from today), the client on it and its
         /// receipt types ("type|percent|transaction limit", joined by "#"; each type's credit its percent of the value); when
         /// the user may approve contracts it is approved at once, as an approval occurrence. The tables carry all the columns
         /// Contrato Crédito reads, should this be the first contract saved.
@@ -63,7 +65,7 @@ namespace AppServer
                 contrato.Columns.Add(coluna, tipo);
             contrato.PrimaryKey = new[] { contrato.Columns[0] };
             contrato.Rows.Add(-1L, Convert.ToInt64(simplificado.Numero), simplificado.IdGrupoEmpresa == 0 ? (object)DBNull.Value : simplificado.IdGrupoEmpresa,
-                simplificado.IdEmpresa == 0 ? (object)DBNull.Value : simplificado.IdEmpresa, (double)simplificado.Valor, DateTime.Today, simplificado.FimValidade, SituacaoContratoPendente);
+                simplificado.IdEmpresa == 0 ? (object)DBNull.Value : simplificado.IdEmpresa, (double)simplificado.Valor, DateTime.Today, simplificado.FimValidade, SituacaoContratoPendente, TipoContratoCredito);
             DataTable cliente = ds.Tables.Add("cliente_contrato_credito");
             foreach (var (coluna, tipo) in new[] { ("id_cliente_contrato_credito", typeof(long)), ("id_contrato_credito", typeof(long)), ("id_cliente", typeof(long)),
                 ("id_usuario_inclusao", typeof(long)), ("data_inclusao", typeof(DateTime)), ("id_grupo_economico", typeof(long)), ("id_usuario_inativacao", typeof(long)),

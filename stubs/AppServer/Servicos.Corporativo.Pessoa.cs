@@ -1,7 +1,8 @@
 // Stand-in for the application server: the CorporativoService calls of Cadastro Pessoa (FormCadastroPessoa), answered from
-// the data file's lists and the tables the screens save.
+// the data file's lists, the tables the screens save and the log of their changes.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using EvnoLia.PelvaLio.Util;
 using Npgsql;
 using RemObjects.SDK.Types;
@@ -29,11 +30,14 @@ namespace AppServer
             return valor != null && valor == IdPessoa.ToString();
         }
 
-        /// <summary>The person's changes: the stand-in keeps no change log of its tables, so none is listed.</summary>
+        /// <summary>The person's changes, newest first: each field of its row of table pessoa that a save changed (logged in
+        /// log_alteracao), when, by whom, from what to what.</summary>
         public Binary ObtemAlteracoesPessoa(long IDPessoa)
         {
             var _ = UsuarioSessao;
-            return BinaryUtil.SerializaObjeto(new List<EvnoLia.AdaptiveERP.Corporativo.Util.AlteracaoPessoa>());
+            return BinaryUtil.SerializaObjeto(Alteracoes(new[] { "pessoa" }, ChaveLog(new[] { ("id_pessoa", (object)IDPessoa) })).OrderByDescending(a => a.Id)
+                .Select(a => new EvnoLia.AdaptiveERP.Corporativo.Util.AlteracaoPessoa { DataAlteracao = a.Data, Usuario = a.Usuario, Campo = a.Campo, ValorAnterior = a.Anterior, ValorNovo = a.Atual })
+                .ToList());
         }
 
         /// <summary>A carrier's own form of receipt (table forma_recebimento), named after it.</summary>

@@ -46,7 +46,8 @@ namespace AppServer
         }
 
         /// <summary>The contracts on which the client is active, with their credit: in force while approved or restricted and
-        /// within their validity; the stand-in keeps no financial titles, so nothing of the credit is used.</summary>
+        /// within their validity; used is what the client's open receivable titles still owe (as the credit limit counts it),
+        /// available the contract's value less that.</summary>
         public Binary ObtemContratoCreditoRelacionado(long IdCliente)
         {
             var _ = UsuarioSessao;
@@ -57,6 +58,7 @@ namespace AppServer
                 if (!BancoDados.Colunas(c, "cliente_contrato_credito").Contains("data_inativacao") || BancoDados.Colunas(c, "contrato_credito").Count == 0)
                     return BinaryUtil.SerializaObjeto(contratos);
             }
+            decimal utilizado = CreditoUtilizadoCliente(IdCliente);
             using (NpgsqlConnection c = Contexto.Banco.Abre())
             using (var cmd = new NpgsqlCommand("SELECT c.* FROM contrato_credito c JOIN cliente_contrato_credito cc ON cc.id_contrato_credito = c.id_contrato_credito "
                 + "WHERE cc.id_cliente = @id AND cc.data_inativacao IS NULL ORDER BY c.id_contrato_credito", c))
@@ -71,7 +73,7 @@ namespace AppServer
                         DateTime inicio = Convert.ToDateTime(r["inicio_validade"]), fim = Convert.ToDateTime(r["fim_validade"]);
                         bool vigente = (situacao == 2 || situacao == 4) && inicio.Date <= DateTime.Today && fim.Date >= DateTime.Today;
                         contratos.Add(new ContratoCreditoVO(Convert.ToInt64(r["id_contrato_credito"]), vigente, Convert.ToString(r["numero"]), Titulo("tipo_contrato_credito", "tipo_contrato_credito"),
-                            Titulo("grupo_empresa", "id_grupo_empresa"), Titulo("empresa", "id_empresa"), string.Empty, Valor("valor"), 0m, Valor("valor"), Valor("limite_por_operacao"),
+                            Titulo("grupo_empresa", "id_grupo_empresa"), Titulo("empresa", "id_empresa"), string.Empty, Valor("valor"), utilizado, Valor("valor") - utilizado, Valor("limite_por_operacao"),
                             Valor("limite_diario"), Valor("limite_semanal"), Valor("limite_mensal"), inicio.ToShortDateString(), fim.ToShortDateString(),
                             Titulo("situacao_contrato_credito", "situacao"), Convert.ToString(r["observacao"])));
                     }

@@ -1,7 +1,9 @@
 // Stand-in for the application server: FinanceiroService, the client's credit limit that Titulo Cheque checks before a
 // cheque is included: the client's credit contracts (Contrato Crédito of part 018: tables contrato_credito,
-// cliente_contrato_credito, tipo_recebimento_contrato_credito) against its open receivable titles (titulo_financeiro).
+// cliente_contrato_credito, tipo_recebimento_contrato_credito) against its open receivable titles (titulo_financeiro), the
+// count of used credit that CorporativoService's contract calls share.
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 
@@ -38,18 +40,26 @@ namespace AppServer
             if (contratos.Count == 0)
                 return true;
             decimal limite = contratos.Sum(c => Convert.ToDecimal(Valor(c, "valor") ?? 0m));
-            decimal utilizado = EmAbertoCliente(IdPessoa);
+            decimal utilizado = CreditoUtilizadoCliente(IdPessoa);
             if (ValorTitulo <= limite - utilizado)
                 return true;
             MensagemErro = "Limite de crédito do cliente excedido. Limite: " + limite.ToString("N2") + ", utilizado: " + utilizado.ToString("N2")
                 + ", disponível: " + Math.Max(0, limite - utilizado).ToString("N2") + ", valor do cheque: " + ValorTitulo.ToString("N2") + ".";
             return false;
         }
+    }
 
-        /// <summary>What the client's open (and partly settled) receivable titles still owe.</summary>
-        private decimal EmAbertoCliente(long idPessoa) => Contexto.Banco.Tabela("titulo_financeiro").Rows.Cast<DataRow>()
+    public partial class ServicoBase
+    {
+        /// <summary>The client's titles that use its credit contracts' credit: its open (and partly settled) receivable titles.
+        /// The credit limit, Titulo Receber's check, Contrato Crédito's and Cadastro Cliente's used credit and its detail all
+        /// take these.</summary>
+        protected List<DataRow> TitulosCreditoUtilizado(long idPessoa) => Contexto.Banco.Tabela("titulo_financeiro").Rows.Cast<DataRow>()
             .Where(t => Convert.ToInt64(t["pagar_receber"]) == 2 && Convert.ToInt64(t["id_credor_devedor"]) == idPessoa
-                && (Convert.ToInt64(t["situacao"]) == 1 || Convert.ToInt64(t["situacao"]) == 3))
+                && (Convert.ToInt64(t["situacao"]) == 1 || Convert.ToInt64(t["situacao"]) == 3)).ToList();
+
+        /// <summary>What those titles still owe.</summary>
+        protected decimal CreditoUtilizadoCliente(long idPessoa) => TitulosCreditoUtilizado(idPessoa)
             .Sum(t => Convert.ToDecimal(Valor(t, "valor_titulo") ?? 0m) - Convert.ToDecimal(Valor(t, "valor_liquidado") ?? 0m));
     }
 }

@@ -72,7 +72,7 @@ namespace AppServer
                 .OrderByDescending(c => Convert.ToInt64(c["id_contrato_credito"])).FirstOrDefault();
             if (contrato == null)
                 return string.Empty;
-            decimal disponivel = Convert.ToDecimal(contrato["valor"]) - EmAbertoCliente(idCredorDevedor);
+            decimal disponivel = Convert.ToDecimal(contrato["valor"]) - CreditoUtilizadoCliente(idCredorDevedor);
             return valorTitulo <= disponivel ? string.Empty : "O valor do título [" + valorTitulo.ToString("N2") + "] ultrapassa o crédito disponível [" + disponivel.ToString("N2")
                 + "] do contrato de crédito [" + contrato["numero"] + "] do cliente.";
         }
