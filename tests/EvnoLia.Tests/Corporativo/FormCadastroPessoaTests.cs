@@ -231,6 +231,41 @@ namespace EvnoLia.Tests.Corporativo
             Assert.Equal("Fantasia " + nome, pessoa["fantasia_codinome"]);
         }
 
+        /// <summary>A person's name changed and saved is listed by Ações › Visualizar Alterações: field, before, after, who.</summary>
+        [Fact]
+        public void AlteracaoDoNomeEhListadaEmVisualizarAlteracoes()
+        {
+            FormCadastroPessoa form = Abre();
+            string nome = "Antes " + System.DateTime.Now.Ticks;
+            Digita(form, "textEditNomePessoa", nome);
+            Digita(form, "lookUpEditMunicipio", 3550308L);
+            Clica(form, "btnConfirma");
+            var lido = new DataSet();
+            Sessao.obtemRemoteDataAdapter(programa.ServicoRemoto).Fill(lido, new[] { "pessoa" }, new[] {
+                DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "nome" }, new object[] { nome }) });
+            long id = System.Convert.ToInt64(lido.Tables["pessoa"].Rows.Cast<DataRow>().Single()["id_pessoa"]);
+            form = Edita(id);
+            Digita(form, "textEditNomePessoa", "Depois " + nome);
+            Clica(form, "btnConfirma");
+            Assert.Contains("Alteração realizada com sucesso.", mensagens);
+
+            form = Edita(id);
+            System.Collections.Generic.List<EvnoLia.AdaptiveERP.Corporativo.Util.AlteracaoPessoa> listadas = null;
+            RespondeDialogo = f =>
+            {
+                if (!(f is FormVisualizarAlteracaoPessoa))
+                    return false;
+                listadas = (System.Collections.Generic.List<EvnoLia.AdaptiveERP.Corporativo.Util.AlteracaoPessoa>)f.Controls.OfType<DataGridView>().Single().DataSource;
+                f.DialogResult = DialogResult.OK;
+                return true;
+            };
+            ((BarSubItem)typeof(FormPadraoManutencaoFormulario).GetField("barSubItemMenuAcoes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form))
+                .ItemLinks.Cast<BarItemLink>().Select(l => l.Item).Single(i => i.Tag is AcaoFormulario a && a.IdFuncionalidadeExtra == 20019).PerformClick();
+            Application.DoEvents();
+            var alteracao = Assert.Single(listadas, a => a.Campo == "nome");
+            Assert.Equal((nome, "Depois " + nome, "ADMIN"), (alteracao.ValorAnterior, alteracao.ValorNovo, alteracao.Usuario));
+        }
+
         /// <summary>The Classificações tab, shown, and its grid's DataGridView.</summary>
         private static DataGridView AbaClassificacoes(FormCadastroPessoa form)
         {

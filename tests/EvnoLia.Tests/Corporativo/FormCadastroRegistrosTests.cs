@@ -342,6 +342,56 @@ namespace EvnoLia.Tests.Corporativo
         }
 
         /// <summary>
+        /// A client's approved contract of 1000.00 (Cadastro Cliente's simplified one) and its receivable titles: one open of
+        /// 300.00, one of 200.00 settled by 50.00, one settled. Contrato Crédito shows 450.00 used and 550.00 available, and a
+        /// double click on Crédito Utilizado lists the two titles that use it.
+        /// </summary>
+        [Fact]
+        public void CreditoUtilizadoDoContratoSaoOsTitulosEmAbertoDoCliente()
+        {
+            const long Cliente = 31031;
+            long numero = DateTime.Now.Ticks % 1000000 + 31000;
+            EvnoLia.AdaptiveERP.Corporativo.Server.CoCorporativoService.Create(Sessao.Message, Sessao.Channel).IncluiContratoCreditoSimplificado(BinaryUtil.SerializaObjeto(
+                new EvnoLia.AdaptiveERP.Corporativo.Util.ContratoCreditoSimplificado(string.Empty, numero.ToString(), 1000m, DateTime.Today.AddYears(1), Cliente, 1, 0, true)));
+            var titulos = new EvnoLia.AdaptiveERP.Financeiro.DSTituloFinanceiro();
+            foreach (var (titulo, situacao, valor, liquidado) in new[] { ("A", 1L, 300.0, 0.0), ("B", 3L, 200.0, 50.0), ("C", 2L, 200.0, 200.0) })
+            {
+                DataTable tabela = titulos.Tables["titulo_financeiro"];
+                DataRow r = tabela.NewRow();
+                // The columns the table requires, as a new title starts.
+                foreach (DataColumn c in tabela.Columns.Cast<DataColumn>().Where(c => !c.AllowDBNull && !c.AutoIncrement))
+                    r[c] = c.DataType == typeof(string) ? "N" : c.DataType == typeof(DateTime) ? DateTime.Today : Convert.ChangeType(0, c.DataType);
+                foreach (var (coluna, v) in new (string, object)[] { ("guid_titulo_financeiro", Guid.NewGuid().ToString("N")), ("pagar_receber", 2L), ("id_credor_devedor", Cliente), ("natureza_titulo", 201L), ("numero_titulo", titulo + numero),
+                    ("numero_parcela", 1L), ("situacao", situacao), ("valor_titulo", valor), ("valor_liquidado", liquidado), ("data_emissao", DateTime.Today), ("data_vencimento", DateTime.Today) })
+                    r[coluna] = v;
+                tabela.Rows.Add(r);
+            }
+            Sessao.obtemRemoteDataAdapter("FinanceiroService").Update(titulos);
+            var contratos = new DSContratoCredito();
+            Sessao.obtemRemoteDataAdapter("CorporativoService").Fill(contratos, new[] { "contrato_credito" },
+                new[] { RemObjects.DataAbstract.DataAbstractUtils.NewTableRequestInfo(string.Empty, -1, false, new[] { "numero" }, new object[] { numero }) });
+
+            FormPadraoManutencaoFormulario contrato = Abre(Programa(ContratoCredito, "contrato_credito"), "id_contrato_credito", TipoAcaoFormulario.Editar,
+                (long)contratos.Tables["contrato_credito"].Rows[0]["id_contrato_credito"]);
+            BaseEdit utilizado = (BaseEdit)contrato.Controls.Find("calcEditCreditoUtilizado", true).Single();
+            Assert.Equal((450m, 550m), (Convert.ToDecimal(utilizado.EditValue), Convert.ToDecimal(((BaseEdit)contrato.Controls.Find("calcEditCreditoDisponivel", true).Single()).EditValue)));
+            System.Collections.Generic.List<EvnoLia.AdaptiveERP.Corporativo.Util.DetalhamentoUsoContratoCredito> listados = null;
+            RespondeDialogo = f =>
+            {
+                if (!(f is FormDetalhamentoUsoContratoCredito))
+                    return false;
+                listados = (System.Collections.Generic.List<EvnoLia.AdaptiveERP.Corporativo.Util.DetalhamentoUsoContratoCredito>)f.Controls.OfType<DevExpress.XtraGrid.GridControl>().Single().DataSource;
+                f.DialogResult = DialogResult.OK;
+                return true;
+            };
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(utilizado, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+            Assert.Equal(new[] { ("A" + numero + "/1", 300m, "Aberto"), ("B" + numero + "/1", 200m, "Liquidado Parcialmente") },
+                listados.Select(t => (t.Titulo, t.ValorTitulo, t.Situacao)).OrderBy(t => t.Titulo));
+            contrato.Dispose();
+        }
+
+        /// <summary>
         /// The simplified credit contract dialog refuses a contract without its number, and with number and value gives
         /// back the payment types it holds (A Prazo at 100% by default, its transaction limit), as its caller reads them.
         /// </summary>
