@@ -107,11 +107,13 @@ namespace EvnoLia.PelvaLio
                     // Debounce loop. It spins until 300 ms have passed since the last keystroke
                     // stamped in d. For example, typing at 0, 120 and 250 ms starts the search at
                     // about 550 ms. A null d means the text was cleared meanwhile, so the search
-                    // is dropped. The handle is created first because Invoke needs one.
+                    // is dropped. The handle is created first because Invoke needs one; a list already
+                    // closed and disposed drops the search too (its handle can no longer be created).
                     while (true)
                     {
                         try
                         {
+                            if (IsDisposed) return;
                             if (!IsHandleCreated)
                             {
                                 CreateControl();
