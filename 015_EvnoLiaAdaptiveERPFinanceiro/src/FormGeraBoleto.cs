@@ -416,6 +416,9 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                     logger.Info("IsHandleCreated? " + IsHandleCreated.ToString());
                     // Invoke needs a window handle. Without one, the loop creates it and re-checks
                     // before any UI call.
+                    // A screen closed (and disposed) meanwhile can no longer get its handle: the batch ends.
+                    if (IsDisposed)
+                        return;
                     if (!IsHandleCreated)
                     {
                         CreateControl();
@@ -598,6 +601,9 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                     PelvaLio.Sessao.AlguemEstaTrabalhandoEmBackGround = true;
 
                     logger.Info("IsHandleCreated? " + IsHandleCreated.ToString());
+                    // A screen closed (and disposed) meanwhile can no longer get its handle: the batch ends.
+                    if (IsDisposed)
+                        return;
                     if (!IsHandleCreated)
                     {
                         CreateControl();
@@ -867,6 +873,9 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                     PelvaLio.Sessao.AlguemEstaTrabalhandoEmBackGround = true;
 
                     logger.Info("IsHandleCreated? " + IsHandleCreated.ToString());
+                    // A screen closed (and disposed) meanwhile can no longer get its handle: the batch ends.
+                    if (IsDisposed)
+                        return;
                     if (!IsHandleCreated)
                     {
                         CreateControl();
@@ -1018,6 +1027,9 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                     PelvaLio.Sessao.AlguemEstaTrabalhandoEmBackGround = true;
 
                     logger.Info("IsHandleCreated? " + IsHandleCreated.ToString());
+                    // A screen closed (and disposed) meanwhile can no longer get its handle: the batch ends.
+                    if (IsDisposed)
+                        return;
                     if (!IsHandleCreated)
                     {
                         CreateControl();
