@@ -85,9 +85,9 @@ namespace AppServer
             long chave = 0;
             foreach (Fonte f in Fontes.Where(f => eventos.Contains(f.Evento)))
             {
-                DataRow[] itens = f.Itens == null ? null : Contexto.Banco.Tabela(f.Itens).Rows.Cast<DataRow>().ToArray();
+                ILookup<long, DataRow> itens = f.Itens == null ? null : Contexto.Banco.Tabela(f.Itens).Rows.Cast<DataRow>().ToLookup(i => Numero(i, "id_" + f.Tabela));
                 foreach (DataRow d in Contexto.Banco.Tabela(f.Tabela).Rows.Cast<DataRow>().Where(d => Numero(d, "id_empresa") == IdEmpresa && noPeriodo(Valor(d, f.Data))))
-                    foreach (DataRow i in itens?.Where(i => Numero(i, "id_" + f.Tabela) == Numero(d, "id_" + f.Tabela)) ?? new DataRow[] { null })
+                    foreach (DataRow i in itens?[Numero(d, "id_" + f.Tabela)] ?? new DataRow[] { null })
                     {
                         if (!f.Conta(d, i))
                             continue;
