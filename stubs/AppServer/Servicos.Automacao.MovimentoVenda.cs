@@ -132,6 +132,8 @@ namespace AppServer
                         lida = VendasTerminal.Consulta(Contexto.Banco, "SELECT v.*, (SELECT SUM(i.total_item) FROM item_venda_cf i WHERE i.id_venda_cf = v.id_venda_cf AND COALESCE(i.cancelado, 'N') <> 'S') AS total_venda_itens "
                             + "FROM venda_cf v WHERE v.id_movimento_venda_terminal = @m ORDER BY v.id_venda_cf", new[] { "venda_cf", "item_venda_cf" }, ("m", idMovimento));
                         if (!lida.Columns.Contains("nome_cliente")) lida.Columns.Add("nome_cliente", typeof(string));
+                        // a sale the terminal sent without it is not cancelled (the sales grid's double click reads it)
+                        if (!lida.Columns.Contains("cancelada")) lida.Columns.Add("cancelada", typeof(string));
                         foreach (DataRow r in lida.Rows)
                             if (r.Table.Columns.Contains("id_cliente") && !r.IsNull("id_cliente"))
                                 r["nome_cliente"] = VendasTerminal.Titulo(Contexto.Dados, "cliente", r["id_cliente"]);

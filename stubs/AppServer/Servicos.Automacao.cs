@@ -1076,7 +1076,8 @@ namespace AppServer
         /// Saves a sale changed in FormDadosVenda: its customer, vehicle and driver's data (venda_cf), its payments
         /// (recebimento_venda_cf: new ones included, the others' cancellation kept, those no longer in the sale removed) and
         /// its change cheques (written off to the sale).
-        /// Answers the sale's financial surcharge and discount (the payments' not cancelled).
+        /// Answers the sale's financial surcharge and discount (the payments' not cancelled) and its movement's receipt
+        /// totals (ObtemTotaisRecebimentoMovimentoVenda's keys).
         /// </summary>
         public Binary GravaDadosVendaCF(long IdEmpresa, Binary BinVenda, bool RecalcularDescontoAcrescimo)
         {
@@ -1125,11 +1126,12 @@ namespace AppServer
             Contexto.Banco.UpdateData(new RemObjects.DataAbstract.Bin2DataStreamer().WriteDataSet(dados, true));
             BaixaChequesTroco(venda);
             List<RecebimentoDadosVendaVO> validos = venda.Recebimentos.Where(r => r.Cancelado == "N").ToList();
-            return BinaryUtil.SerializaObjeto(new Dictionary<string, decimal>
-            {
-                { "acrescimo_financeiro", validos.Sum(r => r.AcrescimoFinanceiro) },
-                { "desconto_financeiro", validos.Sum(r => r.DescontoFinanceiro) }
-            });
+            object idMovimento = Contexto.Banco.Tabela("venda_cf").Rows.Cast<DataRow>().Where(r => Convert.ToInt64(r["id_venda_cf"]) == venda.IdVenda)
+                .Select(r => Valor(r, "id_movimento_venda_terminal")).FirstOrDefault();
+            Dictionary<string, decimal> totais = TotaisRecebimento(Convert.ToInt64(idMovimento ?? 0L));
+            totais["acrescimo_financeiro"] = validos.Sum(r => r.AcrescimoFinanceiro);
+            totais["desconto_financeiro"] = validos.Sum(r => r.DescontoFinanceiro);
+            return BinaryUtil.SerializaObjeto(totais);
         }
 
         private void SituacaoColeta(long idColetaValor, long situacao, string campos, object data)

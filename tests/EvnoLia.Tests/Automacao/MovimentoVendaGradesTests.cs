@@ -5,7 +5,10 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using EvnoLia.AdaptiveERP.Automacao;
+using EvnoLia.AdaptiveERP.Automacao.Server;
+using EvnoLia.AdaptiveERP.Automacao.Util;
 using EvnoLia.PelvaLio;
+using EvnoLia.PelvaLio.Util;
 using Xunit;
 
 namespace EvnoLia.Tests.Automacao
@@ -36,6 +39,34 @@ namespace EvnoLia.Tests.Automacao
             Assert.DoesNotContain("Nenhum registro foi alterado.", mensagens);
             Assert.False(form.IsDisposed);
             Assert.False(Campo<DataSet>(form, "dSMovimentoVendaTerminal").HasChanges());
+            form.Dispose();
+        }
+
+        /// <summary>
+        /// Vendas grid: a double click on the sale opens Dados Venda; its customer changed and OK, the sale is saved ("Venda
+        /// Alterada com Sucesso."), the grid shows the new customer and the movement its receipts' totals (80 in cash).
+        /// </summary>
+        [Fact]
+        public void ClienteDaVendaAlteradoPelaGradeDeVendas()
+        {
+            long numero = DateTime.Now.Ticks % 1000000000;
+            long id = MovimentoComFalta(numero);
+            long cliente = Grava("cliente", 1000000000 + numero, ("ativo", "S"));
+            var form = (FormMovimentoVendaTerminal)Abre(Programa(MovimentoVendaTerminal, "movimento_venda_terminal"), "id_movimento_venda_terminal", TipoAcaoFormulario.Editar, id);
+            ComDialogo<FormDadosVenda>(d =>
+            {
+                var botao = Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(d, "buttonEditCliente");
+                botao.EditValue = cliente.ToString();
+                botao.Tag = cliente;
+                Clica(d, "btnConfirmar_Click");
+            }, () => Clica(form, "gridViewVendas_DoubleClick"));
+            Assert.Contains("Venda Alterada com Sucesso.", mensagens);
+            DataSet dados = Campo<DataSet>(form, "dSMovimentoVendaTerminal");
+            DataRow venda = dados.Tables["vwfw_venda_cf"].Rows[0];
+            Assert.Equal(cliente, venda["id_cliente"]);
+            Assert.Equal(80d, dados.Tables["movimento_venda_terminal"].Rows[0]["recebimento_especie_fisica"]);
+            var gravada = (DadosVendaVO)BinaryUtil.DeserializaObjeto(CoAutomacaoService.Create(Sessao.Message, Sessao.Channel).ObtemVendaCF((long)venda["id_venda_cf"], out bool _));
+            Assert.Equal(cliente, gravada.IdCliente);
             form.Dispose();
         }
 

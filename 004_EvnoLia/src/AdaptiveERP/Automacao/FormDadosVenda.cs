@@ -435,8 +435,8 @@ namespace EvnoLia.AdaptiveERP.Automacao
 
 
         /// <summary>
-        /// Payment totals keyed by a string name. It starts empty, so a lookup for a key that was
-        /// never added throws, and callers should use TryGetValue.
+        /// Payment totals keyed by a string name: empty until the caller that saves the sale puts
+        /// the server's answer in it.
         /// </summary>
         private IDictionary<string, decimal> TotaisRecebimento = new Dictionary<string, decimal>();
 

@@ -280,6 +280,10 @@ namespace EvnoLia.AdaptiveERP.Automacao
 
                 if (fdv.ShowDialog() == DialogResult.OK)
                 {
+                    // The sale is saved as the other openers save it; the server's answer (the sale's surcharge and
+                    // discount, the movement's receipt totals) is the dialog's totals read below.
+                    foreach (KeyValuePair<string, decimal> total in (Dictionary<string, decimal>)BinaryUtil.DeserializaObjeto(service.GravaDadosVendaCF(IdEmpresa(), BinaryUtil.SerializaObjeto(fdv.Venda), true)))
+                        fdv.totaisRecebimento[total.Key] = total.Value;
                     XtraMessageBox.Show(this, "Venda Alterada com Sucesso.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                     DSMovimentoVendaTerminal.movimento_venda_terminalRow rowMovimento = (DSMovimentoVendaTerminal.movimento_venda_terminalRow)dSMovimentoVendaTerminal.movimento_venda_terminal.Rows[0];
@@ -288,8 +292,8 @@ namespace EvnoLia.AdaptiveERP.Automacao
                     rowVwfwVendaCF.id_cliente = fdv.Venda.IdCliente;
                     rowVwfwVendaCF.codigo_cliente = fdv.Venda.CodigoCliente;
                     rowVwfwVendaCF.nome_cliente = fdv.Venda.NomeCliente;
-                    // The financial surcharge and discount come from the dialog's recalculated
-                    // totals, not from the sale object.
+                    // The financial surcharge and discount come from the totals the server worked
+                    // out, not from the sale object.
                     rowVwfwVendaCF.acrescimo_financeiro = Convert.ToDouble(fdv.totaisRecebimento["acrescimo_financeiro"]);
                     rowVwfwVendaCF.desconto_financeiro = Convert.ToDouble(fdv.totaisRecebimento["desconto_financeiro"]);
                     rowVwfwVendaCF.placa_cupom = fdv.Venda.Placa;
