@@ -50,7 +50,7 @@ namespace AppServer
             new Fonte { Evento = 2000, Tabela = "conhecimento_transporte", Data = "data_entrada", Conta = (c, i) => Numero(c, "entrada_saida") == 0 && Numero(c, "situacao") == 2,
                 Campos = "documento=numero data_documento=data_emissao id_pessoa=id_transportadora id_cfop=id_cfop valor_1=valor_frete valor_4=icms valor_5=pis valor_6=cofins" },
             new Fonte { Evento = 2000, Tabela = "nota_fiscal_entrada", Itens = "item_nfe", Data = "entrada", Conta = (n, i) => Numero(n, "situacao") == 1,
-                Campos = "id_pessoa=id_fornecedor valor_1=i.valor_total " + CamposNota },
+                Campos = "id_pessoa=id_fornecedor valor_1=i.total_produto " + CamposNota },
             // Outgoing invoices but the cancelled ones (situacao 2).
             new Fonte { Evento = 3000, Tabela = "nota_fiscal_saida", Itens = "item_nfs", Data = "emissao", Conta = (n, i) => Numero(n, "situacao") != 2,
                 Campos = "id_pessoa=id_cliente valor_1=i.total_item " + CamposNota },

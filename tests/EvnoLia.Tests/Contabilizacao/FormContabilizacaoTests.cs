@@ -136,6 +136,23 @@ namespace EvnoLia.Tests.Contabilizacao
             Assert.Contains("Inclusão realizada com sucesso.", mensagens);
             string numero = Convert.ToString(((System.Data.DataRowView)nota.BindingSourceMaster.Current).Row["numero"]);
             long titulo = FormCadastroGradesFinanceiroTests.NovoTituloCartao(1, Guid.NewGuid().ToString("N").Substring(0, 8), DateTime.Today, DateTime.Today.AddDays(30), 150);
+            // A confirmed incoming invoice of today, its item typed by hand (100 at 5.50), as its screen saves it.
+            string entrada = (DateTime.Now.Ticks % 1000000000).ToString();
+            var notaEntrada = new System.Data.DataSet();
+            System.Data.DataTable capa = notaEntrada.Tables.Add("nota_fiscal_entrada");
+            capa.PrimaryKey = new[] { capa.Columns.Add("id_nota_fiscal_entrada", typeof(long)) };
+            foreach (string c in new[] { "id_empresa", "id_fornecedor", "numero", "situacao" })
+                capa.Columns.Add(c, typeof(long));
+            capa.Columns.Add("entrada", typeof(DateTime));
+            capa.Rows.Add(-1L, 1L, 1L, long.Parse(entrada), 1L, DateTime.Today);
+            System.Data.DataTable itemEntrada = notaEntrada.Tables.Add("item_nfe");
+            itemEntrada.PrimaryKey = new[] { itemEntrada.Columns.Add("id_item_nfe", typeof(long)) };
+            foreach (string c in new[] { "id_nota_fiscal_entrada", "id_item", "id_cfop" })
+                itemEntrada.Columns.Add(c, typeof(long));
+            foreach (string c in new[] { "quantidade", "valor_unitario", "total_produto" })
+                itemEntrada.Columns.Add(c, typeof(double));
+            itemEntrada.Rows.Add(-1L, -1L, 1L, 1102L, 100d, 5.5d, 550d);
+            Sessao.obtemRemoteDataAdapter("SuprimentosService").Update(notaEntrada);
 
             Campo<CheckedComboBoxEdit>("checkedComboBoxEditEmpresa").EditValue = "1";
             Campo<BaseEdit>("dateEditInicial").EditValue = DateTime.Today;
@@ -153,6 +170,9 @@ namespace EvnoLia.Tests.Contabilizacao
             var itens = Movimentos().Where(m => numero.Equals(m["documento"]) && 3000L.Equals(m["id_detalhe_evento"])).ToList();
             Assert.Equal(new[] { 1L, 2L }, itens.Select(m => (long)m["id_item"]).OrderBy(i => i));
             Assert.All(itens, m => Assert.Equal((1L, 5102L, 60.0, DateTime.Today), ((long)m["id_pessoa"], (long)m["id_cfop"], (double)m["valor_1"], (DateTime)m["data_movimento"])));
+            // The incoming invoice's item carries its value.
+            System.Data.DataRow daEntrada = Assert.Single(Movimentos(), m => entrada.Equals(m["documento"]) && 2000L.Equals(m["id_detalhe_evento"]));
+            Assert.Equal((1L, 550.0, 100.0), ((long)daEntrada["id_item"], (double)daEntrada["valor_1"], (double)daEntrada["valor_2"]));
             System.Data.DataRow doTitulo = Assert.Single(Movimentos(), m => Equals(m["observacao"], "Contabilização: titulo_financeiro " + titulo));
             Assert.Equal((5000L, 150.0, 2L), ((long)doTitulo["id_detalhe_evento"], (double)doTitulo["valor_1"], (long)doTitulo["natureza_titulo"]));
             tela.Close();
