@@ -156,8 +156,14 @@ namespace DevExpress.XtraTabbedMdi
             foreach (var p in Pages)
                 if (p.Button != null)
                     p.Button.Checked = p.MdiChild == child;
+            // Mono raises the first child's activation while it is still showing it (the next ones open maximised, as the
+            // active child is): a state set then is only recorded, and the window keeps its size; so it is set once shown.
             if (child != null && child.WindowState != FormWindowState.Maximized)
-                child.WindowState = FormWindowState.Maximized;
+                mdiParent.BeginInvoke((Action)(() =>
+                {
+                    if (!child.IsDisposed && child.WindowState != FormWindowState.Maximized)
+                        child.WindowState = FormWindowState.Maximized;
+                }));
             SelectedPageChanged?.Invoke(this, EventArgs.Empty);
         }
 
