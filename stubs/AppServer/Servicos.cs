@@ -346,7 +346,7 @@ namespace AppServer
         }
 
         /// <summary>A list of values is the data file's list of that name, else the rows of the table of that name that meet the
-        /// additional condition: its first column is the key, its second the title.</summary>
+        /// additional condition: its first column is the key, its second (after the code, where that comes second) the title.</summary>
         public Binary ObtemDadosListaValor(string IDListaValor, long IdEmpresa, string CondicaoAdicional)
         {
             var _ = UsuarioSessao;
@@ -379,11 +379,13 @@ namespace AppServer
             if (t.Columns.Count == 0 && nome != null && Contexto.Dados.ListasValor.ContainsKey(nome))
                 return Itens(nome, chaves);
             var itens = new List<ItemListaValor>();
+            // The title is the second column, or the third where the second is the code (item: id_item, codigo, denominacao).
+            int titulo = t.Columns.Count > 2 && t.Columns[1].ColumnName == "codigo" ? 2 : 1;
             foreach (DataRow r in t.Rows)
             {
                 if (chaves != null && chaves.Length > 0 && !chaves.Contains(Convert.ToInt64(r[0]))) continue;
                 // The code a user types is the row's column codigo, where the table has one.
-                itens.Add(new ItemListaValor(r[0], Convert.ToString(t.Columns.Contains("codigo") ? r["codigo"] : r[0]), t.Columns.Count > 1 ? Convert.ToString(r[1]) : Convert.ToString(r[0])));
+                itens.Add(new ItemListaValor(r[0], Convert.ToString(t.Columns.Contains("codigo") ? r["codigo"] : r[0]), t.Columns.Count > 1 ? Convert.ToString(r[titulo]) : Convert.ToString(r[0])));
             }
             return itens;
         }

@@ -121,13 +121,13 @@ namespace EvnoLia.Tests.Suprimentos
             var gridItens = (DevExpress.XtraGrid.GridControl)edicao.Controls.Find("gCItens", true).Single();
             ((DevExpress.XtraGrid.Views.Base.ColumnView)gridItens.MainView).AddNewRow();
             Application.DoEvents();
-            // Its item typed by its code into the Item field and left: the field takes the item, its name and unit.
+            // Its item typed by its code into the Item field and left: the field takes the item, its name (not its code) and unit.
             var campoItem = (EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit)edicao.Controls.Find("bEItem", true).Single();
             ItemListaValor item2 = Sessao.ObtemListaValorDinamica(campoItem.IdListaValor, 2L, 1L, string.Empty);
             campoItem.Text = item2.Codigo;
             campoItem._onValidating(campoItem, new System.ComponentModel.CancelEventArgs());
             Application.DoEvents();
-            Assert.Equal(item2.Titulo, edicao.Controls.Find("textEdit1", true).Single().Text);
+            Assert.Equal("Óleo Diesel S10", edicao.Controls.Find("textEdit1", true).Single().Text);
             var quantidade = (BaseEdit)edicao.Controls.Find("cEQtde", true).Single();
             quantidade.EditValue = 4d;
             quantidade.DataBindings["EditValue"].WriteValue(); // as its validation on leaving it does
