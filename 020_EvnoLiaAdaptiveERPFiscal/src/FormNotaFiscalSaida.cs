@@ -97,7 +97,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
         private const long FE_AUTORIZAR_VALIDADE_TITULO = 9127;
         private const long FE_AUTORIZAR_REIMPRIMIR = 9128;
         private const long FE_CARTA_CORRECAO_ENCERRAR = 9129;
-        private const long FE_NFE_NFCE_FINNFE_CORRECAO = 9130;
+        private const long FE_NFE_NFCE_FINNFE_CORRECAO = FE_GERAR_NFE_COMPLEMENTAR;
         private const long FE_FINALIZAR_COM_EVENTO_INF_ENTREGA = 9131;
         private const long FE_INSERIR_LACRE = 9132;
         private const long FE_RATEAR = 9133;

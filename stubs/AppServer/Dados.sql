@@ -242,3 +242,11 @@ ALTER TABLE forma_recebimento ADD COLUMN IF NOT EXISTS pix text;
 INSERT INTO forma_recebimento (id_forma_recebimento, denominacao, registro_ativo, id_tipo_recebimento, id_empresa, pix) VALUES (3, 'Pix', 'S', 1, 0, 'S')
 ON CONFLICT DO NOTHING;
 SELECT setval(pg_get_serial_sequence('forma_recebimento', 'id_forma_recebimento'), (SELECT MAX(id_forma_recebimento) FROM forma_recebimento));
+
+-- The natures of a complementary NF-e (finalidade_dfe 2, which an invoice's inclusion leaves out): the list of Nota Fiscal
+-- Saida's Gerar NF-e Complementar.
+INSERT INTO natureza_operacao (id_natureza_operacao, denominacao, entrada_saida, finalidade_dfe) VALUES
+  (24, 'Complemento de preço ou de ICMS', 1, 2)
+ON CONFLICT DO NOTHING;
+CREATE OR REPLACE VIEW natureza_operacao_complementar AS
+  SELECT id_natureza_operacao, denominacao, entrada_saida FROM natureza_operacao WHERE finalidade_dfe = 2;

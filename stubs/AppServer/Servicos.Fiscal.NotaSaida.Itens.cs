@@ -123,11 +123,17 @@ namespace AppServer
         /// <summary>
         /// The invoice's routes, on the copy of the screen's data (JSON of its DataSet): "capa" sums the saved items into the
         /// header; "obtem_calculo_imposto" computes the taxes of the items sent (see the file's head) and then the header;
-        /// "rateio_frete_seguro_despesa_acessoria" spreads the header's freight, insurance and expenses over the items by value.
+        /// "rateio_frete_seguro_despesa_acessoria" spreads the header's freight, insurance and expenses over the items by value;
+        /// "gerar_nota_complementar" drafts a complementary NF-e (Servicos.Fiscal.NotaSaida.Complementar.cs).
         /// </summary>
         public void ProcessaEntidadeNotaFiscalSaida(string PRota, string PParametro, out bool RStatus, out string RMensagem, out string RMsgErro, out string RRetorno)
         {
             var _ = UsuarioSessao;
+            if (PRota == "gerar_nota_complementar")
+            {
+                RStatus = GeraNotaComplementar(PParametro, out RMensagem, out RMsgErro, out RRetorno);
+                return;
+            }
             var dados = JsonConvert.DeserializeObject<DataSet>(PParametro);
             DataRow nota = dados.Tables["nota_fiscal_saida"].Rows[0];
             long id = Convert.ToInt64(nota["id_nota_fiscal_saida"]);

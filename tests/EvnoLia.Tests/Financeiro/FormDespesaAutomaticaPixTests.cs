@@ -1,11 +1,17 @@
+using System;
 using EvnoLia.AdaptiveERP.Financeiro;
+using EvnoLia.AdaptiveERP.Financeiro.Server;
+using EvnoLia.AdaptiveERP.Financeiro.Util;
+using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Componentes;
+using EvnoLia.PelvaLio.Util;
 using Xunit;
 
 namespace EvnoLia.Tests.Financeiro
 {
     /// <summary>The expense of an automatic PIX (FormDespesaAutomaticaPix), opened by its program: OK hands back the type,
-    /// person, charge type and species chosen; a type that needs a spending request is refused.</summary>
+    /// person, charge type and species chosen (the type typed by its name and found in the list); a type that needs a spending
+    /// request is refused.</summary>
     public partial class FormCadastroGradesFinanceiroTests
     {
         private const string DespesaAutomaticaPix = "944D9FFDFB7AAD629757CECA1E2D43EF";
@@ -20,6 +26,8 @@ namespace EvnoLia.Tests.Financeiro
             Clica(tela, "BtnOk_Click");
             Assert.Contains("É necessário informar o tipo de Despesa/Receita.", mensagens);
 
+            // The lists are set up as the PIX reconciliation does before showing the dialog.
+            typeof(FormDespesaAutomaticaPix).GetMethod("CargaTela", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(tela, null);
             var tipoDespesa = (PelvaLioButtonEdit)Editor(tela, "buttonEditTipoDespesaReceita");
             var pessoa = (PelvaLioButtonEdit)Editor(tela, "buttonEditPessoa");
             pessoa.Tag = 2L;
@@ -32,8 +40,12 @@ namespace EvnoLia.Tests.Financeiro
             Assert.Contains("Não pode informar uma despesa que exige Solicitação de Gastos", mensagens);
             Assert.NotEqual(System.Windows.Forms.DialogResult.OK, tela.DialogResult);
 
-            tipoDespesa.Tag = tipo;
-            tipoDespesa.EditValue = tipo.ToString();
+            // The type is typed by its name and found in the screen's list of expense types.
+            string nome = ((TipoDespesaReceitaVO)BinaryUtil.DeserializaObjeto(CoFinanceiroService.Create(Sessao.Message, Sessao.Channel).ObtemTipoDespesaReceita(tipo))).Denominacao;
+            tipoDespesa.Tag = null;
+            tipoDespesa.EditValue = nome;
+            tipoDespesa._onValidating(tipoDespesa, new System.ComponentModel.CancelEventArgs());
+            Assert.Equal(tipo, Convert.ToInt64(tipoDespesa.Tag));
             Clica(tela, "BtnOk_Click");
             Assert.Equal(System.Windows.Forms.DialogResult.OK, tela.DialogResult);
             Assert.Equal(tipo, tela.IdTipoDespesa);

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using EvnoLia.AdaptiveERP.Fiscal;
 using EvnoLia.PelvaLio;
+using EvnoLia.PelvaLio.Util;
 using RemObjects.DataAbstract;
 using Xunit;
 
@@ -14,7 +15,8 @@ namespace EvnoLia.Tests.Fiscal
 {
     /// <summary>
     /// The events of an authorized NF-e on FormNotaFiscalSaida's view (Ações), answered by the SEFAZ stand-in: its
-    /// cancellation, the recognition of a cancellation homologated outside the screen, and the correction letter.
+    /// cancellation, the recognition of a cancellation homologated outside the screen, the correction letter and the
+    /// complementary NF-e.
     /// </summary>
     public partial class FormNotaFiscalSaidaTests
     {
@@ -125,6 +127,43 @@ namespace EvnoLia.Tests.Fiscal
             Assert.Equal(correcao, linha["correcao"]);
             Assert.False(linha.IsNull("numero_protocolo"));
             Assert.Contains(Sessao.FormPrincipal.MdiChildren, f => f.Text == "DANFE");
+        }
+
+        [Fact]
+        public void NFeComplementarEhRascunhadaComANaturezaOCstEOCfopDasListas()
+        {
+            long id = NotaAutorizada();
+            long numero = System.Convert.ToInt64(Lido(id).Tables[Tabela].Rows[0]["numero"]);
+            var complementar = new Dictionary<Type, Action<Form>> { [typeof(FormGerarNFeComplementar)] = f =>
+            {
+                // The nature, CST and CFOP are picked from the lists that the dialog was given.
+                var natureza = Edit<LookUpEdit>(f, "lookUpEditNatureza");
+                natureza.EditValue = ((List<ItemListaValor>)natureza.Properties.DataSource).Single(i => i.Titulo == "Complemento de preço ou de ICMS").Id;
+                Assert.Contains((List<ItemListaValor>)Edit<DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit>(f, "repositoryItemLookUpEdit1").DataSource, i => i.Titulo == "00 - Tributada integralmente");
+                var cfops = (List<ItemListaValor>)Edit<DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit>(f, "repositoryItemLookUpEdit2").DataSource;
+                Edit<DateEdit>(f, "dateEditEmissao").EditValue = DateTime.Today;
+                var item = ((FormGerarNFeComplementar)f).Itens[0];
+                item.Marcado = true;
+                item.IdCfop = System.Convert.ToInt64(cfops.Single(c => System.Convert.ToInt64(c.Id) == 5102).Id);
+                item.IdCstIcms = 1;
+                item.TotalCompl = item.BaseIcmsCompl = 10;
+                item.AliquotaIcmsCompl = 18;
+                item.IcmsCompl = 1.8;
+                typeof(FormGerarNFeComplementar).GetMethod("btnOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, EventArgs.Empty });
+            } };
+            ComDialogos(complementar, () => Acao(Abre(TipoAcaoFormulario.VisualizarDetalhes, id), "Gerar NF-e Complementar"));
+            Assert.Contains(mensagens, m => m != null && m.StartsWith("NF-e complementar número "));
+
+            var lidas = new DataSet();
+            Sessao.obtemRemoteDataAdapter(programa.ServicoRemoto).Fill(lidas, new[] { Tabela }, new[] { DataAbstractUtils.NewTableRequestInfo("", -1, false, new string[0], new object[0]) });
+            DataRow nota = lidas.Tables[Tabela].Rows.Cast<DataRow>().Where(r => System.Convert.ToInt64(r["id_nota_fiscal_saida"]) > id).Single();
+            Assert.Equal(24L, System.Convert.ToInt64(nota["id_natureza_operacao"]));
+            Assert.Equal(0L, System.Convert.ToInt64(nota["situacao"]));
+            Assert.Contains("NF-e complementar da NF-e " + numero, (string)nota["informacao_adicional_fiscal"]);
+            DataRow linha = Lido(System.Convert.ToInt64(nota["id_nota_fiscal_saida"]), "item_nfs").Rows.Cast<DataRow>().Single();
+            Assert.Equal(5102L, System.Convert.ToInt64(linha["id_cfop"]));
+            Assert.Equal(1.8, System.Convert.ToDouble(linha["icms"]));
+            Assert.Equal(10.0, System.Convert.ToDouble(nota["total_nota"]));
         }
 
         private DataTable Lido(long id, string tabela)
