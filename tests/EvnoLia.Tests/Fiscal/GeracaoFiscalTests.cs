@@ -283,6 +283,13 @@ namespace EvnoLia.Tests.Fiscal
             item.Rows.Add(-3L, -1L, 3L, 2L, 1d, 30d, "S");
             item.Rows.Add(-4L, -2L, 1L, 1L, 5d, 30.5d, "N");
             item.Rows.Add(-5L, -3L, 1L, 1L, 1d, 6d, "N");
+            // A sale terminal of the company, as Cadastro Terminal Venda saves it.
+            DataTable terminal = ds.Tables.Add("terminal_venda");
+            terminal.PrimaryKey = new[] { terminal.Columns.Add("id_terminal_venda", typeof(long)) };
+            terminal.Columns.Add("id_empresa", typeof(long));
+            terminal.Columns.Add("denominacao", typeof(string));
+            string caixa = "Caixa " + cupom;
+            terminal.Rows.Add(-1L, 1L, caixa);
             Sessao.obtemRemoteDataAdapter("AutomacaoService").Update(ds);
             // The invoice's number: one past the counter of the default model, NF-e 55 (fiscal.modelo_documento_nota_fiscal_saida_padrao).
             long numero = EvnoLia.AdaptiveERP.Fiscal.Server.CoFiscalService.Create(Sessao.Message, Sessao.Channel).ObtemNumeracaoAtual(55) + 1;
@@ -296,7 +303,19 @@ namespace EvnoLia.Tests.Fiscal
             Campo<BaseEdit>(tela, "dateEditInicial").EditValue = DateTime.Today;
             Campo<BaseEdit>(tela, "dateEditFinal").EditValue = DateTime.Today;
             Campo<BaseEdit>(tela, "lookUpEditOpcoesAgrupamento").EditValue = 1;
-            Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(tela, "buttonEditCliente").Tag = 2L;
+            // The customer and the item are typed by their codes and found in the screen's lists; the terminal is offered.
+            foreach (var (campo, codigo) in new[] { ("buttonEditCliente", 2L), ("buttonEditItem", 1L) })
+            {
+                var edit = Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(tela, campo);
+                edit.EditValue = codigo.ToString();
+                edit._onValidating(edit, new System.ComponentModel.CancelEventArgs());
+                Assert.Equal(codigo, Convert.ToInt64(edit.Tag));
+            }
+            Assert.Contains((List<ItemListaValor>)Campo<LookUpEdit>(tela, "lookUpEditTerminal").Properties.DataSource, i => i.Titulo == caixa);
+            // The search is of all the customer's items.
+            var campoItem = Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(tela, "buttonEditItem");
+            campoItem.Tag = null;
+            campoItem.EditValue = null;
             Clica(tela, "simpleButtonPesquisar");
             var achados = (List<EvnoLia.AdaptiveERP.Fiscal.Util.CupomFiscalNFS>)Campo<BindingSource>(tela, "bindingSourcePesquisa").DataSource;
             Assert.Equal(new[] { cupom, cupom + 1 }, achados.Select(c => c.NumeroCupom));
