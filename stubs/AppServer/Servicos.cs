@@ -346,7 +346,7 @@ namespace AppServer
         }
 
         /// <summary>A list of values is the data file's list of that name, else the rows of the table of that name that meet the
-        /// additional condition: its first column is the key, its denominacao (else its second column) the title.</summary>
+        /// additional condition: its first column is the key, its denominacao or nome (else its second column) the title.</summary>
         public Binary ObtemDadosListaValor(string IDListaValor, long IdEmpresa, string CondicaoAdicional)
         {
             var _ = UsuarioSessao;
@@ -382,9 +382,11 @@ namespace AppServer
             foreach (DataRow r in t.Rows)
             {
                 if (chaves != null && chaves.Length > 0 && !chaves.Contains(Convert.ToInt64(r[0]))) continue;
-                // The code a user types is the row's column codigo, where the table has one; the title its denominacao, else its second column.
+                // The code a user types is the row's column codigo, where the table has one; the title its denominacao (a person's
+                // or driver's: nome), else its second column.
+                string titulo = new[] { "denominacao", "nome" }.FirstOrDefault(t.Columns.Contains);
                 itens.Add(new ItemListaValor(r[0], Convert.ToString(t.Columns.Contains("codigo") ? r["codigo"] : r[0]),
-                    Convert.ToString(t.Columns.Contains("denominacao") ? r["denominacao"] : t.Columns.Count > 1 ? r[1] : r[0])));
+                    Convert.ToString(titulo != null ? r[titulo] : t.Columns.Count > 1 ? r[1] : r[0])));
             }
             return itens;
         }
