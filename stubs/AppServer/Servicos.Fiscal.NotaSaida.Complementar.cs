@@ -2,8 +2,8 @@
 // (FormNotaFiscalSaida, Ações › Gerar NF-e Complementar on an authorized NF-e). The server drafts a pending NF-e (situacao 0)
 // of the same company, client and model under the model's next number, with the nature, issue date and additional
 // information given, that names the complemented NF-e's number and access key; its items are the items checked, each with
-// the CFOP, CST and the complementary quantity and values typed (the original item's product and unit). The draft is then
-// edited and emitted as any invoice.
+// the CFOP, CST and the complementary quantity and values typed (the original item's product and unit; its other values and
+// taxes, and the header's freight and expenses, are not repeated). The draft is then edited and emitted as any invoice.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -39,6 +39,9 @@ namespace AppServer
             DataRow nova = nota.Rows[0];
             foreach (string coluna in ColunasEmissaoNFe.Where(nota.Columns.Contains))
                 nova[coluna] = DBNull.Value;
+            // The original's freight, insurance, expenses and totals are not repeated: the totals are summed from the items.
+            foreach (DataColumn coluna in nota.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(double) || c.DataType == typeof(decimal)))
+                nova[coluna] = 0;
             ObtemUltimaDataEmissaoModelo(Convert.ToInt64(original["id_empresa"]), Convert.ToInt64(original["id_modelo_documento_fiscal"]), false, out DateTime _, out long ultimo);
             long numero = ultimo + 1;
             nova["numero"] = numero;
@@ -58,7 +61,6 @@ namespace AppServer
                 DataRow item = itens.Rows.Add(originais.Rows.Cast<DataRow>().First(o => Convert.ToInt64(o["id_item_nfs"]) == (long)m["IdItemNFSOriginal"]).ItemArray);
                 item["id_item_nfs"] = -itens.Rows.Count;
                 item["id_nota_fiscal_saida"] = nova["id_nota_fiscal_saida"];
-                // Only the complementary values typed: the original's other values and taxes are not repeated.
                 foreach (DataColumn coluna in itens.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(double) || c.DataType == typeof(decimal)))
                     item[coluna] = 0;
                 double quantidade = (double)m["QuantidadeCompl"], total = (double)m["TotalCompl"];
