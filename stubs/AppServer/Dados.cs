@@ -30,6 +30,8 @@ namespace AppServer
         public string Denominacao { get; set; }
         public string CNPJ { get; set; }
         public string CUF { get; set; }
+        /// <summary>The company's main activity, as the CNPJ registry gives it.</summary>
+        public string CNAE { get; set; }
     }
 
     /// <summary>A program of the menu: the folder it stands in, the form it opens and the service its data comes through.

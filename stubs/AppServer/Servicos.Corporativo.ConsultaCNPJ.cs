@@ -1,7 +1,7 @@
 // Stand-in for the application server: the national CNPJ registry's lookup that Cadastro Pessoa and Cadastro Cliente
 // Simplificado ask for ("Consulta CNPJ"). The real server asks an outside web service; the stand-in answers from the
 // registrations it holds: a person of table pessoa with that CNPJ (name, trade name, opening date, state registration,
-// main address), else a company of the data file (its name). No network is used.
+// main address, its CNAEs), else a company of the data file (its name and CNAE). No network is used.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -50,6 +50,17 @@ namespace AppServer
                     ws.cep = Texto(endereco, "cep");
                     ws.telefone1 = Texto(endereco, "telefone");
                 }
+                // The person's CNAEs (codigo_fiscal of type 4): the main one first.
+                DataTable codigos = Contexto.Banco.Tabela("codigo_fiscal_pessoa");
+                var cnaes = Contexto.Banco.Tabela("codigo_fiscal", "tipo = 4").Rows.Cast<DataRow>().ToDictionary(r => Convert.ToInt64(r["id_codigo_fiscal"]), r => Texto(r, "codigo"));
+                foreach (DataRow r in codigos.Columns.Contains("id_pessoa") ? codigos.Rows.Cast<DataRow>().Where(r => Convert.ToInt64(r["id_pessoa"]) == Convert.ToInt64(pessoa["id_pessoa"])
+                    && cnaes.ContainsKey(Convert.ToInt64(r["id_codigo_fiscal"]))).OrderByDescending(r => Texto(r, "principal")) : Enumerable.Empty<DataRow>())
+                {
+                    if (ws.atividade_principal == null && Texto(r, "principal") == "S")
+                        ws.atividade_principal = new PessoaCNPJWS.AtividadeWS { id = cnaes[Convert.ToInt64(r["id_codigo_fiscal"])] };
+                    else
+                        ws.atividades_secundarias.Add(cnaes[Convert.ToInt64(r["id_codigo_fiscal"])]);
+                }
                 return BinaryUtil.SerializaObjeto(ws);
             }
             EmpresaDados empresa = Contexto.Dados.Empresas.FirstOrDefault(e => Digitos(e.CNPJ) == procurado);
@@ -57,6 +68,8 @@ namespace AppServer
                 throw new Exception("CNPJ [" + cnpj + "] não encontrado no cadastro nacional.");
             ws.razao_social = empresa.Nome;
             ws.nome_fantasia = empresa.Nome;
+            if (!string.IsNullOrEmpty(empresa.CNAE))
+                ws.atividade_principal = new PessoaCNPJWS.AtividadeWS { id = empresa.CNAE };
             return BinaryUtil.SerializaObjeto(ws);
         }
 

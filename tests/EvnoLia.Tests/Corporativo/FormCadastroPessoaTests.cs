@@ -197,7 +197,7 @@ namespace EvnoLia.Tests.Corporativo
 
         /// <summary>
         /// "Consulta CNPJ" on a new person fills it from the registration the server holds for that CNPJ (a saved company's
-        /// name and trade name); a CNPJ that nobody holds is reported not found.
+        /// name and trade name; the data file's company's main CNAE); a CNPJ that nobody holds is reported not found.
         /// </summary>
         [Fact]
         public void ConsultaCNPJPreencheAPessoaComORegistroDoServidor()
@@ -214,21 +214,40 @@ namespace EvnoLia.Tests.Corporativo
             Assert.Contains("Inclusão realizada com sucesso.", mensagens);
 
             FormCadastroPessoa nova = Abre();
-            void Consulta()
+            void Consulta(FormCadastroPessoa tela)
             {
-                BarItem acao = ((BarSubItem)typeof(FormPadraoManutencaoFormulario).GetField("barSubItemMenuAcoes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(nova))
+                BarItem acao = ((BarSubItem)typeof(FormPadraoManutencaoFormulario).GetField("barSubItemMenuAcoes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela))
                     .ItemLinks.Cast<BarItemLink>().Select(l => l.Item).Single(i => i.Tag is AcaoFormulario a && a.IdFuncionalidadeExtra == 80007);
                 acao.PerformClick();
                 Application.DoEvents();
             }
             Digita(nova, "textEditCpfCnpj", "11555999000151");
-            Consulta();
+            Consulta(nova);
             Assert.Contains(mensagens, m => m.Contains("não encontrado no cadastro nacional"));
             Digita(nova, "textEditCpfCnpj", Cnpj);
-            Consulta();
+            Consulta(nova);
             var pessoa = (DataRowView)((BindingSource)typeof(FormCadastroPessoa).GetField("pessoaBindingSource", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(nova)).Current;
             Assert.Equal(nome, pessoa["nome"]);
             Assert.Equal("Fantasia " + nome, pessoa["fantasia_codinome"]);
+
+            // The company's CNPJ: its main activity is found in the CNAE list and added to the fiscal codes, and saved.
+            FormCadastroPessoa empresa = Abre();
+            Digita(empresa, "lookUpEditMunicipio", 3550308L);
+            Digita(empresa, "textEditCpfCnpj", "11222333000181");
+            Consulta(empresa);
+            Clica(empresa, "btnConfirma");
+            Assert.Equal(2, mensagens.Count(m => m == "Inclusão realizada com sucesso."));
+            var lido = new DataSet();
+            Sessao.obtemRemoteDataAdapter(programa.ServicoRemoto).Fill(lido, new[] { "codigo_fiscal_pessoa" }, new[] { DataAbstractUtils.NewTableRequestInfo("", -1, false,
+                new[] { "id_pessoa" }, new object[] { ((DataSet)empresa.BindingSourceMaster.DataSource).Tables["pessoa"].Rows[0]["id_pessoa"] }) });
+            DataRow cnae = Assert.Single(lido.Tables["codigo_fiscal_pessoa"].Rows.Cast<DataRow>());
+            Assert.Equal(5L, System.Convert.ToInt64(cnae["id_codigo_fiscal"]));
+            Assert.Equal("S", cnae["principal"]);
+            // Now a saved person's CNPJ: the registry answers the CNAEs it keeps.
+            FormCadastroPessoa outra = Abre();
+            Digita(outra, "textEditCpfCnpj", "11222333000181");
+            Consulta(outra);
+            Assert.Equal(5L, Assert.Single(((DataSet)outra.BindingSourceMaster.DataSource).Tables["codigo_fiscal_pessoa"].Rows.Cast<DataRow>())["id_codigo_fiscal"]);
         }
 
         /// <summary>A person's name changed and saved is listed by Ações › Visualizar Alterações: field, before, after, who.</summary>

@@ -23,7 +23,7 @@ namespace EvnoLia.Tests.Servidor
     {
         public SistemaTests() : base(typeof(FormConfiguraParametrosEmpresa))
         {
-            foreach (Type tela in new[] { typeof(FormAdministracaoAlertas), typeof(FormObjetoCustomizado), typeof(FormConfiguraParametrosGlobais) })
+            foreach (Type tela in new[] { typeof(FormAdministracaoAlertas), typeof(FormObjetoCustomizado), typeof(FormConfiguraParametrosGlobais), typeof(FormAdministracaoTrabalho) })
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
@@ -80,6 +80,53 @@ namespace EvnoLia.Tests.Servidor
             Assert.NotEqual(servidor, Smtp(EscolheEmpresa(outra, 2)).ValorAlfaNumerico);
             Assert.Equal(servidor, Sessao.DicionarioService.ObtemValorParametroAlfanumerico("monitoramento.servidor_smtp", 1));
             outra.Dispose();
+        }
+
+        /// <summary>Configura Parametros Empresa's Inscrições Estaduais: the UF column offers the states, by their IBGE codes.</summary>
+        [Fact]
+        public void InscricaoEstadualOfereceAsUFs()
+        {
+            FormBase form = AbreDoMenu(typeof(FormConfiguraParametrosEmpresa));
+            EscolheEmpresa(form, 1);
+            var ufs = (List<ItemListaValor>)((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)Campo<DevExpress.XtraGrid.Columns.GridColumn>(form, "colIdUF").ColumnEdit).DataSource;
+            Assert.Equal("SP", Assert.Single(ufs, i => Convert.ToInt64(i.Id) == 35).Titulo);
+            form.Dispose();
+        }
+
+        /// <summary>Administracao Trabalho: a job opened (double click), its system user chosen from the users' list and confirmed; the
+        /// job keeps that user.</summary>
+        [Fact]
+        public void UsuarioDoSistemaEscolhidoNoTrabalhoEhGravado()
+        {
+            string arquivo = System.IO.Path.GetTempFileName();
+            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DadosTelas.json"), arquivo, true);
+            global::AppServer.DadosTelas.Atual = global::AppServer.DadosTelas.Carrega(arquivo);
+            FormBase form = AbreDoMenu(typeof(FormAdministracaoTrabalho), ProgramaDoMenu("435C5C6025A669567CA0DD6EFF38524E"));
+            var trabalhos = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewTrabalhos");
+            trabalhos.FocusedRowHandle = 0;
+            string id = ((Trabalho)trabalhos.GetRow(0)).IdTrabalho;
+            bool escolhido = false;
+            RespondeDialogo = f =>
+            {
+                if (!(f is FormTrabalho) || escolhido)
+                    return f is FormTrabalho;
+                escolhido = true;
+                // Outside the timer's tick, so that the confirmation's message box is answered.
+                f.BeginInvoke((Action)(() =>
+                {
+                    var usuario = Campo<LookUpEdit>(f, "lookUpEditUsuario");
+                    usuario.EditValue = ((List<ItemListaValor>)usuario.Properties.DataSource).SingleOrDefault(i => i.Titulo == "Operador")?.Id;
+                    Campo<SimpleButton>(f, "btnConfirmar").PerformClick();
+                    f.DialogResult = DialogResult.OK;
+                }));
+                return true;
+            };
+            form.GetType().GetMethod("gridViewTrabalhos_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { trabalhos, EventArgs.Empty });
+            RespondeDialogo = null;
+            Assert.Contains("Trabalho confirmado com sucesso!", mensagens);
+            Assert.Equal(2L, BinaryUtil.DeserializaObjeto<Trabalho>(Sessao.DicionarioService.ObtemDadosTrabalho(id)).IdUsuario);
+            form.Dispose();
+            global::AppServer.DadosTelas.Atual = null;
         }
 
         /// <summary>Configura Parametros Globais' "Testar" on the Monitoramento parameters: the test e-mail to the address asked is

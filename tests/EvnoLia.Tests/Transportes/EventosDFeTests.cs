@@ -19,7 +19,7 @@ namespace EvnoLia.Tests.Transportes
 {
     /// <summary>
     /// What follows an emitted CT-e or MDF-e, answered by the server stand-in: the authorized NF-e found by the documents'
-    /// search and referenced, the emission, then the MDF-e closed (Ações › Encerrar MDF-e) and the CT-e cancelled (Ações ›
+    /// search and referenced, the emission, a driver included (Ações › Incluir Motorista), then the MDF-e closed (Ações › Encerrar MDF-e) and the CT-e cancelled (Ações ›
     /// Cancelar CT-e: a reason shorter than SEFAZ takes is refused), each read back in its new situation.
     /// </summary>
     [Collection("Patrimonio")]
@@ -116,6 +116,12 @@ namespace EvnoLia.Tests.Transportes
             Assert.Equal(2L, referencia["tipo_documento"]);
             Acao(edicao, "Emitir MDF-e");
             Assert.Equal(1L, Lido(programa, tabela, chave, id)["situacao"]);
+
+            // Ações › Incluir Motorista: a seeded driver picked from the drivers' list, sent as an event and kept on the MDF-e.
+            edicao = Abre<FormManifestoDocumentoFiscal>(programa, chave, TipoAcaoFormulario.Editar, id);
+            ComDialogos(new Dictionary<Type, Action<Form>> { [typeof(FormPadraoLOV)] = f => FormVeiculoTransportadoraTests.EscolheNaLista(f, "Maria Souza") },
+                () => Acao(edicao, "Incluir Motorista"));
+            Assert.Equal("Maria Souza", Assert.Single(((DataSet)edicao.BindingSourceMaster.DataSource).Tables["motorista_transportadora_mdfe"].Rows.Cast<DataRow>())["nome"]);
 
             edicao = Abre<FormManifestoDocumentoFiscal>(programa, chave, TipoAcaoFormulario.Editar, id);
             ComDialogos(new Dictionary<Type, Action<Form>> { [typeof(FormObservacaoEncerramento)] = f => { Campo<MemoEdit>(f, "txtObservacao").Text = "Entrega concluída"; f.DialogResult = DialogResult.OK; } },

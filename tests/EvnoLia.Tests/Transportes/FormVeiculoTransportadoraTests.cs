@@ -151,19 +151,56 @@ namespace EvnoLia.Tests.Transportes
             form.Dispose();
         }
 
+        /// <summary>A list of values (FormPadraoLOV) answered with its row of that title; closed when it offers none.</summary>
+        internal static bool EscolheNaLista(Form f, string titulo)
+        {
+            if (!(f is FormPadraoLOV))
+                return false;
+            var grade = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(FormPadraoLOV).GetField("gridViewLov", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+            int linha = Enumerable.Range(0, grade.RowCount).Where(i => ((ItemListaValor)grade.GetRow(i)).Titulo == titulo).DefaultIfEmpty(-1).First();
+            if (linha < 0)
+                f.DialogResult = DialogResult.Cancel;
+            else
+            {
+                grade.FocusedRowHandle = linha;
+                typeof(FormPadraoLOV).GetMethod("SelecionaRegistro", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, null);
+            }
+            return true;
+        }
+
         [Fact]
         public void MotoristaDoVeiculoTracaoEhGravadoEDescartadoAoVirarReboque()
         {
             long id = Inclui(1L);
             FormVeiculoTransportadora edicao = Abre(TipoAcaoFormulario.Editar, id);
-            DataTable motoristas = ((DataSet)edicao.BindingSourceMaster.DataSource).Tables["motorista_veiculo_transportadora"];
-            motoristas.Rows.Add(null, 7L, id, DateTime.Today, DateTime.Today, "José Motorista", "12345678909", "123", "999", new DateTime(2030, 1, 1), null, "A");
+            // Motoristas' "+": the drivers' list of values offers the seeded drivers; one is picked.
+            RespondeDialogo = f => EscolheNaLista(f, "João Lima");
+            var navegador = ((DevExpress.XtraGrid.Views.Grid.GridView)typeof(FormVeiculoTransportadora).GetField("gridViewMotoristas", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(edicao)).GridControl.EmbeddedNavigator;
+            navegador.Buttons.DoClick(navegador.Buttons.Append);
+            RespondeDialogo = null;
             Clica(edicao, "btnConfirma");
             Assert.Contains("Alteração realizada com sucesso.", mensagens);
 
             edicao = Abre(TipoAcaoFormulario.Editar, id);
-            motoristas = ((DataSet)edicao.BindingSourceMaster.DataSource).Tables["motorista_veiculo_transportadora"];
-            Assert.Equal("José Motorista", motoristas.Rows[0]["nome"]);
+            DataTable motoristas = ((DataSet)edicao.BindingSourceMaster.DataSource).Tables["motorista_veiculo_transportadora"];
+            Assert.Equal("João Lima", motoristas.Rows[0]["nome"]);
+            Assert.Equal("11144477735", motoristas.Rows[0]["cnpj_cpf"]);
+
+            // A CT-e given that driver, whose only tractor this is: the tractor is suggested with its plate.
+            Sessao.FormsAssembly[nameof(FormConhecimentoDeTransportes)] = new FormFullNameAssembly
+            { AssemblyIndex = Sessao.FormsAssembly[nameof(FormVeiculoTransportadora)].AssemblyIndex, FullName = typeof(FormConhecimentoDeTransportes).FullName };
+            Sessao.DicionarioService.ObterDadosProgramaGenerico("1B52389899ED98997E0E16709F1A1247", "conhecimento_transporte", false, true, true, true, out Binary binCte);
+            var cte = (FormConhecimentoDeTransportes)FormBase.CriaInstanciaFormulario(null, BinaryUtil.DeserializaObjeto<Programa>(binCte));
+            cte.Programa = BinaryUtil.DeserializaObjeto<Programa>(binCte);
+            cte.TipoAcao = TipoAcaoFormulario.Adicionar;
+            Assert.True(cte.InicializaDados(true));
+            cte.Show();
+            Application.DoEvents();
+            object Campo(string nome) => typeof(FormConhecimentoDeTransportes).GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(cte);
+            ((EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit)Campo("buttonEditMotorista")).Tag = 3L;
+            typeof(FormConhecimentoDeTransportes).GetMethod("buttonEditMotorista_Validated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cte, new object[] { cte, EventArgs.Empty });
+            Assert.Equal(Registro(edicao)["placa"], ((BaseEdit)Campo("textEditVeiculoTracao")).Text);
+            cte.Dispose();
             // A traction vehicle turned into a trailer: asked, its drivers' links are dropped and the tabs hidden.
             Editor(edicao, "lookUpEdit11").EditValue = 2L;
             Valida(edicao, "lookUpEdit11_Validated");
