@@ -48,7 +48,9 @@ namespace AppServer
         /// discounts). "obtem_calculo_imposto" (Calcular Impostos, of one item or of the whole invoice) works out the same totals:
         /// the stand-in holds no fiscal rules, so the taxes stay as typed. "atribuir_em_lote" (Atribuir a Selecionados / Atribuir a
         /// Todos, on an item's Local Estoque): the line being edited ("Editados") gives its stock location to the chosen items
-        /// ("Selecionados") and keeps it itself. Another route is refused with its name.</summary>
+        /// ("Selecionados") and keeps it itself. The Ratear actions' routes ("rateio_desconto_acrescimo",
+        /// "rateio_frete_seguro_despesa_acessoria", "rateio_icms_substituicao") first spread the header's values that they name
+        /// over the items (Rateios). Another route is refused with its name.</summary>
         public void ProcessaEntidadeNotaFiscalEntrada(string PRota, string PParametro, out bool RStatus, out string RMensagem, out string RMsgErro, out string RRetorno)
         {
             var _ = UsuarioSessao;
@@ -65,7 +67,7 @@ namespace AppServer
                 RMensagem = "Local de estoque atribuído aos itens.";
                 return;
             }
-            if (PRota != "atualiza_capa_nota" && PRota != "obtem_calculo_imposto")
+            if (PRota != "atualiza_capa_nota" && PRota != "obtem_calculo_imposto" && !Rateios.ContainsKey(PRota))
             {
                 RMsgErro = "Processamento [" + PRota + "] não disponível.";
                 return;
@@ -81,6 +83,8 @@ namespace AppServer
             using (NpgsqlConnection c = Contexto.Banco.Abre())
             using (NpgsqlTransaction t = c.BeginTransaction())
             {
+                if (Rateios.TryGetValue(PRota, out var campos))
+                    Rateia(c, t, id, campos);
                 var comandos = new[]
                 {
                     "UPDATE item_nfe SET total_produto = ROUND(CAST(COALESCE(quantidade, 0) * COALESCE(valor_unitario, 0) + COALESCE(acrescimo, 0) - COALESCE(desconto, 0) AS numeric), 2) WHERE id_nota_fiscal_entrada = @id",
@@ -99,6 +103,42 @@ namespace AppServer
                 t.Commit();
             }
             RMensagem = "Nota fiscal de entrada [" + id + "] processada.";
+        }
+
+        /// <summary>The header's columns that each Ratear route spreads, with the item's column that takes each one's part.</summary>
+        private static readonly Dictionary<string, (string capa, string item)[]> Rateios = new Dictionary<string, (string capa, string item)[]>
+        {
+            ["rateio_desconto_acrescimo"] = new[] { ("desconto", "desconto"), ("acrescimo", "acrescimo") },
+            ["rateio_frete_seguro_despesa_acessoria"] = new[] { ("frete", "rateio_frete"), ("seguro", "rateio_seguro"), ("despesa_acessoria", "rateio_despesa_acessoria") },
+            ["rateio_icms_substituicao"] = new[] { ("base_icms_substituicao", "base_icms_substituicao"), ("icms_substituicao", "icms_substituicao") }
+        };
+
+        /// <summary>Each header value of the route spread over the invoice's items in proportion to their product value (quantity
+        /// times unit value), rounded to cents, the last item taking what rounding leaves.</summary>
+        private void Rateia(NpgsqlConnection c, NpgsqlTransaction t, long id, (string capa, string item)[] campos)
+        {
+            DataRow nota = Nota(id);
+            DataRow[] itens = Contexto.Banco.Tabela("item_nfe").Rows.Cast<DataRow>().Where(r => Convert.ToInt64(r["id_nota_fiscal_entrada"]) == id)
+                .OrderBy(r => Convert.ToInt64(r["id_item_nfe"])).ToArray();
+            decimal Produto(DataRow i) => Math.Round(ValorDecimal(i, "quantidade") * ValorDecimal(i, "valor_unitario"), 2);
+            decimal total = itens.Sum(Produto);
+            if (nota == null || total == 0)
+                return;
+            foreach (var (capa, item) in campos)
+            {
+                decimal valor = ValorDecimal(nota, capa), resta = valor;
+                for (int n = 0; n < itens.Length; n++)
+                {
+                    decimal parte = n == itens.Length - 1 ? resta : Math.Round(valor * Produto(itens[n]) / total, 2);
+                    resta -= parte;
+                    using (var cmd = new NpgsqlCommand("UPDATE item_nfe SET " + item + " = @valor WHERE id_item_nfe = @item", c, t))
+                    {
+                        cmd.Parameters.AddWithValue("valor", (double)parte);
+                        cmd.Parameters.AddWithValue("item", Convert.ToInt64(itens[n]["id_item_nfe"]));
+                        cmd.ExecuteNonQuery();
+                    }
+                }
+            }
         }
 
         /// <summary>An NF-e (model of kind 4) is confirmed only with its 44-digit access key; other models need none.</summary>

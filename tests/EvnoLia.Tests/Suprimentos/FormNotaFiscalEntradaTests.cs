@@ -626,6 +626,34 @@ namespace EvnoLia.Tests.Suprimentos
             nota.Dispose();
         });
 
+        [Fact]
+        public void RatearEspalhaDescontoEFreteDaCapaPelosItens() => ComMenuPrincipal(() =>
+        {
+            // Three lines of 10; the header's discount of 1.00 typed, then Ações › Ratear Desconto/Acréscimo: a third of it on
+            // each line, the rounding on the last, and the totals worked out again.
+            long id = NovaNota(1L, 2L, 2L);
+            FormNotaFiscalEntrada nota = Abre(TipoAcaoFormulario.Editar, id);
+            DataRow Capa() => ((DataSet)nota.BindingSourceMaster.DataSource).Tables["nota_fiscal_entrada"].Rows[0];
+            DataRow[] Linhas() => BancoDeTeste().Tabela("item_nfe").Rows.Cast<DataRow>().Where(r => (long)r["id_nota_fiscal_entrada"] == id).OrderBy(r => (long)r["id_item_nfe"]).ToArray();
+            Capa()["desconto"] = 1d;
+            nota.BindingSourceMaster.EndEdit();
+            Acao(nota, "Ratear Desconto/Acréscimo");
+            Assert.Contains("Rateio Realizado com Sucesso", mensagens);
+            Assert.Equal(new[] { 0.33, 0.33, 0.34 }, Linhas().Select(r => Convert.ToDouble(r["desconto"])));
+            Assert.Equal(new[] { 9.67, 9.67, 9.66 }, Linhas().Select(r => Convert.ToDouble(r["total_produto"])));
+            Assert.Equal(29d, Convert.ToDouble(Capa()["total_nota"]), 2);
+
+            // A freight of 2.00: Ratear Frete/Seguro/Despesa gives each line its part, and the invoice's total takes it.
+            mensagens.Clear();
+            Capa()["frete"] = 2d;
+            nota.BindingSourceMaster.EndEdit();
+            Acao(nota, "Ratear Frete/Seguro/Despesa");
+            Assert.Contains("Rateio Realizado com Sucesso", mensagens);
+            Assert.Equal(new[] { 0.67, 0.67, 0.66 }, Linhas().Select(r => Convert.ToDouble(r["rateio_frete"])));
+            Assert.Equal(31d, Convert.ToDouble(Capa()["total_nota"]), 2);
+            nota.Dispose();
+        });
+
         private static IEnumerable<Control> Todos(Control c) => new[] { c }.Concat(c.Controls.OfType<Control>().SelectMany(Todos));
 
         private static void Acao(Form form, string titulo)
