@@ -365,7 +365,7 @@ namespace AppServer
             return true;
         }
 
-        /// <summary>A launched CT-e that its issuer cancelled: the received CT-e of that key becomes Cancelado (situation 2).</summary>
+        /// <summary>A launched CT-e that its issuer cancelled: the received CT-e of that key becomes Cancelado (situation 3, SituacaoComprovante.Cancelado).</summary>
         public void AtualizaStatusCTeCancelado(long idConhecimentoTransporte, string chaveAcessoCte, out string msgErro)
         {
             var _ = UsuarioSessao;
@@ -376,7 +376,7 @@ namespace AppServer
                 msgErro = "CT-e [" + chaveAcessoCte + "] não lançado.";
                 return;
             }
-            Executa("UPDATE conhecimento_transporte SET situacao = 2 WHERE id_conhecimento_transporte = @id OR chave_acesso_cte = @chave",
+            Executa("UPDATE conhecimento_transporte SET situacao = 3 WHERE id_conhecimento_transporte = @id OR chave_acesso_cte = @chave",
                 ("id", idConhecimentoTransporte), ("chave", chaveAcessoCte ?? string.Empty));
         }
     }
