@@ -16,7 +16,8 @@ namespace AppServer
     {
         /// <summary>The collection type (table tipo_cobranca, saved by FormCadastroTipoCobranca); its settlement method
         /// 1 Manual, 2 Boleto de Cobrança (a bank slip: the payable title needs its bar code), 3 Cartão POS, 4 PIX,
-        /// 5 Integração de Pagamento. A type that is not there is an empty one (no settlement method).</summary>
+        /// 5 Integração de Pagamento; a manual type's payable titles are paid through the bank by credit to the payee's account
+        /// (PAGAMENTO_MANUAL, ETipoLiquidacao's code 4). A type that is not there is an empty one (no settlement method).</summary>
         public Binary ObtemDadosTipoCobranca(long IdTipoCobranca)
         {
             var _ = UsuarioSessao;

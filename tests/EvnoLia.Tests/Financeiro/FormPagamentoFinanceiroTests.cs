@@ -11,7 +11,8 @@ using Xunit;
 namespace EvnoLia.Tests.Financeiro
 {
     /// <summary>Pagamento Financeiro (FormPagamentoFinanceiro), opened by its program: the open payable titles due in the
-    /// week of the working date listed, one scheduled for payment and its scheduling cancelled.</summary>
+    /// week of the working date listed, one scheduled for payment and its scheduling cancelled, one configured with its
+    /// settlement account (Configurar) and approved.</summary>
     public partial class FormCadastroGradesFinanceiroTests
     {
         private const string PagamentoFinanceiro = "FB02AC742AF042BC95053AD39FE06FA4";
@@ -82,6 +83,46 @@ namespace EvnoLia.Tests.Financeiro
             Clica(tela, "sBCancelarAgendamento_Click");
             Assert.Contains("1 Agendamento(s) cancelado(s) com sucesso.", mensagens);
             Assert.All(Titulos(tela), t => Assert.Equal((long)EnumBordero.AguardandoAgendamento, t.SituacaoBordero));
+
+            // Configurar: a manual charge type is paid by credit to the payee's account, so the settlement account, form,
+            // purpose and the payee's bank are the user's to give; the title so configured (its creditor has an address) is
+            // scheduled and approved.
+            DataSet pessoa = new EvnoLia.AdaptiveERP.Corporativo.DSPessoa();
+            DataRow endereco = pessoa.Tables["endereco_pessoa"].NewRow();
+            endereco["id_pessoa"] = 2L;
+            endereco["id_tipo_endereco"] = 1L;
+            endereco["logradouro"] = "Rua Um";
+            endereco["numero"] = "10";
+            pessoa.Tables["endereco_pessoa"].Rows.Add(endereco);
+            Sessao.obtemRemoteDataAdapter("CorporativoService").Update(pessoa);
+            long tipo = NovoTipoCobrancaManual(), conta = NovaContaPagamento(new Random().Next(10000, 99999).ToString());
+            DateTime pagamento = vencimento.AddDays(vencimento.DayOfWeek == DayOfWeek.Sunday ? -2 : vencimento.DayOfWeek == DayOfWeek.Saturday ? -1 : 0);
+            var dialogo = new Dictionary<Type, Action<System.Windows.Forms.Form>>
+            {
+                [typeof(FormConfigurarTituloPagamento)] = f =>
+                {
+                    Editor(f, "lUETipoCobranca").EditValue = tipo;
+                    Assert.False(Editor(f, "bEContaFinanceira").ReadOnly);
+                    ((EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit)Editor(f, "bEContaFinanceira")).Tag = conta;
+                    Editor(f, "dEDataPagamento").EditValue = pagamento;
+                    Editor(f, "lUETipoForma").EditValue = 1L;
+                    Editor(f, "lUETipoFinalidade").EditValue = 10L;
+                    Editor(f, "lUEBanco").EditValue = 341L;
+                    Editor(f, "lUETipoConta").EditValue = 1L;
+                    Editor(f, "tEAgencia").EditValue = "4321";
+                    Editor(f, "tENumeroConta").EditValue = "98765";
+                    Clica(f, "sBConfirmar_Click");
+                }
+            };
+            Titulos(tela).Single(t => t.NumeroTitulo == "PG2" + sufixo).Marcado = true;
+            ComDialogos(dialogo, () => Clica(tela, "sBConfigurar_Click"));
+            Clica(tela, "sBAgendar_Click");
+            Titulos(tela).Single(t => t.NumeroTitulo == "PG2" + sufixo).Marcado = true;
+            Clica(tela, "sBAprovar_Click");
+            Assert.Contains("1 Títulos aprovados com sucesso.", mensagens);
+            TituloFinanceiroPagFor aprovado = Titulos(tela).Single(t => t.NumeroTitulo == "PG2" + sufixo);
+            Assert.Equal((long)EnumBordero.AguardandoRemessa, aprovado.SituacaoBordero);
+            Assert.Equal(conta, aprovado.IdContaLiquidacao);
             tela.Close();
             Sessao.DataTrabalho = default(DateTime);
         }
