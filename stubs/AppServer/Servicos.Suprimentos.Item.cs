@@ -6,6 +6,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;
 using EvnoLia.AdaptiveERP.Fiscal.Util;
@@ -43,14 +44,16 @@ namespace AppServer
             }).ToList());
         }
 
-        /// <summary>All stock locations: table local_estoque, else the data file's list (ordinary locations, kind 1).</summary>
+        /// <summary>All stock locations with their company (FormItemEmpresaAtiva offers a row the locations of its company):
+        /// table local_estoque, else the data file's list (ordinary locations, kind 1), each at every company.</summary>
         public Binary ObtemDadosLocalEstoqueGeral()
         {
             var _ = UsuarioSessao;
             DataTable t = Contexto.Banco.Tabela("local_estoque");
             List<LocalEstoque> locais = t.Rows.Count > 0
-                ? t.Rows.Cast<DataRow>().Select(r => new LocalEstoque { IdLocalEstoque = Convert.ToInt64(r["id_local_estoque"]), Denominacao = Convert.ToString(r["denominacao"]), Tipo = Convert.ToInt64(r["tipo"]) }).ToList()
-                : Titulos("local_estoque").Select(i => new LocalEstoque { IdLocalEstoque = i.Key, Denominacao = i.Value, Tipo = 1 }).ToList();
+                ? t.Rows.Cast<DataRow>().Select(r => new LocalEstoque { IdLocalEstoque = Convert.ToInt64(r["id_local_estoque"]), Denominacao = Convert.ToString(r["denominacao"]), Tipo = Convert.ToInt64(r["tipo"]),
+                    IdEmpresa = t.Columns.Contains("id_empresa") && !r.IsNull("id_empresa") ? Convert.ToInt64(r["id_empresa"]) : 0 }).ToList()
+                : Contexto.Dados.Empresas.SelectMany(e => Titulos("local_estoque").Select(i => new LocalEstoque { IdLocalEstoque = i.Key, Denominacao = i.Value, Tipo = 1, IdEmpresa = e.IdEmpresa })).ToList();
             return BinaryUtil.SerializaObjeto(locais);
         }
 
@@ -117,7 +120,9 @@ namespace AppServer
         }
 
         /// <summary>As the data service; a new item's companies, which the form sends as one row of vwfw_inclusao_item_empresa
-        /// holding a tuple per company "(id_item, id_empresa, ...)", become the item's rows in table item_empresa (active).</summary>
+        /// holding a tuple per company "(id_item, id_empresa, ..., initial stock, its value, movement type, location, 'date')",
+        /// become the item's rows in table item_empresa (active); an initial stock is the row's balance and cost, and its entry
+        /// at the location (table movimento_estoque).</summary>
         public override Binary UpdateData(Binary aDelta)
         {
             Binary resposta = base.UpdateData(aDelta);
@@ -132,15 +137,34 @@ namespace AppServer
             string[] zerados = { "preco", "preco_2", "preco_3", "preco_4", "preco_5", "margem_minima", "margem_desejada", "comissao_venda", "valor_comissao_venda", "saldo_quantidade", "saldo_valor", "custo_unitario" };
             foreach (string c in zerados)
                 itemEmpresa.Columns.Add(c, typeof(decimal)).DefaultValue = 0m;
+            DataTable movimento = dados.Tables.Add("movimento_estoque");
+            movimento.PrimaryKey = new[] { movimento.Columns.Add("id_movimento_estoque", typeof(long)) };
+            foreach (string c in new[] { "id_empresa", "id_tipo_movimento_estoque", "id_local_estoque", "id_item" })
+                movimento.Columns.Add(c, typeof(long));
+            movimento.Columns.Add("data_movimento", typeof(DateTime));
+            movimento.Columns.Add("quantidade", typeof(decimal));
+            movimento.Columns.Add("valor", typeof(decimal));
             foreach (DataRow r in inclusao.Rows)
-                foreach (Match m in Regex.Matches(Convert.ToString(r["values"]), @"\((-?\d+), (\d+),"))
+                foreach (Match m in Regex.Matches(Convert.ToString(r["values"]), @"\((-?\d+), (\d+),.*?, ([-\d.E+]+), ([-\d.E+]+), (-?\d+), (-?\d+), '([\d-]+)'\)"))
                 {
                     DataRow linha = itemEmpresa.NewRow();
                     linha["id_item"] = Convert.ToInt64(r["id_item"]);
                     linha["id_empresa"] = Convert.ToInt64(m.Groups[2].Value);
                     linha["registro_ativo"] = "S";
+                    decimal saldo = decimal.Parse(m.Groups[3].Value, NumberStyles.Float, CultureInfo.InvariantCulture);
+                    decimal valor = decimal.Parse(m.Groups[4].Value, NumberStyles.Float, CultureInfo.InvariantCulture);
+                    if (saldo > 0)
+                    {
+                        linha["saldo_quantidade"] = saldo;
+                        linha["saldo_valor"] = valor;
+                        linha["custo_unitario"] = Math.Round(valor / saldo, 3);
+                        movimento.Rows.Add(-1L - movimento.Rows.Count, linha["id_empresa"], Convert.ToInt64(m.Groups[5].Value), Convert.ToInt64(m.Groups[6].Value),
+                            linha["id_item"], DateTime.ParseExact(m.Groups[7].Value, "yyyy-MM-dd", CultureInfo.InvariantCulture), saldo, valor);
+                    }
                     itemEmpresa.Rows.Add(linha);
                 }
+            if (movimento.Rows.Count == 0)
+                dados.Tables.Remove(movimento);
             Contexto.Banco.UpdateData(new RemObjects.DataAbstract.Bin2DataStreamer().WriteDataSet(dados, true));
             return resposta;
         }

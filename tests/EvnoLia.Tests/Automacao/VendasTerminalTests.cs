@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -526,7 +527,7 @@ namespace EvnoLia.Tests.Automacao
         /// Dados Venda's "Adicionar Recebimento" (FormRecebimentoVenda) with a ticket payment form: the typed ticket (16
         /// characters, doubled into its key) is found as the open title of the credit voucher sold, whose value becomes
         /// the value received; with a cheque form, a CMC7 already on another sale's receipt is refused with the server's
-        /// message.
+        /// message, and a new one is added with the bank and the issuer that the form's lists offer.
         /// </summary>
         [Fact]
         public void RecebimentoDaVendaTrazOValorDoTicketERecusaCmc7JaUsado()
@@ -554,7 +555,8 @@ namespace EvnoLia.Tests.Automacao
             Sessao.obtemRemoteDataAdapter("AutomacaoService").Fill(lidos, new[] { "venda_cf" },
                 new[] { RemObjects.DataAbstract.DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "id_movimento_venda_terminal" }, new object[] { movimento }) });
             long idVenda = (long)lidos.Tables[0].Rows[0]["id_venda_cf"];
-            string cmc7 = "<" + numero.ToString("D8") + "<" + numero.ToString("D10") + ">" + numero.ToString("D12") + ":";
+            string Cmc7(long n) => "<" + n.ToString("D8") + "<" + n.ToString("D10") + ">" + n.ToString("D12") + ":";
+            string cmc7 = Cmc7(numero), novo = Cmc7(numero + 1);
             Grava("recebimento_venda_cf", ("id_venda_cf", idVenda), ("id_forma_recebimento", cheque), ("valor_recebido", 10.0), ("valor_troco", 0.0), ("cancelado", "N"), ("automatico", "N"), ("cmc7", cmc7));
 
             var venda = (DadosVendaVO)BinaryUtil.DeserializaObjeto(CoAutomacaoService.Create(Sessao.Message, Sessao.Channel).ObtemVendaCF(idVenda, out bool _));
@@ -580,18 +582,33 @@ namespace EvnoLia.Tests.Automacao
             }, () => Clica(form, "btnAdicionarRecebimento_Click"));
             Assert.Equal(25.5m, valor);
 
-            ComDialogo<FormRecebimentoVenda>(d =>
+            ItemListaValor emitente = null;
+            void Cheque(string numeroCmc7) => ComDialogo<FormRecebimentoVenda>(d =>
             {
                 Forma(d, cheque);
                 Campo<BaseEdit>(d, "calcEditValorRecebido").EditValue = 10m;
-                Campo<TextEdit>(d, "textEditCMC7").Text = cmc7;
-                Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(d, "buttonEditEmitente").Tag = 1L;
+                Campo<TextEdit>(d, "textEditCMC7").Text = numeroCmc7;
+                // The bank picked from its list, the issuer typed by the code of the first person that its list offers.
+                var banco = Campo<LookUpEdit>(d, "lookUpEditBanco");
+                banco.EditValue = ((IEnumerable)banco.Properties.DataSource).Cast<ItemListaValor>().Single(b => b.Titulo == "Banco do Brasil").Id;
+                var botao = Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(d, "buttonEditEmitente");
+                emitente = Sessao.ObtemListaValorDinamica2(botao.IdListaValor, 0, string.Empty, 1, string.Empty).First();
+                botao.Text = emitente.Codigo;
+                botao._onValidating(botao, new System.ComponentModel.CancelEventArgs());
                 Campo<BaseEdit>(d, "dateEditDataCheque").EditValue = DateTime.Today;
                 Clica(d, "btnConfirmar_Click");
                 if (d.DialogResult != DialogResult.OK)
                     d.DialogResult = DialogResult.Cancel;
             }, () => Clica(form, "btnAdicionarRecebimento_Click"));
+            Cheque(cmc7);
             Assert.Contains("O CMC7 [" + cmc7 + "] já foi utilizado no recebimento da venda [" + idVenda + "].", mensagens);
+            Cheque(novo);
+            RecebimentoDadosVendaVO adicionado = venda.Recebimentos.Last();
+            Assert.Equal(novo, adicionado.Cmc7);
+            Assert.Equal(1L, adicionado.IdBanco);
+            Assert.Equal("Banco do Brasil", adicionado.NomeBanco);
+            Assert.Equal(emitente.Id, adicionado.IdEmitenteCheque);
+            Assert.Equal(emitente.Titulo, adicionado.NomeEmitente);
             form.Dispose();
         }
 

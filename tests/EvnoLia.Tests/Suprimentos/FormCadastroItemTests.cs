@@ -8,6 +8,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using EvnoLia.AdaptiveERP.Suprimentos;
 using EvnoLia.AdaptiveERP.Suprimentos.Formularios;
+using EvnoLia.AdaptiveERP.Suprimentos.Server;
 using EvnoLia.AdaptiveERP.Suprimentos.Util;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
@@ -91,8 +92,9 @@ namespace EvnoLia.Tests.Suprimentos
             return inclusao;
         }
 
-        /// <summary>Clicks Incluir; the companies' dialog, when it opens, gets its companies ticked and Ativar clicked.</summary>
-        private void Confirma(FormCadastroItem form)
+        /// <summary>Clicks Incluir; the companies' dialog, when it opens, gets its companies ticked, is filled (when given) and
+        /// Ativar clicked.</summary>
+        private void Confirma(FormCadastroItem form, Action<FormItemEmpresaAtiva> preenche = null)
         {
             var respostaPadrao = (Timer)typeof(TelaComServidor).GetField("respondeMensagens", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this);
             respostaPadrao.Stop();
@@ -112,7 +114,16 @@ namespace EvnoLia.Tests.Suprimentos
                 }
                 empresas.Stop();
                 Campo<SimpleButton>(dialogo, "sBMarcar").PerformClick();
-                Campo<SimpleButton>(dialogo, "sBAtivar").PerformClick();
+                try
+                {
+                    preenche?.Invoke(dialogo);
+                    Campo<SimpleButton>(dialogo, "sBAtivar").PerformClick();
+                }
+                catch (Exception ex)
+                {
+                    mensagens.Add(ex.ToString());
+                    dialogo.DialogResult = DialogResult.Cancel;
+                }
                 respostaPadrao.Start();
             };
             empresas.Start();
@@ -127,7 +138,8 @@ namespace EvnoLia.Tests.Suprimentos
 
         /// <summary>
         /// An item typed in without code is saved with the server's next code, active in the companies ticked in its
-        /// dialog (table item_empresa), listed by the navigator and read back for editing.
+        /// dialog (table item_empresa), with company 1's initial stock at the location chosen from the row's list, listed by
+        /// the navigator and read back for editing.
         /// </summary>
         [Fact]
         public void ItemEhGravadoNasEmpresasMarcadasEListadoNoNavegador()
@@ -135,7 +147,23 @@ namespace EvnoLia.Tests.Suprimentos
             string denominacao = "ITEM " + Guid.NewGuid().ToString("N").Substring(0, 8);
             FormCadastroItem inclusao = Preenche(denominacao, 2);
             var dados = (DataSet)inclusao.BindingSourceMaster.DataSource;
-            Confirma(inclusao);
+            string local = null;
+            Confirma(inclusao, dialogo =>
+            {
+                Campo<BaseEdit>(dialogo, "lookTipoMovimentoEstoque").EditValue = 1L;
+                var grade = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(dialogo, "gridViewEmpresas");
+                int linha = Enumerable.Range(0, grade.RowCount).Single(i => ((ItemEmpresaAtiva)grade.GetRow(i)).IdEmpresa == 1);
+                ((ItemEmpresaAtiva)grade.GetRow(linha)).SaldoEstoqueInicial = 100m;
+                ((ItemEmpresaAtiva)grade.GetRow(linha)).ValorEstoqueInicial = 250m;
+                grade.FocusedRowHandle = linha;
+                grade.FocusedColumn = grade.Columns.ColumnByFieldName("IdLocalEstoque");
+                grade.ShowEditor();
+                var editor = (LookUpEdit)grade.ActiveEditor;
+                editor.EditValue = ((System.Collections.IEnumerable)editor.Properties.DataSource).Cast<ItemListaValor>().Single(l => l.Titulo == "Depósito").Id;
+                grade.CloseEditor();
+                local = grade.GetRowCellDisplayText(linha, "IdLocalEstoque");
+            });
+            Assert.Equal("Depósito", local);
 
             Assert.Contains("Inclusão realizada com sucesso.", mensagens);
             DataRow item = dados.Tables["item"].Rows[0];
@@ -146,6 +174,8 @@ namespace EvnoLia.Tests.Suprimentos
 
             DataTable itemEmpresa = new global::AppServer.BancoDados(global::AppServer.Program.ConexaoPadrao.Replace("Database=evnolia", "Database=" + (Environment.GetEnvironmentVariable("EVNOLIA_BANCO_TESTES") ?? "evnolia_testes"))).Tabela("item_empresa");
             Assert.Equal(new[] { 1L, 2L }, itemEmpresa.Rows.Cast<DataRow>().Where(r => (long)r["id_item"] == id).Select(r => (long)r["id_empresa"]).OrderBy(e => e));
+            CoSuprimentosService.Create(Sessao.Message, Sessao.Channel).ObtemSaldoItemPorLocalEstoque(id, 1, DateTime.Today, out decimal saldo, out decimal valor);
+            Assert.Equal((100m, 250m), (saldo, valor));
 
             FormFullNameAssembly nome = Sessao.FormsAssembly[programa.FormularioNavegacao];
             var navegador = (FormNavegadorItem)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);

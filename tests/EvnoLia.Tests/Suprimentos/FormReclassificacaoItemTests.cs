@@ -20,8 +20,7 @@ namespace EvnoLia.Tests.Suprimentos
     /// <summary>
     /// Navegador Reclassificacao Item: "Novo Registro" includes a pending reclassification from a formula checked in
     /// FormPreparaInclusaoReclassificacao; FormReclassificacaoItem shows its inputs and products and confirms it. Against
-    /// the application-server stand-in started in-process (database evnolia_testes), logged in as ADMIN; the formula is put
-    /// in its tables as the item register keeps it.
+    /// the application-server stand-in started in-process (database evnolia_testes), logged in as ADMIN.
     /// </summary>
     [Collection("Patrimonio")]
     public class FormReclassificacaoItemTests : TelaComServidor
@@ -33,29 +32,6 @@ namespace EvnoLia.Tests.Suprimentos
         {
             Sessao.FormsAssembly[nameof(FormNavegadorReclassificacaoItem)] = new FormFullNameAssembly { AssemblyIndex = Sessao.FormsAssembly[nameof(FormReclassificacaoItem)].AssemblyIndex, FullName = typeof(FormNavegadorReclassificacaoItem).FullName };
             programa = ProgramaDoMenu(IdPrograma);
-        }
-
-        /// <summary>A formula of this run: one input (item 1, 2 units) and one product (item 2, 1 unit), from location 1 to 2.</summary>
-        private string GravaFormula()
-        {
-            string nome = "FORMULA " + Guid.NewGuid().ToString("N").Substring(0, 8);
-            var dados = new DataSet();
-            DataTable formula = dados.Tables.Add("formula_reclassificacao");
-            formula.PrimaryKey = new[] { formula.Columns.Add("id_formula_reclassificacao", typeof(long)) };
-            formula.Columns.Add("denominacao", typeof(string));
-            formula.Columns.Add("id_local_estoque_origem", typeof(long));
-            formula.Columns.Add("id_local_estoque_destino", typeof(long));
-            formula.Rows.Add(-1L, nome, 1L, 2L);
-            DataTable itens = dados.Tables.Add("item_formula_reclassificacao");
-            itens.PrimaryKey = new[] { itens.Columns.Add("id_item_formula_reclassificacao", typeof(long)) };
-            itens.Columns.Add("id_formula_reclassificacao", typeof(long));
-            itens.Columns.Add("id_item", typeof(long));
-            itens.Columns.Add("insumo_produto", typeof(long));
-            itens.Columns.Add("quantidade", typeof(decimal));
-            itens.Rows.Add(-1L, -1L, 1L, 1L, 2m);
-            itens.Rows.Add(-2L, -1L, 2L, 2L, 1m);
-            Sessao.obtemRemoteDataAdapter(programa.ServicoRemoto).Update(dados);
-            return nome;
         }
 
         /// <summary>Runs the step with the formula dialog answered (the formula of that name checked, OK) and the message boxes
@@ -128,7 +104,8 @@ namespace EvnoLia.Tests.Suprimentos
         [Fact]
         public void ReclassificacaoIncluidaPelaFormulaEhConfirmadaENaoEditaMais()
         {
-            string formula = GravaFormula();
+            // The formula that a new database holds: two units of item 1 at location 1 give one of item 2 at location 2.
+            const string formula = "Gasolina Comum em Óleo Diesel S10";
             FormFullNameAssembly nome = Sessao.FormsAssembly[programa.FormularioNavegacao];
             var navegador = (FormNavegadorReclassificacaoItem)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
             navegador.Programa = programa;

@@ -91,10 +91,16 @@ namespace EvnoLia.Tests.Suprimentos
             return inclusao;
         }
 
+        /// <summary>The two tanks of Gasolina Comum that a new database holds, as the origin's list offers them, and a new tank of
+        /// another item.</summary>
         [Fact]
         public void TransferenciaEntreTanquesDoMesmoItemEhGravadaELidaDeVolta()
         {
-            long[] tanques = Tanques(1, 1, 2);
+            long diesel = Tanques(2)[0];
+            FormTransferenciaCombustivel nova = Abre(TipoAcaoFormulario.Adicionar);
+            var origens = ((IEnumerable)((LookUpEdit)Editor(nova, "lookUpEditTanqueOrigem")).Properties.DataSource).Cast<ItemListaValor>().ToList();
+            nova.Dispose();
+            long[] tanques = { (long)origens.Single(t => t.Titulo == "Tanque 01 - Gasolina Comum").Id, (long)origens.Single(t => t.Titulo == "Tanque 02 - Gasolina Comum").Id, diesel };
             string documento = "TR" + Guid.NewGuid().ToString("N").Substring(0, 8);
             FormTransferenciaCombustivel inclusao = Preenche(documento, tanques[0], null, null);
 

@@ -34,6 +34,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             Columns = new GridColumnCollection(this);
             OptionsBehavior = CreateOptionsBehavior();
+            OptionsBehavior.Changed = () => { if (Grid != null) Grid.ReadOnly = !OptionsBehavior.Editable || OptionsBehavior.ReadOnly; };
             OptionsSelection = CreateOptionsSelection();
             OptionsView = CreateOptionsView();
             OptionsFind = new ColumnViewOptionsFind();

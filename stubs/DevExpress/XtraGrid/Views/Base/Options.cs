@@ -12,8 +12,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public partial class ColumnViewOptionsBehavior
     {
-        public bool Editable { get; set; } = true;
-        public bool ReadOnly { get; set; }
+        private bool editable = true, readOnly;
+        public bool Editable { get => editable; set { editable = value; Changed?.Invoke(); } }
+        public bool ReadOnly { get => readOnly; set { readOnly = value; Changed?.Invoke(); } }
+        /// <summary>The view's grid takes a change at once (a screen may make its grid editable after its rows are shown).</summary>
+        internal System.Action Changed;
         public bool AllowIncrementalSearch { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
         public bool FocusLeaveOnTab { get; set; }
