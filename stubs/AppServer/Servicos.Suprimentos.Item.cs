@@ -145,24 +145,31 @@ namespace AppServer
             movimento.Columns.Add("quantidade", typeof(decimal));
             movimento.Columns.Add("valor", typeof(decimal));
             foreach (DataRow r in inclusao.Rows)
-                foreach (Match m in Regex.Matches(Convert.ToString(r["values"]), @"\((-?\d+), (\d+),.*?, ([-\d.E+]+), ([-\d.E+]+), (-?\d+), (-?\d+), '([\d-]+)'\)"))
+            {
+                string values = Convert.ToString(r["values"]);
+                MatchCollection tuplas = Regex.Matches(values, @"\((-?\d+), (\d+),");
+                for (int i = 0; i < tuplas.Count; i++)
                 {
                     DataRow linha = itemEmpresa.NewRow();
                     linha["id_item"] = Convert.ToInt64(r["id_item"]);
-                    linha["id_empresa"] = Convert.ToInt64(m.Groups[2].Value);
+                    linha["id_empresa"] = Convert.ToInt64(tuplas[i].Groups[2].Value);
                     linha["registro_ativo"] = "S";
-                    decimal saldo = decimal.Parse(m.Groups[3].Value, NumberStyles.Float, CultureInfo.InvariantCulture);
-                    decimal valor = decimal.Parse(m.Groups[4].Value, NumberStyles.Float, CultureInfo.InvariantCulture);
+                    // The tuple's last values: initial stock, its value, movement type, location and date.
+                    string tupla = i + 1 < tuplas.Count ? values.Substring(tuplas[i].Index, tuplas[i + 1].Index - tuplas[i].Index) : values.Substring(tuplas[i].Index);
+                    Match estoque = Regex.Match(tupla, @", ([-\d.E+]+), ([-\d.E+]+), (-?\d+), (-?\d+), '([\d-]+)'\)[\s,]*$");
+                    decimal saldo = estoque.Success ? decimal.Parse(estoque.Groups[1].Value, NumberStyles.Float, CultureInfo.InvariantCulture) : 0;
                     if (saldo > 0)
                     {
+                        decimal valor = decimal.Parse(estoque.Groups[2].Value, NumberStyles.Float, CultureInfo.InvariantCulture);
                         linha["saldo_quantidade"] = saldo;
                         linha["saldo_valor"] = valor;
                         linha["custo_unitario"] = Math.Round(valor / saldo, 3);
-                        movimento.Rows.Add(-1L - movimento.Rows.Count, linha["id_empresa"], Convert.ToInt64(m.Groups[5].Value), Convert.ToInt64(m.Groups[6].Value),
-                            linha["id_item"], DateTime.ParseExact(m.Groups[7].Value, "yyyy-MM-dd", CultureInfo.InvariantCulture), saldo, valor);
+                        movimento.Rows.Add(-1L - movimento.Rows.Count, linha["id_empresa"], Convert.ToInt64(estoque.Groups[3].Value), Convert.ToInt64(estoque.Groups[4].Value),
+                            linha["id_item"], DateTime.ParseExact(estoque.Groups[5].Value, "yyyy-MM-dd", CultureInfo.InvariantCulture), saldo, valor);
                     }
                     itemEmpresa.Rows.Add(linha);
                 }
+            }
             if (movimento.Rows.Count == 0)
                 dados.Tables.Remove(movimento);
             Contexto.Banco.UpdateData(new RemObjects.DataAbstract.Bin2DataStreamer().WriteDataSet(dados, true));
