@@ -6,6 +6,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;
 using EvnoLia.AdaptiveERP.Fiscal.Util;
@@ -43,14 +44,16 @@ namespace AppServer
             }).ToList());
         }
 
-        /// <summary>All stock locations: table local_estoque, else the data file's list (ordinary locations, kind 1).</summary>
+        /// <summary>All stock locations with their company (FormItemEmpresaAtiva offers a row the locations of its company):
+        /// table local_estoque, else the data file's list (ordinary locations, kind 1), each at every company.</summary>
         public Binary ObtemDadosLocalEstoqueGeral()
         {
             var _ = UsuarioSessao;
             DataTable t = Contexto.Banco.Tabela("local_estoque");
             List<LocalEstoque> locais = t.Rows.Count > 0
-                ? t.Rows.Cast<DataRow>().Select(r => new LocalEstoque { IdLocalEstoque = Convert.ToInt64(r["id_local_estoque"]), Denominacao = Convert.ToString(r["denominacao"]), Tipo = Convert.ToInt64(r["tipo"]) }).ToList()
-                : Titulos("local_estoque").Select(i => new LocalEstoque { IdLocalEstoque = i.Key, Denominacao = i.Value, Tipo = 1 }).ToList();
+                ? t.Rows.Cast<DataRow>().Select(r => new LocalEstoque { IdLocalEstoque = Convert.ToInt64(r["id_local_estoque"]), Denominacao = Convert.ToString(r["denominacao"]), Tipo = Convert.ToInt64(r["tipo"]),
+                    IdEmpresa = t.Columns.Contains("id_empresa") && !r.IsNull("id_empresa") ? Convert.ToInt64(r["id_empresa"]) : 0 }).ToList()
+                : Contexto.Dados.Empresas.SelectMany(e => Titulos("local_estoque").Select(i => new LocalEstoque { IdLocalEstoque = i.Key, Denominacao = i.Value, Tipo = 1, IdEmpresa = e.IdEmpresa })).ToList();
             return BinaryUtil.SerializaObjeto(locais);
         }
 
@@ -117,7 +120,9 @@ namespace AppServer
         }
 
         /// <summary>As the data service; a new item's companies, which the form sends as one row of vwfw_inclusao_item_empresa
-        /// holding a tuple per company "(id_item, id_empresa, ...)", become the item's rows in table item_empresa (active).</summary>
+        /// holding a tuple per company "(id_item, id_empresa, ..., initial stock, its value, movement type, location, 'date')",
+        /// become the item's rows in table item_empresa (active); an initial stock is the row's balance and cost, and its entry
+        /// at the location (table movimento_estoque).</summary>
         public override Binary UpdateData(Binary aDelta)
         {
             Binary resposta = base.UpdateData(aDelta);
@@ -132,15 +137,41 @@ namespace AppServer
             string[] zerados = { "preco", "preco_2", "preco_3", "preco_4", "preco_5", "margem_minima", "margem_desejada", "comissao_venda", "valor_comissao_venda", "saldo_quantidade", "saldo_valor", "custo_unitario" };
             foreach (string c in zerados)
                 itemEmpresa.Columns.Add(c, typeof(decimal)).DefaultValue = 0m;
+            DataTable movimento = dados.Tables.Add("movimento_estoque");
+            movimento.PrimaryKey = new[] { movimento.Columns.Add("id_movimento_estoque", typeof(long)) };
+            foreach (string c in new[] { "id_empresa", "id_tipo_movimento_estoque", "id_local_estoque", "id_item" })
+                movimento.Columns.Add(c, typeof(long));
+            movimento.Columns.Add("data_movimento", typeof(DateTime));
+            movimento.Columns.Add("quantidade", typeof(decimal));
+            movimento.Columns.Add("valor", typeof(decimal));
             foreach (DataRow r in inclusao.Rows)
-                foreach (Match m in Regex.Matches(Convert.ToString(r["values"]), @"\((-?\d+), (\d+),"))
+            {
+                string values = Convert.ToString(r["values"]);
+                MatchCollection tuplas = Regex.Matches(values, @"\((-?\d+), (\d+),");
+                for (int i = 0; i < tuplas.Count; i++)
                 {
                     DataRow linha = itemEmpresa.NewRow();
                     linha["id_item"] = Convert.ToInt64(r["id_item"]);
-                    linha["id_empresa"] = Convert.ToInt64(m.Groups[2].Value);
+                    linha["id_empresa"] = Convert.ToInt64(tuplas[i].Groups[2].Value);
                     linha["registro_ativo"] = "S";
+                    // The tuple's last values: initial stock, its value, movement type, location and date.
+                    string tupla = i + 1 < tuplas.Count ? values.Substring(tuplas[i].Index, tuplas[i + 1].Index - tuplas[i].Index) : values.Substring(tuplas[i].Index);
+                    Match estoque = Regex.Match(tupla, @", ([-\d.E+]+), ([-\d.E+]+), (-?\d+), (-?\d+), '([\d-]+)'\)[\s,]*$");
+                    decimal saldo = estoque.Success ? decimal.Parse(estoque.Groups[1].Value, NumberStyles.Float, CultureInfo.InvariantCulture) : 0;
+                    if (saldo > 0)
+                    {
+                        decimal valor = decimal.Parse(estoque.Groups[2].Value, NumberStyles.Float, CultureInfo.InvariantCulture);
+                        linha["saldo_quantidade"] = saldo;
+                        linha["saldo_valor"] = valor;
+                        linha["custo_unitario"] = Math.Round(valor / saldo, 3);
+                        movimento.Rows.Add(-1L - movimento.Rows.Count, linha["id_empresa"], Convert.ToInt64(estoque.Groups[3].Value), Convert.ToInt64(estoque.Groups[4].Value),
+                            linha["id_item"], DateTime.ParseExact(estoque.Groups[5].Value, "yyyy-MM-dd", CultureInfo.InvariantCulture), saldo, valor);
+                    }
                     itemEmpresa.Rows.Add(linha);
                 }
+            }
+            if (movimento.Rows.Count == 0)
+                dados.Tables.Remove(movimento);
             Contexto.Banco.UpdateData(new RemObjects.DataAbstract.Bin2DataStreamer().WriteDataSet(dados, true));
             return resposta;
         }
