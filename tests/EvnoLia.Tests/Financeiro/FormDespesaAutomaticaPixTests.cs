@@ -9,25 +9,25 @@ using Xunit;
 
 namespace EvnoLia.Tests.Financeiro
 {
-    /// <summary>The expense of an automatic PIX (FormDespesaAutomaticaPix), opened by its program: OK hands back the type,
-    /// person, charge type and species chosen (the type typed by its name and found in the list); a type that needs a spending
-    /// request is refused.</summary>
+    /// <summary>The expense of an automatic PIX (FormDespesaAutomaticaPix), made as Conciliacao Movimento Financeiro makes it:
+    /// OK refuses an empty charge type and hands back the type, person, charge type and species chosen (the type typed by its
+    /// name and found in the list); a type that needs a spending request is refused.</summary>
     public partial class FormCadastroGradesFinanceiroTests
     {
-        private const string DespesaAutomaticaPix = "944D9FFDFB7AAD629757CECA1E2D43EF";
-
         [Fact]
         public void DespesaAutomaticaPixDevolveOsDadosEscolhidos()
         {
             Registra(typeof(FormDespesaAutomaticaPix), typeof(FormCadastroTipoDespesaReceita));
             long comSolicitacao = NovoTipoDespesa(1000.0);
             long tipo = NovoTipoDespesa(null);
-            var tela = AbreTela<FormDespesaAutomaticaPix>(DespesaAutomaticaPix);
-            Clica(tela, "BtnOk_Click");
-            Assert.Contains("É necessário informar o tipo de Despesa/Receita.", mensagens);
-
-            // The lists are set up as the PIX reconciliation does before showing the dialog.
+            // Made and set up as Conciliação Automática PIX does before showing the dialog.
+            var tela = new FormDespesaAutomaticaPix();
             typeof(FormDespesaAutomaticaPix).GetMethod("CargaTela", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(tela, null);
+            tela.Show();
+            System.Windows.Forms.Application.DoEvents();
+            Clica(tela, "BtnOk_Click");
+            Assert.Contains("É necessário informar o Tipo de Cobrança.", mensagens);
+
             var tipoDespesa = (PelvaLioButtonEdit)Editor(tela, "buttonEditTipoDespesaReceita");
             var pessoa = (PelvaLioButtonEdit)Editor(tela, "buttonEditPessoa");
             pessoa.Tag = 2L;
