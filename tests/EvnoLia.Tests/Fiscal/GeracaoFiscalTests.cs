@@ -291,6 +291,7 @@ namespace EvnoLia.Tests.Fiscal
             string caixa = "Caixa " + cupom;
             terminal.Rows.Add(-1L, 1L, caixa);
             Sessao.obtemRemoteDataAdapter("AutomacaoService").Update(ds);
+            Sessao.LimpaCacheListaValor(true); // the client keeps the lists it read for its session (the terminals' among them)
             // The invoice's number: one past the counter of the default model, NF-e 55 (fiscal.modelo_documento_nota_fiscal_saida_padrao).
             long numero = EvnoLia.AdaptiveERP.Fiscal.Server.CoFiscalService.Create(Sessao.Message, Sessao.Channel).ObtemNumeracaoAtual(55) + 1;
 
