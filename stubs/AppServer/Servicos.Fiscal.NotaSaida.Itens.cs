@@ -295,18 +295,14 @@ namespace AppServer
         {
             DataRow nota = Consulta("SELECT * FROM nota_fiscal_saida WHERE id_nota_fiscal_saida = @id", ("id", id)).Rows.Cast<DataRow>().FirstOrDefault();
             List<DataRow> itens = Consulta("SELECT * FROM item_nfs WHERE id_nota_fiscal_saida = @id ORDER BY id_item_nfs", ("id", id)).Rows.Cast<DataRow>().ToList();
-            decimal total = itens.Sum(i => ValorDecimal(i, "total_item"));
-            if (nota == null || itens.Count == 0 || total == 0)
+            decimal[] pesos = itens.Select(i => ValorDecimal(i, "total_item")).ToArray();
+            if (nota == null || itens.Count == 0 || pesos.Sum() == 0)
                 return;
             foreach (var (capa, rateio) in new[] { ("frete", "rateio_frete"), ("seguro", "rateio_seguro"), ("despesa_acessoria", "rateio_despesa_acessoria") })
             {
-                decimal resta = ValorDecimal(nota, capa);
+                decimal[] partes = Reparte(ValorDecimal(nota, capa), pesos);
                 for (int i = 0; i < itens.Count; i++)
-                {
-                    decimal parte = i == itens.Count - 1 ? resta : Math.Round(ValorDecimal(nota, capa) * ValorDecimal(itens[i], "total_item") / total, 2);
-                    resta -= parte;
-                    Executa("UPDATE item_nfs SET " + rateio + " = @v WHERE id_item_nfs = @id", cmd => cmd.ExecuteNonQuery(), ("v", (double)parte), ("id", itens[i]["id_item_nfs"]));
-                }
+                    Executa("UPDATE item_nfs SET " + rateio + " = @v WHERE id_item_nfs = @id", cmd => cmd.ExecuteNonQuery(), ("v", (double)partes[i]), ("id", itens[i]["id_item_nfs"]));
             }
         }
 

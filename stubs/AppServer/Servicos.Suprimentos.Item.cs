@@ -50,10 +50,11 @@ namespace AppServer
         {
             var _ = UsuarioSessao;
             DataTable t = Contexto.Banco.Tabela("local_estoque");
+            Dictionary<long, string> lista = t.Rows.Count > 0 ? null : Titulos("local_estoque");
             List<LocalEstoque> locais = t.Rows.Count > 0
                 ? t.Rows.Cast<DataRow>().Select(r => new LocalEstoque { IdLocalEstoque = Convert.ToInt64(r["id_local_estoque"]), Denominacao = Convert.ToString(r["denominacao"]), Tipo = Convert.ToInt64(r["tipo"]),
                     IdEmpresa = t.Columns.Contains("id_empresa") && !r.IsNull("id_empresa") ? Convert.ToInt64(r["id_empresa"]) : 0 }).ToList()
-                : Contexto.Dados.Empresas.SelectMany(e => Titulos("local_estoque").Select(i => new LocalEstoque { IdLocalEstoque = i.Key, Denominacao = i.Value, Tipo = 1, IdEmpresa = e.IdEmpresa })).ToList();
+                : Contexto.Dados.Empresas.SelectMany(e => lista.Select(i => new LocalEstoque { IdLocalEstoque = i.Key, Denominacao = i.Value, Tipo = 1, IdEmpresa = e.IdEmpresa })).ToList();
             return BinaryUtil.SerializaObjeto(locais);
         }
 

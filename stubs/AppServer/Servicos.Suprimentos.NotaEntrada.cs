@@ -120,20 +120,17 @@ namespace AppServer
             DataRow nota = Nota(id);
             DataRow[] itens = Contexto.Banco.Tabela("item_nfe").Rows.Cast<DataRow>().Where(r => Convert.ToInt64(r["id_nota_fiscal_entrada"]) == id)
                 .OrderBy(r => Convert.ToInt64(r["id_item_nfe"])).ToArray();
-            decimal Produto(DataRow i) => Math.Round(ValorDecimal(i, "quantidade") * ValorDecimal(i, "valor_unitario"), 2);
-            decimal total = itens.Sum(Produto);
-            if (nota == null || total == 0)
+            decimal[] produtos = itens.Select(i => Math.Round(ValorDecimal(i, "quantidade") * ValorDecimal(i, "valor_unitario"), 2)).ToArray();
+            if (nota == null || produtos.Sum() == 0)
                 return;
             foreach (var (capa, item) in campos)
             {
-                decimal valor = ValorDecimal(nota, capa), resta = valor;
+                decimal[] partes = Reparte(ValorDecimal(nota, capa), produtos);
                 for (int n = 0; n < itens.Length; n++)
                 {
-                    decimal parte = n == itens.Length - 1 ? resta : Math.Round(valor * Produto(itens[n]) / total, 2);
-                    resta -= parte;
                     using (var cmd = new NpgsqlCommand("UPDATE item_nfe SET " + item + " = @valor WHERE id_item_nfe = @item", c, t))
                     {
-                        cmd.Parameters.AddWithValue("valor", (double)parte);
+                        cmd.Parameters.AddWithValue("valor", (double)partes[n]);
                         cmd.Parameters.AddWithValue("item", Convert.ToInt64(itens[n]["id_item_nfe"]));
                         cmd.ExecuteNonQuery();
                     }

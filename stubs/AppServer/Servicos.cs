@@ -23,6 +23,20 @@ namespace AppServer
         /// <summary>The row's value in that column; null when the column is not there or the value is empty.</summary>
         protected static object Valor(DataRow r, string coluna) => r.Table.Columns.Contains(coluna) && !r.IsNull(coluna) ? r[coluna] : null;
 
+        /// <summary>A value spread in proportion to the weights (their sum not zero), each part rounded to cents, the last taking
+        /// what rounding leaves: the invoices' Ratear.</summary>
+        protected static decimal[] Reparte(decimal valor, IList<decimal> pesos)
+        {
+            decimal total = pesos.Sum(), resta = valor;
+            var partes = new decimal[pesos.Count];
+            for (int i = 0; i < partes.Length; i++)
+            {
+                partes[i] = i == partes.Length - 1 ? resta : Math.Round(valor * pesos[i] / total, 2);
+                resta -= partes[i];
+            }
+            return partes;
+        }
+
         /// <summary>The rows as new rows of a copy of their table, numbered -1, -2, ... in their key (id_ and the table's name).</summary>
         protected static DataTable Copia(DataSet ds, DataTable tabela, IEnumerable<DataRow> linhas)
         {
@@ -379,12 +393,12 @@ namespace AppServer
             if (t.Columns.Count == 0 && nome != null && Contexto.Dados.ListasValor.ContainsKey(nome))
                 return Itens(nome, chaves);
             var itens = new List<ItemListaValor>();
+            // The code a user types is the row's column codigo, where the table has one; the title its denominacao (a person's
+            // or driver's: nome), else its second column.
+            string titulo = new[] { "denominacao", "nome" }.FirstOrDefault(t.Columns.Contains);
             foreach (DataRow r in t.Rows)
             {
                 if (chaves != null && chaves.Length > 0 && !chaves.Contains(Convert.ToInt64(r[0]))) continue;
-                // The code a user types is the row's column codigo, where the table has one; the title its denominacao (a person's
-                // or driver's: nome), else its second column.
-                string titulo = new[] { "denominacao", "nome" }.FirstOrDefault(t.Columns.Contains);
                 itens.Add(new ItemListaValor(r[0], Convert.ToString(t.Columns.Contains("codigo") ? r["codigo"] : r[0]),
                     Convert.ToString(titulo != null ? r[titulo] : t.Columns.Count > 1 ? r[1] : r[0])));
             }
