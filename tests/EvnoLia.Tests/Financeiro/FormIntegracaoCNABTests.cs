@@ -65,12 +65,17 @@ namespace EvnoLia.Tests.Financeiro
             Assert.Empty((List<string>)BinaryUtil.DeserializaObjeto(financeiro.VerificaTitulosRemessa(BinaryUtil.SerializaObjeto(new List<long> { id }))));
 
             // Importar: the return file (entry confirmed, then paid), chosen in the file dialog.
-            string arquivo = Path.Combine(Path.GetTempPath(), "retorno" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".ret");
+            string pasta = Path.Combine(Path.GetTempPath(), "cnab-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(pasta);
+            string arquivo = Path.Combine(pasta, "retorno.ret");
             File.WriteAllLines(arquivo, new[] { "0".PadRight(400), LinhaRetorno(nossoNumero, "02", DateTime.Today, 310m, 0m),
                 LinhaRetorno(nossoNumero, "06", DateTime.Today, 310m, 310m), LinhaRetorno(99999999999, "06", DateTime.Today, 5m, 5m), "9".PadRight(400) });
             List<TituloFinanceiroIntegracaoCNAB> lidos = null;
             var dialogoArquivo = (FileDialog)typeof(FormIntegracaoCNAB).GetField("openFileDialog", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
-            dialogoArquivo.InitialDirectory = Path.GetTempPath(); // not the folder that Mono's dialog kept from a hand run (at its virtual Desktop:// the typed path never opens)
+            // A folder of its own, neither the one Mono's dialog kept (at its virtual Desktop:// the typed path never opens) nor
+            // /tmp: Mono's dialog makes thumbnails of the pictures there on a thread that waits for the screen under a lock, and
+            // Open waits for that lock (seen hung on two cores).
+            dialogoArquivo.InitialDirectory = pasta;
             T Campo<T>(string nome) => (T)typeof(FileDialog).GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialogoArquivo);
             var dialogos = new Dictionary<Type, Action<Form>>
             {
@@ -87,7 +92,7 @@ namespace EvnoLia.Tests.Financeiro
                 },
             };
             ComDialogos(dialogos, () => Clica(tela, "sBImportar_Click"));
-            File.Delete(arquivo);
+            Directory.Delete(pasta, true);
             Assert.True(lidos != null, string.Join(" | ", mensagens));
             Assert.Equal(3, lidos.Count);
             Assert.Equal(3L, lidos[0].Imagem); // entry confirmed: nothing settled
