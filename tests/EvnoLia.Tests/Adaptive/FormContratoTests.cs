@@ -191,8 +191,7 @@ namespace EvnoLia.Tests.Adaptive
             string arquivo = System.IO.Path.Combine(pasta, "contrato assinado.txt");
             System.IO.File.WriteAllText(arquivo, "Contrato de prestação de serviços");
             FormContrato contrato = Abre(TipoAcaoFormulario.Editar, id);
-            // The dialog (made at the click) opens in the folder Mono keeps: this one, with no pictures to make thumbnails of (see the CNAB test).
-            typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue").Invoke(null, new object[] { "FileDialog", "LastFolder", pasta });
+            DialogoDeArquivoAbreEm(pasta); // the dialog is made at the click
             // The file dialog's own form: the file's name typed and "Abrir" pressed.
             Responde<Form>(dialogo =>
             {

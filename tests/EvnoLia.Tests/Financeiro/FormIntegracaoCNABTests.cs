@@ -72,9 +72,8 @@ namespace EvnoLia.Tests.Financeiro
                 LinhaRetorno(nossoNumero, "06", DateTime.Today, 310m, 310m), LinhaRetorno(99999999999, "06", DateTime.Today, 5m, 5m), "9".PadRight(400) });
             List<TituloFinanceiroIntegracaoCNAB> lidos = null;
             var dialogoArquivo = (FileDialog)typeof(FormIntegracaoCNAB).GetField("openFileDialog", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
-            // A folder of its own, neither the one Mono's dialog kept (at its virtual Desktop:// the typed path never opens) nor
-            // /tmp: Mono's dialog makes thumbnails of the pictures there on a thread that waits for the screen under a lock, and
-            // Open waits for that lock (seen hung on two cores).
+            // A folder of its own (as DialogoDeArquivoAbreEm says), not the one Mono's dialog kept: at its virtual Desktop:// the
+            // typed path never opens.
             dialogoArquivo.InitialDirectory = pasta;
             T Campo<T>(string nome) => (T)typeof(FileDialog).GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialogoArquivo);
             var dialogos = new Dictionary<Type, Action<Form>>

@@ -394,9 +394,7 @@ namespace EvnoLia.Tests.Fiscal
 
             string arquivo = Path.Combine(pasta, "lista_ncm.txt");
             File.WriteAllLines(arquivo, new[] { "27101251", "22029900;", "99999999" });
-            // Mono's dialog opens in the folder it kept last (its MWFConfig), not in a shared busy one such as /tmp, where it
-            // could stall while other programs write there.
-            typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue").Invoke(null, new object[] { "FileDialog", "LastFolder", pasta });
+            DialogoDeArquivoAbreEm(pasta);
             form = Abre(programa, TipoAcaoFormulario.Editar, 9181);
             Respondendo(f =>
             {

@@ -40,6 +40,12 @@ namespace EvnoLia.Tests.Patrimonio
         /// others (false) are answered Yes.</summary>
         protected Func<Form, bool> RespondeDialogo;
 
+        /// <summary>Mono's next file dialog opens in that folder (the LastFolder it keeps): a test's own, holding only its files.
+        /// Not /tmp: the dialog makes thumbnails of the pictures of its folder on a thread that calls the screen under a lock, and
+        /// Open waits for that lock.</summary>
+        protected static void DialogoDeArquivoAbreEm(string pasta) =>
+            typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue").Invoke(null, new object[] { "FileDialog", "LastFolder", pasta });
+
         /// <summary>The user's menu tree that the login returned.</summary>
         protected readonly Binary arvore;
 
