@@ -28,7 +28,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             AdicionaCampo("Cliente", new LabelControl { Text = codigo + " - " + nome });
             AdicionaCampo("Período", new LabelControl { Text = dataInicial.ToShortDateString() + " a " + dataFinal.ToShortDateString() });
             lista = AdicionaCampo(null, new CheckedListBoxControl { CheckOnClick = true });
-            foreach (ItemListaValor fatura in Sessao.ObtemDadosListaValor(ID_LISTA_FATURA, Sessao.ConexaoUsuario.IdEmpresaPadrao, "id_cliente = " + idCliente).ListaValorEstatica)
+            foreach (ItemListaValor fatura in Sessao.ObtemDadosListaValor(ID_LISTA_FATURA, Sessao.ConexaoUsuario.IdEmpresaPadrao, "id_cliente = " + idCliente, true).ListaValorEstatica)
                 lista.Items.Add(new CheckedListBoxItem(Convert.ToInt64(fatura.Id), fatura.Titulo, CheckState.Unchecked));
             btnOk.DialogResult = DialogResult.None;
             btnOk.Click += (s, e) =>

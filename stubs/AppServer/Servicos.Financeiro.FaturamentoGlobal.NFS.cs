@@ -46,14 +46,7 @@ namespace AppServer
                 long empresa = Convert.ToInt64(titulo["id_empresa"]), cliente = Convert.ToInt64(titulo["id_credor_devedor"]);
                 void Erro(string texto) => (erros.TryGetValue(fatura.IdTituloFinanceiro, out List<string> lista) ? lista : erros[fatura.IdTituloFinanceiro] = new List<string>())
                     .Add("[" + texto + "][" + Titulo(ListaPessoa, cliente) + "]");
-                DataTable vendas = VendasTerminal.Consulta(Contexto.Banco, "SELECT DISTINCT v.id_venda_cf, v.data_cupom FROM titulo_financeiro t JOIN movimento_venda_terminal m "
-                    + "ON m.guid_movimento_venda_terminal = t.guid_movimento_venda_terminal JOIN venda_cf v ON v.id_movimento_venda_terminal = m.id_movimento_venda_terminal "
-                    + "AND v.id_cliente = t.id_credor_devedor WHERE t.id_titulo_pai = @fatura AND v.id_venda_cf NOT IN (SELECT id_venda_cf FROM cupom_fiscal_nota_fiscal_saida)",
-                    new[] { "movimento_venda_terminal", "venda_cf" }, ("fatura", fatura.IdTituloFinanceiro));
-                var ids = vendas.Rows.Cast<DataRow>().Select(v => Convert.ToInt64(v["id_venda_cf"])).ToHashSet();
-                List<CupomFiscalNFS> cupons = ids.Count == 0 ? new List<CupomFiscalNFS>() : ((List<CupomFiscalNFS>)BinaryUtil.DeserializaObjeto(fiscal.PesquisaCuponsFiscaisNFS(empresa,
-                    cliente, vendas.Rows.Cast<DataRow>().Min(v => Convert.ToDateTime(v["data_cupom"])), vendas.Rows.Cast<DataRow>().Max(v => Convert.ToDateTime(v["data_cupom"])),
-                    0, 0, 0, 0, 0, 0, 0, false, false))).Where(c => ids.Contains(c.IdVenda)).ToList();
+                List<CupomFiscalNFS> cupons = fiscal.CuponsFaturaGlobal(fatura.IdTituloFinanceiro, empresa);
                 if (cupons.Count == 0)
                 {
                     Erro("Não há cupons fiscais sem nota fiscal nos títulos da fatura " + titulo["numero_titulo"]);

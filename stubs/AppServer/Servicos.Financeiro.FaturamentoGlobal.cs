@@ -99,6 +99,9 @@ namespace AppServer
                 Executa("UPDATE titulo_financeiro SET natureza_titulo = @natureza, lancamento_automatico = 'N' WHERE id_titulo_financeiro = @id", ("natureza", NaturezaFaturaGlobal), ("id", novo));
                 faturas.Add(new TituloFatGlobalFaturamento(novo, item.IdEmpresa, item.ObservacaoNFe) { ObservacaoFaturmento = item.ObservacaoFaturmento, IdTitulosAFaturar = item.IdTitulosAFaturar });
             }
+            // The invoices made, as Gera NFS's Pesquisar Faturas lists them (list fatura_nfs, by customer): number, date and value as title.
+            Executa("CREATE OR REPLACE VIEW fatura_nfs AS SELECT id_titulo_financeiro, numero_titulo || ' - ' || to_char(data_emissao, 'DD/MM/YYYY') || ' - ' "
+                + "|| to_char(valor_titulo, 'FM999999990.00') AS denominacao, id_credor_devedor AS id_cliente FROM titulo_financeiro WHERE natureza_titulo = 221");
             return BinaryUtil.SerializaObjeto(faturas);
         }
 

@@ -55,6 +55,32 @@ namespace AppServer
             return BinaryUtil.SerializaObjeto(cupons);
         }
 
+        /// <summary>
+        /// The receipts at the company that no invoice groups yet, behind a global invoice of Faturamento Global: its customer's sales
+        /// of the terminals' movements (guid_movimento_venda_terminal) that made the titles it groups (id_titulo_pai).
+        /// </summary>
+        internal List<CupomFiscalNFS> CuponsFaturaGlobal(long idFatura, long idEmpresa)
+        {
+            DataTable vendas = VendasTerminal.Consulta(Contexto.Banco, "SELECT DISTINCT v.id_venda_cf, v.data_cupom, v.id_cliente FROM titulo_financeiro t JOIN movimento_venda_terminal m "
+                + "ON m.guid_movimento_venda_terminal = t.guid_movimento_venda_terminal JOIN venda_cf v ON v.id_movimento_venda_terminal = m.id_movimento_venda_terminal "
+                + "AND v.id_cliente = t.id_credor_devedor WHERE t.id_titulo_pai = @fatura AND v.id_venda_cf NOT IN (SELECT id_venda_cf FROM cupom_fiscal_nota_fiscal_saida)",
+                new[] { "movimento_venda_terminal", "venda_cf" }, ("fatura", idFatura));
+            var ids = vendas.Rows.Cast<DataRow>().Select(v => Convert.ToInt64(v["id_venda_cf"])).ToHashSet();
+            return ids.Count == 0 ? new List<CupomFiscalNFS>() : ((List<CupomFiscalNFS>)BinaryUtil.DeserializaObjeto(PesquisaCuponsFiscaisNFS(idEmpresa,
+                Convert.ToInt64(vendas.Rows[0]["id_cliente"]), vendas.Rows.Cast<DataRow>().Min(v => Convert.ToDateTime(v["data_cupom"])),
+                vendas.Rows.Cast<DataRow>().Max(v => Convert.ToDateTime(v["data_cupom"])), 0, 0, 0, 0, 0, 0, 0, false, false))).Where(c => ids.Contains(c.IdVenda)).ToList();
+        }
+
+        /// <summary>Gera NFS's Pesquisar Faturas: the receipts behind the global invoices chosen (BinIdFaturas: their keys), each once.</summary>
+        public Binary PesquisaCuponsFiscaisNFSFatura(long IdEmpresa, Binary BinIdFaturas)
+        {
+            var _ = UsuarioSessao;
+            var cupons = new List<CupomFiscalNFS>();
+            foreach (long fatura in (List<long>)BinaryUtil.DeserializaObjeto(BinIdFaturas))
+                cupons.AddRange(CuponsFaturaGlobal(fatura, IdEmpresa).Where(c => cupons.All(o => o.IdVenda != c.IdVenda)));
+            return BinaryUtil.SerializaObjeto(cupons);
+        }
+
         /// <summary>The receipts with their items not cancelled (price: the unit value kept, else the total over the quantity).</summary>
         private List<CupomFiscalNFS> Cupons(List<DataRow> vendas)
         {

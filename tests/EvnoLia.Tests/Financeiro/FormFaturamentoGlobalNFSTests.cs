@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using EvnoLia.AdaptiveERP.Financeiro;
+using EvnoLia.AdaptiveERP.Fiscal;
 using EvnoLia.AdaptiveERP.Financeiro.Util;
 using EvnoLia.PelvaLio;
 using Xunit;
@@ -76,6 +78,80 @@ namespace EvnoLia.Tests.Financeiro
             Assert.True(Exclui(faturaB));
             Assert.Equal(0L, Sql("SELECT COUNT(*) FROM titulo_financeiro WHERE id_titulo_financeiro = @f", ("f", faturaB)));
             Assert.Equal(1L, Sql("SELECT COUNT(*) FROM titulo_financeiro WHERE id_titulo_financeiro = @t AND situacao = 1 AND id_titulo_pai IS NULL", ("t", Titulo(prefixo + "B"))));
+        }
+
+        /// <summary>Gera NFS's Pesquisar Faturas: the customer's invoice made in Faturamento Global is listed and brings the two sale
+        /// receipts behind its title, which Gerar issues as one service invoice; searched again, the invoice has no receipts left.</summary>
+        [Fact]
+        public void PesquisaFaturasDaGeraNFSListaOsCuponsDaFaturaGlobal()
+        {
+            Registra(typeof(FormFaturamentoGlobal), typeof(FormGeraNFS));
+            long cliente = 26100 + new Random().Next(800);
+            string prefixo = "PF" + new Random().Next(100000);
+            NovosTitulosReceber(DateTime.Today.AddDays(10), (prefixo, 90.0));
+            string guid = Guid.NewGuid().ToString("N").ToUpper();
+            long movimento = Grava("movimento_venda_terminal", ("guid_movimento_venda_terminal", guid));
+            long cupom = 27000 + new Random().Next(400);
+            foreach (var (numero, valor) in new[] { (cupom, 60.0), (cupom + 1, 30.0) })
+            {
+                long venda = Grava("venda_cf", ("id_empresa", 1L), ("id_cliente", cliente), ("numero_cupom", numero), ("data_cupom", DateTime.Now),
+                    ("id_movimento_venda_terminal", movimento), ("cancelado", "N"));
+                Grava("item_venda_cf", ("id_venda_cf", venda), ("sequencia_item", 1L), ("id_item", 1L), ("quantidade", valor / 6), ("total_item", valor), ("cancelado", "N"));
+            }
+            Sql("UPDATE titulo_financeiro SET id_credor_devedor = @c, guid_movimento_venda_terminal = @g WHERE numero_titulo = @n", ("c", cliente), ("g", guid), ("n", prefixo));
+            Sql("CREATE TABLE IF NOT EXISTS parametro (id_parametro text, id_empresa bigint, id_usuario bigint, valor text); "
+                + "DELETE FROM parametro WHERE id_parametro = @p AND id_empresa = 1 AND id_usuario = 0; "
+                + "INSERT INTO parametro (id_parametro, id_empresa, id_usuario, valor) VALUES (@p, 1, 0, 'FATURA_GLOBAL')", ("p", FormularioFaturaGlobal));
+            string pasta = Path.Combine(Path.GetTempPath(), "fatnfs-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(pasta);
+
+            var global = AbreTela<FormFaturamentoGlobal>(FaturamentoGlobal);
+            Editor(global, "lookUpEditEmpresaCobranca").EditValue = 1L;
+            CampoGlobal<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(global, "buttonEditCliente").Tag = cliente;
+            Clica(global, "SmpPesquisar_Click");
+            Clica(global, "SimpleButtonMarcarTodos_Click");
+            ComDialogos(new Dictionary<Type, Action<Form>> { [typeof(FormFaturamentoGlobalCfg)] = Configura(pasta) }, () => Clica(global, "SimpleButtonFaturarImprimir_Click"));
+            for (DateTime limite = DateTime.Now.AddSeconds(60); (CampoGlobal<bool>(global, "threadRodando") || !mensagens.Contains("Processamento Concluído.")) && DateTime.Now < limite; )
+                Application.DoEvents();
+            global.Close();
+            Directory.Delete(pasta, true);
+            long fatura = Sql("SELECT id_titulo_pai FROM titulo_financeiro WHERE numero_titulo = @n", ("n", prefixo));
+
+            var tela = AbreTela<FormGeraNFS>("B8CC5A00E979BA348C8692F8E57E7A1C");
+            Editor(tela, "dateEditInicial").EditValue = DateTime.Today;
+            Editor(tela, "dateEditFinal").EditValue = DateTime.Today;
+            Editor(tela, "lookUpEditOpcoesAgrupamento").EditValue = 1;
+            CampoGlobal<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(tela, "buttonEditCliente").Tag = cliente;
+            Action<Form> escolheFatura = f =>
+            {
+                var lista = Controles(f).OfType<DevExpress.XtraEditors.CheckedListBoxControl>().Single();
+                int indice = lista.Items.Cast<DevExpress.XtraEditors.Controls.CheckedListBoxItem>().ToList().FindIndex(i => Convert.ToInt64(i.Value) == fatura);
+                Assert.StartsWith("FG" + DateTime.Today.ToString("yyyyMMdd") + "-" + cliente + " - ", lista.Items[indice].Description);
+                lista.SetItemChecked(indice, true);
+                Controles(f).OfType<DevExpress.XtraEditors.SimpleButton>().First(b => b.Text == "&OK").PerformClick();
+            };
+            ComDialogos(new Dictionary<Type, Action<Form>> { [typeof(FormPesquisaFaturaNFS)] = escolheFatura }, () => Clica(tela, "btnPesquisaFatura_Click"));
+            var achados = (List<EvnoLia.AdaptiveERP.Fiscal.Util.CupomFiscalNFS>)CampoGlobal<BindingSource>(tela, "bindingSourcePesquisa").DataSource;
+            Assert.Equal(new[] { cupom, cupom + 1 }, achados.Select(c => c.NumeroCupom).OrderBy(n => n));
+
+            Clica(tela, "simpleButtonMarcarTodos_Click");
+            ComDialogos(new Dictionary<Type, Action<Form>>
+            {
+                [typeof(FormDadosGeracaoNFS)] = f =>
+                {
+                    Controles(f).OfType<DevExpress.XtraEditors.LookUpEdit>().Single().EditValue = 1L;
+                    Controles(f).OfType<DevExpress.XtraEditors.SimpleButton>().First(b => b.Text == "&OK").PerformClick();
+                }
+            }, () => Clica(tela, "sBGerar_Click"));
+            Assert.Contains(mensagens, m => m != null && m.StartsWith("NFS geradas: "));
+            Assert.Equal(1L, Sql("SELECT COUNT(DISTINCT c.id_nota_fiscal_saida) FROM cupom_fiscal_nota_fiscal_saida c JOIN venda_cf v ON v.id_venda_cf = c.id_venda_cf "
+                + "JOIN nota_fiscal_saida n ON n.id_nota_fiscal_saida = c.id_nota_fiscal_saida WHERE v.id_cliente = @c AND n.id_cliente = @c AND n.total_nota = 90", ("c", cliente)));
+
+            // The invoice's receipts have their note now: nothing is found.
+            mensagens.Clear();
+            ComDialogos(new Dictionary<Type, Action<Form>> { [typeof(FormPesquisaFaturaNFS)] = escolheFatura }, () => Clica(tela, "btnPesquisaFatura_Click"));
+            Assert.Contains("Não existem cupons para os parâmetros informados.", mensagens);
+            tela.Close();
         }
     }
 }
