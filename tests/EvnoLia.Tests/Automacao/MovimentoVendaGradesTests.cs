@@ -71,6 +71,29 @@ namespace EvnoLia.Tests.Automacao
         }
 
         /// <summary>
+        /// Vendas grid's double click: Dados Venda shows its own title, its buttons' texts and its fields' labels, which its
+        /// designer reads from its resources (it was titled with the movement's program, its buttons and labels blank).
+        /// </summary>
+        [Fact]
+        public void DadosVendaMostraTituloBotoesERotulos()
+        {
+            long id = MovimentoComFalta(DateTime.Now.Ticks % 1000000000);
+            var form = (FormMovimentoVendaTerminal)Abre(Programa(MovimentoVendaTerminal, "movimento_venda_terminal"), "id_movimento_venda_terminal", TipoAcaoFormulario.Editar, id);
+            string[] textos = null;
+            ComDialogo<FormDadosVenda>(d =>
+            {
+                textos = new[] { d.Text, Campo<DevExpress.XtraEditors.SimpleButton>(d, "btnConfirmar").Text,
+                    Campo<DevExpress.XtraEditors.SimpleButton>(d, "btnAdicionarRecebimento").Text,
+                    Campo<DevExpress.XtraLayout.LayoutControlItem>(d, "layoutControlItem1").Text,
+                    Campo<DevExpress.XtraLayout.LayoutControlItem>(d, "layoutControlItem3").Text,
+                    Campo<DevExpress.XtraLayout.LayoutControlGroup>(d, "layoutControlGroup4").Text };
+                d.DialogResult = DialogResult.Cancel;
+            }, () => Clica(form, "gridViewVendas_DoubleClick"));
+            Assert.Equal(new[] { "Dados Venda", "Confirmar", "Adicionar Recebimento", "Cliente", "Número Cupom", "Recebimentos" }, textos);
+            form.Dispose();
+        }
+
+        /// <summary>
         /// Rateio's "+" adds an attendant's row with no surplus or shortage yet (0 each); the difference left to allot stays the
         /// movement's shortage of 20.
         /// </summary>

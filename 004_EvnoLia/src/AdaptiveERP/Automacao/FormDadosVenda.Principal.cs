@@ -39,11 +39,12 @@ namespace EvnoLia.AdaptiveERP.Automacao
 
         public FormDadosVenda(DadosVendaVO venda, bool permiteEditar, Programa programa, List<long> idsFormasBloqueadas)
         {
+            // The opener's program (its extra functions) is taken before the designer, whose title then stays the dialog's.
+            Programa = programa;
             InitializeComponent();
             this.venda = venda;
             this.permiteEditar = permiteEditar;
             this.idsFormasBloqueadas = idsFormasBloqueadas ?? new List<long>();
-            Programa = programa;
             automacaoService = CoAutomacaoService.Create(Sessao.Message, Sessao.Channel);
             doCarregacacheDenominacaoTipoRecebimento();
         }
