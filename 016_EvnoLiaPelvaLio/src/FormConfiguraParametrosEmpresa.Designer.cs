@@ -218,6 +218,11 @@ namespace EvnoLia.PelvaLio
         {
             DevExpress.XtraGrid.Views.Grid.GridView view = new DevExpress.XtraGrid.Views.Grid.GridView { Name = nome };
             view.Columns.AddRange(colunas);
+            // A column made visible before it had a view has no place yet: it takes the next one.
+            int posicao = 0;
+            foreach (GridColumn c in colunas)
+                if (c.Visible)
+                    c.VisibleIndex = posicao++;
             view.GridControl = grid;
             view.OptionsView.ShowGroupPanel = false;
             grid.MainView = view;

@@ -1,6 +1,6 @@
 // Stand-in for the application server (not in the repository): its store, the plain data file Dados.json with the
 // users, the companies, one program per screen, the entities that the record forms edit and the lists of values. A
-// changed password is written back to the file.
+// changed password, and what Configura Parametros Empresa saves of a company, are written back to the file.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -32,6 +32,14 @@ namespace AppServer
         public string CUF { get; set; }
         /// <summary>The company's main activity, as the CNPJ registry gives it.</summary>
         public string CNAE { get; set; }
+        /// <summary>What Configura Parametros Empresa saves of the company besides its parameters (written back to the file).</summary>
+        public long IdEmpresaMatriz { get; set; }
+        public string RegistroAtivo { get; set; } = "S";
+        public byte[] Logotipo { get; set; }
+        public List<IEEmpresa> InscricaoEstadual { get; set; } = new List<IEEmpresa>();
+        public List<RegimeTributarioEmpresa> RegimeTributario { get; set; } = new List<RegimeTributarioEmpresa>();
+        public string UsuarioAlteracao { get; set; }
+        public DateTime? DataAlteracao { get; set; }
     }
 
     /// <summary>A program of the menu: the folder it stands in, the form it opens and the service its data comes through.

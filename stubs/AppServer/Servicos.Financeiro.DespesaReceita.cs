@@ -1,6 +1,7 @@
 // Stand-in for the application server: FinanceiroService, the calls of FormDespesaReceita's Desconfirmar and of its spending
 // request field. An expense or revenue (table despesa_receita, saved by the screen) goes back to draft; the titles of its
 // instalments (parcela_despesa_receita.id_titulo_financeiro) are the ones checked and, when the user agrees, opened again.
+// The attachments' upload (FormDespesaReceita.PosAdicionarAnexo) is answered too.
 // No expense the stand-in holds comes from a cash movement (none is written by the automation's numerário).
 using System;
 using System.Collections.Generic;
@@ -67,6 +68,13 @@ namespace AppServer
                 CancelarLiquidacaoTitulo(Convert.ToInt64(t["id_titulo_financeiro"]));
             Executa("UPDATE despesa_receita SET situacao = 1, id_usuario_aprovador = NULL, data_aprovacao = NULL, observacao_aprovacao = NULL WHERE id_despesa_receita = @id",
                 ("id", idDespesaReceita));
+        }
+
+        /// <summary>After an upload on an expense (DespesaReceita 1) or a revenue (2), the record's attachments go to the titles of its
+        /// instalments: the stand-in keeps no attachments (the contracted storage is 0), so it has none to carry.</summary>
+        public void AdicionarAnexosRastrosDespesaReceita(long DespesaReceita, long IdDespesaReceita)
+        {
+            var _ = UsuarioSessao;
         }
 
         /// <summary>The spending request (table solicitacao_gasto, saved by FormCadastroSolicitacaoGasto) with its expense type

@@ -1,7 +1,8 @@
 // Stand-in for the application server (not in the repository): what the framework's screens of Módulos › Sistema and the
 // record list ask besides what Servicos.Telas.cs answers: the companies' parameters and groups (Configura Parametros
 // Empresa), the alerts' administration, the records' tags and the programs' notes. The parameters' values are rows of
-// PostgreSQL's table "parametro" (by company); groups, tags and notes are kept while the stand-in runs.
+// PostgreSQL's table "parametro" (by company), the companies' own data is kept in Dados.json; groups, tags and notes are kept
+// while the stand-in runs.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -23,7 +24,9 @@ namespace AppServer
             var _ = UsuarioSessao;
             var arvore = new ConfiguraEmpresaVO
             {
-                Empresas = Contexto.Dados.Empresas.Select(e => new EmpresaVO { IdEmpresa = e.IdEmpresa, Codigo = e.Codigo, Nome = e.Nome, RegistroAtivo = "S" }).ToList()
+                Empresas = Contexto.Dados.Empresas.Select(e => new EmpresaVO { IdEmpresa = e.IdEmpresa, Codigo = e.Codigo, Nome = e.Nome, RegistroAtivo = e.RegistroAtivo,
+                    IdEmpresaMatriz = e.IdEmpresaMatriz, Logotipo = e.Logotipo, InscricaoEstadual = e.InscricaoEstadual, RegimeTributario = e.RegimeTributario,
+                    UsuarioAlteracao = e.UsuarioAlteracao, DataAlteracao = e.DataAlteracao }).ToList()
             };
             lock (gruposEmpresa) arvore.Grupos = gruposEmpresa.ToList();
             foreach (GrupoEmpresaVO g in arvore.Grupos)
@@ -51,11 +54,19 @@ namespace AppServer
             return BinaryUtil.SerializaObjeto(classes);
         }
 
-        /// <summary>Saves the company's changed parameters as its own values (user 0); one marked for removal goes back to the global value.</summary>
+        /// <summary>Keeps the company's data (name, code, head office, logo, state registrations, tax regimes) in the data file, and
+        /// saves its changed parameters as its own values (user 0); one marked for removal goes back to the global value.</summary>
         public void GravaDadosEmpresa(Binary binEmpresa)
         {
             var _ = UsuarioSessao;
             var empresa = (EmpresaVO)BinaryUtil.DeserializaObjeto(binEmpresa);
+            EmpresaDados dados = Contexto.Dados.Empresas.FirstOrDefault(e => e.IdEmpresa == empresa.IdEmpresa)
+                ?? throw new Exception("Empresa [" + empresa.IdEmpresa + "] não encontrada.");
+            empresa.InscricaoEstadual.ForEach(i => i.IdEmpresa = empresa.IdEmpresa);
+            empresa.RegimeTributario.ForEach(r => r.IdEmpresa = empresa.IdEmpresa);
+            (dados.Nome, dados.Codigo, dados.IdEmpresaMatriz, dados.RegistroAtivo, dados.Logotipo, dados.InscricaoEstadual, dados.RegimeTributario, dados.UsuarioAlteracao, dados.DataAlteracao) =
+                (empresa.Nome, empresa.Codigo, empresa.IdEmpresaMatriz, empresa.RegistroAtivo, empresa.Logotipo, empresa.InscricaoEstadual, empresa.RegimeTributario, empresa.UsuarioAlteracao, empresa.DataAlteracao);
+            Contexto.Dados.Grava();
             using (NpgsqlConnection c = Contexto.Banco.Abre())
             {
                 using (var cmd = new NpgsqlCommand("CREATE TABLE IF NOT EXISTS parametro (id_parametro text, id_empresa bigint, id_usuario bigint, valor text)", c))

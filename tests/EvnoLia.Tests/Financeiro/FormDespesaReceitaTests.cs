@@ -48,6 +48,8 @@ namespace EvnoLia.Tests.Financeiro
             // instalments' grid (typed in the side fields, not in the grid).
             var parcelas = (DevExpress.XtraGrid.GridControl)typeof(FormDespesaReceita).GetField("gridControlParcelas", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(edicao);
             Assert.False(parcelas.EmbeddedNavigator.Buttons.Append.Visible);
+            // What Anexos › Upload calls after its dialog: answered by the server (no attachment is kept, storage is not contracted).
+            typeof(FormDespesaReceita).GetMethod("PosAdicionarAnexo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(edicao, null);
             edicao.Dispose();
         }
 

@@ -93,6 +93,43 @@ namespace EvnoLia.Tests.Servidor
             form.Dispose();
         }
 
+        /// <summary>
+        /// Configura Parametros Empresa: a state registration (SP) and a tax regime (from the CRT list) added to company 1 with a
+        /// new name and confirmed are shown again when the screen is reopened.
+        /// </summary>
+        [Fact]
+        public void InscricaoEstadualERegimeDaEmpresaSaoGravadosELidosDeVolta()
+        {
+            FormBase form = AbreDoMenu(typeof(FormConfiguraParametrosEmpresa));
+            EscolheEmpresa(form, 1);
+            var regimes = (List<ItemListaValor>)((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)Campo<DevExpress.XtraGrid.Columns.GridColumn>(form, "colRegimeTributario").ColumnEdit).DataSource;
+            Assert.Equal("1 - Simples Nacional", Assert.Single(regimes, i => Convert.ToInt64(i.Id) == 1).Titulo);
+            void NovaLinha(string grade, params (string campo, object valor)[] valores)
+            {
+                var view = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, grade);
+                view.AddNewRow();
+                foreach (var (campo, valor) in valores)
+                    view.SetRowCellValue(view.FocusedRowHandle, campo, valor);
+                view.UpdateCurrentRow();
+            }
+            NovaLinha("gvIE", ("IdUF", 35L), ("InscricaoEstadual", "110042490114"), ("InicioValidade", new DateTime(2024, 1, 2)));
+            NovaLinha("gvRegimeTributario", ("IdRegimeTributario", 3L));
+            Campo<TextEdit>(form, "textEditNome").Text = "EvnoLia Comércio e Serviços Ltda";
+            Campo<BarItem>(form, "btnConfirmar").PerformClick();
+            Application.DoEvents();
+            Assert.Contains("Parâmetros alterados com sucesso.", mensagens);
+            form.Dispose();
+
+            FormBase outra = AbreDoMenu(typeof(FormConfiguraParametrosEmpresa));
+            EscolheEmpresa(outra, 1);
+            Assert.Equal("EvnoLia Comércio e Serviços Ltda", Campo<TextEdit>(outra, "textEditNome").Text);
+            IEEmpresa ie = Assert.Single((List<IEEmpresa>)Campo<BindingSource>(outra, "iEEmpresaBindingSource").DataSource);
+            Assert.Equal(("35", "110042490114", new DateTime(2024, 1, 2), 1L), (ie.IdUF, ie.InscricaoEstadual, ie.InicioValidade, ie.IdEmpresa));
+            RegimeTributarioEmpresa regime = Assert.Single((List<RegimeTributarioEmpresa>)Campo<BindingSource>(outra, "regimeTributarioEmpresaBindingSource").DataSource);
+            Assert.Equal(("3", DateTime.Today), (regime.IdRegimeTributario, regime.InicioValidade));
+            outra.Dispose();
+        }
+
         /// <summary>Administracao Trabalho: a job opened (double click), its system user chosen from the users' list and confirmed; the
         /// job keeps that user.</summary>
         [Fact]
