@@ -247,7 +247,14 @@ ON CONFLICT DO NOTHING;
 ALTER TABLE forma_recebimento ADD COLUMN IF NOT EXISTS pix text;
 INSERT INTO forma_recebimento (id_forma_recebimento, denominacao, registro_ativo, id_tipo_recebimento, id_empresa, pix) VALUES (3, 'Pix', 'S', 1, 0, 'S')
 ON CONFLICT DO NOTHING;
+-- A freight voucher form (receipt type 7, vale-frete), which takes the voucher's document, type and arrival weight.
+INSERT INTO forma_recebimento (id_forma_recebimento, denominacao, registro_ativo, id_tipo_recebimento, id_empresa) VALUES (7, 'Vale-Frete', 'S', 7, 0)
+ON CONFLICT DO NOTHING;
 SELECT setval(pg_get_serial_sequence('forma_recebimento', 'id_forma_recebimento'), (SELECT MAX(id_forma_recebimento) FROM forma_recebimento));
+-- The freight vouchers' types (a vale-frete receipt's Tipo do Vale-Frete: Dados Venda's Adicionar Recebimento, Adiantamento
+-- Cliente, Troca de Numerário), which no screen of the build registers.
+CREATE TABLE IF NOT EXISTS tipo_vale_frete (id_tipo_vale_frete bigint PRIMARY KEY, denominacao text, registro_ativo text);
+INSERT INTO tipo_vale_frete (id_tipo_vale_frete, denominacao, registro_ativo) VALUES (1, 'Vale-frete eletrônico', 'S') ON CONFLICT DO NOTHING;
 
 -- The natures of a complementary NF-e (finalidade_dfe 2, which an invoice's inclusion leaves out): the list of Nota Fiscal
 -- Saida's Gerar NF-e Complementar.

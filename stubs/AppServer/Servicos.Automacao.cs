@@ -1044,7 +1044,10 @@ namespace AppServer
                     Cancelado = Convert.ToString(c(r, "cancelado") ?? "N"),
                     Automatico = Convert.ToString(c(r, "automatico") ?? "S"),
                     Cmc7 = Convert.ToString(c(r, "cmc7") ?? string.Empty),
-                    Nsu = Convert.ToString(c(r, "nsu"))
+                    Nsu = Convert.ToString(c(r, "nsu")),
+                    DocumentoValeFrete = Convert.ToString(c(r, "documento_vale_frete")),
+                    TipoValeFrete = Convert.ToInt64(c(r, "tipo_vale_frete") ?? 0L),
+                    PesoChegada = Convert.ToDecimal(c(r, "peso_chegada") ?? 0m)
                 });
             }
             venda.ChequesTroco.AddRange(ChequesTrocoDaVenda(IdVenda));
@@ -1074,7 +1077,8 @@ namespace AppServer
 
         /// <summary>
         /// Saves a sale changed in FormDadosVenda: its customer, vehicle and driver's data (venda_cf), its payments
-        /// (recebimento_venda_cf: new ones included, the others' cancellation kept, those no longer in the sale removed) and
+        /// (recebimento_venda_cf, with a freight voucher's document, type and arrival weight: new ones included, the others'
+        /// cancellation kept, those no longer in the sale removed) and
         /// its change cheques (written off to the sale).
         /// Answers the sale's financial surcharge and discount (the payments' not cancelled) and its movement's receipt
         /// totals (ObtemTotaisRecebimentoMovimentoVenda's keys).
@@ -1102,8 +1106,10 @@ namespace AppServer
             recebimentos.Columns.Add("id_forma_recebimento", typeof(long));
             recebimentos.Columns.Add("valor_recebido", typeof(double));
             recebimentos.Columns.Add("valor_troco", typeof(double));
-            foreach (string coluna in new[] { "cancelado", "automatico", "cmc7", "nsu" })
+            foreach (string coluna in new[] { "cancelado", "automatico", "cmc7", "nsu", "documento_vale_frete" })
                 recebimentos.Columns.Add(coluna, typeof(string));
+            recebimentos.Columns.Add("tipo_vale_frete", typeof(long));
+            recebimentos.Columns.Add("peso_chegada", typeof(double));
             var mantidos = new HashSet<long>(venda.Recebimentos.Select(r => r.IdRecebimentoVenda));
             foreach (DataRow r in Contexto.Banco.Tabela("recebimento_venda_cf").Rows.Cast<DataRow>().Where(r => Convert.ToInt64(r["id_venda_cf"]) == venda.IdVenda))
             {
@@ -1116,8 +1122,11 @@ namespace AppServer
             long novo = 0;
             foreach (RecebimentoDadosVendaVO r in venda.Recebimentos)
             {
-                object[] valores = { r.IdRecebimentoVenda > 0 ? r.IdRecebimentoVenda : --novo, venda.IdVenda, r.IdFormaRecebimento, (double)r.ValorRecebido, (double)r.ValorTroco, r.Cancelado, r.Automatico, r.Cmc7, r.Nsu };
+                // A receipt the sale does not hold yet is numbered by the database (the key the form took from its sequence may be
+                // another sale's receipt's).
                 DataRow existente = r.IdRecebimentoVenda > 0 ? recebimentos.Rows.Find(r.IdRecebimentoVenda) : null;
+                object[] valores = { existente != null ? r.IdRecebimentoVenda : --novo, venda.IdVenda, r.IdFormaRecebimento, (double)r.ValorRecebido, (double)r.ValorTroco, r.Cancelado, r.Automatico, r.Cmc7, r.Nsu,
+                    r.DocumentoValeFrete, r.TipoValeFrete, (double)r.PesoChegada };
                 if (existente != null)
                     existente.ItemArray = valores;
                 else

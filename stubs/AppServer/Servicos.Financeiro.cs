@@ -531,6 +531,8 @@ namespace AppServer
         {
             if (aTableNameArray.Length == 1 && aTableNameArray[0] == "conciliacao_movimento_financeiro")
                 return ObtemConciliacaoMovimentoFinanceiro(aTableRequestInfoArray[0].Parameters.ToDictionary(x => x.Name, x => x.Value));
+            if (aTableNameArray.Length == 1 && aTableNameArray[0] == "consulta_cheque")
+                return ConsultaCheque(aTableRequestInfoArray[0].Parameters.ToDictionary(x => x.Name, x => x.Value));
             if (aTableNameArray.Length != 1 || aTableNameArray[0] != "conferencia_movimento_financeiro")
                 return base.GetData(aTableNameArray, aTableRequestInfoArray);
             var _ = UsuarioSessao;
