@@ -11,6 +11,9 @@ namespace EvnoLia.Client
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // What a screen's handler throws goes to the framework's own handler, and the client keeps running.
+            Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
+            Application.ThreadException += EvnoLia.PelvaLio.Sessao.TrataExcecaoGlobal;
             // Which system this client is: the main window shows its name and the login sends its id.
             EvnoLia.PelvaLio.Sessao.ConfiguracaoSistema = new EvnoLia.PelvaLio.Util.ConfiguracaoSistema(EvnoLia.PelvaLio.Sessao.IdConfiguracaoSistema, "Adaptive ERP");
             Application.Run(new EvnoLia.PelvaLio.FormPrincipal());
