@@ -84,7 +84,8 @@ namespace EvnoLia.PelvaLio
             }
 
             ConfiguraGridNaoEditavel(gridViewCondicoes);
-            ConfiguraGridNaoEditavel(gridViewUsuario, false);
+            // The users of an implicit filter are ticked in the check column bound to their Marcado.
+            ConfiguraGridNaoEditavel(gridViewUsuario, false, false, false, false, true);
 
             atribuiCampos();
             atribuiCamposCondicao();

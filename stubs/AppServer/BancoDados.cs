@@ -277,8 +277,8 @@ namespace AppServer
         }
 
         /// <summary>Table SQLResult: the rows of the navigator's SQL (else of the named table) that meet the navigator's condition
-        /// (the client's own SQL, as the real server takes it); empty when the table does not exist.</summary>
-        public Binary Navegador(string nome, string sql, string condicao)
+        /// (the client's own SQL, as the real server takes it), with its parameters' values; empty when the table does not exist.</summary>
+        public Binary Navegador(string nome, string sql, string condicao, IDictionary<string, object> valores)
         {
             var ds = new DataSet("Dados");
             DataTable tabela = ds.Tables.Add("SQLResult");
@@ -286,7 +286,11 @@ namespace AppServer
                 if (!string.IsNullOrEmpty(nome) && Colunas(c, nome).Count > 0)
                     using (var cmd = new NpgsqlCommand("SELECT * FROM " + (string.IsNullOrEmpty(sql) ? Nome(nome) : "(" + sql + ") v")
                         + (string.IsNullOrWhiteSpace(condicao) ? "" : " WHERE " + condicao), c))
+                    {
+                        foreach (KeyValuePair<string, object> v in valores)
+                            cmd.Parameters.AddWithValue(v.Key, v.Value ?? DBNull.Value);
                         new NpgsqlDataAdapter(cmd).Fill(tabela);
+                    }
             return streamer.WriteDataSet(ds, false);
         }
 

@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Text.RegularExpressions;
 using EvnoLia.PelvaLio.Server;
 using EvnoLia.PelvaLio.Util;
 using RemObjects.DataAbstract.Server;
@@ -322,12 +323,28 @@ namespace AppServer
         public DateTime ObtemValorParametroDataHoraEmpresaUsuario(string IdParametro, long IdEmpresa, long IdUsuario) => Convert.ToDateTime(ValorParametro(IdParametro, IdEmpresa, IdUsuario) ?? DateTime.MinValue.ToString("s"), System.Globalization.CultureInfo.InvariantCulture);
 
         /// <summary>The navigator's rows: table SQLResult with the rows of the program's navigator SQL, or of its entity's table
-        /// (its IdEntidade when the data file has no entity), that meet the condition.</summary>
+        /// (its IdEntidade when the data file has no entity), that meet the condition and the chosen saved filter's active
+        /// conditions. In those, [id] is a parameter's value (given as a query parameter) or else a field, whose id in the data
+        /// file is its column.</summary>
         public Binary ObtemDadosNavegador(string IdPrograma, string IdFiltroEntidade, string Condicao, Binary BinParametros)
         {
             Programa p = ProgramaDados(IdPrograma);
             string tabela = p.Entidade != null ? p.Entidade.NomeTabela : p.IdEntidade;
-            return Contexto.Banco.Navegador(tabela, Contexto.Dados.Programas.First(x => x.IdPrograma == IdPrograma).SqlNavegador, Condicao);
+            var condicoes = new List<string> { Condicao };
+            var valores = new Dictionary<string, object>();
+            if (!string.IsNullOrEmpty(IdFiltroEntidade) && Filtros(p.IdEntidade).TryGetValue(IdFiltroEntidade, out FiltroEntidade filtro))
+            {
+                var parametros = BinaryUtil.DeserializaObjeto<Dictionary<string, object>>(BinParametros) ?? new Dictionary<string, object>();
+                foreach (CondicaoFiltro c in filtro.Condicoes.Where(c => c.RegistroAtivo))
+                    condicoes.Add("(" + Regex.Replace(c.Condicao, @"\[(\w+)\]", m =>
+                    {
+                        if (!parametros.TryGetValue(m.Groups[1].Value, out object valor)) return m.Groups[1].Value;
+                        valores.Add("@p" + valores.Count, valor);
+                        return "@p" + (valores.Count - 1);
+                    }) + ")");
+            }
+            return Contexto.Banco.Navegador(tabela, Contexto.Dados.Programas.First(x => x.IdPrograma == IdPrograma).SqlNavegador,
+                string.Join(" AND ", condicoes.Where(c => !string.IsNullOrWhiteSpace(c))), valores);
         }
 
         /// <summary>Deletes the program's record of that key, with the rows of its detail fields that carry the key.</summary>

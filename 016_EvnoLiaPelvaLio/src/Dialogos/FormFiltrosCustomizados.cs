@@ -4,7 +4,7 @@ using EvnoLia.PelvaLio.Util;
 
 namespace EvnoLia.PelvaLio
 {
-    /// <summary>Lists a navigator's custom filters and opens the filter editor to add or change one.</summary>
+    /// <summary>Lists a navigator's custom filters and opens the filter editor to add or change one; a confirmed filter is saved on the server.</summary>
     public class FormFiltrosCustomizados : FormDialogoSimples
     {
         private readonly Programa programa;
@@ -26,7 +26,8 @@ namespace EvnoLia.PelvaLio
         private void SimpleButtonNovo()
         {
             DevExpress.XtraEditors.SimpleButton btnNovo = new DevExpress.XtraEditors.SimpleButton { Text = "&Novo" };
-            btnNovo.Click += (s, e) => edita(new FiltroEntidade { IdFiltroEntidade = PelvaLioHelper.GeraGUID(), IdEntidade = programa.IdEntidade, Customizado = true, IdUsuario = Sessao.ConexaoUsuario.Usuario.IdUsuario });
+            // An empty id makes the editor a new filter's (it gives the id, owner and Customizado on OK).
+            btnNovo.Click += (s, e) => edita(new FiltroEntidade());
             btnOk.Parent.Controls.Add(btnNovo);
         }
 
@@ -41,7 +42,12 @@ namespace EvnoLia.PelvaLio
                 return;
             using (FormEdicaoFiltroCustomizado form = new FormEdicaoFiltroCustomizado(this, Sessao.ObtemDadosEntidade(Sessao.ConexaoUsuario.IdEmpresaPadrao, programa.IdEntidade), filtro))
             {
-                form.ShowDialog(this);
+                if (form.ShowDialog(this) == DialogResult.OK)
+                {
+                    Sessao.DicionarioService.GravaDadosFiltroCustomizado(BinaryUtil.SerializaObjeto(filtro));
+                    if (programa.Filtros != null)
+                        programa.Filtros[filtro.IdFiltroEntidade] = filtro;
+                }
             }
             atualiza();
         }

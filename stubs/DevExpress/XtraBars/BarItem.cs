@@ -248,6 +248,17 @@ namespace DevExpress.XtraBars
         public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
         public void ClearLinks() => ItemLinks.Clear();
 
+        /// <summary>A LinksPersistInfo that lists links replaces ItemLinks with them, and is emptied.</summary>
+        internal void CarregaLinks()
+        {
+            if (LinksPersistInfo.Count == 0)
+                return;
+            ItemLinks.Clear();
+            foreach (LinkPersistInfo p in LinksPersistInfo)
+                ItemLinks.Add(p.ToLink());
+            LinksPersistInfo.Clear();
+        }
+
         /// <summary>The links: ItemLinks, or those that LinksPersistInfo lists.</summary>
         internal System.Collections.Generic.IEnumerable<BarItemLink> AllLinks()
         {

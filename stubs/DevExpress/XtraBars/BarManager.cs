@@ -5,6 +5,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Linq;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -251,7 +252,12 @@ namespace DevExpress.XtraBars
             if (updating > 0)
                 updating--;
             if (updating == 0)
+            {
+                // As the designer's links are loaded: what a sub-menu's LinksPersistInfo lists becomes its ItemLinks.
+                foreach (BarLinkContainerItem menu in Items.OfType<BarLinkContainerItem>())
+                    menu.CarregaLinks();
                 BuildBars();
+            }
         }
 
         public void BeginUpdate() => updating++;

@@ -1,13 +1,13 @@
 namespace EvnoLia.PelvaLio.Util
 {
-    public enum TipoFiltro
+    public enum TipoFiltro : long
     {
-        Normal = 0,
-        Implicito = 1,
-        Sistema = 2,
-        Inteligente = 3,
-        Qbe = 4,
+        Implicito = 2,
+        Normal = 3,
+        Sistema = 4,
         Todos = 5,
-        Especifico = 6
+        Especifico = 6,
+        Inteligente = 7,
+        Qbe = 8
     }
 }
