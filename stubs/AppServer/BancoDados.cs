@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using EvnoLia.PelvaLio.Util;
 using Npgsql;
 using RemObjects.DataAbstract;
 using RemObjects.DataAbstract.Server;
@@ -277,8 +278,9 @@ namespace AppServer
         }
 
         /// <summary>Table SQLResult: the rows of the navigator's SQL (else of the named table) that meet the navigator's condition
-        /// (the client's own SQL, as the real server takes it); empty when the table does not exist.</summary>
-        public Binary Navegador(string nome, string sql, string condicao)
+        /// (the client's own SQL, as the real server takes it). While the table does not exist, no rows under the columns that the
+        /// SQL gives over an empty table of the entity's fields (made for this query only), else under those fields.</summary>
+        public Binary Navegador(string nome, string sql, string condicao, Entidade entidade)
         {
             var ds = new DataSet("Dados");
             DataTable tabela = ds.Tables.Add("SQLResult");
@@ -287,6 +289,24 @@ namespace AppServer
                     using (var cmd = new NpgsqlCommand("SELECT * FROM " + (string.IsNullOrEmpty(sql) ? Nome(nome) : "(" + sql + ") v")
                         + (string.IsNullOrWhiteSpace(condicao) ? "" : " WHERE " + condicao), c))
                         new NpgsqlDataAdapter(cmd).Fill(tabela);
+                else if (entidade != null)
+                {
+                    foreach (CampoEntidade campo in entidade.Campos.Values.Where(f => !f.CampoDetalhe))
+                        tabela.Columns.Add(campo.Nome, Type.GetType(campo.TipoValor) ?? typeof(string));
+                    if (!string.IsNullOrEmpty(sql) && !string.IsNullOrEmpty(nome))
+                        using (NpgsqlTransaction t = c.BeginTransaction())
+                            try
+                            {
+                                Executa(c, t, new NpgsqlCommand("CREATE TEMP TABLE " + Nome(nome) + " (" + string.Join(", ", tabela.Columns.Cast<DataColumn>()
+                                    .Select(col => Nome(col.ColumnName) + " " + TipoColuna(col.DataType))) + ")"), null);
+                                var pela = new DataTable("SQLResult");
+                                using (var cmd = new NpgsqlCommand("SELECT * FROM (" + sql + ") v WHERE false", c, t)) new NpgsqlDataAdapter(cmd).Fill(pela);
+                                ds.Tables.Remove(tabela);
+                                ds.Tables.Add(pela);
+                            }
+                            catch (PostgresException) { }
+                            finally { t.Rollback(); }
+                }
             return streamer.WriteDataSet(ds, false);
         }
 

@@ -327,7 +327,7 @@ namespace AppServer
         {
             Programa p = ProgramaDados(IdPrograma);
             string tabela = p.Entidade != null ? p.Entidade.NomeTabela : p.IdEntidade;
-            return Contexto.Banco.Navegador(tabela, Contexto.Dados.Programas.First(x => x.IdPrograma == IdPrograma).SqlNavegador, Condicao);
+            return Contexto.Banco.Navegador(tabela, Contexto.Dados.Programas.First(x => x.IdPrograma == IdPrograma).SqlNavegador, Condicao, p.Entidade);
         }
 
         /// <summary>Deletes the program's record of that key, with the rows of its detail fields that carry the key.</summary>

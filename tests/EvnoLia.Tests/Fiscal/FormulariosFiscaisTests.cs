@@ -115,6 +115,28 @@ namespace EvnoLia.Tests.Fiscal
         }
 
         [Fact]
+        public void ListaAbertaAntesDaTabelaMostraAsColunasDaEntidadeEORegistroIncluido()
+        {
+            // As on a new database: no script was saved yet, so its table is not made.
+            CenarioFiscalVenda.Executa("DROP TABLE IF EXISTS script_calculo_imposto");
+            var navegador = new FormPadraoNavegador { Programa = ProgramaDoMenu("BB31B00E7747D885FCE134C2C9CF3984") };
+            navegador.Show();
+            Application.DoEvents();
+            var grade = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(FormPadraoNavegador).GetField("gridView1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(navegador);
+            Assert.Contains(grade.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>(), c => c.FieldName == "codigo" && c.Caption == "Código" && c.Visible);
+
+            ((BarItem)typeof(FormPadraoNavegador).GetField("btnAdicionaRegistro", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(navegador)).PerformClick();
+            Application.DoEvents();
+            long id = Inclui(Application.OpenForms.OfType<FormCadastroScriptCalculoImposto>().Single(),
+                ("lci_te_codigo", "ST02"), ("lci_te_denominacao", "ICMS próprio"), ("lci_me_script", "vICMS = 0"));
+            Application.DoEvents();
+            Assert.Equal(1, grade.RowCount);
+            Assert.Equal((id, "ST02", "ICMS próprio", "ICMS próprio"), (Convert.ToInt64(grade.GetRowCellValue(0, "id_script_calculo_imposto")),
+                grade.GetRowCellValue(0, "codigo"), grade.GetRowCellValue(0, "denominacao"), grade.GetRowCellValue(0, "titulo_entidade")));
+            navegador.Dispose();
+        }
+
+        [Fact]
         public void ModeloDocumentoFiscalSemSerieEhRecusadoEComSerieEhGravado()
         {
             Programa programa = Programa("66B21A3B7461F481779F9E135C73280F", "modelo_documento_fiscal");
