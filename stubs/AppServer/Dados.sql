@@ -56,11 +56,11 @@ INSERT INTO modelo_documento_fiscal (id_modelo_documento_fiscal, denominacao, se
   (55, 'NF-e - Nota Fiscal Eletrônica', '1', '55', 'S', 'N', 0, 4, 'S', 1, 'S')
 ON CONFLICT DO NOTHING;
 
--- The service invoice's model (NFS-e, issued by the company, services only), the one Serviço Avulso's "Emitir Nota Fiscal de
+-- The service invoice's model (NFS-e, kind 7, issued by the company, services only), the one Serviço Avulso's "Emitir Nota Fiscal de
 -- Serviço" numbers.
 INSERT INTO modelo_documento_fiscal (id_modelo_documento_fiscal, denominacao, serie, codigo_modelo_documento, permite_produto,
   permite_servico, numeracao_atual, tipo, emissao_propria, entrada_saida, registro_ativo) VALUES
-  (90, 'NFS-e - Nota Fiscal de Serviço Eletrônica', '1', 'SE', 'N', 'S', 0, 5, 'S', 1, 'S')
+  (90, 'NFS-e - Nota Fiscal de Serviço Eletrônica', '1', 'SE', 'N', 'S', 0, 7, 'S', 1, 'S')
 ON CONFLICT DO NOTHING;
 
 -- An outgoing NF-e of company 1 authorized the day the database was made (its access key with its check digit),

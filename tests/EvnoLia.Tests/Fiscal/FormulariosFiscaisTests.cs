@@ -143,7 +143,7 @@ namespace EvnoLia.Tests.Fiscal
             FormPadraoManutencaoFormulario inclusao = Abre(programa, TipoAcaoFormulario.Adicionar);
             Editor(inclusao, "lc_denominacao").EditValue = "NF-e série 1";
             Editor(inclusao, "lc_codigo").EditValue = "55";
-            Editor(inclusao, "lc_tipo").EditValue = 1L;
+            Editor(inclusao, "lc_tipo").EditValue = 4L;
             inclusao.ValidateChildren();
             Clica(inclusao, "btnConfirma");
             Assert.Contains("É necessário informar um valor para o campo Série ou Sub-série.", mensagens);
@@ -154,8 +154,16 @@ namespace EvnoLia.Tests.Fiscal
             DataRow lido = Registro(edicao);
             Assert.Equal("1", lido["serie"]);
             Assert.Equal("55", lido["codigo_modelo_documento"]);
-            Assert.Equal(1L, lido["tipo"]);
+            Assert.Equal(4L, lido["tipo"]);
             edicao.Dispose();
+
+            // The seeded models show their kinds by the code's numbers: 55 NF-e (4), 90 NFS-e (7).
+            foreach (var (modelo, tipo) in new[] { (55L, "NF-e"), (90L, "NFS-e") })
+            {
+                edicao = Abre(programa, TipoAcaoFormulario.Editar, modelo);
+                Assert.Equal(tipo, Editor(edicao, "lc_tipo").Text);
+                edicao.Dispose();
+            }
         }
 
         [Fact]

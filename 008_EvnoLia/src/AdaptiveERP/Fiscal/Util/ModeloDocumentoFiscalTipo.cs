@@ -6,6 +6,6 @@ namespace EvnoLia.AdaptiveERP.Fiscal.Util
     /// </summary>
     public enum ModeloDocumentoFiscalTipo : long
     {
-        CTe = 3
+        CTe = 11
     }
 }
