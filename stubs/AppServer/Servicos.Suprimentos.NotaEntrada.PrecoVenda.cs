@@ -17,9 +17,11 @@ namespace AppServer
 {
     public partial class SuprimentosService
     {
-        /// <summary>One row per item of the invoice in its company: its unit cost in the invoice (product, IPI, substitution ICMS,
+        /// <summary>One row per item of the invoice in its company: its unit cost in the invoice as the new cost (CustoAtual, the
+        /// dialog's "Novo Custo": product, IPI, substitution ICMS,
         /// freight, insurance and expenses over the quantity; less the creditable ICMS, PIS and COFINS when parameter
-        /// suprimentos.tipo_custo_utilizado_calculo_preco_venda is 1, net cost), the company's average cost and price, and the
+        /// suprimentos.tipo_custo_utilizado_calculo_preco_venda is 1, net cost), the company's average cost (CustoUltimo, "Custo
+        /// Atual") and price (a price below the new cost is marked), and the
         /// desired and minimum prices that the margins give over the invoice's cost: a markup (parameter
         /// suprimentos.tipo_calculo_preco_venda 1) adds the margin to the cost, a contribution margin (2) takes it out of the
         /// price. The new price starts empty (the dialog applies the desired one or takes one typed).</summary>
@@ -51,8 +53,8 @@ namespace AppServer
                 decimal precoAnterior = D(daEmpresa, "preco"), custoAtual = D(daEmpresa, "custo_unitario"), desejada = D(daEmpresa, "margem_desejada"), minima = D(daEmpresa, "margem_minima");
                 decimal margemAtual = Margem(custo, precoAnterior);
                 lista.Add(new ItemPrecoVenda(linhas.Key, item == null ? linhas.Key.ToString() : Convert.ToString(item["codigo"]), item == null ? string.Empty : Convert.ToString(item["denominacao"]),
-                    Preco(custo, desejada), custo, custoAtual, Preco(custo, minima), precoAnterior, desejada, Percentual(margemAtual - desejada), minima, Percentual(margemAtual - minima),
-                    Percentual(margemAtual), 0, precoAnterior < custoAtual ? (long)SituacaoPrecoEnum.PrecoInferiorAoMedio : 0));
+                    Preco(custo, desejada), custoAtual, custo, Preco(custo, minima), precoAnterior, desejada, Percentual(margemAtual - desejada), minima, Percentual(margemAtual - minima),
+                    Percentual(margemAtual), 0, precoAnterior < custo ? (long)SituacaoPrecoEnum.PrecoInferiorAoMedio : 0));
             }
             return BinaryUtil.SerializaObjeto(lista);
         }

@@ -507,14 +507,18 @@ namespace EvnoLia.Tests.Suprimentos
                 + "DELETE FROM item_empresa WHERE id_item = 2 AND id_empresa = 1; INSERT INTO item_empresa (id_item, id_empresa, custo_unitario, preco, margem_minima, margem_desejada) "
                 + "VALUES (2, 1, 8, 9.9, 20, 50)");
             long id = NovaNota(2L);
-            // Confirmar Nota Fiscal offers the item at the invoice's cost (10) with the prices its margins give; the desired price applied.
+            // Confirmar Nota Fiscal offers the item with its present cost (8, "Custo Atual") and the invoice's as the new one (10,
+            // "Novo Custo"), the prices the margins give over the new cost, and its price (9.90) marked as below that cost; the
+            // desired price applied.
             programa.FuncionalidadesExtras.Add(ProgramaDoMenu(IdPrograma).FuncionalidadesExtras.Single(f => f.IdFuncionalidadeExtra == 40017));
             List<ItemPrecoVenda> oferecidos = null;
+            long situacao = 0;
             RespondeDialogo = f =>
             {
                 if (!(f is FormAjustePrecoVendaLote) || oferecidos != null)
                     return f is FormAjustePrecoVendaLote;
                 oferecidos = new List<ItemPrecoVenda>((List<ItemPrecoVenda>)f.GetType().GetField("listaItemPrecovenda", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
+                situacao = oferecidos.Single().SituacaoPreco;
                 f.BeginInvoke((Action)(() =>
                 {
                     Clica(f, "simpleButtonMarcarTodos");
@@ -528,7 +532,8 @@ namespace EvnoLia.Tests.Suprimentos
             Acao(Abre(TipoAcaoFormulario.Editar, id), "Confirmar Nota Fiscal");
             Assert.Contains("Nota Fiscal de Entrada confirmada com sucesso.", mensagens);
             ItemPrecoVenda oferecido = oferecidos.Single();
-            Assert.Equal((10m, 8m, 9.9m, 20m, 12.5m), (oferecido.CustoUltimo, oferecido.CustoAtual, oferecido.PrecoAnterior, oferecido.PrecoDesejado, oferecido.PrecoMinimo));
+            Assert.Equal((8m, 10m, 9.9m, 20m, 12.5m), (oferecido.CustoUltimo, oferecido.CustoAtual, oferecido.PrecoAnterior, oferecido.PrecoDesejado, oferecido.PrecoMinimo));
+            Assert.Equal((long)SituacaoPrecoEnum.PrecoInferiorAoMedio, situacao);
             Assert.Equal(20m, Convert.ToDecimal(BancoDeTeste().Tabela("item_empresa").Rows.Cast<DataRow>().Single(r => Convert.ToInt64(r["id_item"]) == 2 && Convert.ToInt64(r["id_empresa"]) == 1)["preco"]));
 
             // A new price under the minimum margin's is refused.
