@@ -344,7 +344,7 @@ namespace AppServer
                     }) + ")");
             }
             return Contexto.Banco.Navegador(tabela, Contexto.Dados.Programas.First(x => x.IdPrograma == IdPrograma).SqlNavegador,
-                string.Join(" AND ", condicoes.Where(c => !string.IsNullOrWhiteSpace(c))), valores);
+                string.Join(" AND ", condicoes.Where(c => !string.IsNullOrWhiteSpace(c))), valores, p.Entidade);
         }
 
         /// <summary>Deletes the program's record of that key, with the rows of its detail fields that carry the key.</summary>
