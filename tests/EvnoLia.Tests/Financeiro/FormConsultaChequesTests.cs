@@ -31,22 +31,7 @@ namespace EvnoLia.Tests.Financeiro
         [Fact]
         public void ConsultaChequesAchaOChequeDoEmitenteNaSituacao()
         {
-            Registra(typeof(FormNavegadorTituloCheque), typeof(FormTituloCheque));
-            Sessao.DataTrabalho = DateTime.Today;
-            var cheque = NovoPeloNavegador<FormTituloCheque>(TituloCheque, typeof(FormPreparaInclusaoTitulo), "btnChequePre", out FormPadraoNavegador navegador);
-            Sessao.DataTrabalho = default(DateTime);
-            DataRow novo = ((DataRowView)cheque.BindingSourceMaster.Current).Row;
-            string Dv(string campo) => EvnoLia.AdaptiveERP.Util.AdaptiveERPHelper.CalculaDigitoVerificadorCMC7(campo);
-            string numero = new Random().Next(100000, 999999).ToString();
-            string cmc7 = "001" + "2345" + Dv("018" + numero + "5") + "018" + numero + "5" + Dv("0012345") + "0012345678" + Dv("0012345678");
-            var campoCmc7 = Editor(cheque, "textEditCMC7");
-            campoCmc7.EditValue = cmc7;
-            cheque.GetType().GetMethod("textEditCMC7_Properties_Validating", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cheque, new object[] { campoCmc7, new System.ComponentModel.CancelEventArgs() });
-            foreach (Binding b in campoCmc7.DataBindings)
-                b.WriteValue();
-            Digita(cheque, "calcEdit3", 75m);
-            novo["id_credor_devedor"] = 2L;
-            novo["id_tipo_cobranca"] = NovoTipoCobrancaManual();
+            var cheque = NovoChequeDigitado(2L, 75m, out string cmc7, out FormPadraoNavegador navegador);
             mensagens.Clear();
             Confirma(cheque);
             Assert.Contains("Inclusão realizada com sucesso.", mensagens);

@@ -48,9 +48,7 @@ namespace EvnoLia.Tests.Financeiro
                     f.GetType().GetMethod("simpleButtonOK_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
                 }
             }, () => Clica(tela, "SimpleButtonFaturarImprimir_Click"));
-            DateTime limite = DateTime.Now.AddSeconds(60);
-            while ((CampoGlobal<bool>(tela, "threadRodando") || !mensagens.Contains("Processamento Concluído.")) && DateTime.Now < limite)
-                Application.DoEvents();
+            AguardaProcessamento(tela);
             long faturaA = Sql("SELECT id_titulo_pai FROM titulo_financeiro WHERE numero_titulo = @n", ("n", prefixo + "A"));
             long faturaB = Sql("SELECT id_titulo_pai FROM titulo_financeiro WHERE numero_titulo = @n", ("n", prefixo + "B"));
             Assert.Equal(221L, Sql("SELECT natureza_titulo FROM titulo_financeiro WHERE id_titulo_financeiro = @f", ("f", faturaA)));
@@ -99,9 +97,7 @@ namespace EvnoLia.Tests.Financeiro
                 Grava("item_venda_cf", ("id_venda_cf", venda), ("sequencia_item", 1L), ("id_item", 1L), ("quantidade", valor / 6), ("total_item", valor), ("cancelado", "N"));
             }
             Sql("UPDATE titulo_financeiro SET id_credor_devedor = @c, guid_movimento_venda_terminal = @g WHERE numero_titulo = @n", ("c", cliente), ("g", guid), ("n", prefixo));
-            Sql("CREATE TABLE IF NOT EXISTS parametro (id_parametro text, id_empresa bigint, id_usuario bigint, valor text); "
-                + "DELETE FROM parametro WHERE id_parametro = @p AND id_empresa = 1 AND id_usuario = 0; "
-                + "INSERT INTO parametro (id_parametro, id_empresa, id_usuario, valor) VALUES (@p, 1, 0, 'FATURA_GLOBAL')", ("p", FormularioFaturaGlobal));
+            DefineFormularioFaturaGlobal();
             string pasta = Path.Combine(Path.GetTempPath(), "fatnfs-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(pasta);
 
@@ -111,8 +107,7 @@ namespace EvnoLia.Tests.Financeiro
             Clica(global, "SmpPesquisar_Click");
             Clica(global, "SimpleButtonMarcarTodos_Click");
             ComDialogos(new Dictionary<Type, Action<Form>> { [typeof(FormFaturamentoGlobalCfg)] = Configura(pasta) }, () => Clica(global, "SimpleButtonFaturarImprimir_Click"));
-            for (DateTime limite = DateTime.Now.AddSeconds(60); (CampoGlobal<bool>(global, "threadRodando") || !mensagens.Contains("Processamento Concluído.")) && DateTime.Now < limite; )
-                Application.DoEvents();
+            AguardaProcessamento(global);
             global.Close();
             Directory.Delete(pasta, true);
             long fatura = Sql("SELECT id_titulo_pai FROM titulo_financeiro WHERE numero_titulo = @n", ("n", prefixo));

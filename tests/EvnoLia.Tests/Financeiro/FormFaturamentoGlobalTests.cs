@@ -39,6 +39,19 @@ namespace EvnoLia.Tests.Financeiro
             f.GetType().GetMethod("simpleButtonOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
         };
 
+        /// <summary>Company 1's invoice form to print (parameter financeiro.formulario_fatura_global), without which nothing is invoiced.</summary>
+        private static void DefineFormularioFaturaGlobal() =>
+            Sql("CREATE TABLE IF NOT EXISTS parametro (id_parametro text, id_empresa bigint, id_usuario bigint, valor text); "
+                + "DELETE FROM parametro WHERE id_parametro = @p AND id_empresa = 1 AND id_usuario = 0; "
+                + "INSERT INTO parametro (id_parametro, id_empresa, id_usuario, valor) VALUES (@p, 1, 0, 'FATURA_GLOBAL')", ("p", FormularioFaturaGlobal));
+
+        /// <summary>The invoicing runs on its own thread and hands the printing back to the screen: waits (60 s at most) until it is done.</summary>
+        private void AguardaProcessamento(FormFaturamentoGlobal tela)
+        {
+            for (DateTime limite = DateTime.Now.AddSeconds(60); (CampoGlobal<bool>(tela, "threadRodando") || !mensagens.Contains("Processamento Concluído.")) && DateTime.Now < limite; )
+                Application.DoEvents();
+        }
+
         [Fact]
         public void TitulosDoClienteSaoFaturadosNumaFaturaGlobalEImpressos()
         {
@@ -49,9 +62,7 @@ namespace EvnoLia.Tests.Financeiro
             Sql("UPDATE titulo_financeiro SET id_credor_devedor = @c WHERE numero_titulo LIKE @n", ("c", cliente), ("n", prefixo + "%"));
             long[] titulos = { Sql("SELECT id_titulo_financeiro FROM titulo_financeiro WHERE numero_titulo = @n", ("n", prefixo + "A")),
                 Sql("SELECT id_titulo_financeiro FROM titulo_financeiro WHERE numero_titulo = @n", ("n", prefixo + "B")) };
-            Sql("CREATE TABLE IF NOT EXISTS parametro (id_parametro text, id_empresa bigint, id_usuario bigint, valor text); "
-                + "DELETE FROM parametro WHERE id_parametro = @p AND id_empresa = 1 AND id_usuario = 0; "
-                + "INSERT INTO parametro (id_parametro, id_empresa, id_usuario, valor) VALUES (@p, 1, 0, 'FATURA_GLOBAL')", ("p", FormularioFaturaGlobal));
+            DefineFormularioFaturaGlobal();
             string pasta = Path.Combine(Path.GetTempPath(), "fatglobal-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(pasta);
 
@@ -71,10 +82,7 @@ namespace EvnoLia.Tests.Financeiro
             Clica(tela, "SimpleButtonMarcarTodos_Click");
             Assert.Equal(1m, Convert.ToDecimal(Editor(tela, "spinEditFaturaSelecionada").EditValue));
             ComDialogos(new Dictionary<Type, Action<Form>> { [typeof(FormFaturamentoGlobalCfg)] = Configura(pasta) }, () => Clica(tela, "SimpleButtonFaturarImprimir_Click"));
-            // The invoicing runs on its own thread and hands the printing back to the screen.
-            DateTime limite = DateTime.Now.AddSeconds(60);
-            while ((CampoGlobal<bool>(tela, "threadRodando") || !mensagens.Contains("Processamento Concluído.")) && DateTime.Now < limite)
-                Application.DoEvents();
+            AguardaProcessamento(tela);
             long fatura = Sql("SELECT id_titulo_pai FROM titulo_financeiro WHERE id_titulo_financeiro = @id AND situacao = 7", ("id", titulos[0]));
             Assert.Equal(fatura, Sql("SELECT id_titulo_pai FROM titulo_financeiro WHERE id_titulo_financeiro = @id AND situacao = 7", ("id", titulos[1])));
             Assert.Equal(1L, Sql("SELECT COUNT(*) FROM titulo_financeiro WHERE id_titulo_financeiro = @id AND id_credor_devedor = @c AND situacao = 1 AND valor_titulo = 150.25",

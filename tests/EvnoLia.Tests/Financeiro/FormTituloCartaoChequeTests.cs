@@ -82,6 +82,30 @@ namespace EvnoLia.Tests.Financeiro
             navegador.Close();
         }
 
+        /// <summary>A new pre-dated cheque of the issuer typed in Titulo Cheque, opened from its navigator (Novo Registro › Cheque Pré):
+        /// a valid CMC7 of bank 341 with a new number (its check digits computed), the value and a manual collection type; not
+        /// confirmed yet.</summary>
+        private FormTituloCheque NovoChequeDigitado(long emitente, decimal valor, out string cmc7, out FormPadraoNavegador navegador)
+        {
+            Registra(typeof(FormNavegadorTituloCheque), typeof(FormTituloCheque));
+            Sessao.DataTrabalho = DateTime.Today;
+            var cheque = NovoPeloNavegador<FormTituloCheque>(TituloCheque, typeof(FormPreparaInclusaoTitulo), "btnChequePre", out navegador);
+            Sessao.DataTrabalho = default(DateTime);
+            DataRow novo = ((DataRowView)cheque.BindingSourceMaster.Current).Row;
+            string Dv(string campo) => EvnoLia.AdaptiveERP.Util.AdaptiveERPHelper.CalculaDigitoVerificadorCMC7(campo);
+            string numero = new Random().Next(100000, 999999).ToString();
+            cmc7 = "341" + "1234" + Dv("001" + numero + "7") + "001" + numero + "7" + Dv("3411234") + "0000098765" + Dv("0000098765");
+            var campoCmc7 = Editor(cheque, "textEditCMC7");
+            campoCmc7.EditValue = cmc7;
+            cheque.GetType().GetMethod("textEditCMC7_Properties_Validating", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cheque, new object[] { campoCmc7, new System.ComponentModel.CancelEventArgs() });
+            foreach (Binding b in campoCmc7.DataBindings)
+                b.WriteValue();
+            Digita(cheque, "calcEdit3", valor);
+            novo["id_credor_devedor"] = emitente;
+            novo["id_tipo_cobranca"] = NovoTipoCobrancaManual();
+            return cheque;
+        }
+
         [Fact]
         public void ChequeAcimaDoCreditoDoClienteEhRecusado()
         {
@@ -93,22 +117,7 @@ namespace EvnoLia.Tests.Financeiro
             NovosTitulosReceber(DateTime.Today.AddDays(10), (aberto, 250.0));
             Sql("UPDATE titulo_financeiro SET id_credor_devedor = 26002 WHERE numero_titulo = @n", ("n", aberto));
 
-            Registra(typeof(FormNavegadorTituloCheque), typeof(FormTituloCheque));
-            Sessao.DataTrabalho = DateTime.Today;
-            var cheque = NovoPeloNavegador<FormTituloCheque>(TituloCheque, typeof(FormPreparaInclusaoTitulo), "btnChequePre", out FormPadraoNavegador navegador);
-            Sessao.DataTrabalho = default(DateTime);
-            DataRow novo = ((DataRowView)cheque.BindingSourceMaster.Current).Row;
-            string Dv(string campo) => EvnoLia.AdaptiveERP.Util.AdaptiveERPHelper.CalculaDigitoVerificadorCMC7(campo);
-            string numero = new Random().Next(100000, 999999).ToString();
-            string cmc7 = "341" + "1234" + Dv("001" + numero + "7") + "001" + numero + "7" + Dv("3411234") + "0000098765" + Dv("0000098765");
-            var campoCmc7 = Editor(cheque, "textEditCMC7");
-            campoCmc7.EditValue = cmc7;
-            cheque.GetType().GetMethod("textEditCMC7_Properties_Validating", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cheque, new object[] { campoCmc7, new System.ComponentModel.CancelEventArgs() });
-            foreach (Binding b in campoCmc7.DataBindings)
-                b.WriteValue();
-            Digita(cheque, "calcEdit3", 80m);
-            novo["id_credor_devedor"] = 26002L;
-            novo["id_tipo_cobranca"] = NovoTipoCobrancaManual();
+            var cheque = NovoChequeDigitado(26002L, 80m, out _, out FormPadraoNavegador navegador);
             mensagens.Clear();
             Confirma(cheque);
             Assert.Contains($"Limite de crédito do cliente excedido. Limite: {300m:N2}, utilizado: {250m:N2}, disponível: {50m:N2}, valor do cheque: {80m:N2}.", mensagens);
