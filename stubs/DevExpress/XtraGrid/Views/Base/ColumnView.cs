@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Data;
@@ -584,6 +585,54 @@ namespace DevExpress.XtraGrid.Views.Base
                     continue;
                 var c = Columns.AddVisible(pd.Name, pd.DisplayName);
                 c.ColumnType = pd.PropertyType;
+            }
+        }
+
+        /// <summary>The layout: each column's field, name, caption and format, its place among those shown (-1 hidden), width and sort.</summary>
+        public override void SaveLayoutToStream(Stream stream)
+        {
+            using (var escritor = new BinaryWriter(stream, System.Text.Encoding.UTF8, true))
+            {
+                escritor.Write(Columns.Count);
+                foreach (GridColumn c in Columns)
+                {
+                    escritor.Write(c.FieldName ?? string.Empty);
+                    escritor.Write(c.Name ?? string.Empty);
+                    escritor.Write(c.Caption);
+                    escritor.Write((int)c.DisplayFormat.FormatType);
+                    escritor.Write(c.DisplayFormat.FormatString ?? string.Empty);
+                    escritor.Write(c.VisibleIndex);
+                    escritor.Write(c.Width);
+                    escritor.Write((int)c.SortOrder);
+                    escritor.Write(c.SortIndex);
+                }
+            }
+        }
+
+        /// <summary>The layout's columns as it holds them, those that the view no longer has added again; the others stay.</summary>
+        public override void RestoreLayoutFromStream(Stream stream)
+        {
+            BeginUpdate();
+            try
+            {
+                using (var leitor = new BinaryReader(stream, System.Text.Encoding.UTF8, true))
+                    for (int n = leitor.ReadInt32(); n > 0; n--)
+                    {
+                        string campo = leitor.ReadString(), nome = leitor.ReadString();
+                        GridColumn c = (nome.Length > 0 ? Columns.ColumnByName(nome) : null) ?? Columns.ColumnByFieldName(campo) ?? Columns.AddField(campo);
+                        c.Name = nome;
+                        c.Caption = leitor.ReadString();
+                        c.DisplayFormat.FormatType = (FormatType)leitor.ReadInt32();
+                        c.DisplayFormat.FormatString = leitor.ReadString();
+                        c.VisibleIndex = leitor.ReadInt32();
+                        c.Width = leitor.ReadInt32();
+                        c.SortOrder = (ColumnSortOrder)leitor.ReadInt32();
+                        c.SortIndex = leitor.ReadInt32();
+                    }
+            }
+            finally
+            {
+                EndUpdate();
             }
         }
 
