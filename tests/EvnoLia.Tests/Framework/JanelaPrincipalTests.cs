@@ -1,5 +1,10 @@
+using System;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraBars.Navigation;
+using DevExpress.XtraEditors;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.Tests.Patrimonio;
@@ -9,7 +14,7 @@ namespace EvnoLia.Tests.Framework
 {
     /// <summary>
     /// The programs the menu opens in the main window, whose tabbed manager is set as FormPrincipal's designer sets it, against
-    /// the server stand-in in-process.
+    /// the server stand-in in-process; the main window's font size track bar.
     /// </summary>
     [Collection("Patrimonio")]
     public class JanelaPrincipalTests : TelaComServidor
@@ -52,6 +57,45 @@ namespace EvnoLia.Tests.Framework
                 principal.Dispose();
                 componentes.Dispose();
             }
+        }
+
+        private static T Campo<T>(FormPrincipal form, string nome) => (T)typeof(FormPrincipal).GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+
+        /// <summary>
+        /// Ajustes Visuais › Tamanho da Fonte's track bar in the main window's menu, clicked at its last step: the fonts set are
+        /// larger, and the next main window (the next start) has the step again (Adaptive.ini's FontSize).
+        /// </summary>
+        [Fact]
+        public void PassoDaFonteEscolhidoNaBarraDoMenuEhGuardado()
+        {
+            // The main window reads Adaptive.ini beside the entry assembly, which the test runner's domain lacks: the
+            // stand-in's Main, which stops at once on a folder without Adaptive.ini, becomes it (as AdaptiveReport's tests do).
+            if (Assembly.GetEntryAssembly() == null)
+                try { AppDomain.CurrentDomain.ExecuteAssembly(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AppServer.exe"), new[] { Path.Combine(Path.GetTempPath(), "sem-configuracao") }); }
+                catch (InvalidOperationException) { }
+            var ini = AdaptiveCNF.ReadINI();
+            ini["Petros"] = new System.Collections.Generic.Dictionary<string, string> { { "Tema", "Claro" }, { "FontSize", "1" } };
+            AdaptiveCNF.ForceWriteINI(ini);
+            // As the client's start sets it.
+            Sessao.ConfiguracaoSistema = new ConfiguracaoSistema(Sessao.IdConfiguracaoSistema, "Adaptive ERP");
+
+            using (var principal = new FormPrincipal { Size = new System.Drawing.Size(1200, 800) })
+            {
+                float tamanho = WindowsFormsSettings.DefaultFont.Size;
+                var menu = Campo<AccordionControl>(principal, "menuHamburguer");
+                var elemento = Campo<AccordionControlElement>(principal, "elementFontSize");
+                menu.ExpandElement(elemento.OwnerElement);
+                menu.ControlInfo.CalcViewInfo(menu.ClientRectangle);
+                int y = Enumerable.Range(0, menu.Height).First(i => menu.ControlInfo.CalcHitInfo(new System.Drawing.Point(10, i)).Element == elemento);
+
+                // A click on the right end of the element's line, where the track bar's last step is.
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(menu, new object[] { new MouseEventArgs(MouseButtons.Left, 1, menu.Width - 12, y + 10, 0) });
+
+                Assert.True(WindowsFormsSettings.DefaultFont.Size > tamanho, WindowsFormsSettings.DefaultFont.Size + " after " + tamanho);
+                Assert.Equal("2", AdaptiveCNF.ReadINI()["Petros"]["FontSize"]);
+            }
+            using (var seguinte = new FormPrincipal())
+                Assert.Equal(2, Campo<AccordionTrackBarContextButton>(seguinte, "ctxBtnFontSize").Value);
         }
     }
 }
