@@ -1,5 +1,5 @@
 // Stand-in for the application server: what the client asks for at login and while its main window is open — the
-// user's preferences (kept in the session, as the favourites are), the system's parameters by kind, the tags (kept
+// user's preferences (kept by user in the database, as the favourites are), the system's parameters by kind, the tags (kept
 // while the stand-in runs), the alerts (none), and the permission of a program's extra function.
 using System;
 using System.Collections.Generic;
@@ -15,8 +15,8 @@ namespace AppServer
 
         public void AtualizaPreferenciasUsuario(Binary binPreferencias)
         {
-            var _ = UsuarioSessao;
-            Session["Preferencias"] = (PreferenciasUsuario)BinaryUtil.DeserializaObjeto(binPreferencias);
+            long u = UsuarioSessao.IdUsuario;
+            GravaRegistroUsuario("Preferencias", u.ToString(), u, string.Empty, BinaryUtil.DeserializaObjeto<PreferenciasUsuario>(binPreferencias));
         }
 
         /// <summary>The values of the named parameters, each in its kind (Alfanumerico, Inteiro, Decimal or DataHora).</summary>

@@ -8,6 +8,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using EvnoLia.PelvaLio.Server;
 using EvnoLia.PelvaLio.Util;
+using Npgsql;
 using RemObjects.DataAbstract.Server;
 using RemObjects.SDK.Exceptions;
 using RemObjects.SDK.Server;
@@ -92,12 +93,37 @@ namespace AppServer
                 DataConexao = DateTime.Now,
                 Usuario = new Usuario { IdUsuario = u.IdUsuario, Conta = u.Conta, Nome = u.Nome, TipoUsuario = (TipoUsuario)u.TipoUsuario, UltimaAlteracaoSenha = DateTime.Today }
             };
-            if (Session.TryGetValue("Favoritos", out object fav)) c.Usuario.ProgramasFavoritos = (Dictionary<string, Programa>)fav;
-            if (Session.TryGetValue("Preferencias", out object pref)) c.Usuario.Preferencias = (PreferenciasUsuario)pref;
+            c.Usuario.ProgramasFavoritos = RegistrosUsuario<Programa>("Favorito", "id_usuario", u.IdUsuario).ToDictionary(p => p.IdPrograma);
+            c.Usuario.Preferencias = RegistrosUsuario<PreferenciasUsuario>("Preferencias", "id_usuario", u.IdUsuario).FirstOrDefault() ?? c.Usuario.Preferencias;
             foreach (EmpresaDados e in Contexto.Dados.Empresas)
                 c.Empresas.Add(e.IdEmpresa, new Empresa { IdEmpresa = e.IdEmpresa, Codigo = e.Codigo, Nome = e.Nome, Denominacao = e.Denominacao, CNPJ = e.CNPJ, CUF = e.CUF });
             return c;
         }
+
+        /// <summary>Saves what a user keeps for himself (filters, views, favourites, preferences) in table registro_usuario, serialized,
+        /// by kind and key (a filter's or view's id; for favourites and preferences the user's), with its user and entity; a
+        /// null record deletes it.</summary>
+        protected void GravaRegistroUsuario(string tipo, string chave, long idUsuario, string idEntidade, object registro)
+        {
+            using (NpgsqlConnection c = Contexto.Banco.Abre())
+            using (var cmd = new NpgsqlCommand("CREATE TABLE IF NOT EXISTS registro_usuario (tipo text, chave text, id_usuario bigint, id_entidade text, registro bytea, "
+                + "PRIMARY KEY (tipo, chave)); DELETE FROM registro_usuario WHERE tipo = @t AND chave = @c"
+                + (registro == null ? string.Empty : "; INSERT INTO registro_usuario VALUES (@t, @c, @u, @e, @r)"), c))
+            {
+                cmd.Parameters.AddWithValue("t", tipo);
+                cmd.Parameters.AddWithValue("c", chave);
+                cmd.Parameters.AddWithValue("u", idUsuario);
+                cmd.Parameters.AddWithValue("e", idEntidade);
+                cmd.Parameters.AddWithValue("r", registro == null ? new byte[0] : BinaryUtil.SerializaObjeto(registro).ToArray());
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>The records of that kind whose column (id_usuario or id_entidade) holds the value; none on a stand-in
+        /// started without a database.</summary>
+        protected List<T> RegistrosUsuario<T>(string tipo, string coluna, object valor) => Contexto.Banco == null ? new List<T>()
+            : VendasTerminal.Consulta(Contexto.Banco, "SELECT registro FROM registro_usuario WHERE tipo = @t AND " + coluna + " = @v", new[] { "registro_usuario" }, ("t", tipo), ("v", valor))
+                .Rows.Cast<DataRow>().Select(r => BinaryUtil.DeserializaObjeto<T>(new Binary((byte[])r["registro"]))).ToList();
 
         /// <summary>The menu: one folder per "Menu" of the data file, holding its programs in the file's order. A program
         /// with no "Menu" is a dialog that its opener makes (it has no parameterless constructor) or a record form that its
@@ -276,15 +302,19 @@ namespace AppServer
             return null;
         }
 
-        /// <summary>The filters that the navigator saves, by entity, kept in the session.</summary>
+        /// <summary>The entity's saved filters that the user is offered: his own, the public ones and the implicit ones that name him.</summary>
         private Dictionary<string, FiltroEntidade> Filtros(string idEntidade)
-            => (Dictionary<string, FiltroEntidade>)Session.GetOrAdd("Filtros." + idEntidade, k => new Dictionary<string, FiltroEntidade>());
+        {
+            long u = UsuarioSessao.IdUsuario;
+            return RegistrosUsuario<FiltroEntidade>("Filtro", "id_entidade", idEntidade)
+                .Where(f => f.IdUsuario == u || f.Publico || f.TipoFiltro == TipoFiltro.Implicito && f.UsuariosFiltroImplicito.Contains(u)).ToDictionary(f => f.IdFiltroEntidade);
+        }
 
         public void GravaDadosFiltroCustomizado(Binary BinFiltro)
         {
             var _ = UsuarioSessao;
             FiltroEntidade filtro = BinaryUtil.DeserializaObjeto<FiltroEntidade>(BinFiltro);
-            Filtros(filtro.IdEntidade)[filtro.IdFiltroEntidade] = filtro;
+            GravaRegistroUsuario("Filtro", filtro.IdFiltroEntidade, filtro.IdUsuario, filtro.IdEntidade, filtro);
         }
 
         public void ObterFiltroVisaoProgramaCadastroComplexo(string idEntidade, out Binary BinFiltros, out Binary BinVisoes, out string IdUltimoFiltroUtilizado, out string IdUltimaVisaoUtilizada)
@@ -295,18 +325,17 @@ namespace AppServer
             IdUltimoFiltroUtilizado = IdUltimaVisaoUtilizada = string.Empty;
         }
 
-        /// <summary>Favourites are kept in the session, as the user's ProgramasFavoritos.</summary>
+        /// <summary>Favourites are kept by user, one record a program, as the user's ProgramasFavoritos.</summary>
         public void AdicionaProgramaFavorito(string IdPrograma, Binary BinPrograma)
         {
-            var _ = UsuarioSessao;
-            var favoritos = (Dictionary<string, Programa>)Session.GetOrAdd("Favoritos", k => new Dictionary<string, Programa>());
-            favoritos[IdPrograma] = (Programa)BinaryUtil.DeserializaObjeto(BinPrograma);
+            long u = UsuarioSessao.IdUsuario;
+            GravaRegistroUsuario("Favorito", u + "." + IdPrograma, u, string.Empty, BinaryUtil.DeserializaObjeto<Programa>(BinPrograma));
         }
 
         public void RemoveProgramaFavorito(string IdPrograma)
         {
-            var _ = UsuarioSessao;
-            if (Session.TryGetValue("Favoritos", out object f)) ((Dictionary<string, Programa>)f).Remove(IdPrograma);
+            long u = UsuarioSessao.IdUsuario;
+            GravaRegistroUsuario("Favorito", u + "." + IdPrograma, u, string.Empty, null);
         }
 
         /// <summary>A parameter's value from the database, else the installation's value in the data file, else null.</summary>
@@ -332,17 +361,20 @@ namespace AppServer
             string tabela = p.Entidade != null ? p.Entidade.NomeTabela : p.IdEntidade;
             var condicoes = new List<string> { Condicao };
             var valores = new Dictionary<string, object>();
-            if (!string.IsNullOrEmpty(IdFiltroEntidade) && Filtros(p.IdEntidade).TryGetValue(IdFiltroEntidade, out FiltroEntidade filtro))
-            {
-                var parametros = BinaryUtil.DeserializaObjeto<Dictionary<string, object>>(BinParametros) ?? new Dictionary<string, object>();
-                foreach (CondicaoFiltro c in filtro.Condicoes.Where(c => c.RegistroAtivo))
-                    condicoes.Add("(" + Regex.Replace(c.Condicao, @"\[(\w+)\]", m =>
-                    {
-                        if (!parametros.TryGetValue(m.Groups[1].Value, out object valor)) return m.Groups[1].Value;
-                        valores.Add("@p" + valores.Count, valor);
-                        return "@p" + (valores.Count - 1);
-                    }) + ")");
-            }
+            Dictionary<string, FiltroEntidade> filtros = Filtros(p.IdEntidade);
+            // The active implicit filters that name the user apply to his lists, chosen or not.
+            long u = UsuarioSessao.IdUsuario;
+            var aplicados = filtros.Values.Where(f => f.TipoFiltro == TipoFiltro.Implicito && f.RegistroAtivo && f.UsuariosFiltroImplicito.Contains(u)).ToList();
+            if (!string.IsNullOrEmpty(IdFiltroEntidade) && filtros.TryGetValue(IdFiltroEntidade, out FiltroEntidade filtro))
+                aplicados.Add(filtro);
+            var parametros = BinaryUtil.DeserializaObjeto<Dictionary<string, object>>(BinParametros) ?? new Dictionary<string, object>();
+            foreach (CondicaoFiltro c in aplicados.SelectMany(f => f.Condicoes).Where(c => c.RegistroAtivo))
+                condicoes.Add("(" + Regex.Replace(c.Condicao, @"\[(\w+)\]", m =>
+                {
+                    if (!parametros.TryGetValue(m.Groups[1].Value, out object valor)) return m.Groups[1].Value;
+                    valores.Add("@p" + valores.Count, valor);
+                    return "@p" + (valores.Count - 1);
+                }) + ")");
             return Contexto.Banco.Navegador(tabela, Contexto.Dados.Programas.First(x => x.IdPrograma == IdPrograma).SqlNavegador,
                 string.Join(" AND ", condicoes.Where(c => !string.IsNullOrWhiteSpace(c))), valores, p.Entidade);
         }
@@ -359,21 +391,23 @@ namespace AppServer
             Contexto.Banco.ExcluiRegistro(tabelas, ChavePrimaria, IDChavePrimaria);
         }
 
-        /// <summary>The navigator's views, by entity, kept in the session as its filters are.</summary>
+        /// <summary>The entity's saved views that the navigator shows the user: his own and those an administrator made.</summary>
         private Dictionary<string, VisaoEntidade> Visoes(string idEntidade)
-            => (Dictionary<string, VisaoEntidade>)Session.GetOrAdd("Visoes." + idEntidade, k => new Dictionary<string, VisaoEntidade>());
+        {
+            long u = UsuarioSessao.IdUsuario;
+            return RegistrosUsuario<VisaoEntidade>("Visao", "id_entidade", idEntidade).Where(v => v.IdUsuario == u || v.CriadaPorAdmin).ToDictionary(v => v.IdVisao);
+        }
 
         public void SalvaVisaoEntidade(string IdEntidade, Binary binVisao)
         {
-            var _ = UsuarioSessao;
+            long u = UsuarioSessao.IdUsuario;
             var visao = BinaryUtil.DeserializaObjeto<VisaoEntidade>(binVisao);
-            Visoes(IdEntidade)[visao.IdVisao] = visao;
+            GravaRegistroUsuario("Visao", visao.IdVisao, u, IdEntidade, visao);
         }
 
         public void ExcluiVisaoEntidade(string IdEntidade, string IdVisaoEntidade)
         {
-            var _ = UsuarioSessao;
-            Visoes(IdEntidade).Remove(IdVisaoEntidade);
+            GravaRegistroUsuario("Visao", IdVisaoEntidade, UsuarioSessao.IdUsuario, IdEntidade, null);
         }
 
         /// <summary>A list of values is the data file's list of that name, else the rows of the table of that name that meet the

@@ -30,7 +30,8 @@ namespace EvnoLia.Tests.Patrimonio
     public abstract class TelaComServidor : IDisposable
     {
         private static bool bancoRecriado;
-        private readonly IpSuperTcpServerChannel servidor;
+        private IpSuperTcpServerChannel servidor;
+        private readonly BancoDados banco;
         private readonly string arquivoDados = Path.GetTempFileName();
         private readonly Timer respondeMensagens = new Timer { Interval = 100 };
         private readonly Form principal = new Form { IsMdiContainer = true };
@@ -68,7 +69,7 @@ namespace EvnoLia.Tests.Patrimonio
                 Npgsql.NpgsqlConnection.ClearAllPools();
                 bancoRecriado = true;
             }
-            var banco = new BancoDados(cadeiaBanco);
+            banco = new BancoDados(cadeiaBanco);
             banco.CriaBanco();
             servidor = Program.CriaServidor(new Contexto { Dados = Dados.Carrega(arquivoDados), Banco = banco, Versao = "1.0" }, 0, null);
             servidor.Open();
@@ -102,6 +103,16 @@ namespace EvnoLia.Tests.Patrimonio
                 }
             };
             respondeMensagens.Start();
+        }
+
+        /// <summary>The stand-in stopped and started again on the same database and data file.</summary>
+        protected void ReiniciaServidor()
+        {
+            servidor.Close();
+            servidor = Program.CriaServidor(new Contexto { Dados = Dados.Carrega(arquivoDados), Banco = banco, Versao = "1.0" }, 0, null);
+            servidor.Open();
+            Sessao.Channel.Active = false;
+            Sessao.Channel.Port = servidor.Port;
         }
 
         /// <summary>The program of the user's menu tree with that id, with its entity read from the dictionary.</summary>
