@@ -147,16 +147,17 @@ namespace AppServer
 
     public partial class DicionarioService
     {
-        private static readonly Dictionary<string, long[]> tagsRegistro = new Dictionary<string, long[]>();
-
-        /// <summary>Keeps the tags of each record of the entity (by its key) while the server runs.</summary>
+        /// <summary>Keeps the tags of each record of the entity (by its key) in the data file.</summary>
         public long GravaTagRegistro(string IdEntidade, Binary BinListTagRegistro)
         {
             var _ = UsuarioSessao;
             var registros = (List<TagRegistro>)BinaryUtil.DeserializaObjeto(BinListTagRegistro);
-            lock (tagsRegistro)
+            lock (Contexto.Dados)
+            {
                 foreach (TagRegistro r in registros)
-                    tagsRegistro[IdEntidade + "|" + r.IdChaveRegistro] = r.IdTags;
+                    Contexto.Dados.TagsRegistro[IdEntidade + "|" + r.IdChaveRegistro] = r.IdTags;
+                Contexto.Dados.Grava();
+            }
             return registros.Count;
         }
 
@@ -164,12 +165,9 @@ namespace AppServer
         public string ObtemTagsRegistro(long IdChaveRegistro, string IdEntidade)
         {
             var _ = UsuarioSessao;
-            long[] ids;
-            lock (tagsRegistro)
-                if (!tagsRegistro.TryGetValue(IdEntidade + "|" + IdChaveRegistro, out ids))
-                    return string.Empty;
-            lock (tags)
-                return string.Join(",", tags.Values.Where(t => ids.Contains(t.Id)).Select(t => t.Denominacao));
+            lock (Contexto.Dados)
+                return Contexto.Dados.TagsRegistro.TryGetValue(IdEntidade + "|" + IdChaveRegistro, out long[] ids)
+                    ? string.Join(",", Contexto.Dados.Tags.Values.Where(t => ids.Contains(t.Id)).Select(t => t.Denominacao)) : string.Empty;
         }
     }
 }

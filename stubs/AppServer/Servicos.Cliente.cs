@@ -1,6 +1,6 @@
 // Stand-in for the application server: what the client asks for at login and while its main window is open — the
-// user's preferences (kept in the session, as the favourites are), the system's parameters by kind, the tags (kept
-// while the stand-in runs), the alerts (none), and the permission of a program's extra function.
+// user's preferences (kept in the session, as the favourites are), the system's parameters by kind, the tags (kept in
+// the data file), the alerts (none), and the permission of a program's extra function.
 using System;
 using System.Collections.Generic;
 using EvnoLia.PelvaLio.Server;
@@ -11,8 +11,6 @@ namespace AppServer
 {
     public partial class DicionarioService
     {
-        private static readonly Dictionary<string, Tag> tags = new Dictionary<string, Tag>();
-
         public void AtualizaPreferenciasUsuario(Binary binPreferencias)
         {
             var _ = UsuarioSessao;
@@ -41,17 +39,18 @@ namespace AppServer
         public Binary CarregarTags()
         {
             var _ = UsuarioSessao;
-            lock (tags) return BinaryUtil.SerializaObjeto(new Dictionary<string, Tag>(tags));
+            lock (Contexto.Dados) return BinaryUtil.SerializaObjeto(new Dictionary<string, Tag>(Contexto.Dados.Tags));
         }
 
         public Binary InserirTag(Binary BinTag)
         {
             var _ = UsuarioSessao;
             Tag tag = (Tag)BinaryUtil.DeserializaObjeto(BinTag);
-            lock (tags)
+            lock (Contexto.Dados)
             {
-                tag.Id = tags.Count + 1;
-                tags[tag.Denominacao.ToUpper()] = tag;
+                tag.Id = Contexto.Dados.Tags.Count + 1;
+                Contexto.Dados.Tags[tag.Denominacao.ToUpper()] = tag;
+                Contexto.Dados.Grava();
             }
             return CarregarTags();
         }

@@ -1,8 +1,8 @@
 // Stand-in for the application server (not in the repository): what the framework's screens of Módulos › Sistema and the
 // record list ask besides what Servicos.Telas.cs answers: the companies' parameters and groups (Configura Parametros
 // Empresa), the alerts' administration, the records' tags and the programs' notes. The parameters' values are rows of
-// PostgreSQL's table "parametro" (by company), the companies' own data is kept in Dados.json; groups, tags and notes are kept
-// while the stand-in runs.
+// PostgreSQL's table "parametro" (by company); the companies' own data, their groups, the tags, the notes and the custom
+// objects are kept in Dados.json.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -16,9 +16,7 @@ namespace AppServer
 {
     public partial class ParametrizacaoService
     {
-        private static readonly List<GrupoEmpresaVO> gruposEmpresa = new List<GrupoEmpresaVO>();
-
-        /// <summary>The companies of the data file and the groups saved while the stand-in runs, each offering the companies it lacks.</summary>
+        /// <summary>The companies and groups of the data file, each group offering the companies it lacks.</summary>
         public Binary ObtemArvoreConfiguraEmpresa()
         {
             var _ = UsuarioSessao;
@@ -28,7 +26,7 @@ namespace AppServer
                     IdEmpresaMatriz = e.IdEmpresaMatriz, Logotipo = e.Logotipo, InscricaoEstadual = e.InscricaoEstadual, RegimeTributario = e.RegimeTributario,
                     UsuarioAlteracao = e.UsuarioAlteracao, DataAlteracao = e.DataAlteracao }).ToList()
             };
-            lock (gruposEmpresa) arvore.Grupos = gruposEmpresa.ToList();
+            lock (Contexto.Dados) arvore.Grupos = Contexto.Dados.GruposEmpresa.ToList();
             foreach (GrupoEmpresaVO g in arvore.Grupos)
                 g.EmpresasLista = Contexto.Dados.Empresas.Where(e => g.Empresas.All(x => x.IdEmpresa != e.IdEmpresa))
                     .Select(e => new EmpresaGrupoVO { IdEmpresa = e.IdEmpresa, Codigo = e.Codigo, Nome = e.Nome }).ToList();
@@ -97,39 +95,60 @@ namespace AppServer
             var _ = UsuarioSessao;
             var grupo = (GrupoEmpresaVO)BinaryUtil.DeserializaObjeto(binGrupoEmpresa);
             grupo.Empresas = (grupo.Empresas ?? new List<EmpresaGrupoVO>()).Where(e => !e.Removido).ToList();
-            lock (gruposEmpresa)
+            lock (Contexto.Dados)
             {
-                gruposEmpresa.RemoveAll(g => g.IdGrupoEmpresa == grupo.IdGrupoEmpresa);
-                gruposEmpresa.Add(grupo);
+                Contexto.Dados.GruposEmpresa.RemoveAll(g => g.IdGrupoEmpresa == grupo.IdGrupoEmpresa);
+                Contexto.Dados.GruposEmpresa.Add(grupo);
+                Contexto.Dados.Grava();
             }
         }
 
         public void RemoveGrupo(long IdGrupo)
         {
             var _ = UsuarioSessao;
-            lock (gruposEmpresa) gruposEmpresa.RemoveAll(g => g.IdGrupoEmpresa == IdGrupo);
+            lock (Contexto.Dados)
+            {
+                Contexto.Dados.GruposEmpresa.RemoveAll(g => g.IdGrupoEmpresa == IdGrupo);
+                Contexto.Dados.Grava();
+            }
         }
     }
 }
 
 namespace AppServer
 {
+    public partial class Dados
+    {
+        /// <summary>What the users save besides (written back to the file): the tags by their names in capitals, each record's
+        /// tags (by "entity|key"), the programs' notes, the companies' groups and the custom objects.</summary>
+        public Dictionary<string, Tag> Tags { get; set; } = new Dictionary<string, Tag>();
+        public Dictionary<string, long[]> TagsRegistro { get; set; } = new Dictionary<string, long[]>();
+        public Dictionary<string, List<string>> AnotacoesProgramas { get; set; } = new Dictionary<string, List<string>>();
+        public List<GrupoEmpresaVO> GruposEmpresa { get; set; } = new List<GrupoEmpresaVO>();
+        public List<ObjetoCustomizado> ObjetosCustomizados { get; set; } = new List<ObjetoCustomizado>();
+    }
+
+    public partial class ServicoBase
+    {
+        /// <summary>The program's notes (none at first).</summary>
+        protected List<string> AnotacoesPrograma(string idPrograma)
+        {
+            lock (Contexto.Dados)
+                return Contexto.Dados.AnotacoesProgramas.TryGetValue(idPrograma, out List<string> a) ? a.ToList() : new List<string>();
+        }
+    }
+
     public partial class DicionarioService
     {
-        private static readonly Dictionary<string, List<string>> anotacoesPrograma = new Dictionary<string, List<string>>();
-
-        /// <summary>The program's notes saved while the stand-in runs (none at first).</summary>
-        internal static List<string> AnotacoesPrograma(string idPrograma)
-        {
-            lock (anotacoesPrograma)
-                return anotacoesPrograma.TryGetValue(idPrograma, out List<string> a) ? a.ToList() : new List<string>();
-        }
-
         public void GravaAnotacoesPrograma(string IDPrograma, Binary binListaAnotacoes)
         {
             var _ = UsuarioSessao;
             var anotacoes = (List<string>)BinaryUtil.DeserializaObjeto(binListaAnotacoes);
-            lock (anotacoesPrograma) anotacoesPrograma[IDPrograma] = anotacoes ?? new List<string>();
+            lock (Contexto.Dados)
+            {
+                Contexto.Dados.AnotacoesProgramas[IDPrograma] = anotacoes ?? new List<string>();
+                Contexto.Dados.Grava();
+            }
         }
 
         /// <summary>Gives each record the tags it lacks; the number of records changed.</summary>
@@ -144,16 +163,19 @@ namespace AppServer
         {
             var _ = UsuarioSessao;
             long alterados = 0;
-            lock (tagsRegistro)
+            lock (Contexto.Dados)
+            {
                 foreach (TagRegistro r in (List<TagRegistro>)BinaryUtil.DeserializaObjeto(bin))
                 {
                     string chave = idEntidade + "|" + r.IdChaveRegistro;
-                    long[] atuais = tagsRegistro.TryGetValue(chave, out long[] t) ? t : new long[0];
+                    long[] atuais = Contexto.Dados.TagsRegistro.TryGetValue(chave, out long[] t) ? t : new long[0];
                     long[] novas = altera(atuais, r.IdTags).Distinct().ToArray();
                     if (novas.Length == atuais.Length && !novas.Except(atuais).Any()) continue;
-                    tagsRegistro[chave] = novas;
+                    Contexto.Dados.TagsRegistro[chave] = novas;
                     alterados++;
                 }
+                Contexto.Dados.Grava();
+            }
             return alterados;
         }
 
@@ -203,14 +225,12 @@ namespace AppServer
 {
     public partial class DicionarioService
     {
-        private static readonly List<ObjetoCustomizado> objetosCustomizados = new List<ObjetoCustomizado>();
-
-        /// <summary>The custom objects kept while the stand-in runs; none carries a valid signature (the stand-in signs none), so
+        /// <summary>The custom objects of the data file; none carries a valid signature (the stand-in signs none), so
         /// Objeto Customizado refuses to apply them with its own message.</summary>
         public Binary ObtemObjetosCustomizados()
         {
             var _ = UsuarioSessao;
-            lock (objetosCustomizados) return BinaryUtil.SerializaObjeto(objetosCustomizados.ToList());
+            lock (Contexto.Dados) return BinaryUtil.SerializaObjeto(Contexto.Dados.ObjetosCustomizados.ToList());
         }
 
         /// <summary>A new object (CriaObjeto) gets its key; an existing one is replaced by its key.</summary>
@@ -220,17 +240,18 @@ namespace AppServer
             var objeto = (ObjetoCustomizado)BinaryUtil.DeserializaObjeto(BinObjetoCustomizadoNewParam);
             objeto.AssinaturaValida = false;
             objeto.ObjetoCustomizadoAplicado = false;
-            lock (objetosCustomizados)
+            lock (Contexto.Dados)
             {
                 if (CriaObjeto)
                 {
-                    if (objetosCustomizados.Any(o => string.Equals(o.Nome, objeto.Nome, StringComparison.OrdinalIgnoreCase)))
+                    if (Contexto.Dados.ObjetosCustomizados.Any(o => string.Equals(o.Nome, objeto.Nome, StringComparison.OrdinalIgnoreCase)))
                         throw new Exception("Já existe um objeto customizado com o nome [" + objeto.Nome + "].");
                     objeto.Id = Guid.NewGuid().ToString("N").ToUpper();
                 }
-                else if (objetosCustomizados.RemoveAll(o => o.Id == objeto.Id) == 0)
+                else if (Contexto.Dados.ObjetosCustomizados.RemoveAll(o => o.Id == objeto.Id) == 0)
                     throw new Exception("Objeto customizado [" + objeto.Nome + "] não encontrado.");
-                objetosCustomizados.Add(objeto);
+                Contexto.Dados.ObjetosCustomizados.Add(objeto);
+                Contexto.Dados.Grava();
             }
         }
 
@@ -238,7 +259,11 @@ namespace AppServer
         {
             var _ = UsuarioSessao;
             var ids = ((List<ObjetoCustomizado>)BinaryUtil.DeserializaObjeto(ListaObjetosCustomizados)).Select(o => o.Id).ToList();
-            lock (objetosCustomizados) objetosCustomizados.RemoveAll(o => ids.Contains(o.Id));
+            lock (Contexto.Dados)
+            {
+                Contexto.Dados.ObjetosCustomizados.RemoveAll(o => ids.Contains(o.Id));
+                Contexto.Dados.Grava();
+            }
         }
     }
 }

@@ -5,7 +5,7 @@
 // locations) from table tanque_combustivel; price changes in table remarcacao_item; a quotation's suppliers and items from
 // the data file's lists pessoa and item; negative balances from movimento_estoque; price labels from the company's price
 // table vwfw_item_empresa_preco. Its data calls are the stand-in's GetData/UpdateData. Also DicionarioService's
-// tags of a record (FormCategoriaItem's), kept while it runs.
+// tags of a record (FormCategoriaItem's), kept in the data file.
 using System;
 using System.Collections.Generic;
 using System.Data;

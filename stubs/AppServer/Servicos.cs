@@ -118,11 +118,11 @@ namespace AppServer
             return raiz;
         }
 
-        protected static Programa Programa(ProgramaDados p, long idArvore)
+        protected Programa Programa(ProgramaDados p, long idArvore)
         {
             return new Programa(p.IdPrograma, idArvore, p.IdEntidade, p.Denominacao, p.Denominacao, p.TipoPrograma, p.Formulario, p.FormularioEdicao,
                 p.ServicoRemoto, string.Empty, false, p.Menu, string.Empty, DateTime.Today)
-            { FuncionalidadesExtras = p.FuncionalidadesExtras ?? new List<FuncionalidadeExtraPrograma>(), Anotacoes = DicionarioService.AnotacoesPrograma(p.IdPrograma) };
+            { FuncionalidadesExtras = p.FuncionalidadesExtras ?? new List<FuncionalidadeExtraPrograma>(), Anotacoes = AnotacoesPrograma(p.IdPrograma) };
         }
     }
 

@@ -31,7 +31,9 @@ namespace EvnoLia.Tests.Patrimonio
     {
         private static bool bancoRecriado;
         private readonly IpSuperTcpServerChannel servidor;
-        private readonly string arquivoDados = Path.GetTempFileName();
+        private readonly string arquivoDados = Path.GetTempFileName(), cadeiaBanco;
+        private AppDomain reinicio;
+        private static IpSuperTcpServerChannel servidorReiniciado;
         private readonly Timer respondeMensagens = new Timer { Interval = 100 };
         private readonly Form principal = new Form { IsMdiContainer = true };
         protected readonly List<string> mensagens = new List<string>();
@@ -46,13 +48,48 @@ namespace EvnoLia.Tests.Patrimonio
         protected static void DialogoDeArquivoAbreEm(string pasta) =>
             typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue").Invoke(null, new object[] { "FileDialog", "LastFolder", pasta });
 
+        /// <summary>Logs in as ADMIN on company 1 through the stand-in at that port; the user's menu tree.</summary>
+        private static Binary Entra(int porta)
+        {
+            Sessao.Channel.Hostname = "127.0.0.1";
+            Sessao.Channel.Port = porta;
+            Sessao.Channel.ClientID = Guid.NewGuid();
+            Sessao.ServidorConectado = true;
+            Sessao.InicializaServicosBasicos();
+            Assert.True(Sessao.LoginService.AutenticaUsuario(0, "ADMIN", "admin", "", "", "", DateTime.Today, "1.0", out Binary conexao, out Binary arvore));
+            Sessao.ConexaoUsuario = BinaryUtil.DeserializaObjeto<Conexao>(conexao);
+            Sessao.DicionarioService.MudaEmpresaSessao(Sessao.ConexaoUsuario.IdEmpresaPadrao = 1);
+            return arvore;
+        }
+
+        /// <summary>Stops the stand-in and starts it again on its data file and database, in a domain of its own (a new run:
+        /// nothing of the first one's memory stays), and logs in to it.</summary>
+        protected void ReiniciaServidor()
+        {
+            Sessao.Channel.Active = false;
+            servidor.Close();
+            reinicio = AppDomain.CreateDomain("AppServer", null, AppDomain.CurrentDomain.SetupInformation);
+            reinicio.SetData("dados", arquivoDados);
+            reinicio.SetData("banco", cadeiaBanco);
+            reinicio.DoCallBack(IniciaServidor);
+            Entra((int)reinicio.GetData("porta"));
+        }
+
+        private static void IniciaServidor()
+        {
+            AppDomain d = AppDomain.CurrentDomain;
+            servidorReiniciado = Program.CriaServidor(new Contexto { Dados = Dados.Carrega((string)d.GetData("dados")), Banco = new BancoDados((string)d.GetData("banco")), Versao = "1.0" }, 0, null);
+            servidorReiniciado.Open();
+            d.SetData("porta", servidorReiniciado.Port);
+        }
+
         /// <summary>The user's menu tree that the login returned.</summary>
         protected readonly Binary arvore;
 
         protected TelaComServidor(Type tela)
         {
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Dados.json"), arquivoDados, true);
-            string cadeiaBanco = Program.ConexaoPadrao.Replace("Database=evnolia", "Database=" + (Environment.GetEnvironmentVariable("EVNOLIA_BANCO_TESTES") ?? "evnolia_testes"));
+            cadeiaBanco = Program.ConexaoPadrao.Replace("Database=evnolia", "Database=" + (Environment.GetEnvironmentVariable("EVNOLIA_BANCO_TESTES") ?? "evnolia_testes"));
             // A run starts on a new database: the rows an earlier run left are not read as this run's.
             if (!bancoRecriado)
             {
@@ -72,15 +109,7 @@ namespace EvnoLia.Tests.Patrimonio
             banco.CriaBanco();
             servidor = Program.CriaServidor(new Contexto { Dados = Dados.Carrega(arquivoDados), Banco = banco, Versao = "1.0" }, 0, null);
             servidor.Open();
-
-            Sessao.Channel.Hostname = "127.0.0.1";
-            Sessao.Channel.Port = servidor.Port;
-            Sessao.Channel.ClientID = Guid.NewGuid();
-            Sessao.ServidorConectado = true;
-            Sessao.InicializaServicosBasicos();
-            Assert.True(Sessao.LoginService.AutenticaUsuario(0, "ADMIN", "admin", "", "", "", DateTime.Today, "1.0", out Binary conexao, out arvore));
-            Sessao.ConexaoUsuario = BinaryUtil.DeserializaObjeto<Conexao>(conexao);
-            Sessao.DicionarioService.MudaEmpresaSessao(Sessao.ConexaoUsuario.IdEmpresaPadrao = 1);
+            arvore = Entra(servidor.Port);
 
             // The screens set themselves up under a main window.
             Sessao.FormPrincipal = principal;
@@ -170,6 +199,11 @@ namespace EvnoLia.Tests.Patrimonio
             Sessao.ServidorConectado = false;
             Sessao.Channel.Active = false;
             servidor.Close();
+            if (reinicio != null)
+            {
+                reinicio.DoCallBack(() => servidorReiniciado.Close());
+                AppDomain.Unload(reinicio);
+            }
             File.Delete(arquivoDados);
         }
 

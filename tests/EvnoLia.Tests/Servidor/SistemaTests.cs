@@ -367,5 +367,28 @@ namespace EvnoLia.Tests.Servidor
             Assert.True(ProgramasDoOperador() > 0);
             form.Dispose();
         }
+
+        /// <summary>A tag, a record's tags, a program's notes, a companies' group and a custom object, saved as the screens save
+        /// them, are read back after the stand-in is started again on its data.</summary>
+        [Fact]
+        public void TagNotasGrupoEObjetoCustomizadoSaoLidosDeVoltaComOServidorReiniciado()
+        {
+            string nome = "REINICIO" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper();
+            long idTag = BinaryUtil.DeserializaObjeto<Dictionary<string, Tag>>(Sessao.DicionarioService.InserirTag(BinaryUtil.SerializaObjeto(new Tag { Denominacao = nome })))[nome].Id;
+            Sessao.DicionarioService.GravaTagRegistro("movimento_contabil", BinaryUtil.SerializaObjeto(new List<TagRegistro> { new TagRegistro { IdChaveRegistro = 7, IdTags = new[] { idTag } } }));
+            Sessao.DicionarioService.GravaAnotacoesPrograma("B3AC6AED281B02BD2A834B9F8FB9D333", BinaryUtil.SerializaObjeto(new List<string> { nome }));
+            EvnoLia.PelvaLio.Server.CoParametrizacaoService.Create(Sessao.Message, Sessao.Channel).GravaDadosGrupoEmpresa(BinaryUtil.SerializaObjeto(new GrupoEmpresaVO
+                { IdGrupoEmpresa = Sessao.ObtemSequencia("seq_chave_primaria"), Denominacao = nome, Empresas = new List<EmpresaGrupoVO> { new EmpresaGrupoVO { IdEmpresa = 2 } } }));
+            Sessao.DicionarioService.CriaAtualizaObjetoCustomizado(BinaryUtil.SerializaObjeto(new ObjetoCustomizado { Tipo = 1, Nome = nome, Conteudo = "return 1;" }), true);
+
+            ReiniciaServidor();
+
+            Assert.Equal(nome, Sessao.DicionarioService.ObtemTagsRegistro(7, "movimento_contabil"));
+            Assert.Equal(new[] { nome }, Programa("B3AC6AED281B02BD2A834B9F8FB9D333", "movimento_contabil").Anotacoes);
+            GrupoEmpresaVO grupo = BinaryUtil.DeserializaObjeto<ConfiguraEmpresaVO>(EvnoLia.PelvaLio.Server.CoParametrizacaoService.Create(Sessao.Message, Sessao.Channel)
+                .ObtemArvoreConfiguraEmpresa()).Grupos.Single(g => g.Denominacao == nome);
+            Assert.Equal(2L, grupo.Empresas.Single().IdEmpresa);
+            Assert.Contains(BinaryUtil.DeserializaObjeto<List<ObjetoCustomizado>>(Sessao.DicionarioService.ObtemObjetosCustomizados()), o => o.Nome == nome && o.Conteudo == "return 1;");
+        }
 }
 }
