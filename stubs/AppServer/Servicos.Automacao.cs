@@ -1122,10 +1122,9 @@ namespace AppServer
             long novo = 0;
             foreach (RecebimentoDadosVendaVO r in venda.Recebimentos)
             {
-                // A receipt the sale does not hold yet is numbered by the database (the key the form took from its sequence may be
-                // another sale's receipt's).
+                // A receipt the sale does not hold yet takes the key the form took from the sequence (else is numbered by the database).
                 DataRow existente = r.IdRecebimentoVenda > 0 ? recebimentos.Rows.Find(r.IdRecebimentoVenda) : null;
-                object[] valores = { existente != null ? r.IdRecebimentoVenda : --novo, venda.IdVenda, r.IdFormaRecebimento, (double)r.ValorRecebido, (double)r.ValorTroco, r.Cancelado, r.Automatico, r.Cmc7, r.Nsu,
+                object[] valores = { r.IdRecebimentoVenda > 0 ? r.IdRecebimentoVenda : --novo, venda.IdVenda, r.IdFormaRecebimento, (double)r.ValorRecebido, (double)r.ValorTroco, r.Cancelado, r.Automatico, r.Cmc7, r.Nsu,
                     r.DocumentoValeFrete, r.TipoValeFrete, (double)r.PesoChegada };
                 if (existente != null)
                     existente.ItemArray = valores;

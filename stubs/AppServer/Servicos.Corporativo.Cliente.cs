@@ -95,10 +95,10 @@ namespace AppServer
                 cf.Rows.Add(p.Rows[0]["id_pessoa"], c.IdCodigoFiscal, c.Principal, c.InicioValidade, (object)c.FimValidade ?? DBNull.Value);
             DataSet gravada = streamer.ReadDataSet(Contexto.Banco.UpdateData(streamer.WriteDataSet(pessoa, false)));
             long idPessoa = Convert.ToInt64(gravada.Tables["pessoa"].Rows[0]["id_pessoa"]);
-            // The person took its id past the table's numbering: the numbering goes on past it, so the next person saved by
+            // The person took its id past the table's numbering: the keys' sequence goes on past it, so the next person saved by
             // Cadastro Pessoa does not take the same id.
             using (NpgsqlConnection c = Contexto.Banco.Abre())
-            using (var cmd = new NpgsqlCommand("SELECT setval(pg_get_serial_sequence('pessoa', 'id_pessoa'), (SELECT MAX(id_pessoa) FROM pessoa))", c))
+            using (var cmd = new NpgsqlCommand("SELECT setval('seq_chave_primaria', GREATEST((SELECT MAX(id_pessoa) FROM pessoa), (SELECT last_value FROM seq_chave_primaria)))", c))
                 cmd.ExecuteNonQuery();
 
             // The client: the entity's defaults, then what the screen gave.

@@ -133,7 +133,7 @@ namespace AppServer
             {
                 DataRow aberto = inserePedidosRomaneioAberto ? abertos.FirstOrDefault(r => Convert.ToInt64(r["id_empresa_origem"]) == par.Key.IdEmpresaOrigem
                     && Convert.ToInt64(r["id_empresa_destino"]) == par.Key.IdEmpresaDestino) : null;
-                long idRomaneio = aberto != null ? Convert.ToInt64(aberto["id_romaneio_transferencia"]) : Contexto.Banco.ObtemSequencia("romaneio_transferencia_id");
+                long idRomaneio = aberto != null ? Convert.ToInt64(aberto["id_romaneio_transferencia"]) : Contexto.Banco.ObtemSequencia("seq_chave_primaria");
                 if (aberto == null)
                     romaneios.Rows.Add(idRomaneio, Contexto.Banco.ObtemSequencia("romaneio_transferencia_numero"), 0L, par.Key.IdEmpresaOrigem, par.Key.IdEmpresaDestino, DBNull.Value, usuario.IdUsuario, DateTime.Now);
                 foreach (PedidoTransferencia p in par)

@@ -213,7 +213,15 @@ namespace AppServer
         public Binary AtualizaSessaoCliente() => BinaryUtil.SerializaObjeto(MontaConexao(UsuarioSessao));
         public Binary ObtemArvoreAcessoUsuario(long IdConfiguracao) => BinaryUtil.SerializaObjeto(ArvoreDoUsuario(UsuarioSessao));
         public void MudaEmpresaSessao(long IdEmpresa) { var _ = UsuarioSessao; Session["IdEmpresa"] = IdEmpresa; }
-        public long ObtemSequencia(string nomeSequence) { var _ = UsuarioSessao; return Contexto.Banco.ObtemSequencia(nomeSequence); }
+        /// <summary>The sequence's next value; a key of seq_chave_primaria is none that a user of the data file has.</summary>
+        public long ObtemSequencia(string nomeSequence)
+        {
+            var _ = UsuarioSessao;
+            long valor;
+            do valor = Contexto.Banco.ObtemSequencia(nomeSequence);
+            while (nomeSequence == "seq_chave_primaria" && Contexto.Dados.Usuarios.Any(u => u.IdUsuario == valor));
+            return valor;
+        }
         public void RegistraAcessoUsuario(string IdPrograma) { var _ = UsuarioSessao; }
         public bool HabilitaEverywhereInicializacao() => false;
 

@@ -17,9 +17,9 @@ namespace EvnoLia.Tests.Automacao
     public partial class VendasTerminalTests
     {
         /// <summary>
-        /// Dados Venda's "Adicionar Recebimento" with a freight voucher form (receipt type 7): the voucher's document and arrival
-        /// weight without its type is refused with the form's message; with the type its list offers the receipt is added, and
-        /// the sale saved reads back with the voucher's document, type and weight.
+        /// Dados Venda's "Adicionar Recebimento" with a freight voucher form (receipt type 7) on a sale that holds a Pix receipt: the
+        /// voucher's document and arrival weight without its type is refused with the form's message; with the type its list offers
+        /// the receipt is added, and the sale saved reads back with both receipts, the voucher's with its document, type and weight.
         /// </summary>
         [Fact]
         public void RecebimentoValeFreteExigeOTipoEGrava()
@@ -31,6 +31,8 @@ namespace EvnoLia.Tests.Automacao
             Sessao.obtemRemoteDataAdapter("AutomacaoService").Fill(lidos, new[] { "venda_cf" },
                 new[] { RemObjects.DataAbstract.DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "id_movimento_venda_terminal" }, new object[] { movimento }) });
             long idVenda = (long)lidos.Tables[0].Rows[0]["id_venda_cf"];
+            long pix = Grava("recebimento_venda_cf", ("id_venda_cf", idVenda), ("id_forma_recebimento", 3L), ("valor_recebido", 80.0), ("valor_troco", 0.0),
+                ("cancelado", "N"), ("automatico", "S"), ("cmc7", ""));
             var automacao = CoAutomacaoService.Create(Sessao.Message, Sessao.Channel);
             var venda = (DadosVendaVO)BinaryUtil.DeserializaObjeto(automacao.ObtemVendaCF(idVenda, out bool _));
             var form = new FormDadosVenda(venda, true, Programa(DadosVenda, ""), new List<long>());
@@ -65,7 +67,9 @@ namespace EvnoLia.Tests.Automacao
             Assert.Equal(DialogResult.OK, form.DialogResult);
             automacao.GravaDadosVendaCF(1, BinaryUtil.SerializaObjeto(form.Venda), false);
             form.Dispose();
-            RecebimentoDadosVendaVO gravado = ((DadosVendaVO)BinaryUtil.DeserializaObjeto(automacao.ObtemVendaCF(idVenda, out bool _))).Recebimentos.Single();
+            List<RecebimentoDadosVendaVO> gravados = ((DadosVendaVO)BinaryUtil.DeserializaObjeto(automacao.ObtemVendaCF(idVenda, out bool _))).Recebimentos;
+            Assert.Equal((3L, 80m), gravados.Where(r => r.IdRecebimentoVenda == pix).Select(r => (r.IdFormaRecebimento, r.ValorRecebido)).Single());
+            RecebimentoDadosVendaVO gravado = gravados.Single(r => r.IdRecebimentoVenda != pix);
             Assert.Equal((valeFrete, "VF" + numero, 1L, 12000m), (gravado.IdFormaRecebimento, gravado.DocumentoValeFrete, gravado.TipoValeFrete, gravado.PesoChegada));
         }
     }

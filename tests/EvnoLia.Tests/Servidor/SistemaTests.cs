@@ -23,7 +23,7 @@ namespace EvnoLia.Tests.Servidor
     {
         public SistemaTests() : base(typeof(FormConfiguraParametrosEmpresa))
         {
-            foreach (Type tela in new[] { typeof(FormAdministracaoAlertas), typeof(FormObjetoCustomizado), typeof(FormConfiguraParametrosGlobais), typeof(FormAdministracaoTrabalho) })
+            foreach (Type tela in new[] { typeof(FormAdministracaoAlertas), typeof(FormObjetoCustomizado), typeof(FormConfiguraParametrosGlobais), typeof(FormAdministracaoTrabalho), typeof(FormAdministracaoUsuarios) })
                 Sessao.FormsAssembly[tela.Name] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(tela.Assembly), FullName = tela.FullName };
         }
 
@@ -344,7 +344,6 @@ namespace EvnoLia.Tests.Servidor
         [Fact]
         public void PermissoesLimpasEDepoisTotaisMudamOMenuDoUsuario()
         {
-            Sessao.FormsAssembly[nameof(FormAdministracaoUsuarios)] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(typeof(FormAdministracaoUsuarios).Assembly), FullName = typeof(FormAdministracaoUsuarios).FullName };
             FormBase form = AbreDoMenu(typeof(FormAdministracaoUsuarios), ProgramaDoMenu("21353871919B7B4C5F816A7B4BC84827"));
             var usuarios = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewUsuario");
             int ProgramasDoOperador()
@@ -366,6 +365,58 @@ namespace EvnoLia.Tests.Servidor
             Assert.Contains("Permissões liberadas com sucesso.", mensagens);
             Assert.True(ProgramasDoOperador() > 0);
             form.Dispose();
+        }
+
+        /// <summary>Administracao Usuarios' Adicionar Conta on the run's new database: the account is added and listed.</summary>
+        [Fact]
+        public void ContaAdicionadaEhListada()
+        {
+            FormBase form = AbreDoMenu(typeof(FormAdministracaoUsuarios), ProgramaDoMenu("21353871919B7B4C5F816A7B4BC84827"));
+            RespondeDialogo = f =>
+            {
+                if (f is FormNovoUsuario)
+                    foreach (var (campo, valor) in new[] { ("txtNome", "Caixa Um"), ("txtConta", "caixa1"), ("txtSenha", "caixa1"), ("txtConfirmacao", "caixa1") })
+                        Campo<TextEdit>(f, campo).Text = valor;
+                else if (!(f is FormUsuarioControleAcesso))
+                    return false;
+                f.DialogResult = f is FormNovoUsuario ? DialogResult.OK : DialogResult.Cancel;
+                return true;
+            };
+            form.GetType().GetMethod("btnAddUsuario_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+            var usuarios = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewUsuario");
+            Assert.Contains("CAIXA1", Enumerable.Range(0, usuarios.RowCount).Select(h => ((UsuarioControleAcesso)usuarios.GetRow(h)).Conta));
+            form.Dispose();
+        }
+
+        /// <summary>
+        /// A key taken from seq_chave_primaria, as the screens number their new rows, is none that a row holds, however the rows
+        /// are numbered: a table that the data service makes and a service's table (each numbering rows until it passes the key),
+        /// and the rows that the database starts with (Dados.sql's receipt forms).
+        /// </summary>
+        [Fact]
+        public void ChaveDaSequenciaNaoEhDeNenhumaLinha()
+        {
+            long chave = Sessao.ObtemSequencia("seq_chave_primaria");
+            var adaptador = Sessao.obtemRemoteDataAdapter("DicionarioService");
+            long[] Chaves(string tabela)
+            {
+                var lidos = new System.Data.DataSet();
+                adaptador.Fill(lidos, new[] { tabela }, null);
+                return lidos.Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToInt64(r[0])).ToArray();
+            }
+            string nova = "chave_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            do
+            {
+                var dados = new System.Data.DataSet();
+                System.Data.DataTable t = dados.Tables.Add(nova);
+                t.PrimaryKey = new[] { t.Columns.Add("id_" + nova, typeof(long)) };
+                t.Rows.Add(-1L);
+                adaptador.Update(dados);
+            } while (Chaves(nova).Max() < chave);
+            do Sessao.DicionarioService.InsereArquivo("1", "PDF", "PDF", BinaryUtil.SerializaObjeto(new byte[1]));
+            while (Chaves("arquivo_registro").Max() < chave);
+            foreach (string tabela in new[] { nova, "arquivo_registro", "forma_recebimento" })
+                Assert.DoesNotContain(chave, Chaves(tabela));
         }
 }
 }
