@@ -457,7 +457,7 @@ namespace EvnoLia.Tests.Suprimentos
             Assert.Contains("A série informada já está sendo utilizada.", mensagens);
 
             // A range of two numbers comes in: the line's three series, serials of item 1 in stock at the company.
-            long inicio = 900000 + id * 10;
+            long inicio = 900000 + id % 100000 * 10;
             Campo<BaseEdit>("spinEdit1").EditValue = inicio;
             Campo<BaseEdit>("spinEdit2").EditValue = inicio + 1;
             Campo<SimpleButton>("btnGerarSeries").PerformClick();
