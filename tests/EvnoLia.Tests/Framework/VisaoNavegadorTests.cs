@@ -44,7 +44,7 @@ namespace EvnoLia.Tests.Framework
             bool codigoVisivel() => grade.Columns.ColumnByFieldName("codigo")?.Visible == true;
             Assert.True(codigoVisivel());
 
-            // Código's column menu › Remover Coluna, then Salvar Visão "Sem codigo".
+            // Código's column menu › Remover Coluna, then Salvar Visão "Sem coluna codigo".
             DXMenuItem remover = Campo<DXMenuItem>(navegador, "iRemoverColuna");
             remover.Tag = grade.Columns.ColumnByFieldName("codigo");
             remover.GenerateClickEvent();
@@ -52,7 +52,7 @@ namespace EvnoLia.Tests.Framework
             {
                 if (!(f is FormObservacao observacao))
                     return false;
-                observacao.Observacao = "Sem codigo";
+                observacao.Observacao = "Sem coluna codigo";
                 f.DialogResult = DialogResult.OK;
                 return true;
             };
@@ -62,7 +62,7 @@ namespace EvnoLia.Tests.Framework
 
             Escolhe(navegador, "Padrão");
             Assert.True(codigoVisivel());
-            Escolhe(navegador, "Sem codigo");
+            Escolhe(navegador, "Sem coluna codigo");
             Assert.False(codigoVisivel());
             Campo<DXMenuItem>(navegador, "iExcluiVisao").GenerateClickEvent();
             Application.DoEvents();
