@@ -154,7 +154,7 @@ namespace EvnoLia.Tests.Framework
             // The star's last step rebuilds FormPrincipal's menu of favourites, which the tests' plain main window has not.
             try { Campo<BarButtonItem>(navegador, "barBtnFav").PerformClick(); } catch (NullReferenceException) { }
             RespondeDialogo = null;
-            Sessao.ConexaoUsuario.Usuario.Preferencias.Opcoes["CodigoUltimaEmpresaSelecionada"] = "2";
+            Sessao.ConexaoUsuario.Usuario.Preferencias.Opcoes["CodigoUltimaEmpresaSelecionada"] = "1";
             Sessao.DicionarioService.AtualizaPreferenciasUsuario(BinaryUtil.SerializaObjeto(Sessao.ConexaoUsuario.Usuario.Preferencias));
             navegador.Close();
 
@@ -167,7 +167,7 @@ namespace EvnoLia.Tests.Framework
                     NovoLogin("ADMIN", "admin");
                 }
                 Assert.True(Sessao.ConexaoUsuario.Usuario.ProgramasFavoritos.ContainsKey(NavegadorItem));
-                Assert.Equal("2", Sessao.ConexaoUsuario.Usuario.Preferencias.Opcoes["CodigoUltimaEmpresaSelecionada"]);
+                Assert.Equal("1", Sessao.ConexaoUsuario.Usuario.Preferencias.Opcoes["CodigoUltimaEmpresaSelecionada"]);
                 FormPadraoNavegador novo = AbreNavegador(NavegadorItem);
                 Assert.Contains(Filtros(novo), i => i.Caption == "Diesel");
                 Assert.Contains(Campo<BarSubItem>(novo, "barSubItemVisoes", typeof(FormPadraoNavegador)).ItemLinks.Cast<BarItemLink>(), l => l.Item.Caption == "Sem codigo");
