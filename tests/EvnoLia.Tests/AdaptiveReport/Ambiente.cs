@@ -44,12 +44,7 @@ namespace EvnoLia.Tests.AdaptiveReport
 
         private static void Prepara()
         {
-            // The program reads Adaptive.ini beside the entry assembly (AdaptiveCNF.ReadINI), which the test
-            // runner's domain lacks; running an executable's Main in this domain makes it the entry assembly.
-            // The application-server stand-in's Main stops at once: the folder given holds no Adaptive.ini.
-            if (Assembly.GetEntryAssembly() == null)
-                try { AppDomain.CurrentDomain.ExecuteAssembly(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AppServer.exe"), new[] { Path.Combine(Trabalho, "sem-configuracao") }); }
-                catch (InvalidOperationException) { }
+            Patrimonio.TelaComServidor.ServidorComoEntrada(Path.Combine(Trabalho, "sem-configuracao"));
             using (var c = new PgSqlConnection(Conexao.Replace("Database=" + Banco, "Database=postgres")))
             {
                 c.Open();

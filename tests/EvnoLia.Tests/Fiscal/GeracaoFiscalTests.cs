@@ -33,12 +33,8 @@ namespace EvnoLia.Tests.Fiscal
         {
             Sessao.FormsAssembly[nameof(FormGeraEFDPisCofins)] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(typeof(FormGeraEFD).Assembly), FullName = typeof(FormGeraEFDPisCofins).FullName };
             Directory.CreateDirectory(pasta);
-            // The folder dialogs start at the user's last folder, kept in Adaptive.ini beside the entry assembly
-            // (AdaptiveCNF.ReadINI), which the test runner's domain lacks: the stand-in's Main, which stops at once on a
-            // folder without Adaptive.ini, becomes it (as AdaptiveReport's tests do).
-            if (Assembly.GetEntryAssembly() == null)
-                try { AppDomain.CurrentDomain.ExecuteAssembly(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AppServer.exe"), new[] { pasta }); }
-                catch (InvalidOperationException) { }
+            // The folder dialogs start at the user's last folder, kept in Adaptive.ini.
+            ServidorComoEntrada(pasta);
         }
 
 

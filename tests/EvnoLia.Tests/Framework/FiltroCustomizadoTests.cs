@@ -38,17 +38,6 @@ namespace EvnoLia.Tests.Framework
 
         private const string NavegadorItem = "A8076D544E1B405CA76A58C45FFB7661";
 
-        private FormPadraoNavegador AbreNavegador(string idPrograma)
-        {
-            Programa programa = ProgramaDoMenu(idPrograma);
-            FormFullNameAssembly nome = Sessao.FormsAssembly[programa.FormularioNavegacao];
-            var navegador = (FormPadraoNavegador)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
-            navegador.Programa = programa;
-            navegador.Show();
-            Application.DoEvents();
-            return navegador;
-        }
-
         private static List<DataRow> Linhas(FormPadraoNavegador navegador)
         {
             GridView grade = Campo<GridView>(navegador, "gridView1");

@@ -68,11 +68,7 @@ namespace EvnoLia.Tests.Framework
         [Fact]
         public void PassoDaFonteEscolhidoNaBarraDoMenuEhGuardado()
         {
-            // The main window reads Adaptive.ini beside the entry assembly, which the test runner's domain lacks: the
-            // stand-in's Main, which stops at once on a folder without Adaptive.ini, becomes it (as AdaptiveReport's tests do).
-            if (Assembly.GetEntryAssembly() == null)
-                try { AppDomain.CurrentDomain.ExecuteAssembly(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AppServer.exe"), new[] { Path.Combine(Path.GetTempPath(), "sem-configuracao") }); }
-                catch (InvalidOperationException) { }
+            ServidorComoEntrada(Path.Combine(Path.GetTempPath(), "sem-configuracao"));
             var ini = AdaptiveCNF.ReadINI();
             ini["Petros"] = new System.Collections.Generic.Dictionary<string, string> { { "Tema", "Claro" }, { "FontSize", "1" } };
             AdaptiveCNF.ForceWriteINI(ini);

@@ -34,12 +34,7 @@ namespace EvnoLia.Tests.Framework
         [Fact]
         public void PadraoTrazDeVoltaAsColunasDepoisDeUmaVisao()
         {
-            Programa programa = ProgramaDoMenu(NavegadorItem);
-            FormFullNameAssembly nome = Sessao.FormsAssembly[programa.FormularioNavegacao];
-            var navegador = (FormPadraoNavegador)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
-            navegador.Programa = programa;
-            navegador.Show();
-            Application.DoEvents();
+            FormPadraoNavegador navegador = AbreNavegador(NavegadorItem);
             GridView grade = Campo<GridView>(navegador, "gridView1");
             bool codigoVisivel() => grade.Columns.ColumnByFieldName("codigo")?.Visible == true;
             Assert.True(codigoVisivel());

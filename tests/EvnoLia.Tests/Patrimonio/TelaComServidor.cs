@@ -177,6 +177,27 @@ namespace EvnoLia.Tests.Patrimonio
             return form;
         }
 
+        /// <summary>A record list as FormPrincipal.criaInstanciaPrograma opens it: the menu's program, by its form name, on screen.</summary>
+        protected FormPadraoNavegador AbreNavegador(string idPrograma)
+        {
+            Programa programa = ProgramaDoMenu(idPrograma);
+            FormFullNameAssembly nome = Sessao.FormsAssembly[programa.FormularioNavegacao];
+            var navegador = (FormPadraoNavegador)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
+            navegador.Programa = programa;
+            navegador.Show();
+            Application.DoEvents();
+            return navegador;
+        }
+
+        /// <summary>The program reads Adaptive.ini beside the entry assembly (AdaptiveCNF.ReadINI), which the test runner's
+        /// domain lacks: the stand-in's Main, which stops at once on a folder without Adaptive.ini, becomes it.</summary>
+        internal static void ServidorComoEntrada(string pasta)
+        {
+            if (Assembly.GetEntryAssembly() == null)
+                try { AppDomain.CurrentDomain.ExecuteAssembly(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AppServer.exe"), new[] { pasta }); }
+                catch (InvalidOperationException) { }
+        }
+
         /// <summary>Clicks a button of the grid screen's bar (Novo, Excluir, Salvar, Atualizar).</summary>
         protected static void ClicaGrade(Form form, string botao)
         {
