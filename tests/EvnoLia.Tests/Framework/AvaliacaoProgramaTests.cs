@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -13,8 +14,8 @@ using Xunit;
 namespace EvnoLia.Tests.Framework
 {
     /// <summary>
-    /// A screen's rating stars (FormBase) as the menu opens the screen, against the server stand-in in-process: a rating
-    /// confirmed is kept by the server and shown again by the screen that the next login's menu opens; a first rating whose
+    /// A screen's rating stars (FormBase) as the menu opens the screen, against the server stand-in in-process: a step of the
+    /// stars shown on the screen's bar clicked and confirmed is kept by the server and shown again by the screen that the next login's menu opens; a first rating whose
     /// remark is cancelled is undone and not sent.
     /// </summary>
     [Collection("Patrimonio")]
@@ -22,6 +23,7 @@ namespace EvnoLia.Tests.Framework
     {
         public AvaliacaoProgramaTests() : base(typeof(FormConfiguraParametrosEmpresa))
         {
+            Sessao.FormsAssembly[nameof(FormAdministracaoUsuarios)] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(typeof(FormAdministracaoUsuarios).Assembly), FullName = typeof(FormAdministracaoUsuarios).FullName };
             Sessao.FormsAssembly[nameof(FormAdministracaoAlertas)] = new FormFullNameAssembly { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(typeof(FormAdministracaoAlertas).Assembly), FullName = typeof(FormAdministracaoAlertas).FullName };
         }
 
@@ -37,6 +39,22 @@ namespace EvnoLia.Tests.Framework
 
         private static BarEditItem Estrelas(FormBase form) => (BarEditItem)typeof(FormBase).GetField("barEditAvaliacao", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 
+        /// <summary>The stars' editor that the screen's bar shows.</summary>
+        private static DevExpress.XtraEditors.BaseEdit Editor(FormBase form) => (DevExpress.XtraEditors.BaseEdit)Controles(form).OfType<ToolStrip>()
+            .SelectMany(t => t.Items.OfType<ToolStripControlHost>()).Single(h => (h.Tag as BarItemLink)?.Item == Estrelas(form)).Control;
+
+        /// <summary>Clicks a step (1 to 5) of the stars that the screen's bar shows: the steps share the editor's width.</summary>
+        private static void ClicaPasso(FormBase form, int passo)
+        {
+            Control editor = Editor(form);
+            Assert.True(editor.Visible && editor.Width > 0 && editor.Height > 0);
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(editor, new object[] { new MouseEventArgs(MouseButtons.Left, 1, editor.Width * (2 * passo - 1) / 10, editor.Height / 2, 0) });
+            Application.DoEvents();
+        }
+
+        private static IEnumerable<Control> Controles(Control c) => c.Controls.Cast<Control>().SelectMany(f => new[] { f }.Concat(Controles(f)));
+
         /// <summary>The program as the menu of a new login gives it.</summary>
         private static Programa DoNovoLogin(string idPrograma)
         {
@@ -47,9 +65,10 @@ namespace EvnoLia.Tests.Framework
         [Fact]
         public void AvaliacaoEhGuardadaEMostradaNaTelaDoProximoLogin()
         {
-            const string id = "79F1891A0395F9BDC0CCFC16925F2ACA";
+            const string id = "21353871919B7B4C5F816A7B4BC84827"; // Administracao Usuarios
             FormBase form = Abre(ProgramaDoMenu(id));
-            Estrelas(form).EditValue = 4; // the remark's dialog answered OK
+            ClicaPasso(form, 4); // the remark's dialog answered OK
+            Assert.Equal(4, Convert.ToInt32(Estrelas(form).EditValue));
             form.Dispose();
 
             // The call is not awaited: the server keeps the rating a moment later.
@@ -60,7 +79,7 @@ namespace EvnoLia.Tests.Framework
                 programa = DoNovoLogin(id);
             }
             Assert.Equal(4L, programa.Avaliacao);
-            Assert.Equal(4L, Convert.ToInt64(Estrelas(Abre(programa)).EditValue));
+            Assert.Equal(4L, Convert.ToInt64(Editor(Abre(programa)).EditValue));
         }
 
         [Fact]
@@ -70,14 +89,16 @@ namespace EvnoLia.Tests.Framework
             FormBase form = Abre(ProgramaDoMenu(id));
             var respondeMensagens = (System.Windows.Forms.Timer)typeof(TelaComServidor).GetField("respondeMensagens", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this);
             respondeMensagens.Stop();
+            int canceladas = 0;
             using (var cancela = new System.Windows.Forms.Timer { Interval = 50 })
             {
-                cancela.Tick += (s, e) => Application.OpenForms.OfType<FormObservacao>().ToList().ForEach(f => f.DialogResult = DialogResult.Cancel);
+                cancela.Tick += (s, e) => Application.OpenForms.OfType<FormObservacao>().ToList().ForEach(f => { canceladas++; f.DialogResult = DialogResult.Cancel; });
                 cancela.Start();
-                Estrelas(form).EditValue = 2;
+                ClicaPasso(form, 2);
             }
             respondeMensagens.Start();
 
+            Assert.Equal(1, canceladas);
             Assert.Null(Estrelas(form).EditValue);
             Assert.Null(form.Programa.Avaliacao);
             Thread.Sleep(500);
