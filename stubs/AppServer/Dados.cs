@@ -1,7 +1,7 @@
 // Stand-in for the application server (not in the repository): its store, the plain data file Dados.json with the
 // users, the companies, one program per screen, the entities that the record forms edit and the lists of values. A
-// changed password, what Configura Parametros Empresa saves of a company, and the tags, programs' notes, companies' groups
-// and custom objects saved (Servicos.Sistema.cs) are written back to the file.
+// changed password, what Configura Parametros Empresa saves of a company, and the tags, entities' allowed tags, programs'
+// notes, companies' groups and custom objects saved (Servicos.Sistema.cs) are written back to the file.
 using System;
 using System.Collections.Generic;
 using System.IO;

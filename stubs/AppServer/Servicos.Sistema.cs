@@ -1,8 +1,8 @@
 // Stand-in for the application server (not in the repository): what the framework's screens of Módulos › Sistema and the
 // record list ask besides what Servicos.Telas.cs answers: the companies' parameters and groups (Configura Parametros
-// Empresa), the alerts' administration, the records' tags and the programs' notes. The parameters' values are rows of
-// PostgreSQL's table "parametro" (by company); the companies' own data, their groups, the tags, the notes and the custom
-// objects are kept in Dados.json.
+// Empresa), the alerts' administration, the records' tags, the entities' allowed tags and the programs' notes. The
+// parameters' values are rows of PostgreSQL's table "parametro" (by company); the companies' own data, their groups, the
+// tags, the notes and the custom objects are kept in Dados.json.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -120,9 +120,10 @@ namespace AppServer
     public partial class Dados
     {
         /// <summary>What the users save besides (written back to the file): the tags by their names in capitals, each record's
-        /// tags (by "entity|key"), the programs' notes, the companies' groups and the custom objects.</summary>
+        /// tags (by "entity|key"), each entity's allowed tags, the programs' notes, the companies' groups and the custom objects.</summary>
         public Dictionary<string, Tag> Tags { get; set; } = new Dictionary<string, Tag>();
         public Dictionary<string, long[]> TagsRegistro { get; set; } = new Dictionary<string, long[]>();
+        public Dictionary<string, long[]> TagsEntidade { get; set; } = new Dictionary<string, long[]>();
         public Dictionary<string, List<string>> AnotacoesProgramas { get; set; } = new Dictionary<string, List<string>>();
         public List<GrupoEmpresaVO> GruposEmpresa { get; set; } = new List<GrupoEmpresaVO>();
         public List<ObjetoCustomizado> ObjetosCustomizados { get; set; } = new List<ObjetoCustomizado>();
@@ -136,6 +137,14 @@ namespace AppServer
             lock (Contexto.Dados)
                 return Contexto.Dados.AnotacoesProgramas.TryGetValue(idPrograma, out List<string> a) ? a.ToList() : new List<string>();
         }
+
+        /// <summary>The names of the tags the entity's attachments may take, parted by "," (none at first).</summary>
+        protected string TagsPermitidas(string idEntidade)
+        {
+            lock (Contexto.Dados)
+                return Contexto.Dados.TagsEntidade.TryGetValue(idEntidade ?? string.Empty, out long[] ids)
+                    ? string.Join(",", Contexto.Dados.Tags.Values.Where(t => ids.Contains(t.Id)).Select(t => t.Denominacao)) : string.Empty;
+        }
     }
 
     public partial class DicionarioService
@@ -147,6 +156,17 @@ namespace AppServer
             lock (Contexto.Dados)
             {
                 Contexto.Dados.AnotacoesProgramas[IDPrograma] = anotacoes ?? new List<string>();
+                Contexto.Dados.Grava();
+            }
+        }
+
+        /// <summary>Keeps the tags the entity's attachments may take (the record list's Configurar Anexos), in place of its former ones.</summary>
+        public void GravaTagEntidade(string IdEntidade, Binary BinTagIds)
+        {
+            var _ = UsuarioSessao;
+            lock (Contexto.Dados)
+            {
+                Contexto.Dados.TagsEntidade[IdEntidade] = (long[])BinaryUtil.DeserializaObjeto(BinTagIds) ?? new long[0];
                 Contexto.Dados.Grava();
             }
         }

@@ -147,7 +147,7 @@ namespace AppServer
         protected Programa Programa(ProgramaDados p, long idArvore)
         {
             return new Programa(p.IdPrograma, idArvore, p.IdEntidade, p.Denominacao, p.Denominacao, p.TipoPrograma, p.Formulario, p.FormularioEdicao,
-                p.ServicoRemoto, string.Empty, false, p.Menu, string.Empty, DateTime.Today)
+                p.ServicoRemoto, string.Empty, false, p.Menu, TagsPermitidas(p.IdEntidade), DateTime.Today)
             { FuncionalidadesExtras = p.FuncionalidadesExtras ?? new List<FuncionalidadeExtraPrograma>(), Anotacoes = AnotacoesPrograma(p.IdPrograma) };
         }
     }

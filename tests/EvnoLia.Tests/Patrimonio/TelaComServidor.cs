@@ -83,8 +83,19 @@ namespace EvnoLia.Tests.Patrimonio
             d.SetData("porta", servidorReiniciado.Port);
         }
 
-        /// <summary>The user's menu tree that the login returned.</summary>
-        protected readonly Binary arvore;
+        /// <summary>The user's menu tree that the last login returned.</summary>
+        protected Binary arvore;
+
+        /// <summary>Logout (the session ended, the client's programs forgotten) and a new login of that account on company 1,
+        /// whose menu tree the programs are then taken from.</summary>
+        protected void NovoLogin(string conta, string senha)
+        {
+            Sessao.LoginService.FinalizaSessao();
+            Sessao.LimpaCacheProgramas();
+            Assert.True(Sessao.LoginService.AutenticaUsuario(0, conta, senha, "", "", "", DateTime.Today, "1.0", out Binary conexao, out arvore));
+            Sessao.ConexaoUsuario = BinaryUtil.DeserializaObjeto<Conexao>(conexao);
+            Sessao.DicionarioService.MudaEmpresaSessao(Sessao.ConexaoUsuario.IdEmpresaPadrao = 1);
+        }
 
         protected TelaComServidor(Type tela)
         {

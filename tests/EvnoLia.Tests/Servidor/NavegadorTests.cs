@@ -138,5 +138,47 @@ namespace EvnoLia.Tests.Servidor
             Sessao.DicionarioService.ObterDadosProgramaGenerico("B3AC6AED281B02BD2A834B9F8FB9D333", "movimento_contabil", true, true, true, true, out RemObjects.SDK.Types.Binary lido);
             Assert.Equal(new[] { nota }, BinaryUtil.DeserializaObjeto<Programa>(lido).Anotacoes);
         }
-    }
+
+        /// <summary>
+        /// Configurar Anexos is offered only with storage contracted (the company's parameter); its TAG's Permitidas, set on the
+        /// list, are the list's again after Logout and a new login.
+        /// </summary>
+        [Fact]
+        public void TagsPermitidasDaListaDuramAoNovoLogin()
+        {
+            const string movimentoContabil = "B3AC6AED281B02BD2A834B9F8FB9D333";
+            // The module list names the framework too: its loader registers the framework's navigator, this program's form.
+            if (!Sessao.ModulosCarregados.Contains(typeof(FormPadraoNavegador).Assembly))
+                Sessao.ModulosCarregados.Add(typeof(FormPadraoNavegador).Assembly);
+            Sessao.FormsAssembly[nameof(FormPadraoNavegador)] = new FormFullNameAssembly
+                { AssemblyIndex = Sessao.ModulosCarregados.IndexOf(typeof(FormPadraoNavegador).Assembly), FullName = typeof(FormPadraoNavegador).FullName };
+            string[] nomes = { "ANEXO" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper(), "ANEXO" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper() };
+            foreach (string nome in nomes)
+                Sessao.Tags = BinaryUtil.DeserializaObjeto<System.Collections.Generic.Dictionary<string, Tag>>(
+                    Sessao.DicionarioService.InserirTag(BinaryUtil.SerializaObjeto(new Tag { Denominacao = nome })));
+            Fiscal.CenarioFiscalVenda.Executa("CREATE TABLE IF NOT EXISTS parametro (id_parametro text, id_empresa bigint, id_usuario bigint, valor text); "
+                + "DELETE FROM parametro WHERE id_parametro = 'interno.espaco_armazenamento_contratado'");
+            FormPadraoNavegador navegador = AbreNavegador(movimentoContabil);
+            Assert.Equal(BarItemVisibility.Never, Campo<BarSubItem>(navegador, "menuConfigAttch").Visibility);
+            navegador.Close();
+
+            Fiscal.CenarioFiscalVenda.Executa("INSERT INTO parametro (id_parametro, id_empresa, id_usuario, valor) VALUES ('interno.espaco_armazenamento_contratado', 1, 0, '1024')");
+            try
+            {
+                navegador = AbreNavegador(movimentoContabil);
+                Assert.Equal(BarItemVisibility.Always, Campo<BarSubItem>(navegador, "menuConfigAttch").Visibility);
+                Campo<BarEditItem>(navegador, "barEditTagsAnexo").EditValue = string.Join(",", nomes);
+                navegador.Close();
+
+                NovoLogin("ADMIN", "admin");
+                navegador = AbreNavegador(movimentoContabil);
+                Assert.Equal(string.Join(",", nomes), Campo<BarEditItem>(navegador, "barEditTagsAnexo").EditValue);
+                navegador.Close();
+            }
+            finally
+            {
+                Fiscal.CenarioFiscalVenda.Executa("DELETE FROM parametro WHERE id_parametro = 'interno.espaco_armazenamento_contratado'");
+            }
+        }
+}
 }
