@@ -89,7 +89,19 @@ namespace RemObjects.SDK
         /// <summary>Sends the request bytes and returns the reply bytes.</summary>
         protected abstract byte[] IntDispatch(byte[] request);
 
+        private readonly object ordem = new object();
+        private Task anteriores = Task.CompletedTask;
+
+        /// <summary>Sends after the asynchronous calls made before it, as a call goes out in the order it is made.</summary>
         public void Dispatch(IMessage message)
+        {
+            Task pendentes;
+            lock (ordem) pendentes = anteriores;
+            pendentes.Wait();
+            Envia(message);
+        }
+
+        private void Envia(IMessage message)
         {
             try
             {
@@ -110,17 +122,23 @@ namespace RemObjects.SDK
             }
         }
 
-        /// <summary>Runs the call on the thread pool; the reply is read from IClientAsyncResult.Message, where an error is raised again.</summary>
+        /// <summary>Runs the call on the thread pool, after the asynchronous calls made before it and before any call made after
+        /// it; the reply is read from IClientAsyncResult.Message, where an error is raised again.</summary>
         public IClientAsyncResult AsyncDispatch(IMessage message, AsyncCallback callback, object userData)
         {
             var result = new ClientAsyncResult(message, userData);
-            Task.Run(() =>
+            Task enviada;
+            lock (ordem)
+                enviada = anteriores = anteriores.ContinueWith(_ =>
+                {
+                    try { Envia(message); }
+                    catch (Exception ex) { result.Error = ex; }
+                }, TaskScheduler.Default);
+            enviada.ContinueWith(_ =>
             {
-                try { Dispatch(message); }
-                catch (Exception ex) { result.Error = ex; }
                 result.Complete();
                 callback?.Invoke(result);
-            });
+            }, TaskScheduler.Default);
             return result;
         }
 

@@ -91,16 +91,6 @@ namespace EvnoLia.Tests.Framework
             Campo<SimpleButton>(f, "btnSalvarCondicao").PerformClick();
         }
 
-        /// <summary>Logout (the session ended, the client's programs forgotten) and a new login of that account on company 1.</summary>
-        private static void NovoLogin(string conta, string senha)
-        {
-            Sessao.LoginService.FinalizaSessao();
-            Sessao.LimpaCacheProgramas();
-            Assert.True(Sessao.LoginService.AutenticaUsuario(0, conta, senha, "", "", "", DateTime.Today, "1.0", out Binary conexao, out Binary _));
-            Sessao.ConexaoUsuario = BinaryUtil.DeserializaObjeto<Conexao>(conexao);
-            Sessao.DicionarioService.MudaEmpresaSessao(Sessao.ConexaoUsuario.IdEmpresaPadrao = 1);
-        }
-
         [Fact]
         public void FiltroNormalEhSalvoOferecidoEListaSoAsNotasDaCondicao()
         {

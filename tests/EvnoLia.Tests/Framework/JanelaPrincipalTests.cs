@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -68,15 +67,9 @@ namespace EvnoLia.Tests.Framework
         [Fact]
         public void PassoDaFonteEscolhidoNaBarraDoMenuEhGuardado()
         {
-            ServidorComoEntrada(Path.Combine(Path.GetTempPath(), "sem-configuracao"));
-            var ini = AdaptiveCNF.ReadINI();
-            ini["Petros"] = new System.Collections.Generic.Dictionary<string, string> { { "Tema", "Claro" }, { "FontSize", "1" } };
-            AdaptiveCNF.ForceWriteINI(ini);
-            // As the client's start sets it.
-            Sessao.ConfiguracaoSistema = new ConfiguracaoSistema(Sessao.IdConfiguracaoSistema, "Adaptive ERP");
-
-            using (var principal = new FormPrincipal { Size = new System.Drawing.Size(1200, 800) })
+            using (var principal = JanelaPrincipal())
             {
+                principal.Size = new System.Drawing.Size(1200, 800);
                 float tamanho = WindowsFormsSettings.DefaultFont.Size;
                 var menu = Campo<AccordionControl>(principal, "menuHamburguer");
                 var elemento = Campo<AccordionControlElement>(principal, "elementFontSize");

@@ -83,6 +83,16 @@ namespace EvnoLia.Tests.Patrimonio
             d.SetData("porta", servidorReiniciado.Port);
         }
 
+        /// <summary>Logout (the session ended, the client's programs forgotten) and a new login of that account on company 1.</summary>
+        protected static void NovoLogin(string conta, string senha)
+        {
+            Sessao.LoginService.FinalizaSessao();
+            Sessao.LimpaCacheProgramas();
+            Assert.True(Sessao.LoginService.AutenticaUsuario(0, conta, senha, "", "", "", DateTime.Today, "1.0", out Binary conexao, out Binary _));
+            Sessao.ConexaoUsuario = BinaryUtil.DeserializaObjeto<Conexao>(conexao);
+            Sessao.DicionarioService.MudaEmpresaSessao(Sessao.ConexaoUsuario.IdEmpresaPadrao = 1);
+        }
+
         /// <summary>The user's menu tree that the login returned.</summary>
         protected readonly Binary arvore;
 
@@ -196,6 +206,17 @@ namespace EvnoLia.Tests.Patrimonio
             if (Assembly.GetEntryAssembly() == null)
                 try { AppDomain.CurrentDomain.ExecuteAssembly(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AppServer.exe"), new[] { pasta }); }
                 catch (InvalidOperationException) { }
+        }
+
+        /// <summary>The main window as the client's start makes it, on an Adaptive.ini of the light theme and the middle font size.</summary>
+        protected static FormPrincipal JanelaPrincipal()
+        {
+            ServidorComoEntrada(Path.Combine(Path.GetTempPath(), "sem-configuracao"));
+            var ini = AdaptiveCNF.ReadINI();
+            ini["Petros"] = new Dictionary<string, string> { { "Tema", "Claro" }, { "FontSize", "1" } };
+            AdaptiveCNF.ForceWriteINI(ini);
+            Sessao.ConfiguracaoSistema = new ConfiguracaoSistema(Sessao.IdConfiguracaoSistema, "Adaptive ERP");
+            return new FormPrincipal();
         }
 
         /// <summary>Clicks a button of the grid screen's bar (Novo, Excluir, Salvar, Atualizar).</summary>
