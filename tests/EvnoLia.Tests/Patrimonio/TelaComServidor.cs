@@ -209,6 +209,17 @@ namespace EvnoLia.Tests.Patrimonio
                 catch (InvalidOperationException) { }
         }
 
+        /// <summary>The main window as the client's start makes it, on an Adaptive.ini of the light theme and the middle font size.</summary>
+        protected static FormPrincipal JanelaPrincipal()
+        {
+            ServidorComoEntrada(Path.Combine(Path.GetTempPath(), "sem-configuracao"));
+            var ini = AdaptiveCNF.ReadINI();
+            ini["Petros"] = new Dictionary<string, string> { { "Tema", "Claro" }, { "FontSize", "1" } };
+            AdaptiveCNF.ForceWriteINI(ini);
+            Sessao.ConfiguracaoSistema = new ConfiguracaoSistema(Sessao.IdConfiguracaoSistema, "Adaptive ERP");
+            return new FormPrincipal();
+        }
+
         /// <summary>Clicks a button of the grid screen's bar (Novo, Excluir, Salvar, Atualizar).</summary>
         protected static void ClicaGrade(Form form, string botao)
         {
