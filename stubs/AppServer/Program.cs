@@ -2,6 +2,7 @@
 // client's proxies through the RemObjects stand-in over TCP on 127.0.0.1, at the port that Adaptive.ini names.
 //   mono AppServer.exe [folder of Adaptive.ini] [PostgreSQL connection string]
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
@@ -19,6 +20,8 @@ namespace AppServer
         public string Versao { get; set; } = string.Empty;
         /// <summary>The module files that the client loads: the framework's screens and the modules' assembly.</summary>
         public List<string> Modulos { get; set; } = new List<string> { "EvnoLia.PelvaLio.dll", "EvnoLia.AdaptiveERP.dll" };
+        /// <summary>The server's traces by technician (Ativar Monitoramento Servidor): the client that started each, and its calls.</summary>
+        public ConcurrentDictionary<string, (Guid Cliente, List<string> Linhas)> LogTrace { get; } = new ConcurrentDictionary<string, (Guid Cliente, List<string> Linhas)>();
         public string LicencaRecusada => "Licença não validada: o servidor de aplicação substituto não concede licenças.";
     }
 
@@ -45,7 +48,9 @@ namespace AppServer
             servidor.Dispatcher.Register("FiscalService", () => new FiscalService(contexto));
             servidor.Dispatcher.Register("AdaptiveService", () => new AdaptiveService(contexto));
             servidor.Dispatcher.Register("FinanceiroService", () => new FinanceiroService(contexto));
+            servidor.Dispatcher.Register("AtualizadorSistemaService", () => new AtualizadorSistemaService(contexto));
             servidor.Dispatcher.Fallback = nome => new ServicoBase(contexto);
+            servidor.Dispatcher.Dispatching = pedido => AtualizadorSistemaService.Registra(contexto, pedido);
             return servidor;
         }
 

@@ -49,11 +49,15 @@ namespace RemObjects.SDK.Server
         /// <summary>Answers calls to services that are not registered (for instance the data calls of any named service).</summary>
         public Func<string, object> Fallback { get; set; }
 
+        /// <summary>Called with each request before it runs (the server's trace of its clients' calls).</summary>
+        public Action<IMessage> Dispatching { get; set; }
+
         /// <summary>Runs the request and fills the response (an exception message if the call fails).</summary>
         public void Dispatch(IMessage request, IMessage response)
         {
             try
             {
+                Dispatching?.Invoke(request);
                 object service = services.TryGetValue(request.InterfaceName, out Func<object> f) ? f() : Fallback?.Invoke(request.InterfaceName);
                 if (service == null) throw new ROException("Unknown service " + request.InterfaceName + ".");
                 if (service is Service s)

@@ -1,9 +1,11 @@
 using System;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using EvnoLia.AdaptiveERP.Automacao;
+using EvnoLia.AdaptiveERP.Automacao.Server;
 using EvnoLia.AdaptiveERP.Automacao.Util;
 using EvnoLia.PelvaLio;
 using Xunit;
@@ -34,6 +36,26 @@ namespace EvnoLia.Tests.Automacao
             Application.DoEvents();
             Assert.Contains("Forçamento de sincronização realizado com sucesso!", mensagens);
             Assert.Equal("N", Linha("servidor_terminal", "id_servidor_terminal", servidor)["sincronizado"]);
+            form.Dispose();
+        }
+
+        /// <summary>
+        /// Gerar Arquivo Auxiliar begun behind the version's expiry check (the vendor's service gives the md5 and the limit date
+        /// that it checks): the record's save of what the check accepted keeps the auxiliary file on the terminal server's row.
+        /// </summary>
+        [Fact]
+        public void ArquivoAuxiliarGuardadoNoServidorTerminal()
+        {
+            long servidor = Grava("servidor_terminal", ("id_empresa", 1L), ("denominacao", "Servidor " + Guid.NewGuid().ToString("N").Substring(0, 8)), ("campos_imprimir_relatorio_venda", 0L));
+            var form = Abre(Programa(ServidorTerminal, "servidor_terminal"), "id_servidor_terminal", TipoAcaoFormulario.Editar, servidor);
+            DateTime limite = DateTime.Today.AddMonths(6);
+            // DoGeraArquivoAuxiliar's save once Sessao.MD5Executaveis and Sessao.DataLimiteUso passed the check.
+            CoAutomacaoService.Create(Sessao.Message, Sessao.Channel).SalvaArquivoAuxiliar(form.IdEmpresa(),
+                (long)Campo<System.Data.DataSet>(form, "dSServidorTerminal").Tables["servidor_terminal"].Rows[0]["id_servidor_terminal"], "9e107d9d372bb6826bd81d3542a419d6", limite);
+            string arquivo = Encoding.UTF8.GetString((byte[])Linha("servidor_terminal", "id_servidor_terminal", servidor)["arquivo_auxiliar"]);
+            Assert.Contains("id_servidor_terminal=" + servidor + "\n", arquivo);
+            Assert.Contains("md5_executaveis=9e107d9d372bb6826bd81d3542a419d6\n", arquivo);
+            Assert.Contains("data_limite_uso=" + limite.ToString("yyyy-MM-dd") + "\n", arquivo);
             form.Dispose();
         }
 
