@@ -78,6 +78,7 @@ namespace AppServer
             };
             using (IpSuperTcpServerChannel servidor = CriaServidor(contexto, config.Porta, AdaptiveLicense.GetFactoredKey(config.ChaveSeguranca)))
             using (ConsultaIpPublico ipPublico = ConsultaIpPublico.Abre(ConsultaIpPublico.PortaPadrao))
+            using (EntradaFuncionalidadesTecnicas entrada = EntradaFuncionalidadesTecnicas.Abre(EntradaFuncionalidadesTecnicas.PortaPadrao, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FuncionalidadesTecnicas.json")))
             {
                 servidor.Open();
                 Console.WriteLine("AppServer: 127.0.0.1:" + servidor.Port + ", versão " + contexto.Versao + ". Enter encerra.");

@@ -142,7 +142,7 @@ namespace PelvaLio
             using (HttpClient cliente = new HttpClient(httpClientHandler))
             {
                 cliente.DefaultRequestHeaders.Add("Authorization", $"Bearer {token}");
-                cliente.DefaultRequestHeaders.Add("Host", urlBase.Replace("https://", ""));
+                cliente.DefaultRequestHeaders.Add("Host", new Uri(urlBase).Authority);
 
                 HttpResponseMessage response = await cliente.GetAsync(url);
 
@@ -189,7 +189,7 @@ namespace PelvaLio
 
                 if (!string.IsNullOrEmpty(urlBase))
                 {
-                    cliente.DefaultRequestHeaders.Add("Host", urlBase.Replace("https://", ""));
+                    cliente.DefaultRequestHeaders.Add("Host", new Uri(urlBase).Authority);
                 }
 
                 using var content = new StringContent(string.Join("&", pairs), Encoding.UTF8, mediaType);
