@@ -127,9 +127,10 @@ namespace EvnoLia.Tests.Automacao
         }
     
         /// <summary>
-        /// Without the technical functions the nozzles' navigator refuses a new nozzle with its message; with the nozzle key a
-        /// nozzle is included on a tank and read back, its tank swap offered while it is active and its migration only once
-        /// it is inactive.
+        /// Without the technical functions the nozzles' navigator refuses a new nozzle with its message; once the main window's
+        /// Ativar Funcionalidades Técnicas signs in a technician with the nozzle key, a nozzle is included on a tank and read
+        /// back, its tank swap offered while it is active and its migration only once it is inactive; Desativar Funcionalidades
+        /// Técnicas makes the navigator refuse a new nozzle again.
         /// </summary>
         [Fact]
         public void BicoSoEhIncluidoComAFuncionalidadeTecnicaEGravadoNoTanque()
@@ -138,49 +139,52 @@ namespace EvnoLia.Tests.Automacao
             FormFullNameAssembly nome = Sessao.FormsAssembly[programa.FormularioNavegacao];
             var navegador = (FormPadraoNavegador)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
             Assert.IsType<FormNavegadorCadastroBicoCombustivel>(navegador);
-            var args = new object[] { true };
-            typeof(FormNavegadorCadastroBicoCombustivel).GetMethod("PreparaInclusao", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(navegador, args);
-            Assert.False((bool)args[0]);
+            // Novo Registro asks the navigator first.
+            bool novoRegistro()
+            {
+                var args = new object[] { true };
+                typeof(FormNavegadorCadastroBicoCombustivel).GetMethod("PreparaInclusao", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(navegador, args);
+                return (bool)args[0];
+            }
+            Assert.False(novoRegistro());
+            Assert.Contains("Não é permitido adicionar um bico de combustível sem que as funções técnicas estejam habilitadas.", mensagens);
+
+            AtivaFuncionalidadesTecnicas();
+            Assert.True(novoRegistro());
+            FormPadraoManutencaoFormulario inclusao = Abre(programa, "id_bico_combustivel", TipoAcaoFormulario.Adicionar);
+            Assert.True(Campo<BaseEdit>(inclusao, "textEditdenominacao").Enabled);
+            string denominacao = "Bico " + Guid.NewGuid().ToString("N");
+            Edita(inclusao, "spinEditNumero", 7L);
+            Edita(inclusao, "textEditdenominacao", denominacao);
+            Edita(inclusao, "lookUpEdit2", 1L);
+            Edita(inclusao, "calcEdit1", 1500.5m);
+            DataSet dados = (DataSet)inclusao.BindingSourceMaster.DataSource;
+            Clica(inclusao, "btnConfirma");
+            Assert.True(mensagens.Contains("Inclusão realizada com sucesso."), string.Join(" | ", mensagens));
+            long id = (long)dados.Tables["bico_combustivel"].Rows[0]["id_bico_combustivel"];
+
+            FormPadraoManutencaoFormulario edicao = Abre(programa, "id_bico_combustivel", TipoAcaoFormulario.Editar, id);
+            Assert.Equal(denominacao, Registro(edicao)["denominacao"]);
+            Assert.Equal(1L, Registro(edicao)["id_tanque"]);
+            Assert.Equal(1500.5m, Convert.ToDecimal(Registro(edicao)["encerrante_inicial"]));
+            Assert.True(Acao(edicao, "Trocar Tanque").Enabled);
+            Assert.False(Acao(edicao, "Migrar Movimentação").Enabled);
+            Edita(edicao, "checkEditRegistroAtivo", "N");
+            Clica(edicao, "btnConfirma");
+            edicao.Dispose();
+
+            FormPadraoManutencaoFormulario inativo = Abre(programa, "id_bico_combustivel", TipoAcaoFormulario.Editar, id);
+            Assert.Equal("N", Registro(inativo)["registro_ativo"]);
+            Assert.False(Acao(inativo, "Trocar Tanque").Enabled);
+            Assert.True(Acao(inativo, "Migrar Movimentação").Enabled);
+            inativo.Dispose();
+
+            // Desativar Funcionalidades Técnicas, the same item.
+            mensagens.Clear();
+            ClicaMenuPrincipal("menuItemAtivarFuncTecnicas");
+            Assert.False(novoRegistro());
             Assert.Contains("Não é permitido adicionar um bico de combustível sem que as funções técnicas estejam habilitadas.", mensagens);
             navegador.Dispose();
-
-            Sessao.FuncionalidadesTecnicasHabilitada = true;
-            Sessao.FuncionalidadesTecnicas.Add("28f9bd61-3f0e-32c0-0078-babdba3e8813");
-            try
-            {
-                FormPadraoManutencaoFormulario inclusao = Abre(programa, "id_bico_combustivel", TipoAcaoFormulario.Adicionar);
-                Assert.True(Campo<BaseEdit>(inclusao, "textEditdenominacao").Enabled);
-                string denominacao = "Bico " + Guid.NewGuid().ToString("N");
-                Edita(inclusao, "spinEditNumero", 7L);
-                Edita(inclusao, "textEditdenominacao", denominacao);
-                Edita(inclusao, "lookUpEdit2", 1L);
-                Edita(inclusao, "calcEdit1", 1500.5m);
-                DataSet dados = (DataSet)inclusao.BindingSourceMaster.DataSource;
-                Clica(inclusao, "btnConfirma");
-                Assert.True(mensagens.Contains("Inclusão realizada com sucesso."), string.Join(" | ", mensagens));
-                long id = (long)dados.Tables["bico_combustivel"].Rows[0]["id_bico_combustivel"];
-
-                FormPadraoManutencaoFormulario edicao = Abre(programa, "id_bico_combustivel", TipoAcaoFormulario.Editar, id);
-                Assert.Equal(denominacao, Registro(edicao)["denominacao"]);
-                Assert.Equal(1L, Registro(edicao)["id_tanque"]);
-                Assert.Equal(1500.5m, Convert.ToDecimal(Registro(edicao)["encerrante_inicial"]));
-                Assert.True(Acao(edicao, "Trocar Tanque").Enabled);
-                Assert.False(Acao(edicao, "Migrar Movimentação").Enabled);
-                Edita(edicao, "checkEditRegistroAtivo", "N");
-                Clica(edicao, "btnConfirma");
-                edicao.Dispose();
-
-                FormPadraoManutencaoFormulario inativo = Abre(programa, "id_bico_combustivel", TipoAcaoFormulario.Editar, id);
-                Assert.Equal("N", Registro(inativo)["registro_ativo"]);
-                Assert.False(Acao(inativo, "Trocar Tanque").Enabled);
-                Assert.True(Acao(inativo, "Migrar Movimentação").Enabled);
-                inativo.Dispose();
-            }
-            finally
-            {
-                Sessao.FuncionalidadesTecnicas.Clear();
-                Sessao.FuncionalidadesTecnicasHabilitada = false;
-            }
         }
     
         /// <summary>

@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using AppServer;
 using DevExpress.XtraBars;
+using DevExpress.XtraBars.Navigation;
 using EvnoLia.PelvaLio;
 using EvnoLia.PelvaLio.Util;
 using RemObjects.SDK.Server;
@@ -198,6 +199,72 @@ namespace EvnoLia.Tests.Patrimonio
                 catch (InvalidOperationException) { }
         }
 
+        /// <summary>The device token that the sign-in service's stand-in (FuncionalidadesTecnicas.json) signs in with all the
+        /// technical functions.</summary>
+        protected const string TokenTecnico = "TECNICO-7341-POSTO";
+        private static EntradaFuncionalidadesTecnicas entradaTecnica;
+        private FormPrincipal janelaPrincipal;
+
+        /// <summary>The main window of the test (not shown), made as the client's start makes it: Adaptive.ini beside the entry
+        /// assembly, with its [Petros] section.</summary>
+        protected FormPrincipal JanelaPrincipal
+        {
+            get
+            {
+                if (janelaPrincipal != null)
+                    return janelaPrincipal;
+                ServidorComoEntrada(Path.Combine(Path.GetTempPath(), "sem-configuracao"));
+                var ini = AdaptiveCNF.ReadINI();
+                if (!ini.ContainsKey("Petros"))
+                {
+                    ini["Petros"] = new Dictionary<string, string> { { "Tema", "Claro" }, { "FontSize", "1" } };
+                    AdaptiveCNF.ForceWriteINI(ini);
+                }
+                Sessao.ConfiguracaoSistema = Sessao.ConfiguracaoSistema ?? new ConfiguracaoSistema(Sessao.IdConfiguracaoSistema, "Adaptive ERP");
+                return janelaPrincipal = new FormPrincipal();
+            }
+        }
+
+        private T CampoPrincipal<T>(string nome) => (T)typeof(FormPrincipal).GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(JanelaPrincipal);
+
+        /// <summary>Clicks the element of the main window's menu with that field name (menuItemLogServidor, ...) as its user
+        /// clicks it.</summary>
+        protected void ClicaMenuPrincipal(string elemento)
+        {
+            var item = CampoPrincipal<AccordionControlElement>(elemento);
+            var menu = CampoPrincipal<AccordionControl>("menuHamburguer");
+            menu.ExpandElement(item.OwnerElement);
+            menu.ControlInfo.CalcViewInfo(menu.ClientRectangle);
+            int y = Enumerable.Range(0, menu.Height).First(i => menu.ControlInfo.CalcHitInfo(new System.Drawing.Point(10, i)).Element == item);
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(menu, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 10, y + 1, 0) });
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Administrador › Suporte › Ativar Funcionalidades Técnicas in the test's main window, against the sign-in service's
+        /// stand-in (on its port, where interno.url_conexao_adaptive_go points): the sign-in dialog gets that device token and
+        /// OK, and Cancelar when it opens again after a refusal. The messages shown are in mensagens; returns how many times
+        /// the dialog opened. With the functions on, the item (Desativar Funcionalidades Técnicas) turns them off instead.
+        /// </summary>
+        protected int AtivaFuncionalidadesTecnicas(string token = TokenTecnico)
+        {
+            if (entradaTecnica == null)
+                entradaTecnica = EntradaFuncionalidadesTecnicas.Abre(EntradaFuncionalidadesTecnicas.PortaPadrao, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FuncionalidadesTecnicas.json"));
+            int dialogos = 0;
+            Func<Form, bool> anterior = RespondeDialogo;
+            RespondeDialogo = f =>
+            {
+                if (!(f is FormLoginAgo))
+                    return anterior?.Invoke(f) == true;
+                ((Control)typeof(FormLoginAgo).GetField("txtToken", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).Text = token;
+                f.DialogResult = dialogos++ == 0 ? DialogResult.OK : DialogResult.Cancel;
+                return true;
+            };
+            try { ClicaMenuPrincipal("menuItemAtivarFuncTecnicas"); }
+            finally { RespondeDialogo = anterior; }
+            return dialogos;
+        }
+
         /// <summary>Clicks a button of the grid screen's bar (Novo, Excluir, Salvar, Atualizar).</summary>
         protected static void ClicaGrade(Form form, string botao)
         {
@@ -208,6 +275,9 @@ namespace EvnoLia.Tests.Patrimonio
         public void Dispose()
         {
             respondeMensagens.Dispose();
+            // A sign-in of the technical functions goes with its test.
+            Sessao.doLimpaVariaveisAdaptiveGo();
+            janelaPrincipal?.Dispose();
             Sessao.FormPrincipal = null;
             // The screens a test left open go with it: Mono crashed at the test host's exit with many still open.
             foreach (Form tela in Application.OpenForms.Cast<Form>().Where(f => f != principal).ToList())
