@@ -39,7 +39,7 @@ namespace EvnoLia.Tests.Framework
             Sessao.ThreadFavoritosEstaRodando = true;
             try
             {
-                using (FormPrincipal principal = JanelaPrincipal())
+                using (FormPrincipal principal = NovaJanelaPrincipal())
                 {
                     Sessao.FormPrincipal = principal;
                     principal.CriaMenuFavoritos();

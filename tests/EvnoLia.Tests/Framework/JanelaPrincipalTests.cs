@@ -67,7 +67,7 @@ namespace EvnoLia.Tests.Framework
         [Fact]
         public void PassoDaFonteEscolhidoNaBarraDoMenuEhGuardado()
         {
-            using (var principal = JanelaPrincipal())
+            using (var principal = NovaJanelaPrincipal())
             {
                 principal.Size = new System.Drawing.Size(1200, 800);
                 float tamanho = WindowsFormsSettings.DefaultFont.Size;
