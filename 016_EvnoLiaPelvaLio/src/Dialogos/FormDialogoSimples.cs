@@ -43,7 +43,8 @@ namespace EvnoLia.PelvaLio
             }
             else
             {
-                campos.Controls.Add(new LabelControl { Text = rotulo, AutoSize = true, Anchor = AnchorStyles.Left });
+                // At the top of its row, level with a one-line field's text: the last row takes the dialog's spare height.
+                campos.Controls.Add(new LabelControl { Text = rotulo, AutoSize = true, Anchor = AnchorStyles.Left | AnchorStyles.Top, Margin = new Padding(3, 6, 3, 3) });
                 campos.Controls.Add(controle);
             }
             return controle;

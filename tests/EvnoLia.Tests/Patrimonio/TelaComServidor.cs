@@ -189,6 +189,31 @@ namespace EvnoLia.Tests.Patrimonio
             return navegador;
         }
 
+        /// <summary>Administracao Usuarios as the menu opens it, and its Adicionar Conta: the dialog filled with that name, account
+        /// and password (first shown to confere) and confirmed, the access screen that follows cancelled. The screen, still open.</summary>
+        protected FormBase AdicionaConta(string nome, string conta, string senha, Action<Form> confere = null)
+        {
+            var form = new FormAdministracaoUsuarios { Programa = ProgramaDoMenu("21353871919B7B4C5F816A7B4BC84827") };
+            form.Show();
+            Application.DoEvents();
+            RespondeDialogo = f =>
+            {
+                if (f is FormNovoUsuario)
+                {
+                    foreach (var (campo, valor) in new[] { ("txtNome", nome), ("txtConta", conta), ("txtSenha", senha), ("txtConfirmacao", senha) })
+                        ((Control)f.GetType().GetField(campo, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).Text = valor;
+                    confere?.Invoke(f);
+                }
+                else if (!(f is FormUsuarioControleAcesso))
+                    return false;
+                f.DialogResult = f is FormNovoUsuario ? DialogResult.OK : DialogResult.Cancel;
+                return true;
+            };
+            form.GetType().GetMethod("btnAddUsuario_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+            RespondeDialogo = null;
+            return form;
+        }
+
         /// <summary>The program reads Adaptive.ini beside the entry assembly (AdaptiveCNF.ReadINI), which the test runner's
         /// domain lacks: the stand-in's Main, which stops at once on a folder without Adaptive.ini, becomes it.</summary>
         internal static void ServidorComoEntrada(string pasta)

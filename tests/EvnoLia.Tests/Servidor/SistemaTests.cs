@@ -390,22 +390,19 @@ namespace EvnoLia.Tests.Servidor
             Assert.Contains(BinaryUtil.DeserializaObjeto<List<ObjetoCustomizado>>(Sessao.DicionarioService.ObtemObjetosCustomizados()), o => o.Nome == nome && o.Conteudo == "return 1;");
         }
 
-        /// <summary>Administracao Usuarios' Adicionar Conta on the run's new database: the account is added and listed.</summary>
+        /// <summary>Administracao Usuarios' Adicionar Conta on the run's new database: the account is added and listed. The
+        /// dialog's last label stands beside its field, though the last row takes the dialog's spare height.</summary>
         [Fact]
         public void ContaAdicionadaEhListada()
         {
-            FormBase form = AbreDoMenu(typeof(FormAdministracaoUsuarios), ProgramaDoMenu("21353871919B7B4C5F816A7B4BC84827"));
-            RespondeDialogo = f =>
+            System.Drawing.Rectangle rotulo = default, campo = default;
+            FormBase form = AdicionaConta("Caixa Um", "caixa1", "caixa1", f =>
             {
-                if (f is FormNovoUsuario)
-                    foreach (var (campo, valor) in new[] { ("txtNome", "Caixa Um"), ("txtConta", "caixa1"), ("txtSenha", "caixa1"), ("txtConfirmacao", "caixa1") })
-                        Campo<TextEdit>(f, campo).Text = valor;
-                else if (!(f is FormUsuarioControleAcesso))
-                    return false;
-                f.DialogResult = f is FormNovoUsuario ? DialogResult.OK : DialogResult.Cancel;
-                return true;
-            };
-            form.GetType().GetMethod("btnAddUsuario_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+                TextBox confirmacao = Campo<TextEdit>(f, "txtConfirmacao").MaskBox;
+                LabelControl l = Campo<TextEdit>(f, "txtConfirmacao").Parent.Controls.OfType<LabelControl>().Single(c => c.Text == "Confirme a senha:");
+                (rotulo, campo) = (l.RectangleToScreen(l.ClientRectangle), confirmacao.RectangleToScreen(confirmacao.ClientRectangle));
+            });
+            Assert.InRange(rotulo.Top + rotulo.Height / 2, campo.Top, campo.Bottom);
             var usuarios = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewUsuario");
             Assert.Contains("CAIXA1", Enumerable.Range(0, usuarios.RowCount).Select(h => ((UsuarioControleAcesso)usuarios.GetRow(h)).Conta));
             form.Dispose();
