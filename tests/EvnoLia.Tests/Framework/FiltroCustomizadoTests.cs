@@ -169,18 +169,20 @@ namespace EvnoLia.Tests.Framework
             GuardadosAoEntrar();
         }
 
-        /// <summary>ADMIN's Implícito filter naming OPERADOR filters OPERADOR's list, not ADMIN's; ADMIN's Público filter is
-        /// offered to OPERADOR.</summary>
+        /// <summary>ADMIN's Implícito filter naming an account just added (Adicionar Conta "Caixa Um", which the editor's users
+        /// list) filters that account's list, not ADMIN's; ADMIN's Público filter is offered to it.</summary>
         [Fact]
         public void FiltroImplicitoFiltraSoOsUsuariosQueNomeiaEPublicoEhOferecidoAosOutros()
         {
+            AdicionaConta("Caixa Um", "caixa1", "caixa1").Dispose();
+            Sessao.LimpaCacheListaValor(true); // the client keeps the lists it read for its session, the users' among them
             FormPadraoNavegador navegador = AbreNavegador(NavegadorItem);
             SalvaFiltro(navegador, f =>
             {
-                Condicao(f, "Operador dois", "[id_item] = 1");
+                Condicao(f, "Caixa um", "[id_item] = 1");
                 Campo<RadioGroup>(f, "radioGroupTipo").EditValue = (long)TipoFiltro.Implicito;
                 GridView usuarios = Campo<GridView>(f, "gridViewUsuario");
-                Enumerable.Range(0, usuarios.RowCount).Select(i => (DetalheFiltroImplicito)usuarios.GetRow(i)).Single(u => u.Denominacao == "Operador").Marcado = true;
+                Enumerable.Range(0, usuarios.RowCount).Select(i => (DetalheFiltroImplicito)usuarios.GetRow(i)).Single(u => u.Denominacao == "Caixa Um").Marcado = true;
             });
             SalvaFiltro(navegador, f =>
             {
@@ -192,7 +194,7 @@ namespace EvnoLia.Tests.Framework
             Assert.Contains(Linhas(navegador), r => Convert.ToInt64(r["id_item"]) == 2);
             navegador.Close();
 
-            NovoLogin("OPERADOR", "operador");
+            NovoLogin("CAIXA1", "caixa1");
             navegador = AbreNavegador(NavegadorItem);
             List<DataRow> linhas = Linhas(navegador);
             Assert.Contains(linhas, r => Convert.ToInt64(r["id_item"]) == 1);
