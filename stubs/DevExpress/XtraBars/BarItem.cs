@@ -62,6 +62,7 @@ namespace DevExpress.XtraBars
     public partial class BarItem : Component
     {
         private string caption = string.Empty;
+        private string hint;
         private bool enabled = true;
         private BarItemVisibility visibility;
 
@@ -73,7 +74,12 @@ namespace DevExpress.XtraBars
         public string Name { get; set; } = string.Empty;
         public int Id { get; set; }
         public object Tag { get; set; }
-        public string Hint { get; set; }
+        public string Hint
+        {
+            get { return hint; }
+            set { hint = value; Changed(); }
+        }
+
         public SuperToolTip SuperTip { get; set; }
         public BarShortcut ItemShortcut { get; set; } = BarShortcut.Empty;
         public BarItemPaintStyle PaintStyle { get; set; }

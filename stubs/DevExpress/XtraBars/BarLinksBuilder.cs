@@ -74,6 +74,9 @@ namespace DevExpress.XtraBars
             {
                 BaseEdit editor = edit.Edit.CreateEditor();
                 editor.Width = edit.EditWidth > 0 ? edit.EditWidth : 100;
+                // An editor of no height of its own (the rating) gets a text editor's, or in the strip's overflow it has none.
+                if (editor.Height == 0)
+                    editor.Height = 20;
                 editor.EditValue = edit.EditValue;
                 editor.EditValueChanged += (s, e) => edit.EditValue = editor.EditValue;
                 ts = new ToolStripControlHost(editor);
@@ -102,10 +105,12 @@ namespace DevExpress.XtraBars
             // Mono's ToolStripItem would make a new one at every read of its Font (SystemFonts.MessageBoxFont).
             ts.Font = item.Appearance.Options.UseFont ? item.Appearance.Font : Control.DefaultFont;
             var link = ts.Tag as BarItemLink;
-            if (!(ts is ToolStripControlHost))
-                ts.Text = link?.Caption ?? item.Caption;
             ts.ToolTipText = string.IsNullOrEmpty(item.Hint) ? item.SuperTip?.ToString() : item.Hint;
             ts.Image = item.ImageOptions.Image ?? ImageFromList(item);
+            // An item shown by its art alone (the star of the favourites), which is blank here, shows its hint instead: in the
+            // strip's overflow a blank button has no height.
+            if (!(ts is ToolStripControlHost))
+                ts.Text = string.IsNullOrEmpty(link?.Caption ?? item.Caption) && ts.Image == null ? ts.ToolTipText : link?.Caption ?? item.Caption;
             ts.Visible = item.IsVisible && (link == null || link.Visible);
             if (!(item is BarStaticItem) && !(item is BarHeaderItem))
                 ts.Enabled = item.Enabled;

@@ -89,7 +89,21 @@ namespace DevExpress.XtraBars
         public OptionsBar OptionsBar { get; } = new OptionsBar();
         public BarAppearances BarAppearance { get; } = new BarAppearances();
         public AppearanceObject Appearance => BarAppearance.Normal;
-        public bool Visible { get; set; } = true;
+        private bool visible = true;
+
+        /// <summary>A bar shown or hidden once the form is built (the record list's tag bar) is shown again in its dock.</summary>
+        public bool Visible
+        {
+            get { return visible; }
+            set
+            {
+                if (visible == value)
+                    return;
+                visible = value;
+                Manager?.BuildBars();
+            }
+        }
+
         public Control StandaloneBarDockControl { get; set; }
         public bool IsMainMenu => Manager != null && Manager.MainMenu == this;
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();

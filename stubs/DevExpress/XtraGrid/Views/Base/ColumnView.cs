@@ -438,6 +438,13 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>The field that holds the rows' selection (check box selection bound to a field), else null.</summary>
         protected virtual string CampoSelecao => null;
 
+        /// <summary>A check box selection set or left once the grid shows (the record list's Tags) shows or hides its column.</summary>
+        internal void MostraColunaSelecao()
+        {
+            if (Grid != null && !IsLoading && (CampoSelecao != null) != Grid.Columns.Contains(ColunaSelecao))
+                LayoutChanged();
+        }
+
         private bool Marcada(int rowHandle) => true.Equals(GetRowValue(GetRow(rowHandle), CampoSelecao));
 
         /// <summary>The name of the check box column drawn for that field when no column of the view shows it.</summary>

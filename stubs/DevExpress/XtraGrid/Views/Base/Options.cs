@@ -30,7 +30,16 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public partial class ColumnViewOptionsSelection
     {
-        public bool MultiSelect { get; set; }
+        private bool multiSelect;
+
+        /// <summary>Called when the selection's kind changes (the view shows or hides its check box column).</summary>
+        internal System.Action Mudou;
+
+        public bool MultiSelect
+        {
+            get { return multiSelect; }
+            set { multiSelect = value; Mudou?.Invoke(); }
+        }
         public bool EnableAppearanceFocusedRow { get; set; } = true;
         public bool EnableAppearanceFocusedCell { get; set; } = true;
         public bool EnableAppearanceHideSelection { get; set; } = true;

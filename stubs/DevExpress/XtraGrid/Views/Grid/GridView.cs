@@ -25,7 +25,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         protected override ColumnViewOptionsBehavior CreateOptionsBehavior() => new GridOptionsBehavior();
-        protected override ColumnViewOptionsSelection CreateOptionsSelection() => new GridOptionsSelection();
+        protected override ColumnViewOptionsSelection CreateOptionsSelection() => new GridOptionsSelection { Mudou = MostraColunaSelecao };
         protected override ColumnViewOptionsView CreateOptionsView() => new GridOptionsView();
 
         public new GridOptionsBehavior OptionsBehavior => (GridOptionsBehavior)base.OptionsBehavior;

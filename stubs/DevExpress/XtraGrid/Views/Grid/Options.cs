@@ -48,10 +48,23 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public partial class GridOptionsSelection : ColumnViewOptionsSelection
     {
-        public GridMultiSelectMode MultiSelectMode { get; set; }
+        private GridMultiSelectMode multiSelectMode;
+        private string checkBoxSelectorField;
+
+        public GridMultiSelectMode MultiSelectMode
+        {
+            get { return multiSelectMode; }
+            set { multiSelectMode = value; Mudou?.Invoke(); }
+        }
+
         public bool UseIndicatorForSelection { get; set; } = true;
         public DevExpress.Utils.DefaultBoolean ShowCheckBoxSelectorInColumnHeader { get; set; }
-        public string CheckBoxSelectorField { get; set; }
+
+        public string CheckBoxSelectorField
+        {
+            get { return checkBoxSelectorField; }
+            set { checkBoxSelectorField = value; Mudou?.Invoke(); }
+        }
         public int CheckBoxSelectorColumnWidth { get; set; }
         public bool InvertSelection { get; set; }
         public bool EnableAppearanceFocusedCell2 { get; set; }
