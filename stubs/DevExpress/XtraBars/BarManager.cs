@@ -190,6 +190,9 @@ namespace DevExpress.XtraBars
             }
             if (Dock == DockStyle.Top || Dock == DockStyle.Bottom)
                 Height = height;
+            // A side with no bar is hidden: at 0 px Mono's window keeps its former height, which a later layout gave back as an
+            // empty strip (FormBase's top side, whose company bar the list hides, after the list's Tags).
+            Visible = strips.Count > 0;
             ResumeLayout();
         }
 

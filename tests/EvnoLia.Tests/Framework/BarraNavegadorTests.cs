@@ -75,6 +75,8 @@ namespace EvnoLia.Tests.Framework
             Assert.All(itens, id => Assert.Equal(tag, Sessao.DicionarioService.ObtemTagsRegistro(id, "item")));
             Clica(navegador, "Tags");
             Assert.Null(Botao(navegador, "Aplicar Tags"));
+            // No empty strip is left above the list's main bar (FormBase's top side, emptied, came back at its former height).
+            Assert.Equal(0, Botao(navegador, "Atualizar Filtro").Owner.Parent.Top);
             navegador.Close();
         }
 
