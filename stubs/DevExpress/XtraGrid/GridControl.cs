@@ -39,7 +39,7 @@ namespace DevExpress.XtraGrid
                 BackgroundColor = SystemColors.Window,
                 EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2
             };
-            BindingSource = new BindingSource();
+            BindingSource = new FonteDaGrade();
             Grid.CurrentCellChanged += (s, e) => (MainView as ColumnView)?.OnCurrentCellChanged();
             Grid.DataBindingComplete += (s, e) => (MainView as ColumnView)?.OnDataBound();
             Grid.CellFormatting += (s, e) => (MainView as ColumnView)?.OnCellFormatting(e);
@@ -187,10 +187,11 @@ namespace DevExpress.XtraGrid
         private BindingSource observada;
         private BindingSource mestreObservado;
 
-        /// <summary>A BindingSource handed in takes the focused row as its current one, as its currency does under the real grid.</summary>
+        /// <summary>A BindingSource handed in takes the focused row as its current one, as its currency does under the real grid
+        /// (not while it is given a shorter list, whose position Mono moves into it only afterwards).</summary>
         internal void PosicionaOrigem()
         {
-            if (dataSource is BindingSource origem && BindingSource.DataSource == origem && origem.Count == BindingSource.Count && origem.Position != BindingSource.Position)
+            if (dataSource is BindingSource origem && BindingSource.DataSource == origem && origem.Count == BindingSource.Count && origem.Position != BindingSource.Position && origem.Position < origem.Count)
                 origem.Position = BindingSource.Position;
         }
 
@@ -253,6 +254,22 @@ namespace DevExpress.XtraGrid
                 Grid.DataSource = BindingSource;
             MostraDetalhe();
             DataSourceChanged?.Invoke(this, EventArgs.Empty);
+        }
+    }
+
+    /// <summary>The grid's binding. Mono's CurrencyManager tells the DataGridView of a reset (or a new list's properties) before
+    /// it moves its position into the new list, so a list made shorter than the focused row's index (a source given a new
+    /// list) threw in the grid's MoveCurrentCell: the position is moved into the new list first.</summary>
+    internal class FonteDaGrade : BindingSource
+    {
+        // Set as it is (the Position setter first ends the edit of the current row, which the old position no longer finds).
+        private static readonly System.Reflection.FieldInfo posicao = typeof(CurrencyManager).GetField("listposition", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+        protected override void OnListChanged(ListChangedEventArgs e)
+        {
+            if ((e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.PropertyDescriptorChanged) && CurrencyManager != null && Count > 0 && Position >= Count)
+                posicao.SetValue(CurrencyManager, Count - 1);
+            base.OnListChanged(e);
         }
     }
 

@@ -20,6 +20,7 @@ namespace EvnoLia.Tests.Framework
     public class FavoritosUsuarioTests : TelaComServidor
     {
         private const string AdministracaoUsuarios = "21353871919B7B4C5F816A7B4BC84827";
+        private const string NavegadorItem = "A8076D544E1B405CA76A58C45FFB7661";
 
         public FavoritosUsuarioTests() : base(typeof(FormFavoritosUsuario)) { }
 
@@ -31,7 +32,11 @@ namespace EvnoLia.Tests.Framework
         [Fact]
         public void GerenciarFavoritosRenomeiaERemoveUmFavorito()
         {
-            // Administracao Usuarios a favourite opened at login, as the screens' star keeps it.
+            // Navegador Item, then Administracao Usuarios (opened at login) favourites, as the screens' star keeps them: the
+            // second is the list's last row when it is removed.
+            Programa outro = ProgramaDoMenu(NavegadorItem);
+            outro.Favoritar("Navegador Item", false);
+            Sessao.DicionarioService.AdicionaProgramaFavorito(NavegadorItem, BinaryUtil.SerializaObjeto(outro));
             Programa favorito = ProgramaDoMenu(AdministracaoUsuarios);
             favorito.Favoritar("Administracao Usuarios", true);
             Sessao.DicionarioService.AdicionaProgramaFavorito(AdministracaoUsuarios, BinaryUtil.SerializaObjeto(favorito));
@@ -85,6 +90,7 @@ namespace EvnoLia.Tests.Framework
                     grade.FocusedRowHandle = Enumerable.Range(0, grade.RowCount).Single(i => ((Programa)grade.GetRow(i)).IdPrograma == AdministracaoUsuarios);
                     Campo<SimpleButton>(tela, "btnRemoverFavorito").PerformClick();
                     Assert.DoesNotContain("Usuarios", Favoritos(principal));
+                    Assert.Contains("Navegador Item", Favoritos(principal));
                     Assert.DoesNotContain(Enumerable.Range(0, grade.RowCount), i => ((Programa)grade.GetRow(i)).IdPrograma == AdministracaoUsuarios);
                     NovoLogin("ADMIN", "admin");
                     Assert.False(Sessao.ConexaoUsuario.Usuario.ProgramasFavoritos.ContainsKey(AdministracaoUsuarios));
