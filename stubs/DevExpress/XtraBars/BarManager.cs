@@ -189,11 +189,21 @@ namespace DevExpress.XtraBars
                 height += strips[i].PreferredSize.Height;
             }
             if (Dock == DockStyle.Top || Dock == DockStyle.Bottom)
-                Height = height;
-            // A side with no bar is hidden: at 0 px Mono's window keeps its former height, which a later layout gave back as an
-            // empty strip (FormBase's top side, whose company bar the list hides, after the list's Tags).
-            Visible = strips.Count > 0;
+                Height = altura = height;
             ResumeLayout();
+        }
+
+        private int altura = -1;
+
+        /// <summary>A top or bottom side keeps its strips' height: at 0 px Mono's window keeps its former height, which a later
+        /// message gave back, and a later layout showed as an empty strip (FormBase's top side, whose company bar the list
+        /// hides, after the list's Tags).</summary>
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            if (altura >= 0 && Height != altura && (Dock == DockStyle.Top || Dock == DockStyle.Bottom))
+                Height = altura;
+            else
+                base.OnSizeChanged(e);
         }
 
         private IEnumerable<Control> ToControls()
