@@ -445,12 +445,13 @@ namespace AppServer
         {
             // Key 0 is the client's search by typed text (no key): the whole list.
             if (chaves != null && chaves.All(c => c == 0)) chaves = null;
+            Contexto.Dados.TabelasListaValor.TryGetValue(tabela, out string nome);
             // The users' list (any list of the table usuario) is the accounts, where Adicionar Conta puts a new one.
-            if ((Contexto.Dados.TabelasListaValor.TryGetValue(tabela, out string daTabela) ? daTabela : tabela) == "usuario")
+            if ((nome ?? tabela) == "usuario")
                 return Contexto.Dados.Usuarios.Where(u => chaves == null || chaves.Length == 0 || chaves.Contains(u.IdUsuario)).Select(u => new ItemListaValor(u.IdUsuario, u.IdUsuario.ToString(), u.Nome)).ToList();
             if (Contexto.Dados.ListasValor.TryGetValue(tabela, out Dictionary<long, string> lista))
                 return lista.Where(i => chaves == null || chaves.Length == 0 || chaves.Contains(i.Key)).Select(i => new ItemListaValor(i.Key, i.Key.ToString(), i.Value)).ToList();
-            DataTable t = Contexto.Banco.Tabela(Contexto.Dados.TabelasListaValor.TryGetValue(tabela, out string nome) ? nome : tabela, condicao);
+            DataTable t = Contexto.Banco.Tabela(nome ?? tabela, condicao);
             // A table that nobody saved yet: the data file's list of the table's name, where it has one.
             if (t.Columns.Count == 0 && nome != null && Contexto.Dados.ListasValor.ContainsKey(nome))
                 return Itens(nome, chaves);

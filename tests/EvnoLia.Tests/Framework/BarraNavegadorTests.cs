@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -104,18 +103,10 @@ namespace EvnoLia.Tests.Framework
         [Fact]
         public void EstrelaDoNavegadorAdicionaAosFavoritos()
         {
-            ServidorComoEntrada(Path.Combine(Path.GetTempPath(), "sem-configuracao"));
-            var ini = AdaptiveCNF.ReadINI();
-            if (!ini.ContainsKey("Petros"))
-            {
-                ini["Petros"] = new Dictionary<string, string> { { "Tema", "Claro" }, { "FontSize", "1" } };
-                AdaptiveCNF.ForceWriteINI(ini);
-            }
-            Sessao.ConfiguracaoSistema = new ConfiguracaoSistema(Sessao.IdConfiguracaoSistema, "Adaptive ERP");
             Form anterior = Sessao.FormPrincipal;
             // The main window's favourites are read again by its own thread, which a started main window already runs.
             Sessao.ThreadFavoritosEstaRodando = true;
-            using (var principal = new FormPrincipal())
+            using (FormPrincipal principal = NovaJanelaPrincipal())
                 try
                 {
                     Sessao.FormPrincipal = principal;
