@@ -97,12 +97,14 @@ namespace EvnoLia.AdaptiveERP.Adaptive
 
             // Every record in the list is written, including ones the grid hides or deselects; one
             // line each, formatted by AuditoriaTerminalVenda.ToString().
-            StreamWriter arquivo = new StreamWriter(saveFileDialog.FileName);
-            foreach (AuditoriaTerminalVenda auditoria in listaAuditoria)
+            using (StreamWriter arquivo = new StreamWriter(saveFileDialog.FileName))
             {
-                arquivo.WriteLine(auditoria.ToString());
+                foreach (AuditoriaTerminalVenda auditoria in listaAuditoria)
+                {
+                    arquivo.WriteLine(auditoria.ToString());
+                }
+                arquivo.Close();
             }
-            arquivo.Close();
 
             XtraMessageBox.Show(this, "Auditoria de terminal de venda salva com sucesso.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }

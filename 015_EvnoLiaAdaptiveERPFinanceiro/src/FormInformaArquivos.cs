@@ -60,10 +60,11 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 return;
             // The folder is remembered only after the user confirms the dialog.
             AdaptiveFolderDialogEx.SalvaDiretorioUsuario(saveFileDialog1, ConexaoUsuario.Usuario.Conta);
-            StreamWriter arquivo = new StreamWriter(saveFileDialog1.FileName);
-            foreach (string str in stringSalvar)
-                arquivo.WriteLine(str);
-            arquivo.Close();
+            using (StreamWriter arquivo = new StreamWriter(saveFileDialog1.FileName))
+            {
+                foreach (string str in stringSalvar)
+                    arquivo.WriteLine(str);
+            }
             XtraMessageBox.Show(this, "Arquivo dos títulos gerado com sucesso."
                 , "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }

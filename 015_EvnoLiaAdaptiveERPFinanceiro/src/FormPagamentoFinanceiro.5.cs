@@ -453,15 +453,13 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                     {
                         // Existing files with the same name are overwritten. Encoding.ASCII
                         // replaces any non-ASCII character with '?'.
-                        StreamWriter sw = new StreamWriter(CombinarCaminhoNoDiretorio(f.SelectedPath, l), false, Encoding.ASCII);
-
-                        foreach (var tf in dictListaArquivos[l])
+                        using (StreamWriter sw = new StreamWriter(CombinarCaminhoNoDiretorio(f.SelectedPath, l), false, Encoding.ASCII))
                         {
-                            sw.WriteLine(tf);
+                            foreach (var tf in dictListaArquivos[l])
+                            {
+                                sw.WriteLine(tf);
+                            }
                         }
-
-                        sw.Close();
-                        sw.Dispose();
                     }
 
                     // If one file fails, the files written before it remain, and the success

@@ -51,24 +51,23 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                     + "_" + listaRegistroPagamentoTef[0].DataLote.ToString("dd_MM_yyyy")
                     + ".txt";
 
-                // The writer is closed only after the loop; if a write throws, the file handle
-                // stays open until collection.
-                StreamWriter sw = new StreamWriter(Path.Combine(folderBrowserDialog.SelectedPath, nomeArquivo), false, System.Text.Encoding.UTF8);
-                foreach (RegistroPagamentoTef registroPagamentoTef in listaRegistroPagamentoTef)
+                // The writer is closed by the using block, also when a write throws.
+                using (StreamWriter sw = new StreamWriter(Path.Combine(folderBrowserDialog.SelectedPath, nomeArquivo), false, System.Text.Encoding.UTF8))
                 {
-                    // Dates and amounts use the current culture's default formatting here, unlike
-                    // the grid's two-decimal display.
-                    sw.WriteLine(registroPagamentoTef.DenominacaoTipoTransacaoTef
-                        + " | Parcela: " + registroPagamentoTef.NumeroParcela.ToString()
-                        + " | Lote: " + registroPagamentoTef.NumeroLote
-                        + " | Data: " + registroPagamentoTef.DataLote.ToString()
-                        + " | Valor Bruto: R$" + registroPagamentoTef.ValorBruto.ToString()
-                        + " | Valor Taxa de Administração: R$" + registroPagamentoTef.ValorTaxaAdministacao.ToString()
-                        + " | Valor Taxa de Antecipação: R$" + registroPagamentoTef.ValorTaxaAntecipacao.ToString()
-                        + " | Valor Líquido: R$" + registroPagamentoTef.ValorLiquido.ToString());
+                    foreach (RegistroPagamentoTef registroPagamentoTef in listaRegistroPagamentoTef)
+                    {
+                        // Dates and amounts use the current culture's default formatting here, unlike
+                        // the grid's two-decimal display.
+                        sw.WriteLine(registroPagamentoTef.DenominacaoTipoTransacaoTef
+                            + " | Parcela: " + registroPagamentoTef.NumeroParcela.ToString()
+                            + " | Lote: " + registroPagamentoTef.NumeroLote
+                            + " | Data: " + registroPagamentoTef.DataLote.ToString()
+                            + " | Valor Bruto: R$" + registroPagamentoTef.ValorBruto.ToString()
+                            + " | Valor Taxa de Administração: R$" + registroPagamentoTef.ValorTaxaAdministacao.ToString()
+                            + " | Valor Taxa de Antecipação: R$" + registroPagamentoTef.ValorTaxaAntecipacao.ToString()
+                            + " | Valor Líquido: R$" + registroPagamentoTef.ValorLiquido.ToString());
+                    }
                 }
-                sw.Close();
-                sw.Dispose();
 
                 InfoMsg("Arquivo [" + nomeArquivo + "] gerado com sucesso.");
             }

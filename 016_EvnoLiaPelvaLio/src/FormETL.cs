@@ -361,15 +361,13 @@ namespace EvnoLia.PelvaLio
                     if (etl.Script.Contains("/*UTF-8*/"))
                         encoding = Encoding.UTF8;
 
-                    StreamWriter sw = new StreamWriter(caminho, false, encoding);
-
-                    foreach (var linha in (List<string>)objetoParaExportar[key])
+                    using (StreamWriter sw = new StreamWriter(caminho, false, encoding))
                     {
-                        sw.WriteLine(linha);
+                        foreach (var linha in (List<string>)objetoParaExportar[key])
+                        {
+                            sw.WriteLine(linha);
+                        }
                     }
-
-                    sw.Close();
-                    sw.Dispose();
                 }
                 else if (objetoParaExportar[key] is byte[])
                 {

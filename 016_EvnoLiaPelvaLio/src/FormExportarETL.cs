@@ -489,13 +489,13 @@ namespace EvnoLia.PelvaLio
 
                         // The second argument is false, so an existing file with the same name is
                         // overwritten rather than appended to.
-                        StreamWriter writer = new StreamWriter(nomeArquivoETL, false, encoding);
-                        foreach (var linha in (listaArquivos[key] as List<string>))
+                        using (StreamWriter writer = new StreamWriter(nomeArquivoETL, false, encoding))
                         {
-                            writer.WriteLine(linha);
+                            foreach (var linha in (listaArquivos[key] as List<string>))
+                            {
+                                writer.WriteLine(linha);
+                            }
                         }
-                        writer.Close();
-                        writer.Dispose();
                     }
                     else if(listaArquivos[key] is byte[])
                     {

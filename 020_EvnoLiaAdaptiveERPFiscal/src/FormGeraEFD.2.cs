@@ -101,10 +101,11 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             
             // The file is written as ASCII, so any non-ASCII character in a line, such as an
             // accented letter, is written as '?'.
-            StreamWriter novofile = new StreamWriter(Path.Combine(folderBrowserDialog1.SelectedPath, nome), false, Encoding.ASCII);
-            foreach (string arquivo in lista)
-                novofile.WriteLine(arquivo);
-            novofile.Close();
+            using (StreamWriter novofile = new StreamWriter(Path.Combine(folderBrowserDialog1.SelectedPath, nome), false, Encoding.ASCII))
+            {
+                foreach (string arquivo in lista)
+                    novofile.WriteLine(arquivo);
+            }
 
             InfoMsg("Arquivo EFD gerado com sucesso. Antes de transmití-lo faça a importação do mesmo no sistema de contabilidade " 
                     +"ou no PVA EFD e complemente com as informações faltantes.");
