@@ -78,7 +78,8 @@ namespace EvnoLia.AdaptiveERP.Adaptive
                 condicaoSelecionada = gridViewCondicaoPoliticaComercial.GetRow(rowHandle) as CondicaoPoliticaComercialValida;
                 break;
             }
-            DialogResult = DialogResult.OK;
+            if (condicaoSelecionada != null)
+                DialogResult = DialogResult.OK;
             
         }
     }
