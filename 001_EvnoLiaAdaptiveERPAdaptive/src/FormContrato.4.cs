@@ -59,7 +59,7 @@ namespace EvnoLia.AdaptiveERP.Adaptive
             {
                 mensagemErro = "O campo [Valor de Desconto da Fidelização] não pode ser maior do que o campo [Valor do Contrato] na aba Contrato.";
             }
-            else if ((((fkadpfidelizacaocontratoadpcontratoBindingSource.Current as DataRowView).Row as DSAdpContrato.adp_fidelizacao_contratoRow).quantidade_meses_fidelizacao > 0) && (((fkadpfidelizacaocontratoadpcontratoBindingSource.Current as DataRowView).Row as DSAdpContrato.adp_fidelizacao_contratoRow).quantidade_meses_fidelizacao > 120))
+            else if ((((fkadpfidelizacaocontratoadpcontratoBindingSource.Current as DataRowView).Row as DSAdpContrato.adp_fidelizacao_contratoRow).quantidade_meses_fidelizacao <= 0) || (((fkadpfidelizacaocontratoadpcontratoBindingSource.Current as DataRowView).Row as DSAdpContrato.adp_fidelizacao_contratoRow).quantidade_meses_fidelizacao > 120))
             {
                 mensagemErro = "O campo [Quantidade de Meses da Fidelização] só permite valores na faixa de [1] a [120].";
             }
@@ -265,13 +265,13 @@ namespace EvnoLia.AdaptiveERP.Adaptive
             if (!representanteContrato.Isdata_cancelamentoNull())
             {
                 XtraMessageBox.Show(this, "Não é permitido cancelar um registro já cancelado.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                gridViewAdpAjusteContrato.Focus();
+                gridViewAdpRepresentanteContrato.Focus();
                 return;
             }
             else if(representanteContrato.fim_vigencia.Date < Sessao.ObtemDataHoraServidor().Date)
             {
                 XtraMessageBox.Show(this, "Não é permitido cancelar um registro fora do período de vigência.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                gridViewAdpAjusteContrato.Focus();
+                gridViewAdpRepresentanteContrato.Focus();
                 return;
             }
             using (FormMotivoCancelamento frm = new FormMotivoCancelamento(((adpcontratoBindingSource.Current as DataRowView).Row as DSAdpContrato.adp_contratoRow).id_contrato, true, "Data Cancelamento*:", false))
@@ -399,7 +399,7 @@ namespace EvnoLia.AdaptiveERP.Adaptive
             if (!ajusteContrato.Isdata_autorizacaoNull())
             {
                 XtraMessageBox.Show(this, "Não é permitido autorizar um ajuste já autorizado.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                gridViewAdpFidelizacaoContrato.Focus();
+                gridViewAdpAjusteContrato.Focus();
                 return;
             }
             // The dialog is opened with its date option off and an empty label, so only the reason
