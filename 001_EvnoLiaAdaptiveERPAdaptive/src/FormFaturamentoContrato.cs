@@ -193,7 +193,8 @@ namespace EvnoLia.AdaptiveERP.Adaptive
                 // runs silently, and an empty result just leaves an empty grid.
                 XtraMessageBox.Show(this, "Não existem faturamentos para os parâmetros informados.", "Atenção",
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                // Returning here skips the totals refresh; the grid was already cleared above.
+                // The grid was already cleared above, so the totals are refreshed before returning.
+                AtualizaTelaTotais();
                 return;
             }
 
