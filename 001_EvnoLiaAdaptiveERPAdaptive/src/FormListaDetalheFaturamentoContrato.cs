@@ -119,17 +119,22 @@ namespace EvnoLia.AdaptiveERP.Adaptive
             // An existing file at the chosen path is overwritten, not appended to.
             StreamWriter sw = new StreamWriter(saveFileDialog.FileName);
 
-            foreach (FaturamentoAjusteContrato item in listaAjuste)
+            try
             {
-                sw.WriteLine(item.ToString());
-            }
+                foreach (FaturamentoAjusteContrato item in listaAjuste)
+                {
+                    sw.WriteLine(item.ToString());
+                }
 
-            foreach (FaturamentoComissaoRepresentanteContrato item in listaComissao)
+                foreach (FaturamentoComissaoRepresentanteContrato item in listaComissao)
+                {
+                    sw.WriteLine(item.ToString());
+                }
+            }
+            finally
             {
-                sw.WriteLine(item.ToString());
+                sw.Close();
             }
-
-            sw.Close();
 
             XtraMessageBox.Show(this, "Detalhe do faturamento salvo com sucesso.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
