@@ -172,7 +172,8 @@ namespace EvnoLia.AdaptiveERP.Adaptive
             // passes.
             for (int i = 0; i < gridViewComissaoServicoAvulso.RowCount; i++)
             {
-                percentualRateio += Convert.ToDecimal(gridViewComissaoServicoAvulso.GetRowCellValue(i, "percentual_comissao"));
+                object valorPercentual = gridViewComissaoServicoAvulso.GetRowCellValue(i, "percentual_comissao");
+                percentualRateio += valorPercentual is DBNull ? 0 : Convert.ToDecimal(valorPercentual);
             }
 
             // A total of exactly 100% is accepted. Only a sum above 100 blocks the save; for
