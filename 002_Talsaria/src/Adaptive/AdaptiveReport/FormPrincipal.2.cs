@@ -199,6 +199,12 @@ namespace Adaptive.AdaptiveReport
 
                         foreach (DSExportacao.VISAORow rowVS in DataSet.VISAO.Rows)
                         {
+                            // Only views belonging to this data set are copied.
+                            if (rowVS.ID_CONJUNTO_DADO != row.ID_CONJUNTO_DADO)
+                            {
+                                continue;
+                            }
+
                             // Every view gets a fresh id, even if a view with the same exported id
                             // exists locally.
                             novosIds.Add(rowVS.ID_VISAO, AdaptiveReportHelper.NovoGuid());
