@@ -85,9 +85,9 @@ namespace Adaptive.AdaptiveReport
 				// abre FolderBrowser para a escolha do diretório destino
 				if (folderBrowserDialogPacote.ShowDialog() != System.Windows.Forms.DialogResult.OK)
 				{
-					// Cancelling the folder dialog also returns false, and the menu handler treats
-					// any false as a failed release and shows the error box.
-					return false;
+					// Cancelling the folder dialog is not an error, so it returns true and the menu
+					// handler shows no error box.
+					return true;
 				}
 				string idDiretorio = folderBrowserDialogPacote.SelectedPath;
 
@@ -109,7 +109,7 @@ namespace Adaptive.AdaptiveReport
 					, MessageBoxIcon.Question
 					) == System.Windows.Forms.DialogResult.No)
 				{
-					return false;
+					return true;
 				};
 
 				AdaptiveReportHelper.doLiberaPacote(idPacote, idDiretorio);
@@ -502,9 +502,8 @@ namespace Adaptive.AdaptiveReport
 
 		private string obtemDiretorioSistema()
 		{
-			// Removes the first six characters of the assembly's directory path; a path shorter
-			// than six characters throws ArgumentOutOfRangeException.
-			return Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location).Remove(0, 6);
+			// Returns the directory of the assembly's file path.
+			return Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 		}
 
 		private void excluiDiretorio(string Diretorio)
