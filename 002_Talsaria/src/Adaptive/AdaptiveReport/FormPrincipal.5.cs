@@ -25,8 +25,8 @@ namespace Adaptive.AdaptiveReport
                 contem_pv = Persist.DataSet.parametro_visao.ToList().Where(pv => pv.id_parametro == p.id_parametro).Count() > 0;
 
                 // A parameter is kept if any report or view references it, or if its name starts
-                // with "__". Substring(0, 2) requires every name to have at least two characters.
-                if ((Persist.DataSet.parametro_relatorio.ToList().Where(pr => { return pr.id_parametro == p.id_parametro; }).Count() == 0 & !contem_pv) && p.nome.Substring(0, 2) != "__")
+                // with "__". Names shorter than two characters never start with "__".
+                if ((Persist.DataSet.parametro_relatorio.ToList().Where(pr => { return pr.id_parametro == p.id_parametro; }).Count() == 0 & !contem_pv) && !p.nome.StartsWith("__", StringComparison.Ordinal))
                 {
                     // Dictionary.Add throws if two rows share an id.
                     list_parametros.Add(p.id_parametro, p);
