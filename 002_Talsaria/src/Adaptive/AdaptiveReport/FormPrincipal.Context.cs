@@ -427,6 +427,7 @@ namespace Adaptive.AdaptiveReport
             // First throws when no list has this id, as with data sources.
             global::AdaptiveReport.Persistencia.ReportDataSet.lista_valorRow r = Persistencia.Persist.DataSet.lista_valor.Where(lv => lv.id_lista_valor == idListaValor).First();
             Persistencia.Persist.DataSet.lista_valor.Removelista_valorRow(r);
+            Persistencia.Persist.Persistir();
             AtualizaMenuRaiz("Listas de Valores", true);
         }
 
