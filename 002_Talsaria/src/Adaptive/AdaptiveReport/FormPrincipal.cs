@@ -279,7 +279,7 @@ namespace Adaptive.AdaptiveReport
                 DSExportacao dataSetExportacao = obtemDataSetExportacao(relatorio);
                 // The package is named after the report, so a report named "Vendas" is exported as
                 // "Vendas.ra" and overwrites any file of that name in the chosen folder.
-                compactarRelatorio(dataSetExportacao, relatorio.id_relatorio, Path.Combine(folderBrowserDialogRelatorio.SelectedPath, relatorio.nome + ".ra"));
+                compactarRelatorio(dataSetExportacao, relatorio.id_relatorio, Path.Combine(folderBrowserDialogRelatorio.SelectedPath, string.Join("_", relatorio.nome.Split(Path.GetInvalidFileNameChars())) + ".ra"));
                 DevExpress.XtraEditors.XtraMessageBox.Show(this, "Relatório Exportado com sucesso!", "Confirmação", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
@@ -369,14 +369,14 @@ namespace Adaptive.AdaptiveReport
             logger.Trace(string.Empty);
             logger.Debug("IdRelatorio=" + IdRelatorio);
 
-            /* Compacta Relatório */
-            ZipOutputStream OutputStream = new ICSharpCode.SharpZipLib.Zip.ZipOutputStream(System.IO.File.Create(Pasta));
-
             #region Layout
             // The layout is read from disk before any entry is written, so the package always
             // pairs the data set with the layout stored under this report's id.
             byte[] byteLayout = System.IO.File.ReadAllBytes(AdaptiveReportHelper.ObtemPathLayout(IdRelatorio));
             #endregion
+
+            /* Compacta Relatório */
+            using ZipOutputStream OutputStream = new ICSharpCode.SharpZipLib.Zip.ZipOutputStream(System.IO.File.Create(Pasta));
 
             String klayout = "Layout.lay";
             String relatorio = "Relatorio.rel";
