@@ -18,6 +18,7 @@ namespace Obsaria.SyroVio
         private static EvnoLia.PelvaLio.Server.IDicionarioService dicionarioService = null;
         private static EvnoLia.PelvaLio.Server.ILoginService loginService = null;
         private static bool logou = false;
+        private static string chaveSegurancaCanal = null;
 
         public static void Inicializa()
         {
@@ -63,6 +64,7 @@ namespace Obsaria.SyroVio
                     loginService.FinalizaSessao();
                 }
 
+                channel.Active = false;
                 channel = new RemObjects.SDK.IpSuperTcpClientChannel();
             }
             catch (Exception ex)
@@ -91,9 +93,11 @@ namespace Obsaria.SyroVio
                 logger.Debug("ConexaoSincronizadorServer.Host=" + configuracaoServidorVO.Servidor);
                 logger.Debug("ConexaoSincronizadorServer.Porta=" + configuracaoServidorVO.Porta.ToString());
 
-                if (channel.Hostname != configuracaoServidorVO.Servidor)
+                if (channel.Hostname != configuracaoServidorVO.Servidor || channel.Port != configuracaoServidorVO.Porta || configuracaoServidorVO.ChaveSeguranca != chaveSegurancaCanal)
                 {
                     // conexão com o Servidor
+                    logou = false;
+                    chaveSegurancaCanal = configuracaoServidorVO.ChaveSeguranca;
                     channel.Active = false;
                     channel.Hostname = configuracaoServidorVO.Servidor;
                     channel.MaxPackageSize = 512 * 1024 * 1024;
@@ -152,6 +156,7 @@ namespace Obsaria.SyroVio
                         if (c.Usuario.ExigeMudancaSenha)
                         {
                             msgErro = "O Administrador solicitou que você mude sua senha. Acesse o Petros.";
+                            DesconectaServidor();
                             return false;
                         }
                         else if (c.Usuario.SenhaExpira)
@@ -161,6 +166,7 @@ namespace Obsaria.SyroVio
                             if (tsSenhaExpira.TotalDays >= limiteMinimoMudancaSenha)
                             {
                                 msgErro = "Sua senha expirou. Você precisa alterar a senha para prosseguir. Acesse o Petros";
+                                DesconectaServidor();
                                 return false;
                             }
                         }
@@ -403,16 +409,19 @@ namespace Obsaria.SyroVio
                 {
                     if (conexaoDB)
                     {
-                        var data = abstractConnection.NewCommand(sql, System.Data.CommandType.Text).ExecuteReader();
-                        while (data.Read())
+                        using (var cmd = abstractConnection.NewCommand(sql, System.Data.CommandType.Text))
+                        using (var data = cmd.ExecuteReader())
                         {
-                            if (listaValor.tipo_lista == 1)
+                            while (data.Read())
                             {
-                                l.Add(new ItemListaValor((long)data[listaValor.campo_chave], (string)data[listaValor.campo_titulo]));
-                            }
-                            else
-                            {
-                                l.Add(new ItemListaValor((long)data[listaValor.campo_chave], (string)data[listaValor.campo_codigo], (string)data[listaValor.campo_titulo]));
+                                if (listaValor.tipo_lista == 1)
+                                {
+                                    l.Add(new ItemListaValor((long)data[listaValor.campo_chave], (string)data[listaValor.campo_titulo]));
+                                }
+                                else
+                                {
+                                    l.Add(new ItemListaValor((long)data[listaValor.campo_chave], (string)data[listaValor.campo_codigo], (string)data[listaValor.campo_titulo]));
+                                }
                             }
                         }
                     }
