@@ -97,7 +97,7 @@ namespace Talsaria.AdaptiveReport
         {
             string sqlRetorno = sql;
 
-            foreach (string nomeParametro in listaValorParametros.Keys)
+            foreach (string nomeParametro in listaValorParametros.Keys.OrderByDescending(p => p.Length).ToList())
                 while (sqlRetorno.IndexOf(":" + nomeParametro) >= 0)
                 {
                     if (listaValorParametros[nomeParametro] is DateTime)
@@ -132,7 +132,7 @@ namespace Talsaria.AdaptiveReport
                             }
                             else
                                 if (listaValorParametros[nomeParametro] is decimal)
-                                    sqlRetorno = sqlRetorno.Replace(":" + nomeParametro, listaValorParametros[nomeParametro].ToString().Replace(".", "").Replace(",", "."));
+                                    sqlRetorno = sqlRetorno.Replace(":" + nomeParametro, ((decimal)listaValorParametros[nomeParametro]).ToString(System.Globalization.CultureInfo.InvariantCulture));
                                 else
                                     sqlRetorno = sqlRetorno.Replace(":" + nomeParametro, listaValorParametros[nomeParametro].ToString());
                         }

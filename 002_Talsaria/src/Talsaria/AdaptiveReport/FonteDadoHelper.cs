@@ -50,6 +50,7 @@ namespace Talsaria.AdaptiveReport
         private static IDicionarioService dicionarioService = null;
         private static ILoginService loginService = null;
         private static bool logou = false;
+        private static string chaveSegurancaCanal = null;
 
         public static void Inicializa()
         {
@@ -97,6 +98,7 @@ namespace Talsaria.AdaptiveReport
             {
                 logou = false;
                 loginService?.FinalizaSessao();
+                channel.Active = false;
                 channel = new IpSuperTcpClientChannel();
             }
             catch (Exception e)
@@ -123,9 +125,11 @@ namespace Talsaria.AdaptiveReport
                 logger.Debug(string.Format("Porta={0}", Convert.ToString(configuracaoServidorVO.Porta)));
                 logger.Debug("ConexaoSincronizadorServer.Host=" + configuracaoServidorVO.Servidor);
                 logger.Debug("ConexaoSincronizadorServer.Porta=" + configuracaoServidorVO.Porta.ToString());
-                if (channel.Hostname != configuracaoServidorVO.Servidor)
+                if (channel.Hostname != configuracaoServidorVO.Servidor || channel.Port != configuracaoServidorVO.Porta || chaveSegurancaCanal != configuracaoServidorVO.ChaveSeguranca)
                 {
+                    logou = false;
                     channel.Active = false;
+                    chaveSegurancaCanal = configuracaoServidorVO.ChaveSeguranca;
                     channel.Hostname = configuracaoServidorVO.Servidor;
                     channel.MaxPackageSize = 536870912;
                     channel.Port = configuracaoServidorVO.Porta;
@@ -175,6 +179,7 @@ namespace Talsaria.AdaptiveReport
                             if (conexaoRetorno.Usuario.ExigeMudancaSenha)
                             {
                                 msgErro = "O Administrador solicitou que você mude sua senha. Acesse o Petros.";
+                                DesconectaServidor();
                                 return false;
                             }
                             if (conexaoRetorno.Usuario.SenhaExpira)
@@ -184,6 +189,7 @@ namespace Talsaria.AdaptiveReport
                                 if (tsDiasMudancaSenha.TotalDays >= minimoDiasMudancaSenha)
                                 {
                                     msgErro = "Sua senha expirou. Você precisa alterar a senha para prosseguir. Acesse o Petros";
+                                    DesconectaServidor();
                                     return false;
                                 }
                             }
@@ -268,7 +274,7 @@ namespace Talsaria.AdaptiveReport
         public static string SubstituiParametrosPorValor(string sql, IDictionary<string, ReportDataSet.parametroRow> listaParametro, IDictionary<string, object> listaValorParametros)
         {
             string ret = sql;
-            foreach (string parametro in listaValorParametros.Keys)
+            foreach (string parametro in listaValorParametros.Keys.OrderByDescending(p => p.Length).ToList())
                 while (ret.IndexOf(":" + parametro) >= 0)
                     if (listaValorParametros[parametro] is DateTime)
                     {
@@ -295,7 +301,7 @@ namespace Talsaria.AdaptiveReport
                         ret = ret.Replace(":" + parametro, tempStr);
                     }
                     else if (listaValorParametros[parametro] is decimal)
-                        ret = ret.Replace(":" + parametro, listaValorParametros[parametro].ToString().Replace(".", "").Replace(",", "."));
+                        ret = ret.Replace(":" + parametro, ((decimal)listaValorParametros[parametro]).ToString(System.Globalization.CultureInfo.InvariantCulture));
                     else
                         ret = ret.Replace(":" + parametro, (listaValorParametros[parametro].ToString()));
             return ret;
@@ -476,7 +482,8 @@ namespace Talsaria.AdaptiveReport
                 {
                     if (conexaoDB)
                     {
-                        IDataReader dt = abstractConnection.NewCommand(sql, CommandType.Text).ExecuteReader();
+                        using (var cmd = abstractConnection.NewCommand(sql, CommandType.Text))
+                        using (IDataReader dt = cmd.ExecuteReader())
                         while (dt.Read())
                             if (listaValor.tipo_lista == 1L)
                                 itensListaValor.Add(new ItemListaValor((long)dt[listaValor.campo_chave], (string)dt[listaValor.campo_titulo]));
