@@ -224,15 +224,17 @@ namespace Adaptive.AdaptiveReport
                          join cd in Persist.DataSet.conjunto_dado on r.id_conjunto_dado equals cd.id_conjunto_dado
                          where r.id_conjunto_dado == idConjuntoDado
                          select new { r, cd }).Count();
-            if (count.Equals(1))
-                doExcluiConjuntoDado(idConjuntoDado, false);
 
             foreach (var row in Persist.DataSet.relatorio_pacote.Where(w => w.id_relatorio == relatorioDelete.id_relatorio).ToList())
                 Persist.DataSet.relatorio_pacote.Removerelatorio_pacoteRow(row);
+            foreach (var row in Persist.DataSet.parametro_relatorio.Where(w => w.id_relatorio == relatorioDelete.id_relatorio).ToList())
+                Persist.DataSet.parametro_relatorio.Removeparametro_relatorioRow(row);
             // The layout file is named by the report id and is removed along with the row.
             File.Delete(AdaptiveReportHelper.ObtemPathLayout(relatorioDelete.id_relatorio));
             Persist.DataSet.relatorio.RemoverelatorioRow(relatorioDelete);
             Persist.Persistir();
+            if (count.Equals(1))
+                doExcluiConjuntoDado(idConjuntoDado, false);
             AtualizaMenuRaiz("Relatórios", true);
         }
         private void doDuplicarRelatorio(string idRelatorio)

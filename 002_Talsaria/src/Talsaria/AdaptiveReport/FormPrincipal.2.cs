@@ -370,13 +370,10 @@ namespace Talsaria.AdaptiveReport
                 Persist.DataSet.relatorio.Where(r => r.id_relatorio == idRelatorio).First();
 
             //Se só há um relatório no conjunto de dados então o conjunto será excluído
-            if ((from r in Persist.DataSet.relatorio
+            string idConjuntoDadoRelatorio = relatorioRow.id_conjunto_dado;
+            bool excluiConjuntoDado = (from r in Persist.DataSet.relatorio
                  join cd in Persist.DataSet.conjunto_dado on r.id_conjunto_dado equals cd.id_conjunto_dado
-                 select new { r, cd }).Where((a) => a.r.id_conjunto_dado == relatorioRow.id_conjunto_dado).Select(a => a.cd).ToList().Count == 1)
-            {
-                //Excluí o conjunto de dados
-                doExcluiConjuntoDado(relatorioRow.id_conjunto_dado, false);
-            }
+                 select new { r, cd }).Where((a) => a.r.id_conjunto_dado == relatorioRow.id_conjunto_dado).Select(a => a.cd).ToList().Count == 1;
 
             //Exclui os pacotes onde o relatorio está associado
             foreach (ReportDataSet.relatorio_pacoteRow relatorio_pacoteFilha in
@@ -385,12 +382,25 @@ namespace Talsaria.AdaptiveReport
                 Persist.DataSet.relatorio_pacote.Removerelatorio_pacoteRow(relatorio_pacoteFilha);
             }
 
+            //Exclui filhos da tabela parametro_relatorio
+            foreach (ReportDataSet.parametro_relatorioRow parametro_relatorioFilho in
+                     Persist.DataSet.parametro_relatorio.Where(pr => pr.id_relatorio.Equals(idRelatorio)).ToList())
+            {
+                Persist.DataSet.parametro_relatorio.Removeparametro_relatorioRow(parametro_relatorioFilho);
+            }
+
             // The layout file is deleted before the row is removed and saved; if Persistir then
             // fails, the row remains but its layout is gone.
             File.Delete(AdaptiveReportHelper.ObtemPathLayout(relatorioRow.id_relatorio));
             Persist.DataSet.relatorio.RemoverelatorioRow(relatorioRow);
 
             Persist.Persistir();
+
+            if (excluiConjuntoDado)
+            {
+                //Excluí o conjunto de dados
+                doExcluiConjuntoDado(idConjuntoDadoRelatorio, false);
+            }
             //atualiza treeview
             AtualizaMenuRaiz("Relatórios",true);
         }
@@ -468,7 +478,7 @@ namespace Talsaria.AdaptiveReport
 
                 compactarRelatorio(obtemDataSetExportacao(relatorio),
                                    relatorio.id_relatorio,
-                                   Path.Combine(folderBrowserDialogRelatorio.SelectedPath, relatorio.nome + ".ra")
+                                   Path.Combine(folderBrowserDialogRelatorio.SelectedPath, string.Join("_", relatorio.nome.Split(Path.GetInvalidFileNameChars())) + ".ra")
                                    );
 
                 DevExpress.XtraEditors.XtraMessageBox.Show(this, "Relatório Exportado com sucesso!", "Confirmação", MessageBoxButtons.OK,
@@ -488,7 +498,8 @@ namespace Talsaria.AdaptiveReport
             logger.Debug("IdRelatorio=" + IdRelatorio);
 
             // File.Create overwrites an existing package of the same name.
-            ZipOutputStream zipStream = new ZipOutputStream(File.Create(Pasta));
+            using (ZipOutputStream zipStream = new ZipOutputStream(File.Create(Pasta)))
+            {
             // ReadAllBytes never returns null, so the layout entry is always written; a missing
             // layout file throws before anything is added to the package.
             byte[] layout = File.ReadAllBytes(AdaptiveReportHelper.ObtemPathLayout(IdRelatorio));
@@ -519,6 +530,7 @@ namespace Talsaria.AdaptiveReport
             dadosStream.Close();
             zipStream.Finish();
             zipStream.Close();
+            }
         }
 
         #endregion
