@@ -201,12 +201,14 @@ namespace Talsaria.AdaptiveReport
 
                         Persistencia.Persist.DataSet.conjunto_dado.Addconjunto_dadoRow(r);
 
-                        // Every view row in the package is attached to this dataset. It is not
-                        // filtered by dataset id, unlike view relations below.
+                        // Only view rows belonging to this dataset are attached to it, filtered
+                        // by dataset id like view relations below.
                         foreach (DSExportacao.VISAORow rView in DataSet.VISAO.Rows)
                         {
-                            // Each view gets a fresh id. If a package held two new datasets, the
-                            // second pass would add the same view ids again and throw.
+                            if (rView.ID_CONJUNTO_DADO != row.ID_CONJUNTO_DADO) continue;
+
+                            // Each view gets a fresh id. Each view is processed once, under its
+                            // own dataset.
                             idConvertido.Add(rView.ID_VISAO, AdaptiveReportHelper.NovoGuid());
 
                             ReportDataSet.visaoRow vR = Persistencia.Persist.DataSet.visao.NewvisaoRow();
