@@ -33,7 +33,7 @@ namespace Adaptive.AdaptiveReport
             // The whole export runs only when the report has a data set; with no data set, only
             // report parameters, their value lists and those lists' data sources are gathered, and
             // no view, relationship or data set row is written.
-            if (relatorio.id_conjunto_dado != null)
+            if (!relatorio.Isid_conjunto_dadoNull())
             {
                 // First() throws if the referenced data set row is missing from the in-memory
                 // DataSet, so a dangling id aborts the export instead of producing a partial file.
@@ -272,8 +272,8 @@ namespace Adaptive.AdaptiveReport
             relatorioExportacao.DESCRICAO = relatorio.descricao;
             relatorioExportacao.TIPO = relatorio.tipo;
             relatorioExportacao.SITUACAO = relatorio.situacao;
-            // Copied directly, with no null check, unlike the other nullable foreign keys.
-            relatorioExportacao.ID_CONJUNTO_DADO = relatorio.id_conjunto_dado;
+            if (!relatorio.Isid_conjunto_dadoNull())
+                relatorioExportacao.ID_CONJUNTO_DADO = relatorio.id_conjunto_dado;
             // The layout is always exported as null, so an imported report arrives with no layout.
             relatorioExportacao.SetLAYOUT_RELATORIONull();
             relatorioExportacao.DATA_CRIACAO = relatorio.data_criacao;

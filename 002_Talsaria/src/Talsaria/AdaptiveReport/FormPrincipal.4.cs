@@ -32,7 +32,7 @@ namespace Talsaria.AdaptiveReport
             List<ReportDataSet.lista_valorRow> listaValores = new List<ReportDataSet.lista_valorRow>();
             List<ReportDataSet.parametroRow> parametrosExportacao = new List<ReportDataSet.parametroRow>();
 
-            if (relatorio.id_conjunto_dado != null)
+            if (!relatorio.Isid_conjunto_dadoNull())
             {
                 // First throws if the report names a data set that has no row.
                 conjunto = Persist.DataSet.conjunto_dado.Where(c => c.id_conjunto_dado == relatorio.id_conjunto_dado).First();
@@ -259,7 +259,10 @@ namespace Talsaria.AdaptiveReport
             newRelatorioRow.DESCRICAO = relatorio.descricao;
             newRelatorioRow.TIPO = relatorio.tipo;
             newRelatorioRow.SITUACAO = relatorio.situacao;
-            newRelatorioRow.ID_CONJUNTO_DADO = relatorio.id_conjunto_dado;
+            if (!relatorio.Isid_conjunto_dadoNull())
+            {
+                newRelatorioRow.ID_CONJUNTO_DADO = relatorio.id_conjunto_dado;
+            }
             // The layout column is always left null in this export dataset.
             newRelatorioRow.SetLAYOUT_RELATORIONull();
             newRelatorioRow.DATA_CRIACAO = relatorio.data_criacao;
