@@ -261,7 +261,7 @@ namespace Talsaria.AdaptiveReport
         /// Starts one task per data set in the package and waits for all of them. Failures show
         /// only through the shared flag resTeste, which is never reset to true, so one failed run
         /// makes every later call in the process return false. The exception from WaitAll is
-        /// swallowed, so the return value is the only signal.
+        /// caught and recorded there, so the return value is the only signal.
         /// </summary>
         public static bool doTestaPacote(String idPacote, String destino = "", bool manual = false)
         {
@@ -293,6 +293,7 @@ namespace Talsaria.AdaptiveReport
             }
             catch (System.Exception ex)
             {
+                resTeste = false;
             }
             Console.WriteLine(DateTime.Now.ToString() + " - AdaptiveReport - Relatorios testados com " + (resTeste ? "sucesso" : "erro") + "!");
             return resTeste;
@@ -301,7 +302,7 @@ namespace Talsaria.AdaptiveReport
         /// <summary>
         /// Tests every data set in the package over a single PostgreSQL connection, one after
         /// another. The first failing view throws out of the loop, so the data sets after it are
-        /// not tested. The connection is opened before the try and is never closed here, so a
+        /// not tested. The connection is opened before the try and closed after it, so a
         /// failed Open throws to the caller instead of returning false.
         /// </summary>
         public static bool doTestaConsulta(String idPacote, string host, string database, string usuario, string senha, int porta)
@@ -337,6 +338,11 @@ namespace Talsaria.AdaptiveReport
             }
             catch (System.Exception ex)
             {
+                resTeste = false;
+            }
+            finally
+            {
+                conn.Close();
             }
             Console.WriteLine(DateTime.Now.ToString() + " - AdaptiveReport - Relatorios testados com " + (resTeste ? "sucesso" : "erro") + "!");
             return resTeste;

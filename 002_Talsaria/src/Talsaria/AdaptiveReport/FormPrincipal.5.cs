@@ -22,7 +22,7 @@ namespace Talsaria.AdaptiveReport
     public partial class FormPrincipal : XtraForm
     {
         /// <summary>
-        /// Both test methods return this field as their outcome, and neither one assigns it here.
+        /// Both test methods return this field as their outcome, and each sets it to false when its catch runs.
         /// </summary>
         bool resTeste = true;
 
@@ -87,13 +87,14 @@ namespace Talsaria.AdaptiveReport
                     t.Start();
                     threadsList.Add(t);
                 }
-                // If any task throws, WaitAll raises an AggregateException, which the empty catch
-                // absorbs, so the log and return below still run.
+                // If any task throws, WaitAll raises an AggregateException, which the catch
+                // records as a failed result before the log and return below run.
                 Task.WaitAll(threadsList.ToArray());
 
             }
             catch
             {
+                resTeste = false;
             }
 
             Console.WriteLine(DateTime.Now.ToString() + " - AdaptiveReport - Relatorios testados com " +
@@ -162,6 +163,11 @@ namespace Talsaria.AdaptiveReport
             }
             catch
             {
+                resTeste = false;
+            }
+            finally
+            {
+                _conn.Close();
             }
 
             Console.WriteLine(DateTime.Now.ToString() + " - AdaptiveReport - Relatorios testados com " +
