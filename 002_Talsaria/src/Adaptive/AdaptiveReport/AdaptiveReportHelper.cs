@@ -530,10 +530,11 @@ namespace Talsaria.AdaptiveReport
         /// <summary>
         /// Bumps the release number and date, builds data sets for the reports that are ready, zips
         /// the package to "destino/&lt;nome&gt;.pra", and then saves. Any exception is logged and
-        /// makes the call return false. The in-memory increment is not rolled back in that case.
+        /// makes the call return false. The in-memory increment is rolled back in that case.
         /// </summary>
         public static bool doLiberaPacote(String idPacote, string destino)
         {
+            Action restauraPacote = () => { };
             try
             {
                 string nomePacote;
@@ -544,6 +545,14 @@ namespace Talsaria.AdaptiveReport
                     return false;
                 }
                 var pacote = Persist.DataSet.pacote.Where(p => p.id_pacote == idPacote).First();
+                bool pacoteSemAlteracoes = pacote.RowState == DataRowState.Unchanged;
+                object liberacaoAnterior = pacote["liberacao"];
+                object dataLiberacaoAnterior = pacote["data_liberacao"];
+                restauraPacote = () =>
+                {
+                    if (pacoteSemAlteracoes) { pacote.RejectChanges(); }
+                    else { pacote["liberacao"] = liberacaoAnterior; pacote["data_liberacao"] = dataLiberacaoAnterior; }
+                };
                 // The release number is incremented before the zip is built so that Pacote.pac
                 // carries the new value. For example, liberacao 4 is written as 5.
                 pacote.liberacao = pacote.liberacao + 1;
@@ -580,6 +589,7 @@ namespace Talsaria.AdaptiveReport
                 // Data is saved only after the zip has been written, so a failure while
                 // compressing leaves the stored release number unchanged.
                 Persist.Persistir();
+                restauraPacote = () => { };
                 dictDataSetsRelatorio.Clear();
                 Console.WriteLine(DateTime.Now.ToString() + " - AdaptiveReport - Pacote de Relatorios gerado com sucesso!");
                 logger.Info("Pacote de Relatorios gerado com sucesso!");
@@ -587,6 +597,7 @@ namespace Talsaria.AdaptiveReport
             }
             catch (Exception e)
             {
+                restauraPacote();
                 Console.WriteLine(DateTime.Now.ToString() + " - AdaptiveReport - " + "ERRO: " + e.Message);
                 logger.Error(e.ToString());
                 return false;

@@ -167,6 +167,7 @@ namespace Talsaria.AdaptiveReport
 
         public bool doLiberaPacote(string idPacote, string destino)
         {
+            Action restauraPacote = () => { };
             try
             {
                 // An empty destino means interactive use, with a folder dialog and confirmation
@@ -178,7 +179,7 @@ namespace Talsaria.AdaptiveReport
                 {
                     if (folderBrowserDialogPacote.ShowDialog() != DialogResult.OK)
                     {
-                        return false;
+                        return true;
                     }
 
                     destino = folderBrowserDialogPacote.SelectedPath;
@@ -187,6 +188,14 @@ namespace Talsaria.AdaptiveReport
                 // First() throws when the package id is unknown. The catch below turns that into a
                 // false result.
                 var pacote = Persist.DataSet.pacote.Where(p => p.id_pacote == idPacote).First();
+                bool pacoteSemAlteracoes = pacote.RowState == DataRowState.Unchanged;
+                object liberacaoAnterior = pacote["liberacao"];
+                object dataLiberacaoAnterior = pacote["data_liberacao"];
+                restauraPacote = () =>
+                {
+                    if (pacoteSemAlteracoes) { pacote.RejectChanges(); }
+                    else { pacote["liberacao"] = liberacaoAnterior; pacote["data_liberacao"] = dataLiberacaoAnterior; }
+                };
 
                 // The release counter and date change only in memory here. They are persisted
                 // further down, only after compression succeeds. If an exception occurs first,
@@ -225,7 +234,8 @@ namespace Talsaria.AdaptiveReport
 
                 if (escolheu && mensagemNaoLiberado != string.Empty && XtraMessageBox.Show(this, "Os Relatórios [" + mensagemNaoLiberado + "] não estão Liberados. Deseja Continuar?", "Confirmação", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                 {
-                    return false;
+                    restauraPacote();
+                    return true;
                 }
                 
                 // The cache is rebuilt on every release and cleared again after a successful one.
@@ -261,6 +271,7 @@ namespace Talsaria.AdaptiveReport
                 // Persistence happens after the package file is written, so a failed compression
                 // leaves the database unchanged by this release.
                 Persist.Persistir();
+                restauraPacote = () => { };
 
                 if(escolheu) XtraMessageBox.Show(this, "Pacote Liberado com sucesso!", "Confirmação", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
@@ -273,6 +284,7 @@ namespace Talsaria.AdaptiveReport
             }
             catch (Exception e)
             {
+                restauraPacote();
                 Console.WriteLine(DateTime.Now.ToString() + " - AdaptiveReport - ERRO: " + e.Message);
                 logger.Error(e.ToString());
                 return false;
