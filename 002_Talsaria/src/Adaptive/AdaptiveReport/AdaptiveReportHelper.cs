@@ -173,9 +173,7 @@ namespace Talsaria.AdaptiveReport
             relatorioRow.titulo = Relatorio.titulo;
             relatorioRow.tipo = Relatorio.tipo;
             relatorioRow.descricao = Relatorio.descricao;
-            // This null check comes too late to help, because Relatorio has already been
-            // dereferenced on the lines above.
-            relatorioRow.assinatura = Relatorio == null ? string.Empty : Relatorio.assinatura;
+            relatorioRow.assinatura = Relatorio.IsassinaturaNull() ? string.Empty : Relatorio.assinatura;
             relatorioRow.mascara_visibilidade_perfil = Relatorio.mascara_visibilidade_perfil;
 
             dsRelatorio.relatorio.AddrelatorioRow(relatorioRow);
@@ -609,11 +607,12 @@ namespace Talsaria.AdaptiveReport
         /// For each cached report, writes "&lt;id&gt;.rel" (the data set XML with its schema) and
         /// "&lt;id&gt;.lay" (the raw layout), then writes "Pacote.pac" with the package row. Finish
         /// writes the zip central directory, so it must come before Close. A missing layout file
-        /// throws, and the file that was already created is left open.
+        /// throws, and the file that was already created is closed.
         /// </summary>
         static private void compactarPacote(String nomePacote, ReportDataSet.pacoteRow pacote)
         {
-            var stream = new ZipOutputStream(File.Create(nomePacote));
+            using (var stream = new ZipOutputStream(File.Create(nomePacote)))
+            {
             foreach (DSRelatorio dsRelatorio in dsRelatorioCache.Values)
             {
                 logger.Debug("Titulo=" + dsRelatorio.relatorio[0].titulo);
@@ -655,6 +654,7 @@ namespace Talsaria.AdaptiveReport
             streamPacote.Close();
             stream.Finish();
             stream.Close();
+            }
         }
     }
 }

@@ -33,7 +33,8 @@ namespace Talsaria.AdaptiveReport
         /// </summary>
         private void compactarPacote(string nomePacote, ReportDataSet.pacoteRow pacote)
         {
-            ZipOutputStream zipOut = new ZipOutputStream(File.Create(nomePacote));
+            using (ZipOutputStream zipOut = new ZipOutputStream(File.Create(nomePacote)))
+            {
             
             foreach (DSRelatorio ds in dsRelatorioCache.Values)
             {
@@ -97,6 +98,7 @@ namespace Talsaria.AdaptiveReport
             // zip. Close also closes the FileStream from File.Create.
             zipOut.Finish();
             zipOut.Close();
+            }
         }
 
         /// <summary>
@@ -125,7 +127,7 @@ namespace Talsaria.AdaptiveReport
 			rowRelatorio.titulo = Relatorio.titulo;
 			rowRelatorio.tipo = Relatorio.tipo;
 			rowRelatorio.descricao = Relatorio.descricao;
-            rowRelatorio.assinatura = (Relatorio == null ? String.Empty : Relatorio.assinatura);
+            rowRelatorio.assinatura = (Relatorio.IsassinaturaNull() ? String.Empty : Relatorio.assinatura);
 			rowRelatorio.mascara_visibilidade_perfil = Relatorio.mascara_visibilidade_perfil;
 			dsRelatorio.relatorio.AddrelatorioRow(rowRelatorio);
 
