@@ -443,6 +443,8 @@ namespace Talsaria.AdaptiveReport
 
             Persist.DataSet.lista_valor.Removelista_valorRow(listaValor);
 
+            Persistencia.Persist.Persistir();
+
             AtualizaMenuRaiz("Listas de Valores", true);
         }
 
