@@ -785,7 +785,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
             checkEditNivel3.EditValue = false;
             checkEditNivel4.EditValue = false;
             checkEditNivel5.EditValue = false;
-            bindingSource.DataSource = false;
+            bindingSource.DataSource = listaItemPreco;
             bindingSource.Clear();
             habilitaBotaoPesquisa(true);
             doHabilitaDesabilitaCamposPesquisa(true);
