@@ -118,9 +118,10 @@ namespace EvnoLia.AdaptiveERP.Automacao
             {
                 // Type value 1 is the only one that shows the "imprime_individual" column on both
                 // the Item and Categoria grids. Any other value, including null or empty, hides
-                // them. Convert.ToInt64 returns 0 for null, so a blank type hides the columns and
-                // does not throw.
-                if (Convert.ToInt64(this.lookUpEditTipoImpressora.EditValue) != 1)
+                // them. A null, database null or empty type counts as blank, so a blank type hides
+                // the columns and does not throw.
+                object tipoArea = this.lookUpEditTipoImpressora.EditValue;
+                if (string.IsNullOrWhiteSpace(Convert.ToString(tipoArea)) || Convert.ToInt64(tipoArea) != 1)
                 {
                     this.colimprime_individual1.Visible = false;
                     this.colimprime_individual.Visible = false;
@@ -153,7 +154,8 @@ namespace EvnoLia.AdaptiveERP.Automacao
             {
                 // This repeats the rule in FormAreaPreparacao_Load so the columns follow the type
                 // while the user edits. If the rule changes, change both places together.
-                if (Convert.ToInt64(this.lookUpEditTipoImpressora.EditValue) != 1)
+                object tipoArea = this.lookUpEditTipoImpressora.EditValue;
+                if (string.IsNullOrWhiteSpace(Convert.ToString(tipoArea)) || Convert.ToInt64(tipoArea) != 1)
                 {
                     this.colimprime_individual1.Visible = false;
                     this.colimprime_individual.Visible = false;
