@@ -48,7 +48,10 @@ namespace EvnoLia.AdaptiveERP.Automacao
             Image image;
             using (MemoryStream ms = new MemoryStream(Convert.FromBase64String(base64)))
             {
-                image = Image.FromStream(ms);
+                using (Image loaded = Image.FromStream(ms))
+                {
+                    image = new Bitmap(loaded);
+                }
             }
             return image;
         }
