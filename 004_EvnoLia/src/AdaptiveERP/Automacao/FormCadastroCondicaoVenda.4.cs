@@ -485,6 +485,8 @@ namespace EvnoLia.AdaptiveERP.Automacao
             entidade.Campos["valor_porcentagem_condicao"].ValorPadrao = "0";
             entidade.Campos["quantidade_minima"].ValorPadrao = "0";
             entidade.Campos["quantidade_multipla"].ValorPadrao = "0";
+            entidade.Campos["quantidade_item_brinde"].ValorPadrao = "0";
+            entidade.Campos["limite_aplicacao_venda"].ValorPadrao = "0";
             entidade.Campos["nivel_preco"].ValorPadrao = "0";
             entidade.Campos["preco_minimo"].ValorPadrao = "0";
             entidade.Campos["preco_maximo"].ValorPadrao = "0";
