@@ -172,7 +172,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
             if (!Sessao.FuncionalidadesTecnicas.Contains(GO_ECF))
             {
                 DesativarControle(
-                    textEditCodigoNacionalEcf, dateEditDataSb,
+                    textEditNumeroSerieEcf, textEditCodigoNacionalEcf, dateEditDataSb,
                     textEditHoraSb, lookUpEditTipoEcf,
                     checkEditIndicadorMfAdicional, spinEditNumeroSequencialEcf,
                     checkEditRegistroAtivo, textEditVersaoSb);
