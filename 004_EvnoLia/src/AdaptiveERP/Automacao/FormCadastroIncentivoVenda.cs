@@ -350,7 +350,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
             else if(Convert.ToInt64(spinEditDiasSemVenda.Value) == 0 && string.IsNullOrEmpty((string)checkedComboBoxEditCategoriaItem.EditValue))
             {
                 XtraMessageBox.Show("Selecione uma ou mais categorias de itens, e/ou informe a quantidade de dias sem venda e as empresas sem venda.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                checkedComboBoxEditEmpresas.Focus();
+                checkedComboBoxEditCategoriaItem.Focus();
                 return;
             }
 
