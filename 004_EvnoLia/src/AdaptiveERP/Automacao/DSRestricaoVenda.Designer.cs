@@ -199,6 +199,15 @@ namespace EvnoLia.AdaptiveERP.Automacao
                 }
                 set { this["aplica_restricao_domingo"] = value; }
             }
+            public string aplica_restricao_segunda
+            {
+                get
+                {
+                    try { return (string)this["aplica_restricao_segunda"]; }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column 'aplica_restricao_segunda' is DBNull.", e); }
+                }
+                set { this["aplica_restricao_segunda"] = value; }
+            }
             public string aplica_restricao_terca
             {
                 get

@@ -169,7 +169,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
             entidadePrincipal.Campos["id_forma_recebimento"].ValorPadrao = string.Empty;
             entidadePrincipal.Campos["observacao"].ValorPadrao = string.Empty;
             entidadePrincipal.Campos["aplica_restricao_domingo"].ValorPadrao = "S";
-            entidadePrincipal.Campos["aplica_restricao_sabado"].ValorPadrao = "S";
+            entidadePrincipal.Campos["aplica_restricao_segunda"].ValorPadrao = "S";
             entidadePrincipal.Campos["aplica_restricao_terca"].ValorPadrao = "S";
             entidadePrincipal.Campos["aplica_restricao_quarta"].ValorPadrao = "S";
             entidadePrincipal.Campos["aplica_restricao_quinta"].ValorPadrao = "S";
@@ -449,7 +449,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
             // The weekday flags are copied without a null check, so each row must hold a value for
             // them.
             entidadePrincipal.Campos["aplica_restricao_domingo"].ValorPadrao = ultimoRegistro.aplica_restricao_domingo;
-            entidadePrincipal.Campos["aplica_restricao_sabado"].ValorPadrao = ultimoRegistro.aplica_restricao_sabado;
+            entidadePrincipal.Campos["aplica_restricao_segunda"].ValorPadrao = ultimoRegistro.aplica_restricao_segunda;
             entidadePrincipal.Campos["aplica_restricao_terca"].ValorPadrao = ultimoRegistro.aplica_restricao_terca;
             entidadePrincipal.Campos["aplica_restricao_quarta"].ValorPadrao = ultimoRegistro.aplica_restricao_quarta;
             entidadePrincipal.Campos["aplica_restricao_quinta"].ValorPadrao = ultimoRegistro.aplica_restricao_quinta;
