@@ -44,17 +44,17 @@ namespace EvnoLia.AdaptiveERP.Automacao
             // Valida se o scriptVenda selecionado utiliza os parametros 1 ou 2 e se eles foram preenchidos
             string ScriptVenda = CoAutomacaoService.Create(Sessao.Message, Sessao.Channel).ObtemScriptVenda(((restricaoVendaBindingSource.Current as DataRowView).Row as DSRestricaoVenda.restricao_vendaRow).id_script_venda);
 
-            // The parameter check only counts a placeholder that is followed by a space. For
-            // example, "$1 " matches but "$1" at the end of the script does not. Whitespace-only
+            // The parameter check counts a placeholder that is not followed by a digit. For
+            // example, "$1" at the end of the script matches but "$10" does not. Whitespace-only
             // input counts as empty because of Trim.
-            if (ScriptVenda.Contains("$1 ") && textEditParametro1.Text.Trim().Equals(string.Empty))
+            if (System.Text.RegularExpressions.Regex.IsMatch(ScriptVenda, @"\$1(?!\d)") && textEditParametro1.Text.Trim().Equals(string.Empty))
             {
                 XtraMessageBox.Show(this, "Script selecionado utiliza o Parâmetro 1 e o mesmo deve ser preenchido corretamente.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 continuar = false;
                 return;
             }
 
-            if (ScriptVenda.Contains("$2 ") && textEditParametro2.Text.Trim().Equals(string.Empty))
+            if (System.Text.RegularExpressions.Regex.IsMatch(ScriptVenda, @"\$2(?!\d)") && textEditParametro2.Text.Trim().Equals(string.Empty))
             {
                 XtraMessageBox.Show(this, "Script selecionado utiliza o Parâmetro 2 e o mesmo deve ser preenchido corretamente.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 continuar = false;

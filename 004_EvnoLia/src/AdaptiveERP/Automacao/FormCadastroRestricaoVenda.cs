@@ -265,6 +265,9 @@ namespace EvnoLia.AdaptiveERP.Automacao
 			
 					foreach (SisTagRegistroCondicaoVenda tag in ltagsInclusao)
 					{
+						if (!dicIdTag.ContainsKey(tag.IdTag))
+							continue;
+
 						if (!sTags.Equals(string.Empty))
 							sTags += ",";
 
@@ -284,6 +287,9 @@ namespace EvnoLia.AdaptiveERP.Automacao
 
 					foreach (SisTagRegistroCondicaoVenda tag in ltagsExclusao)
 					{
+						if (!dicIdTag.ContainsKey(tag.IdTag))
+							continue;
+
 						if (!sTags.Equals(string.Empty))
 							sTags += ",";
 
@@ -374,18 +380,19 @@ namespace EvnoLia.AdaptiveERP.Automacao
 			// always follow the script's current contents rather than anything cached in the form.
 			String script1 = CoAutomacaoService.Create(Sessao.Message, Sessao.Channel).ObtemScriptVenda(id_script_venda);
 
-			// A parameter counts as used only when the script text contains "$1" followed by a
-			// space, and the field counts as empty when it holds only whitespace.
-			if (script1.Contains("$1 ") && (textEditParametro1.Text.Trim().Equals(String.Empty)))
+			// A parameter counts as used when the script text contains "$1" not followed by a
+			// digit ("$10" is another placeholder), and the field counts as empty when it holds
+			// only whitespace.
+			if (System.Text.RegularExpressions.Regex.IsMatch(script1, @"\$1(?!\d)") && (textEditParametro1.Text.Trim().Equals(String.Empty)))
 			{
 				XtraMessageBox.Show(this, "Script selecionado utiliza o Parametro1 e o mesmo deve ser preenchido corretamente.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				continuar = false;
 				return;
 			}
 
-			// Same rule as Parametro1, for "$2" followed by a space; both checks read the script
+			// Same rule as Parametro1, for "$2"; both checks read the script
 			// fetched once above.
-			if (script1.Contains("$2 ") && (textEditParametro2.Text.Trim().Equals(String.Empty)))
+			if (System.Text.RegularExpressions.Regex.IsMatch(script1, @"\$2(?!\d)") && (textEditParametro2.Text.Trim().Equals(String.Empty)))
 			{
 				XtraMessageBox.Show(this, "Script selecionado utiliza o Parametro2 e o mesmo deve ser preenchido corretamente.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				continuar = false;
