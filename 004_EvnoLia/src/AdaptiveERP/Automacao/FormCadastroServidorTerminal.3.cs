@@ -474,7 +474,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
                     if (oValue != DBNull.Value)
                         urlAtual = (string)oValue;
 
-                    string novaUrl = "";
+                    string novaUrl = tipoFidelidade == TipoFidelidade.NaoPossui ? "" : urlAtual;
 
                     if (tipoFidelidade == TipoFidelidade.FidelityClub)
                     {
