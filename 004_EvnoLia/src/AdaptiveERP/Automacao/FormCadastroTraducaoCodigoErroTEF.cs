@@ -77,9 +77,11 @@ namespace EvnoLia.AdaptiveERP.Automacao {
         }
 
         protected override void PreparaInclusao(ref bool continuar) {
-            // A new row has no id yet, so 0 is passed. The cast to long throws if no concentrator
-            // type is selected, because EditValue is then null.
-            if (!CoAutomacaoService.Create(Sessao.Message, Sessao.Channel).ValidaCodigoExistenteCustomizado(0, (long)lookUpEditTipoConcentradorTEF.EditValue, textEditCodigoErro.Text)) {
+            // A new row has no id yet, so 0 is passed. If no concentrator type is selected,
+            // EditValue is null: the check is skipped and the required-field check that follows
+            // refuses the save.
+            if (lookUpEditTipoConcentradorTEF.EditValue != null && !(lookUpEditTipoConcentradorTEF.EditValue is DBNull) &&
+                !CoAutomacaoService.Create(Sessao.Message, Sessao.Channel).ValidaCodigoExistenteCustomizado(0, (long)lookUpEditTipoConcentradorTEF.EditValue, textEditCodigoErro.Text)) {
                 XtraMessageBox.Show(this, "Codigo de erro já cadastrado como customizado.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 continuar = false;
             }
