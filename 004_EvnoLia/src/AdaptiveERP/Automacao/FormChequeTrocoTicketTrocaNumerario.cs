@@ -128,6 +128,10 @@ namespace EvnoLia.AdaptiveERP.Automacao
         /// </summary>
         private void marcarRow(Int32 rowHandle)
         {
+            if (!(this.gridViewChequeTroco.GetRow(rowHandle) is ChequeTroco))
+            {
+                return;
+            }
             Boolean selecionado = ((ChequeTroco)this.gridViewChequeTroco.GetRow(rowHandle)).Selecionado;
             ((ChequeTroco)this.gridViewChequeTroco.GetRow(rowHandle)).Selecionado = !selecionado;
             // Only a selected post-dated cheque lets the grid accept edits, so its Valor cell can
@@ -253,6 +257,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
                         formValorCheque.Owner = this;
                         if (formValorCheque.ShowDialog() != DialogResult.OK)
                         {
+                            e.Allow = false;
                             return;
                         }
                         ((ChequeTroco)this.gridViewChequeTroco.GetRow(this.gridViewChequeTroco.FocusedRowHandle)).Valor = formValorCheque.ValorCheque;
