@@ -195,7 +195,10 @@ namespace EvnoLia.AdaptiveERP.Automacao
             this.barManager1.Form = this;
             this.barManager1.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
             this.btnExportaDados,
-            this.btnImprimeTela});
+            this.btnImprimeTela,
+            this.btnVisualizaMovimentoVenda,
+            this.btnVisualizaDadosVenda,
+            this.btnVisualizaTituloFinanceiro});
             this.barManager1.MaxItemId = 3;
             // 
             // bar2
@@ -1132,7 +1135,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
             // 
             // saveFileDialog1
             // 
-            this.saveFileDialog1.DefaultExt = "*.xls";
+            this.saveFileDialog1.DefaultExt = "xls";
             this.saveFileDialog1.Filter = "Arquivos do MS Excel | *.xls";
             this.saveFileDialog1.Title = "Exportar";
             // 
