@@ -89,15 +89,15 @@ namespace EvnoLia.AdaptiveERP.Automacao
         private bool validaPreenchimentoParametrosPesquisa()
         {
             // Every filter is reset before reading the editors, so a value cleared by the user
-            // does not carry over from the last search. idEmpresa and placa are not reset here.
-            // placa is always overwritten below, but idEmpresa keeps its old value when the
-            // company editor is empty.
+            // does not carry over from the last search. placa is not reset here, because it is
+            // always overwritten below.
             idCliente = 0;
             numeroCupom = 0;
             dataInicial = null;
             dataFinal = null;
             idFormaRecebimento = 0;
             idItem = 0;
+            idEmpresa = 0;
 
             // valida o preenchimento do cliente
             if (buttonEditCliente.Tag != null)
@@ -245,7 +245,19 @@ namespace EvnoLia.AdaptiveERP.Automacao
             // Previous results are cleared before Fill, so the grid never mixes rows from two
             // searches.
             dSConsultaVenda.Clear();
-            Sessao.obtemRemoteDataAdapter(Programa.ServicoRemoto).Fill(dSConsultaVenda, tables, tableRequestArray);
+            try
+            {
+                Sessao.obtemRemoteDataAdapter(Programa.ServicoRemoto).Fill(dSConsultaVenda, tables, tableRequestArray);
+            }
+            catch
+            {
+                if (formProcessamento)
+                {
+                    Sessao.CloseSplashScreen();
+                    formProcessamento = false;
+                }
+                throw;
+            }
             if (dSConsultaVenda.consulta_venda.Count > 0)
             {
                 gridView1.BestFitColumns();
@@ -423,13 +435,18 @@ namespace EvnoLia.AdaptiveERP.Automacao
                     prog.Entidade = prog2.Entidade;
                 }
                 // Register the sale id as an extra entity field so the opened movement screen can
-                // receive it as a default value. It is removed again right after VisualizaDetalhe
-                // returns, because prog is the shared menu entry and would otherwise carry this
-                // sale's id into the next opening. If VisualizaDetalhe throws, the field stays
-                // registered and a later Add with the same key fails.
+                // receive it as a default value. It is removed again once VisualizaDetalhe
+                // returns or throws, because prog is the shared menu entry and would otherwise
+                // carry this sale's id into the next opening.
                 prog.Entidade.Campos.Add("id_venda_consulta_venda", new CampoEntidade { ValorPadrao = id_venda_cf.ToString() });
-                VisualizaDetalhe(idEmpresa, prog, colunaArray, valores, false);
-                prog.Entidade.Campos.Remove("id_venda_consulta_venda");
+                try
+                {
+                    VisualizaDetalhe(idEmpresa, prog, colunaArray, valores, false);
+                }
+                finally
+                {
+                    prog.Entidade.Campos.Remove("id_venda_consulta_venda");
+                }
             }
             else if (tipoVisualizacao == TipoVisualizacao.TituloFinanceiro)
             {
