@@ -99,10 +99,10 @@ namespace EvnoLia.AdaptiveERP.Automacao {
                                 // ends with the generic "not found" message.
                                 if (autorizacao.Situacao == 1) {
                                     // An authorisation with no vehicle applies to any vehicle of
-                                    // the customer; one bound to a vehicle reads
-                                    // buttonEditVeiculo.Tag as a long, so a vehicle must be
-                                    // selected in that case.
-                                    if ((autorizacao.IdVeiculoCliente != null && autorizacao.IdVeiculoCliente == (long)buttonEditVeiculo.Tag) || autorizacao.IdVeiculoCliente == null) {
+                                    // the customer; one bound to a vehicle must match
+                                    // buttonEditVeiculo.Tag, so with no vehicle selected it is
+                                    // rejected.
+                                    if ((autorizacao.IdVeiculoCliente != null && autorizacao.IdVeiculoCliente == (buttonEditVeiculo.Tag as long?)) || autorizacao.IdVeiculoCliente == null) {
                                         // The authorised litres must cover every pump litre in the
                                         // sale: 50 authorised against 50 dispensed passes, 49.9
                                         // fails.
