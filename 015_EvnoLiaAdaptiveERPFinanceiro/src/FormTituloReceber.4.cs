@@ -127,6 +127,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             }
             else
             {
+                formAssiDigi.Dispose();
                 XtraMessageBox.Show(this, "O titulo selecionado não possui assinatura eletrônica vinculada.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }

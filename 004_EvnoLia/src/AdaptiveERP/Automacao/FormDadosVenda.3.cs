@@ -45,6 +45,7 @@ namespace  EvnoLia.AdaptiveERP.Automacao
             }
             else
             {
+                formAssinaturaDigital.Dispose();
                 XtraMessageBox.Show(this, "Esta venda não possui assinatura eletrônica vinculada.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
