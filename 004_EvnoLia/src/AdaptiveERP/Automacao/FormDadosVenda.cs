@@ -429,7 +429,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
         {
             get
             {
-                return listaCmMarcado.Where(x => x.Marcado == true).ToList();
+                return listaComissao.Where(x => x.Marcado == true).ToList();
             }
         }
 
