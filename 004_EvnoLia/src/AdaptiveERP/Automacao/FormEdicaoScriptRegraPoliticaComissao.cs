@@ -211,6 +211,8 @@ namespace EvnoLia.AdaptiveERP.Automacao
         private void listBoxControl1_MouseDown(object sender, MouseEventArgs e)
         {
             listBoxControl1.SelectedIndex = listBoxControl1.IndexFromPoint(e.Location);
+            if (listBoxControl1.SelectedItem == null)
+                return;
             // The selected item is a string, so the drag carries text and passes the
             // DataFormats.Text check in the script editor's DragEnter.
             listBoxControl1.DoDragDrop(listBoxControl1.SelectedItem, DragDropEffects.Copy);
