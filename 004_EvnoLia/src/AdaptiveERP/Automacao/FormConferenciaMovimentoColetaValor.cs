@@ -240,6 +240,8 @@ namespace EvnoLia.AdaptiveERP.Automacao
 
 		private void gridViewMovimentoNumerario_DoubleClick(object sender, EventArgs e)
 		{
+			if (!gridViewMovimentoNumerario.CalcHitInfo(gridViewMovimentoNumerario.GridControl.PointToClient(Control.MousePosition)).InRow)
+				return;
 			var rowhandles = gridViewMovimentoNumerario.GetSelectedRows();
 			// Each selected row flips on its own, so a mixed selection stays mixed with every
 			// state reversed.

@@ -140,6 +140,9 @@ namespace EvnoLia.AdaptiveERP.Automacao
             // Handles every selected row, not only the focused one. Each row's mark is flipped on
             // its own, so with a mixed selection the ticked rows become unticked and the others
             // become ticked.
+            GridHitInfo hitInfo = gridViewMovimentoNumerario.CalcHitInfo(gridViewMovimentoNumerario.GridControl.PointToClient(Control.MousePosition));
+            if (!hitInfo.InRow)
+                return;
             int[] rowHandles = gridViewMovimentoNumerario.GetSelectedRows();
             foreach (var rowHandle in rowHandles)
             {

@@ -767,6 +767,8 @@ namespace EvnoLia.AdaptiveERP.Automacao
             // MultiSelect is off, so this loop handles at most the focused row. It toggles that
             // row's mark, because the grid is read-only and the check column cannot be clicked
             // directly.
+            if (!gridViewColetaValor.CalcHitInfo(gridViewColetaValor.GridControl.PointToClient(Control.MousePosition)).InRow)
+                return;
             foreach (int numeroLinhaSelecionada in gridViewColetaValor.GetSelectedRows())
             {
                 if ((gridViewColetaValor.GetRow(numeroLinhaSelecionada) as ColetaValor).Marcado)
