@@ -109,12 +109,13 @@ namespace EvnoLia.AdaptiveERP.Automacao
                     }
                     AdaptiveFolderDialogEx.SalvaDiretorioUsuario(dialogo, Sessao.ConexaoUsuario.Usuario.Conta);
 
-                    StreamWriter arquivo = new StreamWriter(Path.Combine(dialogo.FileName), false, Encoding.UTF8);
-                    foreach (MensagensSincronizador mensagem in mensagens)
+                    using (StreamWriter arquivo = new StreamWriter(Path.Combine(dialogo.FileName), false, Encoding.UTF8))
                     {
-                        arquivo.WriteLine(mensagem.ToString());
+                        foreach (MensagensSincronizador mensagem in mensagens)
+                        {
+                            arquivo.WriteLine(mensagem.ToString());
+                        }
                     }
-                    arquivo.Close();
 
                     XtraMessageBox.Show(this, "Mensagens do pacote salvas com sucesso.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
