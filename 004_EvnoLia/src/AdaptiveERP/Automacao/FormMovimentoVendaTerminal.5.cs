@@ -330,7 +330,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
                     if (falta > 0)
                     {
                         if (totalAtendentes <= 0)
-                            r.rateio_falta = Convert.ToDouble(falta);
+                            r.rateio_falta = 0;
                         else
                             r.rateio_falta = Convert.ToDouble(Math.Truncate((falta * atendentesMovimento[r.id_colaborador] / totalAtendentes) * 100) / 100);
                         atualizaDifFalta += Convert.ToDecimal(r.rateio_falta);
@@ -338,14 +338,14 @@ namespace EvnoLia.AdaptiveERP.Automacao
                     if (sobra > 0)
                     {
                         if (totalAtendentes <= 0)
-                            r.rateio_sobra = Convert.ToDouble(sobra);
+                            r.rateio_sobra = 0;
                         else
                             r.rateio_sobra = Convert.ToDouble(Math.Truncate((sobra * atendentesMovimento[r.id_colaborador] / totalAtendentes) * 100) / 100);
                         atualizaDifSobra += Convert.ToDecimal(r.rateio_sobra);
                     }
                     // Tracks the attendant with the largest amount. With a strict greater-than,
                     // ties go to the first such row in table order.
-                    if (atendentesMovimento[r.id_colaborador] > maiorAtendente)
+                    if (idMaiorAtendente == 0 || atendentesMovimento[r.id_colaborador] > maiorAtendente)
                     {
                         idMaiorAtendente = r.id_colaborador;
                         maiorAtendente = atendentesMovimento[r.id_colaborador];
@@ -444,12 +444,13 @@ namespace EvnoLia.AdaptiveERP.Automacao
                 {
                     foreach (int rowHandle in gridViewVendas.GetSelectedRows())
                     {
-                        if (((gridViewRecebimentos.GetRow(rowHandle) as DataRowView).Row as DSMovimentoVendaTerminal.vwfw_recebimento_movimentoRow).IsmarcadoNull())
-                            ((gridViewRecebimentos.GetRow(rowHandle) as DataRowView).Row as DSMovimentoVendaTerminal.vwfw_recebimento_movimentoRow).marcado = "N";
-                        if (((gridViewRecebimentos.GetRow(rowHandle) as DataRowView).Row as DSMovimentoVendaTerminal.vwfw_recebimento_movimentoRow).marcado.Equals("S"))
-                            ((gridViewRecebimentos.GetRow(rowHandle) as DataRowView).Row as DSMovimentoVendaTerminal.vwfw_recebimento_movimentoRow).marcado = "N";
+                        DataRow rowVenda = gridViewVendas.GetDataRow(rowHandle);
+                        if (rowVenda.IsNull("marcado"))
+                            rowVenda["marcado"] = "N";
+                        if (rowVenda["marcado"].Equals("S"))
+                            rowVenda["marcado"] = "N";
                         else
-                            ((gridViewRecebimentos.GetRow(rowHandle) as DataRowView).Row as DSMovimentoVendaTerminal.vwfw_recebimento_movimentoRow).marcado = "S";
+                            rowVenda["marcado"] = "S";
                     }
                 }
             }
