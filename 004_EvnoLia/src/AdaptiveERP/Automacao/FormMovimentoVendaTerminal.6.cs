@@ -404,7 +404,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
 
 		private void sBLancarNovaTrocaNumerario_Click(object sender, EventArgs e)
 		{
-			if (!this.permiteCancelarTrocaNumerario)
+			if (!this.permiteAdiconarTrocaNumerario)
 			{
 				DevExpress.XtraEditors.XtraMessageBox.Show(this, "Seu usuário não tem permissão para Lancar uma Nova Troca de Numerário.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
