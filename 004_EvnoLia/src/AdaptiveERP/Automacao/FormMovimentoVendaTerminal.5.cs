@@ -406,6 +406,8 @@ namespace EvnoLia.AdaptiveERP.Automacao
             {
                 e.Handled = true;
                 DSMovimentoVendaTerminal.especie_movimento_vendaRow row = (gridViewEspecie.GetDataRow(gridViewEspecie.FocusedRowHandle) as DSMovimentoVendaTerminal.especie_movimento_vendaRow);
+                if (row == null)
+                    return;
 
                 bool isEspeciePix = false;
                 // Account data is cached per id, so each account is fetched from the server only

@@ -31,6 +31,10 @@ namespace EvnoLia.AdaptiveERP.Automacao
 			{
 				e.Handled = true;
 				var row = gridViewMovimentoNumerario.GetDataRow(gridViewMovimentoNumerario.FocusedRowHandle) as DSMovimentoVendaTerminal.vwfw_movimento_numerario_terminalRow;
+				if (row == null)
+				{
+					return;
+				}
 				// Automatic movements are produced by the shift itself and can only be removed by
 				// the process that created them; only manual ones may be deleted here.
 				if (row.automatico.Equals("S"))
