@@ -708,9 +708,10 @@ namespace EvnoLia.AdaptiveERP.Automacao
             this.doCarregaVariaveis();
             this.doVerificaCarregaFuncionalidades();
             this.doHabilitaDesabilitaCamposPesquisa(true);
-            // Both dates start at the same instant, so the end-before-start check passes on a
-            // first search. The comparison includes the time of day.
-            this.dateEditDataInicial.DateTime = this.dateEditDataFinal.DateTime = DateTime.Now;
+            // The start date begins at midnight and the end date at the current instant, so the
+            // end-before-start check passes on a first search. The comparison includes the time of day.
+            this.dateEditDataInicial.DateTime = DateTime.Today;
+            this.dateEditDataFinal.DateTime = DateTime.Now;
         }
 
 
