@@ -3,7 +3,7 @@ namespace EvnoLia.AdaptiveERP.Util
     public static partial class AdaptiveERPHelper
     {
         /// <summary>
-        /// Reads a cheque's CMC7 line (spaces, '&lt;' and ':' dropped): 30 digits, bank 0-2, agency 3-6, cheque number
+        /// Reads a cheque's CMC7 line (spaces, '&lt;', '&gt;' and ':' dropped): 30 digits, bank 0-2, agency 3-6, cheque number
         /// 11-16, account 19-28, and its three check digits (7, 18, 29) as CalculaDigitoVerificadorCMC7 gives them.
         /// False when the line is not such. Written from its caller (FormAdiantamentoCliente), as
         /// FormEntradaTrocaNumerario reads the same line.
@@ -11,7 +11,7 @@ namespace EvnoLia.AdaptiveERP.Util
         public static bool ValidaCMC7Cheque(string cmc7, out string banco, out string agencia, out string numero, out string conta)
         {
             banco = agencia = numero = conta = string.Empty;
-            string digitos = (cmc7 ?? string.Empty).Replace(" ", "").Replace("<", "").Replace(":", "");
+            string digitos = (cmc7 ?? string.Empty).Replace(" ", "").Replace("<", "").Replace(">", "").Replace(":", "");
             if (digitos.Length != 30 || !long.TryParse(digitos.Substring(0, 15), out _) || !long.TryParse(digitos.Substring(15), out _))
                 return false;
             if (!digitos.Substring(7, 1).Equals(CalculaDigitoVerificadorCMC7(digitos.Substring(8, 3) + digitos.Substring(11, 6) + digitos.Substring(17, 1))) ||

@@ -258,9 +258,9 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             if (this.tECMC7NSU.Text.Trim().Equals(string.Empty))
                 return;
 
-            // The reader's separators (spaces, '<' and ':') are removed before the length check. A
+            // The reader's separators (spaces, '<', '>' and ':') are removed before the length check. A
             // CMC7 line must have exactly 30 digits, which the Substring offsets below depend on.
-            string cmc7 = this.tECMC7NSU.Text.Replace(" ", "").Replace("<", "").Replace(":", "");
+            string cmc7 = this.tECMC7NSU.Text.Replace(" ", "").Replace("<", "").Replace(">", "").Replace(":", "");
 
             // Se não tem conteúdo, sai.
             if (cmc7.Length == 0)

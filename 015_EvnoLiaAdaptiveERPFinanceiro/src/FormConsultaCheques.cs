@@ -286,7 +286,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
         }
 
         /// <summary>
-        /// Returns true when the field is blank, or holds only spaces, '&lt;' and ':', so the
+        /// Returns true when the field is blank, or holds only spaces, '&lt;', '&gt;' and ':', so the
         /// search runs with no CMC7 filter. Otherwise the stripped code must be exactly 30
         /// characters, and its three check digits must match. On failure the warning is shown here,
         /// so the caller only moves focus.
@@ -298,9 +298,9 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 return true;
             }
 
-            // Spaces, '<' and ':' are dropped before measuring, so a code typed with or without
+            // Spaces, '<', '>' and ':' are dropped before measuring, so a code typed with or without
             // these separators gives the same 30-character string.
-            String codigoCmc7 = cmc7.Replace(" ", "").Replace("<", "").Replace(":", "");
+            String codigoCmc7 = cmc7.Replace(" ", "").Replace("<", "").Replace(">", "").Replace(":", "");
 
             if (codigoCmc7.Length == 0)
             {

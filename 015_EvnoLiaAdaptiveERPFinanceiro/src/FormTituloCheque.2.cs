@@ -317,7 +317,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro {
 					return;
 
 				// Valida o código do cheque
-				string CMC7 = textEditCMC7.Text.Replace(" ", "").Replace("<", "").Replace(":", "");
+				string CMC7 = textEditCMC7.Text.Replace(" ", "").Replace("<", "").Replace(">", "").Replace(":", "");
 				// Input made only of separators is left without validation, as an empty field is.
 				if (CMC7.Length == 0)
 					return;

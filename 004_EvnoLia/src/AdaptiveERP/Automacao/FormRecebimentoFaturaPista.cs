@@ -101,7 +101,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
             {
                 XtraMessageBox.Show(this, "É necessário informar o campo [Forma].", "Atenção",
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                lookUpEditBanco.Focus();
+                buttonEditFormaRecebimento.Focus();
 
                 return false;
             }
@@ -217,6 +217,9 @@ namespace EvnoLia.AdaptiveERP.Automacao
             if (!this.validaPreenchimentoDadosRecebimento())
                 return;
 
+            DateTime? dataChequeAnterior = movimentoNumerario.DataCheque;
+            DateTime? predatadoChequeAnterior = movimentoNumerario.PredatadoCheque;
+
             if (this.dadosTipoRecebimento.IsCheque)
             {
                 if (!this.validaPreenchimentoDatasCheque())
@@ -243,7 +246,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
                 }
 
                 // These writes happen before the instalment check below. If that check then fails,
-                // the movement already holds the new cheque dates. They are written again further
+                // the earlier cheque dates are put back. They are written again further
                 // down.
                 movimentoNumerario.DataCheque = (dateEditDataCheque.DateTime == DateTime.MinValue ? (DateTime?)null :
                     dateEditDataCheque.DateTime);
@@ -261,6 +264,8 @@ namespace EvnoLia.AdaptiveERP.Automacao
                 XtraMessageBox.Show(this, "Não é permitido mais que " + this.dadosTipoRecebimento.ParcelasPermitidas.ToString() + " Parcelas para esta forma de recebimento.",
                     "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 spinEditParcelas.Focus();
+                movimentoNumerario.DataCheque = dataChequeAnterior;
+                movimentoNumerario.PredatadoCheque = predatadoChequeAnterior;
 
                 return;
             }
@@ -401,11 +406,11 @@ namespace EvnoLia.AdaptiveERP.Automacao
 
         private void textEditCMC7_Properties_Validating(object sender, CancelEventArgs e)
         {
-            // Spaces and the '<' and ':' separators are dropped before the length check, so a
+            // Spaces and the '<', '>' and ':' separators are dropped before the length check, so a
             // pasted or reader-formatted CMC7 is accepted the same way as bare digits. An empty
             // result passes here; requiring the field is left to validaPreenchimentoDatasCheque on
             // confirm.
-            string cmc7String = textEditCMC7.Text.Replace(" ", "").Replace("<", "").Replace(":", "");
+            string cmc7String = textEditCMC7.Text.Replace(" ", "").Replace("<", "").Replace(">", "").Replace(":", "");
 
             if (cmc7String.Length == 0)
                 return;
@@ -448,7 +453,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
             }
             
             // The bank code is at most three digits, so Convert.ToInt64 cannot overflow here. It
-            // can still throw on non-digit characters, because only spaces, '<' and ':' were
+            // can still throw on non-digit characters, because only spaces, '<', '>' and ':' were
             // stripped. A returned id of 0 is treated as an unknown bank.
             Int64 idBanco = this.obtemIdBanco(Convert.ToInt64(codBanco));
 

@@ -501,11 +501,6 @@ namespace EvnoLia.AdaptiveERP.Automacao {
                     XtraMessageBox.Show(this, msg, "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
 
-                // DateTime.MinValue from an empty date editor is stored as null rather than as a
-                // date.
-                recebimento.DataCheque = dateEditDataCheque.DateTime == DateTime.MinValue ? null : (DateTime?)dateEditDataCheque.DateTime;
-                recebimento.PreDatadoCheque = dateEditPredatado.DateTime == DateTime.MinValue ? null : (DateTime?)dateEditPredatado.DateTime;
-
             }
 
             long quantParcelas;
@@ -867,9 +862,9 @@ namespace EvnoLia.AdaptiveERP.Automacao {
 
         private void textEditCMC7_Properties_Validating(object sender, CancelEventArgs e) {
 
-            // Spaces, "<" and ":" are stripped before the length check, so a code typed with its
+            // Spaces, "<", ">" and ":" are stripped before the length check, so a code typed with its
             // printed separators is still counted as its 30 bare characters.
-            string cmc7 = textEditCMC7.Text.Replace(" ", "").Replace("<", "").Replace(":", "");
+            string cmc7 = textEditCMC7.Text.Replace(" ", "").Replace("<", "").Replace(">", "").Replace(":", "");
 
             // An empty CMC7 passes here; the required check happens only on confirm, and only for
             // cheques.

@@ -501,10 +501,10 @@ namespace EvnoLia.AdaptiveERP.Automacao
 
         private void textEditCMC7_Properties_Validating(object sender, CancelEventArgs e)
         {
-            // Strips spaces and the '<' and ':' separators so only the 30 digits remain; an empty
+            // Strips spaces and the '<', '>' and ':' separators so only the 30 digits remain; an empty
             // field passes so the user can leave it and fill it later, while confirming still
             // requires a value.
-            string cmc7 = textEditCMC7.Text.Replace(" ", "").Replace("<", "").Replace(":", "");
+            string cmc7 = textEditCMC7.Text.Replace(" ", "").Replace("<", "").Replace(">", "").Replace(":", "");
 
             if (cmc7.Length == 0)
                 return;
