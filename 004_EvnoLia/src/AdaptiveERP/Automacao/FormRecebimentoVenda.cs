@@ -209,6 +209,11 @@ namespace EvnoLia.AdaptiveERP.Automacao {
             PreenceLista();
 
             if (Sessao.DicionarioService.ObtemValorParametroAlfanumerico(P_VALIDAR_PERMISSAO_FORMA_RECEBIMENTO, IdEmpresa()).Equals("N")) {
+                foreach (FuncionalidadeExtraPrograma feExtra in programa.FuncionalidadesExtras) {
+                    if (feExtra.Permissao == 1 && feExtra.IdFuncionalidadeExtra == FE_LIBERAR_TROCO_MAIOR_QUE_LIMITE) {
+                        liberarTrocoMaiorQueOLimitePermitido = true;
+                    }
+                }
                 return "1, 2, 3, 4, 5, 6, 7, 8, 9";
             }
 
