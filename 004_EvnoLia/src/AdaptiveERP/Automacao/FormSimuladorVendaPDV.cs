@@ -105,9 +105,14 @@ namespace EvnoLia.AdaptiveERP.Automacao
                 itemVenda.ValorTotal = Math.Round(itemVenda.Preco * itemVenda.Quantidade, 2, MidpointRounding.ToEven);
 
                 // The key is the item id plus the current count, so the same item can appear on
-                // several lines. Example: id 10 with 2 lines already present gives key 12. That
-                // key can clash with another item's id, and Add throws on a duplicate key.
-                itens.Add(itemVenda.IdItem + itens.Count, itemVenda);
+                // several lines. Example: id 10 with 2 lines already present gives key 12. If that
+                // key is already taken, the next free key is used.
+                long chaveItem = itemVenda.IdItem + itens.Count;
+                while (itens.ContainsKey(chaveItem))
+                {
+                    chaveItem++;
+                }
+                itens.Add(chaveItem, itemVenda);
                 bindingSourceItens.DataSource = null;
                 bindingSourceItens.DataSource = itens.Values;
                 gridViewItem.RefreshData();
@@ -187,9 +192,13 @@ namespace EvnoLia.AdaptiveERP.Automacao
                     }
 
                     // The key is the payment-method id plus the current count, so the same method
-                    // can be added more than once. Two different ids can still land on the same
-                    // key, and then Add throws.
+                    // can be added more than once. If two different ids land on the same key, the
+                    // next free key is used.
                     long chave = recebimento.IdFormaRecebimento + recebimentos.Count;
+                    while (recebimentos.ContainsKey(chave))
+                    {
+                        chave++;
+                    }
                     recebimentos.Add(chave, recebimento);
 
                     long idEmpresa = 0;
@@ -267,6 +276,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
                             // With one payment it is set to the final total. For example, a sale
                             // of 100 discounted to 95 makes the single payment 95.
                             recebimentos[chave].ValorRecebido = valorFinal;
+                            valorJaRestabelecido = valorFinal;
                         }
                     }
                     // The amount still to receive is suggested for the next payment and never goes
@@ -285,7 +295,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
 
         /// <summary>
         /// Wired to the client field's tag change. A new client invalidates the payments already
-        /// entered, but the items are kept.
+        /// entered and the result, but the items are kept.
         /// </summary>
         private void buttonEditCliente_EditValueChanged(object sender, EventArgs e)
         {
@@ -295,6 +305,8 @@ namespace EvnoLia.AdaptiveERP.Automacao
                 bindingSourceRecebimentos.DataSource = null;
                 bindingSourceRecebimentos.DataSource = recebimentos.Values;
                 gridViewFormaRecebimento.RefreshData();
+                bindingSourceGridAplicacao.DataSource = null;
+                gridViewResultado.RefreshData();
             }
         }
 
