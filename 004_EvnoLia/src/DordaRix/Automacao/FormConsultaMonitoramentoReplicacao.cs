@@ -236,6 +236,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
         private void FormConsultaMonitoramentoReplicacao_FormClosing(object sender, FormClosingEventArgs e)
         {
             t.Stop();
+            t.Dispose();
         }
 
         #region botoes
@@ -295,6 +296,10 @@ namespace EvnoLia.AdaptiveERP.Automacao
         private void SERefresh_EditValueChanged(object sender, EventArgs e)
         {
             t.Stop();
+            t.Dispose();
+
+            if (sERefresh.Value <= 0)
+                return;
 
             t = new System.Windows.Forms.Timer()
             {
