@@ -285,7 +285,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 				return;
 			}
 
-			char[] delimitador = { '\'', ' ', ';', '/', '\\', ',', '.', '[', ']', '{', '}', '(', ')', '*', ':', '\r', '\n', '"' };
+			char[] delimitador = { '\'', ' ', ';', '/', '\\', ',', '.', '[', ']', '{', '}', '(', ')', '*', ':', '\r', '\n', '"', '\t' };
 
 			// Lowercasing makes the keyword check case-insensitive, and splitting on punctuation
 			// and whitespace means only whole tokens match. "UPDATE(t)" yields "update" and "t",
@@ -345,7 +345,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 				return;
 			}
 
-			char[] delimitador = { '\'', ' ', ';', '/', '\\', ',', '.', '[', ']', '{', '}', '(', ')', '*', ':', '\r', '\n', '"' };
+			char[] delimitador = { '\'', ' ', ';', '/', '\\', ',', '.', '[', ']', '{', '}', '(', ')', '*', ':', '\r', '\n', '"', '\t' };
 
 			string[] valores = sqlSemComentario.ToLower().Split(delimitador, StringSplitOptions.RemoveEmptyEntries);
 
@@ -403,7 +403,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 			// until neither marker is left. The pass count is capped at 1000, and going over it
 			// returns false, which the callers report as a validation error and use to block the
 			// save.
-			while (retorno.IndexOf("--") >= 0 || retorno.IndexOf("/*") >= 0)
+			while (IndiceComentario(retorno, "--") >= 0 || IndiceComentario(retorno, "/*") >= 0)
 			{
 				nrLoop++;
 				if (nrLoop > 1000)
@@ -412,7 +412,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 				}
 
 				// Remove comentario de linha.
-				int indiceTracoTraco = retorno.IndexOf("--");
+				int indiceTracoTraco = IndiceComentario(retorno, "--");
 				if (indiceTracoTraco >= 0)
 				{
 					// A line comment is cut up to, but not including, the next line break. Keeping
@@ -451,7 +451,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 				}
 
 				// Remove comentario de bloco.
-				int indiceAsteristico = retorno.IndexOf("/*");
+				int indiceAsteristico = IndiceComentario(retorno, "/*");
 				if (indiceAsteristico >= 0)
 				{
 					int indiceAsteristico2 = retorno.IndexOf("*/", indiceAsteristico);
@@ -463,6 +463,34 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 			}
 
 			return true;
+		}
+
+		// Returns the position of the marker only where it starts a comment, skipping quoted text
+		// and comments of the other kind that come before it.
+		private static int IndiceComentario(string texto, string marcador)
+		{
+			char aspa = '\0';
+			for (int i = 0; i < texto.Length; i++)
+			{
+				char c = texto[i];
+				if (aspa != '\0')
+				{
+					if (c == aspa)
+						aspa = '\0';
+				}
+				else if (c == '\'' || c == '"')
+					aspa = c;
+				else if (string.CompareOrdinal(texto, i, "--", 0, 2) == 0 || string.CompareOrdinal(texto, i, "/*", 0, 2) == 0)
+				{
+					if (string.CompareOrdinal(texto, i, marcador, 0, 2) == 0)
+						return i;
+					int fim = c == '-' ? texto.IndexOf('\n', i) : texto.IndexOf("*/", i + 2);
+					if (fim < 0)
+						return -1;
+					i = c == '-' ? fim : fim + 1;
+				}
+			}
+			return -1;
 		}
 
 		protected override void Dispose(bool disposing)
