@@ -56,7 +56,7 @@ namespace EvnoLia.AdaptiveERP.Util
         public static string SerializaXml<T>(T objeto)
         {
             XElement xml;
-            XmlSerializer serializer = XmlSerializer.FromTypes(new[] { typeof(T) })[0];
+            XmlSerializer serializer = new XmlSerializer(typeof(T));
             using (var memStream = new MemoryStream())
             {
                 using (TextReader reader = new StreamReader(memStream, System.Text.Encoding.UTF8))
@@ -75,7 +75,7 @@ namespace EvnoLia.AdaptiveERP.Util
         public static T DeserializaXml<T>(string xml)
         {
             T objeto;
-            XmlSerializer serializer = XmlSerializer.FromTypes(new[] { typeof(T) })[0];
+            XmlSerializer serializer = new XmlSerializer(typeof(T));
             using (MemoryStream memStream = new MemoryStream(Encoding.UTF8.GetBytes(xml)))
             {
                 using (TextReader reader = new StreamReader(memStream, System.Text.Encoding.UTF8))
