@@ -339,6 +339,8 @@ namespace EvnoLia.AdaptiveERP.Util
 
             SignedXml sx = new SignedXml(xmlDoc);
             var nodeList = xmlDoc.GetElementsByTagName("Signature");
+            if (nodeList.Count == 0)
+                return false;
             sx.LoadXml((XmlElement)nodeList[0]);
             System.Collections.IEnumerator Key = sx.KeyInfo.GetEnumerator();
             Key.MoveNext();
