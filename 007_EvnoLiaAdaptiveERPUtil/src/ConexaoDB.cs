@@ -54,7 +54,7 @@ namespace EvnoLia.AdaptiveERP.Util
 
                 PgSqlCommand command = new("set petros.conta_usuario = 'petrosserver';  set application_name = '" + conn.Database.Replace("_db", "").Replace("'", "''") + "_agent';", conn);
                 command.CommandType = CommandType.Text;
-                command.ExecuteReader();
+                command.ExecuteNonQuery();
                 command.Dispose();
                 return conn;
             }
