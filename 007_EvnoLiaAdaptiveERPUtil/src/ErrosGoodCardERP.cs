@@ -15,7 +15,7 @@ namespace EvnoLia.AdaptiveERP.Util
 
             retorno.Append("Mensagens de Erro:\r\n");
 
-            foreach (var e in Erros)
+            foreach (var e in Erros ?? new List<Erro>())
             {
                 if (!string.IsNullOrEmpty(e.Codigo))
                     retorno.Append("Codigo [" + e.Codigo + "]");
