@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Newtonsoft.Json;
 
 namespace EvnoLia.AdaptiveERP.Automacao.Util
@@ -46,8 +47,25 @@ namespace EvnoLia.AdaptiveERP.Automacao.Util
             // Nao tem versoes
             if (this.versoes_pdv == null || this.versoes_pdv.Length == 0)
                 return null;
-            // Ordena a lista da mais antiga para a mais recente baseado no label decimal criado da descrição e retorna a última
-            return System.Linq.Enumerable.Last(System.Linq.Enumerable.OrderBy(this.versoes_pdv, v => v.LabelDecimal));
+            // Percorre a lista comparando as partes numéricas do label, uma a uma, e retorna a mais recente
+            VersaoPDV ultima = null;
+            foreach (VersaoPDV v in this.versoes_pdv)
+                if (ultima == null || CompararLabels(v.label, ultima.label) >= 0)
+                    ultima = v;
+            return ultima;
+        }
+
+        private static int CompararLabels(String a, String b)
+        {
+            decimal[] pa = Regex.Matches(a, @"\d+").Cast<Match>().Select(m => Convert.ToDecimal(m.Value)).ToArray();
+            decimal[] pb = Regex.Matches(b, @"\d+").Cast<Match>().Select(m => Convert.ToDecimal(m.Value)).ToArray();
+            for (int i = 0; i < Math.Min(pa.Length, pb.Length); i++)
+            {
+                int c = pa[i].CompareTo(pb[i]);
+                if (c != 0)
+                    return c;
+            }
+            return pa.Length.CompareTo(pb.Length);
         }
 
         /// <summary>
@@ -165,8 +183,8 @@ namespace EvnoLia.AdaptiveERP.Automacao.Util
         public static decimal LabelToDecimal(String label)
         {
             // Keeps only the digits and joins them: "2.10.3" gives 2103, "2.9.10" gives 2910, so
-            // the order is by the joined digits, not by version part. A label with no digits makes
-            // Convert.ToDecimal throw, and a null label throws.
+            // it does not order versions by part (VersaoAutomatica compares the parts). A label with
+            // no digits makes Convert.ToDecimal throw, and a null label throws.
             return Convert.ToDecimal(new string(label.Where(char.IsDigit).ToArray()));
         }
 
