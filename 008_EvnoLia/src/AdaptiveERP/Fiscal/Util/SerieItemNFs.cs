@@ -23,9 +23,9 @@ namespace EvnoLia.AdaptiveERP.Fiscal.Util
         /// </summary>
         public long dataBaixa { get; set; }
         /// <summary>
-        /// Getter only, so it stays zero; nothing in this class can set it.
+        /// The user who wrote off the serial item.
         /// </summary>
-        public long IdUsuarioBaixa { get; }
+        public long IdUsuarioBaixa { get; set; }
 
         public SerieItemNFs() { }
     }

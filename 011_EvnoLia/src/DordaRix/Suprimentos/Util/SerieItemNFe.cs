@@ -19,9 +19,8 @@ namespace EvnoLia.AdaptiveERP.Suprimentos.Util
         /// </summary>
         public long DataBaixa { get; set; }
         /// <summary>
-        /// IdUsuarioBaixa has no setter, so it can be set only in a constructor or initializer and
-        /// otherwise stays 0.
+        /// IdUsuarioBaixa holds the user who wrote off the serial item.
         /// </summary>
-        public long IdUsuarioBaixa { get; }
+        public long IdUsuarioBaixa { get; set; }
     }
 }
