@@ -76,6 +76,7 @@ namespace EvnoLia.PelvaLio.Util
                     using (StreamWriter writer = new StreamWriter(iniFile))
                     {
                         writer.Write(sbAdaptive.ToString());
+                        writer.Flush();
                         // Flush(true) forces the bytes to disk before returning.
                         iniFile.Flush(true);
                     }
@@ -85,13 +86,14 @@ namespace EvnoLia.PelvaLio.Util
             }
             catch (Exception exc)
             {
-                // Exceptions from the sb-building phase also reach finally, and Monitor.Exit then
-                // throws because the lock was never taken.
+                // Exceptions from the sb-building phase also reach finally, where the lock is
+                // released only if it was taken.
                 throw new Exception("Erro ao tentar salvar arquivo de configuração. " + exc.ToString());
             }
             finally
             {
-                Monitor.Exit(Lock);
+                if (Monitor.IsEntered(Lock))
+                    Monitor.Exit(Lock);
             }
         }
 
@@ -147,9 +149,9 @@ namespace EvnoLia.PelvaLio.Util
                     long iniIndex = -1;
                     long indiceIni;
 
-                    // A header needs '[' before ']' on the line; every bracket is stripped, so
-                    // "[a]b" becomes section "ab".
-                    if ((indiceIni = allLine.IndexOf("[")) >= 0 && (iniIndex = indiceIni) < allLine.IndexOf("]"))
+                    // A header needs '[' before ']' on the line and no '=' before '['; every
+                    // bracket is stripped, so "[a]b" becomes section "ab".
+                    if ((indiceIni = allLine.IndexOf("[")) >= 0 && (iniIndex = indiceIni) < allLine.IndexOf("]") && !(allLine.IndexOf("=") >= 0 && allLine.IndexOf("=") < indiceIni))
                     {
                         keyCONFIG = allLine.Replace("[", "").Replace("]", "");
                         // For "[]" keyCONFIG becomes empty, so the lines after it go back into the
