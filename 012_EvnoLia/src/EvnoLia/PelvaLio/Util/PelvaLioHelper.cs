@@ -422,7 +422,8 @@ namespace EvnoLia.PelvaLio.Util
         public static void CompactarArquivo(string pathArquivo, bool deletarOriginal)
         {
             string ext = System.IO.Path.GetExtension(pathArquivo);
-            string novoArquivo = pathArquivo.Replace(ext, ".zip");
+            string novoArquivo = string.IsNullOrEmpty(ext) ? pathArquivo + ".zip" : pathArquivo.Replace(ext, ".zip");
+            bool concluido = false;
 
             try
             {
@@ -453,10 +454,11 @@ namespace EvnoLia.PelvaLio.Util
                     zipStream.Finish();
                     zipStream.Close();
                 }
+                concluido = true;
             }
             finally
             {
-                if (deletarOriginal)
+                if (deletarOriginal && concluido)
                 {
                     File.Delete(pathArquivo);
                 }
@@ -466,6 +468,7 @@ namespace EvnoLia.PelvaLio.Util
         public static void DescompactarArquivo(string pathArquivo, bool deletarZip)
         {
             string novoArquivo = string.Empty;
+            bool concluido = false;
             try
             {
                 using (FileStream inFile = new FileStream(pathArquivo, FileMode.Open))
@@ -509,10 +512,11 @@ namespace EvnoLia.PelvaLio.Util
                         zipStream.Close();
                     }
                 }
+                concluido = true;
             }
             finally
             {
-                if (deletarZip)
+                if (deletarZip && concluido)
                 {
                     File.Delete(pathArquivo);
                 }
@@ -1085,7 +1089,7 @@ namespace EvnoLia.PelvaLio.Util
                         else if ((endPos = tempquery.IndexOf(Environment.NewLine, startPos)) >= 0) //final do comentário (final da linha)
                             tempquery = tempquery.Substring(0, startPos) + tempquery.Substring(endPos);
 
-                        if (endPos < 0 && startPos == tempquery.LastIndexOf("--")) //é o último comentário da query
+                        if (endPos < 0) //é o último comentário da query
                             tempquery = tempquery.Remove(startPos);
                     }
 
