@@ -303,21 +303,21 @@ namespace EvnoLia.PelvaLio.Util
         }
 
         /// <summary>
-        /// Equality compares display names, which include the version, but GetHashCode stays
-        /// reference-based, so hashed collections will not find equal documents.
+        /// Equality compares display names, which include the version, and GetHashCode is
+        /// derived from the same display name.
         /// </summary>
         public override bool Equals(object obj)
         {
             if (obj is SisDocumento)
             {
-                return Nome.Equals((obj as SisDocumento).Nome);
+                return string.Equals(Nome, (obj as SisDocumento).Nome);
             }
             return false;
         }
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return Nome?.GetHashCode() ?? 0;
         }
 
         public override string ToString()
