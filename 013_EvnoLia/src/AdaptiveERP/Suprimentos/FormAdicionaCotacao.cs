@@ -93,7 +93,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             if (fornecedor.Count <= 0)
             {
                 XtraMessageBox.Show(this, "É necessário adicionar no mínimo um fornecedor.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                buttonEditPessoaResponsavel.Focus();
+                gridViewFornecedor.GridControl.Focus();
                 return;
             }
 
