@@ -252,9 +252,19 @@ namespace EvnoLia.AdaptiveERP.Suprimentos {
             DialogResult = System.Windows.Forms.DialogResult.Cancel;
         }
         private void simpleButtonAlterar_Click(object sender, EventArgs e) {
-            // Recomputes each row's mark and price situation from the current PrecoNovo values
-            // before validating, so the check below sees the grid as the user left it.
+            // Recomputes each row's price situation from the current PrecoNovo values before
+            // validating, keeping the marks the user left, so the check below sees the grid as
+            // the user left it.
+            var desmarcados = new List<Util.ItemPrecoVenda>();
+            for (int i = 0; i < this.gridViewAlteracaoPrecoVenda.RowCount; i++) {
+                var itemGrid = this.gridViewAlteracaoPrecoVenda.GetRow(i) as Util.ItemPrecoVenda;
+                if (!itemGrid.Marcado)
+                    desmarcados.Add(itemGrid);
+            }
             AtualizaGridComValores();
+            foreach (var itemGrid in desmarcados)
+                itemGrid.Marcado = false;
+            this.gridViewAlteracaoPrecoVenda.RefreshData();
             // The list is rebuilt on every confirm attempt, so entries from an earlier attempt
             // that failed part way are not returned twice.
             listaAtualizacaoPreco.Clear();
