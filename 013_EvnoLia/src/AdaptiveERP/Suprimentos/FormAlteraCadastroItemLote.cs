@@ -196,7 +196,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                 {
                     if (atributosAlterar.Where(c => c.Atributo.Equals(item)).Count() > 0)
                     {
-                        atributosAlterar.Remove(atributosAlterar.Where(c => c.Atributo.Equals(item)).First());
+                        atributosAlterar.RemoveAll(c => c.Atributo.Equals(item));
                     }
                 }
             }
@@ -620,13 +620,13 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                     // Under parameter 1 any positive value passes.
                     if ((linha.DecimalValorNovo > 0) && (ParametroTipoCalculoPrecoVenda.Equals(2)))
                     {
-                        if (Convert.ToDecimal(linha.DecimalValorNovo) > 100)
+                        if ((Convert.ToDecimal(linha.DecimalValorNovo) > 100) && atributo.Atributo.Equals("margem_minima"))
                         {
                             linha.MensagemAviso = "O Tipo de Cálculo do Preço de Venda está definido como Margem de Contribuição.\n\r" +
                                                   "Por esta condição, a Margem Mínima não pode ultrapassar 100%. Por favor revise o percentual informado.";
                             linha.TipoAlerta = 1;
                         }
-                        if (Convert.ToDecimal(linha.DecimalValorNovo) > 100)
+                        if ((Convert.ToDecimal(linha.DecimalValorNovo) > 100) && !atributo.Atributo.Equals("margem_minima"))
                         {
                             linha.MensagemAviso = "O Tipo de Cálculo do Preço de Venda está definido como Margem de Contribuição.\n\r" +
                                                   "Por esta condição, a Margem Desejada não pode ultrapassar 100%. Por favor revise o percentual informado.";
@@ -844,11 +844,11 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                                 }
                             case ETipoAtributo.eTADecimal:
                                 {
-                                    // The decimal is turned into text with the thread culture.
-                                    // Dots are then removed and the comma becomes the decimal
-                                    // point. Under a comma-decimal culture, 12,5 turns into
+                                    // The decimal is turned into text with the invariant culture,
+                                    // so the dot is the decimal point and no group separator
+                                    // appears. A value of 12,5 turns into
                                     // "12.5".
-                                    textoValor = linha.DecimalValorNovo.ToString().Replace(".", "").Replace(",", ".");
+                                    textoValor = linha.DecimalValorNovo.ToString(System.Globalization.CultureInfo.InvariantCulture);
                                     break;
                                 }
                             default:
@@ -931,11 +931,19 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                     }
                     if (ListaItensSalvar.Count > 0)
                     {
-                        CoSuprimentosService.Create(Sessao.Message, Sessao.Channel).GravarItemEmLote(BinaryUtil.SerializaObjeto(ListaItensSalvar));
-                        // After a successful send the search runs again. The grid then shows the
-                        // saved values as current, and the marks are cleared because the list is
-                        // reloaded.
-                        SmpPesquisar_Click(null, null);
+                        try
+                        {
+                            CoSuprimentosService.Create(Sessao.Message, Sessao.Channel).GravarItemEmLote(BinaryUtil.SerializaObjeto(ListaItensSalvar));
+                            // After a successful send the search runs again. The grid then shows the
+                            // saved values as current, and the marks are cleared because the list is
+                            // reloaded.
+                            SmpPesquisar_Click(null, null);
+                        }
+                        catch
+                        {
+                            DoFecharSplash();
+                            throw;
+                        }
                     }
 
                     DoFecharSplash();
