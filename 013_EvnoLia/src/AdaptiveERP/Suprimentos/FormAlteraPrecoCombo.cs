@@ -201,14 +201,13 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                         }
                         else
                         {
-                            // This reads the bundle prices from the grid row at the same index i
-                            // as listaPrecoCombo[i]. The two stay aligned only while the grid
-                            // shows rows in list order, with no sorting or filtering.
-                            item.PrecoUnitario = Math.Round(item.PrecoItem / precoItemTotal * (gridViewPrecoCombo.GetRow(i) as PrecoCombo).Preco, 2, MidpointRounding.ToEven);
-                            item.PrecoUnitario2 = Math.Round(item.PrecoItem / precoItemTotal * (gridViewPrecoCombo.GetRow(i) as PrecoCombo).Preco2, 2, MidpointRounding.ToEven);
-                            item.PrecoUnitario3 = Math.Round(item.PrecoItem / precoItemTotal * (gridViewPrecoCombo.GetRow(i) as PrecoCombo).Preco3, 2, MidpointRounding.ToEven);
-                            item.PrecoUnitario4 = Math.Round(item.PrecoItem / precoItemTotal * (gridViewPrecoCombo.GetRow(i) as PrecoCombo).Preco4, 2, MidpointRounding.ToEven);
-                            item.PrecoUnitario5 = Math.Round(item.PrecoItem / precoItemTotal * (gridViewPrecoCombo.GetRow(i) as PrecoCombo).Preco5, 2, MidpointRounding.ToEven);
+                            // This reads the bundle prices from listaPrecoCombo[i] itself, the
+                            // same object the grid edits, so grid sorting does not matter.
+                            item.PrecoUnitario = Math.Round(item.PrecoItem / precoItemTotal * listaPrecoCombo[i].Preco, 2, MidpointRounding.ToEven);
+                            item.PrecoUnitario2 = Math.Round(item.PrecoItem / precoItemTotal * listaPrecoCombo[i].Preco2, 2, MidpointRounding.ToEven);
+                            item.PrecoUnitario3 = Math.Round(item.PrecoItem / precoItemTotal * listaPrecoCombo[i].Preco3, 2, MidpointRounding.ToEven);
+                            item.PrecoUnitario4 = Math.Round(item.PrecoItem / precoItemTotal * listaPrecoCombo[i].Preco4, 2, MidpointRounding.ToEven);
+                            item.PrecoUnitario5 = Math.Round(item.PrecoItem / precoItemTotal * listaPrecoCombo[i].Preco5, 2, MidpointRounding.ToEven);
                         }
                     }
                 }
@@ -228,11 +227,11 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                         //Valida se o preço unitário ou o preço item estão zerados, se estiver retorna um aviso, caso tenha preenchido o itempreco e o itemPrecoUnitario
                         //deu menor que R$0,01 ele retorna esse mesmo alerta para alterar o item ou o preco do combo.
                         if (
-                            (item.PrecoUnitario < Convert.ToDecimal(0.01) && (gridViewPrecoCombo.GetRow(i) as PrecoCombo).Preco > 0 && item.PrecoItem > 0 
-                            || item.PrecoUnitario2 < Convert.ToDecimal(0.01) && (gridViewPrecoCombo.GetRow(i) as PrecoCombo).Preco2 > 0 && item.PrecoItem > 0
-                            || item.PrecoUnitario3 < Convert.ToDecimal(0.01) && (gridViewPrecoCombo.GetRow(i) as PrecoCombo).Preco3 > 0 && item.PrecoItem > 0
-                            || item.PrecoUnitario4 < Convert.ToDecimal(0.01) && (gridViewPrecoCombo.GetRow(i) as PrecoCombo).Preco4 > 0 && item.PrecoItem > 0
-                            || item.PrecoUnitario5 < Convert.ToDecimal(0.01) && (gridViewPrecoCombo.GetRow(i) as PrecoCombo).Preco5 > 0 && item.PrecoItem > 0
+                            (item.PrecoUnitario < Convert.ToDecimal(0.01) && listaPrecoCombo[i].Preco > 0 && item.PrecoItem > 0 
+                            || item.PrecoUnitario2 < Convert.ToDecimal(0.01) && listaPrecoCombo[i].Preco2 > 0 && item.PrecoItem > 0
+                            || item.PrecoUnitario3 < Convert.ToDecimal(0.01) && listaPrecoCombo[i].Preco3 > 0 && item.PrecoItem > 0
+                            || item.PrecoUnitario4 < Convert.ToDecimal(0.01) && listaPrecoCombo[i].Preco4 > 0 && item.PrecoItem > 0
+                            || item.PrecoUnitario5 < Convert.ToDecimal(0.01) && listaPrecoCombo[i].Preco5 > 0 && item.PrecoItem > 0
                             )
                         )
                         {
