@@ -310,11 +310,11 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                 }
             }
 
-            // The next component number follows the last validated row, not the highest one. After
-            // validating component "3", a new row gets 4 even if component 7 exists. A componente
+            // The next component number only moves forward past the validated row. After
+            // validating component "3", a new row still gets 8 if component 7 exists. A componente
             // that does not parse as an int leaves the counter unchanged.
             int resultado;
-            if (int.TryParse(rowItensCombo.componente, out resultado))
+            if (int.TryParse(rowItensCombo.componente, out resultado) && resultado + 1 > componente)
                 componente = resultado + 1;
             #endregion
         }
