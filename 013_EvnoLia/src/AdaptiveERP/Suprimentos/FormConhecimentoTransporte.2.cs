@@ -44,7 +44,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
 				}
 				else
 				{
-					if (num2 == TIPO_MODELO_CTe && dSConhecimentoTransporte.conhecimento_transporte[0].chave_acesso_cte == string.Empty)
+					if (num2 == TIPO_MODELO_CTe && (dSConhecimentoTransporte.conhecimento_transporte[0].Ischave_acesso_cteNull() || dSConhecimentoTransporte.conhecimento_transporte[0].chave_acesso_cte == string.Empty))
 					{
 						XtraMessageBox.Show(this, "É necessário acrescentar a Chave Acesso CT-e para o tipo de Documento Fiscal [" + lookUpEditModeloDocumento.Text + "]", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 						textEditChaveAcessoCTe.Focus();
@@ -249,19 +249,15 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
 				try
 				{
 					CoSuprimentosService.Create(Sessao.Message, Sessao.Channel).ConfirmaDesconfirmaFrete(IdEmpresa(), dSConhecimentoTransporte.conhecimento_transporte[0].id_conhecimento_transporte, true, 1L);
+					// This runs only when the call succeeds. After an exception only the error
+					// message is shown and the form stays open.
+					InfoMsg("Conhecimento de Frete descancelado com sucesso.");
+					RegistraAlteracaoDadosNavegador();
+					Close();
 				}
 				catch (Exception ex)
 				{
 					ErrorMsg(ex.Message);
-				}
-				finally
-				{
-					// This block runs on both success and failure. After an exception the error
-					// message is shown first, then this message, and the form still refreshes the
-					// navigator and closes.
-					InfoMsg("Conhecimento de Frete descancelado com sucesso.");
-					RegistraAlteracaoDadosNavegador();
-					Close();
 				}
 			}
 		}
@@ -306,6 +302,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
 				// A draft freight is created on the server from the XML. The returned id is used
 				// below to reopen this form on that record.
 				CoSuprimentosService.Create(Sessao.Message, Sessao.Channel).ImportaRascunhoCTePorXML(IdEmpresa(), xml, false, out long lIdConhecimentoTransporteImportado, out string[] aErroImportacao, out bool bPossuiAlertaImportacao, out string sMensagem);
+				// The flag is the service's RStatus: false means the import carries an alert in sMensagem.
 				if (!bPossuiAlertaImportacao)
 				{
 					WarningMsg(sMensagem);
