@@ -49,7 +49,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                 // toma3 picks which party pays the freight: 0 sender (rem), 1 shipper (exped), 2
                 // receiver (receb), 3 recipient (dest). Any other value leaves cnpjTomador empty,
                 // so the check below rejects the document.
-                string tagToma3 = docXml.GetElementsByTagName("toma3")[0].InnerText;
+                string tagToma3 = docXml.GetElementsByTagName("toma3").Count > 0 ? docXml.GetElementsByTagName("toma3")[0].InnerText : string.Empty;
                 if (tagToma3 == "0")
                 {
                     XmlNodeList tagRem = docXml.GetElementsByTagName("rem");
@@ -210,7 +210,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
         private bool VerificaExistenciaFuncionalidadeExtraPrograma(long idFuncionalidadeExtra)
         {
 
-            if (Programa.FuncionalidadesExtras.Where(fe => fe.IdFuncionalidadeExtra == FE_CANCELAR).Count() == 0)
+            if (Programa.FuncionalidadesExtras.Where(fe => fe.IdFuncionalidadeExtra == idFuncionalidadeExtra).Count() == 0)
                 return false;
 
             return true;
@@ -252,6 +252,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             catch (Exception e)
             {
                 XtraMessageBox.Show(this, e.Message, "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                erros.Add(e.Message);
             }
             // Runs even when the call above threw, so it deserializes whatever the second output
             // holds at that point, which starts as the serialized empty dictionary.
@@ -549,7 +550,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
         {
             // The complementary access key can be typed only when the CT-e type id is 1; for every
             // other type the field is read-only.
-            if ((Int64)LookEditTipoCte.EditValue == 1)
+            if (!IsNullOrDbNull(LookEditTipoCte.EditValue) && Convert.ToInt64(LookEditTipoCte.EditValue) == 1)
             {
                 textEdit1ChaveAcessoCompl.ReadOnly = false;
             }
