@@ -94,9 +94,9 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             bool todosItensSelecionados = true;
 
             int qtdFornecedoresSelecionados = 0;
-            // This is an else-if chain, so only the lowest-numbered selected column of an item is
-            // counted and has its price checked. Any item with a selection adds 1 to the count, so
-            // the count is a number of items rather than of distinct suppliers.
+            // Every selected column of an item is counted and has its price checked. Each selected
+            // column adds 1 to the count, so the count is a number of selections rather than of
+            // distinct suppliers.
             foreach (ItemCotacao item in itensForncedores.Values)
             {
                 if (item.SelecionadoFornecedor1)
@@ -108,7 +108,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                         return;
                     }
                 } 
-                else if (item.SelecionadoFornecedor2)
+                if (item.SelecionadoFornecedor2)
                 {
                     qtdFornecedoresSelecionados++;
                     if (item.PrecoFornecedor2 <= 0)
@@ -117,7 +117,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                         return;
                     }
                 }
-                else if (item.SelecionadoFornecedor3)
+                if (item.SelecionadoFornecedor3)
                 {
                     qtdFornecedoresSelecionados++;
                     if (item.PrecoFornecedor3 <= 0)
@@ -126,7 +126,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                         return;
                     }
                 }
-                else if (item.SelecionadoFornecedor4)
+                if (item.SelecionadoFornecedor4)
                 {
                     qtdFornecedoresSelecionados++;
                     if (item.PrecoFornecedor4 <= 0)
@@ -135,7 +135,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                         return;
                     }
                 }
-                else if (item.SelecionadoFornecedor5)
+                if (item.SelecionadoFornecedor5)
                 {
                     qtdFornecedoresSelecionados++;
                     if (item.PrecoFornecedor5 <= 0)
@@ -144,7 +144,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                         return;
                     }
                 }
-                else if (item.SelecionadoFornecedor6)
+                if (item.SelecionadoFornecedor6)
                 {
                     qtdFornecedoresSelecionados++;
                     if (item.PrecoFornecedor6 <= 0)
@@ -153,7 +153,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                         return;
                     }
                 }
-                else if (item.SelecionadoFornecedor7)
+                if (item.SelecionadoFornecedor7)
                 {
                     qtdFornecedoresSelecionados++;
                     if (item.PrecoFornecedor7 <= 0)
@@ -162,7 +162,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                         return;
                     }
                 }
-                else if (item.SelecionadoFornecedor8)
+                if (item.SelecionadoFornecedor8)
                 {
                     qtdFornecedoresSelecionados++;
                     if (item.PrecoFornecedor8 <= 0)
@@ -171,7 +171,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                         return;
                     }
                 }
-                else if (item.SelecionadoFornecedor9)
+                if (item.SelecionadoFornecedor9)
                 {
                     qtdFornecedoresSelecionados++;
                     if (item.PrecoFornecedor9 <= 0)
@@ -180,7 +180,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                         return;
                     }
                 }
-                else if (item.SelecionadoFornecedor10)
+                if (item.SelecionadoFornecedor10)
                 {
                     qtdFornecedoresSelecionados++;
                     if (item.PrecoFornecedor10 <= 0)
