@@ -28,7 +28,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             Programa programa = ((FormPrincipal)Sessao.FormPrincipal).ProgramasArvoreMenu[ID_PROGRAMA_PEDIDO_COMPRA];
 
             // Points the user's last filter at the order filter before the saved filter is read; a
-            // non-empty saved filter below overwrites it.
+            // non-empty saved filter below overwrites it until the order filter is set again.
             programa.UltimoFiltroUsuario[Sessao.ConexaoUsuario.Usuario.IdUsuario] = ID_FILTRO_ENTIDADE_PEDIDO;
 
             RemObjects.SDK.Types.Binary filtrosPrograma, visoesPrograma;
@@ -54,6 +54,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                 }
                 programa.UltimaVisaoUsuario[Sessao.ConexaoUsuario.Usuario.IdUsuario] = idVisao;
             }
+            programa.UltimoFiltroUsuario[Sessao.ConexaoUsuario.Usuario.IdUsuario] = ID_FILTRO_ENTIDADE_PEDIDO;
 
             ((Dictionary<long, Dictionary<string, object>>)programa.Filtros[ID_FILTRO_ENTIDADE_PEDIDO].ValorParametros)[Sessao.ConexaoUsuario.Usuario.IdUsuario][ID_PARAMETRO_FILTRO_PEDIDO] = ((DSCotacao.cotacaoRow)((DataRowView)cotacaoBindingSource.Current).Row).numero;
             // The splash screen is closed before the new program is created.
