@@ -15,8 +15,8 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
     public partial class FormCotacao : FormPadraoManutencaoFormulario
     {
         /// <summary>
-        /// Designer layout; checkEditAutomatico sits in two layout items (lc_automatico,
-        /// layoutControlItem3), and the grid starts sorted by UltimoCusto.
+        /// Designer layout; checkEditAutomatico sits in the layout item lc_automatico,
+        /// and the grid starts sorted by UltimoCusto.
         /// </summary>
         private void InitializeComponent()
         {
@@ -720,7 +720,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             // 
             // layoutControlItem3
             // 
-            this.layoutControlItem3.Control = this.checkEditAutomatico;
+            this.layoutControlItem3.Control = null;
             this.layoutControlItem3.Location = new System.Drawing.Point(861, 26);
             this.layoutControlItem3.Name = "layoutControlItem3";
             this.layoutControlItem3.Size = new System.Drawing.Size(288, 26);
