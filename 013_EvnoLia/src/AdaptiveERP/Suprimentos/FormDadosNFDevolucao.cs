@@ -268,8 +268,8 @@ public partial class FormDadosNFDevolucao : FormBase
                 }
 
                 // When the chosen unit differs from the original one, the price is prorated from
-                // the original total, and the entry and exit branches divide by different
-                // quantities.
+                // the original total, and both the entry and exit branches divide by the typed
+                // quantity.
                 if (notaFiscal.EntradaSaida == (long)TipoNota.Entrada)
                 {
                     if (unidadeMedidaOriginal.FatorMedida != unidadeMedida.FatorMedida)
@@ -288,10 +288,10 @@ public partial class FormDadosNFDevolucao : FormBase
                 {
                     if (unidadeMedidaOriginal.FatorMedida != unidadeMedida.FatorMedida)
                     {
-                        // Here the divisor is the converted quantity, so the price is per base
-                        // unit. Example: net 120, original 24, returning 12 gives 120 * 0.5 / 12 =
-                        // 10.
-                        item.PrecoDevolucao = (item.DescontoOriginal - item.AcrescimoOriginal + item.TotalOriginal) * (quantidadeConvertidaReal / item.QuantidadeConvertidaOriginal) / quantidadeConvertidaReal;
+                        // Here the divisor is also the typed quantity, so the price is per chosen
+                        // unit. Example: net 120, original 24, returning 12 converted entered as 1
+                        // unit gives 120 * 0.5 / 1 = 60.
+                        item.PrecoDevolucao = (item.DescontoOriginal - item.AcrescimoOriginal + item.TotalOriginal) * (quantidadeConvertidaReal / item.QuantidadeConvertidaOriginal) / item.Quantidade;
                     }
                     else
                     {
