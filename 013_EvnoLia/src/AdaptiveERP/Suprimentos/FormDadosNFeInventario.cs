@@ -110,10 +110,10 @@ namespace EvnoLia.AdaptiveERP.Suprimentos {
             if (!this.validaPreenchimento()) {
                 return;
             }
-            // If gerarNFe fails it sets Cancel, but the next line then overwrites it with OK, so
-            // callers can get OK while ParametrosNotaInventario is still null.
+            // If gerarNFe fails it sets Cancel, which is kept so callers never get OK while
+            // ParametrosNotaInventario is still null.
             gerarNFe();
-            this.DialogResult = DialogResult.OK;
+            if (this.DialogResult != DialogResult.Cancel) this.DialogResult = DialogResult.OK;
         }
 
         private void doCancelar() {
@@ -153,10 +153,11 @@ namespace EvnoLia.AdaptiveERP.Suprimentos {
         }
 
         /// <summary>
-        /// Wired to the model lookup. The cast to long throws if EditValue is null, for example
+        /// Wired to the model lookup. Nothing is loaded when EditValue is null, for example
         /// when the selection is cleared. The loaded model is not used beyond filling the cache.
         /// </summary>
         private void lookUpEditModeloDocumentoFiscalEntrada_EditValueChanged(object sender, EventArgs e) {
+            if (((DevExpress.XtraEditors.LookUpEdit)sender).EditValue == null) return;
             ModeloDocumentoFiscal modeloDocumento = this.ObtemDadosModeloDocumentoFiscal((long)((DevExpress.XtraEditors.LookUpEdit)sender).EditValue);
         }
 
