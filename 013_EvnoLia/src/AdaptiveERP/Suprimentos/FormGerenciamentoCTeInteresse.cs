@@ -167,7 +167,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             {
                 if (mostraMensagem == true)
                 {
-                    Sessao.CloseSplashScreen();
+                    Sessao.DoSplashScreen();
                 }
 
                 listaConsultaDFe = (List<ConsultaDistribuicaoDFe>)BinaryUtil.DeserializaObjeto(suprimentosService.ObtemConsultaDistribuicaoDFe(IdEmpresa,
@@ -205,14 +205,15 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                         Sessao.DoSplashScreen();
                         string Msg;
                         // A false return with an empty message is not shown as an error; the
-                        // success message is shown in both cases.
+                        // success message is shown in that case.
                         if (!suprimentosService.ObtemConsultaDFe((long)empresa.Id, Sessao.ConexaoUsuario.Usuario.IdUsuario,
                             TipoConsultaDFe.CTeUltimoNSU, out Msg) && Msg.Length > 0)
                         {
                             Sessao.CloseSplashScreen();
                             ErrorMsg(Msg);
                         }
-                        InfoMsg("Dados obtidos com sucesso.");
+                        else
+                            InfoMsg("Dados obtidos com sucesso.");
                     }
                     catch (Exception ex)
                     {
@@ -316,6 +317,10 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             }
             catch (Exception ex)
             {
+                if (!MostrarMensagem)
+                    Sessao.CloseSplashScreen();
+
+                ErrorMsg(ex.Message);
                 logger.Error(ex.ToString());
                 sBMsg.Clear();
                 return false;

@@ -404,9 +404,12 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             }
             catch (Exception ex)
             {
+                // In silent mode the finally block does not close the splash, so it is closed
+                // here before the error dialog appears.
+                if (!MostrarMensagem) { Sessao.CloseSplashScreen(); }
+                ErrorMsg(ex.Message);
                 logger.Error(ex.ToString());
-                // On an unexpected exception the partial messages are discarded and the failure is
-                // only logged, not shown.
+                // The partial messages are discarded.
                 sBMsg.Clear();
                 return false;
             }
@@ -470,8 +473,8 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             }
             catch (Exception ex)
             {
-                // Unlike DownloadXML, an unexpected exception here is also shown to the user
-                // before being logged.
+                // As in DownloadXML, an unexpected exception here is shown to the user before
+                // being logged.
                 ErrorMsg(ex.Message);
                 logger.Error(ex.ToString());
                 sBMsg.Clear();
