@@ -413,7 +413,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                 // Each product row is joined to its tax group through det_Id; First() throws when
                 // a product has no imposto row, so the XML must carry one per product.
                 var impostoId = ds.imposto.Where(imp => imp.det_Id == ds.prod[i].det_Id).Select(imp => imp.imposto_Id).First();
-                var icmsId = ds.ICMS.Where(icms => icms.imposto_Id == impostoId).Select(icms => icms.ICMS_Id).FirstOrDefault();
+                var icmsId = ds.ICMS.Where(icms => icms.imposto_Id == impostoId).Select(icms => icms.ICMS_Id).DefaultIfEmpty(-1).FirstOrDefault();
                 bool temQueContinuar = false;
 
                 string[] CST = new string[] { };

@@ -23,9 +23,9 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                 // First() throws when a prod row has no imposto row with the same det_Id, which
                 // stops the whole file. Every item must therefore carry a tax group.
                 int impostoId = ds.imposto.Where(imp => imp.det_Id == ds.prod[i].det_Id).Select(imp => imp.imposto_Id).First();
-                // FirstOrDefault yields 0 when the item has no ICMS row. Every later lookup then
-                // compares against ICMS_Id 0.
-                int icmsId = ds.ICMS.Where(icms => icms.imposto_Id == impostoId).Select(icms => icms.ICMS_Id).FirstOrDefault();
+                // The lookup yields -1 when the item has no ICMS row. Every later lookup then
+                // compares against ICMS_Id -1, which no row carries.
+                int icmsId = ds.ICMS.Where(icms => icms.imposto_Id == impostoId).Select(icms => icms.ICMS_Id).DefaultIfEmpty(-1).FirstOrDefault();
 
                 // obrig only records that some ICMS table has rows anywhere in the file, not that
                 // one matched this item. The service-tax branch below runs only when every ICMS
