@@ -822,9 +822,9 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             {
                 if (!listaRCTe[0].SituacaoNFe.Equals(SITUACAO_NFE_CANCELADA))
                 {
-                    // When the program is not in the menu tree the check is skipped; the indexer
-                    // on the next line then needs the key to exist.
-                    if (((FormPrincipal)Sessao.FormPrincipal).ProgramasArvoreMenu.ContainsKey(ID_PROGRAMA_CONHECIMENTO_FRETE) &&
+                    // When the program is not in the menu tree its screen cannot be opened, so a
+                    // missing entry is treated as no access right.
+                    if (!((FormPrincipal)Sessao.FormPrincipal).ProgramasArvoreMenu.ContainsKey(ID_PROGRAMA_CONHECIMENTO_FRETE) ||
                     ((FormPrincipal)Sessao.FormPrincipal).ProgramasArvoreMenu[ID_PROGRAMA_CONHECIMENTO_FRETE].PermissaoAcessar != TipoPermissaoPrograma.Permitido)
                     {
                         WarningMsg("Usuário não tem permissão para Acessar a tela Conhecimento de Frete.");

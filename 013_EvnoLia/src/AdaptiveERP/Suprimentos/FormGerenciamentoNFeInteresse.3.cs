@@ -33,9 +33,9 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             // creating one; with several selected, launched ones are just filtered out below.
             if (listaRNFe.Count == 1 && listaRNFe[0].NotaLancada == true)
             {
-                // When ID_PROGRAMA_NFE is not in the menu tree the check passes and the indexer
-                // below throws; the access right is required only when the entry exists.
-                if ((PelvaLio.Sessao.FormPrincipal as FormPrincipal).ProgramasArvoreMenu.ContainsKey(ID_PROGRAMA_NFE) && (PelvaLio.Sessao.FormPrincipal as FormPrincipal).ProgramasArvoreMenu[ID_PROGRAMA_NFE].PermissaoAcessar != TipoPermissaoPrograma.TemPermissao)
+                // When ID_PROGRAMA_NFE is not in the menu tree the invoice screen cannot be opened,
+                // so a missing entry is treated as no access right.
+                if (!(PelvaLio.Sessao.FormPrincipal as FormPrincipal).ProgramasArvoreMenu.ContainsKey(ID_PROGRAMA_NFE) || (PelvaLio.Sessao.FormPrincipal as FormPrincipal).ProgramasArvoreMenu[ID_PROGRAMA_NFE].PermissaoAcessar != TipoPermissaoPrograma.TemPermissao)
                 {
                     WarningMsg("Usuário não tem permissão para Acessar a tela Nota Fiscal de Entrada.");
                     return;
@@ -195,10 +195,10 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             }
             catch (Exception ex)
             {
-                // On an exception the replies already collected are discarded, so the user gets no
-                // message at all, only the log entry.
+                // On an exception the error is added after the replies already collected, and
+                // both are shown below besides the log entry.
                 logger.Error(ex.ToString());
-                sBMsg.Clear();
+                sBMsg.AppendLine(ex.Message);
             }
             finally
             {
