@@ -310,8 +310,10 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                             Sessao.CloseSplashScreen();
                             ErrorMsg(msg);
                         }
-
-                        InfoMsg("Dados obtidos com sucesso.");
+                        else
+                        {
+                            InfoMsg("Dados obtidos com sucesso.");
+                        }
                     }
                     catch (Exception ex)
                     {
