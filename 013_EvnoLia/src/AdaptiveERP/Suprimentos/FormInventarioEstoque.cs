@@ -542,7 +542,8 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
 
                 // The new contagem row is saved first so the server assigns its id. The item calls
                 // below need that id.
-                doConfirma(false, true, false);
+                if (!doConfirma(false, true, false))
+                    return;
 
                 doAtualizaGrid(gridViewContagemInventario);
 
@@ -1008,7 +1009,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
 
             // Adjustment type 1 clears and locks both movement types. Any other type unlocks them,
             // and both are cleared in either case, so a new choice starts empty.
-            if ((long)lookUpEditTipoAjuste.EditValue == 1)
+            if (lookUpEditTipoAjuste.EditValue != null && (long)lookUpEditTipoAjuste.EditValue == 1)
             {
                 DesativarControle(lookUpEditTipoMovimentoEstoqueEntrada, lookUpEditTipoMovimentoEstoqueSaida);
                 lookUpEditTipoMovimentoEstoqueEntrada.EditValue = null;
@@ -1260,6 +1261,11 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                bmp1.Dispose();
+                bmp2.Dispose();
             }
             base.Dispose(disposing);
         }
