@@ -128,10 +128,9 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                 return;
             }
 
-            // Compares an int count to a double quantity, so the cap only triggers when the
-            // quantity is a whole number equal to the count; ranges are capped separately in
-            // btnGerarSeries_Click.
-            if (bindingSourceListaSerie.Count == quantidadeConvertida)
+            // Rejects the inclusion when one more serial would exceed the quantity; ranges are
+            // capped separately in btnGerarSeries_Click.
+            if (bindingSourceListaSerie.Count + 1 > quantidadeConvertida)
             {
                 WarningMsg("Quantidade de séries máximas já informada");
                 return;
