@@ -74,10 +74,10 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             base.AdicionaLigacaoCampo("data_lancamento", this.lc_data_lancamento);
             base.AdicionaLigacaoCampo("id_usuario_lancamento", this.lc_usuario_lancamento);
 
-            // With view action and no edit permission, the form switches to edit mode. That makes
+            // With view action and edit permission, the form switches to edit mode. That makes
             // the edit block below apply as well.
             if (this.TipoAcao == TipoAcaoFormulario.TAF_VISUALIZAR &&
-                this.Programa.PermissaoEditar == TipoPermissaoPrograma.NaoPermitir)
+                this.Programa.PermissaoEditar != TipoPermissaoPrograma.NaoPermitir)
             {
                 this.InicializaEdicaoMovimentoEstoqueSaldoInicial();
             }
