@@ -85,7 +85,8 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
 
             // The dialog is modal, so the search refreshes only after it closes and the edits show
             // in the list.
-            new FormAlteraCadastroItemLote((long)TipoTabela.Item, filtro.ToString(), Programa.Entidade.IdEntidade).ShowDialog(Owner);
+            using (FormAlteraCadastroItemLote formLote = new FormAlteraCadastroItemLote((long)TipoTabela.Item, filtro.ToString(), Programa.Entidade.IdEntidade))
+                formLote.ShowDialog(Owner);
             DoAtualizarPesquisa();
         }
 
