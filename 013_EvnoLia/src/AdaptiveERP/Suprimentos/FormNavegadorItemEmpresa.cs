@@ -85,7 +85,8 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
 
             // Same batch editor as the item navigator, but for the Item_X_Empresa table. The
             // search refreshes after the modal dialog closes.
-            new FormAlteraCadastroItemLote((long)TipoTabela.Item_X_Empresa, filtro.ToString(), Programa.Entidade.IdEntidade).ShowDialog(Owner);
+            using (FormAlteraCadastroItemLote formLote = new FormAlteraCadastroItemLote((long)TipoTabela.Item_X_Empresa, filtro.ToString(), Programa.Entidade.IdEntidade))
+                formLote.ShowDialog(Owner);
             DoAtualizarPesquisa();
         }
 
