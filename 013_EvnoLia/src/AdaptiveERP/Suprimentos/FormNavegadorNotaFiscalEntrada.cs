@@ -50,9 +50,12 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                 // The document model is read from the grid row holding this id, so each selected
                 // note must be present in the current listing.
                 int linha = gridView1.LocateByValue("id_nota_fiscal_entrada", PrimaryKey[0]);
-                // msgErro is reassigned on every call, so only the last message is shown.
-                if (nfe.SalvarDanfeXMLLote(this, PrimaryKey[0], (long)gridView1.GetDataRow(linha)["id_modelo_documento_fiscal"], diretorio, out msgErro))
+                // Each failed note's message is appended to msgErro, so all reasons are shown.
+                string erroNota;
+                if (nfe.SalvarDanfeXMLLote(this, PrimaryKey[0], (long)gridView1.GetDataRow(linha)["id_modelo_documento_fiscal"], diretorio, out erroNota))
                     controle += 1;
+                else if (!string.IsNullOrEmpty(erroNota))
+                    msgErro += (msgErro == string.Empty ? "" : "\n") + erroNota;
             }
 
             // Example: 5 selected and 3 saved show "[3] Notas salvas com sucesso." and "[2] Notas
