@@ -228,6 +228,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
       if (idItem.Count == 0)
       {
         WarningMsg("Nenhum Item informado.");
+        return;
       }
 
       Sessao.DoSplashScreen();
