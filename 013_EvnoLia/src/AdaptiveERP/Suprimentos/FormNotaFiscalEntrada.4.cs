@@ -301,6 +301,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                     dadosEntidade.Campos["denominacao"].ValorPadrao = infeRow.descricao_item_fornecedor;
                 if (!infeRow.Iscean_item_fornecedorNull())
                     dadosEntidade.Campos["codigo_barra"].ValorPadrao = infeRow.cean_item_fornecedor;
+                string origemPadrao = dadosEntidade.Campos["origem_produto"].ValorPadrao;
                 if (!infeRow.Isorigem_xmlNull())
                 {
                     dadosEntidade.Campos["origem_produto"].ValorPadrao =infeRow.origem_xml;
@@ -314,11 +315,12 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
 
                 AdicionaRegistro(((FormPrincipal)Sessao.FormPrincipal).ProgramasArvoreMenu[ID_PROGRAMA_ITEM]);
 
-                // These defaults are cleared after the form is added, so later new items do not
-                // start with this supplier's values.
+                // These defaults are cleared (the origin gets its own default back) after the form
+                // is added, so later new items do not start with this supplier's values.
                 dadosEntidade.Campos["denominacao"].ValorPadrao = string.Empty;
                 dadosEntidade.Campos["codigo_barra"].ValorPadrao = string.Empty;
                 dadosEntidade.Campos["id_codigo_fiscal"].ValorPadrao = string.Empty;
+                dadosEntidade.Campos["origem_produto"].ValorPadrao = origemPadrao;
             }
         }
 
