@@ -169,7 +169,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                 {
                     id_nota_fiscal_entrada = nfeRow.id_nota_fiscal_entrada,
                     id_natureza_operacao = nfeRow.id_natureza_operacao,
-                    id_modelo_documento_fiscal = nfeRow.id_modelo_documento_fiscal,
+                    id_modelo_documento_fiscal = nfeRow.Isid_modelo_documento_fiscalNull() ? null : (long?)nfeRow.id_modelo_documento_fiscal,
                     id_empresa = nfeRow.id_empresa,
                     emissao = nfeRow.emissao,
                     entrada = nfeRow.entrada,
@@ -231,7 +231,10 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             RMsgErro = string.Empty;
 
             if (!doConfirma(false, true))
+            {
+                trataEventosItem(false);
                 return;
+            }
 
             if (PObjeto.Equals(string.Empty))
                 PObjeto = JsonConvert.SerializeObject(dsNotaFiscalEntrada).ToString();
@@ -247,7 +250,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
 
                 logger.Debug(RMensagem);
 
-                logCalculo = String.Join("\n", new string[] { RMensagem });
+                logCalculo = String.IsNullOrEmpty(PlogCalculo) ? RMensagem : String.Join("\n", new string[] { RMensagem, PlogCalculo });
 
                 if (RStatus)
                 {
