@@ -38,7 +38,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos {
                 return;
 
             foreach (DSNotaFiscalEntrada.parcela_nfeRow parcela in dsNotaFiscalEntrada.parcela_nfe.Rows) {
-                if (!parcela.Isid_titulo_financeiroNull()) {
+                if (parcela.RowState != System.Data.DataRowState.Deleted && !parcela.Isid_titulo_financeiroNull()) {
                     Sessao.DicionarioService.AdicionaAnexoRegistro(ID_ENTIDADE_TITULO_A_PAGAR, parcela.id_titulo_financeiro, null);
                 }
             }
@@ -51,9 +51,9 @@ namespace EvnoLia.AdaptiveERP.Suprimentos {
                 }
 
                 if (dsNotaFiscalEntrada.parcela_nfe.Count > 0) {
-                    double vlParcelas = dsNotaFiscalEntrada.parcela_nfe
+                    double vlParcelas = Math.Round(dsNotaFiscalEntrada.parcela_nfe
                         .Where(x => x.RowState != System.Data.DataRowState.Deleted)
-                        .Sum(x => x.valor + x.acrescimo_financeiro - x.desconto_financeiro);
+                        .Sum(x => x.valor + x.acrescimo_financeiro - x.desconto_financeiro), 2);
 
                     double vlNota = Math.Round(dsNotaFiscalEntrada.item_nfe
                         .Where(x => x.RowState != System.Data.DataRowState.Deleted && !x.Isid_cfopNull() && obtemDadosCFOP(x.id_cfop).GeraTituloFinanceiro)
@@ -158,7 +158,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos {
         }
 
         private void MarcarDesmarcarTodosItens(bool marcar) {
-            dsNotaFiscalEntrada.item_nfe.ForEach(item => item.marcado = marcar);
+            dsNotaFiscalEntrada.item_nfe.Where(item => item.RowState != System.Data.DataRowState.Deleted).ForEach(item => item.marcado = marcar);
         }
 
         private void btnMarcarDesmarcarItens_Click(object sender, EventArgs e) {
