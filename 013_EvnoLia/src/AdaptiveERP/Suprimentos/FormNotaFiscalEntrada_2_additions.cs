@@ -392,8 +392,10 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
         }
 
         /// <summary>
-        /// Fills the payment-slip value and due date from the barcode. The instalment value and due
-        /// date are changed only outside view mode and when changes to the instalment are allowed.
+        /// Fills the payment-slip value and due date from the barcode. Outside view mode a new
+        /// instalment takes the slip value and the total follows it, even while changes to the
+        /// instalment are disabled (the recalculation in AtualizaCamposEntidadeParcela relies on
+        /// it); the due date changes only when they are allowed.
         /// </summary>
         private void validaDadosBoleto(bool isVizualicao, string codigoBarras)
         {
@@ -419,7 +421,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                 // ToString is called on EditValue.
                 var _validacaoCodigoBarrasTitulo = new AdaptiveERP.Financeiro.Util.ValidacaoCodigoBarrasTitulo(codigoBarras, AdaptiveERP.Financeiro.Util.ValidacaoCodigoBarrasTitulo.OrigemChamada.NotaFiscalEntrada, dEEmissao.EditValue.ToString());
 
-                if (!(_validacaoCodigoBarrasTitulo.RetornaValorTBoleto && _validacaoCodigoBarrasTitulo.RetornaValorTBoleto))
+                if (!(_validacaoCodigoBarrasTitulo.RetornaValorTBoleto || _validacaoCodigoBarrasTitulo.RetornaDataVencimento))
                 {
                     return;
                 }
