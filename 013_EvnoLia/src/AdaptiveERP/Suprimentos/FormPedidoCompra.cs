@@ -464,13 +464,15 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
         }
 
         /// <summary>
-        /// The previous unit is captured only when a unit change is in progress; the other fields
-        /// are captured on every edit.
+        /// The previous unit is captured on every edit, as 0 when the row has no unit; the other
+        /// fields are captured on every edit too.
         /// </summary>
         private void doAtualizaCacheItemPedido(DSPedidoCompra.item_pedido_compraRow itemPedido)
         {
             if (alteraUnidadeMedidaCompra)
                 idUnidadeMedidaCompraAntiga = itemPedido.id_unidade_medida_compra;
+            else
+                idUnidadeMedidaCompraAntiga = itemPedido["id_unidade_medida_compra"] is DBNull ? 0 : itemPedido.id_unidade_medida_compra;
 
             quantidadeCompraAntiga = itemPedido.quantidade_compra;
             quantidadeConvertidaAntiga = itemPedido.quantidade_convertida;
@@ -479,14 +481,15 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
         /// <summary>
         /// True when the value has no digits beyond the allowed decimal places. For example, 1.25
         /// with 1 place gives Truncate(12.5) / 10 = 1.2, which is not equal, so the result is
-        /// false. The comparison is exact on double, so values that cannot be represented exactly
-        /// may fail even when they look valid.
+        /// false. The comparison is done in decimal, so values that cannot be represented exactly
+        /// in binary still pass when they look valid.
         /// </summary>
         private bool validaCasasDecimais(double valor, long casasDecimaisPermitidas)
         {
-            double fator = Math.Pow(10, casasDecimaisPermitidas);
-            double valorTruncado = Math.Truncate(valor * fator) / fator;
-            return valor == valorTruncado;
+            decimal fator = (decimal)Math.Pow(10, casasDecimaisPermitidas);
+            decimal valorDecimal = (decimal)valor;
+            decimal valorTruncado = Math.Truncate(valorDecimal * fator) / fator;
+            return valorDecimal == valorTruncado;
         }
         /// <summary>
         /// Recalculates the converted quantity, the delivery-day suggestion and the price after a
@@ -512,7 +515,10 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             if (unidadeMedidaDados.IdTipoUnidadeMedida != unidadeMedidaSelecionada.IdTipoUnidadeMedida)
             {
                 WarningMsg("A Unidade selecionada é incompatível com a Unidade do Item");
-                itemPedido.id_unidade_medida_compra = idUnidadeMedidaCompraAntiga;
+                if (idUnidadeMedidaCompraAntiga == 0)
+                    itemPedido["id_unidade_medida_compra"] = DBNull.Value;
+                else
+                    itemPedido.id_unidade_medida_compra = idUnidadeMedidaCompraAntiga;
                 return;
             }
 
@@ -540,7 +546,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             // back to the unit and quantities saved in CellValueChanging, so that snapshot has to
             // be taken before this runs. A previous unit id of 0 means there was no unit before,
             // so the unit is cleared to DBNull.
-            if (itemEmpresa.QuantidadeMultiplaCompra > 0 && itemPedido.quantidade_convertida % (double)itemEmpresa.QuantidadeMultiplaCompra != 0)
+            if (itemEmpresa.QuantidadeMultiplaCompra > 0 && (decimal)itemPedido.quantidade_convertida % (decimal)itemEmpresa.QuantidadeMultiplaCompra != 0)
             {
                 WarningMsg($"A Quantidade Convertida [{itemPedido.quantidade_convertida}] deve ser um múltiplo da Quantidade Múltipla de Compra [{Math.Round(itemEmpresa.QuantidadeMultiplaCompra, 3)}].");
                 if (idUnidadeMedidaCompraAntiga == 0)
