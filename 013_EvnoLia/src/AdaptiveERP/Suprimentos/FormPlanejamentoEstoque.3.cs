@@ -496,15 +496,14 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
 
         /// <summary>
         /// This returns true when the value has no more than the given number of decimals. The
-        /// check truncates in double precision, so binary representation error can make a value
-        /// that looks exact fail the check.
+        /// check truncates in decimal arithmetic, so the value is compared exactly.
         /// </summary>
         private bool validaCasasDecimais(decimal valor, long casasDecimaisPermitidas)
         {
-            double multiplicado = Math.Pow(10, Convert.ToInt64(casasDecimaisPermitidas));
-            double numeroValidacao = Math.Truncate((double) valor * multiplicado) / multiplicado;
+            decimal multiplicado = (decimal) Math.Pow(10, Convert.ToInt64(casasDecimaisPermitidas));
+            decimal numeroValidacao = Math.Truncate(valor * multiplicado) / multiplicado;
 
-            return ((double) valor == numeroValidacao);
+            return (valor == numeroValidacao);
         }
 
         private void btnExibirUltimasCompras_Click(object sender, EventArgs e)
