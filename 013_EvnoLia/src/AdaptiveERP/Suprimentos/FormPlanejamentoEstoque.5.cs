@@ -175,7 +175,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                         {
                             long cotacao = CoSuprimentosService.Create(Sessao.Message, Sessao.Channel).GravaCotacaoPlanejamento(BinaryUtil.SerializaObjeto(frmCotacao.cotacao));
 
-                            InfoMsg(Format("A Cotação N° [{0}] foi gerada com sucesso para a Empresa: " + doObtemNomeEmpresa(frmCotacao.cotacao.IdEmpresa), cotacao));
+                            InfoMsg(Format("A Cotação N° [{0}] foi gerada com sucesso para a Empresa: {1}", cotacao, doObtemNomeEmpresa(frmCotacao.cotacao.IdEmpresa)));
                         }
                         catch (Exception ex)
                         {
