@@ -196,12 +196,13 @@ namespace EvnoLia.AdaptiveERP.Suprimentos {
                     }
                 }
                 (gridViewResultadoPlanejamento.GetRow(row) as EvnoLia.AdaptiveERP.Suprimentos.Util.ItemEmpresaPlanejado).Marcado = true;
+                recalculaSaldosRemanescentesItem(itemPlanejamentoAux);
             } else {
                 if ((gridViewResultadoPlanejamento.GetRow(row) as EvnoLia.AdaptiveERP.Suprimentos.Util.ItemEmpresaPlanejado).Marcado) {
                     (gridViewResultadoPlanejamento.GetRow(row) as EvnoLia.AdaptiveERP.Suprimentos.Util.ItemEmpresaPlanejado).Marcado = false;
                 }
                 // A zero quantity unmarks the row and recalculates the item's remaining balances.
-                // A non-zero quantity marks the row instead.
+                // A non-zero quantity marks the row and recalculates them as well.
                 recalculaSaldosRemanescentesItem(itemPlanejamentoAux);
             }
             // The rounding notice is shown only outside batch changes, and the flag is cleared so
