@@ -207,6 +207,11 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                             }
                             else
                             {
+                                if (gridViewConferencia.RowCount == 0)
+                                {
+                                    return;
+                                }
+
                                 ((gridViewConferencia.GetRow(gridViewConferencia.FocusedRowHandle) as RomaneioTransferencia).Pedidos.FindAll(x => x.IdItem == item.IdItem)).ForEach(x =>
                                 {
                                     // This is the second count pass. It fills its own field, so
@@ -253,7 +258,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                                     // message.
                                     if ((p.IdItem == item.IdItem) && (p.QuantidadeSeparada != (isConferencia ? p.QuantidadeConferencia : p.QuantidadeConferencia2)))
                                     {
-                                        listaErros.Add("A Quantidade de conferência " + p.QuantidadeConferencia.ToString() + " do item: " + p.DenominacaoItem + ", está divergente do separado " + p.QuantidadeSeparada.ToString() + ".");
+                                        listaErros.Add("A Quantidade de conferência " + (isConferencia ? p.QuantidadeConferencia : p.QuantidadeConferencia2).ToString() + " do item: " + p.DenominacaoItem + ", está divergente do separado " + p.QuantidadeSeparada.ToString() + ".");
                                     }
                                 }
                             }
@@ -375,7 +380,12 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                 // only inconsistent items, not the load's own list.
                 if (checkEditFiltrarContagensDivergentes.Checked)
                 {
-                    bindingSourceDetalhes.DataSource = (gridViewConferencia.GetRow(gridViewConferencia.FocusedRowHandle) as RomaneioTransferencia).Pedidos.FindAll(x => x.ItemInconsistente == true);
+                    List<PedidoTransferencia> filtrados = (gridViewConferencia.GetRow(gridViewConferencia.FocusedRowHandle) as RomaneioTransferencia).Pedidos.FindAll(x => x.ItemInconsistente == true);
+                    List<PedidoTransferencia> atual = bindingSourceDetalhes.DataSource as List<PedidoTransferencia>;
+                    if (atual == null || !atual.SequenceEqual(filtrados))
+                    {
+                        bindingSourceDetalhes.DataSource = filtrados;
+                    }
                 }
                 else
                 {
