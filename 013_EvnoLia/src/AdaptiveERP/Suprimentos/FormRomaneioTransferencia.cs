@@ -713,6 +713,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                 FE_CANCELAR_PEDIDO.ToString(),
                 FE_PERMITE_APROVAR.ToString(),
                 FE_ALTERAR_DADOS_ROMANEIO.ToString(),
+                FE_ALTERAR_SITUACAO_ROMANEIO.ToString(),
                 FE_PERMITE_CONFERENCIA_DIV.ToString(),
                 FE_IMPRIMIR_ROMANEIO.ToString(),
                 FE_PERMITE_GERAR_ROMANEIO.ToString()
@@ -725,6 +726,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             permissaoCancelarPedido = resp[FE_CANCELAR_PEDIDO.ToString()];
             permissaoAprovarPedido = resp[FE_PERMITE_APROVAR.ToString()];
             permissaoAlterarDadosRomaneio = resp[FE_ALTERAR_DADOS_ROMANEIO.ToString()];
+            permissaoAlterarSituacaoRomaneio = resp[FE_ALTERAR_SITUACAO_ROMANEIO.ToString()];
             permissaoConferenciaDivergente = resp[FE_PERMITE_CONFERENCIA_DIV.ToString()];
             permissaoImprimirRomaneio = resp[FE_IMPRIMIR_ROMANEIO.ToString()];
             permissaoGerarRomaneio = resp[FE_PERMITE_GERAR_ROMANEIO.ToString()];
@@ -1663,10 +1665,10 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             // With no lot row at all, a new lot number is generated instead.
             if (resultado == null || resultado.Tables.Count == 0 || resultado.Tables[0].Rows.Count == 0)
                 return DevolverIncrementoLote(idEmpresa, idItem);
-            // A lot already reserved through its exclusivo value returns that value and is not
+            // A lot already reserved through its exclusivo value returns its row id and is not
             // updated again.
             if (resultado.Tables[0].Rows[0]["idExclusivo"] != DBNull.Value)
-                return Convert.ToInt64(resultado.Tables[0].Rows[0]["idExclusivo"]);
+                return Convert.ToInt64(resultado.Tables[0].Rows[0]["idItemEstoqueQuantidade"]);
 
             // Otherwise the lots of this item, company and date are tagged with the manifest
             // number before the chosen row's id is returned.
@@ -2075,8 +2077,8 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             if (gridViewDetalheSeparacao.IsDataRow(gridViewDetalheSeparacao.FocusedRowHandle))
             {
                 var idItem = (int)gridViewDetalheSeparacao.GetRowCellValue(gridViewDetalheSeparacao.FocusedRowHandle, colIdItem6);
-                var qtdSolicitada = gridViewDetalheConferencia.GetRowCellValue(gridViewDetalheConferencia.FocusedRowHandle, colQuantidadeSolicitada4);
-                var qtdSeparada = gridViewDetalheConferencia.GetRowCellValue(gridViewDetalheConferencia.FocusedRowHandle, colQuantidadeSeparada4);
+                var qtdSolicitada = gridViewDetalheSeparacao.GetRowCellValue(gridViewDetalheSeparacao.FocusedRowHandle, colQuantidadeSolicitada4);
+                var qtdSeparada = gridViewDetalheSeparacao.GetRowCellValue(gridViewDetalheSeparacao.FocusedRowHandle, colQuantidadeSeparada4);
                 // Cancel is enabled when nothing was separated, or when the separated quantity
                 // differs from the request.
                 btnCancelarItem.Enabled = Convert.ToDecimal(qtdSeparada) == 0 || Convert.ToDecimal(qtdSeparada) != Convert.ToDecimal(qtdSolicitada);
@@ -2100,7 +2102,8 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
 
                         if (result == DialogResult.Yes)
                         {
-                            frm.PedidoTransferencia.CancelarItemRomaneio(frm.PedidoTransferencia, (int)gridViewDetalheSeparacao.GetRowCellValue(gridViewDetalheSeparacao.FocusedRowHandle, colIdRomaneioTransferencia2));
+                            var idRomaneioCancelado = (int)gridViewDetalheSeparacao.GetRowCellValue(gridViewDetalheSeparacao.FocusedRowHandle, colIdRomaneioTransferencia2);
+                            frm.PedidoTransferencia.CancelarItemRomaneio(frm.PedidoTransferencia, idRomaneioCancelado);
                             gridViewDetalheSeparacao.DeleteSelectedRows();
                             gridControl2.RefreshDataSource();
 
@@ -2110,8 +2113,8 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                             // When the last line is cancelled, the manifest is set to conferido.
                             if (gridViewDetalheSeparacao.RowCount == 0)
                             {
-                                // The id is read at row handle RowCount.
-                                var id = (int)gridViewDetalheSeparacao.GetRowCellValue(gridViewDetalheSeparacao.RowCount, colIdRomaneioTransferencia2);
+                                // The id is the one read before the line was removed.
+                                var id = idRomaneioCancelado;
                                 BaseRomaneioTransferencia romaneioTransferencia = new BaseRomaneioTransferencia(this);
                                 romaneioTransferencia.DefinirSituacao((int)Contantes.RomaneioStatus.Conferido, id);
                                 CarregarGridViewEmSeparacao(true);
@@ -2218,9 +2221,12 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             ComandaColetor objComanda = ComandaColetor.LerArquivo(nomeArquivo, obj.IdRomaneioTransferencia, obj.IdItem, numeroDaContagem, idUsuarioContagem);
 
 
-            // A failed read builds its error message, and the method continues past it.
+            // A failed read builds its error message, and the method stops there.
             if (!objComanda.Sucesso)
+            {
                 objComanda.GeraMensagemErro();
+                return;
+            }
 
             string mensagem = "Comanda lida com sucesso!" + Environment.NewLine;
             IqlQuery q = new IqlQuery("Item:suprimentos", "denominacao");
