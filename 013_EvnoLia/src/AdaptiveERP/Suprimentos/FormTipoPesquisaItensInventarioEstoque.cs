@@ -206,15 +206,11 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             {
                 // The period modes also get a code of "0" and a quantity of 100000.
                 buttonEditCodigo.Tag = "0";
-                dateEditDataInicial.EditValue = dataInicio;
-                dateEditDataFinal.EditValue = dataFinal;
                 calcEditQuantidadeItens.EditValue = 100000;
             }
             else if (this.tipoPesquisa == (long)TipoPesquisa.POR_PERIODO_SEM_MOVIMENTACAO)
             {
                 buttonEditCodigo.Tag = "0";
-                dateEditDataInicial.EditValue = dataInicio;
-                dateEditDataFinal.EditValue = dataFinal;
                 calcEditQuantidadeItens.EditValue = 100000;
             }
             long idEmpresa = IdEmpresa();
@@ -441,7 +437,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                         Int32 i = 0;
                         foreach (var item in itensSelecionados)
                         {
-                            if (i > 0)
+                            if (i > 0 || !String.IsNullOrEmpty(buttonEditCodigo.Tag?.ToString()))
                             {
                                 buttonEditCodigo.Text += ",";
                                 // The ?. operator turns a null Tag into an empty string before
