@@ -322,7 +322,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
 					// For example, 300.00 out of a 1,200.00 selection gives 25.00 %. The
 					// percentage is stored rounded, so rebuilding the value from it later can
 					// differ by cents.
-					decimal percentualCalculado = Math.Round(valorInformado / totalItemSelecionado * 100, 2);
+					decimal percentualCalculado = totalItemSelecionado == 0 ? 0 : Math.Round(valorInformado / totalItemSelecionado * 100, 2);
 
 					gVCentroResultado.SetRowCellValue(e.RowHandle, "PercentualRateio", percentualCalculado);
 				}
@@ -421,6 +421,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
 			else 
 			{
 				ErrorMsg("Erro ao adicionar/atualizar o Tipo de Despesa: " + msg);
+				return;
 			}
 
 			// In include mode the form stays open for the next expense. The saved items are
@@ -431,6 +432,8 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
 				if (listaItemConsumo.Count == 0)
 				{
 					Close();
+					AtualizarGridAgrupamento();
+					return;
 				}
 
 				numeroDespesa++;
