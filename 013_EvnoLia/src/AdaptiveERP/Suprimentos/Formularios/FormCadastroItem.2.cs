@@ -42,7 +42,11 @@ namespace EvnoLia.AdaptiveERP.Suprimentos.Formularios
 
             // Confirms the master record first so the item has an id_item for the tuples built
             // below.
-            base.ConfirmaEdicaoDadosMestre(false);
+            if (!base.ConfirmaEdicaoDadosMestre(false))
+            {
+                continuar = false;
+                return;
+            }
 
             // The unit of measure is cast straight to long, so required-field validation must
             // guarantee it is filled before this point.
