@@ -202,8 +202,10 @@ namespace EvnoLia.AdaptiveERP.Suprimentos.Formularios
 
         private void ExibirCondicoesVenda()
         {
-            FormListaCondicaoVinculadas form = new FormListaCondicaoVinculadas("867470B75B49496EA8BC952F581250B3", ((itemBindingSource.Current as DataRowView).Row as DSItem.itemRow).id_item, (string)tokenEditTags.EditValue);
-            form.ShowDialog();
+            using (FormListaCondicaoVinculadas form = new FormListaCondicaoVinculadas("867470B75B49496EA8BC952F581250B3", ((itemBindingSource.Current as DataRowView).Row as DSItem.itemRow).id_item, (string)tokenEditTags.EditValue))
+            {
+                form.ShowDialog();
+            }
         }
 
         private void doDuplicarItem()
