@@ -216,7 +216,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
         /// <summary>
         /// Keeps only the rows of the current company and rescales their percentages to add up to
         /// 100. For example, 30 and 20 become 60 and 40. With three equal rows each becomes 33.33,
-        /// so the total is 99.99 and the 100% check on OK rejects it.
+        /// and the last row takes the rounding remainder, so it becomes 33.34.
         /// </summary>
         private List<RateioPadraoTipoDespesaReceita> doRecalculaRateioPadrao(List<RateioPadraoTipoDespesaReceita> listaRateio)
         {
@@ -241,6 +241,13 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                     // matching rows all carry zero percent.
                     listaCalculada.Add(new RateioPadraoTipoDespesaReceita(itemRateio.IdEmpresa, itemRateio.IdCentroResultado, itemRateio.CentroResultado, (Math.Round(itemRateio.PercentualRateio * 100 / porcentagemBase, 2, MidpointRounding.ToEven))));
                 }
+            }
+
+            decimal somaCalculada = listaCalculada.Sum(r => r.PercentualRateio);
+            if (listaCalculada.Count > 0 && somaCalculada != 100)
+            {
+                RateioPadraoTipoDespesaReceita ultimo = listaCalculada[listaCalculada.Count - 1];
+                listaCalculada[listaCalculada.Count - 1] = new RateioPadraoTipoDespesaReceita(ultimo.IdEmpresa, ultimo.IdCentroResultado, ultimo.CentroResultado, ultimo.PercentualRateio + 100 - somaCalculada);
             }
 
             return listaCalculada;
@@ -523,6 +530,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             // Clearing the inputs after adding prepares them for the next row.
             this.lookUpEditCentroResultado.EditValue = null;
             this.calcEditPercentualRateio.Value = (decimal)0.00;
+            doAtualizaGridView();
             doCalculaRateio();
             doAtualizaGridView();
         }
