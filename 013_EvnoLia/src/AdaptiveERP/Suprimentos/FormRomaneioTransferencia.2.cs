@@ -147,12 +147,14 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                     string[] linha = null;
                     linha = line.Split(new string[] { ";" }, StringSplitOptions.None);
 
-                    // A valid line has exactly two non-empty fields separated by ';' and no
-                    // letters in either. An empty line splits into one field and is reported as
-                    // invalid. A third ';' also makes it invalid.
+                    // A valid line has exactly two non-empty fields separated by ';', no letters in
+                    // either and a quantity that FormContagemRomaneio can read as a number. An
+                    // empty line splits into one field and is reported as invalid. A third ';'
+                    // also makes it invalid.
                     if (linha.Length == 2 && !linha[0].Equals(string.Empty) && !linha[1].Equals(string.Empty))
                     {
-                        if (linha[0].Where(c => Char.IsLetter(c)).Count() <= 0 && linha[1].Where(c => Char.IsLetter(c)).Count() <= 0)
+                        if (linha[0].Where(c => Char.IsLetter(c)).Count() <= 0 && linha[1].Where(c => Char.IsLetter(c)).Count() <= 0
+                            && decimal.TryParse(linha[1].Trim(), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out _))
                         {
                             //** Bem formatada
                             continue;

@@ -247,7 +247,8 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
 
             foreach (string arquivo in openFileDialogCapturaContagemInventario.FileNames)
             {
-                var file = new StreamReader(arquivo);
+                using (var file = new StreamReader(arquivo))
+                {
                 // With several files selected, the name kept and shown at the end is the last
                 // file's.
                 nomeArquivo = Path.GetFileName(arquivo);
@@ -285,11 +286,19 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                     }
 
                     // The quantity is parsed with the current culture's decimal format. Text with
-                    // no letters that is still not numeric, such as "1;2.3.4", throws here.
-                    itemContagem.Add(new ItemContagemInventEstoque(valores[0], System.Convert.ToDecimal(valores[1])));
+                    // no letters that is still not numeric, such as "1;2.3.4", is rejected here.
+                    decimal quantidade;
+                    if (!decimal.TryParse(valores[1], out quantidade))
+                    {
+                        listaErros.Add("O conteúdo da linha [" + linha + "] do arquivo [" + nomeArquivo + "] contém dados invalidos ou em branco. ");
+                        continue;
+                    }
+
+                    itemContagem.Add(new ItemContagemInventEstoque(valores[0], quantidade));
                 }
 
                 file.Close();
+                }
 
                 // Every file entry refers to the same itemContagem list, which holds the lines of
                 // all files read so far.
