@@ -207,7 +207,7 @@ public partial class FormRomaneioTransferencia : PelvaLio.FormBase
             colQuantidadeSeparada7.OptionsColumn.AllowEdit = true;
 
             this.colDenominacaoItem10.VisibleIndex = 1;
-            this.colQuantidadeSolicitada10.VisibleIndex = 2;
+            this.colQuantidadeSolicitada10.VisibleIndex = -1;
             this.colQuantidadeAprovada3.VisibleIndex = 3;
             this.colQuantidadeSeparada7.VisibleIndex = 4;
             this.colNomeUsuarioAprovacao14.VisibleIndex = 5;
