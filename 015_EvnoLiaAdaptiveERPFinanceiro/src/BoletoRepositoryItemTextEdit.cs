@@ -54,7 +54,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
         /// </summary>
         public DateTime? obtemDataVencimentoBancoOuSegmentoBoleto()
         {
-            if (!CodigoBoletoValidado)
+            if (!CodigoBoletoValidado || DataVencimento == DateTime.MinValue)
                 return null;
             return DataVencimento;
         }
@@ -151,6 +151,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             // Cleared first so the date and amount getters return null while this check runs or
             // after it fails.
             this.CodigoBoletoValidado = false;
+            DataVencimento = DateTime.MinValue;
             if (!BancoSegmento.HasValue) return;
 
             if (!CodigoBoletoDigitado.Equals(string.Empty))
@@ -209,10 +210,17 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
                     // Rebuilds the 44-digit barcode by putting the factor and amount back after
                     // the bank and currency digits. "X" keeps the spot for the general digit, and
-                    // it is removed before the modulo-11 sum. The extracted general digit is not
-                    // compared with it.
+                    // it is removed before the modulo-11 sum. The extracted general digit must
+                    // match it.
                     digitableBarLineGeral = CampoLivreBloco1Digitado.Substring(0, 4) + "X" + FatorVencimento + ValorDocumento + CampoLivreBloco1Digitado.Substring(4) + CampoLivreBloco2Digitado + CampoLivreBloco3Digitado;
                     string digitoVerificadorGeral = CalculoDVBase11(digitableBarLineGeral.Replace("X", ""), true);
+                    if (!digitoVerificadorGeral.Equals(digitoGeralExtraido))
+                    {
+                        erroMsg = "Digito verificador geral que foi extraído do código de barras informado não confere com o digito que foi calculado, por favor verificar.";
+                        insereErroDicionario(idTituloFinanceiro, erroMsg);
+                        CodigoBoletoValidado = false;
+                        return;
+                    }
 
                     digitableBarLineGeral = digitableBarLineGeral.Replace("X", digitoVerificadorGeral);
 
@@ -324,15 +332,15 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                         return;
                     }
                     // The first 8 digits after the amount are read as a yymmdd date. The range
-                    // check only limits month and day from above, so values such as month 00 can
-                    // still reach the DateTime constructor and throw.
+                    // check keeps month and day within the calendar, so invalid dates are skipped.
                     if (!FatorVencimento.Equals(string.Empty) && !FatorVencimento.Equals("0000"))
                     {
                         int vencimentoMonth, vencimentoDay;
                         int vencimentoDigit1and2 = int.Parse(FatorVencimento.Substring(0, 2));
                         vencimentoMonth = int.Parse(FatorVencimento.Substring(2, 2));
                         vencimentoDay = int.Parse(FatorVencimento.Substring(4, 2));
-                        if (vencimentoDigit1and2 >= DateTime.MinValue.Year && vencimentoMonth <= DateTime.MaxValue.Month && vencimentoDay <= DateTime.MaxValue.Day)
+                        int vencimentoYear = System.Globalization.CultureInfo.CurrentCulture.Calendar.ToFourDigitYear(vencimentoDigit1and2);
+                        if (vencimentoDigit1and2 >= DateTime.MinValue.Year && vencimentoMonth >= 1 && vencimentoMonth <= DateTime.MaxValue.Month && vencimentoDay >= 1 && vencimentoDay <= DateTime.DaysInMonth(vencimentoYear, vencimentoMonth))
                         {
                             // Two-digit years are expanded by the current culture's calendar
                             // window.
