@@ -79,13 +79,13 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 string ValorDocumento = CamposLivresCompletosBanco.Substring(4);
                 if (!FatorVencimento.Equals(string.Empty) && !FatorVencimento.Equals("0000"))
                 {
-                    // A factor of 1000 or more is a day count from 07/10/1997, parsed in the
-                    // current culture; for example a factor of 1000 gives that date plus 1000
+                    // A factor of 1000 or more is a day count from 07/10/1997 (day/month/year);
+                    // for example a factor of 1000 gives that date plus 1000
                     // days. A nonzero factor below 1000 is instead read as the leading digits of
                     // the amount.
                     if (Convert.ToInt64(FatorVencimento) >= 1000)
                     {
-                        DataVencimento = Convert.ToDateTime("07/10/1997").AddDays(Convert.ToInt64(FatorVencimento));
+                        DataVencimento = new DateTime(1997, 10, 7).AddDays(Convert.ToInt64(FatorVencimento));
                     }
                     else
                     {
@@ -228,7 +228,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                     {
                         if (Convert.ToInt64(FatorVencimento) >= 1000)
                         {
-                            DataVencimento = Convert.ToDateTime("07/10/1997").AddDays(Convert.ToInt64(FatorVencimento));
+                            DataVencimento = new DateTime(1997, 10, 7).AddDays(Convert.ToInt64(FatorVencimento));
                         }
                         else
                         {

@@ -56,7 +56,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
         public DateTime? obtemDataVencimentoBancoOuSegmentoBoleto()
         {
-            if (!CodigoBoletoValidado)
+            if (!CodigoBoletoValidado || DataVencimento == DateTime.MinValue)
                 return null;
             return DataVencimento;
         }
@@ -70,15 +70,15 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
         /// <summary>
         /// The exception is thrown from inside the Validating handler, so the caller of validation
-        /// has to handle it. Unlike the repository item, the flag is cleared only after a layout
-        /// has been chosen.
+        /// has to handle it. The flag is cleared before the layout is checked.
         /// </summary>
         private void BoletoEdit_Validating(object sender, CancelEventArgs e)
         {
 
             string digitableBarLineGeral = string.Empty;
-            if (!BancoSegmento.HasValue) return;
             CodigoBoletoValidado = false;
+            DataVencimento = DateTime.MinValue;
+            if (!BancoSegmento.HasValue) return;
             if (!CodigoBoletoDigitado.Equals(string.Empty))
             {
                 if (BancoSegmento.Value)
@@ -129,11 +129,17 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                     }
 
                     // Rebuilds the 44-digit barcode with "X" marking the general check digit slot.
-                    // The digit is only logged and is never compared with the one typed.
+                    // The digit is logged and compared with the one typed.
                     digitableBarLineGeral = CampoLivreBloco1Digitado.Substring(0, 4) + "X" + FatorVencimento + ValorDocumento + CampoLivreBloco1Digitado.Substring(4) + CampoLivreBloco2Digitado + CampoLivreBloco3Digitado;
                     logger.Debug("codigoBarras44X=[{0}]", digitableBarLineGeral);
                     string digitoVerificadorGeral = CalculoDVBase11(digitableBarLineGeral.Replace("X", ""), true);
                     logger.Debug("digitoVerificadorGeral=[{0}]", digitoVerificadorGeral);
+
+                    if (!digitoVerificadorGeral.Equals(digitoGeralExtraido))
+                    {
+                        logger.Error("digitoGeralExtraido=[{0}], digitoVerificadorGeral=[{1}]", digitoGeralExtraido, digitoVerificadorGeral);
+                        throw new Exception(string.Format("Digito verificador geral que foi extraído do código de barras informado não confere com o digito que foi calculado, por favor verificar."));
+                    }
 
                     digitableBarLineGeral = digitableBarLineGeral.Replace("X", digitoVerificadorGeral);
 
@@ -143,10 +149,10 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                     {
                         if (Convert.ToInt64(FatorVencimento) >= 1000)
                         {
-                            // Day count from 07/10/1997, parsed with the current culture. A
+                            // Day count from 07/10/1997 (day/month/year). A
                             // nonzero factor below 1000 is instead taken as the leading digits of
                             // the amount.
-                            DataVencimento = Convert.ToDateTime("07/10/1997").AddDays(Convert.ToInt64(FatorVencimento));
+                            DataVencimento = new DateTime(1997, 10, 7).AddDays(Convert.ToInt64(FatorVencimento));
                         }
                         else
                         {
@@ -248,9 +254,8 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                         int vencimentoDigit1and2 = int.Parse(FatorVencimento.Substring(0, 2));
                         vencimentoMonth= int.Parse(FatorVencimento.Substring(2, 2));
                         vencimentoDay = int.Parse(FatorVencimento.Substring(4, 2));
-                        // A yymmdd date. Month or day 00 passes this check and makes the DateTime
-                        // constructor throw.
-                        if (vencimentoDigit1and2 >= DateTime.MinValue.Year && vencimentoMonth <= DateTime.MaxValue.Month && vencimentoDay <= DateTime.MaxValue.Day)
+                        // A yymmdd date. Values that do not form a valid date are skipped.
+                        if (vencimentoDigit1and2 >= DateTime.MinValue.Year && vencimentoMonth >= 1 && vencimentoMonth <= DateTime.MaxValue.Month && vencimentoDay >= 1 && vencimentoDay <= DateTime.DaysInMonth(System.Globalization.CultureInfo.CurrentCulture.Calendar.ToFourDigitYear(vencimentoDigit1and2), vencimentoMonth))
                         {
                             DataVencimento = new DateTime(System.Globalization.CultureInfo.CurrentCulture.Calendar.ToFourDigitYear(vencimentoDigit1and2), vencimentoMonth, vencimentoDay);
                         }
