@@ -168,15 +168,15 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             dEDataInicial.EditValue = dEDataInicial.EditValue == null ? Sessao.DataTrabalho : dEDataInicial.EditValue;
             dEDataFinal.EditValue = dEDataFinal.EditValue == null ? Sessao.DataTrabalho : dEDataFinal.EditValue;
 
-            // Reversed dates are swapped instead of rejected. The 31-day limit is checked only in
-            // the else branch, so a reversed range wider than 31 days is accepted.
+            // Reversed dates are swapped instead of rejected. The 31-day limit is checked after
+            // the swap, so it applies to reversed ranges as well.
             if (dEDataFinal.DateTime < dEDataInicial.DateTime)
             {
                 var Dt = dEDataInicial.DateTime;
                 dEDataInicial.DateTime = dEDataFinal.DateTime;
                 dEDataFinal.DateTime = Dt;
             }
-            else if ((dEDataFinal.DateTime - dEDataInicial.DateTime).TotalDays > 31)
+            if ((dEDataFinal.DateTime - dEDataInicial.DateTime).TotalDays > 31)
             {
                 WarningMsg("O período de pesquisa não pode ser superior a 31 dias");
                 return;
@@ -240,11 +240,12 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
         /// <summary>
         /// Both dates shift by the same number of days, so the range length is kept and not checked
-        /// again. pt is not cleared here.
+        /// again. pt is cleared here as well.
         /// </summary>
         private void AvancarVoltarData(long PDia)
         {
             rt = null;
+            pt = null;
 
             dEDataInicial.DateTime = dEDataInicial.DateTime.AddDays(PDia);
             dEDataFinal.DateTime = dEDataFinal.DateTime.AddDays(PDia);
