@@ -10,7 +10,7 @@ using Xunit;
 namespace EvnoLia.Tests.Financeiro
 {
     /// <summary>The expense of an automatic PIX (FormDespesaAutomaticaPix), made as Conciliacao Movimento Financeiro makes it:
-    /// OK refuses an empty charge type and hands back the type, person, charge type and species chosen (the type typed by its
+    /// OK refuses an empty expense type and hands back the type, person, charge type and species chosen (the type typed by its
     /// name and found in the list); a type that needs a spending request is refused.</summary>
     public partial class FormCadastroGradesFinanceiroTests
     {
@@ -26,7 +26,7 @@ namespace EvnoLia.Tests.Financeiro
             tela.Show();
             System.Windows.Forms.Application.DoEvents();
             Clica(tela, "BtnOk_Click");
-            Assert.Contains("É necessário informar o Tipo de Cobrança.", mensagens);
+            Assert.Contains("É necessário informar o tipo de Despesa/Receita.", mensagens);
 
             var tipoDespesa = (PelvaLioButtonEdit)Editor(tela, "buttonEditTipoDespesaReceita");
             var pessoa = (PelvaLioButtonEdit)Editor(tela, "buttonEditPessoa");

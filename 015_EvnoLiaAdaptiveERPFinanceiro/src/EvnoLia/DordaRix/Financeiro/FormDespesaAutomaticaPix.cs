@@ -199,13 +199,13 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
         private bool ValidaCamposObrigatorios()
         {
-            if (buttonEditTipoDespesaReceita.EditValue == null)
+            if (buttonEditTipoDespesaReceita.EditValue == null || buttonEditTipoDespesaReceita.Tag == null || buttonEditTipoDespesaReceita.Tag.Equals(string.Empty))
             {
                 XtraMessageBox.Show(this, "É necessário informar o tipo de Despesa/Receita.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 buttonEditTipoDespesaReceita.Focus();
                 return false;
             }
-            if (buttonEditPessoa.EditValue == null)
+            if (buttonEditPessoa.EditValue == null || buttonEditPessoa.Tag == null || buttonEditPessoa.Tag.Equals(string.Empty))
             {
                 XtraMessageBox.Show(this, "É necessário informar a Pessoa.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 buttonEditPessoa.Focus();
