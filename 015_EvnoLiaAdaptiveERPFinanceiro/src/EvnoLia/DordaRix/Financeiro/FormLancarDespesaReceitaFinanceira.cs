@@ -160,6 +160,9 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
         private void LookTipoCobranca_EditValueChanging(object sender, ChangingEventArgs e)
         {
+            if (IsNullOrDbNull(e.NewValue))
+                return;
+
             TipoCobranca tipoCobranca = ObtemTipoCobranca((long)e.NewValue);
             TipoCobranca tipoCobrancaOld;
             if (e.OldValue != null)
@@ -286,20 +289,19 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
                 if (SeqLinha > 0)
                 {
-                    edicao = true;
-                    loteEdicao = loteLancamentos.Where(l => l.Sequencia == SeqLinha).FirstOrDefault();
+                    LoteLancamento loteVisualizado = loteLancamentos.Where(l => l.Sequencia == SeqLinha).FirstOrDefault();
 
-                    if (loteEdicao != null)
+                    if (loteVisualizado != null)
                     {
-                        if (loteEdicao.Situacao == 3)
+                        if (loteVisualizado.Situacao == 3)
                         {
-                            WarningMsg("Erro retornado -> " + loteEdicao.Mensagem);
+                            WarningMsg("Erro retornado -> " + loteVisualizado.Mensagem);
                         }
-                        else if (loteEdicao.Situacao == 2)
+                        else if (loteVisualizado.Situacao == 2)
                         {
                             WarningMsg("Registro já criado no sistema");
                         }
-                        else if (loteEdicao.Situacao == 1)
+                        else if (loteVisualizado.Situacao == 1)
                         {
                             WarningMsg("Registro ainda está pendente");
                         }
