@@ -640,14 +640,14 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                         lov.IdListaValor = ID_LISTA_VALOR_DESPESA;
                         // The candidate list holds expenses with situacao 3 for this person, dated
                         // within the filter period, and not yet referenced by any bonus payment.
-                        lov.CondicaoListaValor = "situacao = 3 AND id_pessoa = " + idPessoa.ToString() + " AND data_despesa_receita BETWEEN '" + ((DateTime)dEDataInicial.EditValue).ToString() + "'::DATE AND '" + ((DateTime)dEDataFinal.EditValue).ToString() + "'::DATE AND NOT EXISTS(SELECT 1 FROM sis_referencia_registro s WHERE s.id_chave_registro_b = id_despesa_receita AND s.tipo_referencia = 'ref_pagamento_bonificacao_despesa_receita')";
+                        lov.CondicaoListaValor = "situacao = 3 AND id_pessoa = " + idPessoa.ToString() + " AND data_despesa_receita BETWEEN '" + dataInicial.ToString() + "'::DATE AND '" + dataFinal.ToString() + "'::DATE AND NOT EXISTS(SELECT 1 FROM sis_referencia_registro s WHERE s.id_chave_registro_b = id_despesa_receita AND s.tipo_referencia = 'ref_pagamento_bonificacao_despesa_receita')";
 
                         if (tipoPagamento == TIPO_MOVIMENTO_VINCULA_NOTA)
                         {
                             // For the invoice link, the candidates are incoming invoices with
                             // situacao 1 from this supplier, issued within the period, and not yet
                             // referenced.
-                            lov.CondicaoListaValor = "situacao = 1 AND id_fornecedor = " + idPessoa.ToString() + " AND emissao BETWEEN '" + ((DateTime)dEDataInicial.EditValue).ToString() + "'::DATE AND '" + ((DateTime)dEDataFinal.EditValue).ToString() + "'::DATE AND NOT EXISTS(SELECT 1 FROM sis_referencia_registro s WHERE s.id_chave_registro_b = id_nota_fiscal_entrada AND s.tipo_referencia = 'ref_pagamento_bonificacao_nota_fiscal_entrada')";
+                            lov.CondicaoListaValor = "situacao = 1 AND id_fornecedor = " + idPessoa.ToString() + " AND emissao BETWEEN '" + dataInicial.ToString() + "'::DATE AND '" + dataFinal.ToString() + "'::DATE AND NOT EXISTS(SELECT 1 FROM sis_referencia_registro s WHERE s.id_chave_registro_b = id_nota_fiscal_entrada AND s.tipo_referencia = 'ref_pagamento_bonificacao_nota_fiscal_entrada')";
                             lov.IdListaValor = ID_LISTA_VALOR_NOTA_FISCAL_ENTRADA;
                         }
 
