@@ -425,7 +425,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 if (this.lookUpEditFormaRecebimento.EditValue == null || (this.lookUpEditFormaRecebimento.EditValue).ToString() == string.Empty)
                 {
                     XtraMessageBox.Show(this, "Preencha o campo [Forma De Recebimento].", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    lookUpEditRede.Focus();
+                    lookUpEditFormaRecebimento.Focus();
                     return false;
                 }
             }
