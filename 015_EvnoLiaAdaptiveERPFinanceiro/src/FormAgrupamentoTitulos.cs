@@ -95,6 +95,10 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             buttonEditCredorDevedor.EditValue = null;
             textEditCredorDevedor.Text = string.Empty;
 
+            buttonEditPessoaOrigem.Tag = null;
+            buttonEditPessoaOrigem.EditValue = null;
+            textEditPessoaOrigem.Text = string.Empty;
+
             lookUpEditEmpresa.EditValue = null;
             lookUpEditGrupoEmpresas.EditValue = null;
 
