@@ -70,9 +70,8 @@ namespace EvnoLia.AdaptiveERP.Financeiro {
 			obtemDadosCodigoEstabelecimentoRedeTef();
 		}
 		private void sBPesquisar_Click(object sender, EventArgs e) {
-			// The date fixes below are an else-if chain, so only one branch runs per click. After
-			// a swap, the 31-day limit is not checked on that click. For example, 10/03 to 01/01
-			// swaps to 01/01–10/03 and searches the whole span.
+			// The date fixes below are an else-if chain, so only one branch runs per click. The
+			// 31-day limit is checked after the chain, so it also applies to swapped dates.
 			if (lUEEmpresa.EditValue == null) {
 				WarningMsg("Informe uma empresa.");
 				return;
@@ -87,7 +86,8 @@ namespace EvnoLia.AdaptiveERP.Financeiro {
 				DateTime dataAuxiliar = dEDataInicial.DateTime;
 				dEDataInicial.DateTime = dEDataFinal.DateTime;
 				dEDataFinal.DateTime = dataAuxiliar;
-			} else if ((dEDataFinal.DateTime - dEDataInicial.DateTime).TotalDays > 31) {
+			}
+			if ((dEDataFinal.DateTime - dEDataInicial.DateTime).TotalDays > 31) {
 				WarningMsg("O período de pesquisa não pode ser superior a 31 dias");
 				return;
 			}
@@ -333,17 +333,19 @@ namespace EvnoLia.AdaptiveERP.Financeiro {
 					foreach (object[] arquivo in arquivos) {
 						// The output file is created and truncated before its lines are checked.
 						// With no lines it is left empty on disk.
-						StreamWriter file = new StreamWriter(Path.Combine(folderBrowserDialog.SelectedPath, (string)arquivo[1]), false, System.Text.Encoding.UTF8);
+						using (StreamWriter file = new StreamWriter(Path.Combine(folderBrowserDialog.SelectedPath, (string)arquivo[1]), false, System.Text.Encoding.UTF8)) {
 						// The "no lines" warning appears only when exactly one file was requested.
 						// In a batch, a file with no lines is skipped without a message.
 						if (((List<String>)arquivo[3]).Count == 0 && ids.Count == 1) {
 							ErrorMsg("O Arquivo não possui linhas para exportação. A integração pode ser por API.");
+							return;
 						} else {
 							foreach (string linha in (List<String>)arquivo[3]) {
 								file.WriteLine(linha);
 							}
 							file.Close();
 							file.Dispose();
+						}
 						}
 					}
 				}
