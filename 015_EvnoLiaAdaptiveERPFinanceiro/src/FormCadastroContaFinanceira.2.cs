@@ -269,9 +269,9 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 }
             }
 
-            // The validation result replaces continuar, so saving goes ahead only when the fields
-            // required by the integration type are filled.
-            continuar = ValidaPreenchimentoDadosCriticosIntegracao();
+            // The validation result is combined with continuar, so saving goes ahead only when the
+            // caller allows it and the fields required by the integration type are filled.
+            continuar = continuar && ValidaPreenchimentoDadosCriticosIntegracao();
         }
 
         protected override void PreparaInclusao(ref bool continuar)
@@ -281,15 +281,21 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 // On insertion the editor text itself is replaced by its encrypted form, so the
                 // bound column receives ciphertext when the record is written.
                 if (textEditApiSecret.Text != ApiSecretOriginal)
+                {
                     textEditApiSecret.Text = PelvaLioHelper.EncryptRijndael(textEditApiSecret.Text);
+                    ApiSecretOriginal = textEditApiSecret.Text;
+                }
 
                 if (textEditApiUserPassword.Text != ApiUserPasswordOriginal)
+                {
                     textEditApiUserPassword.Text = PelvaLioHelper.EncryptRijndael(textEditApiUserPassword.Text);
+                    ApiUserPasswordOriginal = textEditApiUserPassword.Text;
+                }
             }
 
             // As in PreparaAlteracao, the validation result decides whether the insertion goes
             // ahead.
-            continuar = ValidaPreenchimentoDadosCriticosIntegracao();
+            continuar = continuar && ValidaPreenchimentoDadosCriticosIntegracao();
         }
 
         private void AtualizarListaGridEmpresasConvenio()
