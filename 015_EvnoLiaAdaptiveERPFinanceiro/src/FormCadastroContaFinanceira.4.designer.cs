@@ -345,8 +345,9 @@ namespace EvnoLia.AdaptiveERP.Financeiro {
             this.collimite_transacao_pagamento.VisibleIndex = 6;
             this.coltotp_secret.FieldName = "totp_secret";
             this.coltotp_secret.Name = "coltotp_secret";
-            this.coltotp_secret.Visible = true;
-            this.coltotp_secret.VisibleIndex = 7;
+            this.coltotp_secret.OptionsColumn.ShowInCustomizationForm = false;
+            this.coltotp_secret.Visible = false;
+            this.coltotp_secret.VisibleIndex = -1;
             this.coltfa.Caption = "TFA";
             this.coltfa.ColumnEdit = this.repositoryItemImageComboBox;
             this.coltfa.FieldName = "tfa";
