@@ -111,8 +111,8 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
             if (convenioCobranca)
             {
-                idContaFinanceira = ((this.dSContaFinanceira.convenio_cobranca_conta_financeira.Rows[gridViewConvenios.FocusedRowHandle]) as DSContaFinanceira.convenio_cobranca_conta_financeiraRow).id_conta_financeira;
-                idConvenioCobranca = ((this.dSContaFinanceira.convenio_cobranca_conta_financeira.Rows[gridViewConvenios.FocusedRowHandle]) as DSContaFinanceira.convenio_cobranca_conta_financeiraRow).id_convenio_cobranca_conta_financeira;
+                idContaFinanceira = (gridViewConvenios.GetDataRow(gridViewConvenios.FocusedRowHandle) as DSContaFinanceira.convenio_cobranca_conta_financeiraRow).id_conta_financeira;
+                idConvenioCobranca = (gridViewConvenios.GetDataRow(gridViewConvenios.FocusedRowHandle) as DSContaFinanceira.convenio_cobranca_conta_financeiraRow).id_convenio_cobranca_conta_financeira;
                 ultimoNossoNumero = Server.CoFinanceiroService.Create(Sessao.Message, Sessao.Channel).ObtemUltimoNossoNumero(idConvenioCobranca);
             }
             else
@@ -148,7 +148,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             //2 - Confere se todos os convênios foram salvos
             foreach (var item in this.dSContaFinanceira.convenio_cobranca_conta_financeira.Rows)
             {
-                if (((DSContaFinanceira.convenio_cobranca_conta_financeiraRow)item).id_convenio_cobranca_conta_financeira < 0)
+                if (((DataRow)item).RowState != DataRowState.Deleted && ((DSContaFinanceira.convenio_cobranca_conta_financeiraRow)item).id_convenio_cobranca_conta_financeira < 0)
                 {
                     this.WarningMsg("É necessário salvar o(s) registro(s) do Convênio CNAB antes de alterar o Último Nosso Número");
                     return;
@@ -203,7 +203,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
         private void gridControlEmpresaContaFinanceira_EmbeddedNavigator_ButtonClick(object sender, NavigatorButtonClickEventArgs e)
         {
-            if(Convert.ToInt64(this.lookUpEditTipoIntegracaoConta.EditValue) == 4 || Convert.ToInt64(this.lookUpEditTipoIntegracaoConta.EditValue) == 5)
+            if(!this.IsNullOrDbNull(this.lookUpEditTipoIntegracaoConta.EditValue) && (Convert.ToInt64(this.lookUpEditTipoIntegracaoConta.EditValue) == 4 || Convert.ToInt64(this.lookUpEditTipoIntegracaoConta.EditValue) == 5))
             {
                 e.Handled = true;
                 return;
