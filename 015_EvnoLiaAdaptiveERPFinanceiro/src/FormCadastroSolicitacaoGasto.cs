@@ -109,7 +109,8 @@ namespace EvnoLia.AdaptiveERP.Financeiro
         {
             long UltimaSolicitacao = 0;
             Financeiro.Server.IFinanceiroService FinanceiroService = Financeiro.Server.CoFinanceiroService.Create(Sessao.Message, Sessao.Channel);
-            return FinanceiroService.ObtemUltimoNumeroSolicitacao(IdEmpresa(), out UltimaSolicitacao);
+            FinanceiroService.ObtemUltimoNumeroSolicitacao(IdEmpresa(), out UltimaSolicitacao);
+            return UltimaSolicitacao;
         }
 
         private void doIncluirOrcamento()
