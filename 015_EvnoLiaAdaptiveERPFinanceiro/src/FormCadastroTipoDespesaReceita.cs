@@ -178,13 +178,13 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             // tipo_rateio 3 forbids any allocation lines and skips the percentage totals.
             // tipo_rateio 1 requires at least one line. Any other value allows lines, but when
             // present they must still total 100 per company.
-            if (tabelaTipoDespesaReceita.tipo_rateio == 3 && this.dSTipoDespesaReceita.rateio_padrao_despesa_receita.Rows.Count > 0)
+            if (tabelaTipoDespesaReceita.tipo_rateio == 3 && this.dSTipoDespesaReceita.rateio_padrao_despesa_receita.Select().Length > 0)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show(this, "Não é permitido informar o rateio para este Tipo de Despesa/Receita.", "Atenção", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 return false;
             }
 
-            if (tabelaTipoDespesaReceita.tipo_rateio == 1 && this.dSTipoDespesaReceita.rateio_padrao_despesa_receita.Rows.Count == 0)
+            if (tabelaTipoDespesaReceita.tipo_rateio == 1 && this.dSTipoDespesaReceita.rateio_padrao_despesa_receita.Select().Length == 0)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show(this, "É necessário informar o rateio para este Tipo de Despesa/Receita.", "Atenção", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 return false;
@@ -193,7 +193,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
             if (tabelaTipoDespesaReceita.tipo_rateio != 3)
             {
-                System.Collections.Generic.Dictionary<long, double> dicEmpresaRateio = new System.Collections.Generic.Dictionary<long, double>();
+                System.Collections.Generic.Dictionary<long, decimal> dicEmpresaRateio = new System.Collections.Generic.Dictionary<long, decimal>();
 
                 foreach (DSTipoDespesaReceita.rateio_padrao_despesa_receitaRow row in this.dSTipoDespesaReceita.rateio_padrao_despesa_receita.Rows)
                 {
@@ -208,10 +208,10 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
                         if (!dicEmpresaRateio.ContainsKey(IdEmpresa))
                         {
-                            dicEmpresaRateio.Add(IdEmpresa, row.percentual_rateio);
+                            dicEmpresaRateio.Add(IdEmpresa, (decimal)row.percentual_rateio);
                         }
                         else if (row.RowState != System.Data.DataRowState.Deleted)
-                            dicEmpresaRateio[IdEmpresa] = dicEmpresaRateio[IdEmpresa] + row.percentual_rateio;
+                            dicEmpresaRateio[IdEmpresa] = dicEmpresaRateio[IdEmpresa] + (decimal)row.percentual_rateio;
                     }
 
                 }
@@ -219,8 +219,8 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
                 foreach (var value in dicEmpresaRateio.Values)
                 {
-                    // Each company's total must equal exactly 100, compared as a double with no
-                    // tolerance. Example: centers of company 7 at 60 and 40 sum to 100 and pass,
+                    // Each company's total must equal exactly 100, summed and compared as a
+                    // decimal. Example: centers of company 7 at 60 and 40 sum to 100 and pass,
                     // while 60 and 30 sum to 90 and block the save. The check applies when
                     // tipo_rateio is 1 or the grid shows any row.
                     if ((tabelaTipoDespesaReceita.tipo_rateio == 1 || gridView1.RowCount > 0) && (value != 100))
@@ -266,21 +266,21 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 long  id_usuario_aprovador2 = 0;
 
 
-                      // Only neighbouring rows in the grid's current order are compared: row i
-                      // against row i+1. The same approver in two non-adjacent rows is not checked
-                      // here.
+                      // Every pair of rows in the grid is compared: row i against each later
+                      // row j, so non-adjacent rows are checked as well.
                       for (int i = 0; i < this.gridViewAprovadoresSolicitGastos.RowCount - 1; i++)
+                      for (int j = i + 1; j < this.gridViewAprovadoresSolicitGastos.RowCount; j++)
                       {
                           // The cast to long requires id_empresa and id_usuario_aprovador to be
                           // non-null in every grid row. A DBNull value would throw here.
                           id_empresa1 = ((long)this.gridViewAprovadoresSolicitGastos.GetDataRow(i)["id_empresa"]);
-                          id_empresa2 = ((long)this.gridViewAprovadoresSolicitGastos.GetDataRow(i+1)["id_empresa"]);
+                          id_empresa2 = ((long)this.gridViewAprovadoresSolicitGastos.GetDataRow(j)["id_empresa"]);
 
                           id_usuario_aprovador1 = ((long)this.gridViewAprovadoresSolicitGastos.GetDataRow(i)["id_usuario_aprovador"]);
-                          id_usuario_aprovador2 = ((long)this.gridViewAprovadoresSolicitGastos.GetDataRow(i + 1)["id_usuario_aprovador"]);
+                          id_usuario_aprovador2 = ((long)this.gridViewAprovadoresSolicitGastos.GetDataRow(j)["id_usuario_aprovador"]);
 
                           // A company id of 0 on either row is treated as "all companies". The
-                          // same approver then repeating next to it is refused.
+                          // same approver then repeating on the other row is refused.
                           if (id_empresa1 == 0 || id_empresa2 == 0)
                           {
                               if ( id_usuario_aprovador1 == id_usuario_aprovador2)
