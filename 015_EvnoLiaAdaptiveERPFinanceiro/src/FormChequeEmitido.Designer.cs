@@ -292,7 +292,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             this.calcEditTotalVenda.Name = "calcEditTotalVenda";
             this.calcEditTotalVenda.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo, "", -1, true, false, false, editorButtonImageOptions1, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject1, serializableAppearanceObject2, serializableAppearanceObject3, serializableAppearanceObject4, "", null, null, DevExpress.Utils.ToolTipAnchor.Default)});
-            this.calcEditTotalVenda.Properties.DisplayFormat.FormatString = "#,##0,00;(#,##0,00)";
+            this.calcEditTotalVenda.Properties.DisplayFormat.FormatString = "#,##0.00;(#,##0.00)";
             this.calcEditTotalVenda.Size = new System.Drawing.Size(597, 20);
             this.calcEditTotalVenda.StyleController = this.layoutControl2;
             this.calcEditTotalVenda.TabIndex = 1;
