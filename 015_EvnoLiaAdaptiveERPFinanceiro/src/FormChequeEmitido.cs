@@ -211,21 +211,30 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 return;
             }
 
-            // The previous responsible sent with every key in the batch comes from the row loaded
-            // on this form, not from each selected cheque.
-            long idAntigoAtendente = dSChequeEmitido.cheque_emitido[0].id_usuario_responsavel;
-            // A user may reassign their own cheques. Reassigning someone else's needs the extra
-            // permission checked here.
-            if (idAntigoAtendente != Sessao.ConexaoUsuario.Usuario.IdUsuario && !this.ProgramaPossuiPermissaoPara(FE_ALTERAR_RESPONSAVEL_CHEQUE_OUTROS_ATENDENTES))
-            {
-                XtraMessageBox.Show(this, "Usuário sem permissão para alterar o Responsável do Cheque de outros Atendentes", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return;
-            }
-
-            // The current responsible is blocked in the picker, so a transfer always moves the
+            // The previous responsible sent with each key in the batch comes from that selected
+            // cheque.
+            // The current responsibles are blocked in the picker, so a transfer always moves the
             // cheque to a different user.
             List<long> usuariosBloqueados = new List<long>();
-            usuariosBloqueados.Add(idAntigoAtendente);
+            List<long> idsAntigosAtendentes = new List<long>();
+            foreach (var PrimaryKey_row in PrimaryKeys)
+            {
+                List<long[]> chave = new List<long[]>();
+                chave.Add(PrimaryKey_row);
+                List<ChequeEmitidoVO> cheques = (List<ChequeEmitidoVO>)BinaryUtil.DeserializaObjeto(CoFinanceiroService.Create(Sessao.Message, Sessao.Channel).ObtemChequesEmitidosPorId(BinaryUtil.SerializaObjeto(chave)));
+                long idAntigoAtendente = cheques[0].IdUsuarioResponsavel;
+                // A user may reassign their own cheques. Reassigning someone else's needs the extra
+                // permission checked here.
+                if (idAntigoAtendente != Sessao.ConexaoUsuario.Usuario.IdUsuario && !this.ProgramaPossuiPermissaoPara(FE_ALTERAR_RESPONSAVEL_CHEQUE_OUTROS_ATENDENTES))
+                {
+                    XtraMessageBox.Show(this, "Usuário sem permissão para alterar o Responsável do Cheque de outros Atendentes", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+                idsAntigosAtendentes.Add(idAntigoAtendente);
+                if (!usuariosBloqueados.Contains(idAntigoAtendente))
+                    usuariosBloqueados.Add(idAntigoAtendente);
+            }
+
             using (FormAlterarUsuario frm = new FormAlterarUsuario(usuariosBloqueados))
             {
                 frm.Owner = this;
@@ -235,9 +244,9 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
                 long idAtualAtendente = frm.IdUsuarioAtual;
                 List<ChequeEmitidoTroco> chequeEmitidoTroco = new List<ChequeEmitidoTroco>();
-                foreach (var PrimaryKey_row in PrimaryKeys)
+                for (int i = 0; i < PrimaryKeys.Count; i++)
                 {
-                    chequeEmitidoTroco.Add(new ChequeEmitidoTroco((long)PrimaryKey_row[0], idAntigoAtendente, idAtualAtendente, frm.Observacao));
+                    chequeEmitidoTroco.Add(new ChequeEmitidoTroco((long)PrimaryKeys[i][0], idsAntigosAtendentes[i], idAtualAtendente, frm.Observacao));
                 }
                 CoFinanceiroService.Create(Sessao.Message, Sessao.Channel).AlteraResponsavelCheque(BinaryUtil.SerializaObjeto(chequeEmitidoTroco));
                 XtraMessageBox.Show(this, "Alteração do Responsável pelo Cheque realizada com sucesso.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
