@@ -878,7 +878,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             this.xTCConciliacao.Location = new System.Drawing.Point(12, 36);
             this.xTCConciliacao.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.xTCConciliacao.Name = "xTCConciliacao";
-            this.xTCConciliacao.Controls.Add(this.lc_xtp_conciliacao);
+            this.xTPConciliacaoAutomatica.Controls.Add(this.lc_xtp_conciliacao);
             this.xTCConciliacao.SelectedTabPage = this.xTPConciliacaoAutomatica;
             this.xTCConciliacao.Size = new System.Drawing.Size(1321, 483);
             this.xTCConciliacao.TabIndex = 14;
