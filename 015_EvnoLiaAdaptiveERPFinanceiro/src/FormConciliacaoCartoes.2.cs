@@ -76,10 +76,14 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 // after the tab change, so they are not wiped.
                 xTC.SelectedTabPage = xTPPagamentos;
                 gVPagamento.ClearSelection();
-                // The row handle comes from the grid that was right-clicked. It only points to the
-                // same payment when that grid shares row order with gVPagamento.
-                gVPagamento.FocusedRowHandle = gridHitInfo.RowHandle;
-                gVPagamento.SelectRow(gridHitInfo.RowHandle);
+                // The payment row is located in gVPagamento by the IdPagamento of the row that
+                // was right-clicked.
+                int rowHandlePagamento = gVPagamento.LocateByValue("IdPagamento", gridHitInfo.View.GetRowCellValue(gridHitInfo.RowHandle, "IdPagamento"));
+                if (rowHandlePagamento != GridControl.InvalidRowHandle)
+                {
+                    gVPagamento.FocusedRowHandle = rowHandlePagamento;
+                    gVPagamento.SelectRow(rowHandlePagamento);
+                }
 
             }
 
@@ -146,6 +150,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             {
                 // rt and pt record which summary grid started the drill-down. Only one is ever
                 // set, and xTC_MouseDoubleClick relies on one of them being non-null.
+                if (gVResumo.GetRow(gVResumo.FocusedRowHandle) == null) return;
                 rt = (ResumoTEF)gVResumo.GetRow(gVResumo.FocusedRowHandle);
                 pt = null;
 
@@ -182,6 +187,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             }
             else if (gridView.Name == gVPagamento.Name)
             {
+                if (gVPagamento.GetRow(gVPagamento.FocusedRowHandle) == null) return;
                 pt = (PagamentoTEF)gVPagamento.GetRow(gVPagamento.FocusedRowHandle);
                 rt = null;
 
