@@ -361,7 +361,16 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             List<long> lIdPagamento = pagamentoSelecionado.Select(x => x.IdPagamento).Distinct().ToList();
             // The text returned here is put in front of the confirmation question so the user sees
             // it before canceling.
-            string sComprometido = financeiroService.ObtemRegistroComprometidoArquivoPagamento(BinaryUtil.SerializaObjeto(lIdPagamento), true);
+            string sComprometido;
+            try
+            {
+                sComprometido = financeiroService.ObtemRegistroComprometidoArquivoPagamento(BinaryUtil.SerializaObjeto(lIdPagamento), true);
+            }
+            catch (Exception ex)
+            {
+                ErrorMsg(ex.Message);
+                return;
+            }
 
 
             if (Question(sComprometido + "Deseja realmente cancelar " + pagamentoSelecionado.Count().ToString() + " pagamento(s)?"))
@@ -436,6 +445,8 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                     else
                         gcFiltro.Add("IdTituloFinanceiro", tefTituloFinanceira.IdTituloFinanceiro.ToString());
                 }
+                else
+                    gcFiltro.Remove("IdTituloFinanceiro");
             }
 
             // Commits pending cell edits on the sale row before its values are read into the
