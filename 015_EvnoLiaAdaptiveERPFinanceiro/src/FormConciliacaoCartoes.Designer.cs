@@ -384,7 +384,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Conciliação Pendente", 1L, 3),
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Conciliação Automática", 2L, 0),
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Conciliação Manual", 3L, 0),
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Conciliação com Título Pendente", 4, 3)});
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Conciliação com Título Pendente", 4L, 3)});
             this.rIICBConciliacao.LargeImages = this.ImageCollection;
             this.rIICBConciliacao.Name = "rIICBConciliacao";
             // 
