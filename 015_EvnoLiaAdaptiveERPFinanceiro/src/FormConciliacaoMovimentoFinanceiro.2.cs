@@ -156,9 +156,9 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                             Sessao.CloseSplashScreen();
                         }
 
-                        // The exception is swallowed and execution continues to the validation
-                        // below, using whatever listaArquivoOFX currently holds.
+                        // The error is shown and the import stops here.
                         XtraMessageBox.Show(this, "Erro ao obter o extrato da conta [" + ex.Message + "]", "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return false;
                     }
 
                 }
