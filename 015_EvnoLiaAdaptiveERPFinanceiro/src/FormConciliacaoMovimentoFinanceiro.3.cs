@@ -201,7 +201,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
         
         private void VinculoMemoria()
         {
-            FormExtratoBancarioTipoVinculo frm = new();
+            using FormExtratoBancarioTipoVinculo frm = new();
             frm.ShowDialog(Owner);
 
             if (frm.DialogResult == DialogResult.Cancel) { return; }
@@ -221,6 +221,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
         /// </summary>
         private void EfetuarVinculoMemoria(long tipoVinculo)
         {
+            var vinculosAntes = VinculoExtrato.Count;
             try
             {
                 EvnoLia.PelvaLio.Sessao.DoSplashScreen();
@@ -256,11 +257,10 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 EvnoLia.PelvaLio.Sessao.CloseSplashScreen();
             }
 
-            // The count is the total of VinculoExtrato, which includes any links that were already
-            // in the list before this run.
-            if (VinculoExtrato.Count > 0)
+            // The count is the number of links added to VinculoExtrato during this run only.
+            if (VinculoExtrato.Count - vinculosAntes > 0)
             {
-                DevExpress.XtraEditors.XtraMessageBox.Show(this, string.Format("Foram efetuados[{0}] vínculos entre Movimento(s) Financeiro(s) e Linha(s) do Extrato Bancário.", VinculoExtrato.Count), "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                DevExpress.XtraEditors.XtraMessageBox.Show(this, string.Format("Foram efetuados[{0}] vínculos entre Movimento(s) Financeiro(s) e Linha(s) do Extrato Bancário.", VinculoExtrato.Count - vinculosAntes), "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
             {
@@ -275,9 +275,8 @@ namespace EvnoLia.AdaptiveERP.Financeiro
         {
             // Only pending lines (situation 1) are taken. The list is materialized so that
             // changing Situacao inside the loop does not disturb the query. Ordering is by the
-            // text of the short date followed by the id, so it is a string order. Dates and ids
-            // compare character by character, not chronologically or numerically.
-            foreach (AdaptiveERP.Financeiro.Util.ExtratoBancario itemEB in itensExtrato.Where(c => c.Situacao == 1L).OrderBy(c => $"{c.DataOperacao.Date.ToShortDateString()}{c.IdLancamentoExtratoBancario}").ToList())
+            // date and then by the id.
+            foreach (AdaptiveERP.Financeiro.Util.ExtratoBancario itemEB in itensExtrato.Where(c => c.Situacao == 1L).OrderBy(c => c.DataOperacao.Date).ThenBy(c => c.IdLancamentoExtratoBancario).ToList())
             {
                 AdaptiveERP.Financeiro.Util.ETipoVinculo tpVinculo = AdaptiveERP.Financeiro.Util.ETipoVinculo.Nenhum;
                 DSConciliacaoMovimentoFinanceiro.conciliacao_movimento_financeiroRow itemMF = null;
@@ -294,14 +293,14 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                         .Where(m => ((m.entrada_saida == entrada_saida)
                             && (m.situacao_conciliado == "N")
                             && (m.valor_movimento == itemEB.Valor)
-                            && (((m.data_movimento.Date == itemEB.DataOperacao.Date) && (m.documento_origem.TrimStart('0') == itemEB.Documento.TrimStart('0')))))).OrderByDescending(m => $"{m.data_movimento.Date.ToShortDateString()}{m.id_movimento_financeiro}").FirstOrDefault();
+                            && (((m.data_movimento.Date == itemEB.DataOperacao.Date) && (m.documento_origem.TrimStart('0') == itemEB.Documento.TrimStart('0')))))).OrderByDescending(m => m.data_movimento.Date).ThenByDescending(m => m.id_movimento_financeiro).FirstOrDefault();
                     if (itemMF == null)
                     {
                         itemMF = dSConciliacaoMovimentoFinanceiro.conciliacao_movimento_financeiro
                         .Where(m => ((m.entrada_saida == entrada_saida)
                             && (m.situacao_conciliado == "N")
                             && (m.valor_movimento == itemEB.Valor)
-                            && (((m.data_movimento.Date == itemEB.DataOperacao.Date) && (m.documento_especie.TrimStart('0') == itemEB.Documento.TrimStart('0')))))).OrderByDescending(m => $"{m.data_movimento.Date.ToShortDateString()}{m.id_movimento_financeiro}").FirstOrDefault();
+                            && (((m.data_movimento.Date == itemEB.DataOperacao.Date) && (m.documento_especie.TrimStart('0') == itemEB.Documento.TrimStart('0')))))).OrderByDescending(m => m.data_movimento.Date).ThenByDescending(m => m.id_movimento_financeiro).FirstOrDefault();
                     }
                 }
                 else if (TipoVinculo.Equals(2L))
@@ -311,14 +310,14 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                         .Where(m => ((m.entrada_saida == entrada_saida)
                             && (m.situacao_conciliado == "N")
                             && (m.valor_movimento == itemEB.Valor)
-                            && (((m.data_movimento.Date <= itemEB.DataOperacao.Date) && (m.documento_origem.TrimStart('0') == itemEB.Documento.TrimStart('0')))))).OrderByDescending(m => $"{m.data_movimento.Date.ToShortDateString()}{m.id_movimento_financeiro}").FirstOrDefault();
+                            && (((m.data_movimento.Date <= itemEB.DataOperacao.Date) && (m.documento_origem.TrimStart('0') == itemEB.Documento.TrimStart('0')))))).OrderByDescending(m => m.data_movimento.Date).ThenByDescending(m => m.id_movimento_financeiro).FirstOrDefault();
                     if (itemMF == null)
                     {
                         itemMF = dSConciliacaoMovimentoFinanceiro.conciliacao_movimento_financeiro
                         .Where(m => ((m.entrada_saida == entrada_saida)
                             && (m.situacao_conciliado == "N")
                             && (m.valor_movimento == itemEB.Valor)
-                            && (((m.data_movimento.Date <= itemEB.DataOperacao.Date) && (m.documento_especie.TrimStart('0') == itemEB.Documento.TrimStart('0')))))).OrderByDescending(m => $"{m.data_movimento.Date.ToShortDateString()}{m.id_movimento_financeiro}").FirstOrDefault();
+                            && (((m.data_movimento.Date <= itemEB.DataOperacao.Date) && (m.documento_especie.TrimStart('0') == itemEB.Documento.TrimStart('0')))))).OrderByDescending(m => m.data_movimento.Date).ThenByDescending(m => m.id_movimento_financeiro).FirstOrDefault();
                     }
                 }
                 else if (TipoVinculo.Equals(4L))
@@ -328,7 +327,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                         .Where(m => ((m.entrada_saida == entrada_saida)
                             && (m.situacao_conciliado == "N")
                             && (m.valor_movimento == itemEB.Valor)
-                            && (m.data_movimento.Date == itemEB.DataOperacao.Date))).OrderByDescending(m => $"{m.data_movimento.Date.ToShortDateString()}{m.id_movimento_financeiro}").FirstOrDefault();
+                            && (m.data_movimento.Date == itemEB.DataOperacao.Date))).OrderByDescending(m => m.data_movimento.Date).ThenByDescending(m => m.id_movimento_financeiro).FirstOrDefault();
                 }
                 else if (TipoVinculo.Equals(1L))
                 {
@@ -337,7 +336,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                         .Where(m => ((m.entrada_saida == entrada_saida)
                             && (m.situacao_conciliado == "N")
                             && (m.valor_movimento == itemEB.Valor)
-                            && (m.data_movimento.Date <= itemEB.DataOperacao.Date))).OrderByDescending(m => $"{m.data_movimento.Date.ToShortDateString()}{m.id_movimento_financeiro}").FirstOrDefault();
+                            && (m.data_movimento.Date <= itemEB.DataOperacao.Date))).OrderByDescending(m => m.data_movimento.Date).ThenByDescending(m => m.id_movimento_financeiro).FirstOrDefault();
                 }
 
                 // Automatic matches mark the movement "M" and the line situation 7. This removes
