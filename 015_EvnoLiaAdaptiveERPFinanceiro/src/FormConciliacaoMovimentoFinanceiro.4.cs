@@ -53,9 +53,9 @@ namespace EvnoLia.AdaptiveERP.Financeiro {
                 }
             } else if (GradeSelecionada.Equals(2)) {
                 ExtratoBancario dataRowView = (ExtratoBancario)gridViewExtrato.GetRow(gridViewExtrato.FocusedRowHandle);
-                // A positive IdLancamentoExtratoBancario takes this branch, so the in-memory
-                // lookup below runs only for rows whose id is zero or negative.
-                if (dataRowView.IdLancamentoExtratoBancario > 0) {
+                // A statement line reconciled on the server (Situacao 2) takes this branch;
+                // otherwise the in-memory links are searched.
+                if (dataRowView.Situacao.Equals(2)) {
                     Registros = dataRowView.IdLancamentoExtratoBancario.ToString();
                 } else {
                     IdMovimentoFinanceiro = VinculoExtrato.Where(c => c.IdLancamentoExtratoBancario == IdRegistroSelecinado).FirstOrDefault()?.IdMovimentoFinanceiro ?? 0;
@@ -78,17 +78,17 @@ namespace EvnoLia.AdaptiveERP.Financeiro {
                     // chosen statement line, plus every link sharing the chosen movement, so
                     // one-to-many and many-to-one links show together.
                     foreach (VincularExtrato item in VinculoExtrato.Where(c => c.IdLancamentoExtratoBancario.Equals(IdLancExtrato) || c.IdMovimentoFinanceiro.Equals(IdMovimentoFinanceiro))) {
-                        // IndexOf is a plain substring test on the comma-joined ids, so an id
-                        // already listed as part of a longer one (5 inside "15,") is treated as
-                        // present and gets no filter of its own.
-                        if (lstIdLancExtrato.ToString().IndexOf(item.IdLancamentoExtratoBancario.ToString()) == -1) {
+                        // IndexOf searches the comma-joined ids with commas on both sides, so
+                        // only an id already listed whole is treated as present and gets no
+                        // filter of its own.
+                        if (("," + lstIdLancExtrato.ToString()).IndexOf("," + item.IdLancamentoExtratoBancario.ToString() + ",") == -1) {
                             lstIdLancExtrato.Append(item.IdLancamentoExtratoBancario.ToString() + ",");
                             CriteriaOperator Filtro = new BinaryOperator("IdLancamentoExtratoBancario", item.IdLancamentoExtratoBancario, BinaryOperatorType.Equal);
                             FiltroExtrato.Add(Filtro);
                         }
-                        // The same substring test applies to movement ids; the string list only
+                        // The same whole-id test applies to movement ids; the string list only
                         // exists to stop the same id producing a second OR term.
-                        if (lstIdMovFin.ToString().IndexOf(item.IdMovimentoFinanceiro.ToString()) == -1) {
+                        if (("," + lstIdMovFin.ToString()).IndexOf("," + item.IdMovimentoFinanceiro.ToString() + ",") == -1) {
                             lstIdMovFin.Append(item.IdMovimentoFinanceiro.ToString() + ",");
                             CriteriaOperator Filtro = new BinaryOperator("id_movimento_financeiro", item.IdMovimentoFinanceiro.ToString(), BinaryOperatorType.Equal);
                             FiltroMovFin.Add(Filtro);
@@ -104,18 +104,20 @@ namespace EvnoLia.AdaptiveERP.Financeiro {
                 } else if (Registros.Length > 0) {
                     CriteriaOperatorCollection FiltroExtrato = new CriteriaOperatorCollection();
                     CriteriaOperatorCollection FiltroMovFin = new CriteriaOperatorCollection();
-                    // The persisted list is '|'-separated, and each part becomes a Contains test,
-                    // so a part like "12" also matches statement ids 112 or 1203.
+                    // The persisted list is '|'-separated, and each part is compared with the
+                    // whole statement id.
                     foreach (string item in Registros.Split('|')) {
-                        CriteriaOperator Filtro = new FunctionOperator(FunctionOperatorType.Contains, new OperandProperty("IdLancamentoExtratoBancario"), item);
+                        CriteriaOperator Filtro = new BinaryOperator("IdLancamentoExtratoBancario", item, BinaryOperatorType.Equal);
                         FiltroExtrato.Add(Filtro);
                     }
                     gridViewExtrato.ActiveFilterCriteria = CriteriaOperator.Or(FiltroExtrato);
                     FiltroExtrato.Clear();
-                    // The movement grid is filtered with Contains on the whole list string, so
-                    // only rows whose list holds that exact sequence are shown.
-                    CriteriaOperator filtro = new FunctionOperator(FunctionOperatorType.Contains, new OperandProperty("lista_id_extrato_bancario"), Registros);
-                    FiltroMovFin.Add(filtro);
+                    // The movement grid is filtered on the whole list string bounded by '|', so
+                    // only rows whose list holds those whole ids in that sequence are shown.
+                    FiltroMovFin.Add(new BinaryOperator("lista_id_extrato_bancario", Registros, BinaryOperatorType.Equal));
+                    FiltroMovFin.Add(new FunctionOperator(FunctionOperatorType.StartsWith, new OperandProperty("lista_id_extrato_bancario"), Registros + "|"));
+                    FiltroMovFin.Add(new FunctionOperator(FunctionOperatorType.EndsWith, new OperandProperty("lista_id_extrato_bancario"), "|" + Registros));
+                    FiltroMovFin.Add(new FunctionOperator(FunctionOperatorType.Contains, new OperandProperty("lista_id_extrato_bancario"), "|" + Registros + "|"));
                     gridViewMovFin.ActiveFilterCriteria = CriteriaOperator.Or(FiltroMovFin);
                 }
             }
@@ -161,7 +163,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro {
                     // First() throws if no link matches; each id here came from VinculoExtrato,
                     // and duplicates were removed once per occurrence, so a repeated id needs as
                     // many matching links.
-                    VinculoExtrato.Remove(VinculoExtrato.Where(z => z.IdLancamentoExtratoBancario.ToString().Equals(registro)).First());
+                    VinculoExtrato.Remove(VinculoExtrato.Where(z => z.IdLancamentoExtratoBancario.ToString().Equals(registro) && (z.IdLancamentoExtratoBancario.Equals(IdLancExtrato) || z.IdMovimentoFinanceiro.Equals(IdMovimentoFinanceiro))).First());
                     smpDesVincular.Enabled = false;
                 }
                 // Unchecking leaves the linked-only view, since the links just undone no longer
@@ -179,10 +181,10 @@ namespace EvnoLia.AdaptiveERP.Financeiro {
         /// Apresenta todos os registros vinculados
         /// </summary>
         private bool ApresentarTodosVinculos() {
-            conciliacao_movimento_financeiroRow dataRowView = (conciliacao_movimento_financeiroRow)((DataRowView)(gridViewMovFin.GetRow(gridViewMovFin.FocusedRowHandle))).Row;
+            conciliacao_movimento_financeiroRow dataRowView = (conciliacao_movimento_financeiroRow)((gridViewMovFin.GetRow(gridViewMovFin.FocusedRowHandle) as DataRowView)?.Row);
             // The linked view opens when there are pending links in memory, or when the focused
             // movement already has a server link.
-            if (VinculoExtrato.Count > 0 || dataRowView.lista_id_extrato_bancario.Length > 0) {
+            if (VinculoExtrato.Count > 0 || (dataRowView != null && dataRowView.lista_id_extrato_bancario.Length > 0)) {
                 CriteriaOperatorCollection Filtro = new CriteriaOperatorCollection();
                 // Situacao 6, 7 and 2 are the statement states this view treats as linked.
                 CriteriaOperator itemFiltro = new BinaryOperator("Situacao", 6, BinaryOperatorType.Equal);
