@@ -94,6 +94,10 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                                 return;
                             }
                         }
+                        else
+                        {
+                            return;
+                        }
                     }
                 }
             }
@@ -104,13 +108,21 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             QtdMovimentosCreditoConciliados2 = 0,
             QtdMovimentosDebitoConciliados2 = 0;
 
-            if (!financeiroService.RealizaConciliacaoEvbeMexPix(IdEmpresa(), (long)(buttonEditContaFinanceira.Tag), dateEditDataInicialMovimento.DateTime, dateEditDataFinalMovimento.DateTime, IdTipoDespesa, IdPessoa, IdTipoCobranca, IdCentroResultado, IdEspecie, out QtdMovimentosCreditoConciliados2, out QtdMovimentosDebitoConciliados2))
+            bool conciliado;
+            try
+            {
+                conciliado = financeiroService.RealizaConciliacaoEvbeMexPix(IdEmpresa(), (long)(buttonEditContaFinanceira.Tag), dateEditDataInicialMovimento.DateTime, dateEditDataFinalMovimento.DateTime, IdTipoDespesa, IdPessoa, IdTipoCobranca, IdCentroResultado, IdEspecie, out QtdMovimentosCreditoConciliados2, out QtdMovimentosDebitoConciliados2);
+            }
+            finally
             {
                 Sessao.CloseSplashScreen();
+            }
+
+            if (!conciliado)
+            {
                 return;
             }
 
-            Sessao.CloseSplashScreen();
             XtraMessageBox.Show(this, "[" + QtdMovimentosCreditoConciliados2.ToString() + "] Movimentos de Entradas do extrato conciliadas. \n [" + QtdMovimentosDebitoConciliados2.ToString() + "] Movimentos de Saidas do extrato conciliadas.", "Sucesso", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
             ObtemMovimentosFinanceiros(false);
