@@ -628,7 +628,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             barDetalheMovFinanceiro.Enabled = false;
             barDetalheMovFinanceiro.Id = 7;
             barDetalheMovFinanceiro.ImageOptions.Image = Properties.Resources.show_16x16;
-            barDetalheMovFinanceiro.ItemShortcut = new DevExpress.XtraBars.BarShortcut(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.T);
+            barDetalheMovFinanceiro.ItemShortcut = new DevExpress.XtraBars.BarShortcut(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.D);
             barDetalheMovFinanceiro.Name = "barDetalheMovFinanceiro";
             barDetalheMovFinanceiro.ItemClick += BarDetalheMovFinanceiro_ItemClick;
             // 

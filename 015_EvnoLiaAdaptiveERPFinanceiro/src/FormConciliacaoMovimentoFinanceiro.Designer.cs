@@ -145,7 +145,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             this.barLancarTransferenciaPix.Caption = "Lançar Transferência PIX";
             this.barLancarTransferenciaPix.Id = 29;
             this.barLancarTransferenciaPix.ImageOptions.Image = global::EvnoLia.AdaptiveERP.Financeiro.Properties.Resources.pix16x16;
-            this.barLancarTransferenciaPix.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.T));
+            this.barLancarTransferenciaPix.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.T));
             this.barLancarTransferenciaPix.Name = "barLancarTransferenciaPix";
             this.barLancarTransferenciaPix.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barLancarTransferenciaPix_ItemClick);
             // 
