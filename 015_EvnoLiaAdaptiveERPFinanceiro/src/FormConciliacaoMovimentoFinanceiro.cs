@@ -15,9 +15,9 @@ namespace EvnoLia.AdaptiveERP.Financeiro
         private bool LancarDespesaReceita(EDespesaReceita _despesaReceita, ExtratoBancario LinhaExtrato, bool efetuarPesquisa, bool MovimentoFinanceiro = false)
         {
             // The access check runs only when the company parameter is "S". It casts
-            // buttonEditContaFinanceira.Tag before the null check below, so it relies on an
-            // account already being selected.
-            if (Sessao.DicionarioService.ObtemValorParametroAlfanumerico(FormConciliacaoMovimentoFinanceiro.P_VALIDA_ACESSO_CONTA_FINANCEIRA, this.IdEmpresa()).Equals("S"))
+            // buttonEditContaFinanceira.Tag only when an account is selected; otherwise the null
+            // check below reports the missing account.
+            if (buttonEditContaFinanceira.Tag != null && Sessao.DicionarioService.ObtemValorParametroAlfanumerico(FormConciliacaoMovimentoFinanceiro.P_VALIDA_ACESSO_CONTA_FINANCEIRA, this.IdEmpresa()).Equals("S"))
             {
                 UsuarioContaFinanceira usuarioContaFinanceira = (UsuarioContaFinanceira)BinaryUtil.DeserializaObjeto(financeiroService.ObtemDadosUsuarioContaFinanceira((long)buttonEditContaFinanceira.Tag, Sessao.ConexaoUsuario.Usuario.IdUsuario));
                 // An IdUsuario of 0 means there is no user-account link, and that is treated like
@@ -67,16 +67,15 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
                             // CreditoDebito 1 together with Situacao 1 marks a pending credit line
                             // with the same document in the loaded statement grid.
-                            if (gridlinha.CreditoDebito.Equals(1) && gridlinha.Documento.Equals(LinhaExtrato.Documento) && gridlinha.Situacao == 1)
+                            if (LinhaExtrato != null && gridlinha.CreditoDebito.Equals(1) && gridlinha.Documento.Equals(LinhaExtrato.Documento) && gridlinha.Situacao == 1)
                             {
                                 XtraMessageBox.Show(this, "Existe uma receita com o mesmo documento pendente, deve ser feito a conciliação automática antes.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 return false;
                             }
                         }
 
-                        // LinhaExtrato can be null when posting without a statement line. The
-                        // pending-income scan above dereferences it without a guard, while this
-                        // check guards it.
+                        // LinhaExtrato can be null when posting without a statement line. Both the
+                        // pending-income scan above and this check guard it.
                         if (LinhaExtrato != null && LinhaExtrato.Historico.ToUpper().Contains("DEVOLUCAO"))
                         {
                             XtraMessageBox.Show(this, "Não é permitido lançar uma devolução manual, deve ser feito a conciliação automática antes.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
