@@ -51,6 +51,21 @@ namespace EvnoLia.Tests.Util
             PelvaLioHelper.DescompactarZip(zip, out byte[] volta);
             Assert.Equal(dados, volta);
         }
+
+        [Fact]
+        public void ArquivoSemExtensaoEhCompactadoEDescompactado()
+        {
+            string pasta = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(pasta);
+            string arquivo = Path.Combine(pasta, "relatorio");
+            File.WriteAllText(arquivo, "conteudo do relatorio");
+
+            PelvaLioHelper.CompactarArquivo(arquivo, true);
+            Assert.False(File.Exists(arquivo));
+            PelvaLioHelper.DescompactarArquivo(arquivo + ".zip", true);
+            Assert.Equal("conteudo do relatorio", File.ReadAllText(arquivo));
+            Assert.False(File.Exists(arquivo + ".zip"));
+        }
     }
 
     public class AdaptiveCNFTests
