@@ -90,6 +90,22 @@ namespace EvnoLia.Tests.Util
         }
 
         [Fact]
+        public void ValorComColchetesNaoViraSecao()
+        {
+            string pasta = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(pasta);
+            var config = new Dictionary<string, Dictionary<string, string>>
+            {
+                { "Petros", new Dictionary<string, string> { { "Servidores", "[a,b]" }, { "Porta", "8099" } } },
+            };
+            AdaptiveCNF.ForceWriteINI(config, pasta);
+
+            var lido = AdaptiveCNF.ReadINI(pasta);
+            Assert.Equal("[a,b]", lido["Petros"]["Servidores"]);
+            Assert.Equal("8099", lido["Petros"]["Porta"]);
+        }
+
+        [Fact]
         public void ArquivoAusenteDaDicionarioVazio_ChaveRepetidaFalha()
         {
             Assert.Empty(AdaptiveCNF.ReadINI(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))));
