@@ -101,5 +101,48 @@ namespace EvnoLia.Tests.Adaptive
             Assert.Equal(DateTime.Today, cancelado["data_solicitacao_cancelamento"]);
             Assert.Equal(2L, cancelado["tipo_motivo_cancelamento"]);
         }
+
+        [Fact]
+        public void PesquisaSemFaturamentosZeraOsTotais()
+        {
+            Responde<FormCondicaoPoliticaComercial>(condicoes =>
+            {
+                var grade = (GridView)typeof(FormCondicaoPoliticaComercial).GetField("gridViewCondicaoPoliticaComercial", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(condicoes);
+                grade.FocusedRowHandle = Enumerable.Range(0, grade.RowCount).Single(i => ((CondicaoPoliticaComercialValida)grade.GetRow(i)).Denominacao == "Mensalidade Padrão");
+                grade.SelectRow(grade.FocusedRowHandle);
+                typeof(FormCondicaoPoliticaComercial).GetMethod("simpleButtonOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(condicoes, new object[] { null, EventArgs.Empty });
+            });
+            DateTime inicio = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            FormContrato inclusao = Abre(TipoAcaoFormulario.Adicionar);
+            Digita(inclusao, "buttonEditCodigoCliente", "3");
+            Digita(inclusao, "buttonEditCodigoDistribuidor", "4");
+            Campo(inclusao, "dateEditDataInicioContrato").EditValue = inicio;
+            Campo(inclusao, "spinEditDiaVencimento").EditValue = 15m;
+            Campo(inclusao, "spinEditQuantidadeParcelas").EditValue = 12m;
+            FormContrato contrato = Abre(TipoAcaoFormulario.Editar, Inclui(inclusao));
+            Acao(contrato, "Gerar Faturamento").PerformClick();
+            Application.DoEvents();
+            contrato.Dispose();
+
+            // The month's billings are found and marked, then a search of a month with none clears the grid and its totals.
+            Programa programa = BinaryUtil.DeserializaObjeto<ArvoreMenu>(arvore).ArvoresFilhas.SelectMany(a => a.Programas).Single(p => p.IdPrograma == "773CF62A91107E26BBFA523BC9F897A8");
+            FormFullNameAssembly nome = Sessao.FormsAssembly[programa.FormularioNavegacao];
+            var tela = (FormFaturamentoContrato)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
+            tela.Programa = programa;
+            tela.Show();
+            Application.DoEvents();
+            Campo(tela, "dateEditInicioCalculo").EditValue = inicio;
+            Campo(tela, "dateEditFimCalculo").EditValue = inicio.AddMonths(1).AddDays(-1);
+            Chama(tela, "Pesquisar", true);
+            Chama(tela, "MarcarDesmarcarFaturamentos", true);
+            Assert.True((decimal)Campo(tela, "calcEditValorLiquido").EditValue >= 350m);
+
+            Campo(tela, "dateEditInicioCalculo").EditValue = inicio.AddYears(-20);
+            Campo(tela, "dateEditFimCalculo").EditValue = inicio.AddYears(-20).AddMonths(1).AddDays(-1);
+            Chama(tela, "Pesquisar", true);
+            Assert.Contains("Não existem faturamentos para os parâmetros informados.", mensagens);
+            Assert.Equal(0m, Campo(tela, "calcEditValorLiquido").EditValue);
+            tela.Dispose();
+        }
     }
 }
