@@ -122,6 +122,15 @@ namespace EvnoLia.Tests.AdaptiveReport
         }
 
         [Fact]
+        public void Pacote_LiberacaoQueFalhaAoGravarOArquivoNaoFicaParaOProximoSalvar()
+        {
+            long liberacao = Persist.DataSet.pacote.Single(p => p.id_pacote == "PAC_COMERCIAL").liberacao;
+            Assert.False((bool)Invoca("doLiberaPacote", "PAC_COMERCIAL", Path.Combine(Trabalho, "pasta-inexistente")));
+            Persist.Persistir();
+            Assert.Equal(liberacao, Relido().pacote.Single(p => p.id_pacote == "PAC_COMERCIAL").liberacao);
+        }
+
+        [Fact]
         public void Pacote_TestadoExecutaOSQLDasVisoes()
         {
             Assert.True((bool)Invoca("doTestaPacote", "PAC_COMERCIAL", "", true));
