@@ -1,5 +1,9 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Talsaria.AdaptiveReport;
 using Talsaria.AdaptiveReport.Persistencia;
@@ -7,7 +11,7 @@ using Xunit;
 
 namespace EvnoLia.Tests.AdaptiveReport
 {
-    /// <summary>The jobs of the main window on parameters, data sets, categories and users.</summary>
+    /// <summary>The jobs of the main window on parameters, value lists, data sets, categories and users.</summary>
     [Collection("AdaptiveReport")]
     public class CatalogoTests : Ambiente
     {
@@ -51,6 +55,34 @@ namespace EvnoLia.Tests.AdaptiveReport
             Assert.DoesNotContain(catalogo.conjunto_dado, c => c.id_conjunto_dado == id);
             Assert.DoesNotContain(catalogo.visao, v => v.id_visao == idVisao);
             Assert.False(File.Exists(AdaptiveReportHelper.ObtemPathComando(idVisao)));
+        }
+
+        [Fact]
+        public void ListaValor_NovaExcluida()
+        {
+            Invoca("doNovaListaValor");
+            string id = Relido().lista_valor.Single(l => l.nome == "[NOVA LISTA DE VALOR]").id_lista_valor;
+            using (Responde(DialogResult.Yes))
+                Invoca("doExcluiListaValor", id);
+            Assert.DoesNotContain(Relido().lista_valor, l => l.id_lista_valor == id);
+        }
+
+        [Fact]
+        public void Visao_ParametrosDeNomeComumENumeroDecimalNoSQL()
+        {
+            CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            try
+            {
+                string sql = FonteDadoHelper.SubstituiParametrosPorValor("SELECT cliente FROM exemplo_venda WHERE data >= :DATA AND data < :DATA_FINAL AND valor > :VALOR",
+                    new Dictionary<string, global::AdaptiveReport.Persistencia.ReportDataSet.parametroRow>(),
+                    new Dictionary<string, object> { ["DATA"] = new DateTime(2001, 1, 1), ["DATA_FINAL"] = new DateTime(2001, 2, 1), ["VALOR"] = 1.5m });
+                Assert.Equal("SELECT cliente FROM exemplo_venda WHERE data >= CAST('20010101' AS DATE) AND data < CAST('20010201' AS DATE) AND valor > 1.5", sql);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = cultura;
+            }
         }
 
         [Fact]
