@@ -383,6 +383,14 @@ namespace EvnoLia.Tests.Automacao
             Campo<SimpleButton>(tela, "sBAlterarPreco").PerformClick();
             Assert.True(mensagens.Contains("Preço alterado com sucesso."), string.Join(" | ", mensagens));
             Assert.Equal(7.49m, Convert.ToDecimal(LinhaDe("vwfw_item_empresa_preco", "id_item", idItem)["preco"]));
+
+            // Limpar Tela drops the listed rows: a row marked before it is not changed by a later Aplicar Preço.
+            linha = Enumerable.Range(0, grade.RowCount).Single(i => ((ItemPreco)grade.GetRow(i)).IdItem == idItem);
+            grade.SetRowCellValue(linha, "Marcado", true);
+            Campo<SimpleButton>(tela, "sBLimparTela").PerformClick();
+            Campo<BaseEdit>(tela, "checkEditNivel1").EditValue = true;
+            Campo<SimpleButton>(tela, "sBAlterarPreco").PerformClick();
+            Assert.Contains("Não há registro(s) para alteração de preço.", mensagens);
             tela.Close();
         }
 
