@@ -234,6 +234,60 @@ namespace EvnoLia.Tests.Automacao
         }
 
         /// <summary>
+        /// "Duplicar" on an open restriction opens a new one (in the main window) filled with its values: one not applied on
+        /// Mondays gives a copy not applied on Mondays either.
+        /// </summary>
+        [Fact]
+        public void DuplicarCopiaOsDiasDaSemanaDaRestricao()
+        {
+            var dados = new DSRestricaoVenda();
+            DataRow nova = dados.Tables["restricao_venda"].NewRow();
+            nova["id_restricao_venda"] = -1L;
+            nova["codigo"] = 900000L + new Random().Next(99999);
+            nova["uuid_restricao_venda"] = Guid.NewGuid();
+            nova["inicio_validade"] = DateTime.Today;
+            nova["id_script_venda"] = 1L;
+            nova["tipo_validacao"] = 1L;
+            nova["parametro1"] = nova["parametro2"] = "";
+            nova["customizado"] = "S";
+            foreach (string dia in new[] { "domingo", "segunda", "terca", "quarta", "quinta", "sexta", "sabado", "feriado" })
+                nova["aplica_restricao_" + dia] = dia == "segunda" ? "N" : "S";
+            nova["id_usuario_cadastro"] = Sessao.ConexaoUsuario.Usuario.IdUsuario;
+            nova["data_cadastro"] = DateTime.Now;
+            dados.Tables["restricao_venda"].Rows.Add(nova);
+            Sessao.obtemRemoteDataAdapter("AutomacaoService").Update(dados);
+
+            Programa programa = Programa(RestricaoVenda, "restricao_venda");
+            // The menu's program carries the session's entity, whose defaults the duplication fills.
+            programa.Entidade = Sessao.ObtemDadosEntidade(1, programa.IdEntidade);
+            var principal = (FormPrincipal)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(FormPrincipal));
+            typeof(Form).GetConstructor(Type.EmptyTypes).Invoke(principal, null);
+            principal.IsMdiContainer = true;
+            typeof(FormPrincipal).GetField("programasArvoreMenu", BindingFlags.Instance | BindingFlags.NonPublic)
+                .SetValue(principal, new System.Collections.Generic.Dictionary<string, Programa> { { programa.IdPrograma, programa } });
+            Form anterior = Sessao.FormPrincipal;
+            Sessao.FormPrincipal = principal;
+            try
+            {
+                FormPadraoManutencaoFormulario original = Abre(programa, "id_restricao_venda", TipoAcaoFormulario.VisualizarDetalhes, (long)nova["id_restricao_venda"]);
+                Acao(original, "Duplicar").PerformClick();
+                Application.DoEvents();
+                var copia = (FormPadraoManutencaoFormulario)principal.MdiChildren.Single(f => f is FormCadastroRestricaoVenda);
+                Assert.Equal("N", Registro(copia)["aplica_restricao_segunda"]);
+                Assert.Equal("S", Registro(copia)["aplica_restricao_sabado"]);
+                copia.Dispose();
+                original.Dispose();
+            }
+            finally
+            {
+                Sessao.FormPrincipal = anterior;
+                principal.Dispose();
+                // The copy's values stay as the entity's defaults until a save resets them; the next test reads the dictionary's.
+                Sessao.LimpaCacheEntidades();
+            }
+        }
+
+        /// <summary>
         /// A condition of one customer and payment form opens (a failing server call would close it) with their codes in its
         /// editors (the server's answer).
         /// </summary>
