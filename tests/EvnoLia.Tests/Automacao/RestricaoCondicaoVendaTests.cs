@@ -234,6 +234,36 @@ namespace EvnoLia.Tests.Automacao
         }
 
         /// <summary>
+        /// A restriction whose script ends with Parâmetro 1 ("$1") is refused while that parameter is empty; "$22", another of
+        /// the script's values, asks for no Parâmetro 2: with Parâmetro 1 filled, the restriction is included.
+        /// </summary>
+        [Fact]
+        public void ScriptComParametroNoFimExigeOParametro()
+        {
+            var scripts = new DSScriptVenda();
+            DataRow script = scripts.Tables["script_venda"].NewRow();
+            script["id_script_venda"] = -1L;
+            script["denominacao"] = "Script " + Guid.NewGuid().ToString("N");
+            script["codigo"] = "SP1";
+            script["tipo"] = 1L;
+            script["script"] = "select 1 from item where $22 > 0 and id_item = $1";
+            script["registro_ativo"] = "S";
+            script["customizado"] = "S";
+            scripts.Tables["script_venda"].Rows.Add(script);
+            Sessao.obtemRemoteDataAdapter("AutomacaoService").Update(scripts);
+
+            FormPadraoManutencaoFormulario inclusao = Abre(Programa(RestricaoVenda, "restricao_venda"), "id_restricao_venda", TipoAcaoFormulario.Adicionar);
+            Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(inclusao, "buttonEditScript").Tag = (long)script["id_script_venda"];
+            Edita(inclusao, "dateEditFimValidade", DateTime.Today.AddDays(30));
+            ComMenuPrincipal(inclusao.Programa, () => Clica(inclusao, "btnConfirma"));
+            Assert.Contains("Script selecionado utiliza o Parâmetro 1 e o mesmo deve ser preenchido corretamente.", mensagens);
+            Edita(inclusao, "textEditParametro1", "7");
+            Inclui(inclusao, "restricao_venda", "id_restricao_venda");
+            Assert.Equal("7", Registro(inclusao)["parametro1"]);
+            inclusao.Dispose();
+        }
+
+        /// <summary>
         /// "Duplicar" on an open restriction opens a new one (in the main window) filled with its values: one not applied on
         /// Mondays gives a copy not applied on Mondays either.
         /// </summary>
