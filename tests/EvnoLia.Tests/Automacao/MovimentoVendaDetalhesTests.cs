@@ -97,6 +97,30 @@ namespace EvnoLia.Tests.Automacao
         }
 
         /// <summary>
+        /// Rateio tab, Proporcional, when what the attendants sold totals zero: the shortage of 20 is allotted once, to the
+        /// first of them, not 20 to each.
+        /// </summary>
+        [Fact]
+        public void FaltaRateadaUmaVezQuandoAtendentesNadaVenderam()
+        {
+            long numero = DateTime.Now.Ticks % 1000000000;
+            long id = MovimentoComFalta(numero);
+            var vendas = new DataSet();
+            Sessao.obtemRemoteDataAdapter("AutomacaoService").Fill(vendas, new[] { "venda_cf" },
+                new[] { RemObjects.DataAbstract.DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "id_movimento_venda_terminal" }, new object[] { id }) });
+            foreach (long atendente in new[] { 1L, 2L })
+                Grava("item_venda_cf", ("id_venda_cf", (long)vendas.Tables[0].Rows[0]["id_venda_cf"]), ("id_item", 1L), ("quantidade", 1d), ("total_item", 0d), ("cancelado", "N"), ("id_atendente", atendente));
+            var form = (FormMovimentoVendaTerminal)Abre(Programa(MovimentoVendaTerminal, "movimento_venda_terminal"), "id_movimento_venda_terminal", TipoAcaoFormulario.Editar, id);
+            Campo<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(form, "tabPageRateio");
+            Application.DoEvents();
+            Clica(form, "btnRateioProporcial_Click");
+            var rateio = Campo<DataSet>(form, "dSMovimentoVendaTerminal").Tables["rateio_diferenca_movto_venda"].Rows.Cast<DataRow>()
+                .Where(r => r.RowState != DataRowState.Deleted).OrderBy(r => Convert.ToInt64(r["id_colaborador"])).Select(r => Convert.ToDouble(r["rateio_falta"]));
+            Assert.Equal(new[] { 20d, 0d }, rateio);
+            form.Dispose();
+        }
+
+        /// <summary>
         /// The header's cheque detail button: the movement's cheque receipts summed by payment form (two cheques of one form, 50
         /// in all), and Analítico lists them one by one with their coupon.
         /// </summary>
