@@ -60,5 +60,47 @@ namespace EvnoLia.Tests.Automacao
             Assert.Equal(8.50m, Convert.ToDecimal(Campo<BaseEdit>(tela, "calcEditValor").EditValue));
             tela.Close();
         }
+
+        /// <summary>
+        /// Two items whose ids differ by one, the greater added first (its key, id plus lines, is the other's too): both
+        /// lines are on the sale and the payment suggested is their sum.
+        /// </summary>
+        [Fact]
+        public void ItensDeIdsVizinhosFicamAmbosNaVenda()
+        {
+            long idItem = DateTime.Now.Ticks % 100000000 + 2000;
+            DataSet precos = new DSItemEmpresaPreco();
+            foreach (long id in new[] { idItem, idItem + 1 })
+            {
+                DataRow nova = precos.Tables["vwfw_item_empresa_preco"].NewRow();
+                nova["id_item"] = id;
+                nova["id_empresa"] = 1L;
+                nova["codigo"] = "S" + id;
+                nova["denominacao"] = "Item simulado " + id;
+                nova["qtd_casas_decimal_item"] = 2L;
+                foreach (string nivel in new[] { "", "_2", "_3", "_4", "_5" })
+                    nova["preco" + nivel] = nova["preco" + nivel + "_atual"] = 4.25m;
+                precos.Tables["vwfw_item_empresa_preco"].Rows.Add(nova);
+            }
+            Sessao.obtemRemoteDataAdapter("AutomacaoService").Update(precos);
+
+            FormFullNameAssembly nome = Sessao.FormsAssembly[nameof(FormSimuladorVendaPDV)];
+            var tela = (FormBase)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
+            tela.Show();
+            Application.DoEvents();
+            Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(tela, "buttonEditCliente").Tag = 1L;
+            foreach (long id in new[] { idItem + 1, idItem })
+            {
+                Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(tela, "buttonEditItem").Tag = id;
+                Campo<BaseEdit>(tela, "buttonEditItem").EditValue = "S" + id;
+                Campo<BaseEdit>(tela, "calcEditQuantidade").EditValue = 1m;
+                Campo<SimpleButton>(tela, "sbAdicionarItem").PerformClick();
+                Application.DoEvents();
+            }
+
+            Assert.Equal(new[] { idItem + 1, idItem }, Campo<Dictionary<long, ItemVendaSimulada>>(tela, "itens").Values.Select(i => i.IdItem));
+            Assert.Equal(8.50m, Convert.ToDecimal(Campo<BaseEdit>(tela, "calcEditValor").EditValue));
+            tela.Close();
+        }
     }
 }
