@@ -188,6 +188,40 @@ namespace EvnoLia.Tests.Suprimentos
         }
 
         [Fact]
+        public void AprovacaoComFornecedorEscolhidoSemPrecoEhRecusada()
+        {
+            // Item 1 quoted by two suppliers, only the first priced, on to approval.
+            FormCotacao inclusao = Inclui(new Dictionary<long, SelecaoItem> { { 1, new SelecaoItem(1, "1", "Gasolina Comum") } },
+                new Dictionary<long, SelecaoFornecedor> { { 1, new SelecaoFornecedor(1, "1", "Distribuidora Central Ltda", string.Empty, 1) }, { 3, new SelecaoFornecedor(3, "3", "João Lima", string.Empty, 2) } });
+            DataSet dados = (DataSet)inclusao.BindingSourceMaster.DataSource;
+            Itens(inclusao).Single().Quantidade = 100;
+            Confirma(inclusao);
+            long id = (long)dados.Tables["cotacao"].Rows[0]["id_cotacao"];
+            Acao(Abre(TipoAcaoFormulario.Editar, id), "Passar para Cotação");
+            FormCotacao precos = Abre(TipoAcaoFormulario.Editar, id);
+            Itens(precos).Single().PrecoFornecedor1 = 5.10m;
+            Acao(precos, "Passar para Aprovação");
+            Assert.Contains("Cotação alterada para \"Aguardando Aprovação\" com sucesso!", mensagens);
+
+            // Both suppliers chosen for the item: the unpriced one stops the approval, and no purchase order is generated.
+            FormCotacao aprovacao = Abre(TipoAcaoFormulario.Editar, id);
+            ItemCotacao item = Itens(aprovacao).Single();
+            item.SelecionadoFornecedor1 = item.SelecionadoFornecedor2 = true;
+            mensagens.Clear();
+            ComDialogo<FormAdicionaPedidoCompra>(d =>
+            {
+                foreach (ItemPedidoCompra i in (List<ItemPedidoCompra>)typeof(FormAdicionaPedidoCompra).GetField("itensPedidoCompra", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(d))
+                    i.PrazoEntrega = 1;
+                ((SimpleButton)d.Controls.Find("simpleButtonGerarPedido", true).Single()).PerformClick();
+            }, () => Acao(aprovacao, "Aprovar"));
+            Assert.Contains("Fornecedor selecionado para o item [1 - Gasolina Comum] está com o preço zerado.", mensagens);
+            DataSet pedidos = new DSPedidoCompra();
+            Sessao.obtemRemoteDataAdapter("SuprimentosService").Fill(pedidos, new[] { "pedido_compra" },
+                new[] { DataAbstractUtils.NewTableRequestInfo("", -1, false, new[] { "id_cotacao" }, new object[] { id }) });
+            Assert.Empty(pedidos.Tables["pedido_compra"].Rows);
+        }
+
+        [Fact]
         public void CotacaoEmRascunhoEhExcluidaComSeusItens()
         {
             FormCotacao inclusao = Inclui(new Dictionary<long, SelecaoItem> { { 1, new SelecaoItem(1, "1", "Gasolina Comum") } },
