@@ -632,6 +632,29 @@ namespace EvnoLia.Tests.Suprimentos
         });
 
         [Fact]
+        public void MarcarTodosDepoisDeRemoverUmItem() => ComMenuPrincipal(() =>
+        {
+            // Two lines; on the Itens page the second is removed from the grid, then Marcar Todos marks the line left.
+            long id = NovaNota(1L, 2L);
+            FormNotaFiscalEntrada nota = Abre(TipoAcaoFormulario.Editar, id);
+            var abas = (DevExpress.XtraTab.XtraTabControl)nota.Controls.Find("xtraTabControl", true).Single();
+            abas.SelectedTabPage = abas.TabPages.Cast<DevExpress.XtraTab.XtraTabPage>().Single(p => p.Name == "xTPItens");
+            Application.DoEvents();
+            var grade = (DevExpress.XtraGrid.Views.Grid.GridView)((DevExpress.XtraGrid.GridControl)nota.Controls.Find("gCItens", true).Single()).MainView;
+            DataTable itens = ((DataSet)nota.BindingSourceMaster.DataSource).Tables["item_nfe"];
+            DataRow removida = itens.Rows.Cast<DataRow>().Single(r => (long)r["id_item"] == 2L);
+            grade.FocusedRowHandle = grade.LocateByValue("id_item_nfe", removida["id_item_nfe"]);
+            grade.DeleteRow(grade.FocusedRowHandle);
+            Application.DoEvents();
+            Assert.Equal(DataRowState.Deleted, removida.RowState);
+            Clica(nota, "btnMarcarDesmarcarItens");
+            Application.DoEvents();
+            Assert.True((bool)itens.Rows.Cast<DataRow>().Single(r => r.RowState != DataRowState.Deleted)["marcado"]);
+            Assert.Equal("Desmarcar Todos", nota.Controls.Find("btnMarcarDesmarcarItens", true).Single().Text);
+            nota.Dispose();
+        });
+
+        [Fact]
         public void RatearEspalhaDescontoEFreteDaCapaPelosItens() => ComMenuPrincipal(() =>
         {
             // Three lines of 10; the header's discount of 1.00 typed, then Ações › Ratear Desconto/Acréscimo: a third of it on
