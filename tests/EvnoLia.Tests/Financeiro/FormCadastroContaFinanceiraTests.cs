@@ -39,5 +39,28 @@ namespace EvnoLia.Tests.Financeiro
             Assert.Equal(1L, lida["id_usuario_responsavel"]);
             edicao.Dispose();
         }
+
+        [Fact]
+        public void SegredoDaApiIncluidoDepoisDeUmaRecusaEhGravadoCifradoUmaSoVez()
+        {
+            var inclusao = AbreRegistro<FormCadastroContaFinanceira>(ContaFinanceira, "conta_financeira", TipoAcaoFormulario.Adicionar, 0);
+            string codigo = "C" + new Random().Next(1000000);
+            Editor(inclusao, "textEdit7").EditValue = codigo;
+            Editor(inclusao, "textEdit1").EditValue = "Caixa Api " + codigo;
+            Editor(inclusao, "textEditApiSecret").EditValue = "segredo";
+            Editor(inclusao, "lookUpEditTipoIntegracaoConta").EditValue = 3L;
+            inclusao.ValidateChildren();
+            Confirma(inclusao);
+            Editor(inclusao, "lookUpEditTipoIntegracaoConta").EditValue = 0L;
+            inclusao.ValidateChildren();
+            mensagens.Clear();
+            Confirma(inclusao);
+            Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+            long id = (long)((DataSet)inclusao.BindingSourceMaster.DataSource).Tables["conta_financeira"].Rows[0]["id_conta_financeira"];
+
+            var edicao = AbreRegistro<FormCadastroContaFinanceira>(ContaFinanceira, "conta_financeira", TipoAcaoFormulario.Editar, id);
+            Assert.Equal("segredo", EvnoLia.PelvaLio.Util.PelvaLioHelper.DecryptRijndael((string)((DataRowView)edicao.BindingSourceMaster.Current).Row["api_secret"]));
+            edicao.Dispose();
+        }
     }
 }
