@@ -11,7 +11,8 @@ namespace EvnoLia.Tests.Financeiro
 {
     /// <summary>The expense of an automatic PIX (FormDespesaAutomaticaPix), made as Conciliacao Movimento Financeiro makes it:
     /// OK refuses an empty expense type and hands back the type, person, charge type and species chosen (the type typed by its
-    /// name and found in the list); a type that needs a spending request is refused.</summary>
+    /// name and found in the list); a type that needs a spending request is refused, and so is an
+    /// empty person.</summary>
     public partial class FormCadastroGradesFinanceiroTests
     {
         [Fact]
@@ -52,6 +53,26 @@ namespace EvnoLia.Tests.Financeiro
             Assert.Equal(2L, tela.IdPessoa);
             Assert.Equal(1L, tela.IdTipoCobranca);
             Assert.Equal(2L, tela.Especie);
+            tela.Dispose();
+        }
+
+        [Fact]
+        public void DespesaAutomaticaPixSemPessoaEhRecusada()
+        {
+            Registra(typeof(FormDespesaAutomaticaPix), typeof(FormCadastroTipoDespesaReceita));
+            long tipo = NovoTipoDespesa(null);
+            var tela = new FormDespesaAutomaticaPix();
+            typeof(FormDespesaAutomaticaPix).GetMethod("CargaTela", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(tela, null);
+            tela.Show();
+            System.Windows.Forms.Application.DoEvents();
+            var tipoDespesa = (PelvaLioButtonEdit)Editor(tela, "buttonEditTipoDespesaReceita");
+            tipoDespesa.Tag = tipo;
+            tipoDespesa.EditValue = tipo.ToString();
+            Editor(tela, "lookTipoCobranca").EditValue = 1L;
+            Editor(tela, "lookUpEditEspecie").EditValue = 2L;
+            Clica(tela, "BtnOk_Click");
+            Assert.Contains("É necessário informar a Pessoa.", mensagens);
+            Assert.NotEqual(System.Windows.Forms.DialogResult.OK, tela.DialogResult);
             tela.Dispose();
         }
     }
