@@ -10,7 +10,8 @@ using Xunit;
 namespace EvnoLia.Tests.Financeiro
 {
     /// <summary>Navegador Despesa Receita's "Adicionar Registros em Lote" (FormLancarDespesaReceitaFinanceira): an expense in
-    /// three instalments added to the batch and saved, then read as the expense screen's rows.</summary>
+    /// three instalments added to the batch and saved, then read as the expense screen's rows; an entry added after viewing a
+    /// row's status is a row of its own.</summary>
     public partial class FormCadastroGradesFinanceiroTests
     {
         [Fact]
@@ -66,6 +67,55 @@ namespace EvnoLia.Tests.Financeiro
             FormDespesaReceita despesa = AbreDespesa(EvnoLia.PelvaLio.TipoAcaoFormulario.Editar, id);
             Assert.Equal(3, ((System.Data.DataSet)despesa.BindingSourceMaster.DataSource).Tables["parcela_despesa_receita"].Rows.Count);
             despesa.Dispose();
+            navegador.Close();
+        }
+
+        [Fact]
+        public void LancamentoAdicionadoDepoisDeVisualizarUmaLinhaEhUmaNovaLinha()
+        {
+            Registra(typeof(FormNavegadorDespesaReceita), typeof(FormDespesaReceita));
+            long tipoCobranca = NovoTipoCobrancaManual();
+            long tipo = NovoTipoDespesa(null);
+            var navegador = AbreTela<FormNavegadorDespesaReceita>(NavegadorDespesa);
+            int linhas = 0;
+            var dialogos = new Dictionary<Type, Action<Form>>
+            {
+                [typeof(FormLancarDespesaReceitaFinanceira)] = f =>
+                {
+                    Action<string> preenche = documento =>
+                    {
+                        Editor(f, "lookUpEditEmpresa").EditValue = 1L;
+                        var tipoDespesa = (PelvaLioButtonEdit)Editor(f, "buttonEditTipoDespesaReceita");
+                        tipoDespesa.Tag = tipo;
+                        tipoDespesa.EditValue = tipo.ToString();
+                        Editor(f, "textEdit1").EditValue = "Gasto";
+                        Editor(f, "lookTipoCobranca").EditValue = tipoCobranca;
+                        Editor(f, "dateData").EditValue = new DateTime(2026, 6, 1);
+                        Editor(f, "dateVencimento").EditValue = new DateTime(2026, 6, 10);
+                        Editor(f, "lookUpEditEspecie").EditValue = 1L;
+                        Editor(f, "spinParcela").EditValue = 1;
+                        Editor(f, "textEditdocumento").EditValue = documento;
+                        Editor(f, "calcValor").EditValue = 10m;
+                        var pessoa = (PelvaLioButtonEdit)Editor(f, "buttonEditPessoa");
+                        pessoa.Tag = 2L;
+                        pessoa.EditValue = "2";
+                        Editor(f, "textEdit3").EditValue = "Fornecedor";
+                    };
+                    preenche("V1");
+                    Clica(f, "SmpAdicionar_Click");
+                    // The pending row is viewed, then a second entry is added.
+                    ((DevExpress.XtraGrid.Views.Grid.GridView)typeof(FormLancarDespesaReceitaFinanceira).GetField("gridViewReg", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f)).FocusedRowHandle = 0;
+                    Clica(f, "SmlVisualizar_Click");
+                    preenche("V2");
+                    Clica(f, "SmpAdicionar_Click");
+                    linhas = ((List<LoteLancamento>)typeof(FormLancarDespesaReceitaFinanceira).GetField("loteLancamentos", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f)).Count;
+                    Clica(f, "BtnCancelar_Click");
+                }
+            };
+            BarItem lote = ((BarManager)typeof(EvnoLia.PelvaLio.FormPadraoNavegador).GetField("barManager1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .GetValue(navegador)).Items.Cast<BarItem>().Single(i => i.Name == "btnAdicionaRegistroLote");
+            ComDialogos(dialogos, () => lote.PerformClick());
+            Assert.Equal(2, linhas);
             navegador.Close();
         }
     }
