@@ -61,5 +61,34 @@ namespace EvnoLia.Tests.Financeiro
             Assert.Contains("Não existem Cheques para os parâmetros informados.", mensagens);
             tela.Close();
         }
+
+        [Fact]
+        public void ResponsavelDosChequesEhDefinidoEmLoteNoFormularioSemRegistro()
+        {
+            long numero = 100000 + new Random().Next(800000);
+            CoFinanceiroService.Create(Sessao.Message, Sessao.Channel).InsereChequesEmitidos(1, BinaryUtil.SerializaObjeto(new ChequeEmitido
+            { InicioNumeracao = numero, FimNumeracao = numero, Valor = 50m, TipoCheque = 2, IdContaFinanceira = 1, Emissao = DateTime.Today }));
+            long id = Sql("SELECT id_cheque_emitido FROM cheque_emitido WHERE numero = @n AND id_conta_financeira = 1", ("n", numero));
+
+            // The navigator's batch Definir Responsável runs on the record form it keeps for batches, with no record loaded:
+            // ADMIN's cheque goes to OPERADOR, the transfer recorded from that cheque's responsible.
+            Sessao.DicionarioService.ObterDadosProgramaGenerico(ChequeEmitido, "cheque_emitido", false, true, true, true, out RemObjects.SDK.Types.Binary binPrograma);
+            Programa programa = BinaryUtil.DeserializaObjeto<Programa>(binPrograma);
+            var lote = (FormChequeEmitido)FormBase.CriaInstanciaFormulario(null, programa);
+            lote.Programa = programa;
+            var dialogos = new Dictionary<Type, Action<Form>>
+            {
+                [typeof(FormAlterarUsuario)] = f =>
+                {
+                    ((EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit)Editor(f, "bEUsuarioNovo")).Tag = 2L;
+                    f.GetType().GetMethod("sBOK_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
+                },
+            };
+            ComDialogos(dialogos, () => lote.DefinirResponsavelLote(lote, new List<long[]> { new[] { id } }));
+            Assert.Contains("Alteração do Responsável pelo Cheque realizada com sucesso.", mensagens);
+            Assert.Equal(2L, Sql("SELECT id_usuario_responsavel FROM cheque_emitido WHERE id_cheque_emitido = @id", ("id", id)));
+            Assert.Equal(1L, Sql("SELECT id_usuario_anterior FROM transferencia_responsavel_cheque WHERE id_cheque_emitido = @id", ("id", id)));
+            lote.Dispose();
+        }
     }
 }
