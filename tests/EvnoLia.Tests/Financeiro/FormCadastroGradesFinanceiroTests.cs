@@ -287,6 +287,15 @@ namespace EvnoLia.Tests.Financeiro
             rateio["percentual_rateio"] = 100.0;
             Confirma(inclusao);
             Assert.Contains("Inclusão realizada com sucesso.", mensagens);
+
+            // Edited, its only allocation line deleted in the grid: the type still requires one.
+            FormCadastroTipoDespesaReceita edicao = AbreTipoDespesa(TipoAcaoFormulario.Editar, (long)dados.Tables["tipo_despesa_receita"].Rows[0]["id_tipo_despesa_receita"]);
+            ((DataSet)edicao.BindingSourceMaster.DataSource).Tables["rateio_padrao_despesa_receita"].Rows[0].Delete();
+            mensagens.Clear();
+            Confirma(edicao);
+            Assert.Contains("É necessário informar o rateio para este Tipo de Despesa/Receita.", mensagens);
+            Assert.False(edicao.IsDisposed);
+            edicao.Dispose();
         }
     }
 }
