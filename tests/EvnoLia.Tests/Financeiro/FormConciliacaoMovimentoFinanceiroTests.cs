@@ -141,5 +141,37 @@ namespace EvnoLia.Tests.Financeiro
             Assert.Equal("N", Movimento(tela, historico)["situacao_conciliado"]);
             tela.Close();
         }
+
+        [Fact]
+        public void DesfazerVinculoDoMovimentoTiraOsVinculosDeleDaMemoria()
+        {
+            string historico = "Desf " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            EntradaNaConta2(10m, historico + " A");
+            EntradaNaConta2(20m, historico + " B");
+            var tela = IniciaConciliacaoConta2();
+            // Conciliar pelo Extrato Bancário checked by the user.
+            Campo<DevExpress.XtraBars.BarCheckItem>(tela, "barCheckExtrato").Checked = true;
+            Clica(tela, "BtnPesquisar_Click");
+            DataRow a = Movimento(tela, historico + " A"), b = Movimento(tela, historico + " B");
+            a["selecionado"] = "S";
+            b["selecionado"] = "S";
+
+            // Two statement lines linked by hand with both movements: each line with each movement.
+            var extrato = Campo<List<ExtratoBancario>>(tela, "itensExtrato");
+            extrato.Add(new ExtratoBancario { IdLancamentoExtratoBancario = -1, Valor = 10m, CreditoDebito = 1, Situacao = 1, Marcado = true, Documento = string.Empty, Historico = string.Empty });
+            extrato.Add(new ExtratoBancario { IdLancamentoExtratoBancario = -2, Valor = 20m, CreditoDebito = 1, Situacao = 1, Marcado = true, Documento = string.Empty, Historico = string.Empty });
+            Campo<System.Windows.Forms.BindingSource>(tela, "bindingSourceExtrato").ResetBindings(false);
+            Clica(tela, "SmpVinculoManual_Click");
+            var vinculos = Campo<List<VincularExtrato>>(tela, "VinculoExtrato");
+            Assert.Equal(4, vinculos.Count);
+
+            // Undoing B's links leaves none of B's pending, so confirming cannot reconcile it.
+            var grade = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "gridViewMovFin");
+            grade.FocusedRowHandle = Enumerable.Range(0, grade.RowCount).Single(h => ((DataRowView)grade.GetRow(h)).Row == b);
+            Clica(tela, "SmpDesVincular_Click");
+            Assert.Equal("N", b["situacao_conciliado"]);
+            Assert.DoesNotContain(vinculos, v => v.IdMovimentoFinanceiro == (long)b["id_movimento_financeiro"]);
+            tela.Close();
+        }
     }
 }
