@@ -526,6 +526,22 @@ namespace Talsaria.AdaptiveReport
         }
 
         /// <summary>
+        /// Returns what puts the package's release number and date back as they were, for a
+        /// release that fails after incrementing them: an unchanged row rejects its changes.
+        /// </summary>
+        public static Action GuardaLiberacao(ReportDataSet.pacoteRow pacote)
+        {
+            bool pacoteSemAlteracoes = pacote.RowState == DataRowState.Unchanged;
+            object liberacaoAnterior = pacote["liberacao"];
+            object dataLiberacaoAnterior = pacote["data_liberacao"];
+            return () =>
+            {
+                if (pacoteSemAlteracoes) { pacote.RejectChanges(); }
+                else { pacote["liberacao"] = liberacaoAnterior; pacote["data_liberacao"] = dataLiberacaoAnterior; }
+            };
+        }
+
+        /// <summary>
         /// Bumps the release number and date, builds data sets for the reports that are ready, zips
         /// the package to "destino/&lt;nome&gt;.pra", and then saves. Any exception is logged and
         /// makes the call return false. The in-memory increment is rolled back in that case.
@@ -543,14 +559,7 @@ namespace Talsaria.AdaptiveReport
                     return false;
                 }
                 var pacote = Persist.DataSet.pacote.Where(p => p.id_pacote == idPacote).First();
-                bool pacoteSemAlteracoes = pacote.RowState == DataRowState.Unchanged;
-                object liberacaoAnterior = pacote["liberacao"];
-                object dataLiberacaoAnterior = pacote["data_liberacao"];
-                restauraPacote = () =>
-                {
-                    if (pacoteSemAlteracoes) { pacote.RejectChanges(); }
-                    else { pacote["liberacao"] = liberacaoAnterior; pacote["data_liberacao"] = dataLiberacaoAnterior; }
-                };
+                restauraPacote = GuardaLiberacao(pacote);
                 // The release number is incremented before the zip is built so that Pacote.pac
                 // carries the new value. For example, liberacao 4 is written as 5.
                 pacote.liberacao = pacote.liberacao + 1;

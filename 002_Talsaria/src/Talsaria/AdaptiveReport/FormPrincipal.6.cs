@@ -188,14 +188,7 @@ namespace Talsaria.AdaptiveReport
                 // First() throws when the package id is unknown. The catch below turns that into a
                 // false result.
                 var pacote = Persist.DataSet.pacote.Where(p => p.id_pacote == idPacote).First();
-                bool pacoteSemAlteracoes = pacote.RowState == DataRowState.Unchanged;
-                object liberacaoAnterior = pacote["liberacao"];
-                object dataLiberacaoAnterior = pacote["data_liberacao"];
-                restauraPacote = () =>
-                {
-                    if (pacoteSemAlteracoes) { pacote.RejectChanges(); }
-                    else { pacote["liberacao"] = liberacaoAnterior; pacote["data_liberacao"] = dataLiberacaoAnterior; }
-                };
+                restauraPacote = AdaptiveReportHelper.GuardaLiberacao(pacote);
 
                 // The release counter and date change only in memory here. They are persisted
                 // further down, only after compression succeeds. If an exception occurs first,
