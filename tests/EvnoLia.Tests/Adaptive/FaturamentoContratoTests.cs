@@ -27,8 +27,9 @@ namespace EvnoLia.Tests.Adaptive
         private static void Chama(object form, string metodo, params object[] argumentos) =>
             form.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, argumentos);
 
-        [Fact]
-        public void ContratoEhFaturadoMesAMesEOFaturamentoEhEncontradoEDesfeito()
+        /// <summary>A contract of client 3 and distributor 4 under the condition "Mensalidade Padrão", twelve instalments due
+        /// on the 15th from <paramref name="inicio"/>, included through the screen; returns its id.</summary>
+        private long NovoContrato(DateTime inicio)
         {
             Responde<FormCondicaoPoliticaComercial>(condicoes =>
             {
@@ -37,14 +38,20 @@ namespace EvnoLia.Tests.Adaptive
                 grade.SelectRow(grade.FocusedRowHandle);
                 typeof(FormCondicaoPoliticaComercial).GetMethod("simpleButtonOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(condicoes, new object[] { null, EventArgs.Empty });
             });
-            DateTime inicio = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-1);
             FormContrato inclusao = Abre(TipoAcaoFormulario.Adicionar);
             Digita(inclusao, "buttonEditCodigoCliente", "3");
             Digita(inclusao, "buttonEditCodigoDistribuidor", "4");
             Campo(inclusao, "dateEditDataInicioContrato").EditValue = inicio;
             Campo(inclusao, "spinEditDiaVencimento").EditValue = 15m;
             Campo(inclusao, "spinEditQuantidadeParcelas").EditValue = 12m;
-            long id = Inclui(inclusao);
+            return Inclui(inclusao);
+        }
+
+        [Fact]
+        public void ContratoEhFaturadoMesAMesEOFaturamentoEhEncontradoEDesfeito()
+        {
+            DateTime inicio = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-1);
+            long id = NovoContrato(inicio);
 
             // Last month and this month are billed; next month has not begun.
             FormContrato contrato = Abre(TipoAcaoFormulario.Editar, id);
@@ -105,21 +112,8 @@ namespace EvnoLia.Tests.Adaptive
         [Fact]
         public void PesquisaSemFaturamentosZeraOsTotais()
         {
-            Responde<FormCondicaoPoliticaComercial>(condicoes =>
-            {
-                var grade = (GridView)typeof(FormCondicaoPoliticaComercial).GetField("gridViewCondicaoPoliticaComercial", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(condicoes);
-                grade.FocusedRowHandle = Enumerable.Range(0, grade.RowCount).Single(i => ((CondicaoPoliticaComercialValida)grade.GetRow(i)).Denominacao == "Mensalidade Padrão");
-                grade.SelectRow(grade.FocusedRowHandle);
-                typeof(FormCondicaoPoliticaComercial).GetMethod("simpleButtonOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(condicoes, new object[] { null, EventArgs.Empty });
-            });
             DateTime inicio = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
-            FormContrato inclusao = Abre(TipoAcaoFormulario.Adicionar);
-            Digita(inclusao, "buttonEditCodigoCliente", "3");
-            Digita(inclusao, "buttonEditCodigoDistribuidor", "4");
-            Campo(inclusao, "dateEditDataInicioContrato").EditValue = inicio;
-            Campo(inclusao, "spinEditDiaVencimento").EditValue = 15m;
-            Campo(inclusao, "spinEditQuantidadeParcelas").EditValue = 12m;
-            FormContrato contrato = Abre(TipoAcaoFormulario.Editar, Inclui(inclusao));
+            FormContrato contrato = Abre(TipoAcaoFormulario.Editar, NovoContrato(inicio));
             Acao(contrato, "Gerar Faturamento").PerformClick();
             Application.DoEvents();
             contrato.Dispose();

@@ -21,6 +21,46 @@ namespace EvnoLia.Tests.Automacao
 
         private static T Campo<T>(Form form, string nome) => (T)form.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 
+        /// <summary>Company 1's prices of new items (code "S" + id), the first level at <paramref name="preco"/> and the
+        /// other four at <paramref name="demaisPrecos"/>, written through the server.</summary>
+        private static void GravaPrecos(decimal preco, decimal demaisPrecos, params long[] ids)
+        {
+            DataSet precos = new DSItemEmpresaPreco();
+            foreach (long id in ids)
+            {
+                DataRow nova = precos.Tables["vwfw_item_empresa_preco"].NewRow();
+                nova["id_item"] = id;
+                nova["id_empresa"] = 1L;
+                nova["codigo"] = "S" + id;
+                nova["denominacao"] = "Item simulado " + id;
+                nova["qtd_casas_decimal_item"] = 2L;
+                foreach (string nivel in new[] { "", "_2", "_3", "_4", "_5" })
+                    nova["preco" + nivel] = nova["preco" + nivel + "_atual"] = nivel == "" ? preco : demaisPrecos;
+                precos.Tables["vwfw_item_empresa_preco"].Rows.Add(nova);
+            }
+            Sessao.obtemRemoteDataAdapter("AutomacaoService").Update(precos);
+        }
+
+        /// <summary>The simulator as the menu makes it, shown, for client 1.</summary>
+        private static FormBase AbreSimulador()
+        {
+            FormFullNameAssembly nome = Sessao.FormsAssembly[nameof(FormSimuladorVendaPDV)];
+            var tela = (FormBase)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
+            tela.Show();
+            Application.DoEvents();
+            Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(tela, "buttonEditCliente").Tag = 1L;
+            return tela;
+        }
+
+        private static void AdicionaItem(FormBase tela, long id, decimal quantidade)
+        {
+            Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(tela, "buttonEditItem").Tag = id;
+            Campo<BaseEdit>(tela, "buttonEditItem").EditValue = "S" + id;
+            Campo<BaseEdit>(tela, "calcEditQuantidade").EditValue = quantidade;
+            Campo<SimpleButton>(tela, "sbAdicionarItem").PerformClick();
+            Application.DoEvents();
+        }
+
         /// <summary>
         /// An item added to the simulated sale takes its company's prices from the server: the sale line is priced at its
         /// first price times the quantity, and the payment suggested is the sale's total.
@@ -29,28 +69,9 @@ namespace EvnoLia.Tests.Automacao
         public void ItemAdicionadoTemOPrecoDaEmpresa()
         {
             long idItem = DateTime.Now.Ticks % 100000000 + 2000;
-            DataSet precos = new DSItemEmpresaPreco();
-            DataRow nova = precos.Tables["vwfw_item_empresa_preco"].NewRow();
-            nova["id_item"] = idItem;
-            nova["id_empresa"] = 1L;
-            nova["codigo"] = "S" + idItem;
-            nova["denominacao"] = "Item simulado " + idItem;
-            nova["qtd_casas_decimal_item"] = 2L;
-            foreach (string nivel in new[] { "", "_2", "_3", "_4", "_5" })
-                nova["preco" + nivel] = nova["preco" + nivel + "_atual"] = nivel == "" ? 4.25m : 4.00m;
-            precos.Tables["vwfw_item_empresa_preco"].Rows.Add(nova);
-            Sessao.obtemRemoteDataAdapter("AutomacaoService").Update(precos);
-
-            FormFullNameAssembly nome = Sessao.FormsAssembly[nameof(FormSimuladorVendaPDV)];
-            var tela = (FormBase)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
-            tela.Show();
-            Application.DoEvents();
-            Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(tela, "buttonEditCliente").Tag = 1L;
-            Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(tela, "buttonEditItem").Tag = idItem;
-            Campo<BaseEdit>(tela, "buttonEditItem").EditValue = "S" + idItem;
-            Campo<BaseEdit>(tela, "calcEditQuantidade").EditValue = 2m;
-            Campo<SimpleButton>(tela, "sbAdicionarItem").PerformClick();
-            Application.DoEvents();
+            GravaPrecos(4.25m, 4.00m, idItem);
+            FormBase tela = AbreSimulador();
+            AdicionaItem(tela, idItem, 2m);
 
             Assert.True(Campo<Dictionary<long, ItemVendaSimulada>>(tela, "itens").Count == 1, string.Join(" | ", mensagens));
             ItemVendaSimulada item = Campo<Dictionary<long, ItemVendaSimulada>>(tela, "itens").Values.Single();
@@ -69,34 +90,10 @@ namespace EvnoLia.Tests.Automacao
         public void ItensDeIdsVizinhosFicamAmbosNaVenda()
         {
             long idItem = DateTime.Now.Ticks % 100000000 + 2000;
-            DataSet precos = new DSItemEmpresaPreco();
-            foreach (long id in new[] { idItem, idItem + 1 })
-            {
-                DataRow nova = precos.Tables["vwfw_item_empresa_preco"].NewRow();
-                nova["id_item"] = id;
-                nova["id_empresa"] = 1L;
-                nova["codigo"] = "S" + id;
-                nova["denominacao"] = "Item simulado " + id;
-                nova["qtd_casas_decimal_item"] = 2L;
-                foreach (string nivel in new[] { "", "_2", "_3", "_4", "_5" })
-                    nova["preco" + nivel] = nova["preco" + nivel + "_atual"] = 4.25m;
-                precos.Tables["vwfw_item_empresa_preco"].Rows.Add(nova);
-            }
-            Sessao.obtemRemoteDataAdapter("AutomacaoService").Update(precos);
-
-            FormFullNameAssembly nome = Sessao.FormsAssembly[nameof(FormSimuladorVendaPDV)];
-            var tela = (FormBase)Sessao.ModulosCarregados[nome.AssemblyIndex].CreateInstance(nome.FullName);
-            tela.Show();
-            Application.DoEvents();
-            Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(tela, "buttonEditCliente").Tag = 1L;
-            foreach (long id in new[] { idItem + 1, idItem })
-            {
-                Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(tela, "buttonEditItem").Tag = id;
-                Campo<BaseEdit>(tela, "buttonEditItem").EditValue = "S" + id;
-                Campo<BaseEdit>(tela, "calcEditQuantidade").EditValue = 1m;
-                Campo<SimpleButton>(tela, "sbAdicionarItem").PerformClick();
-                Application.DoEvents();
-            }
+            GravaPrecos(4.25m, 4.25m, idItem, idItem + 1);
+            FormBase tela = AbreSimulador();
+            AdicionaItem(tela, idItem + 1, 1m);
+            AdicionaItem(tela, idItem, 1m);
 
             Assert.Equal(new[] { idItem + 1, idItem }, Campo<Dictionary<long, ItemVendaSimulada>>(tela, "itens").Values.Select(i => i.IdItem));
             Assert.Equal(8.50m, Convert.ToDecimal(Campo<BaseEdit>(tela, "calcEditValor").EditValue));

@@ -26,22 +26,7 @@ namespace EvnoLia.Tests.Financeiro
             {
                 [typeof(FormLancarDespesaReceitaFinanceira)] = f =>
                 {
-                    Editor(f, "lookUpEditEmpresa").EditValue = 1L;
-                    var tipoDespesa = (PelvaLioButtonEdit)Editor(f, "buttonEditTipoDespesaReceita");
-                    tipoDespesa.Tag = tipo;
-                    tipoDespesa.EditValue = tipo.ToString();
-                    Editor(f, "textEdit1").EditValue = "Gasto";
-                    Editor(f, "lookTipoCobranca").EditValue = tipoCobranca;
-                    Editor(f, "dateData").EditValue = new DateTime(2026, 6, 1);
-                    Editor(f, "dateVencimento").EditValue = new DateTime(2026, 5, 10);
-                    Editor(f, "lookUpEditEspecie").EditValue = 1L;
-                    Editor(f, "spinParcela").EditValue = 3;
-                    Editor(f, "textEditdocumento").EditValue = documento;
-                    Editor(f, "calcValor").EditValue = 100m;
-                    var pessoa = (PelvaLioButtonEdit)Editor(f, "buttonEditPessoa");
-                    pessoa.Tag = 2L;
-                    pessoa.EditValue = "2";
-                    Editor(f, "textEdit3").EditValue = "Fornecedor";
+                    PreencheLancamentoLote(f, tipo, tipoCobranca, new DateTime(2026, 5, 10), 3, documento, 100m);
                     // Due before the entry's date: refused.
                     Clica(f, "SmpAdicionar_Click");
                     Editor(f, "dateVencimento").EditValue = new DateTime(2026, 6, 10);
@@ -82,25 +67,7 @@ namespace EvnoLia.Tests.Financeiro
             {
                 [typeof(FormLancarDespesaReceitaFinanceira)] = f =>
                 {
-                    Action<string> preenche = documento =>
-                    {
-                        Editor(f, "lookUpEditEmpresa").EditValue = 1L;
-                        var tipoDespesa = (PelvaLioButtonEdit)Editor(f, "buttonEditTipoDespesaReceita");
-                        tipoDespesa.Tag = tipo;
-                        tipoDespesa.EditValue = tipo.ToString();
-                        Editor(f, "textEdit1").EditValue = "Gasto";
-                        Editor(f, "lookTipoCobranca").EditValue = tipoCobranca;
-                        Editor(f, "dateData").EditValue = new DateTime(2026, 6, 1);
-                        Editor(f, "dateVencimento").EditValue = new DateTime(2026, 6, 10);
-                        Editor(f, "lookUpEditEspecie").EditValue = 1L;
-                        Editor(f, "spinParcela").EditValue = 1;
-                        Editor(f, "textEditdocumento").EditValue = documento;
-                        Editor(f, "calcValor").EditValue = 10m;
-                        var pessoa = (PelvaLioButtonEdit)Editor(f, "buttonEditPessoa");
-                        pessoa.Tag = 2L;
-                        pessoa.EditValue = "2";
-                        Editor(f, "textEdit3").EditValue = "Fornecedor";
-                    };
+                    Action<string> preenche = documento => PreencheLancamentoLote(f, tipo, tipoCobranca, new DateTime(2026, 6, 10), 1, documento, 10m);
                     preenche("V1");
                     Clica(f, "SmpAdicionar_Click");
                     // The pending row is viewed, then a second entry is added.
@@ -117,6 +84,28 @@ namespace EvnoLia.Tests.Financeiro
             ComDialogos(dialogos, () => lote.PerformClick());
             Assert.Equal(2, linhas);
             navegador.Close();
+        }
+
+        /// <summary>Fills the batch dialog's entry: company 1, the expense type, the charge type, entered on 01/06/2026,
+        /// species 1, person 2.</summary>
+        private static void PreencheLancamentoLote(Form f, long tipo, long tipoCobranca, DateTime vencimento, int parcelas, string documento, decimal valor)
+        {
+            Editor(f, "lookUpEditEmpresa").EditValue = 1L;
+            var tipoDespesa = (PelvaLioButtonEdit)Editor(f, "buttonEditTipoDespesaReceita");
+            tipoDespesa.Tag = tipo;
+            tipoDespesa.EditValue = tipo.ToString();
+            Editor(f, "textEdit1").EditValue = "Gasto";
+            Editor(f, "lookTipoCobranca").EditValue = tipoCobranca;
+            Editor(f, "dateData").EditValue = new DateTime(2026, 6, 1);
+            Editor(f, "dateVencimento").EditValue = vencimento;
+            Editor(f, "lookUpEditEspecie").EditValue = 1L;
+            Editor(f, "spinParcela").EditValue = parcelas;
+            Editor(f, "textEditdocumento").EditValue = documento;
+            Editor(f, "calcValor").EditValue = valor;
+            var pessoa = (PelvaLioButtonEdit)Editor(f, "buttonEditPessoa");
+            pessoa.Tag = 2L;
+            pessoa.EditValue = "2";
+            Editor(f, "textEdit3").EditValue = "Fornecedor";
         }
     }
 }
