@@ -258,19 +258,34 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 }
 
                 // The sale id goes in as a default value on the shared program's entity so the
-                // detail screen can read it. It is removed right after VisualizaDetalhe, so later
-                // openings of the same program do not inherit it.
-                if (programa.Entidade.Campos.ContainsKey("id_venda_consulta_venda"))
+                // detail screen can read it. After VisualizaDetalhe it is removed, or the earlier
+                // value is restored, so later openings of the same program do not inherit it.
+                var campoExistente = programa.Entidade.Campos.ContainsKey("id_venda_consulta_venda") ? programa.Entidade.Campos["id_venda_consulta_venda"] : null;
+                var valorPadraoAnterior = campoExistente?.ValorPadrao;
+                if (campoExistente != null)
                 {
-                    programa.Entidade.Campos["id_venda_consulta_venda"].ValorPadrao = idVenda.ToString();
+                    campoExistente.ValorPadrao = idVenda.ToString();
                 }
                 else
                 {
                     programa.Entidade.Campos.Add("id_venda_consulta_venda", new CampoEntidade() { ValorPadrao = idVenda.ToString() });
                 }
 
-                VisualizaDetalhe(idEmpresa, programa, pk, pv);
-                programa.Entidade.Campos.Remove("id_venda_consulta_venda");
+                try
+                {
+                    VisualizaDetalhe(idEmpresa, programa, pk, pv);
+                }
+                finally
+                {
+                    if (campoExistente != null)
+                    {
+                        campoExistente.ValorPadrao = valorPadraoAnterior;
+                    }
+                    else
+                    {
+                        programa.Entidade.Campos.Remove("id_venda_consulta_venda");
+                    }
+                }
             } 
             else if (tipoVisualizacao.Equals(TipoVisualizacao.DadosVenda))
             {
