@@ -261,7 +261,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
             if (ehTaxaAdmBloqueada)
             {
-                lc_valor_taxa_adm.AppearanceItemCaption.ForeColor = calcEditValorPrincipal.Properties.Appearance.BackColor = SystemColors.InactiveBorder;
+                lc_valor_taxa_adm.AppearanceItemCaption.ForeColor = calcEditValorTaxaAdministracao.Properties.Appearance.BackColor = SystemColors.InactiveBorder;
             }
 
             // Seeds the net value with the title total, or 0 when correction is not allowed. The
@@ -596,7 +596,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
         private void lookUpEditEspecie_EditValueChanged(object sender, EventArgs e)
         {
-            EspecieFinanceiraVO especieFinanceira = ObtemEspecieFinanceira((long)lookUpEditEspecie.EditValue);
+            EspecieFinanceiraVO especieFinanceira = (lookUpEditEspecie.EditValue == null) ? null : ObtemEspecieFinanceira((long)lookUpEditEspecie.EditValue);
 
             //Reconfigura máscara do documento
             tEDocumentoLiquidacao.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.None;
@@ -605,7 +605,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             tEDocumentoLiquidacao.Properties.Mask.EditMask = null;
             tEDocumentoLiquidacao.Properties.Mask.UseMaskAsDisplayFormat = true;
 
-            if (especieFinanceira.PossuiNumeracao && especieFinanceira.ChequePagamento)
+            if (especieFinanceira != null && especieFinanceira.PossuiNumeracao && especieFinanceira.ChequePagamento)
             {
                 tEDocumentoLiquidacao.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
                 tEDocumentoLiquidacao.Properties.Mask.EditMask = "D";
