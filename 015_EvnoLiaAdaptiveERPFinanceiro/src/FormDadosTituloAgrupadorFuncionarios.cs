@@ -351,6 +351,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
             // Liquidar is set to true only here. When the box is unchecked at OK, the settlement
             // fields keep their defaults and are not read.
+            this.liquidar = false;
             if (this.checkEditLiquidar.Checked)
             {
                 this.liquidar = true;
