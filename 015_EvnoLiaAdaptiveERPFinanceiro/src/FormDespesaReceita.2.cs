@@ -74,7 +74,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
         {
             // Nothing is opened when neither a spending request nor a contract is linked. Null and
             // DBNull are both treated as missing.
-            if (((IsNullOrDbNull(buttonEditSolicitacaoGasto.Tag)) && (buttonEditContrato.Tag == null)) || (buttonEditSolicitacaoGasto.Tag is DBNull && buttonEditContrato.Tag is DBNull))
+            if (((IsNullOrDbNull(buttonEditSolicitacaoGasto.Tag)) && (IsNullOrDbNull(buttonEditContrato.Tag))) || (buttonEditSolicitacaoGasto.Tag is DBNull && buttonEditContrato.Tag is DBNull))
             {
                 return;
             }
@@ -255,7 +255,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 // any existing note text rather than replacing it.
                 if (Sessao.DicionarioService.ObtemValorParametroAlfanumerico("financeiro.adicionar_descricao_observacao_solicitacao_gastos_na_observacao_despesa", IdEmpresa()).Equals("S"))
                 {
-                    memoEdit1.EditValue = string.IsNullOrEmpty(memoEdit1.EditValue.ToString()) ?
+                    memoEdit1.EditValue = memoEdit1.EditValue == null || string.IsNullOrEmpty(memoEdit1.EditValue.ToString()) ?
                         despesaSolicitacaoGasto.DescricaoSolicitacao + Environment.NewLine + despesaSolicitacaoGasto.Observacao
 
                         : memoEdit1.EditValue.ToString() + Environment.NewLine + despesaSolicitacaoGasto.DescricaoSolicitacao + Environment.NewLine + despesaSolicitacaoGasto.Observacao;
