@@ -83,10 +83,9 @@ namespace EvnoLia.AdaptiveERP.Financeiro {
 				}
 			}
 
-			// The leftover is pushed only when the percentages add up to exactly 100. Because the
-			// sum is a double, a set such as 33.33 + 33.33 + 33.34 may miss 100.0 exactly and skip
-			// the adjustment.
-			if (totalPercentual == 100.0d && totalRateio != Convert.ToDouble((calcEditValorDespesaReceita.Value )))
+			// The leftover is pushed only when the percentages add up to 100. The double sum is
+			// rounded to two places first, so a set such as 33.33 + 33.33 + 33.34 still counts.
+			if (Math.Round(totalPercentual, 2) == 100.0d && totalRateio != Convert.ToDouble((calcEditValorDespesaReceita.Value )))
 			{
 				rateioSobra(totalRateio, posicaoMaiorPercentual);
 			}
@@ -397,9 +396,9 @@ namespace EvnoLia.AdaptiveERP.Financeiro {
 				return false;
 			}
 
-			// Equals(0) compares against a boxed int, so a zero held as decimal or long would not
-			// match here.
-			if (spinNumeroParcela.EditValue.Equals(0))
+			// The value is converted to decimal first, so a zero held as int, decimal or long
+			// matches here.
+			if (Convert.ToDecimal(spinNumeroParcela.EditValue) == 0M)
 			{
 				XtraMessageBox.Show(this, "É necessário informar o Número da Parcela maior que 0(zero).", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				spinNumeroParcela.Focus();
