@@ -373,8 +373,15 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             gVTitulo.UpdateTotalSummary();
             gVTitulo.BestFitColumns();
 
-            gvTituloDetalhe.UpdateTotalSummary();
-            gvTituloDetalhe.BestFitColumns();
+            // The detail views shown are clones of the pattern view, one per expanded master row.
+            for (int i = 0; i < gVTitulo.RowCount; i++)
+            {
+                if (gVTitulo.GetVisibleDetailView(i) is GridView detailView)
+                {
+                    detailView.UpdateTotalSummary();
+                    detailView.BestFitColumns();
+                }
+            }
         }
         private void gV_ValidatingEditor(object sender, DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs e)
         {
@@ -407,8 +414,8 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 e.ErrorText = "Valor negativo inválido. Informe um valor positivo.";
             }
 
-            // No edited amount may exceed the item's transaction value.
-            if (valor > ((TituloCartao)view.GetFocusedRow()).ValorTitulo)
+            // No edited monetary amount may exceed the item's transaction value.
+            if (valor > ((TituloCartao)view.GetFocusedRow()).ValorTitulo && view.FocusedColumn.FieldName != colTaxaAdm.FieldName && view.FocusedColumn.FieldName != colDetTaxaAdm.FieldName)
             {
                 e.Valid = false;
                 e.ErrorText = "Valor inválido. Informe um valor menor que o valor da transação.";
