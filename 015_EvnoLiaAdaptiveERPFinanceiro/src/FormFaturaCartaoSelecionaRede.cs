@@ -117,7 +117,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
             {
-                openFileDialog1.Reset();
+                openFileDialog1.FileName = string.Empty;
                 arquivos = null;
                 bArquivo.Text = "";
                 deDataGeracao.Enabled = true;
