@@ -267,7 +267,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             lookUpEditNaturezaTitulo.EditValue = null;
             lookUpEditTipoFaturamento.EditValue = null;
             lookUpEditTipoCobranca.EditValue = null;
-            radioGroupSituacao.EditValue = 0L;
+            radioGroupSituacao.EditValue = 0;
 
             bindingSource1.Clear();
             doHabilitaCamposPesquisa();
@@ -381,6 +381,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             List<TituloAgrupadorFaturamento> lResiduo = null;
             TituloAgrupadorFaturamento lTituloAgrupador = null;
             string iNomeClienteEmissao, iCodigoClienteEmissao, iNomeClienteVencimento, iCodigoClienteVencimento;
+            bool agrupouAlgum = false;
 
             // Only the marked rows visible in the view are collected. If none are marked, nothing
             // is sent to the server.
@@ -470,9 +471,13 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                     formDAP.Owner = this;
 
                     // Cancelling ends the whole operation. Companies already grouped in earlier
-                    // passes remain sent, and the grid is not searched again.
+                    // passes remain sent, and the grid is searched again when any pass was sent.
                     if (formDAP.ShowDialog() == DialogResult.Cancel)
                     {
+                        if (agrupouAlgum)
+                        {
+                            pesquisaTitulosVencimento(false);
+                        }
                         return;
                     }
 
@@ -506,6 +511,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                  Convert.ToInt64(radioGroupSituacao.EditValue),
                  Convert.ToInt64(lookUpEditNaturezaTitulo.EditValue),
                  menorData);
+                agrupouAlgum = true;
 
                 XtraMessageBox.Show(this, "Títulos Agrupados com sucesso.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
