@@ -418,6 +418,8 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 catch (Exception ex1)
                 {
                     logger.Error($"Erro durante o Processamento de Faturamento[{ex1.Message}]");
+                    string erroCatchImpressao = ex1.Message.Replace("An exception occurred on the server: ", string.Empty);
+                    listaErrosFaturamento.Add(listaErrosFaturamento.Count == 0 ? "\n" + erroCatchImpressao : erroCatchImpressao);
                     return;
                 }
                 finally
