@@ -275,8 +275,9 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                                 erroFatura = string.Empty;
 
                                 // With a single PDF, the batch built by the calls above is fetched
-                                // once per title and written under the fatura file name.
-                                if (this.configuracao.GerarPDFUnico && (this.configuracao.TipoImpressao == FatGlobalConfiguracao.ETipoImpressao.PDFIndividual))
+                                // once per title and written under the fatura file name, or sent
+                                // on in other modes.
+                                if (this.configuracao.GerarPDFUnico)
                                 {
                                     if (this.configuracao.TipoImpressao == FatGlobalConfiguracao.ETipoImpressao.PDFIndividual)
                                     {
