@@ -78,9 +78,9 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             long selecionados = 0;
             if (this.gridViewTituloFaturamentoGlobal.FocusedRowHandle > -1)
             {
-                // Counts marked rows among the rows the view currently shows, so rows hidden by
-                // filtering or collapsed groups are not counted.
-                for (int i = 0; i < this.gridViewTituloFaturamentoGlobal.RowCount; i++)
+                // Counts marked rows among the data rows the view currently holds, so rows hidden
+                // by filtering are not counted.
+                for (int i = 0; i < this.gridViewTituloFaturamentoGlobal.DataRowCount; i++)
                 {
                     if ((this.gridViewTituloFaturamentoGlobal.GetRow(i) as TituloFaturamentoGlobal).Marcado)
                         selecionados++;
@@ -95,7 +95,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             long selecionados = 0;
             if (this.gridViewTituloFaturamentoGlobal.FocusedRowHandle > -1)
             {
-                for (int i = 0; i < this.gridViewTituloFaturamentoGlobal.RowCount; i++)
+                for (int i = 0; i < this.gridViewTituloFaturamentoGlobal.DataRowCount; i++)
                 {
                     if ((this.gridViewTituloFaturamentoGlobal.GetRow(i) as TituloFaturamentoGlobal).Marcado)
                         selecionados++;
