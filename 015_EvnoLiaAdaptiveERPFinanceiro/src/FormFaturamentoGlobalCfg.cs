@@ -91,9 +91,10 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
             // The folder checks apply only to the file-saving mode. They require a non-empty path
             // that exists as a directory.
-            if (this.Configuracao.TipoImpressao.Equals(FatGlobalConfiguracao.ETipoImpressao.MeioFisico))
+            String caminhoSalvar = (String)textLocalSalvar.EditValue;
+            if (Convert.ToInt64(radioTipoImpressao.EditValue) != 1)
             {
-                if (this.Configuracao.CaminhoSalvar.Equals(String.Empty))
+                if (String.IsNullOrEmpty(caminhoSalvar))
                 {
                     XtraMessageBox.Show(this, "O Tipo de Impressão esta selecionado para [Salvar em arquivo] deve ser informado um local valido."
                                                        , "Informação"
@@ -103,7 +104,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                     return false;
                 }
 
-                if (!Directory.Exists(this.Configuracao.CaminhoSalvar))
+                if (!Directory.Exists(caminhoSalvar))
                 {
                     XtraMessageBox.Show(this, "O Caminho informado para salvar os arquivos gerados não é válido."
                                                    , "Informação"
