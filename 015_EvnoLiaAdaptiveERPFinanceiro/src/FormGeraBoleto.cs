@@ -1238,9 +1238,8 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             if (!ValidaPreenchimentoCamposPesquisa())
                 return;
 
-            // This check applies to every account here, unlike the search, which skips it for API
-            // accounts.
-            if (IdEtlRemessa.Trim().Equals(String.Empty))
+            // As in the search, this check is skipped for API accounts.
+            if (ObtemContaFinanceira((Int64)ObtemTipoCobranca((Int64)lookUpEditTipoCobranca.EditValue).IdContaFinanceira).TipoIntegracaoConta != TIPO_INTEGRACAO_CONTA_API_BS2 && IdEtlRemessa.Trim().Equals(String.Empty))
             {
                 XtraMessageBox.Show(this, "É necessário definir uma ETL de Remessa CNAB para a conta financeira vinculada ao tipo de cobrança.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
@@ -1986,7 +1985,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             this.gridViewBoletos.OptionsBehavior.AutoUpdateTotalSummary = false;
             this.gridViewBoletos.OptionsMenu.EnableFooterMenu = false;
             this.gridViewBoletos.OptionsSelection.CheckBoxSelectorColumnWidth = 30;
-            this.gridViewBoletos.OptionsSelection.CheckBoxSelectorField = "colMarcado";
+            this.gridViewBoletos.OptionsSelection.CheckBoxSelectorField = "Marcado";
             this.gridViewBoletos.OptionsSelection.MultiSelect = true;
             this.gridViewBoletos.OptionsSelection.MultiSelectMode = DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode.CheckBoxRowSelect;
             this.gridViewBoletos.OptionsSelection.UseIndicatorForSelection = false;
