@@ -194,7 +194,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
         private void sBLimparPesquisa_Click(object sender, EventArgs e)
         {
-            bindingSource.DataSource = false;
+            bindingSource.DataSource = new List<TituloChequeEmitido>();
             doHabilitaCamposPesquisa();
             buttonEditFornecedor.Focus();
         }
@@ -280,6 +280,11 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             // search, so it matches the listed titles.
             if (Sessao.DicionarioService.ObtemValorParametroAlfanumerico("financeiro.validar_acesso_usuario_conta_financeira", IdEmpresa()).Equals("S"))
             {
+                if (lookUpEditContaFinanceira.EditValue == null)
+                {
+                    XtraMessageBox.Show(this, "É necessário informar a Conta Financeira.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
                 UsuarioContaFinanceira usuarioContaFinanceira = (UsuarioContaFinanceira)BinaryUtil.DeserializaObjeto(CoFinanceiroService.Create(Sessao.Message, Sessao.Channel).ObtemDadosUsuarioContaFinanceira((long)lookUpEditContaFinanceira.EditValue, Sessao.ConexaoUsuario.Usuario.IdUsuario));
                 if (!usuarioContaFinanceira.PermiteMovimentos || usuarioContaFinanceira.IdUsuario == 0)
                 {
