@@ -201,7 +201,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             lookUpEditGrupoEmpresas.EditValue = null;
             buttonEditDevedor.EditValue = null;
             textEditDevedor.EditValue = null;
-            bindingSource.DataSource = false;
+            bindingSource.DataSource = new List<TituloBoleto>();
 
             doHabilitaCamposPesquisa();
             buttonEditDevedor.Focus();
@@ -310,7 +310,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             string parada = String.Empty;
 
             // tipoCobranca is set only by a search. This click needs a search to have run first.
-            if (tipoCobranca.IdEtlRemessa.Trim().Equals(String.Empty))
+            if (tipoCobranca == null || String.IsNullOrWhiteSpace(tipoCobranca.IdEtlRemessa))
             {
                 XtraMessageBox.Show(this, "É necessário informar a ETL de Remessa na Conta Financeira associada ao Tipo de Cobranca.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 lookUpEditTipoCobranca.Focus();
