@@ -216,7 +216,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
         /// </summary>
         private void simpleButtonLimparPesquisa_Click(object sender, EventArgs e)
         {
-            bindingSource.DataSource = false;
+            bindingSource.DataSource = new List<ProtocoloVO>();
             doHabilitaDesabilitaCamposPesquisa(true);
             bEPessoaCodigo.Focus();
             habilitaBotaoPesquisa(true);
@@ -229,7 +229,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
         /// </summary>
         private void simpleButtonLimparTela_Click(object sender, EventArgs e)
         {
-            bindingSource.DataSource = false;
+            bindingSource.DataSource = new List<ProtocoloVO>();
             dateEditDe.EditValue = null;
             dateEditAte.EditValue = null;
             dateEditLiquidadoAte.EditValue = null;
@@ -237,6 +237,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             lookUpEditTipoDoc.EditValue = null;
             bEPessoaCodigo.EditValue = null;
             tEPessoaNome.EditValue = null;
+            textEditCnpjCpf.EditValue = null;
             doHabilitaDesabilitaCamposPesquisa(true);
             bEPessoaCodigo.Focus();
             habilitaBotaoPesquisa(true);
