@@ -277,10 +277,10 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                     dicArquivoLinhas.Add(System.IO.Path.GetFileName(strArquivo), lLinhas);
                 }
 
-                // Settlement uses IdEmpresa() rather than the company chosen in the lookup. The
+                // Settlement uses the company chosen in the lookup. The
                 // charge type is the one selected. The result list is shown in
                 // FormInformaArquivos.
-                List<TituloFinanceiroIntegracaoCNAB> lTituloFinanceiroIntegracaoCNAB = (List<TituloFinanceiroIntegracaoCNAB>)BinaryUtil.DeserializaObjeto(CoFinanceiroService.Create(Sessao.Message, Sessao.Channel).LiquidaTitulosImportacaoCNAB(IdEmpresa(), BinaryUtil.SerializaObjeto(dicArquivoLinhas), idTipoCobranca));
+                List<TituloFinanceiroIntegracaoCNAB> lTituloFinanceiroIntegracaoCNAB = (List<TituloFinanceiroIntegracaoCNAB>)BinaryUtil.DeserializaObjeto(CoFinanceiroService.Create(Sessao.Message, Sessao.Channel).LiquidaTitulosImportacaoCNAB(System.Convert.ToInt64(lookUpEditEmpresa.EditValue), BinaryUtil.SerializaObjeto(dicArquivoLinhas), idTipoCobranca));
 
                 using (FormInformaArquivos f = new FormInformaArquivos(lTituloFinanceiroIntegracaoCNAB, "Integração CNAB"))
                 {
