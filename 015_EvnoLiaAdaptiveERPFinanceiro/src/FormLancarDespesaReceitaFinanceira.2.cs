@@ -403,14 +403,13 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                         // The issue date is passed as text, so dateData must already hold a value
                         // here, or ToString fails.
                         ValidacaoCodigoBarrasTitulo Validacao = new ValidacaoCodigoBarrasTitulo(CodigoBarra, ValidacaoCodigoBarrasTitulo.OrigemChamada.Despesa, dateData.EditValue.ToString());
-                        calcValor.Value = Validacao.ValorBoleto;
                         if (Validacao.RetornaDataVencimento)
                         {
                             dateVencimento.EditValue = Validacao.DataVencimento;
                         }
                         if (Validacao.RetornaValorTBoleto)
                         {
-                            calcValor.Value = calcValor.Value;
+                            calcValor.Value = Validacao.ValorBoleto;
                         }
 
                         // When the slip carries a due date, the date field is locked so the user
