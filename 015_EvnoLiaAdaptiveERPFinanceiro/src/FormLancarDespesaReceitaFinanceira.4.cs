@@ -371,7 +371,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             this.repositoryItemImageComboBox1.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.repositoryItemImageComboBox1.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] { new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Pendente", 1L, 0), new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Salvo", 2L, 1), new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Erro", 3L, 2), new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Revisar", 4L, 4) });
-            this.repositoryItemImageComboBox1.LargeImages = this.imgSituacao;
+            this.repositoryItemImageComboBox1.SmallImages = this.imgSituacao;
             this.repositoryItemImageComboBox1.Name = "repositoryItemImageComboBox1";
             // 
             // imgSituacao
