@@ -297,6 +297,13 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 return;
             }
 
+            if (this.lookUpEditEspecieLiquidacao.EditValue == null)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(this, "Informe a Espécie de liquidação.", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                this.lookUpEditEspecieLiquidacao.Focus();
+                return;
+            }
+
             // A zero liquid value means earlier trades already cover the title, so no further
             // replacement title may be added.
             if (this.calcEditLiquido.Value == 0)
@@ -415,13 +422,14 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             else
             {
                 internetBankingHabilitado = false;
+                lci_aviso.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             }
             this.Refresh();
         }
 
         private void lookUpEditEspecieLiquidacao_EditValueChanged(object sender, EventArgs e)
         {
-            var Retorno = ObtemEspecieFinanceira((long)lookUpEditEspecieLiquidacao.EditValue);
+            var Retorno = lookUpEditEspecieLiquidacao.EditValue == null ? null : ObtemEspecieFinanceira((long)lookUpEditEspecieLiquidacao.EditValue);
 
             textEditDocumentoLiquidacao.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.None;
             textEditDocumentoLiquidacao.Properties.Mask.EditMask = null;
@@ -429,7 +437,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
             // The document field is restricted to digits only for species that are both numbered
             // and used as payment cheques. Every other species gets the mask reset first.
-            if (Retorno.PossuiNumeracao && Retorno.ChequePagamento)
+            if (Retorno != null && Retorno.PossuiNumeracao && Retorno.ChequePagamento)
             {
                 textEditDocumentoLiquidacao.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
                 textEditDocumentoLiquidacao.Properties.Mask.EditMask = "D";
