@@ -390,13 +390,13 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             {
                 XtraMessageBox.Show(this, "O Acréscimo ultrapassou o percentual máximo.",
                                     "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                calcEditDescontoCobranca.Focus();
+                calcEditJurosCobranca.Focus();
                 return false;
             }
 
-            // Without the partial-settlement right, the settled amount must reach the net amount,
-            // which is calculated before exchanged bills are deducted.
-            if (!permiteLiquidarParcialmente && valorTituloPendente > calcEditValorLiquidado.Value)
+            // Without the partial-settlement right, the settled amount must reach the net amount
+            // less the exchanged bills.
+            if (!permiteLiquidarParcialmente && (valorTituloPendente - calcEditTotalTituloTrocado.Value) > calcEditValorLiquidado.Value)
             {
                 XtraMessageBox.Show(this, "Usuário não tem permissão para liquidar parcialmente.",
                                     "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
