@@ -163,6 +163,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             if (habilita)
             {
                 AtivarControle(buttonEditCredor,
+                                lookUpEditTipo,
                                 lookUpEditEmpresa,
                                 lookUpEditGrupoEmpresa,
                                 lookUpEditNatureza,
@@ -461,6 +462,13 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                             "Atenção",
                             MessageBoxButtons.OK,
                             MessageBoxIcon.Warning);
+
+                        if (listaImprimirRecibos.Count > 0)
+                        {
+                            pesquisaTitulosFinanceiros();
+                            atualizaTotalSelecionados();
+                            imprimirRecibo(listaImprimirRecibos);
+                        }
 
                         return;
                     }
