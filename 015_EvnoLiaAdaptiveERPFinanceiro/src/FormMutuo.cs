@@ -141,8 +141,8 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             calcEditTotalReceber.Value = somaReceber;
             calcEditSaldo.Value = totalHora;
 
-            // The colour changes only for a nonzero balance. At zero, the colour from the previous
-            // calculation is kept.
+            // The colour changes only for a nonzero balance. At zero, the default colour is
+            // restored.
             if (totalHora < 0)
             {
                 calcEditSaldo.ForeColor = System.Drawing.Color.Red;
@@ -150,6 +150,10 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             else if (totalHora > 0)
             {
                 calcEditSaldo.ForeColor = System.Drawing.Color.Blue;
+            }
+            else
+            {
+                calcEditSaldo.ForeColor = System.Drawing.Color.Empty;
             }
             // Repaints the form at once so the totals are current even inside a long event chain.
             this.Refresh();
