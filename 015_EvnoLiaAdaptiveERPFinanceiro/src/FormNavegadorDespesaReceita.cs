@@ -72,6 +72,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             form.CargaTela();
             // Modal, so the search is refreshed only after the dialog closes.
             form.ShowDialog(this.Owner);
+            form.Dispose();
             DoAtualizarPesquisa();
         }
 
