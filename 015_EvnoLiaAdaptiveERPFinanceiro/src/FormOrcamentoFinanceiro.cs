@@ -382,10 +382,6 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             if (XtraMessageBox.Show(this, "Deseja realmente Cancelar este Orçamento Financeiro?", "Confirmação", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                 return;
 
-            // The cancellation user and date are written before the note dialog opens.
-            dSOrcamentoFinanceiro.orcamento_financeiro[0].data_cancelamento = Sessao.ObtemDataHoraServidor();
-            dSOrcamentoFinanceiro.orcamento_financeiro[0].id_usuario_cancelamento = Sessao.ConexaoUsuario.Usuario.IdUsuario;
-
             using (FormObservacao formObservacao = new FormObservacao(true, "Observação"))
             {
                 formObservacao.Owner = this;
@@ -395,6 +391,10 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
                 // The note typed in the dialog becomes the cancellation note saved with the row.
                 dSOrcamentoFinanceiro.orcamento_financeiro[0].observacao_cancelamento = formObservacao.Observacao;
+
+                // The cancellation user and date are written only once the note dialog is confirmed.
+                dSOrcamentoFinanceiro.orcamento_financeiro[0].data_cancelamento = Sessao.ObtemDataHoraServidor();
+                dSOrcamentoFinanceiro.orcamento_financeiro[0].id_usuario_cancelamento = Sessao.ConexaoUsuario.Usuario.IdUsuario;
             }
 
             if (doConfirma(false, true))
@@ -458,6 +458,8 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             if (lookUpEditTipoDetalheOrcamento.EditValue == null)
             {
                 ConfiguraBotoesPesquisa(1);
+
+                ultimoTipoDetalheOrcamento = 0;
 
                 lookUpEditEmpresa.EditValue = null;
                 lookUpEditCategoriaTipoDespesa.EditValue = null;
@@ -916,14 +918,15 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 {
                     // The centre editor is limited to the centres of the focused row's company,
                     // taken from the cached list.
-                    long Id = ((DSOrcamentoFinanceiro.detalhe_orcamento_financeiroRow)(gridViewDetalhe.GetRow(grid.FocusedRowHandle) as DataRowView).Row).id_empresa;
+                    DSOrcamentoFinanceiro.detalhe_orcamento_financeiroRow rowDetalhe = (DSOrcamentoFinanceiro.detalhe_orcamento_financeiroRow)(gridViewDetalhe.GetRow(grid.FocusedRowHandle) as DataRowView).Row;
+                    long? Id = rowDetalhe.Isid_empresaNull() ? (long?)null : rowDetalhe.id_empresa;
 
                     List<ItemListaValor> lstItemListaValor = new List<ItemListaValor>();
 
                     // Comparing with Equals matches ids of the same type only.
                     foreach (Util.CentroResultado cr in centroResultado)
                     {
-                        if (cr.IdEmpresa.Equals(Id))
+                        if (Id == null || cr.IdEmpresa.Equals(Id.Value))
                         {
                             ItemListaValor itemListaValor = new ItemListaValor(cr.IdCentroResultado, cr.Denominacao);
                             lstItemListaValor.Add(itemListaValor);
