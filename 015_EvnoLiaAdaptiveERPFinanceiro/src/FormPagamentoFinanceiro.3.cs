@@ -189,11 +189,15 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 {
                     msgSucesso = "Pagamento Aprovado. Título liquidado com sucesso";
                 }
-                // When the server returns false, no success message is shown and msgRetorno is not
-                // displayed. The list is refreshed either way.
+                // When the server returns false, no success message is shown and msgRetorno is
+                // displayed instead. The list is refreshed either way.
                 if (financeiroService.PagForAgendarAprovar(BinaryUtil.SerializaObjeto(listaSelecionados), Aprovar, out var msgRetorno))
                 {
                     XtraMessageBox.Show(this, msgSucesso, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                else
+                {
+                    XtraMessageBox.Show(this, msgRetorno, "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 // Reloads the grid after any server reply, so the shown situations match the
                 // server.
@@ -202,6 +206,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             catch (Exception ex)
             {
                 MessageBox.Show(this, "Erro ao " + (Aprovar ? "aprovar" : "agendar") + ". [" + ex.Message + "].", "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                doPesquisar(false);
             }
             finally
             {
