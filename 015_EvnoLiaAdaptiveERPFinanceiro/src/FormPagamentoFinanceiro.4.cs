@@ -138,10 +138,10 @@ public partial class FormPagamentoFinanceiro : FormBase
 
                     // Cancelling a dialog ends the whole loop, but companies already confirmed
                     // keep their changes. Those titles are already written into
-                    // listaTituloFinanceiro and flagged TituloCorrigido, and the grid is never
-                    // refreshed on this early exit.
+                    // listaTituloFinanceiro and flagged TituloCorrigido, and the grid is still
+                    // refreshed after the loop.
                     if (frm.ShowDialog(Owner) != DialogResult.OK)
-                        return;
+                        break;
 
                     frm.ListaTituloFinanceiro.ForEach(tf => listaTituloFinanceiro
                                                             .Where(x => x.IdTituloFinanceiro == tf.IdTituloFinanceiro)
@@ -226,9 +226,9 @@ public partial class FormPagamentoFinanceiro : FormBase
                     frm.CodigoNomeCredor = credor;
 
                     // Cancelling ends the loop over suppliers. Suppliers confirmed before the
-                    // cancel keep their changes, and gVTitulo.RefreshData is skipped on this path.
+                    // cancel keep their changes, and gVTitulo.RefreshData still runs after the loop.
                     if (frm.ShowDialog(Owner) != DialogResult.OK)
-                        return;
+                        break;
 
                     frm.ListaTituloFinanceiro.ForEach(tf => listaTituloFinanceiro
                                                             .Where(x => x.IdTituloFinanceiro == tf.IdTituloFinanceiro)
@@ -313,9 +313,9 @@ public partial class FormPagamentoFinanceiro : FormBase
                     frm.CodigoNomeCredor = empresaCredor.CodigoNomeCredor;
 
                     // Cancelling ends the loop over company and supplier pairs. Pairs confirmed
-                    // earlier stay applied, and the grid refresh at the end is skipped.
+                    // earlier stay applied, and the grid refresh at the end still runs.
                     if (frm.ShowDialog(Owner) != DialogResult.OK)
-                        return;
+                        break;
 
                     frm.ListaTituloFinanceiro.ForEach(tf => listaTituloFinanceiro
                                                             .Where(x => x.IdTituloFinanceiro == tf.IdTituloFinanceiro)
@@ -376,7 +376,7 @@ public partial class FormPagamentoFinanceiro : FormBase
             }
         }
 
-        // This refresh runs only when every dialog that was opened returned OK. It lets the grid
+        // This refresh runs unless a single dialog covering all the bills was cancelled. It lets the grid
         // show the copied values and the TituloCorrigido flags.
         gVTitulo.RefreshData();
     }
