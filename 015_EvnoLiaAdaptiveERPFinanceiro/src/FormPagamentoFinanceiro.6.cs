@@ -272,6 +272,8 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                     sb.AppendLine(lstArquivoFinanceiro.Where(x => !x.ErroProcessamento.Equals(string.Empty)).Count().ToString() + " Arquivo(s) processados(s) com erro.");
                 }
 
+                Sessao.CloseSplashScreen();
+
                 if (sb.Length > 0)
                 {
                     WarningMsg(sb.ToString());
@@ -281,6 +283,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             }
             catch (Exception ex)
             {
+                Sessao.CloseSplashScreen();
                 ErrorMsg(ex.Message);
             }
             finally
