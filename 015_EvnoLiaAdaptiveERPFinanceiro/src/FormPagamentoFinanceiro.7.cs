@@ -223,10 +223,10 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
                 GridColumn hitColumn = null;
 
-                if (hi.HitTest == GridHitTest.Column)
+                if (hi.HitTest == GridHitTest.RowCell)
                 {
-                    // Only a column-header hit sets hitColumn. A cell hit leaves it null, so the
-                    // method returns before the row-cell branch.
+                    // Only a data-cell hit sets hitColumn. Any other hit leaves it null, so the
+                    // method returns early.
                     hitColumn = view.Columns[hi.Column.FieldName];
                 }
 
