@@ -222,10 +222,10 @@ namespace EvnoLia.AdaptiveERP.Financeiro
         {
             if ((cCBEEmpresa.EditValue != null) && !cCBEEmpresa.EditValue.Equals(string.Empty))
             {
-                // This filter replaces the startup one and drops its active-only and
-                // settlement-type conditions, so after validation the collection types are
-                // narrowed by company alone.
-                ConfiguraLookupCombo(lUETipoCobranca, ID_LV_TIPO_COBRANCA, true, "Selecione o Tipo de Cobrança.", $" id_empresa IN ({cCBEEmpresa.EditValue})");
+                // This filter replaces the startup one, keeps its active-only and
+                // settlement-type conditions, and also narrows the collection types by
+                // the selected companies.
+                ConfiguraLookupCombo(lUETipoCobranca, ID_LV_TIPO_COBRANCA, true, "Selecione o Tipo de Cobrança.", $"registro_ativo = 'S' AND tipo_liquidacao IN (1,2,3,4,5,7) AND id_empresa IN ({cCBEEmpresa.EditValue})");
 
                 string filtroTipoConta = $"tipo IN (2, 3) AND id_empresa IN ({cCBEEmpresa.EditValue})";
 
