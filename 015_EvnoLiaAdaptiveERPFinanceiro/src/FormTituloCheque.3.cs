@@ -69,9 +69,12 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 Convert.ToDouble(telaCorrecao.DescontoCobranca);
 
                 // The corrected interest, fine and discount are saved before the net value is
-                // recalculated. The return value is ignored here, so the success message is shown
-                // even if the save is refused.
-                base.doConfirma(false, false);
+                // recalculated. If the save is refused, no success message is shown and the net
+                // value is not recalculated.
+                if (!base.doConfirma(false, false))
+                {
+                    return;
+                }
 
                 DevExpress.XtraEditors.XtraMessageBox.Show(this, "Correção do Título Realizada com sucesso.", "Informação", MessageBoxButtons.OK,
                 MessageBoxIcon.Information);
