@@ -165,9 +165,9 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
             IDTitulo = row.id_titulo_financeiro;
             IdCarteiraAtual = row.id_carteira_titulo_financeiro;
-            // Casts the lookup's EditValue straight to long; an empty lookup (null) throws here
-            // before any check runs.
-            IdCarteiraNova = (long)lUECarteiraTitulo.EditValue;
+            // Reads the lookup's EditValue as long; an empty lookup yields 0, which skips the
+            // portfolio change below.
+            IdCarteiraNova = lUECarteiraTitulo.EditValue is long ? (long)lUECarteiraTitulo.EditValue : 0;
 
             // Se a carteira de cobrança foi alterada então registra a alteração
             if (IDTitulo != 0 && IdCarteiraAtual != 0 && IdCarteiraNova != 0 && IdCarteiraAtual != IdCarteiraNova)
