@@ -103,7 +103,7 @@ public partial class FormTituloReceber : FormPadraoManutencaoFormulario
         List<Financeiro.Util.TituloFinanceiro> listaTitulosTroca = new List<Financeiro.Util.TituloFinanceiro>();
 
         using (var formLiquidacao = new FormLiquidacaoTituloFinanceiro(false, drv.id_titulo_financeiro, ((string)buttonEditDevedor.EditValue), textEdit1.Text, drv.numero_titulo, drv.numero_parcela, valorTitulo, drv.data_emissao, drv.data_vencimento, drv.data_vencimento_real,
-            drv.data_vencimento_original, TipoTituloFinanceiro.RECEBER, Convert.ToDecimal(drv.juros_cobranca), valorMultaTitulo, Convert.ToDecimal(drv.desconto_cobranca), Convert.ToDecimal(drv.retencao_tributaria), Convert.ToDecimal(drv.valor_taxa_administracao),
+            drv.data_vencimento_original, TipoTituloFinanceiro.RECEBER, Convert.ToDecimal(drv.juros_cobranca), valorMultaTitulo, Convert.ToDecimal(drv.desconto_cobranca), Convert.ToDecimal(drv.retencao_tributaria), valorTaxa,
             Convert.ToDecimal(drv.tarifa_transacao), ExistePermissaoFuncionalidadeExtra(FE_CORRIGIR_TITULO), false, drv.natureza_titulo == 201, permiteParcial, false,
             permiteMudaVencimento, permiteTroca, permiteTrocaPredatada, permiteTransferir, permiteLancarRetencao))
         {
