@@ -600,6 +600,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
             form.CargaTela();
             form.ShowDialog(Owner);
+            form.Dispose();
         }
 
         private void ButtonEditContaOrigem_EditValueChanged(object sender, EventArgs e)
@@ -609,6 +610,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             // applies to the new one.
             valorMaximoTransferencia = default;
             valorTaxa = default;
+            idAdquirenteSelecionada = string.Empty;
 
             if (!IsNullOrDbNull(buttonEditContaOrigem.Tag) && !IsNullOrDbNull(buttonEditContaOrigem.Text))
             {
