@@ -43,9 +43,8 @@ namespace EvnoLia.PelvaLio
             string str = editValue == null ? string.Empty : editValue as string;
             if (!string.IsNullOrWhiteSpace(str))
             {
-                // Values are split on ", " (comma and space); "A, B" gives two tags and "A,B"
-                // gives one tag named "A,B".
-                List<string> strList = str.Split(new string[] { ", " }, StringSplitOptions.None).ToList().Select(v => v).ToList();
+                // Values are split on ", " or ","; "A, B" and "A,B" both give two tags.
+                List<string> strList = str.Split(new string[] { ", ", "," }, StringSplitOptions.None).ToList().Select(v => v).ToList();
                 Dictionary<string, TokenEditToken> dic = new Dictionary<string, TokenEditToken>();
                 foreach (string i in strList)
                 {
@@ -62,7 +61,7 @@ namespace EvnoLia.PelvaLio
 
                 // Sending these tokens through SetDataSource makes the drop-down clear its search
                 // box, hide every button and show only the tags in this value.
-                CustomDropDownControl.SetDataSource(dic);
+                CustomDropDownControl?.SetDataSource(dic);
             }
             base.DoUpdateSelectedItems(editValue);
         }
@@ -73,19 +72,22 @@ namespace EvnoLia.PelvaLio
             // lookup; a token with no stored tag keeps the default background.
             if (Sessao.Tags.ContainsKey(e.Value.ToString().ToUpper()))
             {
-                e.Cache.FillRectangle(new SolidBrush(Color.FromArgb(Sessao.Tags[e.Value.ToString().ToUpper()].CorArgb)), e.Bounds);
+                using (var brush = new SolidBrush(Color.FromArgb(Sessao.Tags[e.Value.ToString().ToUpper()].CorArgb)))
+                {
+                    e.Cache.FillRectangle(brush, e.Bounds);
+                }
                 e.Handled = true;
             }
         }
 
         private void AdaptiveRepoItemTokenEdit_EditValueChanging(object? sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
-            // NewValue is cast with "as string" and split at once, so a null or non-string value
-            // throws here before any check runs.
+            // A null value is left as it is; otherwise NewValue is cast with "as string" and split
+            // at once, so a non-string value throws here before any check runs.
+            if (e.NewValue == null) { return; }
             var keywordlist = (e.NewValue as string).Split(new string[] { ", " }, StringSplitOptions.None).ToList().Select(v => v).ToList().GroupBy(v => v).Select(g => g.Key);
 
-            // NewValue is rejoined with "," but split on ", ", so a value written here comes back
-            // as a single item the next time it is split, e.g. "A,B" stays one string.
+            // NewValue is rejoined with ",", the separator the stored tags use.
             e.NewValue = String.Join(",", keywordlist);
 
 
