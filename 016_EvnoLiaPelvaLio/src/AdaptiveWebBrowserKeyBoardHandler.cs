@@ -10,6 +10,11 @@ namespace EvnoLia.PelvaLio
 
         public bool OnKeyEvent(IWebBrowser chromiumWebBrowser, IBrowser browser, KeyType type, int windowsKeyCode, int nativeKeyCode, CefEventFlags modifiers, bool isSystemKey)
         {
+            if (type != KeyType.RawKeyDown)
+            {
+                return true;
+            }
+
             // The test is exact equality, so only Ctrl on its own counts; Ctrl+Shift+L goes to the
             // else branch.
             if (modifiers == CefEventFlags.ControlDown)
