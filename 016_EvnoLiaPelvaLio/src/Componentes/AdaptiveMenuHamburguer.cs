@@ -31,10 +31,11 @@ namespace EvnoLia.PelvaLio.Componentes
         private void Form_Activated(object sender, System.EventArgs e) {
             AccordionControlForm acf = sender as AccordionControlForm;
             if (acf != null) {
-                // Expands the root child with the most sub-elements; First throws if the first
+                // Expands the root child with the most sub-elements; nothing is expanded if the first
                 // root element has no children.
-                var rootElemWithMaximumChildren = acf.AccordionControl.Elements[0].Elements.OrderByDescending(el => el.Elements.Count()).First();
-                acf.AccordionControl.ExpandElement(rootElemWithMaximumChildren);
+                var rootElemWithMaximumChildren = acf.AccordionControl.Elements[0].Elements.OrderByDescending(el => el.Elements.Count()).FirstOrDefault();
+                if (rootElemWithMaximumChildren != null)
+                    acf.AccordionControl.ExpandElement(rootElemWithMaximumChildren);
                 acf.AccordionControl.Width = 350;
                 acf.CalcContent();
                 // Aligns the popup's top with the top of this menu on screen, keeping its own X.
