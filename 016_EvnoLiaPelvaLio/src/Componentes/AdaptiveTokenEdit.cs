@@ -69,7 +69,8 @@ namespace EvnoLia.PelvaLio.Componentes
             // Tag keys are looked up in upper case; unknown tags keep the default background.
             if (Sessao.Tags.ContainsKey(e.Value.ToString().ToUpper()))
             {
-                e.Cache.FillRectangle(new SolidBrush(Color.FromArgb(Sessao.Tags[e.Value.ToString().ToUpper()].CorArgb)), e.Bounds);
+                using (SolidBrush brush = new SolidBrush(Color.FromArgb(Sessao.Tags[e.Value.ToString().ToUpper()].CorArgb)))
+                    e.Cache.FillRectangle(brush, e.Bounds);
                 e.Handled = true;
             }
         }
