@@ -297,8 +297,8 @@ namespace EvnoLia.PelvaLio.Componentes
                     else
                     {
                         // Any other key means the user is editing, so Tag is cleared and
-                        // Validating resolves the text again. Tab and Enter keep the Tag.
-                        if (e.KeyCode != Keys.Tab && e.KeyCode != Keys.Enter)   // #534 
+                        // Validating resolves the text again. Tab, Enter and a lone Ctrl keep the Tag.
+                        if (e.KeyCode != Keys.Tab && e.KeyCode != Keys.Enter && e.KeyCode != Keys.ControlKey)   // #534 
                         {
                             Tag = null;
                         }
