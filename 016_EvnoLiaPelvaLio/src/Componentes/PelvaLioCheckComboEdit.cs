@@ -127,15 +127,15 @@ namespace EvnoLia.PelvaLio.Componentes
             logger.Trace(string.Empty);
             logger.Debug("Button.Kind=" + e.Button.Kind.ToString());
 
-            // This handler acts only when the sender is a LookUpEdit. For other senders it does
-            // nothing.
-            if (sender is LookUpEdit)
+            // This handler acts only when the sender is an editor (BaseEdit). For other senders it
+            // does nothing.
+            if (sender is BaseEdit)
             {
-                logger.Debug("sender=" + (sender as LookUpEdit).Name);
+                logger.Debug("sender=" + (sender as BaseEdit).Name);
                 // limpar
                 if (e.Button.Kind == ButtonPredefines.Delete)
                 {
-                    (sender as LookUpEdit).EditValue = null;
+                    (sender as BaseEdit).EditValue = null;
                     return;
                 }
 
