@@ -134,11 +134,13 @@ namespace EvnoLia.PelvaLio.Componentes
             doEntidadeVinculada = doEntidadeVinc;
             IsNullOrDbNull = isNull;
             // adiciona the the navigator button
-            if (((RepositoryItemButtonEdit)this.Properties).Buttons.Where(b => b.Kind == ButtonPredefines.Combo).Count() == 0) {
+            if (((RepositoryItemButtonEdit)this.Properties).Buttons.Where(b => b.Kind == ButtonPredefines.Combo && b != this.Properties.Buttons[this.Properties.ActionButtonIndex]).Count() == 0) {
                 EditorButton bt = new EditorButton(ButtonPredefines.Combo);
                 bt.ImageOptions.Image = icon;
                 bt.Tag = idProgramaVinculado;
                 ((RepositoryItemButtonEdit)this.Properties).Buttons.Add(bt);
+                ((RepositoryItemButtonEdit)this.Properties).ButtonClick -= lookUpEdit_ButtonClick;
+                ((RepositoryItemButtonEdit)this.Properties).ButtonClick += lookUpEdit_ButtonClick;
             }
         }
 

@@ -14,6 +14,7 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         public bool PopupSizeable { get; set; } = true;
+        public int ActionButtonIndex { get; set; }
         public Size PopupFormSize { get; set; }
         public Size PopupFormMinSize { get; set; }
         public bool ShowPopupCloseButton { get; set; }
