@@ -113,7 +113,7 @@ public class FormAdminSincronizadorEtl : FormBase
 
         XtraMessageBox.Show(this, "Registro excluido com sucesso", "Informação",
             System.Windows.Forms.MessageBoxButtons.OK,
-            System.Windows.Forms.MessageBoxIcon.Question);
+            System.Windows.Forms.MessageBoxIcon.Information);
 
         Atualizar();
     }
@@ -202,6 +202,10 @@ public class FormAdminSincronizadorEtl : FormBase
         logger.Trace(string.Empty);
 
         Sincronizador sincronizador = (Sincronizador)gridViewSincronizador.GetRow(gridViewSincronizador.FocusedRowHandle);
+        if (sincronizador == null)
+        {
+            return;
+        }
         Editar(sincronizador);
     }
 
