@@ -374,6 +374,7 @@ namespace EvnoLia.PelvaLio
 
                 if (usuario.TipoUsuario == ADICIONAR_GRUPO ||
                         !ProgramaPossuiPermissaoPara(EDITAR_USUARIO) ||
+                        (usuario.TipoUsuario == 3 && !ProgramaPossuiPermissaoPara(EDITAR_GRUPO)) ||
                         !ProgramaPossuiPermissaoPara(EDITAR_ACESSO_PROGRAMAS))
                     {
                         XtraMessageBox.Show(this,
