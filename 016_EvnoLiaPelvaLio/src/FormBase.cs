@@ -731,7 +731,8 @@ namespace EvnoLia.PelvaLio
                                 ((ButtonEdit)componente).EditValue = null;
                                 break;
                             case "DateEdit":
-                                ((PelvaLio.Componentes.PelvaLioDateEdit)componente).EditValue = null;
+                            case "PelvaLioDateEdit":
+                                ((DateEdit)componente).EditValue = null;
                                 break;
                             case "CheckEdit":
                                 ((CheckEdit)componente).EditValue = null;
@@ -740,10 +741,12 @@ namespace EvnoLia.PelvaLio
                                 ((ComboBoxEdit)componente).EditValue = null;
                                 break;
                             case "LookUpEdit":
-                                ((PelvaLio.Componentes.PelvaLioLookUpEdit)componente).EditValue = null;
+                            case "PelvaLioLookUpEdit":
+                                ((LookUpEdit)componente).EditValue = null;
                                 break;
                             case "TextEdit":
-                                ((PelvaLio.Componentes.PelvaLioTextEdit)componente).EditValue = null;
+                            case "PelvaLioTextEdit":
+                                ((TextEdit)componente).EditValue = null;
                                 break;
                         }
                     }
@@ -754,7 +757,8 @@ namespace EvnoLia.PelvaLio
                             ((ButtonEdit)componente).Properties.ReadOnly = BloquearCampos;
                             break;
                         case "DateEdit":
-                            ((PelvaLio.Componentes.PelvaLioDateEdit)componente).Properties.ReadOnly = BloquearCampos;
+                        case "PelvaLioDateEdit":
+                            ((DateEdit)componente).Properties.ReadOnly = BloquearCampos;
                             break;
                         case "CheckEdit":
                             ((CheckEdit)componente).Properties.ReadOnly = BloquearCampos;
@@ -763,10 +767,12 @@ namespace EvnoLia.PelvaLio
                             ((ComboBoxEdit)componente).Properties.ReadOnly = BloquearCampos;
                             break;
                         case "LookUpEdit":
-                            ((PelvaLio.Componentes.PelvaLioLookUpEdit)componente).Properties.ReadOnly = BloquearCampos;
+                        case "PelvaLioLookUpEdit":
+                            ((LookUpEdit)componente).Properties.ReadOnly = BloquearCampos;
                             break;
                         case "TextEdit":
-                            ((PelvaLio.Componentes.PelvaLioTextEdit)componente).Properties.ReadOnly = BloquearCampos;
+                        case "PelvaLioTextEdit":
+                            ((TextEdit)componente).Properties.ReadOnly = BloquearCampos;
                             break;
                     }
                 }
@@ -1401,6 +1407,7 @@ namespace EvnoLia.PelvaLio
                             // follows this form's company.
                             frmEdicao.Owner = this;
                             frmEdicao.ShowDialog();
+                            frmEdicao.Dispose();
                         }
                     }
                     else
@@ -2186,7 +2193,8 @@ namespace EvnoLia.PelvaLio
         public virtual bool ProgramaPossuiPermissaoPara(long funcionalidade)
         {
             logger.Trace(string.Empty);
-            if (this.programa == null || this.programa.FuncionalidadesExtras == null)
+            // A form opened without a program of the server (no id) has no extras to fetch.
+            if (this.programa == null || (this.programa.FuncionalidadesExtras == null && string.IsNullOrEmpty(this.programa.IdPrograma)))
             {
                 return false;
             }
