@@ -7,6 +7,7 @@ using Newtonsoft.Json;
 using System.Collections.Generic;
 using EvnoLia.PelvaLio.Util;
 using System.Runtime.InteropServices;
+using System.Threading.Tasks;
 
 namespace EvnoLia.PelvaLio
 {
@@ -104,9 +105,6 @@ namespace EvnoLia.PelvaLio
 
             this.WindowState = FormWindowState.Maximized;
 
-            ChromiumWebBrowser browser = new ChromiumWebBrowser(URL);
-            this.Controls.Add(browser);
-
             if (tipoBrowser == TipoBrowser.Everywhere)
             {
                 try
@@ -120,13 +118,14 @@ namespace EvnoLia.PelvaLio
 
                         string domainCookie = $"{Sessao.Dominio}.portal.example";
 
-                        // The Set calls are not awaited and their results are discarded; any error
-                        // from them never reaches the catch below.
-                        _ = cookieManager.SetCookieAsync(URL, new Cookie { Domain = domainCookie, Name = "dominio", Value = this.urlDominio });
-                        _ = cookieManager.SetCookieAsync(URL, new Cookie { Domain = domainCookie, Name = "auth._token.local", Value = $"Bearer {this.tk.token}" });
-                        _ = cookieManager.SetCookieAsync(URL, new Cookie { Domain = domainCookie, Name = "CapacitorStorage.dominio", Value = Sessao.Dominio });
-                        _ = cookieManager.SetCookieAsync(URL, new Cookie { Domain = domainCookie, Name = "Petros", Value = "S" });
-                        _ = cookieManager.SetCookieAsync(URL, new Cookie { Domain = domainCookie, Name = "Tema", Value = this.tema });
+                        // The Set calls are waited on so the cookies are in place before the browser
+                        // starts loading; an error from them reaches the catch below.
+                        Task.WaitAll(
+                            cookieManager.SetCookieAsync(URL, new Cookie { Domain = domainCookie, Name = "dominio", Value = this.urlDominio }),
+                            cookieManager.SetCookieAsync(URL, new Cookie { Domain = domainCookie, Name = "auth._token.local", Value = $"Bearer {this.tk.token}" }),
+                            cookieManager.SetCookieAsync(URL, new Cookie { Domain = domainCookie, Name = "CapacitorStorage.dominio", Value = Sessao.Dominio }),
+                            cookieManager.SetCookieAsync(URL, new Cookie { Domain = domainCookie, Name = "Petros", Value = "S" }),
+                            cookieManager.SetCookieAsync(URL, new Cookie { Domain = domainCookie, Name = "Tema", Value = this.tema }));
                     }
                 }
                 catch (Exception ex)
@@ -134,6 +133,9 @@ namespace EvnoLia.PelvaLio
                     logger.Error($"Erro ao setar jwt do everywhere: {ex}");
                 }
             }
+
+            ChromiumWebBrowser browser = new ChromiumWebBrowser(URL);
+            this.Controls.Add(browser);
 
             var l = new AdaptiveLifeSpanHandler();
 
