@@ -424,6 +424,7 @@ namespace EvnoLia.PelvaLio
                         {
                             MemoryStream stream = new MemoryStream();
                             stream.Write(((EmpresaVO)Objeto).Logotipo, 0, ((EmpresaVO)Objeto).Logotipo.Length);
+                            stream.Position = 0;
                             pictureEditLogo.Image = Image.FromStream(stream);
                         }
                         else
