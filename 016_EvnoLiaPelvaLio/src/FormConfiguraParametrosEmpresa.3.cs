@@ -549,9 +549,9 @@ namespace EvnoLia.PelvaLio
                     }
                     else if (((VGridControl)sender).Rows[(parametroCustomizacao.IdParametro)].Properties.RowEdit is RepositoryItemButtonEdit && parametroCustomizacao.TipoValor == TipoValorParametro.Inteiro)
                     {
-                        // This test reads the row's Tag, but the value copied comes from the
-                        // editor's Tag (RowEdit.Tag). Those two can differ.
-                        if (((VGridControl)sender).Rows[(parametroCustomizacao.IdParametro)].Tag is string && ((string)((VGridControl)sender).Rows[(parametroCustomizacao.IdParametro)].Tag).Length == 32)
+                        // This test reads the editor's Tag (RowEdit.Tag), the same place the
+                        // value is copied from.
+                        if (((VGridControl)sender).Rows[(parametroCustomizacao.IdParametro)].Properties.RowEdit.Tag is string && ((string)((VGridControl)sender).Rows[(parametroCustomizacao.IdParametro)].Properties.RowEdit.Tag).Length == 32)
                         {
                             parametroCustomizacao.ValorAlfaNumerico = (string)((VGridControl)sender).Rows[(parametroCustomizacao.IdParametro)].Properties.RowEdit.Tag;
                             parametroCustomizacao.ValorNumerico = 0;
