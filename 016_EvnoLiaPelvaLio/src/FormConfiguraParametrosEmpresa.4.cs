@@ -273,6 +273,7 @@ namespace EvnoLia.PelvaLio
             // The stream is filled so the image can be decoded from the same bytes that are stored
             // in Logotipo.
             ms.Write(itemLog, 0, itemLog.Length);
+            ms.Position = 0;
 
             this.pictureEditLogo.Image = Image.FromStream(ms);
 
