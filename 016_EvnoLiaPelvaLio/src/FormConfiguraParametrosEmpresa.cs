@@ -210,10 +210,8 @@ namespace EvnoLia.PelvaLio
                 btnNovoGrupo.Caption = "Novo Grupo";
                 btnNovoGrupo.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(btnNovoGrupoClick);
 
-                if (barManager.Items.Contains((BarItem)btnNovoGrupo))
-                {
-                    barManager.Items.Remove((BarItem)btnNovoGrupo);
-                }
+                removeItensMenu("btnNovoGrupo");
+                removeItensMenu("btnMenuGrupoEmpresa");
 
                 barManager.Items.Add((BarItem)btnNovoGrupo);
 
@@ -225,10 +223,7 @@ namespace EvnoLia.PelvaLio
                 btnDeletarGrupo.Caption = "Excluir Grupo";
                 btnDeletarGrupo.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(BtnRemoverGrupo_ItemClick);
 
-                if (barManager.Items.Contains((BarItem)btnDeletarGrupo))
-                {
-                    barManager.Items.Remove((BarItem)btnDeletarGrupo);
-                }
+                removeItensMenu("btnDeletarGrupo");
 
                 barManager.Items.Add((BarItem)btnDeletarGrupo);
 
@@ -239,6 +234,16 @@ namespace EvnoLia.PelvaLio
                 {
                     criaSubMenuGrupoEmpresa(grupo);
                 }
+            }
+        }
+
+        private void removeItensMenu(string prefixoNome)
+        {
+            for (int i = barManager.Items.Count - 1; i >= 0; i--)
+            {
+                BarItem item = barManager.Items[i];
+                if (item.Name != null && item.Name.StartsWith(prefixoNome, StringComparison.Ordinal))
+                    barManager.Items.Remove(item);
             }
         }
 
