@@ -88,6 +88,15 @@ namespace EvnoLia.PelvaLio
         private void itemMenu_ItemClick(object sender, ItemClickEventArgs e)
         {
             logger.Trace(String.Empty);
+            if (HouveAlteracao)
+            {
+                if (XtraMessageBox.Show(this, String.Format("Existem alterações não confirmadas. Deseja descartar as alterações?"), "Atenção", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No)
+                {
+                    ((BarCheckItem)e.Item).Checked = (e.Item == btnSelecionado);
+                    return;
+                }
+                semAlteracoes();
+            }
             lookFiltro.Enabled = false;
             lookFiltro.EditValue = ID_FILTRO_TODOS;
             barManager1.SetPopupContextMenu(vGridControl, null);
@@ -846,7 +855,7 @@ namespace EvnoLia.PelvaLio
         private void barVisualizarEmpresas_ItemClick(object sender, ItemClickEventArgs e)
         {
             logger.Trace(String.Empty);
-            if (vGridControl.FocusedRow == null)
+            if (vGridControl.FocusedRow == null || vGridControl.FocusedRow.Properties.RowEdit == null)
             {
                 WarningMsg("Deve ser selecionado um Parâmetro");
                 return;
@@ -867,12 +876,13 @@ namespace EvnoLia.PelvaLio
             };
             tela.DoCargaTela();
             tela.ShowDialog(this);
+            tela.Dispose();
         }
 
         private void barVisualizarUsuarios_ItemClick(object sender, ItemClickEventArgs e)
         {
             logger.Trace(String.Empty);
-            if (vGridControl.FocusedRow == null)
+            if (vGridControl.FocusedRow == null || vGridControl.FocusedRow.Properties.RowEdit == null)
             {
                 WarningMsg("Deve ser selecionado um Parâmetro");
                 return;
@@ -894,12 +904,13 @@ namespace EvnoLia.PelvaLio
             };
             tela.DoCargaTela();
             tela.ShowDialog(this);
+            tela.Dispose();
         }
 
         private void barLimparEmpresas_ItemClick(object sender, ItemClickEventArgs e)
         {
             logger.Trace(String.Empty);
-            if (vGridControl.FocusedRow == null)
+            if (vGridControl.FocusedRow == null || vGridControl.FocusedRow.Properties.RowEdit == null)
             {
                 WarningMsg("Deve ser selecionado um Parâmetro");
                 return;
