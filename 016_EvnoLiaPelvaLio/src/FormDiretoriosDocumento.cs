@@ -172,7 +172,7 @@ namespace EvnoLia.PelvaLio
                 this.ErrorMsg("Selecione um registro.");
                 return;
             }
-            this.bindingSource1.RemoveAt(this.gridView1.FocusedRowHandle);
+            this.bindingSource1.RemoveAt(this.gridView1.GetDataSourceRowIndex(this.gridView1.FocusedRowHandle));
             this.gridView1.BestFitColumns();
         }
 
