@@ -92,9 +92,12 @@ namespace EvnoLia.PelvaLio
                         ErrorMsg(owner, retorno);
                     }
                 }
-                // The upload error text is replaced here by the per-file result messages. An empty
-                // result list gives an empty string.
-                retorno = string.Join("\r\n", resultados.Select(r => r.MensagemErro).ToArray());
+                // When the upload did not fail, the per-file result messages become the return
+                // text. An empty result list gives an empty string.
+                if (retorno.Equals(string.Empty))
+                {
+                    retorno = string.Join("\r\n", resultados.Select(r => r.MensagemErro).ToArray());
+                }
 
                 if (mostraRetorno)
                 {
@@ -256,9 +259,9 @@ namespace EvnoLia.PelvaLio
         {
             logger.Trace(string.Empty);
             //confirma no controle de documentos que o documento foi armazenado no servidor
-            try
+            foreach (var fn in fileNames)
             {
-                foreach (var fn in fileNames)
+                try
                 {
                     //cria o diretorio de controle e copia o documento
                     var diretorio = Path.Combine(Path.GetDirectoryName(fn), situacao.ToString());
@@ -268,15 +271,15 @@ namespace EvnoLia.PelvaLio
                     }
                     // Copy comes before Delete, so the source file is removed only after the copy
                     // succeeded. File.Copy without overwrite throws if the name already exists in
-                    // the control folder. That exception is only logged, and the source file
-                    // together with any remaining files in the array stays where it is.
+                    // the control folder. That exception is only logged, the source file stays
+                    // where it is, and the remaining files in the array are still processed.
                     File.Copy(fn, Path.Combine(diretorio, Path.GetFileName(fn)));
                     File.Delete(fn);
                 }
-            }
-            catch (Exception e)
-            {
-                logger.Error("Erro ao tentar marcar arquivo que já foi armazenado. " + e.ToString());
+                catch (Exception e)
+                {
+                    logger.Error("Erro ao tentar marcar arquivo que já foi armazenado. " + e.ToString());
+                }
             }
         }
 
@@ -425,10 +428,10 @@ namespace EvnoLia.PelvaLio
                 logger.Debug("DicionarioService.VerificaDocumentoExistente");
                 Dictionary<string, string> fnmd5 = fileNames.Select(f => new { nome = SisDocumento.ObtemNomeSemTag(f), md5 = PelvaLioHelper.GeraMD5(File.ReadAllBytes(f)) }).ToDictionary(k => k.nome, v => v.md5);
                 Dictionary<string, long> docExistentes = DeserializaObjeto<Dictionary<string, long>>(Sessao.DicionarioService.VerificaDocumentoExistente(SerializaObjeto(fnmd5)));
-                // Files the server already knows with any value other than -1 are moved to Enviado
+                // Files the server already knows with a positive value are moved to Enviado
                 // first. Their names stay in fileNames, so the checks below still see these
                 // entries.
-                adicionaControleDocumento(fileNames.Where(fn => docExistentes.ContainsKey(SisDocumento.ObtemNomeSemTag(fn)) && docExistentes[SisDocumento.ObtemNomeSemTag(fn)] != -1).ToArray(), DiretorioControle.Enviado);
+                adicionaControleDocumento(fileNames.Where(fn => docExistentes.ContainsKey(SisDocumento.ObtemNomeSemTag(fn)) && docExistentes[SisDocumento.ObtemNomeSemTag(fn)] > 0).ToArray(), DiretorioControle.Enviado);
 
                 // Oversized and disallowed files are moved to Rejeitado here. Their results are
                 // not used, because the filter below applies the same rules again.
