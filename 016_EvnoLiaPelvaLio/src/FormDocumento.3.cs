@@ -113,6 +113,7 @@ namespace EvnoLia.PelvaLio
 
                 list2 = new List<string>();
                 list = list3;
+                list3 = new List<SisDocumento>();
             }
         }
 
