@@ -244,7 +244,10 @@ namespace EvnoLia.PelvaLio
 
             logger.Trace(string.Empty);
 
-            CarregaConfiguracoesDocumentos(false);
+            if (!CarregaConfiguracoesDocumentos(false))
+            {
+                return;
+            }
 
             ConfiguraLookupCombo(this.looUsuario, "49BAF3CBC1344431A83465102FEFABB6", true, "", "");
 
@@ -387,11 +390,13 @@ namespace EvnoLia.PelvaLio
         {
             logger.Trace(string.Empty);
 
+            bool lockTaken = false;
             try
             {
                 // A search that arrives while another one holds the lock is dropped, not queued.
                 // This covers the one-minute timer firing while a manual search is still running.
-                if (!Monitor.TryEnter(olock))
+                lockTaken = Monitor.TryEnter(olock);
+                if (!lockTaken)
                 {
                     return;
                 }
@@ -444,14 +449,14 @@ namespace EvnoLia.PelvaLio
                         out EspacoUtilizado,
                         out totalLixeira));
 
-                // This is the zero-based last page index. 1200 documents give 1200 / 500 = 2,
-                // shown as "Página x de 3". An exact multiple such as 1000 gives 2, so one extra,
+                // This is the zero-based last page index. 1200 documents give 1199 / 500 = 2,
+                // shown as "Página x de 3". An exact multiple such as 1000 gives 1, so no extra,
                 // empty page is counted.
-                maxPage = Count / LIMIT;
+                maxPage = Count > 0 ? (Count - 1) / LIMIT : 0;
 
                 // Grid sorting is cleared before new data is bound, so the server order of each
                 // page is what is shown.
-                foreach (GridColumn sortInfo in this.gridView1.SortedColumns)
+                foreach (GridColumn sortInfo in this.gridView1.SortedColumns.Cast<GridColumn>().ToList())
                 {
                     this.gridView1.SortInfo.Remove(sortInfo);
                 }
@@ -497,10 +502,12 @@ namespace EvnoLia.PelvaLio
             }
             finally
             {
-                // Monitor.Exit runs even when TryEnter failed and the early return was taken. On
-                // that path this thread does not own the lock, so Exit throws
-                // SynchronizationLockException from the finally block.
-                Monitor.Exit(olock);
+                // Monitor.Exit runs only when TryEnter succeeded, so the lock is released only by
+                // the thread that owns it.
+                if (lockTaken)
+                {
+                    Monitor.Exit(olock);
+                }
             }
 
             return;
