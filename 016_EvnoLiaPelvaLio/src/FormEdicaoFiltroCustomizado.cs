@@ -40,10 +40,11 @@ namespace EvnoLia.PelvaLio
             // case, so the mode is fixed here for the whole life of the dialog. filtro must not be
             // null, and neither may its id.
             edicao = !filtro.IdFiltroEntidade.Equals(string.Empty);
-            if (edicao)
-                Text = "Edição de Filtro Customizado";
 
             InitializeComponent();
+
+            if (edicao)
+                Text = "Edição de Filtro Customizado";
         }
 
         private void FormNovoFiltroCustomizado_Load(object sender, EventArgs e)
@@ -297,8 +298,8 @@ namespace EvnoLia.PelvaLio
             filtro.RegistroAtivo = checkEditFiltroAtivo.Checked;
             filtro.TipoFiltro = (TipoFiltro)(long)radioGroupTipo.EditValue;
 
-            // Only a null EditValue is rejected. A title made only of spaces passes.
-            if (txtTitulo.EditValue == null)
+            // A null or empty title is rejected. A title made only of spaces passes.
+            if (txtTitulo.EditValue == null || txtTitulo.Text.Equals(string.Empty))
             {
                 XtraMessageBox.Show(this, "Informe o Título.", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtTitulo.Focus();
@@ -480,9 +481,12 @@ namespace EvnoLia.PelvaLio
             {
                 // Condition text refers to fields and parameters as "[" plus a 32-character id
                 // plus "]", the same form the MouseDown handlers put on the drag data. Only the 32
-                // characters after the first "[" are read, so a shorter id or a stray "[" near the
-                // end of the text makes Substring throw.
-                string idCampoCondicao = condicaoFormatada.Substring(condicaoFormatada.IndexOf("[") + 1, 32);
+                // characters after the first "[" are read. When fewer than 32 characters follow
+                // it, the token is left unresolved.
+                int inicioId = condicaoFormatada.IndexOf("[") + 1;
+                if (inicioId + 32 > condicaoFormatada.Length)
+                    break;
+                string idCampoCondicao = condicaoFormatada.Substring(inicioId, 32);
 
                 // verifica se é campo de entidade
                 bool nomeCampoCondicaoEncontrado = false;
@@ -529,7 +533,7 @@ namespace EvnoLia.PelvaLio
             // When a token is left unresolved, the user is warned with its id and the method
             // returns an empty string instead of partial text.
             if (condicaoFormatada.IndexOf("[") >= 0)
-                XtraMessageBox.Show(this, string.Format("Não foi possível encontrar o Campo/Parâmetro [{0}].", condicaoFormatada.Substring(condicaoFormatada.IndexOf("[") + 1, 32)), "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                XtraMessageBox.Show(this, string.Format("Não foi possível encontrar o Campo/Parâmetro [{0}].", condicaoFormatada.Substring(condicaoFormatada.IndexOf("[") + 1, Math.Min(32, condicaoFormatada.Length - condicaoFormatada.IndexOf("[") - 1))), "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             else
                 return condicaoFormatada;
 
