@@ -116,7 +116,8 @@ namespace EvnoLia.PelvaLio
                 // The library returns a data URI. The prefix is stripped so the rest decodes as
                 // plain Base64 PNG bytes.
                 using (MemoryStream ms = new MemoryStream(Convert.FromBase64String(setupInfo.QrCodeSetupImageUrl.Replace("data:image/png;base64,", ""))))
-                    pictureEditQrCode.Image = new System.Drawing.Bitmap(ms);
+                using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(ms))
+                    pictureEditQrCode.Image = new System.Drawing.Bitmap(bmp);
             }
             catch (Exception ex)
             {
