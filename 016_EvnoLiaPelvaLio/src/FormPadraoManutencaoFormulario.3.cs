@@ -135,7 +135,7 @@ namespace EvnoLia.PelvaLio
                     // Read-only rule for each detail field: always read-only when viewing details;
                     // otherwise read-only when the detail field blocks the current action, or when
                     // the user has this field id in the edit-blocked list. That blocked list is
-                    // looked up under the master entity id, not the detail entity id. The same
+                    // looked up under the detail entity id. The same
                     // rule is applied again in the second loop further down.
                     campoEntidade.SomenteLeitura = 
                         (tipoAcao == TipoAcaoFormulario.VisualizarDetalhes) ||
@@ -144,8 +144,8 @@ namespace EvnoLia.PelvaLio
                                 ((tipoAcao == TipoAcaoFormulario.Inserir) && !(entidade.Campos[campoDetalhe].HabilitaInclusao)) ||
                                 ((tipoAcao == TipoAcaoFormulario.Editar) && !(entidade.Campos[campoDetalhe].HabilitaEdicao))
                             ) || (
-                                (Sessao.ConexaoUsuario.Usuario.CamposEdicaoBloqueada.ContainsKey(entidade.IdEntidade)) &&
-                                (Sessao.ConexaoUsuario.Usuario.CamposEdicaoBloqueada[entidade.IdEntidade].Contains(campoEntidade.Id))
+                                (Sessao.ConexaoUsuario.Usuario.CamposEdicaoBloqueada.ContainsKey(entidadeDetalhe.IdEntidade)) &&
+                                (Sessao.ConexaoUsuario.Usuario.CamposEdicaoBloqueada[entidadeDetalhe.IdEntidade].Contains(campoEntidade.Id))
                             )
                         );
                     var coluna = grid.Columns.ColumnByFieldName(campoEntidade.Nome);
@@ -472,8 +472,8 @@ namespace EvnoLia.PelvaLio
                                     ((tipoAcao == TipoAcaoFormulario.Inserir) && !(entidade.Campos[campoDetalhe].HabilitaInclusao)) ||
                                     ((tipoAcao == TipoAcaoFormulario.Editar) && !(entidade.Campos[campoDetalhe].HabilitaEdicao))
                                 ) || (
-                                    (Sessao.ConexaoUsuario.Usuario.CamposEdicaoBloqueada.ContainsKey(entidade.IdEntidade)) &&
-                                    (Sessao.ConexaoUsuario.Usuario.CamposEdicaoBloqueada[entidade.IdEntidade].Contains(campoEntidade.Id))
+                                    (Sessao.ConexaoUsuario.Usuario.CamposEdicaoBloqueada.ContainsKey(entidadeDetalhe.IdEntidade)) &&
+                                    (Sessao.ConexaoUsuario.Usuario.CamposEdicaoBloqueada[entidadeDetalhe.IdEntidade].Contains(campoEntidade.Id))
                                 )
                             );
 
