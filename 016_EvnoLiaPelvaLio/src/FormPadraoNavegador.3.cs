@@ -196,6 +196,7 @@ namespace EvnoLia.PelvaLio {
 			}
 			if (gridView1.FocusedRowHandle < 0) {
 				WarningMsg("Selecione um registro.");
+				return;
 			}
 
 			TipoAcaoFormulario tipoAcao = TipoAcaoFormulario.Editar;
@@ -259,6 +260,7 @@ namespace EvnoLia.PelvaLio {
 			}
 			if (gridView1.FocusedRowHandle < 0) {
 				WarningMsg("Selecione um registro.");
+				return;
 			}
 
 			if (PreparaExclusao != null) {
@@ -633,6 +635,7 @@ namespace EvnoLia.PelvaLio {
 					p.StartInfo.UseShellExecute = true;
 					p.EnableRaisingEvents = true;
 					p.Start();
+					p.Dispose();
 				}
 			}
 		}
