@@ -199,7 +199,7 @@ namespace EvnoLia.PelvaLio
               itemLV.SearchMode = SearchMode.AutoComplete;
               // The search column index refers to the editor's column list, which holds only the
               // "Titulo" column added above.
-              itemLV.AutoSearchColumnIndex = 1;
+              itemLV.AutoSearchColumnIndex = 0;
               itemLV.ShowHeader = false;
               itemLV.ShowFooter = false;
               itemLV.NullText = "[Selecione uma opção]";
