@@ -53,6 +53,7 @@ namespace EvnoLia.PelvaLio
 
       private string nomeParametroEmpresa = "__ID_EMPRESA";
       private Dictionary<string, object> listaValorParametro = new Dictionary<string, object>();
+      private Font fonteNegrito;
 
       public FormParametroRelatorio()
          : base()
@@ -516,7 +517,11 @@ namespace EvnoLia.PelvaLio
             && (e.Row.Properties.RowEdit.Tag is ParametroRelatorio)
             && ((e.Row.Properties.RowEdit.Tag as ParametroRelatorio).Obrigatorio))
          {
-            e.Appearance.Font = new System.Drawing.Font(e.Appearance.Font, FontStyle.Bold);
+            if (fonteNegrito == null)
+            {
+               fonteNegrito = new System.Drawing.Font(e.Appearance.Font, FontStyle.Bold);
+            }
+            e.Appearance.Font = fonteNegrito;
          }
       }
 
@@ -617,8 +622,9 @@ namespace EvnoLia.PelvaLio
 
                   if (frm.ShowDialog() != System.Windows.Forms.DialogResult.OK)
                   {
-                     // If the dialog is dismissed, the typed code stays and the stored id is left
-                     // unchanged.
+                     // If the dialog is dismissed, the typed code stays and any stored id is
+                     // discarded.
+                     listaIdListaValor.Remove(((sender as ButtonEdit).Properties.Tag as ParametroRelatorio).Nome);
                      return;
                   }
 
@@ -696,7 +702,7 @@ namespace EvnoLia.PelvaLio
                }
                else
                {
-                  vls = ((String)(object)row.Properties.Value).Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+                  vls = row.Properties.Value.ToString().Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                }
 
                // Slots for entries that parsed as numbers stay null. This only matters when vlss
@@ -853,6 +859,10 @@ namespace EvnoLia.PelvaLio
          if (disposing && (components != null))
          {
             components.Dispose();
+         }
+         if (disposing && (fonteNegrito != null))
+         {
+            fonteNegrito.Dispose();
          }
          base.Dispose(disposing);
       }
