@@ -100,6 +100,15 @@ namespace EvnoLia.PelvaLio
                 logger.Debug("ConexaoSincronizadorServer.Porta=" + servidorConfiguracao.Porta.ToString());
 
                 Sessao.Channel.Active = false;
+                Sessao.Channel.AfterReceiveStream -= Sessao.Channel_AfterReceiveStream;
+                Sessao.Channel.BeforeSendStream -= Sessao.Channel_BeforeSendStream;
+                Sessao.Channel.OnConnected -= Sessao.Channel_OnConnected;
+                Sessao.Channel.OnDisconnected -= Sessao.Channel_OnDisconnected;
+                Sessao.Channel.OnException -= Sessao.Channel_OnException;
+                Sessao.Channel.OnLoginNeeded -= Sessao.Channel_OnLoginNeeded;
+                Sessao.Channel.OnTransferEnd -= Sessao.Channel_OnTransferEnd;
+                Sessao.Channel.OnTransferProgress -= Sessao.Channel_OnTransferProgress;
+                Sessao.Channel.OnTransferStart -= Sessao.Channel_OnTransferStart;
                 Sessao.Channel.AfterReceiveStream += Sessao.Channel_AfterReceiveStream;
                 Sessao.Channel.BeforeSendStream += Sessao.Channel_BeforeSendStream;
                 Sessao.Channel.OnConnected += Sessao.Channel_OnConnected;
@@ -167,10 +176,13 @@ namespace EvnoLia.PelvaLio
                                 if (File.Exists(caminhoModuloCliente))
                                 {
                                     logger.Debug("Carregando o módulo [" + modulo.NomeModuloCliente + "]");
-                                    Sessao.ModulosCarregados.Add(Assembly.LoadFile(caminhoModuloCliente));
+                                    Assembly assemblyModulo = Assembly.LoadFile(caminhoModuloCliente);
+                                    if (!Sessao.ModulosCarregados.Contains(assemblyModulo))
+                                        Sessao.ModulosCarregados.Add(assemblyModulo);
                                 }
                             }
                         }
+                        variaveisConexao.Clear();
                         for (int i = 0; i < Sessao.ModulosCarregados.Count; i++)
                         {
                             Assembly assemblyTeste = Sessao.ModulosCarregados[i];
@@ -444,7 +456,9 @@ namespace EvnoLia.PelvaLio
                 if (!Sessao.DicionarioService.ValidaPermissaoFuncionalidade(p.IdPrograma, p.Funcionalidade))
                 {
                     FormBase.Msg(this, "Usuário não possui as permissões de acesso necessárias", "Aviso", SystemIcons.Warning);
+                    (sender as BarCheckItem).CheckedChanged -= barCheckItem_VarCon_CheckedChanged;
                     (sender as BarCheckItem).Checked = v.Valor.Equals("S");
+                    (sender as BarCheckItem).CheckedChanged += barCheckItem_VarCon_CheckedChanged;
                     return;
                 }
             }
