@@ -181,9 +181,12 @@ namespace EvnoLia.PelvaLio
 				if (!logoutSolicitado)
 				{
 					Dictionary<string, Dictionary<string, string>> ini = AdaptiveCNF.ReadINI();
-					// Prefills the last account saved by validaLogin; this indexing assumes the
-					// key already exists in the config.
-					EditUsuario.Text = ini["Solralor"]["UltimoUsuarioUtilizado"];
+					// Prefills the last account saved by validaLogin when the key already exists
+					// in the config.
+					Dictionary<string, string> secao;
+					string ultimoUsuario;
+					if (ini.TryGetValue("Solralor", out secao) && secao.TryGetValue("UltimoUsuarioUtilizado", out ultimoUsuario))
+						EditUsuario.Text = ultimoUsuario;
 				}
 
 				focoLogin();
@@ -217,7 +220,13 @@ namespace EvnoLia.PelvaLio
 				}
 				if (validaToken())
 				{
-					login();
+					if (login())
+					{
+						doMostraTelaInicial();
+						atualizaStatusObjetos(true);
+					}
+					else if (Sessao.ForcarSaidaSistema)
+						sair();
 				}
 			}
 			else
