@@ -253,6 +253,9 @@ namespace EvnoLia.PelvaLio {
                     return false;
                 }
 
+                var idEmpresaAnterior = Sessao.ConexaoUsuario.IdEmpresaPadrao;
+                var ultimaEmpresaAnterior = ultimaEmpresaSelecionada;
+                bool empresaMudadaServidor = false;
                 try {
                     Sessao.DoSplashScreen();
 
@@ -261,6 +264,7 @@ namespace EvnoLia.PelvaLio {
                     Sessao.ConexaoUsuario.IdEmpresaPadrao = ultimaEmpresaSelecionada = empresaSelecionada.IdEmpresa;
                     logger.Debug("DicionarioService.MudaEmpresaSessao");
                     Sessao.DicionarioService.MudaEmpresaSessao(ultimaEmpresaSelecionada);
+                    empresaMudadaServidor = true;
 
                     logger.Debug("LoginService.ValidarJornadaTrabalho");
                     string mensagem;
@@ -275,6 +279,10 @@ namespace EvnoLia.PelvaLio {
                     this.CriaMenu(login);
                 } catch (Exception ex) {
                     logger.Error(ex);
+                    if (!empresaMudadaServidor) {
+                        Sessao.ConexaoUsuario.IdEmpresaPadrao = idEmpresaAnterior;
+                        ultimaEmpresaSelecionada = ultimaEmpresaAnterior;
+                    }
                     FormBase.Msg(this, "Ocorreu um erro ao tentar selecionar a empresa. " + ex.Message, "Erro", SystemIcons.Error);
                     return false;
                 } finally {
@@ -376,7 +384,7 @@ namespace EvnoLia.PelvaLio {
 
                 // Favourites are not added to the dictionary here, since those programs are
                 // expected to appear in the regular tree as well.
-                if (!favoritos) {
+                if (!favoritos && !programasArvoreMenu.ContainsKey(programa.IdPrograma)) {
                     programasArvoreMenu.Add(programa.IdPrograma, programa);
                 }
 
