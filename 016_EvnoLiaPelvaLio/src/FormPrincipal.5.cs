@@ -358,7 +358,7 @@ namespace EvnoLia.PelvaLio
 
             this.criaFavoritoMenuHamburguer();
 
-            if (!Sessao.ThreadFavoritosEstaRodando)
+            if (!Sessao.ThreadFavoritosEstaRodando || (this.threadFavoritos != null && !this.threadFavoritos.IsAlive))
             {
                 this.threadFavoritos = new Thread(this.carregaProgramasFavoritos);
                 this.threadFavoritos.Priority = ThreadPriority.BelowNormal;
@@ -588,6 +588,8 @@ namespace EvnoLia.PelvaLio
                                 else if (programa.TipoPrograma == TipoPrograma.PesquisaSimples)
                                 {
                                     Sessao.ObtemDadosEntidade(Sessao.ConexaoUsuario.IdEmpresaPadrao, programa.IdEntidade);
+
+                                    Sessao.AddProgramaCache(programa);
 
                                     break;
                                 }
