@@ -775,7 +775,8 @@ namespace EvnoLia.PelvaLio
 
         /// <summary>
         /// Opens the URL with the shell's default handler. The task completes with the exit code
-        /// when that process exits, and the process is disposed then.
+        /// when that process exits, and the process is disposed then. When the shell starts no
+        /// new process, the process is disposed and the task completes with 0 at once.
         /// </summary>
         private static Task<int> AbrirURLAsync(string url)
         {
@@ -791,7 +792,11 @@ namespace EvnoLia.PelvaLio
                 tcs.SetResult(process.ExitCode);
                 process.Dispose();
             };
-            process.Start();
+            if (!process.Start())
+            {
+                process.Dispose();
+                tcs.SetResult(0);
+            }
 
             return tcs.Task;
         }
