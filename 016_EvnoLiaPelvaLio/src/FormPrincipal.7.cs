@@ -114,6 +114,7 @@ namespace EvnoLia.PelvaLio
                         catch (Exception ex)
                         {
                             logger.Error(ex);
+                            Usuario = string.Empty;
                             FormBase.Msg(this, "Erro ao tentar Ativar Funcionalidades Técnicas: " + ex.Message, "Erro", SystemIcons.Error);
                         }
                     }
@@ -621,8 +622,13 @@ namespace EvnoLia.PelvaLio
                 dropDown.Width = 320;
                 dropDown.Height = 300;
 
-                // A new calendar is added on every opening, and each one is wired to the commit
-                // handler.
+                // A new calendar is added on every opening, replacing the previous one, and each
+                // one is wired to the commit handler.
+                foreach (CalendarControl anterior in dropDown.Controls.OfType<CalendarControl>().ToList())
+                {
+                    anterior.DateTimeCommit -= calendarControl1_DatetimeCommit;
+                    anterior.Dispose();
+                }
                 CalendarControl calendarControl = new CalendarControl();
                 // The calendar accepts dates from 1900 so that pre-2000 dates reach the
                 // confirmation in the commit handler instead of being blocked by the control.
