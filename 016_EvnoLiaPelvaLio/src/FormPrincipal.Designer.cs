@@ -223,7 +223,7 @@ namespace EvnoLia.PelvaLio
             this.btnResourceHelper});
             this.ribbon.LargeImages = this.imageCollection2;
             this.ribbon.Location = new System.Drawing.Point(0, 0);
-            this.ribbon.MaxItemId = 194;
+            this.ribbon.MaxItemId = 195;
             this.ribbon.Name = "ribbon";
             this.ribbon.QuickToolbarItemLinks.Add(this.barStaticEmpty);
             this.ribbon.QuickToolbarItemLinks.Add(this.btnInicio);
@@ -340,7 +340,7 @@ namespace EvnoLia.PelvaLio
             // btnNovaJanela
             // 
             this.btnNovaJanela.Caption = "Mover para uma nova janela";
-            this.btnNovaJanela.Id = 126;
+            this.btnNovaJanela.Id = 194;
             this.btnNovaJanela.Name = "btnNovaJanela";
             this.btnNovaJanela.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnMoverParaNovaJanela_ItemClick);
             // 
@@ -1138,7 +1138,7 @@ namespace EvnoLia.PelvaLio
             this.lc_Logo.Location = new System.Drawing.Point(308, 314);
             this.lc_Logo.MaxSize = new System.Drawing.Size(336, 274);
             this.lc_Logo.MinSize = new System.Drawing.Size(336, 274);
-            this.lc_Logo.Name = "layoutControlItem1";
+            this.lc_Logo.Name = "lc_Logo";
             this.lc_Logo.Padding = new DevExpress.XtraLayout.Utils.Padding(10, 10, 10, 10);
             this.lc_Logo.Size = new System.Drawing.Size(336, 274);
             this.lc_Logo.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
