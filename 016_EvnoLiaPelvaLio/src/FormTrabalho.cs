@@ -386,7 +386,9 @@ namespace EvnoLia.PelvaLio
             }
             EvnoLia.PelvaLio.Componentes.AdaptiveFolderDialogEx.SalvaDiretorioUsuario(folderBrowserDialog1, Sessao.ConexaoUsuario.Usuario.Conta);
 
-            string zipFilePath = Path.Combine(folderBrowserDialog1.SelectedPath, trabalho.Titulo + ".aas");
+            char[] caracteresInvalidos = Path.GetInvalidFileNameChars();
+            string nomeArquivo = new string(trabalho.Titulo.Select(c => caracteresInvalidos.Contains(c) ? '_' : c).ToArray());
+            string zipFilePath = Path.Combine(folderBrowserDialog1.SelectedPath, nomeArquivo + ".aas");
             using (FileStream fs = new FileStream(zipFilePath, FileMode.Create))
             {
                 using (StreamWriter writer = new StreamWriter(fs))
