@@ -152,6 +152,7 @@ namespace EvnoLia.PelvaLio
             {
                 list.Add(u);
             }
+            bindingSource1.ResetBindings(false);
 
             gridView1.BestFitColumns();
         }
