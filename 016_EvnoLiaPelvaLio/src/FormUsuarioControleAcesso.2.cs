@@ -399,7 +399,7 @@ namespace EvnoLia.PelvaLio
             // The removed group is kept in the underlying list with Removido set, so the change
             // can be carried into the save. This list is recomputed for the lookup after the
             // delete.
-            bindingSourceListaGruposUsuarios.DataSource = (propertyGridPrincipal.SelectedObject as UsuarioControleAcesso).GrupoUsuarioLista.Where(g => !listaGruposAtivos.Contains(g.IdGrupoUsuario)).ToList<GrupoUsuarioControleAcesso>();
+            bindingSourceListaGruposUsuarios.DataSource = (propertyGridPrincipal.SelectedObject as UsuarioControleAcesso).GrupoUsuarioLista.Where(g => listaGruposAtivos.Contains(g.IdGrupoUsuario)).ToList<GrupoUsuarioControleAcesso>();
 
             marcarAlteracao();
         }
@@ -512,9 +512,15 @@ namespace EvnoLia.PelvaLio
             if (!validarEdicao())
                 return;
 
-            Sessao.DoSplashScreen();
-            confirmarEdicao();
-            Sessao.CloseSplashScreen();
+            try
+            {
+                Sessao.DoSplashScreen();
+                confirmarEdicao();
+            }
+            finally
+            {
+                Sessao.CloseSplashScreen();
+            }
 
             // The success message is shown only after confirmarEdicao returns.
             XtraMessageBox.Show(this, "Alterações confirmadas com sucesso!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
