@@ -37,6 +37,10 @@ namespace EvnoLia.PelvaLio
                 return;
             }
             treeListParametros.SelectedNode = treeListParametros.GetNodeAt(treeListParametros.PointToClient(Control.MousePosition));
+            if (treeListParametros.SelectedNode == null)
+            {
+                return;
+            }
 
             // Every node's Tag is expected to be a ClasseParametroVO; the grid is rebuilt from
             // that class's parameters.
@@ -110,7 +114,7 @@ namespace EvnoLia.PelvaLio
                     }
                     else if (vGridControlParametros.Rows[parametro.IdParametro].Properties.RowEdit is RepositoryItemButtonEdit && parametro.TipoValor == (TipoValorParametro)ALTERAR_PARAMETRO)
                     {
-                        if (vGridControlParametros.Rows[parametro.IdParametro].Tag is string)
+                        if (vGridControlParametros.Rows[parametro.IdParametro].Properties.RowEdit.Tag is string)
                         {
                             parametro.ValorAlfaNumerico = (string)vGridControlParametros.Rows[parametro.IdParametro].Properties.RowEdit.Tag;
                         }
@@ -227,8 +231,10 @@ namespace EvnoLia.PelvaLio
                         "Confirmação", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         this.permissaoTotalMenu(treeArvorePrograma.SelectedNode);
+                        this.marcarAlteracao();
                     }
                 }
+                return;
             }
             else
             {
@@ -245,8 +251,7 @@ namespace EvnoLia.PelvaLio
                 treeArvorePrograma.SelectedNode.ImageIndex = treeArvorePrograma.SelectedNode.SelectedImageIndex = 2;
                 treeArvorePrograma.Refresh();
             }
-            // This also runs when the subtree prompt was declined or the node was not a folder.
-            // The form is then flagged as changed even though nothing was edited.
+            // This runs only after a single program has been changed.
             this.marcarAlteracao();
         }
 
