@@ -267,6 +267,10 @@ namespace EvnoLia.PelvaLio
             {
                 foreach (EditorRow row in this.propertyGridPrincipal.Rows)
                 {
+                    if (row.Name == "editorRowNome" || row.Name == "editorRowSituacao")
+                    {
+                        row.Properties.ReadOnly = false;
+                    }
                     // Administrators have no working hours or logon-day limits, so those rows are
                     // hidden; every other row is shown again because a previous user may have
                     // hidden it.
@@ -288,6 +292,14 @@ namespace EvnoLia.PelvaLio
                 }
                 tabPagGrupos.Text = "&Grupos";
                 lc_grupo_usuario.Text = "Grupo:";
+
+                tabPagEmpresas.PageVisible = true;
+                tabPagEmpresasDelegadas.PageVisible = true;
+                tabPagGruposDelegados.PageVisible = true;
+                tabPagParametros.PageVisible = true;
+                tabPagAvisos.PageVisible = true;
+                tabPagGrupos.PageVisible = true;
+                tabPagProgramas.PageVisible = true;
 
                 lookUpEditGrupoUsuario.Properties.NullText = "Selecione um grupo";
             }
