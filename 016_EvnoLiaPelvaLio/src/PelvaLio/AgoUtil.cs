@@ -133,7 +133,7 @@ namespace PelvaLio
             System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls12;
             HttpClientHandler httpClientHandler = new HttpClientHandler();
             httpClientHandler.ClientCertificateOptions = ClientCertificateOption.Manual;
-            var cert = new X509Certificate2(Encoding.ASCII.GetBytes(CERTIFICADO_ADAPTIVE_GO));
+            using var cert = new X509Certificate2(Encoding.ASCII.GetBytes(CERTIFICADO_ADAPTIVE_GO));
             httpClientHandler.ClientCertificates.Add(cert);
 
             httpClientHandler.ServerCertificateCustomValidationCallback += ValidateRemoteCertificate;
@@ -165,7 +165,7 @@ namespace PelvaLio
             System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls12;
             HttpClientHandler httpClientHandler = new HttpClientHandler();
             httpClientHandler.ClientCertificateOptions = ClientCertificateOption.Manual;
-            var cert = new X509Certificate2(Encoding.ASCII.GetBytes(CERTIFICADO_ADAPTIVE_GO));
+            using var cert = new X509Certificate2(Encoding.ASCII.GetBytes(CERTIFICADO_ADAPTIVE_GO));
             httpClientHandler.ClientCertificates.Add(cert);
 
             httpClientHandler.ServerCertificateCustomValidationCallback += ValidateRemoteCertificate;
