@@ -1559,7 +1559,7 @@ public static Form FormPrincipal {
                 relatorio.ExportDocument(StiExportFormat.Pdf, Path.Combine(Path.GetTempPath(), "arquivo.pdf"), new StiPdfExportSettings());
                 relatorio.StatusString = "Concluído";
 
-                return stream.GetBuffer();
+                return stream.ToArray();
             } catch (Exception e) {
                 logger.Error(e.ToString());
                 throw new Exception(e.Message);
