@@ -247,9 +247,9 @@ namespace EvnoLia.AdaptiveERP.Talredor
 			}
 			else
 			{
-				for (int i = 0; i < gv.RowCount; i++)
+				foreach (RecebimentoAbasteceAi rec in listaRecebimentosNaoConciliados)
 				{
-					(gv.GetRow(i) as RecebimentoAbasteceAi).Marcado = false;
+					rec.Marcado = false;
 				}
 
 				r.Marcado = true;
@@ -326,7 +326,7 @@ namespace EvnoLia.AdaptiveERP.Talredor
 					// Compares only the date part, so the time of day is ignored, and the amounts
 					// must be exactly equal. When several transactions match, the first one in
 					// list order is used.
-					var trans = listaTransacoes.Where(t => t.Data.Value.Date == recebimento.DataCupom.Date && t.ValorCompra == recebimento.ValorRecebido);
+					var trans = listaTransacoesPendentes.Where(t => !linhasPendentes.Contains(t) && t.Data.Value.Date == recebimento.DataCupom.Date && t.ValorCompra == recebimento.ValorRecebido);
 
 					if (trans.Count() > 0)
 					{
@@ -368,7 +368,7 @@ namespace EvnoLia.AdaptiveERP.Talredor
 					// The transaction NSU may equal either the receipt's NSU or its NSURetorno,
 					// shown as "NSU QrCode". Date and amount must also match, as in the
 					// date-and-amount search.
-					var trans = listaTransacoes.Where(t => 
+					var trans = listaTransacoesPendentes.Where(t => !linhasPendentes.Contains(t) &&
 						((t.NSUTransacao == recebimento.NSU || t.NSUTransacao == recebimento.NSURetorno)
 							&& t.Data.Value.Date == recebimento.DataCupom.Date && t.ValorCompra == recebimento.ValorRecebido));
 
