@@ -56,12 +56,16 @@ namespace EvnoLia.AdaptiveERP.Corporativo
         }
 
         /// <summary>
-        /// Editing an existing notice re-checks only the validity dates, not the target fields that
+        /// Editing an existing notice re-checks the validity dates and the target fields that
         /// validaDados checks on insert.
         /// </summary>
         protected override void PreparaAlteracao(ref bool continuar)
         {
             if (!(validaDataValidade()))
+            {
+                continuar = false;
+            }
+            if (!(validaDados()))
             {
                 continuar = false;
             }
@@ -98,8 +102,13 @@ namespace EvnoLia.AdaptiveERP.Corporativo
 
         private bool validaDados()
         {
-            // The direct cast to long throws if no notice type has been chosen, because a null or
-            // DBNull EditValue cannot be unboxed.
+            // A missing notice type is rejected first, because a null or DBNull EditValue cannot
+            // be unboxed by the direct casts to long below.
+            if (IsNullOrDbNull(lookUpEditTipoAviso.EditValue))
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(this, "Tipo de aviso não selecionado.", "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
             if ((long)lookUpEditTipoAviso.EditValue == TIPO_AVISO_CLIENTE)
             {
                 if (buttonEditCliente.EditValue == null)
