@@ -104,9 +104,12 @@ namespace EvnoLia.AdaptiveERP.Corporativo
             tagRegistro.IdChaveRegistro = ((clienteBindingSource.Current as DataRowView).Row as DSCliente.clienteRow).id_cliente;
             tagRegistro.IdTags = Sessao.GetTagIds(TagsEditValueString);
 
-            // Tags are written straight to the dictionary service here, before the save. This
-            // happens even when an earlier check has set continuar to false.
-            Sessao.DicionarioService.GravaTagRegistro(Programa.IdEntidade, BinaryUtil.SerializaObjeto(new List<TagRegistro>() { tagRegistro }.ToList()));
+            // Tags are written straight to the dictionary service here, before the save, but only
+            // when no earlier check has set continuar to false.
+            if (continuar)
+            {
+                Sessao.DicionarioService.GravaTagRegistro(Programa.IdEntidade, BinaryUtil.SerializaObjeto(new List<TagRegistro>() { tagRegistro }.ToList()));
+            }
         }
 
         protected override void PosCliqueAlterar()
@@ -154,11 +157,15 @@ namespace EvnoLia.AdaptiveERP.Corporativo
                 this.VisualizaDetalhe(this.IdEmpresa(), programaContratoCredito, chavePrimariaContratoCredito, chavePrimariaContratoCreditoPesquisa, false);
             }
 
-            // The previous group is refreshed only when a group is selected. After a removal it
-            // keeps the old id until another group is chosen.
+            // The previous group is refreshed after every save. After a removal it is reset to
+            // zero, meaning the client has no group.
             if (!IsNullOrDbNull(buttonEditGrupoEconomico.Tag))
             {
                 grupoEconomicoAnterior = (long)buttonEditGrupoEconomico.Tag;
+            }
+            else
+            {
+                grupoEconomicoAnterior = 0;
             }
 
             // condicao_venda rows for this client are reloaded after the save, because the group
