@@ -100,9 +100,12 @@ namespace EvnoLia.AdaptiveERP.Corporativo
 
         private void ExibirCondicoesVenda()
         {
-            new FormListaCondicaoVinculadas("268A3A67FC884FEFBE0463117D889E75",
+            using (FormListaCondicaoVinculadas formListaCondicaoVinculadas = new FormListaCondicaoVinculadas("268A3A67FC884FEFBE0463117D889E75",
                                             ((DSCliente.clienteRow)(((DataRowView)clienteBindingSource.Current).Row)).id_cliente,
-                                            ((string)tokenEditTags.EditValue)).ShowDialog();
+                                            ((string)tokenEditTags.EditValue)))
+            {
+                formListaCondicaoVinculadas.ShowDialog();
+            }
         }
 
         #region Eventos
@@ -146,11 +149,11 @@ namespace EvnoLia.AdaptiveERP.Corporativo
             try
             {
                 // A new identifier is rejected when any row whose fim_validade is null already has
-                // the same id_identificador_automacao. The row being validated is also counted if
-                // it is already in the table with a null fim_validade, so such a row can find its
-                // own id and be flagged as a duplicate.
+                // the same id_identificador_automacao. The row being validated is itself left out
+                // of the count, so it is not flagged as a duplicate of its own id.
                 quantidadeIdentificadores = dSCliente.identificador_cliente
-                                        .Where(i => i.Isfim_validadeNull()
+                                        .Where(i => !ReferenceEquals(i, identificadorClienteRow)
+                                               && i.Isfim_validadeNull()
                                                && i.id_identificador_automacao
                                                     == identificadorClienteRow.id_identificador_automacao).Count();
                 msgErro = "Este identificador já foi utilizado.";
@@ -433,7 +436,7 @@ namespace EvnoLia.AdaptiveERP.Corporativo
 
             // Only the first contract marked as in force is shown in the total, so with several in
             // force the shown balance depends on the order the server returns them. When none is
-            // in force the field is not touched and keeps whatever value it had before.
+            // in force the field is cleared.
             List<ContratoCreditoVO> listaContratoCreditoVigente = listaContratoCredito.Where(x => x.Vigente).ToList();
 
             if (listaContratoCreditoVigente.Count > 0)
@@ -441,6 +444,10 @@ namespace EvnoLia.AdaptiveERP.Corporativo
                 // For example, an available credit of 1234.5 is shown as 1,234.50 with the current
                 // culture's separators.
                 this.cETotalCredito.Text = listaContratoCreditoVigente[0].CreditoDisponivel.ToString("N2");
+            }
+            else
+            {
+                this.cETotalCredito.Text = string.Empty;
             }
         }
 
@@ -506,8 +513,15 @@ namespace EvnoLia.AdaptiveERP.Corporativo
 
             if (listaContratoCreditoVigente.Count > 0)
             {
-                VisualizaDetalhe(base.IdEmpresa(), ((FormPrincipal)PelvaLio.Sessao.FormPrincipal).ProgramasArvoreMenu["083A8063665E44FC9111DBF562C5B825"],
-                     new string[] { "id_contrato_credito" }, new long[] { listaContratoCreditoVigente[0].IdContratoCredito }, false);
+                if (((FormPrincipal)EvnoLia.PelvaLio.Sessao.FormPrincipal).ProgramasArvoreMenu.ContainsKey("083A8063665E44FC9111DBF562C5B825"))
+                {
+                    VisualizaDetalhe(base.IdEmpresa(), ((FormPrincipal)PelvaLio.Sessao.FormPrincipal).ProgramasArvoreMenu["083A8063665E44FC9111DBF562C5B825"],
+                         new string[] { "id_contrato_credito" }, new long[] { listaContratoCreditoVigente[0].IdContratoCredito }, false);
+                }
+                else
+                {
+                    base.ErrorMsg("O usuário não tem acesso ao programa Contrato de Crédito");
+                }
             }
         }
 
@@ -557,8 +571,15 @@ namespace EvnoLia.AdaptiveERP.Corporativo
 
             if (listaContratoCreditoVigente.Count > 0)
             {
-                VisualizaDetalhe(base.IdEmpresa(), ((FormPrincipal)PelvaLio.Sessao.FormPrincipal).ProgramasArvoreMenu["083A8063665E44FC9111DBF562C5B825"],
-                     new string[] { "id_contrato_credito" }, new long[] { listaContratoCreditoVigente[0].IdContratoCredito }, false);
+                if (((FormPrincipal)EvnoLia.PelvaLio.Sessao.FormPrincipal).ProgramasArvoreMenu.ContainsKey("083A8063665E44FC9111DBF562C5B825"))
+                {
+                    VisualizaDetalhe(base.IdEmpresa(), ((FormPrincipal)PelvaLio.Sessao.FormPrincipal).ProgramasArvoreMenu["083A8063665E44FC9111DBF562C5B825"],
+                         new string[] { "id_contrato_credito" }, new long[] { listaContratoCreditoVigente[0].IdContratoCredito }, false);
+                }
+                else
+                {
+                    base.ErrorMsg("O usuário não tem acesso ao programa Contrato de Crédito");
+                }
             }
         }
 
