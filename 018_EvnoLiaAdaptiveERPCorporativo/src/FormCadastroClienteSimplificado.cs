@@ -529,9 +529,9 @@ namespace EvnoLia.AdaptiveERP.Corporativo
                     enderecoPessoaRow.id_municipio = row.id_municipio;
                     enderecoPessoaRow.telefone = validaTamanhoDadoImportado(pessoaWS.ddd1 + pessoaWS.telefone1, dSClienteSimplificado.endereco_pessoa.telefoneColumn);
 
-                    // Only rows with a negative id are added to the table. A row found by the
+                    // Only rows not yet in the table are added to it. A row found by the
                     // search above is updated in place.
-                    if (enderecoPessoaRow.id_endereco_pessoa < 0)
+                    if (enderecoPessoaRow.RowState == DataRowState.Detached)
                     {
                         dSClienteSimplificado.endereco_pessoa.Addendereco_pessoaRow(enderecoPessoaRow);
                     }
