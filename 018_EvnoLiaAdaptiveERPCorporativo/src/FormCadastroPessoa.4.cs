@@ -136,7 +136,7 @@ namespace EvnoLia.AdaptiveERP.Corporativo
                         endereco.bairro = validaTamanhoDadoImportado(pessoaCNPJ.bairro                       , dSPessoa.endereco_pessoa.bairroColumn      );
                         endereco.id_municipio = row.id_municipio;
                         endereco.telefone = validaTamanhoDadoImportado(pessoaCNPJ.ddd1 + pessoaCNPJ.telefone1, dSPessoa.endereco_pessoa.telefoneColumn    );
-                        if (endereco.id_endereco_pessoa < 0)
+                        if (endereco.RowState == DataRowState.Detached)
                         {
                             dSPessoa.endereco_pessoa.Addendereco_pessoaRow(endereco);
                         }
@@ -176,7 +176,9 @@ namespace EvnoLia.AdaptiveERP.Corporativo
                                 rowTemp.fim_validade = new DateTime(2100, 12, 31);
                                 dSPessoa.codigo_fiscal_pessoa.Addcodigo_fiscal_pessoaRow(rowTemp);
 
-                                int handle = gVCodigoFiscal.RowCount - 1;
+                                int handle = DevExpress.XtraGrid.GridControl.InvalidRowHandle;
+                                for (int i = 0; i < gVCodigoFiscal.DataRowCount; i++)
+                                    if (gVCodigoFiscal.GetDataRow(i) == rowTemp) handle = i;
                                 gVCodigoFiscal.SetRowCellValue(handle, colCodigoCodigoFiscal, itemLVCNAE.Codigo);
                                 gVCodigoFiscal.SetRowCellValue(handle, colDenominacaoCodigoFiscal, itemLVCNAE.Titulo);
                             }
