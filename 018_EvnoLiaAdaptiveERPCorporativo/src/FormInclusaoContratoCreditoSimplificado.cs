@@ -121,10 +121,10 @@ namespace EvnoLia.AdaptiveERP.Corporativo
 					return false;
 				}
 
-				// A percentage counts as an active payment type only above 0.01, while the limit
-				// calculation and the encoded list take anything from 0.01 up. So a row at exactly
-				// 0.01 is exported without its transaction limit being checked.
-				if (itemPercentual.Value > 0.01m)
+				// A percentage counts as an active payment type from 0.01 up, the same range the
+				// limit calculation and the encoded list take. So every exported row has its
+				// transaction limit checked.
+				if (itemPercentual.Value >= 0.01m)
 				{
 					countTipoRecebimento += 1;
 					if (IsNullOrDbNull(dicionarioPercentualLimiteTransacao[itemPercentual].Value) ||
@@ -138,7 +138,7 @@ namespace EvnoLia.AdaptiveERP.Corporativo
 				}
 			}
 
-			// At least one percentage above 0.01 is required. Focus goes to A Prazo because it is
+			// At least one percentage of 0.01 or more is required. Focus goes to A Prazo because it is
 			// the first row.
 			if (countTipoRecebimento <= 0)
 			{
