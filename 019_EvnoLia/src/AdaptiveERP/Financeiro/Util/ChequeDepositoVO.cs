@@ -139,13 +139,12 @@ namespace EvnoLia.AdaptiveERP.Financeiro.Util
         }
 
         /// <summary>
-        /// The hash comes from the object's identity, not from IdTituloFinanceiro. Two rows that
-        /// are Equals usually get different hashes, so hashed collections such as Dictionary or
-        /// HashSet will not treat them as the same key.
+        /// The hash comes from IdTituloFinanceiro, so two rows that are Equals get the same hash
+        /// and hashed collections such as Dictionary or HashSet treat them as the same key.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return idTituloFinanceiro.GetHashCode();
         }
     }
 }
