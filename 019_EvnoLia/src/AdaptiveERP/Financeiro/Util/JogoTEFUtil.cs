@@ -317,8 +317,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro.Util
 
         /// <summary>
         /// The object is serialized to JSON with Newtonsoft.Json, which includes every public
-        /// property. For TEF this includes the computed properties such as listaTFCompativel, which
-        /// throws when listaTF is null.
+        /// property. For TEF this includes the computed properties such as listaTFCompativel.
         /// </summary>
         public override string ToString()
         {
@@ -957,8 +956,8 @@ namespace EvnoLia.AdaptiveERP.Financeiro.Util
                 // same installment number, a value within the installment tolerance, and
                 // SituacaoConciliacao 1. The tolerance is one cent for each installment after the
                 // first. For example, quantidadeParcela 4 allows a difference of up to 0.03, and
-                // quantidadeParcela 1 requires an exact match. This throws if listaTF is null.
-                return (from x in listaTF
+                // quantidadeParcela 1 requires an exact match. A null listaTF gives an empty list.
+                return (from x in (listaTF ?? new List<TituloTEF>())
                         where
                             x.IdEmpresa == idEmpresa && (dataEmissao.Date >= x.DataEmissao.Date.AddDays(-3) && dataEmissao.Date <= x.DataEmissao.Date.AddDays(3))
                             && x.Parcela == parcela
