@@ -182,16 +182,17 @@ namespace EvnoLia.AdaptiveERP.Financeiro.Util
         {
             // Admin fee rate as a percentage. While the fee amount still equals the original
             // amount, the original rate is returned. Once the amount differs, the rate is worked
-            // out again against the total: 30 * 100 / 1000 = 3. A zero divisor throws
-            // DivideByZeroException from decimal division. With children, that happens when no
-            // child is marked or the marked values add up to 0.
+            // out again against the total: 30 * 100 / 1000 = 3. Without children, a zero divisor
+            // throws DivideByZeroException from decimal division. With children, the rate is 0
+            // when no child is marked or the marked values add up to 0.
             get 
             {
                 if (titulosAgrupamento.Count > 0)
                 {
                     // The divisor here is the sum of the marked children, not this.valorTitulo.
+                    decimal totalMarcado = titulosAgrupamento.Where(ta => ta.Marcado == true).Select(ta => ta.ValorTitulo).Sum();
                     if (valorTaxaAdministracao != valorTaxaAdministracaoOriginal)
-                        return (this.valorTaxaAdministracao * 100) / titulosAgrupamento.Where(ta => ta.Marcado == true).Select(ta => ta.ValorTitulo).Sum();
+                        return totalMarcado == 0 ? 0 : (this.valorTaxaAdministracao * 100) / totalMarcado;
                     else
                         return taxaAdministracaoOriginal;
                 }
