@@ -282,7 +282,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro.Util
         /// <summary>
         /// Parses the pipe-separated DataEmissao on every read; nothing is cached. For example,
         /// "2023-01-05|2023-01-06|" gives two dates because empty entries are dropped. If
-        /// DataEmissao is null, reading this throws NullReferenceException. Any segment that
+        /// DataEmissao is null, this returns an empty list. Any segment that
         /// DateTime.Parse rejects throws FormatException. Parsing uses the current culture, so
         /// day/month order follows the thread's settings. Because this is a public getter,
         /// serializing with ToString also runs it and can throw for the same reasons.
@@ -292,7 +292,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro.Util
             get 
             {
                 var listaDataEmissao = Array.ConvertAll(
-                    this.DataEmissao.Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries)
+                    (this.DataEmissao ?? String.Empty).Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries)
                     , x => DateTime.Parse(x)
                 ).ToList();
 
@@ -387,7 +387,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro.Util
         #endregion
 
         /// <summary>
-        /// Serializes through Newtonsoft.Json, which also reads ListaDataEmissao; a null or
+        /// Serializes through Newtonsoft.Json, which also reads ListaDataEmissao; a
         /// malformed DataEmissao makes this call fail.
         /// </summary>
         public override String ToString()
