@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Newtonsoft.Json;
 using RestSharp;
 
@@ -13,10 +14,10 @@ namespace EvnoLia.AdaptiveERP.Financeiro.Util
         [JsonProperty("valor")]
         public string Valor { get; set; }
         /// <summary>
-        /// This swaps every dot for a comma and then parses with the current culture, so "1234.56"
-        /// becomes "1234,56". That reads as 1234.56 only under a culture whose decimal separator is
-        /// a comma. A null Valor throws here.
+        /// This swaps every comma for a dot and then parses with the invariant culture, so "1234,56"
+        /// becomes "1234.56". That reads as 1234.56 whatever the process culture is.
+        /// A null Valor throws here.
         /// </summary>
-        public decimal Saldo { get { return decimal.Parse(Valor.Replace(".", ",")); } }
+        public decimal Saldo { get { return decimal.Parse(Valor.Replace(",", "."), CultureInfo.InvariantCulture); } }
     }
 }
