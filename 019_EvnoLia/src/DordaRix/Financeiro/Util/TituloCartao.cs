@@ -134,8 +134,8 @@ namespace EvnoLia.AdaptiveERP.Financeiro.Util
         }
         public String Adquirente
         {
-            // Throws when fantasia is null; the short constructor sets it to the acquirer name.
-            get { return fantasia.Trim().Equals(string.Empty) ? nomeAdquirente : fantasia; }
+            // Falls back to the acquirer name when fantasia is null or blank; the short constructor sets it to the acquirer name.
+            get { return string.IsNullOrWhiteSpace(fantasia) ? nomeAdquirente : fantasia; }
         }
         public Int64? IdRede
         {
@@ -422,8 +422,8 @@ namespace EvnoLia.AdaptiveERP.Financeiro.Util
             get { return listaMarcados.Count() != 0; }
         }
         /// <summary>
-        /// Leaves fantasia null, so reading Adquirente on an instance built this way throws unless
-        /// the field is otherwise set.
+        /// Leaves fantasia null, so reading Adquirente on an instance built this way returns the
+        /// acquirer name unless the field is otherwise set.
         /// </summary>
         public TituloCartao()
         {
@@ -537,9 +537,9 @@ namespace EvnoLia.AdaptiveERP.Financeiro.Util
             this.marcado = false;
             this.idEmpresa = idEmpresa;
             // Expects a "code-name" string: a missing '-' throws on index 1, and any extra '-'
-            // truncates the name at the second part. Neither part is trimmed.
-            this.codigoEmpresa = empresa.Split('-')[0];
-            this.nomeEmpresa = empresa.Split('-')[1];
+            // stays in the name. Both parts are trimmed.
+            this.codigoEmpresa = empresa.Split(new[] { '-' }, 2)[0].Trim();
+            this.nomeEmpresa = empresa.Split(new[] { '-' }, 2)[1].Trim();
             this.idAdquirente = idAdquirente;
             this.nomeAdquirente = adquirente;
             // The same text fills both name and fantasia, so Adquirente returns it as given.
