@@ -724,7 +724,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             // 
             // deb_esp
             // 
-            this.deb_esp.DisplayFormat.FormatString = "\"N2\"";
+            this.deb_esp.DisplayFormat.FormatString = "N2";
             this.deb_esp.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.deb_esp.FieldName = "deb_esp";
             this.deb_esp.MinWidth = 21;
@@ -1058,7 +1058,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             // 
             // radFinalidade
             // 
-            this.radFinalidade.EditValue = 0;
+            this.radFinalidade.EditValue = ((long)(0));
             this.radFinalidade.Location = new System.Drawing.Point(199, 61);
             this.radFinalidade.Name = "radFinalidade";
             this.radFinalidade.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
