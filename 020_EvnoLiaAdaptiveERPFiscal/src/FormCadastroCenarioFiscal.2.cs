@@ -43,12 +43,15 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             }
             finally
             {
-                // This runs whether or not duplication succeeded. After a failure, idNovoCenario
-                // is still 0 when it is passed on and opened.
+                // This runs whether or not duplication succeeded. The new scenario is only
+                // referenced and opened when duplication returned an id.
                 Sessao.CloseSplashScreen();
-                fiscalService.InsereCenarioSisReferenciaRegistro(dsCenarioFiscal.cenario_fiscal[0].id_cenario_fiscal, idNovoCenario);
+                if (idNovoCenario != 0)
+                {
+                    fiscalService.InsereCenarioSisReferenciaRegistro(dsCenarioFiscal.cenario_fiscal[0].id_cenario_fiscal, idNovoCenario);
                 
-                EditarRegistro(IdEmpresa(), (Sessao.FormPrincipal as FormPrincipal).ProgramasArvoreMenu["40EF057B15A944FCB0ED6AB6D01BA624"], new long[] { idNovoCenario }, false);
+                    EditarRegistro(IdEmpresa(), (Sessao.FormPrincipal as FormPrincipal).ProgramasArvoreMenu["40EF057B15A944FCB0ED6AB6D01BA624"], new long[] { idNovoCenario }, false);
+                }
             }
 
         }
