@@ -100,11 +100,12 @@ namespace EvnoLia.AdaptiveERP.Fiscal
         {
             var row = (e.Row as DataRowView).Row as DSCenarioFiscal.calculo_impostoRow;
 
-            // Only newly added lines are checked for a repeated tax.
-            if (row.RowState != DataRowState.Added)
+            // Only unsaved lines, being entered or already added, are checked for a repeated tax.
+            if (row.RowState != DataRowState.Added && row.RowState != DataRowState.Detached)
                 return;
 
-            var calculoImpostoLinha = dsCenarioFiscal.calculo_imposto.Where(x => x.id_regra_fiscal == row.id_regra_fiscal
+            var calculoImpostoLinha = dsCenarioFiscal.calculo_imposto.Where(x => x != row
+                                                                              && x.id_regra_fiscal == row.id_regra_fiscal
                                                                               && x.tipo_imposto == row.tipo_imposto)
                                                      .FirstOrDefault();
 
