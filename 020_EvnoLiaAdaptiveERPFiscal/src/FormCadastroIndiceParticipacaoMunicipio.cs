@@ -75,11 +75,10 @@ namespace EvnoLia.AdaptiveERP.Fiscal
     /// <param name="IdFuncionalidadeExtra">[long] Id da funcionalidade extra e verificar</param>
     protected override bool VerificaFuncionalidadeExtraHabilitada(long IdFuncionalidadeExtra)
     {
-      // The loop tests FE_ADICIONAR_CODIGOS_TXT rather than the requested id, so while that entry
-      // exists every id gets its permission, FE_EXCLUIRLOTE included. Only when it is absent does
-      // the base class decide.
+      // The loop returns the permission of the entry matching the requested id. Only when it is
+      // absent does the base class decide.
       foreach(FuncionalidadeExtraPrograma funcionalidadeExtra in this.Programa.FuncionalidadesExtras)
-        if (funcionalidadeExtra.IdFuncionalidadeExtra == FE_ADICIONAR_CODIGOS_TXT)
+        if (funcionalidadeExtra.IdFuncionalidadeExtra == IdFuncionalidadeExtra)
           return funcionalidadeExtra.Permissao == 1;
       return base.VerificaFuncionalidadeExtraHabilitada(IdFuncionalidadeExtra);
     }
