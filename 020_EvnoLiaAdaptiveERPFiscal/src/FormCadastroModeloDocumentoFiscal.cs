@@ -175,6 +175,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             // Keeps only the characters 0–9 and A–Z, so lowercase letters, spaces, punctuation and
             // accented letters are dropped as the user types. For example, "1a-B" becomes "1B".
             // The value is filtered, not rejected, so the edit always goes through.
+            if (e.NewValue == null) return;
             e.NewValue = string.Join(
                 "",
                 e.NewValue.ToString().ToCharArray().Where(c => (c >= '0' && c <= '9') || (c >= 'A' && c <= 'Z')).ToArray()
@@ -205,14 +206,14 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 
             var iCoFiscalService = CoFiscalService.Create(Sessao.Message, Sessao.Channel);
 
-            // The starting value comes from the server, not from spinEdit1. This way the dialog
-            // shows the stored numbering even if the bound field is out of date.
-            long numeroAtual = iCoFiscalService.ObtemNumeracaoAtual(idModeloDocumentoFiscal);
-
             // Any pending edits on the form go through its own confirm step before the dialog
             // opens. The numbering change below is sent straight to the server and does not pass
             // through the dataset.
             doConfirma(false, true);
+
+            // The starting value comes from the server, not from spinEdit1. This way the dialog
+            // shows the stored numbering even if the bound field is out of date.
+            long numeroAtual = iCoFiscalService.ObtemNumeracaoAtual(idModeloDocumentoFiscal);
 
             using (FormAtualizarNumeroAtual frmAtualizarNumeroAtual = new FormAtualizarNumeroAtual(numeroAtual, idModeloDocumentoFiscal, ObtemUltimaNumeracaoValida))
             {                
