@@ -201,7 +201,16 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                 return;
             }
 
-            if(gridView1.SelectedRowsCount == 0)
+            bool existeMarcado = false;
+            for (int i = 0; i < gridView1.RowCount; i++)
+            {
+                if ((gridView1.GetRow(i) as ArquivoMovimentoEcf).Marcado == true)
+                {
+                    existeMarcado = true;
+                }
+            }
+
+            if(!existeMarcado)
             {
                 XtraMessageBox.Show(this, "Selecione um ou mais arquivos de movimento.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
