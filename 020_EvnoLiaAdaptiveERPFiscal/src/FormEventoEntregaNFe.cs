@@ -156,8 +156,12 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 
             // The image is shown in the picture editor before it is encoded. If a later step
             // fails, the preview can show an image that ByteImagem does not hold.
-            Image imgXml = Image.FromFile(openFileDialog.FileName);
+            Image imgXml;
+            using (Image imgArquivo = Image.FromFile(openFileDialog.FileName))
+                imgXml = new Bitmap(imgArquivo);
+            Image imgAnterior = this.pictureEdit1.EditValue as Image;
             this.pictureEdit1.EditValue = imgXml;
+            imgAnterior?.Dispose();
 
             using (MemoryStream ms = new MemoryStream())
             {
@@ -176,6 +180,12 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                 // Only a failed delivery adds "Tentativa" to the date label. For a confirmed
                 // delivery the empty insert leaves a double space in the message text.
                 XtraMessageBox.Show(this, $"Informe a Data {tipoData} de Entrega.", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
+
+            if (tEHoraEntregaInsucesso.EditValue == null)
+            {
+                XtraMessageBox.Show(this, "Informe a Hora de Entrega.", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
             }
 
@@ -246,6 +256,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
         {
             if (disposing && (components != null))
             {
+                (pictureEdit1.EditValue as Image)?.Dispose();
                 components.Dispose();
             }
             base.Dispose(disposing);
