@@ -87,10 +87,11 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 
             AdaptiveFolderDialogEx.SalvaDiretorioUsuario(folderBrowserDialog1, Sessao.ConexaoUsuario.Usuario.Conta);
             
-            // The merged file keeps the imported file's start date when unifying, so the name
-            // covers both periods; without unifying it uses the row's own start date.
-            nome += "_" + Convert.ToDateTime(UnificarEFD ? dataInicialArquivo : row.data_inicial).ToString("ddMMyyyy");
-            nome += "_" + Convert.ToDateTime(row.data_final).ToString("ddMMyyyy");
+            // The merged file takes the earlier start date and the later end date of the two
+            // files when unifying, so the name covers both periods; without unifying it uses the
+            // row's own dates.
+            nome += "_" + Convert.ToDateTime(UnificarEFD && dataInicialArquivo < row.data_inicial ? dataInicialArquivo : row.data_inicial).ToString("ddMMyyyy");
+            nome += "_" + Convert.ToDateTime(UnificarEFD && dataFinalArquivo > row.data_final ? dataFinalArquivo : row.data_final).ToString("ddMMyyyy");
             nome += "_" + (row.finalidade == 0 ? "Original" : "Substituição") + ".txt";
 
             // Any character that is illegal in a file name or path is stripped, so a name coming
@@ -242,9 +243,9 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                     // 01–09 against 10–31 passes.
                     if (data_inicial <= dataInicialArquivo)
                     {
-                        if (data_final > dataInicialArquivo) erros.Add("Os arquivos informados possuem períodos com datas coincidentes. Por favor informe arquivos com períodos distintos.");
+                        if (data_final >= dataInicialArquivo) erros.Add("Os arquivos informados possuem períodos com datas coincidentes. Por favor informe arquivos com períodos distintos.");
                     }
-                    else if (dataFinalArquivo > data_inicial)
+                    else if (dataFinalArquivo >= data_inicial)
                         erros.Add("Os arquivos informados possuem períodos com datas coincidentes. Por favor informe arquivos com períodos distintos.");
                 }
 
