@@ -288,10 +288,10 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 		{
 			((geracaoEFDIcmsIpibindingSource.Current as DataRowView).Row as DSGeracaoEFDIcmsIpi.geracao_efd_icms_ipiRow).gera_inventario = "N";
 			
-			// Everything below runs only in Consulta mode. In add or edit mode the row keeps
+			// Everything below runs only in Adicao mode. In edit or view mode the row keeps
 			// whatever the binding source already holds, except gera_inventario, which the line
 			// above has already forced to "N" in every mode.
-			if (base.TipoAcao != TipoAcaoFormulario.Consulta) return;
+			if (base.TipoAcao != TipoAcaoFormulario.Adicao) return;
 
 			EFDIcmsIpi _efdIcmsIpi = new EFDIcmsIpi();
 			// The service returns the company's saved generation settings in serialized form, and
@@ -374,7 +374,10 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 			((geracaoEFDIcmsIpibindingSource.Current as DataRowView).Row as DSGeracaoEFDIcmsIpi.geracao_efd_icms_ipiRow).destaca_icms_substituicao_tributaria = ((_efdIcmsIpi.DestacaIcmsSubstituicaoTributaria) ? "S" : "N");
    			((geracaoEFDIcmsIpibindingSource.Current as DataRowView).Row as DSGeracaoEFDIcmsIpi.geracao_efd_icms_ipiRow).zera_valores_cupom_fiscal = ((_efdIcmsIpi.ZeraValoresCupomFiscal) ? "S" : "N");
 			((geracaoEFDIcmsIpibindingSource.Current as DataRowView).Row as DSGeracaoEFDIcmsIpi.geracao_efd_icms_ipiRow).destaca_ipi = ((_efdIcmsIpi.DestacaIpi) ? "S" : "N");
-			((geracaoEFDIcmsIpibindingSource.Current as DataRowView).Row as DSGeracaoEFDIcmsIpi.geracao_efd_icms_ipiRow).finalidade = (_efdIcmsIpi.Finalidade.Value == 0 ? 0 : 1);
+			if (_efdIcmsIpi.Finalidade != null)
+			{
+				((geracaoEFDIcmsIpibindingSource.Current as DataRowView).Row as DSGeracaoEFDIcmsIpi.geracao_efd_icms_ipiRow).finalidade = (_efdIcmsIpi.Finalidade.Value == 0 ? 0 : 1);
+			}
 		}
 		/// <summary>
 		/// Both form actions are always reported as enabled. Any other feature id is reported as
