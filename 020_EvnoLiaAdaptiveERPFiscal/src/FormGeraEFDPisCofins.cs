@@ -574,6 +574,10 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                 }
                 // A change of tax type recalculates from the current base_pis, not from
                 // valor_operacao. A manually edited base is therefore kept.
+                if (this.gridViewf100.GetRowCellValue(e.RowHandle, "base_pis") is DBNull)
+                {
+                    return;
+                }
                 decimal valor = Convert.ToDecimal(this.gridViewf100.GetRowCellValue(e.RowHandle, "base_pis"));
 
                 TipoTributacao oTipoTrt = doObtemDadosTipoTributacao(Convert.ToInt64(this.gridViewf100.GetRowCellValue(e.RowHandle, "id_tipo_tributacao_pis")));
@@ -590,6 +594,10 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                 }
                 // A change of tax type recalculates from the current base_cofins, not from
                 // valor_operacao. A manually edited base is kept.
+                if (this.gridViewf100.GetRowCellValue(e.RowHandle, "base_cofins") is DBNull)
+                {
+                    return;
+                }
                 decimal valor = Convert.ToDecimal(this.gridViewf100.GetRowCellValue(e.RowHandle, "base_cofins"));
 
                 TipoTributacao oTipoTrt = doObtemDadosTipoTributacao(Convert.ToInt64(this.gridViewf100.GetRowCellValue(e.RowHandle, "id_tipo_tributacao_cofins")));
