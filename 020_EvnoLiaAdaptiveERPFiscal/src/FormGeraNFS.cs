@@ -91,11 +91,11 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 
                     foreach (CupomFiscalNFS cupom in listaCuponsMarcados)
                     {
-                        // Only Month is compared, not Year, so receipts from January of two
-                        // different years pass this check. The first marked receipt is the
+                        // Month and Year are both compared, so receipts from January of two
+                        // different years fail this check. The first marked receipt is the
                         // reference, so the check depends on grid order only in which date the
                         // message is measured against.
-                        if (cupom.DataCupom.Month != dataReferenciaCupom.Month)
+                        if (cupom.DataCupom.Month != dataReferenciaCupom.Month || cupom.DataCupom.Year != dataReferenciaCupom.Year)
                         {
                             XtraMessageBox.Show(this, "Não é permitido selecionar cupons de messes diferentes.", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             return;
@@ -204,7 +204,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             textEditCliente.Text = string.Empty;
             dateEditInicial.EditValue = null;
             dateEditFinal.EditValue = null;
-            spinEditContador.EditValue = 0;
+            spinEditCupom.EditValue = 0;
             lookUpEditTerminal.EditValue = null;
             buttonEditItem.Tag = null;
             buttonEditItem.EditValue = null;
@@ -732,8 +732,9 @@ namespace EvnoLia.AdaptiveERP.Fiscal
         private void simpleButtonLimparPesquisa_Click(object sender, EventArgs e)
         {
             doLimparPesquisa();
-            // Clearing the search resets the count but not the total value field.
+            // Clearing the search resets the count and the total value field.
             spinEditContador.Value = 0;
+            calcEditTotalCupons.Value = 0;
         }
 
         private void barButtonItemCancelar_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
