@@ -95,14 +95,16 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                 // ASCII encoding turns any non-ASCII character in the lines into '?'. The false
                 // argument overwrites an existing file with the same name instead of appending to
                 // it.
-                System.IO.StreamWriter arquivo = new System.IO.StreamWriter(System.IO.Path.Combine(folderBrowserDialog.SelectedPath, nome_arquivo + ".txt"), false, System.Text.Encoding.ASCII);
-
-
-                foreach (string linha in sintegra)
+                using (System.IO.StreamWriter arquivo = new System.IO.StreamWriter(System.IO.Path.Combine(folderBrowserDialog.SelectedPath, nome_arquivo + ".txt"), false, System.Text.Encoding.ASCII))
                 {
-                    arquivo.WriteLine(linha);
+
+
+                    foreach (string linha in sintegra)
+                    {
+                        arquivo.WriteLine(linha);
+                    }
+                    arquivo.Close();
                 }
-                arquivo.Close();
 
                 DevExpress.XtraEditors.XtraMessageBox.Show(this, "Sintegra Gerado com Sucesso!", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
