@@ -515,10 +515,11 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             catch (Exception ex)
             {
                 XtraMessageBox.Show(this, ex.Message, "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
 
-            // This runs even when the server reported errors or the call threw. In that case it
-            // works on the locally serialized empty dictionary.
+            // This runs even when the server reported errors. In that case it works on whatever
+            // dictionary the server returned.
             arquivos = (Dictionary<TipoArquivoDanfeXml, ArquivoDanfeXml>)BinaryUtil.DeserializaObjeto(arquivosBinary);
             foreach (TipoArquivoDanfeXml tipoArquivo in arquivos.Keys)
             {
