@@ -290,9 +290,12 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                     {
                         long codigoUF = getCodigoUF(documento.IdEmpresa);
                         // If no company matches, getCodigoUF returns 0 and nothing is sent.
-                        // Resultado stays empty, so the batch loop can pick this document again.
+                        // Resultado is filled, so the batch loop moves on to the next document.
                         if (codigoUF == 0)
+                        {
+                            documento.Resultado = "Erro ao enviar NF-e.";
                             return;
+                        }
 
                         fiscalService.ProcessaProximaNFCeContingencia(documento.IdEmpresa, documentoFiscalId, codigoUF, out resultado, out _, out _);
 
