@@ -55,9 +55,8 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 
             gridColumnChaveAcesso.Visible = gridColumnProtocolo.Visible = gridColumnProtocoloCancelamento.Visible = false;
             gridColumnResultado.Visible = true;
-            // Only the first selected document's model decides whether the DANFE column is shown,
-            // so a mixed batch is judged by whichever pending document comes first.
-            if ((documentosSelecionados[0].TipoModeloDocumentoFiscal != TIPO_MODELO_CTE) && (documentosSelecionados[0].TipoModeloDocumentoFiscal != TIPO_MODELO_MDFE))
+            // The DANFE column is shown when any selected document is neither CT-e nor MDF-e.
+            if (documentosSelecionados.Any(n => (n.TipoModeloDocumentoFiscal != TIPO_MODELO_CTE) && (n.TipoModeloDocumentoFiscal != TIPO_MODELO_MDFE)))
             {
                 gridColumnDanfeGerado.Visible = true;
             }
@@ -159,18 +158,15 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             try
             {
                 List<long> listaIdsNFe = new List<long>();
-                string idFormularioNFe = string.Empty;
-                // Only the last document's form id is kept, so every selected document is printed
-                // with that one form.
+                // Collects the ids of the selected documents; each one is previewed with its own form.
                 foreach (DocumentoFiscalGenerico doc in documentosImpressao)
                 {
                     listaIdsNFe.Add(doc.IdDocumentoFiscal);
-                    idFormularioNFe = doc.IdFormularioDocFiscal;
                 }
 
                 // An empty form id stops the preview, because the continuous-form printer needs a
                 // form for the document model.
-                if ((listaIdsNFe.Count > 0) && (idFormularioNFe.Trim().Equals(string.Empty)))
+                if ((listaIdsNFe.Count > 0) && documentosImpressao.Any(n => n.IdFormularioDocFiscal.Trim().Equals(string.Empty)))
                 {
                     XtraMessageBox.Show(this, "É necessário definir um formulário para o Modelo de Documento de Documento Fiscal.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
@@ -179,9 +175,10 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                 if (listaIdsNFe.Count > 0)
                 {
                     int numeroVias = 1;
-                    // One copy in preview mode; the whole id list is sent in a single call, so the
-                    // documents share one preview.
-                    Sessao.ImprimeFormularioContinuo(IdEmpresa(), idFormularioNFe, listaIdsNFe, true, true, false, numeroVias.ToString());
+                    // One copy in preview mode; documents sharing a form are sent in a single call,
+                    // so they share one preview.
+                    foreach (var grupoFormulario in documentosImpressao.GroupBy(n => n.IdFormularioDocFiscal))
+                        Sessao.ImprimeFormularioContinuo(IdEmpresa(), grupoFormulario.Key, grupoFormulario.Select(n => n.IdDocumentoFiscal).ToList(), true, true, false, numeroVias.ToString());
                 }
             }
             catch (Exception ex)
