@@ -189,8 +189,15 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                 // The server returns a download reference, not the list itself. The data is
                 // fetched into a temporary file and read back as a binary-serialized list.
                 String tempPath = Path.GetTempFileName();
-                Sessao.DownloadDadosServidor(tempPath, resposta);
-                respostaAux = BinaryUtil.ReadBinaryFile<List<DocumentoFiscalGenerico>>(tempPath);
+                try
+                {
+                    Sessao.DownloadDadosServidor(tempPath, resposta);
+                    respostaAux = BinaryUtil.ReadBinaryFile<List<DocumentoFiscalGenerico>>(tempPath);
+                }
+                finally
+                {
+                    File.Delete(tempPath);
+                }
             }
             catch (Exception criticalException)
             {
