@@ -296,9 +296,9 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                     buttonEditCliente.Focus();
                     return false;
                 }
-                // This fails only when the control holds a value that is not in its list. An empty
-                // model passes here but makes the cast to Int64 at the end throw.
-                if (lookUpEditModeloDocFiscal.ItemIndex == -1 && !IsNullOrDbNull(lookUpEditModeloDocFiscal.EditValue))
+                // This fails when the model is empty or holds a value that is not in its list, as
+                // the cast to Int64 at the end needs a value.
+                if (lookUpEditModeloDocFiscal.ItemIndex == -1 || IsNullOrDbNull(lookUpEditModeloDocFiscal.EditValue))
                 {
                     WarningMsg("É necessário informar um valor para o campo [Modelo].");
                     lookUpEditModeloDocFiscal.Focus();
@@ -310,7 +310,8 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                     spinEditNumero.Focus();
                     return false;
                 }
-                if (lookUpEditNaturezaOperacao.ItemIndex == -1 && !IsNullOrDbNull(lookUpEditNaturezaOperacao.EditValue))
+                if ((lookUpEditNaturezaOperacao.ItemIndex == -1 && !IsNullOrDbNull(lookUpEditNaturezaOperacao.EditValue))
+                    || (TipoAcao == TipoAcaoFormulario.INCLUSAO && IsNullOrDbNull(lookUpEditNaturezaOperacao.EditValue)))
                 {
                     WarningMsg("É necessário informar um valor para o campo [Natureza Operação].");
                     lookUpEditNaturezaOperacao.Focus();
@@ -777,6 +778,8 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 
         private void reconhecerSituacaoSEFAZLote(List<Int64> ListaId)
         {
+            bool todasReconhecidas = true;
+            List<String> erros = new List<String>();
             try
             {
                 List<AdaptiveERP.Fiscal.Util.NotaFiscalSaida> ListaNotaFiscalSaida = (List<AdaptiveERP.Fiscal.Util.NotaFiscalSaida>)BinaryUtil.DeserializaObjeto(fiscalService.ObtemNotaFiscalSaidaReconhecerLote(BinaryUtil.SerializaObjeto(ListaId)));
@@ -792,9 +795,21 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                     String mensagem;
                     List<String> mensagens;
                     bool reconhecidoPelaSEFAZ;
-                    // The per-invoice message and result are ignored, so the success message is
-                    // shown unless an exception occurs.
+                    // The per-invoice message and result are collected, so the success message is
+                    // shown only when every invoice is recognised.
                     reconhecerSituacaoSEFAZ(NotaFiscalSaida.IdNotaFiscalSaida, NotaFiscalSaida.Situacao, modeloDocumentoFiscal, NotaFiscalSaida.IdModeloDocumentoFiscal, NotaFiscalSaida.ChaveAcessoNFe, NotaFiscalSaida.IdEmpresa, out mensagem, out mensagens, out reconhecidoPelaSEFAZ);
+                    if (!reconhecidoPelaSEFAZ)
+                    {
+                        todasReconhecidas = false;
+                        if (!String.IsNullOrEmpty(mensagem))
+                        {
+                            erros.Add(mensagem);
+                        }
+                        if (mensagens != null)
+                        {
+                            erros.AddRange(mensagens);
+                        }
+                    }
                 }
             }
             catch (Exception ex)
@@ -802,7 +817,19 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                 ErrorMsg(ex.Message);
                 return;
             }
-            InfoMsg("Nota(s) de saída reconhecida(s) com sucesso.");
+            if (!todasReconhecidas)
+            {
+                WarningMsg("Uma ou mais notas de saída não foram reconhecidas.");
+                if (erros.Count > 0)
+                {
+                    using (FormListaErros formListaErros = new FormListaErros(erros, "Erros"))
+                        formListaErros.ShowDialog();
+                }
+            }
+            else
+            {
+                InfoMsg("Nota(s) de saída reconhecida(s) com sucesso.");
+            }
 
             RegistraAlteracaoDadosNavegador();
             return;
