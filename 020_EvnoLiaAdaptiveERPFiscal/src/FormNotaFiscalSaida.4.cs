@@ -100,7 +100,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 						RegistraAlteracaoDadosNavegador();
 						InicializaDados(true);
 						InicializaTela();
-						return true;
+						return false;
 					}
 					else
 					{
@@ -113,8 +113,8 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 			RemObjects.SDK.Types.Binary erroBinary;
 			long tipoErro;
 			// Only this path fills CancelamentoAprovado; every early return above leaves it false,
-			// and the contingency path also returns true with it false, so the caller keeps the
-			// screen open.
+			// and the contingency path reports its own outcome and returns false, so the caller
+			// keeps the screen open.
 			CancelamentoAprovado = this.fiscalService.ReconhecerCancelamentoExtemporaneo(idNotaFiscalSaida, false, out mensagem, out erroBinary, out tipoErro);
 			// The server returns the error list serialized; the cast assumes the payload always
 			// deserializes to a List<string>, even when empty.
@@ -199,9 +199,9 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 			}
 			catch (Exception e)
 			{
-				// After a service exception the method still continues and writes whatever the
-				// seeded or returned payloads contain.
+				// After a service exception the method stops without writing any file.
 				WarningMsg(e.Message);
+				return;
 			}
 			arquivoDanfeNfXml = (Dictionary<TipoArquivoDanfeXml, ArquivoDanfeXml>)BinaryUtil.DeserializaObjeto(arquivoDanfeNfXmlBinary);
 			// The list serialized as the "inutilizacao" payload is read here as denial-of-use
