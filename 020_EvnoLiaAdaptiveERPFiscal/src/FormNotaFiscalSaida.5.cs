@@ -401,10 +401,16 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             bool RStatus;
             string RMensagem, RMsgErro;
             // Prorating must run before the tax route, because taxes depend on the freight,
-            // insurance and expense shares; both status results are overwritten and only
-            // itemRecalculado, set elsewhere, drives the final message.
+            // insurance and expense shares; a failed prorate stops here, and the tax route's
+            // status sets itemRecalculado, which drives the final message.
             ProcessarNotaFiscalSaida("rateio_frete_seguro_despesa_acessoria", out RStatus, out RMensagem, out RMsgErro);
+            if (!RStatus)
+            {
+                itemRecalculado = false;
+                return;
+            }
             ProcessarNotaFiscalSaida("obtem_calculo_imposto", out RStatus, out RMensagem, out RMsgErro);
+            itemRecalculado = RStatus;
             gridViewMensagens.RefreshData();
             if (itemRecalculado)
             {
@@ -471,8 +477,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             string RMensagem, RMsgErro;
             ProcessarNotaFiscalSaida("obtem_calculo_imposto", out RStatus, out RMensagem, out RMsgErro);
 
-            // itemRecalculado reflects only this last tax calculation and is what
-            // RatearFreteSeguroDespesa reads afterward.
+            // itemRecalculado reflects only this last tax calculation.
             if (!RStatus)
             {
                 this.itemRecalculado = false;
@@ -573,11 +578,8 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 
         private bool validaDocumentoEventoEntrega()
         {
-            // Delivery receipt events are refused for NF-e and the NFS-e models; every other model
-            // is allowed.
-            if (this.modelo.Tipo == (long)TipoModeloFiscal.NFE ||
-                this.modelo.Tipo == (long)TipoModeloFiscal.NFSE ||
-                this.modelo.Tipo == (long)TipoModeloFiscal.NFSE_SIMPLES)
+            // Delivery receipt events are only allowed for the NF-e model.
+            if (this.modelo.Tipo != (long)TipoModeloFiscal.NFE)
             {
                 WarningMsg("Opção não permitida para esse tipo de modelo de documento fiscal.");
                 return false;
@@ -731,7 +733,10 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                             if (cfopVO.TipoCfop == (long)TipoCfop.Venda && cfopVO.TipoMovimentoEstoque == (long)TipoMovimentoEstoque.MovimentaEntradaSaidaEstoque)
                             {
                                 decimal valorVenda = ObtemDadosItem(itemNfRow.id_item).ValorVenda;
-                                atualizaValorUnitario(valorVenda, (double)valorVenda, Convert.ToDouble(calcEditCustoMedio.EditValue));
+                                if (itemNfRow == infsRow)
+                                    atualizaValorUnitario(valorVenda, (double)valorVenda, Convert.ToDouble(calcEditCustoMedio.EditValue));
+                                else if (!estaEmitindoNfe)
+                                    itemNfRow.valor_unitario = (double)valorVenda;
                                 // Total = converted quantity × price − discount, rounded to 2
                                 // decimal places half to even; for example 3 × 10.005 − 0 = 30.015
                                 // becomes 30.02.
