@@ -302,11 +302,12 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 		/// <summary>
 		/// Confirms the master and item data, then asks the server to recalculate taxes for the
 		/// focused row. It sets itemRecalculado, which the Leave handlers read right after calling
-		/// it. The early returns before the server call leave the previous value of that flag in
-		/// place.
+		/// it. The flag is cleared on entry, so the early returns before the server call leave it
+		/// false.
 		/// </summary>
 		private void CalcularImpostosItem()
 		{
+			itemRecalculado = false;
 			if ( EstaInicializandoTela )
 			{
 				return;
@@ -440,7 +441,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 
 			if ( infsRow != null && this.TipoAcao == TipoAcaoFormulario.Alterar && ultimaQuantidade != (double)( calcEditQuantidade.Value ) )
 			{
-				if ( infsRow.Isid_local_estoqueNull() && lUELocalEstoque.EditValue != DBNull.Value )
+				if ( infsRow.Isid_local_estoqueNull() && !IsNullOrDbNull( lUELocalEstoque.EditValue ) )
 				{
 					infsRow.id_local_estoque = (long)lUELocalEstoque.EditValue;
 				}
