@@ -256,14 +256,16 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 
         private void btnLimparPesquisa_Click(object sender, EventArgs e)
         {
-            // Clearing the Tags empties the origin and destination filters for the next search.
-            // The text edits beside them are not cleared here.
+            // Clearing the Tags and the codes empties the origin and destination filters for the
+            // next search.
             lUEEmpresa.EditValue = null;
             lUETipoModelo.EditValue = null;
             dEEmissaoInicial.EditValue = null;
             dEEmissaoFinal.EditValue = null;
             bEOrigem.Tag = null;
             bEDestino.Tag = null;
+            bEOrigem.EditValue = null;
+            bEDestino.EditValue = null;
 
             // Setting the data source to null empties the grid. A later Selecionar click then hits
             // the empty-grid check.
@@ -290,10 +292,8 @@ namespace EvnoLia.AdaptiveERP.Fiscal
         private void gC_ViewRegistered(object sender, ViewOperationEventArgs e)
         {
             // This handler runs each time a detail view is created for an expanded master row. It
-            // finds that detail view through the ListaItens relation and the focused master row,
-            // makes it the focused view and fits its columns. The expanded row is assumed to be
-            // the focused one.
-            gC.FocusedView = gV.GetDetailView(gV.FocusedRowHandle, gV.GetRelationIndex(gV.FocusedRowHandle, "ListaItens"));
+            // makes the newly registered detail view the focused view and fits its columns.
+            gC.FocusedView = e.View;
             ((GridView)gC.FocusedView).BestFitColumns(true);
         }
         private void gV_DoubleClick(object sender, EventArgs e)
