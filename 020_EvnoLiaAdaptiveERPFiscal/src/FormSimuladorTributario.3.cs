@@ -36,6 +36,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                 // calculation is sent to the service again.
                 if (tipoDocumento != 5 && tipoDocumento != 6)
                 {
+                    df.Frete = 0;
                     foreach (ItemDocumentoFiscal item in df.ListaItens)
                     {
                         df.Frete += item.Frete;
@@ -97,6 +98,9 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                 cETPIS.Value = 0;
                 cETCOFINS.Value = 0;
                 cETIPI.Value = 0;
+                cETICMSST.Value = 0;
+                cETBCICMSST.Value = 0;
+                cETICMSDeson.Value = 0;
                 foreach (ItemDocumentoFiscal item in df.ListaItens)
                 {
                     cETTotalProd.Value += item.TotalProduto;
@@ -295,6 +299,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 
             // The entry fields are cleared after the add so the next item starts blank.
             bEItem.EditValue = null;
+            bEItem.Tag = null;
             bEItem.Text = string.Empty;
             tEItem.Text = string.Empty;
             bECodigoFiscal.Tag = null;
@@ -522,6 +527,11 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                     df = new DocumentoFiscal();
                     df.ListaItens = new List<ItemDocumentoFiscal>();
                     df.ValorFrete = Convert.ToDecimal(cEFValor.EditValue);
+                }
+                else if (df == null)
+                {
+                    df = new DocumentoFiscal();
+                    df.ListaItens = new List<ItemDocumentoFiscal>();
                 }
             }
 
