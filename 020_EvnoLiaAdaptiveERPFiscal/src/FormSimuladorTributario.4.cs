@@ -101,14 +101,19 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             bEItem.EditValue = item.Codigo;
             tEItem.EditValue = item.Titulo;
 
-            // The fiscal code is optional. When it is null, the fiscal-code fields keep the values
-            // from the previously selected item.
+            // The fiscal code is optional. When it is null, the fiscal-code fields are cleared.
             if (itemDocumentoFiscal.IdCodigoFiscal != null)
             {
                 item = ObtemDadosItemListaValor((long)itemDocumentoFiscal.IdCodigoFiscal, ID_LV_CODIGO_FISCAL);
                 bECodigoFiscal.Tag = item.Id;
                 bECodigoFiscal.EditValue = item.Codigo;
                 tECodigoFiscal.EditValue = item.Titulo;
+            }
+            else
+            {
+                bECodigoFiscal.Tag = null;
+                bECodigoFiscal.EditValue = null;
+                tECodigoFiscal.EditValue = null;
             }
 
             lUECFOP.EditValue = itemDocumentoFiscal.IdCFOP;
