@@ -572,11 +572,11 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 
         private void LookUpEditLocalEstoque_EditValueChanged(object sender, EventArgs e)
         {
-            if (lookUpEditEmpresa.EditValue == null || buttonEditCodigoItem.Tag == null)
-                return;
             // Changing the stock location invalidates every cached cost, since average cost is per
             // location; the whole cache is dropped and only the current item reloaded.
             cacheDadosItem.Clear();
+            if (lookUpEditEmpresa.EditValue == null || buttonEditCodigoItem.Tag == null)
+                return;
             cacheDadosItem.Add((long)buttonEditCodigoItem.Tag, BinaryUtil.DeserializaObjeto(
                     CoFiscalService.Create(Sessao.Message, Sessao.Channel)
                     .ObtemDadosCacheItemTransferenciaFilial(IdEmpresa(), (long)buttonEditCodigoItem.Tag,
