@@ -203,12 +203,15 @@ namespace EvnoLia.AdaptiveERP.Transportes
                                                            motoristaCTe.veiculosTracao[0].idVeiculoTransportadora, IdEmpresa());
 
 
+                        if (iVeiculoTracao != null)
+                        {
                             (bindingSourceConhecimentoTransporte.Current as DataRowView).Row
                                 .SetField("id_veiculo_transportadora_tracao", motoristaCTe.veiculosTracao[0].idVeiculoTransportadora);
 
-                        buttonEditVeiculoTracao.Tag = (Int64)iVeiculoTracao.Id;
-                        buttonEditVeiculoTracao.EditValue = iVeiculoTracao.Codigo;
-                        textEditVeiculoTracao.Text = iVeiculoTracao.Titulo;
+                            buttonEditVeiculoTracao.Tag = (Int64)iVeiculoTracao.Id;
+                            buttonEditVeiculoTracao.EditValue = iVeiculoTracao.Codigo;
+                            textEditVeiculoTracao.Text = iVeiculoTracao.Titulo;
+                        }
 
                         // Trailers are filled only when the tractor has one or two. Any other
                         // count leaves both trailer fields unchanged.
