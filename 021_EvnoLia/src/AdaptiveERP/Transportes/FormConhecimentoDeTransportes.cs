@@ -38,8 +38,16 @@ namespace EvnoLia.AdaptiveERP.Transportes
             Sessao.DoSplashScreen();
             // The splash screen wraps only the server call; the messages below show after it has
             // closed.
-            transportesService.ProcessaEntidadeConhecimentoTransporte(PRota, PObjeto, out bool PSucesso, out string PRetorno, out string PMensagem, out string PLogCalculo);
-            Sessao.CloseSplashScreen();
+            bool PSucesso;
+            string PRetorno, PMensagem, PLogCalculo;
+            try
+            {
+                transportesService.ProcessaEntidadeConhecimentoTransporte(PRota, PObjeto, out PSucesso, out PRetorno, out PMensagem, out PLogCalculo);
+            }
+            finally
+            {
+                Sessao.CloseSplashScreen();
+            }
             if (PSucesso)
             {
                 if (PRota == "gerar_cte_complementar")
@@ -136,8 +144,7 @@ namespace EvnoLia.AdaptiveERP.Transportes
             long PIdConhecimentoTransporte = ((bindingSourceConhecimentoTransporte.Current as DataRowView).Row as DSConhecimentoTransporte.conhecimento_transporteRow).id_conhecimento_transporte;
             Dictionary<TipoArquivoDacteXml, ArquivoDacteXml> listaArquivos = new Dictionary<TipoArquivoDacteXml, ArquivoDacteXml>();
             // binaryLog starts as a serialized empty dictionary. If the server call throws, the
-            // deserialization below still yields an empty dictionary, no file is written, and the
-            // later checks still work.
+            // error is shown and the method returns without writing any file.
             Binary binaryArquivos, binaryLog = BinaryUtil.SerializaObjeto(listaArquivos);
             List<string> PListaErros = new List<string>();
             try
@@ -157,6 +164,7 @@ namespace EvnoLia.AdaptiveERP.Transportes
             catch (Exception er)
             {
                 XtraMessageBox.Show(this, er.Message, "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
 
             listaArquivos = (Dictionary<TipoArquivoDacteXml, ArquivoDacteXml>)BinaryUtil.DeserializaObjeto(binaryLog);
