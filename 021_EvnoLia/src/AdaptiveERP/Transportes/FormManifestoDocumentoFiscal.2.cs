@@ -57,7 +57,7 @@
                 {
 
                     XtraMessageBox.Show(this, err.Message, "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
-
+                    return;
                 }
                 Dictionary<TipoArquivoDamdfeXml, ArquivoDamdfeXml> arquivosDamdfeXML;
                 // This reads the file dictionary from jsonErros. The files are written even when
@@ -178,8 +178,7 @@
                     do
                     {
 	                    // The service is called again on each pass. The loop ends when msgRetorno
-	                    // is empty and the service does not ask for a retry, or when a retry is
-	                    // not offered, or when the user declines one.
+	                    // is empty, or when a retry is not offered, or when the user declines one.
 	                    retorno = Server.CoTransportesService.Create(Sessao.Message, Sessao.Channel).EmitirMDFe(idManifestoDocumentoFiscalEletronico, out msgRetorno, out jsonErros, out jsonPDF, out arquivoManifesto, out retentar);
                         erros = (List<string>)BinaryUtil.DeserializaObjeto(jsonErros);
                         // The PDF is only deserialized on success. Otherwise pdf keeps its
@@ -203,6 +202,10 @@
                                 cancelado = true;
                                 break;
                             }
+                        }
+                        else
+                        {
+                            break;
                         }
                     }
                     while (true);
