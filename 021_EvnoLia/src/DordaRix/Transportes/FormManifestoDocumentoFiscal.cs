@@ -172,12 +172,16 @@ namespace EvnoLia.AdaptiveERP.Transportes
 						msgRetorno = sucesso ? "Evento Registrado com sucesso!" : "Erro ao enviar Evento. Tente Novamente.";
 					}
 
-					// The message is never empty at this point, so this branch always runs. It
-					// reloads the record and returns, which means the error list below is never
-					// shown for this action.
+					// The message is never empty at this point, so this branch always runs. The
+					// record is reloaded only when the event succeeded; on failure the error list
+					// below is shown.
 					if (!msgRetorno.Equals(string.Empty))
 					{
 						XtraMessageBox.Show(this, msgRetorno, "MDF-e", MessageBoxButtons.OK, sucesso ? MessageBoxIcon.Information : MessageBoxIcon.Warning);
+					}
+
+					if (sucesso)
+					{
 						base.RegistraAlteracaoDadosNavegador();
 						base.InicializaDados(false);
 						this.InicializaTela();
