@@ -278,15 +278,16 @@ namespace EvnoLia.AdaptiveERP.Transportes
             if (placa.Length < 5) { return false; }
 
             placa = placa.Replace("-", "").Trim();
+            if (placa.Length < 5) { return false; }
             // A letter at index 4 selects the newer pattern: "ABC1D23" has 'D' there. "ABC1234"
             // has a digit there and goes to the older pattern.
             if (char.IsLetter(placa, 4)) //Se for uma letra, é a placa do mercosul
             {
-                var regex = new Regex(@"[a-zA-Z]{3}[0-9]{1}[a-zA-Z]{1}[0-9]{2}");
+                var regex = new Regex(@"^[a-zA-Z]{3}[0-9]{1}[a-zA-Z]{1}[0-9]{2}$");
                 return regex.IsMatch(placa);
             }
 
-            var regexPlacaAntiga = new Regex(@"[a-zA-Z]{3}[0-9]{4}");
+            var regexPlacaAntiga = new Regex(@"^[a-zA-Z]{3}[0-9]{4}$");
             return regexPlacaAntiga.IsMatch(placa);
         }
 
