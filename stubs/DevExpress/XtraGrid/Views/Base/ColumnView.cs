@@ -512,12 +512,18 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void SelectAll()
         {
+            if (CampoSelecao != null)
+                for (int i = 0; i < DataRowCount; i++)
+                    SetRowValue(GetRow(i), CampoSelecao, true);
             Grid?.SelectAll();
             SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle));
         }
 
         public void ClearSelection()
         {
+            if (CampoSelecao != null)
+                for (int i = 0; i < DataRowCount; i++)
+                    SetRowValue(GetRow(i), CampoSelecao, false);
             Grid?.ClearSelection();
             SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle));
         }
