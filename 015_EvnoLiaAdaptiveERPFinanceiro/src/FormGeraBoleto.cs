@@ -1216,8 +1216,8 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             buttonEditDevedor.EditValue = null;
 
             textEditDevedor.EditValue = null;
-            // Binding to false drops the rows.
-            bindingSource.DataSource = false;
+            // Binding to an empty list drops the rows.
+            bindingSource.DataSource = new List<TituloBoleto>();
             HabilitaBotaoPesquisa(true);
             HabilitaDesabilitaCamposPesquisa(true);
             buttonEditDevedor.Focus();
