@@ -159,7 +159,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 List<Util.TituloDetalheFaturamentoGlobal> ListaTitulosDetalheFaturamentoGlobal;
                 if (LinhaSelecionada == -1)
                 {
-                    for (int i = 0; i < gridViewTituloFaturamentoGlobal.RowCount; i++)
+                    for (int i = 0; i < gridViewTituloFaturamentoGlobal.DataRowCount; i++)
                     {
                         if ((gridViewTituloFaturamentoGlobal.GetRow(i) as Util.TituloFaturamentoGlobal).Marcado)
                         {
@@ -306,9 +306,9 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 return;
             }
 
-            // Only rows visible in the grid (RowCount) are changed, so rows hidden by a filter
-            // keep their marks.
-            for (int i = 0; i < gridViewTituloFaturamentoGlobal.RowCount; i++)
+            // Only data rows in the grid view (DataRowCount) are changed, so rows hidden by a
+            // filter keep their marks.
+            for (int i = 0; i < gridViewTituloFaturamentoGlobal.DataRowCount; i++)
             {
                 MarcarRow(i, marcar);
             }
