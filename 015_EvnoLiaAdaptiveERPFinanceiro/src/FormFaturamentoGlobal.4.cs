@@ -632,7 +632,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             // MinValue is a sentinel meaning no due date has been captured yet.
             DateTime primeiroVencimento = DateTime.MinValue;
 
-            for (int i = 0; i < this.gridViewTituloFaturamentoGlobal.RowCount; i++)
+            for (int i = 0; i < this.gridViewTituloFaturamentoGlobal.DataRowCount; i++)
             {
                 if ((gridViewTituloFaturamentoGlobal.GetRow(i) as TituloFaturamentoGlobal).Marcado)
                 {
@@ -720,7 +720,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
             if (this.titulos.Count > 0)
             {
-                for (int i = 0; i < this.gridViewTituloFaturamentoGlobal.RowCount; i++)
+                for (int i = 0; i < this.gridViewTituloFaturamentoGlobal.DataRowCount; i++)
                 {
                     if ((gridViewTituloFaturamentoGlobal.GetRow(i) as TituloFaturamentoGlobal).Marcado)
                     {
