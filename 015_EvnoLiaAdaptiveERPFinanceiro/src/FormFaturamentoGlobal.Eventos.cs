@@ -250,7 +250,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 lista.Add((TituloFaturamentoGlobal)gridViewTituloFaturamentoGlobal.GetRow(linha));
                 return lista;
             }
-            for (int i = 0; i < gridViewTituloFaturamentoGlobal.RowCount; i++)
+            for (int i = 0; i < gridViewTituloFaturamentoGlobal.DataRowCount; i++)
                 if (gridViewTituloFaturamentoGlobal.GetRow(i) is TituloFaturamentoGlobal titulo && titulo.Marcado)
                     lista.Add(titulo);
             return lista;
