@@ -36,6 +36,12 @@ namespace EvnoLia.Tests.Financeiro
             // Registered: a payment cheque, written off, and the title leaves the list.
             Assert.Equal(1L, Sql("SELECT count(*) FROM cheque_emitido WHERE id_conta_financeira = 1 AND numero = @n AND tipo_cheque = 2 AND situacao = 2 AND valor = 1500", ("n", numero)));
             Assert.DoesNotContain(Enumerable.Range(0, grade.RowCount).Select(grade.GetRow).OfType<TituloChequeEmitido>(), t => t.IdTituloFinanceiro == id);
+
+            // Limpar Pesquisa empties the list: Marcar Todos and Gerar Cheques find nothing to act on.
+            Clica(tela, "sBLimparPesquisa_Click");
+            Clica(tela, "sBMarcarTodos_Click");
+            Clica(tela, "sBGerarCheques_Click");
+            Assert.Contains("É necessário marcar um ou mais registros para gerar Cheques Emitidos.", mensagens);
             tela.Close();
         }
     }
