@@ -77,5 +77,33 @@ namespace EvnoLia.Tests.Financeiro
             Assert.Equal("N", lido["boleto_emitido"]);
             Assert.Equal(1L, Convert.ToInt64(lido["situacao"]));
         }
+
+        [Fact]
+        public void BoletoDoInternetBankingSemEtlDeRemessaEhGeradoPelaCaixaDeSelecao()
+        {
+            // The bank's API registers the slip, so the account needs no remittance ETL.
+            long tipoCobranca = NovoTipoCobrancaBoleto(internetBanking: true);
+            Sql("UPDATE conta_financeira SET id_etl_remessa = NULL WHERE id_conta_financeira = (SELECT id_conta_financeira FROM tipo_cobranca WHERE id_tipo_cobranca = @t)", ("t", tipoCobranca));
+            Sessao.DataTrabalho = DateTime.Today;
+            long id = NovoTituloReceber("IB" + Guid.NewGuid().ToString("N").Substring(0, 6), 80m, 1L, tipoCobranca);
+            Sessao.DataTrabalho = default(DateTime);
+
+            var tela = AbreTelaRegistrada<FormGeraBoleto>(GeraBoleto);
+            Editor(tela, "lookUpEditTipoCobranca").EditValue = tipoCobranca;
+            Editor(tela, "radioGroupTipoPesquisaBoleto").EditValue = 2; // the slips not generated yet
+            Clica(tela, "SBPesquisar_Click");
+            var grade = Grade(tela, "gridViewBoletos");
+            int linha = Enumerable.Range(0, grade.RowCount).Single(i => (grade.GetRow(i) as TituloBoleto)?.IdTituloFinanceiro == id);
+            // Ticked in the check box selector column.
+            grade.SelectRow(linha);
+            TituloBoleto boleto = (TituloBoleto)grade.GetRow(linha);
+            Clica(tela, "SBGerar_Click");
+            DateTime limite = DateTime.Now.AddSeconds(30);
+            while (!boleto.Processado && DateTime.Now < limite)
+                Application.DoEvents();
+            Assert.True(boleto.BoletoGerado, string.Join(" | ", mensagens.Concat(boleto.Erros ?? new List<string>())));
+            tela.Close();
+            Assert.Equal("S", LeTituloReceber(id)["boleto_emitido"]);
+        }
     }
 }
