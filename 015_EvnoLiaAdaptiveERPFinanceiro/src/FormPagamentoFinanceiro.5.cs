@@ -159,7 +159,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                     Sessao.CloseSplashScreen();
 
                     // Merges the generated files into the form's file list. Files already listed
-                    // are marked, and new ones are appended, so that doExportar, which exports
+                    // are marked, and new ones are appended marked, so that doExportar, which exports
                     // only marked entries, can pick them up.
                     foreach (var af in ListaArquivoFinanceiro)
                     {
@@ -179,6 +179,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
                         if (arquivo == null)
                         {
+                            af.Marcado = true;
                             listaArquivoFinanceiro.Add(af);
                         }
                         else
