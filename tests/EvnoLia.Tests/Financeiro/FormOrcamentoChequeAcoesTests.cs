@@ -84,6 +84,27 @@ namespace EvnoLia.Tests.Financeiro
         }
 
         [Fact]
+        public void CancelamentoDesistidoNaObservacaoNaoEhGravadoNoOrcamento()
+        {
+            var inclusao = AbreRegistro<FormOrcamentoFinanceiro>(OrcamentoFinanceiro, "orcamento_financeiro", TipoAcaoFormulario.Adicionar, 0);
+            Editor(inclusao, "textEdit2").EditValue = "Orçamento desistido";
+            Editor(inclusao, "spinEdit1").EditValue = (decimal)(2031 + new Random().Next(500));
+            inclusao.ValidateChildren();
+            DataSet dados = (DataSet)inclusao.BindingSourceMaster.DataSource;
+            Confirma(inclusao);
+            long id = (long)dados.Tables["orcamento_financeiro"].Rows[0]["id_orcamento_financeiro"];
+
+            // Cancelar confirmed, then its note closed without OK; the budget saved afterwards stays not cancelled.
+            var edicao = AbreRegistro<FormOrcamentoFinanceiro>(OrcamentoFinanceiro, "orcamento_financeiro", TipoAcaoFormulario.Editar, id);
+            var dialogos = new Dictionary<Type, Action<Form>> { [typeof(FormObservacao)] = f => f.DialogResult = DialogResult.Cancel };
+            ComDialogos(dialogos, () => Acao(edicao, "Cancelar"));
+            Assert.Contains("Deseja realmente Cancelar este Orçamento Financeiro?", mensagens);
+            Confirma(edicao);
+            Assert.Equal(0L, Sql("SELECT count(*) FROM orcamento_financeiro WHERE id_orcamento_financeiro = @id AND (data_cancelamento IS NOT NULL OR id_usuario_cancelamento IS NOT NULL)", ("id", id)));
+            edicao.Dispose();
+        }
+
+        [Fact]
         public void ChequeDeTrocoEhMarcadoImpressoETemSeuResponsavelAlterado()
         {
             long numero = 100000 + new Random().Next(800000);
