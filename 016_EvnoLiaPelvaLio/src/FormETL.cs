@@ -424,14 +424,13 @@ namespace EvnoLia.PelvaLio
 
                         // On .NET 7 Encoding.Default is UTF-8, and a byte-order mark in the file
                         // still overrides it.
-                        StreamReader sr = new StreamReader(fileName, Encoding.Default);
-
-                        while (!sr.EndOfStream)
+                        using (StreamReader sr = new StreamReader(fileName, Encoding.Default))
                         {
-                            conteudo.Add(sr.ReadLine());
+                            while (!sr.EndOfStream)
+                            {
+                                conteudo.Add(sr.ReadLine());
+                            }
                         }
-
-                        sr.Close();
 
 
                         KeyValuePair<string, List<string>> arquivoParaSincronizar = new KeyValuePair<string, List<string>>(Path.GetFileName(fileName), conteudo);
