@@ -209,7 +209,7 @@ namespace EvnoLia.PelvaLio
                             (repositoryItemComboBox as DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit).Columns.Add(new LookUpColumnInfo("Titulo", "", 0));
                             (repositoryItemComboBox as DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit).BestFit();
                             (repositoryItemComboBox as DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit).SearchMode = SearchMode.AutoComplete;
-                            (repositoryItemComboBox as DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit).AutoSearchColumnIndex = 1;
+                            (repositoryItemComboBox as DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit).AutoSearchColumnIndex = 0;
                             (repositoryItemComboBox as DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit).ShowHeader = false;
                             ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)repositoryItemComboBox).ShowFooter = false;
                             ((RepositoryItemButtonEdit)repositoryItemComboBox).NullText = "[Selecione uma opção]";
