@@ -30,7 +30,8 @@ namespace EvnoLia.AdaptiveERP.Corporativo
             SetupCode setup = new TwoFactorAuthenticator().GenerateSetupCode(conta, conta, Token, false, 5);
             pictureEditQrCode = AdicionaCampo(null, new PictureEdit());
             using (MemoryStream ms = new MemoryStream(Convert.FromBase64String(setup.QrCodeSetupImageUrl.Replace("data:image/png;base64,", ""))))
-                pictureEditQrCode.Image = new System.Drawing.Bitmap(ms);
+            using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(ms))
+                pictureEditQrCode.Image = new System.Drawing.Bitmap(bmp);
             textEditValida = AdicionaCampo("Código para validação:", new TextEdit());
             btnOk.DialogResult = DialogResult.None;
             btnOk.Click += (s, e) =>
