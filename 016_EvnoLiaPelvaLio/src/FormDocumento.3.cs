@@ -540,6 +540,8 @@ namespace EvnoLia.PelvaLio
             esvaziarLixeira();
         }
 
+        private Font fonteSublinhada, fonteNormal;
+
         private void gridView1_RowCellStyle(object sender, RowCellStyleEventArgs e)
         {
             logger.Trace(string.Empty);
@@ -557,11 +559,11 @@ namespace EvnoLia.PelvaLio
 
             if (flag)
             {
-                e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Underline);
+                e.Appearance.Font = fonteSublinhada ?? (fonteSublinhada = new Font(e.Appearance.Font, FontStyle.Underline));
             }
             else
             {
-                e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Regular);
+                e.Appearance.Font = fonteNormal ?? (fonteNormal = new Font(e.Appearance.Font, FontStyle.Regular));
             }
         }
 
