@@ -58,6 +58,37 @@ namespace EvnoLia.Tests.Servidor
             Assert.DoesNotContain(lido.Tables["movimento_contabil"].Rows.Cast<DataRow>(), r => (long)r["id_movimento_contabil"] == id);
             navegador.Close();
         }
+        /// <summary>Excluir with no record focused: the user is told to choose one; no delete is confirmed, sent or shown as done.</summary>
+        [Fact]
+        public void ExcluirSemRegistroFocadoSoPedeQueSeSelecioneUm()
+        {
+            var movimento = new EvnoLia.AdaptiveERP.ContabilizacaoUtil.DSMovimentoContabil();
+            DataTable tabela = movimento.Tables["movimento_contabil"];
+            DataRow linha = tabela.NewRow();
+            linha["id_movimento_contabil"] = -1L;
+            linha["id_empresa"] = 1L;
+            linha["id_detalhe_evento"] = 1000L;
+            linha["data_movimento"] = new DateTime(2024, 8, 1);
+            linha["documento"] = "NF-SEMFOCO";
+            tabela.Rows.Add(linha);
+            Sessao.obtemRemoteDataAdapter("ContabilizacaoService").Update(movimento);
+
+            var navegador = new FormPadraoNavegador();
+            navegador.Programa = ProgramaDoMenu("B3AC6AED281B02BD2A834B9F8FB9D333");
+            navegador.Show();
+            Application.DoEvents();
+            var grade = Campo<GridView>(navegador, "gridView1");
+            int linhas = grade.DataRowCount;
+            grade.FocusedRowHandle = DevExpress.XtraGrid.GridControl.InvalidRowHandle;
+
+            Campo<BarItem>(navegador, "btnExcluiRegistro").PerformClick();
+            Application.DoEvents();
+
+            Assert.Contains("Selecione um registro.", mensagens);
+            Assert.DoesNotContain("Registro excluído com sucesso.", mensagens);
+            Assert.Equal(linhas, grade.DataRowCount);
+            navegador.Close();
+        }
         /// <summary>
         /// The tag bar's tags given to the chosen record and taken away again: each time the server says how many records
         /// changed, and the record's tags are those it holds.
