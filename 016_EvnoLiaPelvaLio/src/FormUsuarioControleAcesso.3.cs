@@ -321,8 +321,10 @@ namespace EvnoLia.PelvaLio
                         "Confirmação", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         this.removerPermissaoMenu(treeArvorePrograma.SelectedNode);
+                        this.marcarAlteracao();
                     }
                 }
+                return;
             }
             else
             {
@@ -412,8 +414,10 @@ namespace EvnoLia.PelvaLio
                         "Confirmação", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         this.limparPermissaoMenu(treeArvorePrograma.SelectedNode);
+                        this.marcarAlteracao();
                     }
                 }
+                return;
             }
             else
             {
