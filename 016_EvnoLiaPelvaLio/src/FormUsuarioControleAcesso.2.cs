@@ -193,10 +193,10 @@ namespace EvnoLia.PelvaLio
                 f.Owner = this;
                 if (f.ShowDialog() == DialogResult.OK)
                 {
-                    // After a choice the row displays the item's code, while its Tag now holds the
-                    // item's Id in place of the parameter.
+                    // After a choice the row displays the item's code, while its editor's Tag holds the
+                    // item's Id; the row's Tag keeps the parameter.
+                    vGridControlParametros.FocusedRow.Properties.RowEdit.Tag = f.ItemListaValor.Id;
                     vGridControlParametros.FocusedRow.Properties.Value = f.ItemListaValor.Codigo;
-                    vGridControlParametros.FocusedRow.Tag = f.ItemListaValor.Id;
                 }
             }
         }
