@@ -58,6 +58,32 @@ namespace EvnoLia.Tests.Framework
             }
         }
 
+        /// <summary>
+        /// The login screen on a first run, whose Adaptive.ini holds no last account yet, opens with the account empty; the
+        /// account then signed in with is offered by the next login screen.
+        /// </summary>
+        [Fact]
+        public void TelaDeLoginSemUltimoUsuarioGuardadoAbreVaziaEDepoisOfereceOUsuario()
+        {
+            using (var principal = NovaJanelaPrincipal())
+            {
+                var ini = AdaptiveCNF.ReadINI();
+                ini["Solralor"] = new System.Collections.Generic.Dictionary<string, string>();
+                AdaptiveCNF.ForceWriteINI(ini);
+                MethodInfo exibeLogin = typeof(FormPrincipal).GetMethod("exibeLogin", BindingFlags.Instance | BindingFlags.NonPublic);
+                var usuario = Campo<TextEdit>(principal, "EditUsuario");
+
+                exibeLogin.Invoke(principal, new object[] { EvnoLia.PelvaLio.Componentes.BotaoLogin.TipoTela.Login });
+                Assert.Equal(string.Empty, usuario.Text);
+
+                usuario.Text = "ADMIN";
+                Campo<TextEdit>(principal, "EditSenha").Text = "admin";
+                Assert.True(principal.validaLogin());
+                exibeLogin.Invoke(principal, new object[] { EvnoLia.PelvaLio.Componentes.BotaoLogin.TipoTela.Login });
+                Assert.Equal("ADMIN", usuario.Text);
+            }
+        }
+
         private static T Campo<T>(FormPrincipal form, string nome) => (T)typeof(FormPrincipal).GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 
         /// <summary>
