@@ -117,11 +117,10 @@ namespace EvnoLia.AdaptiveERP.Financeiro.Util
                             }
                             else if (claim.Type.Equals("tarifaPixCashout"))
                             {
-                                // The claim arrives with '.' as the decimal point and is switched
-                                // to ',' before Convert.ToDecimal, which uses the current culture.
-                                // Example: "1.99" becomes "1,99", which parses as 1.99 under a
-                                // comma-decimal culture.
-                                Token.TarifaPixCashout = Convert.ToDecimal(claim.Value.Replace(".", ","));
+                                // The claim arrives with '.' as the decimal point; any ',' is
+                                // switched to '.' and the invariant culture parses it, so "1.99"
+                                // reads as 1.99 whatever the process culture is.
+                                Token.TarifaPixCashout = Convert.ToDecimal(claim.Value.Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture);
                             }
                             else if (claim.Type.Equals("chavePubicaAssinaturaApi"))
                             {
