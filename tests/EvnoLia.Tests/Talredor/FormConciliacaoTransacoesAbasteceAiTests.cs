@@ -34,8 +34,9 @@ namespace EvnoLia.Tests.Talredor
         }
 
         /// <summary>Two receipts of the company on a day of its own (so that other runs' rows stay out of the search), and
-        /// a file with one transaction of that day, of the amount of receipt idRecebimento, sent as the screen sends it.</summary>
-        private FormConciliacaoTransacoesAbasteceAi Prepara(out long idRecebimento)
+        /// a file with transacoes transactions of that day, of the amount of receipt idRecebimento, sent as the screen sends it;
+        /// the other receipt (idRecebimento + 1) is of valorOutro.</summary>
+        private FormConciliacaoTransacoesAbasteceAi Prepara(out long idRecebimento, decimal valorOutro = 12.00m, int transacoes = 1)
         {
             var dia = new DateTime(2031, 1, 1).AddDays(new Random().Next(3000));
             idRecebimento = new Random().Next(1000000, int.MaxValue);
@@ -46,12 +47,12 @@ namespace EvnoLia.Tests.Talredor
             t.Columns.Add("data_cupom", typeof(DateTime));
             t.Columns.Add("valor_recebido", typeof(decimal));
             t.Columns.Add("nsu", typeof(string));
-            t.Rows.Add(idRecebimento + 1, 1L, dia, 12.00m, "778900");
+            t.Rows.Add(idRecebimento + 1, 1L, dia, valorOutro, "778900");
             t.Rows.Add(idRecebimento, 1L, dia, 87.35m, "778899");
             Sessao.obtemRemoteDataAdapter("TalredorService").Update(recebimentos);
 
             ITalredorService servico = CoTalredorService.Create(Sessao.Message, Sessao.Channel);
-            var linhas = new List<string> { "11222333000181;Posto Centro;Aprovada;QR Code;5551;" + dia.ToString("dd/MM/yyyy") + ";10:15;87,35" };
+            var linhas = Enumerable.Range(0, transacoes).Select(i => "11222333000181;Posto Centro;Aprovada;QR Code;555" + (i + 1) + ";" + dia.ToString("dd/MM/yyyy") + ";10:15;87,35").ToList();
             servico.GravaArquivoConciliacao("abasteceai.csv", Guid.NewGuid().ToString("N"), BinaryUtil.SerializaObjeto(linhas), out string mensagem, out DateTime inicio, out DateTime fim, out long _);
             Assert.Equal(string.Empty, mensagem);
             Assert.Equal(dia, inicio);
@@ -88,6 +89,18 @@ namespace EvnoLia.Tests.Talredor
             Assert.Contains("Estorno da conciliação realizado com sucesso!", mensagens);
             Assert.Empty((List<TransacaoAbasteceAi>)Campo<BindingSource>(tela, "bindingSourceCsvConciliados").DataSource);
             Assert.Equal(2, ((List<RecebimentoAbasteceAi>)Campo<BindingSource>(tela, "bindingSourceTransacoes").DataSource).Count);
+            tela.Close();
+        }
+
+        [Fact]
+        public void RecebimentosDeMesmoDiaEValorSaoConciliadosCadaUmComSuaTransacao()
+        {
+            FormConciliacaoTransacoesAbasteceAi tela = Prepara(out long idRecebimento, 87.35m, 2);
+            Clica(tela, "btnConciliarPorDataValor");
+            Assert.Contains("Transações Conciliadas com sucesso!", mensagens);
+            Assert.Empty((List<TransacaoAbasteceAi>)Campo<BindingSource>(tela, "bindingSourceCsv").DataSource);
+            Assert.Equal(new long?[] { idRecebimento, idRecebimento + 1 }, ((List<TransacaoAbasteceAi>)Campo<BindingSource>(tela, "bindingSourceCsvConciliados").DataSource)
+                .Select(c => c.IdRecebimentoVenda).OrderBy(i => i));
             tela.Close();
         }
 
