@@ -96,6 +96,25 @@ namespace EvnoLia.Tests.Corporativo
         }
 
         [Fact]
+        public void AvisoAlteradoComPlacaEmBrancoEhRecusado()
+        {
+            Programa programa = Programa(AvisoCliente, "aviso_cliente");
+            FormPadraoManutencaoFormulario inclusao = Abre(programa, "id_aviso_cliente", TipoAcaoFormulario.Adicionar);
+            Edita(inclusao, "lookUpEditTipoAviso", 2L);
+            Edita(inclusao, "textEditPlaca", "ABC1D23");
+            Edita(inclusao, "textEdit1", "Placa com restrição");
+            Edita(inclusao, "memoEdit1", "Conferir a autorização antes de abastecer.");
+            long id = Inclui(inclusao, "aviso_cliente", "id_aviso_cliente");
+
+            FormPadraoManutencaoFormulario edicao = Abre(programa, "id_aviso_cliente", TipoAcaoFormulario.Editar, id);
+            Edita(edicao, "textEditPlaca", string.Empty);
+            Clica(edicao, "btnConfirma");
+            Assert.Contains("Placa não foi informada.", mensagens);
+            Assert.DoesNotContain("Alteração realizada com sucesso.", mensagens);
+            edicao.Dispose();
+        }
+
+        [Fact]
         public void AvisoComPlacaInvalidaOuPeriodoInvertidoOuSemTituloEhRecusado()
         {
             Programa programa = Programa(AvisoCliente, "aviso_cliente");
