@@ -125,6 +125,10 @@ namespace EvnoLia.Tests.Fiscal
             Editor(inclusao, "layoutControlItem2").EditValue = DateTime.Today;
             Editor(inclusao, "lc_verifica_consistencia_sped").EditValue = "S";
             long id = Inclui(inclusao);
+            // A new generation starts from the company's last settings.
+            FormPadraoManutencaoFormulario nova = Abre(programa, TipoAcaoFormulario.Adicionar);
+            Assert.Equal("S", ((DataRowView)nova.BindingSourceMaster.Current).Row["verifica_consistencia_sped"]);
+            nova.Dispose();
 
             // The consistency check finds the NF-e 1001 without its access key: no file.
             var form = (FormGeraEFD)Abre(programa, TipoAcaoFormulario.Editar, id);
