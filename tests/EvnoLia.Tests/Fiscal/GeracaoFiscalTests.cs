@@ -244,6 +244,9 @@ namespace EvnoLia.Tests.Fiscal
             Clica(tela, "buttonPesquisar");
             achados = (List<EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoMovimentoEcf>)Campo<BindingSource>(tela, "bindingSource").DataSource;
             Assert.Equal(dia, Assert.Single(achados).AnoMesMovimento);
+            // With no file marked nothing is downloaded.
+            Clica(tela, "buttonBaixarArquivo");
+            Assert.Contains("Selecione um ou mais arquivos de movimento.", mensagens);
             Clica(tela, "buttonMarcarTodos");
             ComPasta(Campo<FolderBrowserDialog>(tela, "folderBrowserDialog1"), () => Clica(tela, "buttonBaixarArquivo"));
             Assert.Contains("Arquivo salvo com sucesso.", mensagens);
