@@ -450,6 +450,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
         /// </summary>
         private void calcularImpostos(bool confirmacao)
         {
+            itemRecalculado = false;
             if (notafiscalsaidaBindingSource.Current == null)
                 return;
             IFiscalService fiscalService = CoFiscalService.Create(Sessao.Message, Sessao.Channel);
