@@ -314,6 +314,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             // item list.
             itemDocumentoFiscalBindingSource.RemoveCurrent();
             bEItem.EditValue = null;
+            bEItem.Tag = null;
             bEItem.Text = string.Empty;
             tEItem.Text = string.Empty;
             lUECFOP.EditValue = null;
