@@ -71,6 +71,21 @@ namespace EvnoLia.Tests.Fiscal
         }
 
         [Fact]
+        public void ItemAdicionadoNaoEhAdicionadoDeNovoSemEscolherOutro()
+        {
+            EscolheItem(CenarioFiscalVenda.ItemComCodigoFiscal);
+            Campo<PelvaLioCalcEdit>("cEQuantidade").Value = 10;
+            Campo<PelvaLioCalcEdit>("cEValorUnit").Value = 6;
+            Clica("sBAdicionarItem");
+            // Quantity and price typed again, no item chosen: the add is refused and the grid keeps one row.
+            Campo<PelvaLioCalcEdit>("cEQuantidade").Value = 10;
+            Campo<PelvaLioCalcEdit>("cEValorUnit").Value = 6;
+            Clica("sBAdicionarItem");
+            Assert.Contains("É necessário informar o item.", mensagens);
+            Assert.Equal(1, Campo<DevExpress.XtraGrid.Views.Grid.GridView>("gVItens").RowCount);
+        }
+
+        [Fact]
         public void ItemSemCodigoFiscalEhRecusado()
         {
             // An item registered without its NCM.
