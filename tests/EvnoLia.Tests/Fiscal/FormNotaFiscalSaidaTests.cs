@@ -71,6 +71,22 @@ namespace EvnoLia.Tests.Fiscal
             Assert.Contains("Não é permitido uma nota fiscal de saída sem itens.", mensagens);
         }
 
+        [Fact]
+        public void NotaSemNaturezaEhRecusadaAoIrParaOsItens()
+        {
+            // A new invoice to client 1 with the operation nature left empty: going to the items tab warns instead of failing.
+            FormNotaFiscalSaida form = Abre(TipoAcaoFormulario.Adicionar);
+            var cliente = Campo<PelvaLioButtonEdit>(form, "buttonEditCliente");
+            cliente.Tag = 1L;
+            foreach (Binding b in cliente.DataBindings)
+                b.WriteValue();
+            typeof(Control).GetMethod("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cliente, new object[] { System.EventArgs.Empty });
+            Campo<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControlNotaFiscalSaida").SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(form, "xtraTabPage2");
+            Application.DoEvents();
+            Assert.Contains("É necessário informar um valor para o campo [Natureza Operação].", mensagens);
+            form.Dispose();
+        }
+
         /// <summary>The nature's editor shows its designer's one drop-down button; a click on it opens the list, and no
         /// other button of that kind is left to reach the linked-record handler.</summary>
         [Fact]
