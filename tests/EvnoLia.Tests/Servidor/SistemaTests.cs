@@ -204,6 +204,34 @@ namespace EvnoLia.Tests.Servidor
             form.Dispose();
         }
 
+        /// <summary>Configura Parametros Globais: with a change unconfirmed, another group chosen and its discarding refused, the
+        /// group shown stays chosen and Confirmar saves the change.</summary>
+        [Fact]
+        public void AlteracaoNaoDescartadaEhConfirmadaNoGrupoMostrado()
+        {
+            string servidor = "smtp-" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".local";
+            FormBase form = AbreDoMenu(typeof(FormConfiguraParametrosGlobais));
+            BarItem Grupo(long id) => Campo<BarManager>(form, "barManager1").Items.Cast<BarItem>().Single(i => i.Tag is ClasseParametroVO c && c.IdClasseParametro == id);
+            Grupo(3).PerformClick();
+            Application.DoEvents();
+            var grade = Campo<DevExpress.XtraVerticalGrid.VGridControl>(form, "vGridControl");
+            grade.Rows["monitoramento.servidor_smtp"].Properties.Value = servidor;
+            ((ParametroCustomizacao)grade.Rows["monitoramento.servidor_smtp"].Properties.RowEdit.Tag).Alterado = true;
+            form.GetType().GetMethod("houveAlteracao", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+            RespondeDialogo = f =>
+            {
+                f.DialogResult = DialogResult.No;
+                return true;
+            };
+            Grupo(4).PerformClick();
+            Application.DoEvents();
+            RespondeDialogo = null;
+            Campo<BarItem>(form, "btnConfirma").PerformClick();
+            Application.DoEvents();
+            Assert.Equal(servidor, Sessao.DicionarioService.ObtemValorParametroAlfanumerico("monitoramento.servidor_smtp", 0));
+            form.Dispose();
+        }
+
         /// <summary>The alerts' search runs (the stand-in runs no job, so none is listed).</summary>
         [Fact]
         public void PesquisaDeAlertasNaoListaNenhum()
