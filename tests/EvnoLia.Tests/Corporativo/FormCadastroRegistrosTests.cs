@@ -71,15 +71,22 @@ namespace EvnoLia.Tests.Corporativo
 
         private const string AvisoCliente = "F4BED54682DBB84AE0C4A344C48EECBA";
 
-        [Fact]
-        public void AvisoPorPlacaEhGravadoELidoDeVolta()
+        /// <summary>A new notice by plate, its type, plate, title and text filled.</summary>
+        private FormPadraoManutencaoFormulario NovoAvisoPorPlaca(Programa programa)
         {
-            Programa programa = Programa(AvisoCliente, "aviso_cliente");
             FormPadraoManutencaoFormulario inclusao = Abre(programa, "id_aviso_cliente", TipoAcaoFormulario.Adicionar);
             Edita(inclusao, "lookUpEditTipoAviso", 2L);
             Edita(inclusao, "textEditPlaca", "ABC1D23");
             Edita(inclusao, "textEdit1", "Placa com restrição");
             Edita(inclusao, "memoEdit1", "Conferir a autorização antes de abastecer.");
+            return inclusao;
+        }
+
+        [Fact]
+        public void AvisoPorPlacaEhGravadoELidoDeVolta()
+        {
+            Programa programa = Programa(AvisoCliente, "aviso_cliente");
+            FormPadraoManutencaoFormulario inclusao = NovoAvisoPorPlaca(programa);
             Edita(inclusao, "lookUpEdit2", 2L);
             Edita(inclusao, "dateEdit1", new DateTime(2026, 1, 1));
             Edita(inclusao, "dateEdit2", new DateTime(2026, 12, 31));
@@ -99,12 +106,7 @@ namespace EvnoLia.Tests.Corporativo
         public void AvisoAlteradoComPlacaEmBrancoEhRecusado()
         {
             Programa programa = Programa(AvisoCliente, "aviso_cliente");
-            FormPadraoManutencaoFormulario inclusao = Abre(programa, "id_aviso_cliente", TipoAcaoFormulario.Adicionar);
-            Edita(inclusao, "lookUpEditTipoAviso", 2L);
-            Edita(inclusao, "textEditPlaca", "ABC1D23");
-            Edita(inclusao, "textEdit1", "Placa com restrição");
-            Edita(inclusao, "memoEdit1", "Conferir a autorização antes de abastecer.");
-            long id = Inclui(inclusao, "aviso_cliente", "id_aviso_cliente");
+            long id = Inclui(NovoAvisoPorPlaca(programa), "aviso_cliente", "id_aviso_cliente");
 
             FormPadraoManutencaoFormulario edicao = Abre(programa, "id_aviso_cliente", TipoAcaoFormulario.Editar, id);
             Edita(edicao, "textEditPlaca", string.Empty);

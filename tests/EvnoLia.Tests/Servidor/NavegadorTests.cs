@@ -19,23 +19,28 @@ namespace EvnoLia.Tests.Servidor
     {
         public NavegadorTests() : base(typeof(FormMovimentoContabil)) { }
 
-        private static T Campo<T>(FormPadraoNavegador navegador, string nome) => (T)typeof(FormPadraoNavegador).GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(navegador);
-
-        [Fact]
-        public void ExcluirRegistroDeletesTheFocusedRecordOnTheServer()
+        /// <summary>A movement, saved as its record form saves it; its new key.</summary>
+        private static long GravaMovimento(DateTime data, string documento)
         {
-            // A movement, saved as its record form saves it.
             var movimento = new EvnoLia.AdaptiveERP.ContabilizacaoUtil.DSMovimentoContabil();
             DataTable tabela = movimento.Tables["movimento_contabil"];
             DataRow linha = tabela.NewRow();
             linha["id_movimento_contabil"] = -1L;
             linha["id_empresa"] = 1L;
             linha["id_detalhe_evento"] = 1000L;
-            linha["data_movimento"] = new DateTime(2024, 8, 1);
-            linha["documento"] = "NF-EXCLUI-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            linha["data_movimento"] = data;
+            linha["documento"] = documento;
             tabela.Rows.Add(linha);
             Sessao.obtemRemoteDataAdapter("ContabilizacaoService").Update(movimento);
-            long id = (long)tabela.Rows[0]["id_movimento_contabil"];
+            return (long)tabela.Rows[0]["id_movimento_contabil"];
+        }
+
+        private static T Campo<T>(FormPadraoNavegador navegador, string nome) => (T)typeof(FormPadraoNavegador).GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(navegador);
+
+        [Fact]
+        public void ExcluirRegistroDeletesTheFocusedRecordOnTheServer()
+        {
+            long id = GravaMovimento(new DateTime(2024, 8, 1), "NF-EXCLUI-" + Guid.NewGuid().ToString("N").Substring(0, 6));
 
             Programa programa = ProgramaDoMenu("B3AC6AED281B02BD2A834B9F8FB9D333");
             // The program's Formulario is the framework's navigator, made by its parameterless constructor as the main window does.
@@ -62,16 +67,7 @@ namespace EvnoLia.Tests.Servidor
         [Fact]
         public void ExcluirSemRegistroFocadoSoPedeQueSeSelecioneUm()
         {
-            var movimento = new EvnoLia.AdaptiveERP.ContabilizacaoUtil.DSMovimentoContabil();
-            DataTable tabela = movimento.Tables["movimento_contabil"];
-            DataRow linha = tabela.NewRow();
-            linha["id_movimento_contabil"] = -1L;
-            linha["id_empresa"] = 1L;
-            linha["id_detalhe_evento"] = 1000L;
-            linha["data_movimento"] = new DateTime(2024, 8, 1);
-            linha["documento"] = "NF-SEMFOCO";
-            tabela.Rows.Add(linha);
-            Sessao.obtemRemoteDataAdapter("ContabilizacaoService").Update(movimento);
+            GravaMovimento(new DateTime(2024, 8, 1), "NF-SEMFOCO");
 
             var navegador = new FormPadraoNavegador();
             navegador.Programa = ProgramaDoMenu("B3AC6AED281B02BD2A834B9F8FB9D333");
@@ -96,17 +92,7 @@ namespace EvnoLia.Tests.Servidor
         [Fact]
         public void TagsSaoAplicadasERemovidasDosRegistrosEscolhidos()
         {
-            var movimento = new EvnoLia.AdaptiveERP.ContabilizacaoUtil.DSMovimentoContabil();
-            DataTable tabela = movimento.Tables["movimento_contabil"];
-            DataRow linha = tabela.NewRow();
-            linha["id_movimento_contabil"] = -1L;
-            linha["id_empresa"] = 1L;
-            linha["id_detalhe_evento"] = 1000L;
-            linha["data_movimento"] = new DateTime(2024, 8, 2);
-            linha["documento"] = "NF-TAG-" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            tabela.Rows.Add(linha);
-            Sessao.obtemRemoteDataAdapter("ContabilizacaoService").Update(movimento);
-            long id = (long)tabela.Rows[0]["id_movimento_contabil"];
+            long id = GravaMovimento(new DateTime(2024, 8, 2), "NF-TAG-" + Guid.NewGuid().ToString("N").Substring(0, 6));
             string nomeTag = "LOTE" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper();
             Sessao.Tags = BinaryUtil.DeserializaObjeto<System.Collections.Generic.Dictionary<string, Tag>>(
                 Sessao.DicionarioService.InserirTag(BinaryUtil.SerializaObjeto(new Tag { Denominacao = nomeTag })));
