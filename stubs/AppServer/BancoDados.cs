@@ -56,7 +56,8 @@ namespace AppServer
         internal static HashSet<string> Colunas(NpgsqlConnection c, string tabela)
         {
             var colunas = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-            using (var cmd = new NpgsqlCommand("SELECT column_name FROM information_schema.columns WHERE table_schema = current_schema() AND table_name = @t", c))
+            using (var cmd = new NpgsqlCommand("SELECT a.attname FROM pg_attribute a JOIN pg_class t ON t.oid = a.attrelid "
+                + "WHERE t.relnamespace = current_schema()::regnamespace AND t.relname = @t AND t.relkind IN ('r', 'v', 'f', 'p') AND a.attnum > 0 AND NOT a.attisdropped", c))
             {
                 cmd.Parameters.AddWithValue("t", tabela);
                 using (var r = cmd.ExecuteReader()) while (r.Read()) colunas.Add(r.GetString(0));

@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraLayout.Utils;
@@ -44,6 +45,8 @@ namespace DevExpress.XtraLayout
         private readonly Dictionary<BaseLayoutItem, Control> captions = new Dictionary<BaseLayoutItem, Control>();
         /// <summary>The bold font of each caption font, made once: a group's caption is laid out again at every change.</summary>
         private readonly Dictionary<Font, Font> negritos = new Dictionary<Font, Font>();
+        /// <summary>Each caption's measured size by its font, taken once: every change of an item lays all of them out again.</summary>
+        private readonly Dictionary<(string, Font), Size> medidas = new Dictionary<(string, Font), Size>();
         private int updating;
         private bool layingOut;
 
@@ -205,7 +208,8 @@ namespace DevExpress.XtraLayout
             if (hasCaption)
             {
                 Font font = item.AppearanceItemCaption.Options.UseFont ? item.AppearanceItemCaption.Font : Font;
-                Size measured = TextRenderer.MeasureText(item.Text, font);
+                if (!medidas.TryGetValue((item.Text, font), out Size measured))
+                    medidas[(item.Text, font)] = measured = TextRenderer.MeasureText(item.Text, font);
                 if (item.TextLocation == Locations.Top)
                 {
                     int h = item.TextSize.Height > 0 ? item.TextSize.Height : measured.Height;
@@ -227,7 +231,9 @@ namespace DevExpress.XtraLayout
             if (control.Parent != this)
                 Controls.Add(control);
             control.Dock = DockStyle.None;
-            control.Bounds = area;
+            // Unchanged bounds are not set again: every set is a round trip to the X server under Mono.
+            if (control.Bounds != area)
+                control.Bounds = area;
             control.Visible = shown && item.ContentVisible;
         }
 
@@ -261,7 +267,8 @@ namespace DevExpress.XtraLayout
                     negritos[label.Font] = negrito = label.Font.Bold ? label.Font : new Font(label.Font, FontStyle.Bold);
                 label.Font = negrito;
             }
-            label.Bounds = bounds;
+            if (label.Bounds != bounds)
+                label.Bounds = bounds;
             label.Visible = shown;
         }
 
@@ -273,18 +280,30 @@ namespace DevExpress.XtraLayout
                 captions[tabbed] = strip;
                 Controls.Add(strip);
             }
-            strip.Controls.Clear();
+            // The tab buttons are made again only when the visible pages change; otherwise their captions and check follow.
+            var visiveis = new List<int>();
             for (int i = 0; i < tabbed.Items.Count; i++)
+                if (tabbed.Items[i].Visible)
+                    visiveis.Add(i);
+            if (strip.Controls.Count != visiveis.Count || visiveis.Where((i, n) => (int)strip.Controls[n].Tag != i).Any())
             {
-                BaseLayoutItem page = tabbed.Items[i];
-                if (!page.Visible)
-                    continue;
-                int index = i;
-                var button = new RadioButton { Appearance = System.Windows.Forms.Appearance.Button, Text = page.Text, AutoSize = true, Checked = i == tabbed.SelectedTabPageIndex, Margin = new System.Windows.Forms.Padding(0) };
-                button.Click += (s, e) => tabbed.SelectedTabPageIndex = index;
-                strip.Controls.Add(button);
+                foreach (Control antigo in strip.Controls.Cast<Control>().ToList())
+                    antigo.Dispose();
+                foreach (int i in visiveis)
+                {
+                    var button = new RadioButton { Appearance = System.Windows.Forms.Appearance.Button, AutoSize = true, Margin = new System.Windows.Forms.Padding(0), Tag = i };
+                    button.Click += (s, e) => tabbed.SelectedTabPageIndex = (int)((Control)s).Tag;
+                    strip.Controls.Add(button);
+                }
             }
-            strip.Bounds = new Rectangle(origin.X, origin.Y, tabbed.Size.Width, 24);
+            foreach (RadioButton button in strip.Controls)
+            {
+                button.Text = tabbed.Items[(int)button.Tag].Text;
+                button.Checked = (int)button.Tag == tabbed.SelectedTabPageIndex;
+            }
+            Rectangle faixa = new Rectangle(origin.X, origin.Y, tabbed.Size.Width, 24);
+            if (strip.Bounds != faixa)
+                strip.Bounds = faixa;
             strip.Visible = shown;
         }
 
