@@ -24,34 +24,30 @@ namespace EvnoLia.PelvaLio
         {
             logger.Trace(string.Empty);
             logger.Debug("DicionarioService.ObtemValorParametroAlfanumerico");
-            string text = Sessao.DicionarioService.ObtemValorParametroAlfanumerico("sistema.tipo_documento_permitido", 0L);
-            if (text.Equals(string.Empty))
+            string tiposPermitidos = Sessao.DicionarioService.ObtemValorParametroAlfanumerico("sistema.tipo_documento_permitido", 0L);
+            if (tiposPermitidos.Equals(string.Empty))
             {
                 ErrorMsg("Parâmetro Global 'Sistema -> Tipos de Documentos Permitidos' não configurado.");
                 return;
             }
-            string[] array = text.Split("|");
-            StringBuilder stringBuilder = new StringBuilder();
+            string[] tipos = tiposPermitidos.Split("|");
+            StringBuilder filtro = new StringBuilder();
             StringBuilder extensoes = new StringBuilder();
-            string[] array2 = array;
-            foreach (string text2 in array2)
+            foreach (string tipo in tipos)
             {
                 if (extensoes.Length > 0)
                 {
                     extensoes.Append(";");
                 }
 
-                extensoes.Append(text2.Replace(" ", ""));
+                extensoes.Append(tipo.Replace(" ", ""));
             }
 
-            stringBuilder.Append("Tipos Permitidos (");
-            stringBuilder.Append(extensoes);
-            StringBuilder stringBuilder2 = stringBuilder;
-            string value = ")|";
-            StringBuilder stringBuilder3 = extensoes;
-            stringBuilder2.Append(value + stringBuilder3?.ToString());
+            filtro.Append("Tipos Permitidos (");
+            filtro.Append(extensoes);
+            filtro.Append(")|" + extensoes);
             openFileDialog1.FileName = "";
-            openFileDialog1.Filter = stringBuilder.ToString();
+            openFileDialog1.Filter = filtro.ToString();
             if (openFileDialog1.ShowDialog(this) != DialogResult.OK)
             {
                 return;
@@ -69,8 +65,8 @@ namespace EvnoLia.PelvaLio
                 return;
             }
 
-            List<SisDocumento> list = ((List<SisDocumento>)bindingSource1.DataSource).Where((SisDocumento d) => d.Marcado).ToList();
-            if (list.Count == 0)
+            List<SisDocumento> marcados = ((List<SisDocumento>)bindingSource1.DataSource).Where((SisDocumento d) => d.Marcado).ToList();
+            if (marcados.Count == 0)
             {
                 WarningMsg("Nenhum registro marcado.");
                 return;
@@ -83,37 +79,37 @@ namespace EvnoLia.PelvaLio
             }
 
             folderBrowserDialog1.SalvaDiretorioUsuario(Sessao.ConexaoUsuario.Usuario.Conta);
-            List<string> list2 = new List<string>();
-            List<SisDocumento> list3 = new List<SisDocumento>();
+            List<string> resultados = new List<string>();
+            List<SisDocumento> comErro = new List<SisDocumento>();
             while (true)
             {
-                foreach (SisDocumento item in list)
+                foreach (SisDocumento item in marcados)
                 {
                     if (!Download(item, folderBrowserDialog1.SelectedPath, out var msgErro))
                     {
-                        list3.Add(item);
-                        list2.Add(item.Nome + " -> " + msgErro);
+                        comErro.Add(item);
+                        resultados.Add(item.Nome + " -> " + msgErro);
                     }
                     else
                     {
-                        list2.Add(item.Nome + " -> OK");
+                        resultados.Add(item.Nome + " -> OK");
                     }
                 }
 
-                using (FormListaErros formListaErros = new FormListaErros(list2, "Resultado", true))
+                using (FormListaErros formListaErros = new FormListaErros(resultados, "Resultado", true))
                 {
                     formListaErros.Owner = this;
                     formListaErros.ShowDialog();
                 }
 
-                if (list3.Count <= 0 || !Question($"Deseja tentar realizar o download do(s) [{list3.Count}] documento(s) com erro novamente?"))
+                if (comErro.Count <= 0 || !Question($"Deseja tentar realizar o download do(s) [{comErro.Count}] documento(s) com erro novamente?"))
                 {
                     break;
                 }
 
-                list2 = new List<string>();
-                list = list3;
-                list3 = new List<SisDocumento>();
+                resultados = new List<string>();
+                marcados = comErro;
+                comErro = new List<SisDocumento>();
             }
         }
 
@@ -121,13 +117,13 @@ namespace EvnoLia.PelvaLio
         {
             logger.Trace(string.Empty);
             msgErro = string.Empty;
-            Binary val;
+            Binary documentoBinario;
             try
             {
                 Sessao.DoSplashScreen();
                 logger.Info("iniciando download...");
                 logger.Debug("DicionarioService.DownloadDocumento");
-                val = Sessao.DicionarioService.DownloadDocumento(documento.UuidDocumento, documento.Nome, out msgErro);
+                documentoBinario = Sessao.DicionarioService.DownloadDocumento(documento.UuidDocumento, documento.Nome, out msgErro);
             }
             finally
             {
@@ -135,29 +131,29 @@ namespace EvnoLia.PelvaLio
                 Sessao.CloseSplashScreen();
             }
 
-            if (val == null)
+            if (documentoBinario == null)
             {
                 return false;
             }
 
-            SisDocumento sisDocumento = BinaryUtil.DeserializaObjeto<SisDocumento>(val);
+            SisDocumento sisDocumento = BinaryUtil.DeserializaObjeto<SisDocumento>(documentoBinario);
             try
             {
-                string text = string.Empty;
+                string caminho = string.Empty;
                 if (!string.IsNullOrEmpty(diretorio))
                 {
-                    text = Path.Combine(diretorio, documento.Nome);
+                    caminho = Path.Combine(diretorio, documento.Nome);
                 }
                 else
                 {
-                    text = Path.GetTempFileName();
-                    text = Path.Combine(Path.GetTempPath(), Path.GetFileNameWithoutExtension(text) + Path.GetExtension(documento.Nome));
+                    caminho = Path.GetTempFileName();
+                    caminho = Path.Combine(Path.GetTempPath(), Path.GetFileNameWithoutExtension(caminho) + Path.GetExtension(documento.Nome));
                 }
 
-                File.WriteAllBytes(text, sisDocumento.ArquivoZipado.DescompactarArquivo());
+                File.WriteAllBytes(caminho, sisDocumento.ArquivoZipado.DescompactarArquivo());
                 if (string.IsNullOrEmpty(diretorio))
                 {
-                    AbrirArquivo(text);
+                    AbrirArquivo(caminho);
                 }
 
                 return true;
@@ -446,10 +442,10 @@ namespace EvnoLia.PelvaLio
         private void atualizarCountMarcados()
         {
             logger.Trace(string.Empty);
-            int num = (bindingSource1.DataSource as List<SisDocumento>)!.Where((SisDocumento d) => d.Marcado).Count();
-            string[] array = groupGrid.Text.Split('.');
-            array[2] = " Marcados: " + num;
-            groupGrid.Text = string.Join(".", array);
+            int marcados = (bindingSource1.DataSource as List<SisDocumento>)!.Where((SisDocumento d) => d.Marcado).Count();
+            string[] partes = groupGrid.Text.Split('.');
+            partes[2] = " Marcados: " + marcados;
+            groupGrid.Text = string.Join(".", partes);
         }
 
         private void btnRetornar_ItemClick(object sender, ItemClickEventArgs e)
@@ -551,13 +547,13 @@ namespace EvnoLia.PelvaLio
                 return;
             }
 
-            bool flag = (int)gridView.GetRowCellValue(e.RowHandle, "Situacao") == 1;
+            bool excluido = (int)gridView.GetRowCellValue(e.RowHandle, "Situacao") == 1;
             if (!(e.Column.FieldName == "Nome"))
             {
                 return;
             }
 
-            if (flag)
+            if (excluido)
             {
                 e.Appearance.Font = fonteSublinhada ?? (fonteSublinhada = new Font(e.Appearance.Font, FontStyle.Underline));
             }
