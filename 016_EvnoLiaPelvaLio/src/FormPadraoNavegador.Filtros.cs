@@ -42,12 +42,12 @@ namespace EvnoLia.PelvaLio
 		private void ConfiguraFiltros()
 		{
 			logger.Trace(string.Empty);
-			bool flag = false;
-			bool flag2 = false;
-			string text = string.Empty;
+			bool marcouTodos = false;
+			bool marcouUltimoFiltro = false;
+			string ultimoFiltro = string.Empty;
 			if (Programa.UltimoFiltroUsuario.ContainsKey(Sessao.ConexaoUsuario.Usuario.IdUsuario))
 			{
-				text = Programa.UltimoFiltroUsuario[Sessao.ConexaoUsuario.Usuario.IdUsuario];
+				ultimoFiltro = Programa.UltimoFiltroUsuario[Sessao.ConexaoUsuario.Usuario.IdUsuario];
 			}
 			if (Programa.FiltroObrigatorio)
 			{
@@ -62,27 +62,27 @@ namespace EvnoLia.PelvaLio
 			if (Programa.Filtros == null || Programa.Visoes == null)
 			{
 				logger.Debug("DicionarioService.ObterFiltroVisaoProgramaCadastroComplexo");
-				// The service call overwrites text with the stored last-filter id, so the
+				// The service call overwrites ultimoFiltro with the stored last-filter id, so the
 				// selection below uses the server value whenever Filtros or Visoes had to be
 				// loaded; an empty result keeps no earlier value.
-				Sessao.DicionarioService.ObterFiltroVisaoProgramaCadastroComplexo(Programa.IdEntidade, out Binary valorFiltros, out Binary valorVisoes, out text, out string text2);
+				Sessao.DicionarioService.ObterFiltroVisaoProgramaCadastroComplexo(Programa.IdEntidade, out Binary valorFiltros, out Binary valorVisoes, out ultimoFiltro, out string ultimaVisao);
 				Programa.Filtros = (Dictionary<string, EvnoLia.PelvaLio.Util.FiltroEntidade>)EvnoLia.PelvaLio.Util.BinaryUtil.DeserializaObjeto(valorFiltros);
 				Programa.Visoes = (Dictionary<string, EvnoLia.PelvaLio.Util.VisaoEntidade>)EvnoLia.PelvaLio.Util.BinaryUtil.DeserializaObjeto(valorVisoes);
-				if (text != string.Empty)
+				if (ultimoFiltro != string.Empty)
 				{
 					if (!Programa.UltimoFiltroUsuario.ContainsKey(Sessao.ConexaoUsuario.Usuario.IdUsuario))
 					{
-						Programa.UltimoFiltroUsuario.Add(Sessao.ConexaoUsuario.Usuario.IdUsuario, text);
+						Programa.UltimoFiltroUsuario.Add(Sessao.ConexaoUsuario.Usuario.IdUsuario, ultimoFiltro);
 					}
-					Programa.UltimoFiltroUsuario[Sessao.ConexaoUsuario.Usuario.IdUsuario] = text;
+					Programa.UltimoFiltroUsuario[Sessao.ConexaoUsuario.Usuario.IdUsuario] = ultimoFiltro;
 				}
-				if (text2 != string.Empty)
+				if (ultimaVisao != string.Empty)
 				{
 					if (!Programa.UltimaVisaoUsuario.ContainsKey(Sessao.ConexaoUsuario.Usuario.IdUsuario))
 					{
-						Programa.UltimaVisaoUsuario.Add(Sessao.ConexaoUsuario.Usuario.IdUsuario, text2);
+						Programa.UltimaVisaoUsuario.Add(Sessao.ConexaoUsuario.Usuario.IdUsuario, ultimaVisao);
 					}
-					Programa.UltimaVisaoUsuario[Sessao.ConexaoUsuario.Usuario.IdUsuario] = text2;
+					Programa.UltimaVisaoUsuario[Sessao.ConexaoUsuario.Usuario.IdUsuario] = ultimaVisao;
 				}
 				if (!Sessao.CacheProgramas.ContainsKey(Programa.IdPrograma))
 				{
@@ -141,23 +141,23 @@ namespace EvnoLia.PelvaLio
 				barCheckItem2.Caption = filtroEntidade2.Titulo;
 				barCheckItem2.Tag = filtroEntidade2;
 				barCheckItem2.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(barCheckItemFiltros_ItemClick);
-				if (!text.Equals(string.Empty) && filtroEntidade2.IdFiltroEntidade.Equals(text))
+				if (!ultimoFiltro.Equals(string.Empty) && filtroEntidade2.IdFiltroEntidade.Equals(ultimoFiltro))
 				{
 					barCheckItem2.Checked = true;
 					btnAtualizarFiltro.ImageOptions.SvgImage = Imagens[4];
-					flag2 = true;
-					if (flag)
+					marcouUltimoFiltro = true;
+					if (marcouTodos)
 					{
 						barCheckItem.Checked = false;
-						flag = false;
+						marcouTodos = false;
 					}
 				}
-				if (!flag2 && filtroEntidade2.TipoFiltro == EvnoLia.PelvaLio.Util.TipoFiltro.Todos && !flag)
+				if (!marcouUltimoFiltro && filtroEntidade2.TipoFiltro == EvnoLia.PelvaLio.Util.TipoFiltro.Todos && !marcouTodos)
 				{
 					barCheckItem2.Checked = true;
 					btnAtualizarFiltro.ImageOptions.SvgImage = Imagens[4];
 					barCheckItem = barCheckItem2;
-					flag = true;
+					marcouTodos = true;
 				}
 				// Each item is freshly created, so Contains normally fails; the remove-then-add
 				// keeps Items free of the same instance twice.
@@ -188,15 +188,15 @@ namespace EvnoLia.PelvaLio
 				barCheckItem3.Caption = item.Titulo;
 				barCheckItem3.Tag = item;
 				barCheckItem3.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(barCheckItemFiltros_ItemClick);
-				if (!text.Equals(string.Empty) && item.IdFiltroEntidade.Equals(text))
+				if (!ultimoFiltro.Equals(string.Empty) && item.IdFiltroEntidade.Equals(ultimoFiltro))
 				{
 					barCheckItem3.Checked = true;
 					btnAtualizarFiltro.ImageOptions.SvgImage = Imagens[16];
-					flag2 = true;
-					if (flag)
+					marcouUltimoFiltro = true;
+					if (marcouTodos)
 					{
 						barCheckItem.Checked = false;
-						flag = false;
+						marcouTodos = false;
 					}
 				}
 				if (barManager1.Items.Contains(barCheckItem3))
@@ -220,15 +220,15 @@ namespace EvnoLia.PelvaLio
 				barCheckItem4.Caption = item2.Titulo;
 				barCheckItem4.Tag = item2;
 				barCheckItem4.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(barCheckItemFiltros_ItemClick);
-				if (!text.Equals(string.Empty) && item2.IdFiltroEntidade.Equals(text))
+				if (!ultimoFiltro.Equals(string.Empty) && item2.IdFiltroEntidade.Equals(ultimoFiltro))
 				{
 					barCheckItem4.Checked = true;
 					btnAtualizarFiltro.ImageOptions.SvgImage = Imagens[16];
-					flag2 = true;
-					if (flag)
+					marcouUltimoFiltro = true;
+					if (marcouTodos)
 					{
 						barCheckItem.Checked = false;
-						flag = false;
+						marcouTodos = false;
 					}
 				}
 				if (barManager1.Items.Contains(barCheckItem4))
@@ -239,7 +239,7 @@ namespace EvnoLia.PelvaLio
 				DevExpress.XtraBars.LinkPersistInfo value = new DevExpress.XtraBars.LinkPersistInfo(barCheckItem4);
 				barSubItemFiltros.LinksPersistInfo.Add(value);
 			}
-			if (!flag && !flag2)
+			if (!marcouTodos && !marcouUltimoFiltro)
 			{
 				barCheckItemNenhum.Checked = true;
 			}
@@ -336,13 +336,13 @@ namespace EvnoLia.PelvaLio
 				{
 					// 4 is the regular filter icon and 16 the smart one, matching the indexes used
 					// when the items were built.
-					int num = 4;
+					int imagem = 4;
 					if (((DevExpress.XtraBars.BarCheckItem)itemLink.Item).Tag is EvnoLia.PelvaLio.Util.FiltroEntidade && (((DevExpress.XtraBars.BarCheckItem)itemLink.Item).Tag as EvnoLia.PelvaLio.Util.FiltroEntidade).TipoFiltro == EvnoLia.PelvaLio.Util.TipoFiltro.Inteligente)
 					{
-						num = 16;
+						imagem = 16;
 					}
 					barSubItemFiltros.Caption = string.Format("Filtro: {0}", ((DevExpress.XtraBars.BarCheckItem)itemLink.Item).Caption);
-					btnAtualizarFiltro.ImageOptions.SvgImage = Imagens[num];
+					btnAtualizarFiltro.ImageOptions.SvgImage = Imagens[imagem];
 					break;
 				}
 			}
@@ -351,11 +351,11 @@ namespace EvnoLia.PelvaLio
 		private void ConfiguraVisoes()
 		{
 			logger.Trace(string.Empty);
-			bool flag = false;
-			string text = string.Empty;
+			bool marcouUltimaVisao = false;
+			string ultimaVisao = string.Empty;
 			if (Programa.UltimaVisaoUsuario.ContainsKey(Sessao.ConexaoUsuario.Usuario.IdUsuario))
 			{
-				text = Programa.UltimaVisaoUsuario[Sessao.ConexaoUsuario.Usuario.IdUsuario];
+				ultimaVisao = Programa.UltimaVisaoUsuario[Sessao.ConexaoUsuario.Usuario.IdUsuario];
 			}
 			// The remembered view id is compared against VisaoEntidade.IdVisao; with no match the
 			// default view item is checked instead.
@@ -364,30 +364,30 @@ namespace EvnoLia.PelvaLio
 			// The default view is always the first entry, re-added after Clear so it survives
 			// every rebuild.
 			barSubItemVisoes.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[1] { new DevExpress.XtraBars.LinkPersistInfo(barCheckItemPadrao) });
-			foreach (EvnoLia.PelvaLio.Util.VisaoEntidade value in Programa.Visoes.Values)
+			foreach (EvnoLia.PelvaLio.Util.VisaoEntidade visao in Programa.Visoes.Values)
 			{
-				logger.Debug("visao=" + ((value != null) ? ((object)value).ToString() : null));
-				logger.Debug("visao.IdUsuario=" + value.IdUsuario.ToString());
-				logger.Debug("visao.CriadaPorAdmin=" + value.CriadaPorAdmin.ToString());
+				logger.Debug("visao=" + ((visao != null) ? ((object)visao).ToString() : null));
+				logger.Debug("visao.IdUsuario=" + visao.IdUsuario.ToString());
+				logger.Debug("visao.CriadaPorAdmin=" + visao.CriadaPorAdmin.ToString());
 				// Users see only their own views plus those created by an administrator.
-				if (value.IdUsuario != Sessao.ConexaoUsuario.Usuario.IdUsuario && !value.CriadaPorAdmin)
+				if (visao.IdUsuario != Sessao.ConexaoUsuario.Usuario.IdUsuario && !visao.CriadaPorAdmin)
 				{
 					continue;
 				}
 				DevExpress.XtraBars.BarCheckItem barCheckItem = new DevExpress.XtraBars.BarCheckItem();
-				barCheckItem.Caption = value.Denominacao;
-				barCheckItem.Tag = value;
+				barCheckItem.Caption = visao.Denominacao;
+				barCheckItem.Tag = visao;
 				barCheckItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(barCheckItemVisoes_ItemClick);
-				if (!text.Equals(string.Empty) && value.IdVisao.Equals(text))
+				if (!ultimaVisao.Equals(string.Empty) && visao.IdVisao.Equals(ultimaVisao))
 				{
 					barCheckItem.Checked = true;
-					flag = true;
+					marcouUltimaVisao = true;
 				}
 				// Unlike the filter menu, items are added without a Contains check.
 				barManager1.Items.Add(barCheckItem);
 				barSubItemVisoes.LinksPersistInfo.Add(new DevExpress.XtraBars.LinkPersistInfo(barCheckItem));
 			}
-			if (!flag)
+			if (!marcouUltimaVisao)
 			{
 				barCheckItemPadrao.Checked = true;
 			}
