@@ -334,10 +334,10 @@ namespace EvnoLia.PelvaLio.Util
             string fileName = Path.GetFileName(FileName);
             if (fileName.StartsWith("["))
             {
-                int num = fileName.IndexOf("]");
-                if (num > 1)
+                int fimTags = fileName.IndexOf("]");
+                if (fimTags > 1)
                 {
-                    fileName = fileName.Substring(num + 1);
+                    fileName = fileName.Substring(fimTags + 1);
                 }
             }
             return fileName;
@@ -353,10 +353,10 @@ namespace EvnoLia.PelvaLio.Util
             string result = string.Empty;
             if (fileName.StartsWith("["))
             {
-                int num = fileName.IndexOf("]");
-                if (num > 1)
+                int fimTags = fileName.IndexOf("]");
+                if (fimTags > 1)
                 {
-                    result = fileName.Substring(1, num - 1);
+                    result = fileName.Substring(1, fimTags - 1);
                 }
             }
             return result;

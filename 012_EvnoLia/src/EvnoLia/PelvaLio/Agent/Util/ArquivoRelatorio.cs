@@ -70,18 +70,18 @@ namespace EvnoLia.PelvaLio.Agent.Util
 					{
 						// Buffer size follows the entry length, capped at int.MaxValue; an unknown
 						// length of -1 would make the array allocation throw.
-						int num = int.MaxValue;
-						if (zipInputStream.Length < 2147483647L)
+						int tamanho = int.MaxValue;
+						if (zipInputStream.Length < int.MaxValue)
 						{
-							num = Convert.ToInt32(zipInputStream.Length);
+							tamanho = Convert.ToInt32(zipInputStream.Length);
 						}
-						byte[] buffer = new byte[num];
-						num = zipInputStream.Read(buffer, 0, buffer.Length);
-						if (num <= 0)
+						byte[] buffer = new byte[tamanho];
+						tamanho = zipInputStream.Read(buffer, 0, buffer.Length);
+						if (tamanho <= 0)
 						{
 							break;
 						}
-						memoryStream.Write(buffer, 0, num);
+						memoryStream.Write(buffer, 0, tamanho);
 					}
 					// Returns straight after the first file, so any later entries are ignored.
 					return memoryStream.ToArray();
@@ -113,8 +113,8 @@ namespace EvnoLia.PelvaLio.Agent.Util
 			{
 				ZipEntry entry = new ZipEntry(key);
 				zipOutputStream.PutNextEntry(entry);
-				byte[] array = arquivos[key];
-				zipOutputStream.Write(array, 0, array.Length);
+				byte[] conteudo = arquivos[key];
+				zipOutputStream.Write(conteudo, 0, conteudo.Length);
 				zipOutputStream.CloseEntry();
 			}
 			zipOutputStream.Finish();
