@@ -1031,9 +1031,9 @@ namespace EvnoLia.PelvaLio.Util
             if (bytes == 0)
                 return "0 " + suffix[0];
 
-            long bytes2 = Convert.ToInt64(Math.Floor(Math.Log(bytes, 1024)));
-            double size = Math.Round(bytes / Math.Pow(1024, bytes2), 1);
-            return (Math.Sign(bytes) * size) + " " + suffix[bytes2];
+            long unidade = Convert.ToInt64(Math.Floor(Math.Log(bytes, 1024)));
+            double size = Math.Round(bytes / Math.Pow(1024, unidade), 1);
+            return (Math.Sign(bytes) * size) + " " + suffix[unidade];
         }
 
         public static string RemoveComentarioQuery(string idRelatorio, string sql)
