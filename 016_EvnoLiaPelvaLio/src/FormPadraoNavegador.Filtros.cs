@@ -125,23 +125,23 @@ namespace EvnoLia.PelvaLio
 			// served from the cache or just gained a default smart filter.
 			Sessao.CacheProgramas[Programa.IdPrograma] = Programa;
 			barSubItemFiltros.LinksPersistInfo.Clear();
-			foreach (EvnoLia.PelvaLio.Util.FiltroEntidade filtroEntidade2 in Programa.Filtros.Values)
+			foreach (EvnoLia.PelvaLio.Util.FiltroEntidade filtro in Programa.Filtros.Values)
 			{
-				logger.Debug("filtro=" + ((filtroEntidade2 != null) ? ((object)filtroEntidade2).ToString() : null));
-				logger.Debug("filtro.RegistroAtivo=" + filtroEntidade2.RegistroAtivo.ToString());
-				logger.Debug("filtro.TipoFiltro=" + filtroEntidade2.TipoFiltro.ToString());
+				logger.Debug("filtro=" + ((filtro != null) ? filtro.ToString() : null));
+				logger.Debug("filtro.RegistroAtivo=" + filtro.RegistroAtivo.ToString());
+				logger.Debug("filtro.TipoFiltro=" + filtro.TipoFiltro.ToString());
 				// Qbe, Especifico and Inteligente filters are skipped here; smart filters get
 				// their own sections below, and inactive filters are never listed.
-				if (!filtroEntidade2.RegistroAtivo || filtroEntidade2.TipoFiltro == EvnoLia.PelvaLio.Util.TipoFiltro.Qbe || filtroEntidade2.TipoFiltro == EvnoLia.PelvaLio.Util.TipoFiltro.Especifico || filtroEntidade2.TipoFiltro == EvnoLia.PelvaLio.Util.TipoFiltro.Inteligente)
+				if (!filtro.RegistroAtivo || filtro.TipoFiltro == EvnoLia.PelvaLio.Util.TipoFiltro.Qbe || filtro.TipoFiltro == EvnoLia.PelvaLio.Util.TipoFiltro.Especifico || filtro.TipoFiltro == EvnoLia.PelvaLio.Util.TipoFiltro.Inteligente)
 				{
 					continue;
 				}
 				DevExpress.XtraBars.BarCheckItem barCheckItem2 = new DevExpress.XtraBars.BarCheckItem();
 				barCheckItem2.ImageOptions.SvgImage = Imagens[4];
-				barCheckItem2.Caption = filtroEntidade2.Titulo;
-				barCheckItem2.Tag = filtroEntidade2;
+				barCheckItem2.Caption = filtro.Titulo;
+				barCheckItem2.Tag = filtro;
 				barCheckItem2.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(barCheckItemFiltros_ItemClick);
-				if (!ultimoFiltro.Equals(string.Empty) && filtroEntidade2.IdFiltroEntidade.Equals(ultimoFiltro))
+				if (!ultimoFiltro.Equals(string.Empty) && filtro.IdFiltroEntidade.Equals(ultimoFiltro))
 				{
 					barCheckItem2.Checked = true;
 					btnAtualizarFiltro.ImageOptions.SvgImage = Imagens[4];
@@ -152,7 +152,7 @@ namespace EvnoLia.PelvaLio
 						marcouTodos = false;
 					}
 				}
-				if (!marcouUltimoFiltro && filtroEntidade2.TipoFiltro == EvnoLia.PelvaLio.Util.TipoFiltro.Todos && !marcouTodos)
+				if (!marcouUltimoFiltro && filtro.TipoFiltro == EvnoLia.PelvaLio.Util.TipoFiltro.Todos && !marcouTodos)
 				{
 					barCheckItem2.Checked = true;
 					btnAtualizarFiltro.ImageOptions.SvgImage = Imagens[4];
@@ -169,7 +169,7 @@ namespace EvnoLia.PelvaLio
 				DevExpress.XtraBars.LinkPersistInfo linkPersistInfo = new DevExpress.XtraBars.LinkPersistInfo(barCheckItem2);
 				// Only the first custom filter starts a group, separating custom filters from the
 				// standard ones listed before it.
-				if (Group && filtroEntidade2.Customizado)
+				if (Group && filtro.Customizado)
 				{
 					linkPersistInfo.BeginGroup = true;
 					Group = false;
@@ -178,17 +178,17 @@ namespace EvnoLia.PelvaLio
 			}
 			// Standard smart filters are listed after the regular ones, each starting its own
 			// group and using the smart-filter icon index 16.
-			foreach (EvnoLia.PelvaLio.Util.FiltroEntidade item in Programa.Filtros.Values.Where((EvnoLia.PelvaLio.Util.FiltroEntidade q) => q.TipoFiltro == EvnoLia.PelvaLio.Util.TipoFiltro.Inteligente && !q.Customizado))
+			foreach (EvnoLia.PelvaLio.Util.FiltroEntidade filtroInteligente in Programa.Filtros.Values.Where((EvnoLia.PelvaLio.Util.FiltroEntidade q) => q.TipoFiltro == EvnoLia.PelvaLio.Util.TipoFiltro.Inteligente && !q.Customizado))
 			{
-				logger.Debug("filtro=" + ((item != null) ? ((object)item).ToString() : null));
-				logger.Debug("filtro.RegistroAtivo=" + item.RegistroAtivo.ToString());
-				logger.Debug("filtro.TipoFiltro=" + item.TipoFiltro.ToString());
+				logger.Debug("filtro=" + ((filtroInteligente != null) ? filtroInteligente.ToString() : null));
+				logger.Debug("filtro.RegistroAtivo=" + filtroInteligente.RegistroAtivo.ToString());
+				logger.Debug("filtro.TipoFiltro=" + filtroInteligente.TipoFiltro.ToString());
 				DevExpress.XtraBars.BarCheckItem barCheckItem3 = new DevExpress.XtraBars.BarCheckItem();
 				barCheckItem3.ImageOptions.SvgImage = Imagens[16];
-				barCheckItem3.Caption = item.Titulo;
-				barCheckItem3.Tag = item;
+				barCheckItem3.Caption = filtroInteligente.Titulo;
+				barCheckItem3.Tag = filtroInteligente;
 				barCheckItem3.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(barCheckItemFiltros_ItemClick);
-				if (!ultimoFiltro.Equals(string.Empty) && item.IdFiltroEntidade.Equals(ultimoFiltro))
+				if (!ultimoFiltro.Equals(string.Empty) && filtroInteligente.IdFiltroEntidade.Equals(ultimoFiltro))
 				{
 					barCheckItem3.Checked = true;
 					btnAtualizarFiltro.ImageOptions.SvgImage = Imagens[16];
@@ -210,17 +210,17 @@ namespace EvnoLia.PelvaLio
 			}
 			// Custom smart filters follow without separators, so they appear grouped under the
 			// standard smart filter.
-			foreach (EvnoLia.PelvaLio.Util.FiltroEntidade item2 in Programa.Filtros.Values.Where((EvnoLia.PelvaLio.Util.FiltroEntidade q) => q.TipoFiltro == EvnoLia.PelvaLio.Util.TipoFiltro.Inteligente && q.Customizado))
+			foreach (EvnoLia.PelvaLio.Util.FiltroEntidade filtroInteligenteCustomizado in Programa.Filtros.Values.Where((EvnoLia.PelvaLio.Util.FiltroEntidade q) => q.TipoFiltro == EvnoLia.PelvaLio.Util.TipoFiltro.Inteligente && q.Customizado))
 			{
-				logger.Debug("filtro=" + ((item2 != null) ? ((object)item2).ToString() : null));
-				logger.Debug("filtro.RegistroAtivo=" + item2.RegistroAtivo.ToString());
-				logger.Debug("filtro.TipoFiltro=" + item2.TipoFiltro.ToString());
+				logger.Debug("filtro=" + ((filtroInteligenteCustomizado != null) ? filtroInteligenteCustomizado.ToString() : null));
+				logger.Debug("filtro.RegistroAtivo=" + filtroInteligenteCustomizado.RegistroAtivo.ToString());
+				logger.Debug("filtro.TipoFiltro=" + filtroInteligenteCustomizado.TipoFiltro.ToString());
 				DevExpress.XtraBars.BarCheckItem barCheckItem4 = new DevExpress.XtraBars.BarCheckItem();
 				barCheckItem4.ImageOptions.SvgImage = Imagens[16];
-				barCheckItem4.Caption = item2.Titulo;
-				barCheckItem4.Tag = item2;
+				barCheckItem4.Caption = filtroInteligenteCustomizado.Titulo;
+				barCheckItem4.Tag = filtroInteligenteCustomizado;
 				barCheckItem4.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(barCheckItemFiltros_ItemClick);
-				if (!ultimoFiltro.Equals(string.Empty) && item2.IdFiltroEntidade.Equals(ultimoFiltro))
+				if (!ultimoFiltro.Equals(string.Empty) && filtroInteligenteCustomizado.IdFiltroEntidade.Equals(ultimoFiltro))
 				{
 					barCheckItem4.Checked = true;
 					btnAtualizarFiltro.ImageOptions.SvgImage = Imagens[16];
@@ -366,7 +366,7 @@ namespace EvnoLia.PelvaLio
 			barSubItemVisoes.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[1] { new DevExpress.XtraBars.LinkPersistInfo(barCheckItemPadrao) });
 			foreach (EvnoLia.PelvaLio.Util.VisaoEntidade visao in Programa.Visoes.Values)
 			{
-				logger.Debug("visao=" + ((visao != null) ? ((object)visao).ToString() : null));
+				logger.Debug("visao=" + ((visao != null) ? visao.ToString() : null));
 				logger.Debug("visao.IdUsuario=" + visao.IdUsuario.ToString());
 				logger.Debug("visao.CriadaPorAdmin=" + visao.CriadaPorAdmin.ToString());
 				// Users see only their own views plus those created by an administrator.
