@@ -53,7 +53,7 @@ namespace EvnoLia.PelvaLio
 			{
 				barCheckItemNenhum.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
 			}
-			DevExpress.XtraBars.BarCheckItem barCheckItem = new DevExpress.XtraBars.BarCheckItem();
+			DevExpress.XtraBars.BarCheckItem itemTodos = new DevExpress.XtraBars.BarCheckItem();
 			bool Group = true;
 			if (Sessao.CacheProgramas.ContainsKey(Programa.IdPrograma))
 			{
@@ -136,37 +136,37 @@ namespace EvnoLia.PelvaLio
 				{
 					continue;
 				}
-				DevExpress.XtraBars.BarCheckItem barCheckItem2 = new DevExpress.XtraBars.BarCheckItem();
-				barCheckItem2.ImageOptions.SvgImage = Imagens[4];
-				barCheckItem2.Caption = filtro.Titulo;
-				barCheckItem2.Tag = filtro;
-				barCheckItem2.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(barCheckItemFiltros_ItemClick);
+				DevExpress.XtraBars.BarCheckItem itemFiltro = new DevExpress.XtraBars.BarCheckItem();
+				itemFiltro.ImageOptions.SvgImage = Imagens[4];
+				itemFiltro.Caption = filtro.Titulo;
+				itemFiltro.Tag = filtro;
+				itemFiltro.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(barCheckItemFiltros_ItemClick);
 				if (!ultimoFiltro.Equals(string.Empty) && filtro.IdFiltroEntidade.Equals(ultimoFiltro))
 				{
-					barCheckItem2.Checked = true;
+					itemFiltro.Checked = true;
 					btnAtualizarFiltro.ImageOptions.SvgImage = Imagens[4];
 					marcouUltimoFiltro = true;
 					if (marcouTodos)
 					{
-						barCheckItem.Checked = false;
+						itemTodos.Checked = false;
 						marcouTodos = false;
 					}
 				}
 				if (!marcouUltimoFiltro && filtro.TipoFiltro == EvnoLia.PelvaLio.Util.TipoFiltro.Todos && !marcouTodos)
 				{
-					barCheckItem2.Checked = true;
+					itemFiltro.Checked = true;
 					btnAtualizarFiltro.ImageOptions.SvgImage = Imagens[4];
-					barCheckItem = barCheckItem2;
+					itemTodos = itemFiltro;
 					marcouTodos = true;
 				}
 				// Each item is freshly created, so Contains normally fails; the remove-then-add
 				// keeps Items free of the same instance twice.
-				if (barManager1.Items.Contains(barCheckItem2))
+				if (barManager1.Items.Contains(itemFiltro))
 				{
-					barManager1.Items.Remove(barCheckItem2);
+					barManager1.Items.Remove(itemFiltro);
 				}
-				barManager1.Items.Add(barCheckItem2);
-				DevExpress.XtraBars.LinkPersistInfo linkPersistInfo = new DevExpress.XtraBars.LinkPersistInfo(barCheckItem2);
+				barManager1.Items.Add(itemFiltro);
+				DevExpress.XtraBars.LinkPersistInfo linkPersistInfo = new DevExpress.XtraBars.LinkPersistInfo(itemFiltro);
 				// Only the first custom filter starts a group, separating custom filters from the
 				// standard ones listed before it.
 				if (Group && filtro.Customizado)
@@ -183,30 +183,30 @@ namespace EvnoLia.PelvaLio
 				logger.Debug("filtro=" + ((filtroInteligente != null) ? filtroInteligente.ToString() : null));
 				logger.Debug("filtro.RegistroAtivo=" + filtroInteligente.RegistroAtivo.ToString());
 				logger.Debug("filtro.TipoFiltro=" + filtroInteligente.TipoFiltro.ToString());
-				DevExpress.XtraBars.BarCheckItem barCheckItem3 = new DevExpress.XtraBars.BarCheckItem();
-				barCheckItem3.ImageOptions.SvgImage = Imagens[16];
-				barCheckItem3.Caption = filtroInteligente.Titulo;
-				barCheckItem3.Tag = filtroInteligente;
-				barCheckItem3.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(barCheckItemFiltros_ItemClick);
+				DevExpress.XtraBars.BarCheckItem itemFiltro = new DevExpress.XtraBars.BarCheckItem();
+				itemFiltro.ImageOptions.SvgImage = Imagens[16];
+				itemFiltro.Caption = filtroInteligente.Titulo;
+				itemFiltro.Tag = filtroInteligente;
+				itemFiltro.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(barCheckItemFiltros_ItemClick);
 				if (!ultimoFiltro.Equals(string.Empty) && filtroInteligente.IdFiltroEntidade.Equals(ultimoFiltro))
 				{
-					barCheckItem3.Checked = true;
+					itemFiltro.Checked = true;
 					btnAtualizarFiltro.ImageOptions.SvgImage = Imagens[16];
 					marcouUltimoFiltro = true;
 					if (marcouTodos)
 					{
-						barCheckItem.Checked = false;
+						itemTodos.Checked = false;
 						marcouTodos = false;
 					}
 				}
-				if (barManager1.Items.Contains(barCheckItem3))
+				if (barManager1.Items.Contains(itemFiltro))
 				{
-					barManager1.Items.Remove(barCheckItem3);
+					barManager1.Items.Remove(itemFiltro);
 				}
-				barManager1.Items.Add(barCheckItem3);
-				DevExpress.XtraBars.LinkPersistInfo linkPersistInfo2 = new DevExpress.XtraBars.LinkPersistInfo(barCheckItem3);
-				linkPersistInfo2.BeginGroup = true;
-				barSubItemFiltros.LinksPersistInfo.Add(linkPersistInfo2);
+				barManager1.Items.Add(itemFiltro);
+				DevExpress.XtraBars.LinkPersistInfo linkPersistInfo = new DevExpress.XtraBars.LinkPersistInfo(itemFiltro);
+				linkPersistInfo.BeginGroup = true;
+				barSubItemFiltros.LinksPersistInfo.Add(linkPersistInfo);
 			}
 			// Custom smart filters follow without separators, so they appear grouped under the
 			// standard smart filter.
@@ -215,29 +215,29 @@ namespace EvnoLia.PelvaLio
 				logger.Debug("filtro=" + ((filtroInteligenteCustomizado != null) ? filtroInteligenteCustomizado.ToString() : null));
 				logger.Debug("filtro.RegistroAtivo=" + filtroInteligenteCustomizado.RegistroAtivo.ToString());
 				logger.Debug("filtro.TipoFiltro=" + filtroInteligenteCustomizado.TipoFiltro.ToString());
-				DevExpress.XtraBars.BarCheckItem barCheckItem4 = new DevExpress.XtraBars.BarCheckItem();
-				barCheckItem4.ImageOptions.SvgImage = Imagens[16];
-				barCheckItem4.Caption = filtroInteligenteCustomizado.Titulo;
-				barCheckItem4.Tag = filtroInteligenteCustomizado;
-				barCheckItem4.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(barCheckItemFiltros_ItemClick);
+				DevExpress.XtraBars.BarCheckItem itemFiltro = new DevExpress.XtraBars.BarCheckItem();
+				itemFiltro.ImageOptions.SvgImage = Imagens[16];
+				itemFiltro.Caption = filtroInteligenteCustomizado.Titulo;
+				itemFiltro.Tag = filtroInteligenteCustomizado;
+				itemFiltro.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(barCheckItemFiltros_ItemClick);
 				if (!ultimoFiltro.Equals(string.Empty) && filtroInteligenteCustomizado.IdFiltroEntidade.Equals(ultimoFiltro))
 				{
-					barCheckItem4.Checked = true;
+					itemFiltro.Checked = true;
 					btnAtualizarFiltro.ImageOptions.SvgImage = Imagens[16];
 					marcouUltimoFiltro = true;
 					if (marcouTodos)
 					{
-						barCheckItem.Checked = false;
+						itemTodos.Checked = false;
 						marcouTodos = false;
 					}
 				}
-				if (barManager1.Items.Contains(barCheckItem4))
+				if (barManager1.Items.Contains(itemFiltro))
 				{
-					barManager1.Items.Remove(barCheckItem4);
+					barManager1.Items.Remove(itemFiltro);
 				}
-				barManager1.Items.Add(barCheckItem4);
-				DevExpress.XtraBars.LinkPersistInfo value = new DevExpress.XtraBars.LinkPersistInfo(barCheckItem4);
-				barSubItemFiltros.LinksPersistInfo.Add(value);
+				barManager1.Items.Add(itemFiltro);
+				DevExpress.XtraBars.LinkPersistInfo linkPersistInfo = new DevExpress.XtraBars.LinkPersistInfo(itemFiltro);
+				barSubItemFiltros.LinksPersistInfo.Add(linkPersistInfo);
 			}
 			if (!marcouTodos && !marcouUltimoFiltro)
 			{
