@@ -30,7 +30,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             documentosSelecionados = obtemDocumentosMarcados();
             // Only documents with Situacao 0 (pending) are sent; marked documents in any other
             // state are silently dropped.
-            documentosSelecionados = documentosSelecionados.Where(n => n.Situacao == 0).ToList();
+            documentosSelecionados = documentosSelecionados.Where(n => n.Situacao == SITUACAO_PENDENTE).ToList();
             if (documentosSelecionados.Count == 0)
             {
                 XtraMessageBox.Show(this, "Nenhum documento Pendente foi selecionado.", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -41,7 +41,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             // document is model 7 or belongs to another company; nothing is sent.
             if (TipoCertDigital() == TipoCertificadoDigital.tcdA3)
             {
-                if (documentosSelecionados.Where(n => n.TipoModeloDocumentoFiscal == 7).Count() > 0)
+                if (documentosSelecionados.Where(n => n.TipoModeloDocumentoFiscal == TIPO_MODELO_NFSE).Count() > 0)
                 {
                     XtraMessageBox.Show(this, "Não é possível emitir NFS-e utilizando Certificado A3.", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
@@ -75,7 +75,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
         private void btnImprimir_Click(object sender, EventArgs e)
         {
             List<DocumentoFiscalGenerico> documentosImpressao = obtemDocumentosMarcados();
-            documentosImpressao = documentosImpressao.Where(n => n.Situacao == 1).ToList();
+            documentosImpressao = documentosImpressao.Where(n => n.Situacao == SITUACAO_CONFIRMADA).ToList();
             if (documentosImpressao.Count == 0)
             {
                 XtraMessageBox.Show(this, "Nenhum documento Confirmado foi selecionado.", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -90,7 +90,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                 {
                     // Models 4, 6 and 7 are printed through their configured form and then flagged
                     // as printed on the server; CT-e and MDF-e go to a PDF viewer instead.
-                    if ((documentoFiscal.TipoModeloDocumentoFiscal == 4) || (documentoFiscal.TipoModeloDocumentoFiscal == 7) || (documentoFiscal.TipoModeloDocumentoFiscal == 6))
+                    if ((documentoFiscal.TipoModeloDocumentoFiscal == TIPO_MODELO_NFE) || (documentoFiscal.TipoModeloDocumentoFiscal == TIPO_MODELO_NFSE) || (documentoFiscal.TipoModeloDocumentoFiscal == TIPO_MODELO_NFCE_CFESAT))
                     {
                         Sessao.ImprimeFormulario(IdEmpresa(), documentoFiscal.IdFormularioDocFiscal, documentoFiscal.IdDocumentoFiscal, false);
                         IFiscalService service = CoFiscalService.Create(Sessao.Message, Sessao.Channel);
@@ -148,7 +148,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
         private void btnVisualizar_Click(object sender, System.EventArgs e)
         {
             List<DocumentoFiscalGenerico> documentosImpressao = obtemDocumentosMarcados();
-            documentosImpressao = documentosImpressao.Where(n => n.Situacao == 1).ToList();
+            documentosImpressao = documentosImpressao.Where(n => n.Situacao == SITUACAO_CONFIRMADA).ToList();
             if (documentosImpressao.Count == 0)
             {
                 XtraMessageBox.Show(this, "Nenhum documento Confirmado foi selecionado.", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);

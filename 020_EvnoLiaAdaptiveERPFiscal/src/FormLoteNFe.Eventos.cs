@@ -98,7 +98,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             // Errors can only be viewed for a focused row in status 0 that has at least one error.
             // btnVisualizarErros_Click repeats this check because the button may be clicked
             // without focus having changed.
-            btnVisualizarErros.Enabled = gridViewDocumentos.SelectedRowsCount > 0 && ((Util.DocumentoFiscalGenerico)gridViewDocumentos.GetRow(e.FocusedRowHandle)).Situacao == 0 && ((Util.DocumentoFiscalGenerico)gridViewDocumentos.GetRow(e.FocusedRowHandle)).Erros != null && ((Util.DocumentoFiscalGenerico)gridViewDocumentos.GetRow(e.FocusedRowHandle)).Erros.Count > 0;
+            btnVisualizarErros.Enabled = gridViewDocumentos.SelectedRowsCount > 0 && ((Util.DocumentoFiscalGenerico)gridViewDocumentos.GetRow(e.FocusedRowHandle)).Situacao == SITUACAO_PENDENTE && ((Util.DocumentoFiscalGenerico)gridViewDocumentos.GetRow(e.FocusedRowHandle)).Erros != null && ((Util.DocumentoFiscalGenerico)gridViewDocumentos.GetRow(e.FocusedRowHandle)).Erros.Count > 0;
         }
 
         public override bool PrecisaFecharSeTrocarEmpresa()
@@ -119,7 +119,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             // Keeps only model types 4 and 6 with a 44-character access key. Characters 20–21 of
             // the key are compared with "59", and keys with that value are dropped. The Length
             // check runs before Substring, so shorter keys never reach it and cannot throw.
-            documentosSelecionados = documentosSelecionados.Where(n => (n.TipoModeloDocumentoFiscal == 4 || n.TipoModeloDocumentoFiscal == 6) &&
+            documentosSelecionados = documentosSelecionados.Where(n => (n.TipoModeloDocumentoFiscal == TIPO_MODELO_NFE || n.TipoModeloDocumentoFiscal == TIPO_MODELO_NFCE_CFESAT) &&
                                                                        !n.ChaveAcesso.Equals(string.Empty) && n.ChaveAcesso.Length == 44 && n.ChaveAcesso.Substring(20, 2) != "59"
                                                                   ).ToList();
 
@@ -193,8 +193,8 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             documentosSelecionados = obtemDocumentosMarcados();
             // Types 4 and 6 qualify only in status 9, while the CT-e and MDF-e model types qualify
             // in status 0 or 1. Anything else marked is silently left out of the batch.
-            documentosSelecionados = documentosSelecionados.Where(n => ((n.TipoModeloDocumentoFiscal == 4 || n.TipoModeloDocumentoFiscal == 6) && n.Situacao == 9) ||
-                                                                       ((n.TipoModeloDocumentoFiscal == TIPO_MODELO_CTE || n.TipoModeloDocumentoFiscal == TIPO_MODELO_MDFE) && (n.Situacao == 0 || n.Situacao == 1))
+            documentosSelecionados = documentosSelecionados.Where(n => ((n.TipoModeloDocumentoFiscal == TIPO_MODELO_NFE || n.TipoModeloDocumentoFiscal == TIPO_MODELO_NFCE_CFESAT) && n.Situacao == SITUACAO_PENDENCIA_SEFAZ) ||
+                                                                       ((n.TipoModeloDocumentoFiscal == TIPO_MODELO_CTE || n.TipoModeloDocumentoFiscal == TIPO_MODELO_MDFE) && (n.Situacao == SITUACAO_PENDENTE || n.Situacao == SITUACAO_CONFIRMADA))
                                                                   ).ToList();
 
             if (documentosSelecionados.Count == 0)
