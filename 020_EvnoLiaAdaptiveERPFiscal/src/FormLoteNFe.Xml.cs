@@ -45,15 +45,15 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                         long qtdDfe = 0;
                         foreach (EvnoLia.AdaptiveERP.Fiscal.Util.DocumentoFiscalGenerico documentoFiscalGenerico in documentos)
                         {
-                            List<EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoDanfeXml> list3 = new List<EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoDanfeXml>();
-                            List<EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoDanfeXml> list4 = new List<EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoDanfeXml>();
+                            List<EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoDanfeXml> cartasCorrecao = new List<EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoDanfeXml>();
+                            List<EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoDanfeXml> eventosEntrega = new List<EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoDanfeXml>();
                             Dictionary<EvnoLia.AdaptiveERP.Fiscal.Util.TipoArquivoDanfeXml, EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoDanfeXml> arquivosDanfe = new Dictionary<EvnoLia.AdaptiveERP.Fiscal.Util.TipoArquivoDanfeXml, EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoDanfeXml>();
                             Dictionary<EvnoLia.AdaptiveERP.Suprimentos.Util.TipoArquivoDacteXml, EvnoLia.AdaptiveERP.Suprimentos.Util.ArquivoDacteXml> arquivosDacte = new Dictionary<EvnoLia.AdaptiveERP.Suprimentos.Util.TipoArquivoDacteXml, EvnoLia.AdaptiveERP.Suprimentos.Util.ArquivoDacteXml>();
                             Dictionary<EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDamdfeXml, EvnoLia.AdaptiveERP.Transportes.Util.ArquivoDamdfeXml> arquivosDamdfe = new Dictionary<EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDamdfeXml, EvnoLia.AdaptiveERP.Transportes.Util.ArquivoDamdfeXml>();
-                            Binary binary;
-                            Binary dados = EvnoLia.PelvaLio.Util.BinaryUtil.SerializaObjeto(arquivosDanfe);
-                            Binary dados2 = EvnoLia.PelvaLio.Util.BinaryUtil.SerializaObjeto(list3);
-                            Binary dados3 = EvnoLia.PelvaLio.Util.BinaryUtil.SerializaObjeto(list4);
+                            Binary binErro;
+                            Binary binArquivos = EvnoLia.PelvaLio.Util.BinaryUtil.SerializaObjeto(arquivosDanfe);
+                            Binary binCartasCorrecao = EvnoLia.PelvaLio.Util.BinaryUtil.SerializaObjeto(cartasCorrecao);
+                            Binary binEventosEntrega = EvnoLia.PelvaLio.Util.BinaryUtil.SerializaObjeto(eventosEntrega);
                             string pastaModelo = string.Empty;
                             EvnoLia.AdaptiveERP.Fiscal.Util.ModeloDocumentoFiscal modeloDocumentoFiscal = (EvnoLia.AdaptiveERP.Fiscal.Util.ModeloDocumentoFiscal)EvnoLia.PelvaLio.Util.BinaryUtil.DeserializaObjeto(EvnoLia.AdaptiveERP.Fiscal.Server.CoFiscalService.Create(EvnoLia.PelvaLio.Sessao.Message, EvnoLia.PelvaLio.Sessao.Channel).ObtemModeloDocumentoFiscalEmpresa(documentoFiscalGenerico.IdModeloDocumentoFiscal, documentoFiscalGenerico.IdEmpresa));
                             long tipo = modeloDocumentoFiscal.Tipo;
@@ -93,8 +93,8 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                                 {
                                     try
                                     {
-                                        fiscalService.ObtemArquivosDanfeXML(documentoFiscalGenerico.IdDocumentoFiscal, out binary, out dados, out dados2, out dados3);
-                                        mensagensErro = (List<string>)EvnoLia.PelvaLio.Util.BinaryUtil.DeserializaObjeto(binary);
+                                        fiscalService.ObtemArquivosDanfeXML(documentoFiscalGenerico.IdDocumentoFiscal, out binErro, out binArquivos, out binCartasCorrecao, out binEventosEntrega);
+                                        mensagensErro = (List<string>)EvnoLia.PelvaLio.Util.BinaryUtil.DeserializaObjeto(binErro);
                                         if (mensagensErro.Count > 0)
                                         {
                                             string[] obj = new string[] { "Documento com a chave de acesso [", documentoFiscalGenerico.ChaveAcesso, "]. Erro [", null, null, null, null, null, null };
@@ -108,9 +108,9 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                                         {
                                             System.IO.Directory.CreateDirectory(diretorio);
                                         }
-                                        List<EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoDanfeXml> arquivosPdf = (List<EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoDanfeXml>)EvnoLia.PelvaLio.Util.BinaryUtil.DeserializaObjeto(dados2);
-                                        arquivosDanfe = (Dictionary<EvnoLia.AdaptiveERP.Fiscal.Util.TipoArquivoDanfeXml, EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoDanfeXml>)EvnoLia.PelvaLio.Util.BinaryUtil.DeserializaObjeto(dados);
-                                        list4 = (List<EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoDanfeXml>)EvnoLia.PelvaLio.Util.BinaryUtil.DeserializaObjeto(dados3);
+                                        List<EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoDanfeXml> arquivosCartasCorrecao = (List<EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoDanfeXml>)EvnoLia.PelvaLio.Util.BinaryUtil.DeserializaObjeto(binCartasCorrecao);
+                                        arquivosDanfe = (Dictionary<EvnoLia.AdaptiveERP.Fiscal.Util.TipoArquivoDanfeXml, EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoDanfeXml>)EvnoLia.PelvaLio.Util.BinaryUtil.DeserializaObjeto(binArquivos);
+                                        eventosEntrega = (List<EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoDanfeXml>)EvnoLia.PelvaLio.Util.BinaryUtil.DeserializaObjeto(binEventosEntrega);
                                         if (documentoFiscalGenerico.TipoModeloDocumentoFiscal == TIPO_MODELO_NFE || documentoFiscalGenerico.TipoModeloDocumentoFiscal == TIPO_MODELO_NFSE)
                                         {
                                             if (arquivosDanfe.ContainsKey(EvnoLia.AdaptiveERP.Fiscal.Util.TipoArquivoDanfeXml.xml_nfe) && arquivosDanfe[EvnoLia.AdaptiveERP.Fiscal.Util.TipoArquivoDanfeXml.xml_nfe].Arquivo.Length != 0)
@@ -139,7 +139,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                                             }
                                             arquivoObtido = true;
                                         }
-                                        foreach (EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoDanfeXml arquivoDanfeXml in arquivosPdf)
+                                        foreach (EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoDanfeXml arquivoDanfeXml in arquivosCartasCorrecao)
                                         {
                                             if (arquivoDanfeXml.Tipo == EvnoLia.AdaptiveERP.Fiscal.Util.TipoArquivoDanfeXml.pdf_nfe)
                                             {
@@ -152,9 +152,9 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                                                 qtdDfe += 1;
                                             }
                                         }
-                                        foreach (EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoDanfeXml arquivoDanfeXml2 in list4)
+                                        foreach (EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoDanfeXml arquivoEventoEntrega in eventosEntrega)
                                         {
-                                            EvnoLia.PelvaLio.Util.PelvaLioHelper.DescompactarZip(arquivoDanfeXml2.Arquivo, diretorio);
+                                            EvnoLia.PelvaLio.Util.PelvaLioHelper.DescompactarZip(arquivoEventoEntrega.Arquivo, diretorio);
                                             qtdXml += 1;
                                         }
                                     }
@@ -170,8 +170,8 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                             {
                                 try
                                 {
-                                    fiscalService.ObtemArquivosDacteXML(documentoFiscalGenerico.IdDocumentoFiscal, out binary, out dados);
-                                    mensagensErro = (List<string>)EvnoLia.PelvaLio.Util.BinaryUtil.DeserializaObjeto(binary);
+                                    fiscalService.ObtemArquivosDacteXML(documentoFiscalGenerico.IdDocumentoFiscal, out binErro, out binArquivos);
+                                    mensagensErro = (List<string>)EvnoLia.PelvaLio.Util.BinaryUtil.DeserializaObjeto(binErro);
                                     if (mensagensErro.Count > 0)
                                     {
                                         string[] obj2 = new string[] { "Documento com a chave de acesso [", documentoFiscalGenerico.ChaveAcesso, "]. Erro [", null, null, null, null, null, null };
@@ -185,7 +185,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                                     {
                                         System.IO.Directory.CreateDirectory(diretorio);
                                     }
-                                    arquivosDacte = (Dictionary<EvnoLia.AdaptiveERP.Suprimentos.Util.TipoArquivoDacteXml, EvnoLia.AdaptiveERP.Suprimentos.Util.ArquivoDacteXml>)EvnoLia.PelvaLio.Util.BinaryUtil.DeserializaObjeto(dados);
+                                    arquivosDacte = (Dictionary<EvnoLia.AdaptiveERP.Suprimentos.Util.TipoArquivoDacteXml, EvnoLia.AdaptiveERP.Suprimentos.Util.ArquivoDacteXml>)EvnoLia.PelvaLio.Util.BinaryUtil.DeserializaObjeto(binArquivos);
                                     if (arquivosDacte.ContainsKey(EvnoLia.AdaptiveERP.Suprimentos.Util.TipoArquivoDacteXml.xml_cte) && arquivosDacte[EvnoLia.AdaptiveERP.Suprimentos.Util.TipoArquivoDacteXml.xml_cte].Arquivo.Length != 0)
                                     {
                                         System.IO.File.WriteAllBytes(System.IO.Path.Combine(diretorio, arquivosDacte[EvnoLia.AdaptiveERP.Suprimentos.Util.TipoArquivoDacteXml.xml_cte].Nome + arquivosDacte[EvnoLia.AdaptiveERP.Suprimentos.Util.TipoArquivoDacteXml.xml_cte].Extensao), arquivosDacte[EvnoLia.AdaptiveERP.Suprimentos.Util.TipoArquivoDacteXml.xml_cte].Arquivo);
@@ -226,8 +226,8 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                             {
                                 try
                                 {
-                                    fiscalService.ObtemArquivosDamdfeXML(documentoFiscalGenerico.IdDocumentoFiscal, out binary, out dados);
-                                    mensagensErro = (List<string>)EvnoLia.PelvaLio.Util.BinaryUtil.DeserializaObjeto(binary);
+                                    fiscalService.ObtemArquivosDamdfeXML(documentoFiscalGenerico.IdDocumentoFiscal, out binErro, out binArquivos);
+                                    mensagensErro = (List<string>)EvnoLia.PelvaLio.Util.BinaryUtil.DeserializaObjeto(binErro);
                                     if (mensagensErro.Count > 0)
                                     {
                                         string[] obj3 = new string[] { "Documento com a chave de acesso [", documentoFiscalGenerico.ChaveAcesso, "]. Erro [", null, null, null, null, null, null };
@@ -241,7 +241,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                                     {
                                         System.IO.Directory.CreateDirectory(diretorio);
                                     }
-                                    arquivosDamdfe = (Dictionary<EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDamdfeXml, EvnoLia.AdaptiveERP.Transportes.Util.ArquivoDamdfeXml>)EvnoLia.PelvaLio.Util.BinaryUtil.DeserializaObjeto(dados);
+                                    arquivosDamdfe = (Dictionary<EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDamdfeXml, EvnoLia.AdaptiveERP.Transportes.Util.ArquivoDamdfeXml>)EvnoLia.PelvaLio.Util.BinaryUtil.DeserializaObjeto(binArquivos);
                                     if (arquivosDamdfe.ContainsKey(EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDamdfeXml.xml_mdfe) && arquivosDamdfe[EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDamdfeXml.xml_mdfe].Arquivo.Length != 0)
                                     {
                                         System.IO.File.WriteAllBytes(System.IO.Path.Combine(diretorio, arquivosDamdfe[EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDamdfeXml.xml_mdfe].Nome + arquivosDamdfe[EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDamdfeXml.xml_mdfe].Extensao), arquivosDamdfe[EvnoLia.AdaptiveERP.Transportes.Util.TipoArquivoDamdfeXml.xml_mdfe].Arquivo);
@@ -285,12 +285,12 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                             {
                                 Dictionary<EvnoLia.AdaptiveERP.Fiscal.Util.TipoArquivoDanfeXml, EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoDanfeXml> arquivosInutilizacao = new Dictionary<EvnoLia.AdaptiveERP.Fiscal.Util.TipoArquivoDanfeXml, EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoDanfeXml>();
                                 long idDocumentoFiscal = documentoFiscalGenerico.IdDocumentoFiscal;
-                                Binary dados4 = null;
-                                Binary dados5 = EvnoLia.PelvaLio.Util.BinaryUtil.SerializaObjeto(arquivosInutilizacao);
+                                Binary binErroInutilizacao = null;
+                                Binary binArquivosInutilizacao = EvnoLia.PelvaLio.Util.BinaryUtil.SerializaObjeto(arquivosInutilizacao);
                                 try
                                 {
-                                    EvnoLia.AdaptiveERP.Fiscal.Server.CoFiscalService.Create(EvnoLia.PelvaLio.Sessao.Message, EvnoLia.PelvaLio.Sessao.Channel).ObtemArquivoXMLInutilizacao(this.IdEmpresa(), idDocumentoFiscal, out dados4, out dados5);
-                                    mensagensErro = (List<string>)EvnoLia.PelvaLio.Util.BinaryUtil.DeserializaObjeto(dados4);
+                                    EvnoLia.AdaptiveERP.Fiscal.Server.CoFiscalService.Create(EvnoLia.PelvaLio.Sessao.Message, EvnoLia.PelvaLio.Sessao.Channel).ObtemArquivoXMLInutilizacao(this.IdEmpresa(), idDocumentoFiscal, out binErroInutilizacao, out binArquivosInutilizacao);
+                                    mensagensErro = (List<string>)EvnoLia.PelvaLio.Util.BinaryUtil.DeserializaObjeto(binErroInutilizacao);
                                     if (mensagensErro.Count > 0)
                                     {
                                         string[] obj4 = new string[] { "Documento com a chave de acesso [", documentoFiscalGenerico.ChaveAcesso, "]. Erro [", null, null, null, null, null, null };
@@ -304,12 +304,12 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                                     {
                                         System.IO.Directory.CreateDirectory(diretorio);
                                     }
-                                    arquivosInutilizacao = (Dictionary<EvnoLia.AdaptiveERP.Fiscal.Util.TipoArquivoDanfeXml, EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoDanfeXml>)EvnoLia.PelvaLio.Util.BinaryUtil.DeserializaObjeto(dados5);
-                                    foreach (EvnoLia.AdaptiveERP.Fiscal.Util.TipoArquivoDanfeXml tipoArquivoDanfeXml2 in arquivosInutilizacao.Keys)
+                                    arquivosInutilizacao = (Dictionary<EvnoLia.AdaptiveERP.Fiscal.Util.TipoArquivoDanfeXml, EvnoLia.AdaptiveERP.Fiscal.Util.ArquivoDanfeXml>)EvnoLia.PelvaLio.Util.BinaryUtil.DeserializaObjeto(binArquivosInutilizacao);
+                                    foreach (EvnoLia.AdaptiveERP.Fiscal.Util.TipoArquivoDanfeXml tipoArquivoInutilizacao in arquivosInutilizacao.Keys)
                                     {
-                                        if (tipoArquivoDanfeXml2 == EvnoLia.AdaptiveERP.Fiscal.Util.TipoArquivoDanfeXml.pdf_damdfe)
+                                        if (tipoArquivoInutilizacao == EvnoLia.AdaptiveERP.Fiscal.Util.TipoArquivoDanfeXml.pdf_damdfe)
                                         {
-                                            EvnoLia.PelvaLio.Util.PelvaLioHelper.DescompactarZip(arquivosInutilizacao[tipoArquivoDanfeXml2].Arquivo, diretorio);
+                                            EvnoLia.PelvaLio.Util.PelvaLioHelper.DescompactarZip(arquivosInutilizacao[tipoArquivoInutilizacao].Arquivo, diretorio);
                                             qtdXml += 1;
                                         }
                                     }
