@@ -78,7 +78,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 			mensagem = "";
 			erros = new List<string>();
 			CancelamentoAprovado = false;
-			if (modeloDocFiscal.Tipo != 4 && modeloDocFiscal.Tipo != 6)
+			if (modeloDocFiscal.Tipo != TIPO_MODELO_NFE && modeloDocFiscal.Tipo != TIPO_MODELO_NFCE_CFESAT)
 			{
 				WarningMsg("Opção não permitida para esse tipo de modelo de documento fiscal.");
 				return false;
@@ -87,7 +87,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 			// A "65" model in situation 9 with a full 44-character key is handed to the
 			// contingency queue instead of the extemporaneous-cancellation check; any other key
 			// falls through to that check.
-			if (situacaoNota == 9L && modeloDocFiscal.Tipo == 6 && modeloDocFiscal.CodigoModeloDocumento == "65")
+			if (situacaoNota == SITUACAO_PENDENCIA_SEFAZ && modeloDocFiscal.Tipo == TIPO_MODELO_NFCE_CFESAT && modeloDocFiscal.CodigoModeloDocumento == "65")
 			{
 				if (!string.IsNullOrEmpty(chaveAcessoNfe) && chaveAcessoNfe.Length == 44)
 				{
@@ -124,7 +124,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 
 		private void enviarEmailNFe()
 		{
-			if (this.modelo.Tipo != 4)
+			if (this.modelo.Tipo != TIPO_MODELO_NFE)
 			{
 				WarningMsg("Opção não permitida para esse tipo de modelo de documento fiscal.");
 				return;
@@ -138,20 +138,20 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 
 		private void salvarDanfeXML()
 		{
-			if (this.modelo.Tipo != 4 && this.modelo.Tipo != 6 && this.modelo.Tipo != 7)
+			if (this.modelo.Tipo != TIPO_MODELO_NFE && this.modelo.Tipo != TIPO_MODELO_NFCE_CFESAT && this.modelo.Tipo != TIPO_MODELO_NFSE)
 			{
 				WarningMsg("Opção não permitida para esse tipo de modelo de documento fiscal.");
 				return;
 			}
 
-			if (this.modelo.Tipo == 6)
+			if (this.modelo.Tipo == TIPO_MODELO_NFCE_CFESAT)
 			{
 				// The key may carry a "CFE" prefix; after removing it, characters 20-21 hold the
 				// model code, e.g. a 44-digit key with "65" at index 20 marks an NFC-e. A key
 				// shorter than 22 characters after removal throws here.
 				if (this.dSNotaFiscalSaida.nota_fiscal_saida[0].Ischave_acesso_nfeNull() == false
 							&& this.dSNotaFiscalSaida.nota_fiscal_saida[0].chave_acesso_nfe.ToUpper().Replace("CFE", "").Substring(20, 2).Equals("65")
-							&& this.dSNotaFiscalSaida.nota_fiscal_saida[0].situacao != 9
+							&& this.dSNotaFiscalSaida.nota_fiscal_saida[0].situacao != SITUACAO_PENDENCIA_SEFAZ
 					)
 				{
 					// An NFC-e with neither an authorization nor a cancellation protocol is
@@ -212,7 +212,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 			long danfeXmlNFesObtidos = 0;
 			long qtdDanfe = 0;
 
-			if (modelo.Tipo == 4 || modelo.Tipo == 7)
+			if (modelo.Tipo == TIPO_MODELO_NFE || modelo.Tipo == TIPO_MODELO_NFSE)
 			{
 				if (arquivoDanfeNfXml.ContainsKey(TipoArquivoDanfeXml.DanfeNFeAutorizacao))
 				{
@@ -234,7 +234,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 				}
 			}
 
-			if (modelo.Tipo == 4 || modelo.Tipo == 6 || modelo.Tipo == 7)
+			if (modelo.Tipo == TIPO_MODELO_NFE || modelo.Tipo == TIPO_MODELO_NFCE_CFESAT || modelo.Tipo == TIPO_MODELO_NFSE)
 			{
 				if (arquivoDanfeNfXml.ContainsKey(TipoArquivoDanfeXml.XmlNFeAutorizacao))
 				{
@@ -248,7 +248,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 					// For model type 6 the cancellation file name is rebuilt from the infCFe Id
 					// attribute, e.g. Id "X" gives "NFe_XC"; if any node or attribute is missing,
 					// the server-supplied name is kept.
-					if (modelo.Tipo == 6)
+					if (modelo.Tipo == TIPO_MODELO_NFCE_CFESAT)
 					{
 						string xmlCancelamentoTxt = Encoding.UTF8.GetString(arquivoDanfeNfXml[TipoArquivoDanfeXml.XmlNFeCancelamento].Arquivo);
 						XmlDocument xmlDocumentCancelamento = new XmlDocument { PreserveWhitespace = false };
@@ -303,7 +303,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 
 		private void emitirCartaCorrecao()
 		{
-			if (this.modelo.Tipo != 4)
+			if (this.modelo.Tipo != TIPO_MODELO_NFE)
 			{
 				WarningMsg("Opção não permitida para esse tipo de modelo de documento fiscal.");
 				return;
@@ -439,7 +439,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 
 		private void corrigirXml()
 		{
-			if (this.modelo.Tipo != 4 && this.modelo.Tipo != 6)
+			if (this.modelo.Tipo != TIPO_MODELO_NFE && this.modelo.Tipo != TIPO_MODELO_NFCE_CFESAT)
 			{
 				WarningMsg("Opção não permitida para esse tipo de modelo de documento fiscal.");
 				return;
@@ -453,7 +453,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 			// File type 1 or 5 is authorization, and 7 or 6 is cancellation, for model type 4 or 6
 			// respectively; the success text below relies on this mapping.
 			long tipoArquivoDanfe = 1;
-			if (modelo.Tipo == 6)
+			if (modelo.Tipo == TIPO_MODELO_NFCE_CFESAT)
 				tipoArquivoDanfe = 5;
 			try
 			{
@@ -481,7 +481,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 				else if (xmlNodeList.Count > 0) //Cancelamento
 				{
 					tipoArquivoDanfe = 7;
-					if (modelo.Tipo == 6)
+					if (modelo.Tipo == TIPO_MODELO_NFCE_CFESAT)
 						tipoArquivoDanfe = 6;
 					if (!xmlDocument.GetElementsByTagName("chNFe")[0].InnerText.Equals(chaveAcessoNfe))
 						throw new Exception("Chave de Acesso da Nota Fiscal é diferente da Chave de Acesso do XML.");

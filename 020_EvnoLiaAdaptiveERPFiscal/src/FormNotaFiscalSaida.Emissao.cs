@@ -365,7 +365,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
         {
             // Type 4 is refused here, while cancelar refuses both 4 and 7. Reversing a
             // cancellation is refused for fewer types than cancelling.
-            if (modelo.Tipo == 4)
+            if (modelo.Tipo == TIPO_MODELO_NFE)
             {
                 WarningMsg("Opção não permitida para esse tipo de modelo de documento fiscal.");
                 return;
@@ -411,7 +411,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
         /// </summary>
         private void cancelar()
         {
-            if (modelo.Tipo == 4 || modelo.Tipo == 7)
+            if (modelo.Tipo == TIPO_MODELO_NFE || modelo.Tipo == TIPO_MODELO_NFSE)
             {
                 WarningMsg("Opção não permitida para esse tipo de modelo de documento fiscal.");
                 return;
@@ -476,10 +476,10 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             List<Int64> ListaIdCartaCorrecao = new List<Int64>();
 
 
-            if (modelo.Tipo == 4)
+            if (modelo.Tipo == TIPO_MODELO_NFE)
             {
                 // For type 4 only confirmed documents (situation 1) can be printed.
-                if (situacaoNotaFiscal != 1)
+                if (situacaoNotaFiscal != SITUACAO_EFETIVADA)
                 {
                     WarningMsg("Documento não está confirmado.");
                     return;
@@ -509,7 +509,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                     Sessao.ImprimeFormularioContinuo(IdEmpresa(), IdFormularioCartaCorrecao, ListaIdCartaCorrecao);
                 }
             }
-            else if (modelo.Tipo == 6)
+            else if (modelo.Tipo == TIPO_MODELO_NFCE_CFESAT)
             {
                 String IdFormulario = fiscalService.ObtemIdFormularioModeloDocumentoFiscal(((DSNotaFiscalSaida.nota_fiscal_saidaRow)((DataRowView)notafiscalsaidaBindingSource.Current).Row).id_modelo_documento_fiscal);
                 // A model of type 6 must not be linked to the DANFE form.
@@ -556,7 +556,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             // when the model turns out not to allow emission.
             doConfirma(false, true);
             //Verifica se o modelo do documento não é uma NF-e para informar um alerta.
-            if ((modelo.Tipo != 4) && (modelo.Tipo != 7))
+            if ((modelo.Tipo != TIPO_MODELO_NFE) && (modelo.Tipo != TIPO_MODELO_NFSE))
             {
                 WarningMsg("Opção não permitida para esse tipo de modelo de documento fiscal.");
                 estaEmitindoNfe = false;
@@ -683,7 +683,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
 
 
             // NF-e cancellation with the tax authority applies only to model types 4 and 7.
-            if (modelo.Tipo != 4 && modelo.Tipo != 7)
+            if (modelo.Tipo != TIPO_MODELO_NFE && modelo.Tipo != TIPO_MODELO_NFSE)
             {
                 WarningMsg("Opção não permitida para esse tipo de modelo de documento fiscal.");
                 return;
@@ -788,7 +788,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                 {
                     ModeloDocumentoFiscal modeloDocumentoFiscal = ObtemDadosModeloDocumentoFiscal(NotaFiscalSaida.IdModeloDocumentoFiscal);
                     // Only model types 4 and 6 are sent. The others are skipped without notice.
-                    if (modeloDocumentoFiscal.Tipo != 4 && modeloDocumentoFiscal.Tipo != 6)
+                    if (modeloDocumentoFiscal.Tipo != TIPO_MODELO_NFE && modeloDocumentoFiscal.Tipo != TIPO_MODELO_NFCE_CFESAT)
                     {
                         continue;
                     }

@@ -205,7 +205,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal {
             // VerificaFuncionalidadeExtraHabilitada. It is loaded for the row being deleted, not
             // for the record on screen.
             ModeloDocumentoFiscal modelo = (ModeloDocumentoFiscal)BinaryUtil.DeserializaObjeto(fiscalService.ObtemModeloDocumentoFiscalEmpresa((long)row["id_modelo_documento_fiscal"], IdEmpresa()));
-            if (modelo.Tipo == 7)
+            if (modelo.Tipo == TIPO_MODELO_NFSE)
             {
                 object msg = row["mensagem_sefaz"];
 
@@ -219,7 +219,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal {
                 }
             }
 
-            if (modelo.Tipo == 4)
+            if (modelo.Tipo == TIPO_MODELO_NFE)
             {
                 bool permiteExcluir;
                 long idNotaFiscalSaida = (long)row["id_nota_fiscal_saida"];
@@ -264,38 +264,38 @@ namespace EvnoLia.AdaptiveERP.Fiscal {
                     // Cancel needs situacao 1 and is never offered for Tipo 6 or 4; see the notes
                     // on each condition.
                     return (dSNotaFiscalSaida.nota_fiscal_saida.Rows.Count > 0 &&
-                        dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == 1 &&
-                        modelo.Tipo != 6 && // Formulário atual não é manipulado em caso de cancelamento de SAT, que possui outra funcionalidade ainda que confusa
-                        modelo.Tipo != 4 // No caso de NFC-e vinculada a uma venda no ECF, o Cancelar não funciona para a NFC-e, fica disponível apenas a funcionalidade de cancelar a venda diretamente
+                        dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == SITUACAO_EFETIVADA &&
+                        modelo.Tipo != TIPO_MODELO_NFCE_CFESAT && // Formulário atual não é manipulado em caso de cancelamento de SAT, que possui outra funcionalidade ainda que confusa
+                        modelo.Tipo != TIPO_MODELO_NFE // No caso de NFC-e vinculada a uma venda no ECF, o Cancelar não funciona para a NFC-e, fica disponível apenas a funcionalidade de cancelar a venda diretamente
                         );
                 case FE_CANCELAR_SEFAZ:
                     return (dSNotaFiscalSaida.nota_fiscal_saida.Rows.Count > 0 &&
-                        dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == 2 &&
-                        modelo.Tipo != 6 && // Formulário atual não é manipulado em caso de cancelamento de SAT, que possui outra funcionalidade ainda que confusa
-                        modelo.Tipo != 4 && // No caso de NFC-e vinculada a uma venda no ECF, o Cancelar SEFAZ não funciona para a NFC-e, fica disponível apenas a funcionalidade de cancelar a venda diretamente
-                        modelo.Tipo != 7 // Em caso de emissão propria, devido a emissão offline nao é possivel cancela uma nota para a segunda numeração será necessario realizar a inutiliazação pela interface.
+                        dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == SITUACAO_CANCELADA &&
+                        modelo.Tipo != TIPO_MODELO_NFCE_CFESAT && // Formulário atual não é manipulado em caso de cancelamento de SAT, que possui outra funcionalidade ainda que confusa
+                        modelo.Tipo != TIPO_MODELO_NFE && // No caso de NFC-e vinculada a uma venda no ECF, o Cancelar SEFAZ não funciona para a NFC-e, fica disponível apenas a funcionalidade de cancelar a venda diretamente
+                        modelo.Tipo != TIPO_MODELO_NFSE // Em caso de emissão propria, devido a emissão offline nao é possivel cancela uma nota para a segunda numeração será necessario realizar a inutiliazação pela interface.
                         );
 
                 case FE_CONFIRMAR: return (dSNotaFiscalSaida.nota_fiscal_saida.Rows.Count > 0 &&
-                        dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == 1);
+                        dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == SITUACAO_EFETIVADA);
                 // Authorising needs situacao 0, own emission and Tipo 4 or 7.
                 // FE_AUTORIZAR_VALIDADE_TITULO below only looks at situacao.
                 case FE_AUTORIZAR: return (dSNotaFiscalSaida.nota_fiscal_saida.Rows.Count > 0 &&
-                    dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == 0 &&
-                        (modelo.Tipo == 4 || modelo.Tipo == 7) &&
+                    dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == SITUACAO_PENDENTE &&
+                        (modelo.Tipo == TIPO_MODELO_NFE || modelo.Tipo == TIPO_MODELO_NFSE) &&
                         modelo.EmissaoPropria);
                 case FE_AUTORIZAR_VALIDADE_TITULO:
                     return (dSNotaFiscalSaida.nota_fiscal_saida.Rows.Count > 0 &&
-                    dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == 0);
+                    dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == SITUACAO_PENDENTE);
                 case FE_AUTORIZAR_REIMPRIMIR :
                     // There are two routes. One is situacao 0 or 1 with own emission and Tipo 4 or
                     // 7. The other is situacao 9 with Tipo 6, model code "65" and an access key of
                     // exactly 44 characters. The null check comes before Length so a null key does
                     // not throw.
                     return (dSNotaFiscalSaida.nota_fiscal_saida.Rows.Count > 0 &&
-                        (((dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == 0 || dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == 1) &&
-                            modelo.EmissaoPropria && (modelo.Tipo == 4 || modelo.Tipo == 7)) ||
-                            (dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == 9 && modelo.Tipo == 6 && modelo.CodigoModeloDocumento == "65" && // Caso NFC-e autorizada e REIMPRIMIR
+                        (((dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == SITUACAO_PENDENTE || dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == SITUACAO_EFETIVADA) &&
+                            modelo.EmissaoPropria && (modelo.Tipo == TIPO_MODELO_NFE || modelo.Tipo == TIPO_MODELO_NFSE)) ||
+                            (dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == SITUACAO_PENDENCIA_SEFAZ && modelo.Tipo == TIPO_MODELO_NFCE_CFESAT && modelo.CodigoModeloDocumento == "65" && // Caso NFC-e autorizada e REIMPRIMIR
                                 !dSNotaFiscalSaida.nota_fiscal_saida[0].Ischave_acesso_nfeNull() && dSNotaFiscalSaida.nota_fiscal_saida[0].chave_acesso_nfe.Length == 44)));
                 // Query, correction letter and the NF-e's cancellation share one rule through case
                 // fall-through. Every path that fails a condition reaches the final return false.
@@ -303,9 +303,9 @@ namespace EvnoLia.AdaptiveERP.Fiscal {
                 case FE_CANCELAR_NFE:
                 case FE_CARTA_CORRECAO:
                     if (dSNotaFiscalSaida.nota_fiscal_saida.Rows.Count > 0) {
-                        if (modelo.Tipo == 4 || modelo.Tipo == 7) {
+                        if (modelo.Tipo == TIPO_MODELO_NFE || modelo.Tipo == TIPO_MODELO_NFSE) {
                             if (modelo.EmissaoPropria) {
-                                return (dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == 1);
+                                return (dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == SITUACAO_EFETIVADA);
                             }
                         }
                     }
@@ -314,21 +314,21 @@ namespace EvnoLia.AdaptiveERP.Fiscal {
                 // situacao must be 0.
                 case FE_CARTA_CORRECAO_ENCERRAR: 
                     return (dSNotaFiscalSaida.nota_fiscal_saida.Rows.Count > 0 &&
-                       dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == 0 &&
+                       dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == SITUACAO_PENDENTE &&
                        (
-                        (modelo.Tipo == 4 && modelo.EmissaoPropria) ||
-                        (modelo.Tipo == 6 && modelo.CodigoModeloDocumento == "55")
+                        (modelo.Tipo == TIPO_MODELO_NFE && modelo.EmissaoPropria) ||
+                        (modelo.Tipo == TIPO_MODELO_NFCE_CFESAT && modelo.CodigoModeloDocumento == "55")
                        )
                     );
                 case FE_NFE_NFCE_FINNFE_CORRECAO:
                     // The finality lookup is called twice with the same id. Only results 1 and 4
                     // enable the action.
                     return (dSNotaFiscalSaida.nota_fiscal_saida.Rows.Count > 0 &&
-                        modelo.Tipo == 4 &&
+                        modelo.Tipo == TIPO_MODELO_NFE &&
                         modelo.EmissaoPropria 
                         && (ObtemDadosFinalidadeNaturezaOperacao(dSNotaFiscalSaida.nota_fiscal_saida[0].id_natureza_operacao) == 1 ||
                         ObtemDadosFinalidadeNaturezaOperacao(dSNotaFiscalSaida.nota_fiscal_saida[0].id_natureza_operacao) == 4) &&
-                        dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == 1
+                        dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == SITUACAO_EFETIVADA
                         );
                 case FE_DESCONFIRMAR_NFS:
                     // FE_DESCONFIRMAR_NFS and FE_DESCONFIRMAR accept the same model types and
@@ -336,7 +336,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal {
                     // other makes them diverge.
                     return (
                         dSNotaFiscalSaida.nota_fiscal_saida.Rows.Count > 0 &&
-                        dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == 1 &&
+                        dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == SITUACAO_EFETIVADA &&
                         (
                             modelo.Tipo == 1 || // ECF
                             modelo.Tipo == TIPO_MODELO_NFS_FORM_CONTINUO ||
@@ -346,7 +346,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal {
                 case FE_DESCONFIRMAR:
                     return (
                         dSNotaFiscalSaida.nota_fiscal_saida.Rows.Count > 0 &&
-                        dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == 0 &&
+                        dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == SITUACAO_PENDENTE &&
                         (
                             modelo.Tipo == 1 || // ECF
                             modelo.Tipo == TIPO_MODELO_NFS_FORM_CONTINUO ||
@@ -354,18 +354,18 @@ namespace EvnoLia.AdaptiveERP.Fiscal {
                         )
                     );
                 case FE_VERIFICAR_DANFE_XML: return (dSNotaFiscalSaida.nota_fiscal_saida.Rows.Count > 0 &&
-                    (dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == 1 || 
-                    dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == 0 || 
-                    dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == 2 || 
-                    dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == 4 || 
-                    dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == 9) &&
-                    ((modelo.Tipo == 4 && modelo.EmissaoPropria) || modelo.Tipo == 6 || modelo.Tipo == 7));
+                    (dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == SITUACAO_EFETIVADA || 
+                    dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == SITUACAO_PENDENTE || 
+                    dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == SITUACAO_CANCELADA || 
+                    dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == SITUACAO_DENEGADA || 
+                    dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == SITUACAO_PENDENCIA_SEFAZ) &&
+                    ((modelo.Tipo == TIPO_MODELO_NFE && modelo.EmissaoPropria) || modelo.Tipo == TIPO_MODELO_NFCE_CFESAT || modelo.Tipo == TIPO_MODELO_NFSE));
                 case FE_FINALIZAR_COM_EVENTO_INF_ENTREGA:
                     // The loop walks carta_correcao_nfs from the end and skips deleted rows, since
                     // reading a column of a deleted DataRow throws
                     // DeletedRowInaccessibleException. It returns true at the first live row with
                     // situacao 0.
-                    if (dSNotaFiscalSaida.nota_fiscal_saida.Rows.Count > 0 && dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == 1 && dSNotaFiscalSaida.carta_correcao_nfs.Count > 0)
+                    if (dSNotaFiscalSaida.nota_fiscal_saida.Rows.Count > 0 && dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == SITUACAO_EFETIVADA && dSNotaFiscalSaida.carta_correcao_nfs.Count > 0)
                         for (int entregaIndex = dSNotaFiscalSaida.carta_correcao_nfs.Count - 1; entregaIndex >= 0; entregaIndex--)
                             if (dSNotaFiscalSaida.carta_correcao_nfs[entregaIndex].RowState != DataRowState.Deleted)
                                 if (dSNotaFiscalSaida.carta_correcao_nfs[entregaIndex].situacao == 0)
@@ -377,50 +377,50 @@ namespace EvnoLia.AdaptiveERP.Fiscal {
                     // them.
                     return (
                         dSNotaFiscalSaida.nota_fiscal_saida.Rows.Count > 0 &&
-                        dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == 1 &&
+                        dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == SITUACAO_EFETIVADA &&
                         (ultimoEventoEntrega == 0 || ultimoEventoEntrega == 2 || ultimoEventoEntrega == 3 || ultimoEventoEntrega == 4)
-                        && modelo.Tipo != 6 && modelo.Tipo != 1
-                        && modelo.Tipo != 7 
+                        && modelo.Tipo != TIPO_MODELO_NFCE_CFESAT && modelo.Tipo != 1
+                        && modelo.Tipo != TIPO_MODELO_NFSE 
                         );
                 case FE_INSERIR_INF_ENTREGA_RECEBIDA:
                     return (
                     dSNotaFiscalSaida.nota_fiscal_saida.Rows.Count > 0 &&
-                        dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == 1 &&
+                        dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == SITUACAO_EFETIVADA &&
                         ultimoEventoEntrega == 1
-                        && modelo.Tipo != 6 && modelo.Tipo != 1
-                        && modelo.Tipo != 7);
+                        && modelo.Tipo != TIPO_MODELO_NFCE_CFESAT && modelo.Tipo != 1
+                        && modelo.Tipo != TIPO_MODELO_NFSE);
                 case FE_INSERIR_INF_ENTREGA_NAO_RECEBIDA: 
                     return (dSNotaFiscalSaida.nota_fiscal_saida.Rows.Count > 0 &&
-                        dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == 1 &&
+                        dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == SITUACAO_EFETIVADA &&
                         (ultimoEventoEntrega == 0 || ultimoEventoEntrega == 2 || ultimoEventoEntrega == 3 || ultimoEventoEntrega == 4)
-                        && modelo.Tipo != 6 && modelo.Tipo != 1
-                        && modelo.Tipo != 7);
+                        && modelo.Tipo != TIPO_MODELO_NFCE_CFESAT && modelo.Tipo != 1
+                        && modelo.Tipo != TIPO_MODELO_NFSE);
                 case FE_CANCELAR_INF_ENTREGA:
                     // Cancelling a delivery event also needs
                     // possuiEventoInsucessoEntregaDisponivelCancelamento, not only a last event of
                     // 3 or 4.
                     return (dSNotaFiscalSaida.nota_fiscal_saida.Rows.Count > 0 &&
-                        dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == 1 &&
+                        dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == SITUACAO_EFETIVADA &&
                         (ultimoEventoEntrega == 3 ||
                         ultimoEventoEntrega == 4) &&
                         possuiEventoInsucessoEntregaDisponivelCancelamento
-                        && modelo.Tipo != 6 && modelo.Tipo != 1
-                        && modelo.Tipo != 7);
+                        && modelo.Tipo != TIPO_MODELO_NFCE_CFESAT && modelo.Tipo != 1
+                        && modelo.Tipo != TIPO_MODELO_NFSE);
                 case FE_INSERIR_LACRE:
                     // Seals are allowed for situacao 1, 2, 4 or 9, with Tipo 4 under own emission
                     // or Tipo 6 with model code "65".
                     return (dSNotaFiscalSaida.nota_fiscal_saida.Rows.Count > 0 && (
-                       dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == 1 ||
-                       dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == 2 ||
-                       dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == 9 ||
-                       dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == 4) && (
-                       (modelo.Tipo == 4 && modelo.EmissaoPropria) || (modelo.Tipo == 6 && modelo.CodigoModeloDocumento == "65")));
+                       dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == SITUACAO_EFETIVADA ||
+                       dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == SITUACAO_CANCELADA ||
+                       dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == SITUACAO_PENDENCIA_SEFAZ ||
+                       dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == SITUACAO_DENEGADA) && (
+                       (modelo.Tipo == TIPO_MODELO_NFE && modelo.EmissaoPropria) || (modelo.Tipo == TIPO_MODELO_NFCE_CFESAT && modelo.CodigoModeloDocumento == "65")));
                 case FE_RATEAR:
                     return (dSNotaFiscalSaida.nota_fiscal_saida.Rows.Count > 0 &&
-                      dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == 0);
+                      dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == SITUACAO_PENDENTE);
                 case FE_RATEAR_FRETE_SEGURO_DESPESA:
                     return (dSNotaFiscalSaida.nota_fiscal_saida.Rows.Count > 0 &&
-                        dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == 0);
+                        dSNotaFiscalSaida.nota_fiscal_saida[0].situacao == SITUACAO_PENDENTE);
             }
 
             return base.VerificaFuncionalidadeExtraHabilitada(IdFuncionalidadeExtra);
