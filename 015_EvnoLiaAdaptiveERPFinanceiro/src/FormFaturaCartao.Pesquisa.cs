@@ -34,16 +34,16 @@ public partial class FormFaturaCartao : FormBase
         // Tag is read as "type|mode": the first part is cast to SummaryItemType, the second
         // selects which rows count. Example: "3|0" with FieldName "ValorTitulo" sums ValorTitulo
         // over marked titles only.
-        string[] array = gridSummaryItem.Tag.ToString().Split('|');
+        string[] partesTag = gridSummaryItem.Tag.ToString().Split('|');
         // A non-numeric first part returns here; the range test joined by && can never be true, so
-        // any numeric first part passes on. A Tag without a "|" makes array[1] throw below.
-        if (!int.TryParse(array[0], out var _) || (Convert.ToInt64(array[0]) < 0 && Convert.ToInt64(array[0]) > 3))
+        // any numeric first part passes on. A Tag without a "|" makes partesTag[1] throw below.
+        if (!int.TryParse(partesTag[0], out var _) || (Convert.ToInt64(partesTag[0]) < 0 && Convert.ToInt64(partesTag[0]) > 3))
         {
             return;
         }
         Console.WriteLine(e.RowHandle + "|" + gridSummaryItem.SummaryType.ToString() + "|" + e.SummaryProcess.ToString() + "|" + gridSummaryItem.FieldName + "|" + e.IsTotalSummary);
-        SummaryItemType summaryItemType = (SummaryItemType)Convert.ToInt64(array[0]);
-        long num = Convert.ToInt64(array[1]);
+        SummaryItemType summaryItemType = (SummaryItemType)Convert.ToInt64(partesTag[0]);
+        long modo = Convert.ToInt64(partesTag[1]);
         // Totals come from every nested title in listaTF, not from the visible grid rows, so
         // filtering or collapsing the grid does not change them.
         List<TituloCartao> listSummary = new List<TituloCartao>();
@@ -69,7 +69,7 @@ public partial class FormFaturaCartao : FormBase
                         // With && binding tighter than ||, mode 0 keeps only marked titles and
                         // mode 1 keeps all of them; any other mode yields zero. Example: 5 titles,
                         // 3 marked, gives 3 for "…|0" and 5 for "…|1".
-                        e.TotalValue = listSummary.Where((TituloCartao x) => x.Marcado && num == 0 || num == 1).Count();
+                        e.TotalValue = listSummary.Where((TituloCartao x) => x.Marcado && modo == 0 || modo == 1).Count();
                         break;
                     }
                     if (summaryItemType != SummaryItemType.Sum)
@@ -80,19 +80,19 @@ public partial class FormFaturaCartao : FormBase
                     // at Start.
                     if (gridSummaryItem.FieldName == "ValorTitulo")
                     {
-                        e.TotalValue = listSummary.Where((TituloCartao x) => x.Marcado && num == 0 || num == 1).Sum((TituloCartao x) => x.ValorTitulo);
+                        e.TotalValue = listSummary.Where((TituloCartao x) => x.Marcado && modo == 0 || modo == 1).Sum((TituloCartao x) => x.ValorTitulo);
                     }
                     else if (gridSummaryItem.FieldName == "ValorTaxaAdm")
                     {
-                        e.TotalValue = listSummary.Where((TituloCartao x) => x.Marcado && num == 0 || num == 1).Sum((TituloCartao x) => x.ValorTaxaAdm);
+                        e.TotalValue = listSummary.Where((TituloCartao x) => x.Marcado && modo == 0 || modo == 1).Sum((TituloCartao x) => x.ValorTaxaAdm);
                     }
                     else if (gridSummaryItem.FieldName == "Tarifa")
                     {
-                        e.TotalValue = listSummary.Where((TituloCartao x) => x.Marcado && num == 0 || num == 1).Sum((TituloCartao x) => x.Tarifa);
+                        e.TotalValue = listSummary.Where((TituloCartao x) => x.Marcado && modo == 0 || modo == 1).Sum((TituloCartao x) => x.Tarifa);
                     }
                     else if (gridSummaryItem.FieldName == "ValorLiquido")
                     {
-                        e.TotalValue = listSummary.Where((TituloCartao x) => x.Marcado && num == 0 || num == 1).Sum((TituloCartao x) => x.ValorLiquido);
+                        e.TotalValue = listSummary.Where((TituloCartao x) => x.Marcado && modo == 0 || modo == 1).Sum((TituloCartao x) => x.ValorLiquido);
                     }
 
                     break;
@@ -208,7 +208,7 @@ public partial class FormFaturaCartao : FormBase
                         e.TotalValue = gridView.SelectedRowsCount;
                         break;
                     }
-                    decimal num = default(decimal);
+                    decimal total = default(decimal);
                     if ((SummaryItemType)gridSummaryItem.Tag == SummaryItemType.Sum || (SummaryItemType)gridSummaryItem.Tag == SummaryItemType.Average)
                     {
                         int[] selectedRows = gridView.GetSelectedRows();
@@ -216,7 +216,7 @@ public partial class FormFaturaCartao : FormBase
                         {
                             // The handles are row handles despite the variable name; every summed
                             // cell must hold a decimal or the unboxing throws.
-                            num += (decimal)gridView.GetRowCellValue(listSourceRowIndex, gridSummaryItem.FieldName);
+                            total += (decimal)gridView.GetRowCellValue(listSourceRowIndex, gridSummaryItem.FieldName);
                         }
                     }
                     // Average divides the selected sum by the selected count; with nothing
@@ -224,9 +224,9 @@ public partial class FormFaturaCartao : FormBase
                     // selected gives 20.
                     if ((SummaryItemType)gridSummaryItem.Tag == SummaryItemType.Average && gridView.SelectedRowsCount > 0)
                     {
-                        num /= (decimal)gridView.SelectedRowsCount;
+                        total /= (decimal)gridView.SelectedRowsCount;
                     }
-                    e.TotalValue = num;
+                    e.TotalValue = total;
                     break;
                 }
         }
@@ -327,9 +327,9 @@ public partial class FormFaturaCartao : FormBase
         // every row repeats it.
         colEmpresa.Visible = lUEEmpresa.EditValue == null || (long)lUEEmpresa.EditValue == 0;
         colAdquirente.Visible = bEAdquirente.Tag == null;
-        long num = ((lUEEmpresa.EditValue != null) ? ((long)lUEEmpresa.EditValue) : 0);
-        long num2 = ((bEAdquirente.Tag != null) ? ((long)bEAdquirente.Tag) : 0);
-        long num3 = ((buttonEditPessoaOrigem.Tag != null) ? ((long)buttonEditPessoaOrigem.Tag) : 0);
+        long idEmpresa = ((lUEEmpresa.EditValue != null) ? ((long)lUEEmpresa.EditValue) : 0);
+        long idAdquirente = ((bEAdquirente.Tag != null) ? ((long)bEAdquirente.Tag) : 0);
+        long idPessoaOrigem = ((buttonEditPessoaOrigem.Tag != null) ? ((long)buttonEditPessoaOrigem.Tag) : 0);
         string naturezaTitulo = (string)cCBENaturezaTitulo.Properties.GetCheckedItems();
         string tipoTitulo = (string)cCBETipoTitulo.Properties.GetCheckedItems();
         // Unset ranges are sent as MinValue..MaxValue so the service receives open bounds for the
@@ -363,7 +363,7 @@ public partial class FormFaturaCartao : FormBase
             }
             // The service returns a serialized list; a failure here goes to the catch, and the old
             // listaTF is bound again afterwards.
-            listaTF = (List<TituloCartao>)BinaryUtil.DeserializaObjeto(financeiroService.ObtemTitulosCartao(num, num2, naturezaTitulo, tipoTitulo, dataDocumentoInicial, dataDocumentoFinal, dataVencimentoInicial, dataVencimentoFinal, num3, txtPlaca.Text));
+            listaTF = (List<TituloCartao>)BinaryUtil.DeserializaObjeto(financeiroService.ObtemTitulosCartao(idEmpresa, idAdquirente, naturezaTitulo, tipoTitulo, dataDocumentoInicial, dataDocumentoFinal, dataVencimentoInicial, dataVencimentoFinal, idPessoaOrigem, txtPlaca.Text));
             // Every loaded title starts marked, so footer totals begin with everything, and the
             // dates are reset to the working day for settlement.
             listaTF.ForEach(delegate (TituloCartao x)
@@ -382,7 +382,7 @@ public partial class FormFaturaCartao : FormBase
             // it; titles without an account or with no match keep empty code and name.
             foreach (long? idConta in listaTF.Select((TituloCartao x) => x.IdContaLiquidacao).Distinct().ToList())
             {
-                if (idConta.HasValue && Sessao.ObtemListaValorDinamica(ID_LV_CONTA_FINANCEIRA, idConta.Value, num) is ItemListaValor itemListaValor)
+                if (idConta.HasValue && Sessao.ObtemListaValorDinamica(ID_LV_CONTA_FINANCEIRA, idConta.Value, idEmpresa) is ItemListaValor itemListaValor)
                 {
                     listaTF.Where((TituloCartao x) => x.IdContaLiquidacao == idConta).ToList().ForEach(delegate (TituloCartao x)
                     {
