@@ -603,8 +603,8 @@ namespace EvnoLia.AdaptiveERP.Financeiro
         {
             retorno = false;
             List<TituloFatGlobalFaturamento> result = new List<TituloFatGlobalFaturamento>();
-            string text = "faturar";
-            long num = 0L;
+            string acao = "faturar";
+            long ordem = 0L;
 
             if (this.configuracao.ModoOperacao.Equals(FatGlobalConfiguracao.EModoOperacao.Faturar_e_imprimir))
             {
@@ -619,12 +619,12 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 {
                     return null;
                 }
-                text = "imprimir";
+                acao = "imprimir";
             }
 
             if (this.gridViewTituloFaturamentoGlobal.RowCount == 0)
             {
-                base.WarningMsg("Não há registro para " + text + ".");
+                base.WarningMsg("Não há registro para " + acao + ".");
                 return null;
             }
 
@@ -689,16 +689,16 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                     if (AdicionarOrdenacao)
                     {
                         this.listaTitulosFaturaGlobal.Add(FFG.IdTituloFaturaGlobal);
-                        num += 1L;
-                        this.IncrementaListaIdTituloOrdem(FFG.IdTituloFaturaGlobal, num);
+                        ordem += 1L;
+                        this.IncrementaListaIdTituloOrdem(FFG.IdTituloFaturaGlobal, ordem);
                     }
                 }
             }
 
             // Success is checked against the list that was actually filled in the chosen mode.
-            if (((result.Count == 0) && !AdicionarOrdenacao) || ((num == 0)&& AdicionarOrdenacao))
+            if (((result.Count == 0) && !AdicionarOrdenacao) || ((ordem == 0)&& AdicionarOrdenacao))
             {
-                base.WarningMsg("É necessário selecionar ao menos um registro para " + text + ".");
+                base.WarningMsg("É necessário selecionar ao menos um registro para " + acao + ".");
                 result = null;
             }
             else
