@@ -70,7 +70,7 @@ public partial class FormTituloReceber : FormPadraoManutencaoFormulario
             return;
         }
 
-        var drv = (DSTituloFinanceiro.titulo_financeiroRow)dSTituloFinanceiro.titulo_financeiro[0];
+        var drv = dSTituloFinanceiro.titulo_financeiro[0];
         // A title reserved by a terminal sale movement must be settled there; whitespace-only
         // values are trimmed and treated as no reservation.
         if (!drv.Isguid_movimento_venda_terminalNull() && !drv.guid_movimento_venda_terminal.Trim().Equals(string.Empty))
@@ -337,7 +337,7 @@ public partial class FormTituloReceber : FormPadraoManutencaoFormulario
     private void desmembrar()
     {
         //Verifica se o próprio título está vinculado a um guid de movimento de venda
-        var dr = (DSTituloFinanceiro.titulo_financeiroRow)dSTituloFinanceiro.titulo_financeiro[0];
+        var dr = dSTituloFinanceiro.titulo_financeiro[0];
         // Unlike settlement, this check does not trim, so a whitespace-only reservation still
         // blocks splitting.
         if (!dr.Isguid_movimento_venda_terminalNull() && !dr.guid_movimento_venda_terminal.Equals(string.Empty))
@@ -375,7 +375,7 @@ public partial class FormTituloReceber : FormPadraoManutencaoFormulario
 
     private void imprimirLoteTicket()
     {
-        var dr = (DSTituloFinanceiro.titulo_financeiroRow)dSTituloFinanceiro.titulo_financeiro[0];
+        var dr = dSTituloFinanceiro.titulo_financeiro[0];
         string formulario = Sessao.DicionarioService.ObtemValorParametroAlfanumerico("financeiro.formulario_impressao_lote_ticket", IdEmpresa());
         Sessao.ExibeFormulario(IdEmpresa(), formulario, dr.id_titulo_financeiro);
     }
@@ -431,7 +431,7 @@ public partial class FormTituloReceber : FormPadraoManutencaoFormulario
         try
         {
             var formulario = CoFinanceiroService.Create(Sessao.Message, Sessao.Channel).ObtemValorParametroAlfaNumerico("financeiro.formulario_impressao_recibo_titulo_receber", IdEmpresa());
-            Sessao.ImprimeFormulario(IdEmpresa(), formulario, ((DSTituloFinanceiro.titulo_financeiroRow)dSTituloFinanceiro.titulo_financeiro[0]).id_titulo_financeiro);
+            Sessao.ImprimeFormulario(IdEmpresa(), formulario, dSTituloFinanceiro.titulo_financeiro[0].id_titulo_financeiro);
         }
         catch (Exception ex)
         {
