@@ -218,11 +218,11 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                     // financial account.
                     if (btnContaFinanceira.Tag == null)
                     {
-                        btnContaFinanceira.Tag = (object)string.Empty;
+                        btnContaFinanceira.Tag = string.Empty;
                     }
-                    loteLancamento.ContaOrigemID = ((object)btnContaFinanceira.Tag).Equals(string.Empty) ? 0 : (long)btnContaFinanceira.Tag;
-                    loteLancamento.ContaOrigemCodigo = ((object)btnContaFinanceira.Tag).Equals(string.Empty) ? string.Empty : btnContaFinanceira.EditValue.ToString();
-                    loteLancamento.ContaOrigemDescricao = ((object)btnContaFinanceira.Tag).Equals(string.Empty) ? string.Empty : textContaFinanceira.EditValue.ToString();
+                    loteLancamento.ContaOrigemID = btnContaFinanceira.Tag.Equals(string.Empty) ? 0 : (long)btnContaFinanceira.Tag;
+                    loteLancamento.ContaOrigemCodigo = btnContaFinanceira.Tag.Equals(string.Empty) ? string.Empty : btnContaFinanceira.EditValue.ToString();
+                    loteLancamento.ContaOrigemDescricao = btnContaFinanceira.Tag.Equals(string.Empty) ? string.Empty : textContaFinanceira.EditValue.ToString();
 
                     if (edicao == false)
                     {
