@@ -5,13 +5,13 @@ namespace EvnoLia.AdaptiveERP.Financeiro
     public partial class FormPagamentoFinanceiro : EvnoLia.PelvaLio.FormBase
     {
       private bool PossuiContaLiquidacao(EvnoLia.AdaptiveERP.Financeiro.Util.TituloFinanceiroPagFor x) {
-        // The object cast means a boxed null or DBNull counts as no settlement account, so a bill
+        // A boxed null or DBNull counts as no settlement account, so a bill
         // loaded from the database with an empty column reads as lacking one.
-        return !base.IsNullOrDbNull((object)x.IdContaLiquidacao);
+        return !base.IsNullOrDbNull(x.IdContaLiquidacao);
     }
 
     private bool TemContaLiquidacaoInformada(EvnoLia.AdaptiveERP.Financeiro.Util.TituloFinanceiroPagFor x) {
-        return !base.IsNullOrDbNull((object)x.IdContaLiquidacao);
+        return !base.IsNullOrDbNull(x.IdContaLiquidacao);
     }
 
     private void DefinirContaFinanceiraArquivo(EvnoLia.AdaptiveERP.Financeiro.Util.ArquivoFinanceiro x) {
