@@ -203,7 +203,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
         private void gridControlEmpresaContaFinanceira_EmbeddedNavigator_ButtonClick(object sender, NavigatorButtonClickEventArgs e)
         {
-            if(!this.IsNullOrDbNull(this.lookUpEditTipoIntegracaoConta.EditValue) && (Convert.ToInt64(this.lookUpEditTipoIntegracaoConta.EditValue) == 4 || Convert.ToInt64(this.lookUpEditTipoIntegracaoConta.EditValue) == 5))
+            if(!this.IsNullOrDbNull(this.lookUpEditTipoIntegracaoConta.EditValue) && (Convert.ToInt64(this.lookUpEditTipoIntegracaoConta.EditValue) == TIPO_INTEGRACAO_CONTA_API_EVBEMEX || Convert.ToInt64(this.lookUpEditTipoIntegracaoConta.EditValue) == TIPO_INTEGRACAO_CONTA_API_ITAU))
             {
                 e.Handled = true;
                 return;

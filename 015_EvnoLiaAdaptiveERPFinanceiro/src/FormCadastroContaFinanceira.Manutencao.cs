@@ -123,7 +123,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             {
                 // Convert.ToInt64 turns a null EditValue into 0, which matches neither 4 nor 5.
                 long tipoIntegracao = Convert.ToInt64(lookUpEditTipoIntegracaoConta.EditValue);
-                if (tipoIntegracao == 4L || tipoIntegracao == 5L)
+                if (tipoIntegracao == TIPO_INTEGRACAO_CONTA_API_EVBEMEX || tipoIntegracao == TIPO_INTEGRACAO_CONTA_API_ITAU)
                 {
                     DSContaFinanceira.conta_financeiraRow conta = dSContaFinanceira.conta_financeira.Rows[0] as DSContaFinanceira.conta_financeiraRow;
                     if (!string.IsNullOrWhiteSpace(conta.endpoint_api) || !string.IsNullOrWhiteSpace(conta.api_key) ||
@@ -223,14 +223,14 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                     if (dSContaFinanceira.conta_financeira.Rows.Count > 0)
                     {
                         DSContaFinanceira.conta_financeiraRow conta = dSContaFinanceira.conta_financeira.Rows[0] as DSContaFinanceira.conta_financeiraRow;
-                        if (conta.tipo_integracao_conta == 3L || conta.tipo_integracao_conta == 4L || conta.tipo_integracao_conta == 5L)
+                        if (conta.tipo_integracao_conta == TIPO_INTEGRACAO_CONTA_API_BS2 || conta.tipo_integracao_conta == TIPO_INTEGRACAO_CONTA_API_EVBEMEX || conta.tipo_integracao_conta == TIPO_INTEGRACAO_CONTA_API_ITAU)
                             return dSContaFinanceira.usuario_conta_financeira.Rows.Count > 0;
                     }
                     return false;
                 // Enabled only for integration type 4 with at least one user row.
                 case 5:
                     return dSContaFinanceira.conta_financeira.Rows.Count > 0
-                        && (dSContaFinanceira.conta_financeira.Rows[0] as DSContaFinanceira.conta_financeiraRow).tipo_integracao_conta == 4L
+                        && (dSContaFinanceira.conta_financeira.Rows[0] as DSContaFinanceira.conta_financeiraRow).tipo_integracao_conta == TIPO_INTEGRACAO_CONTA_API_EVBEMEX
                         && dSContaFinanceira.usuario_conta_financeira.Rows.Count > 0;
                 // These two offsets are always enabled.
                 case 6:
@@ -360,7 +360,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             // These casts need EditValue to hold a boxed long. A null or another numeric type
             // throws InvalidCastException. Only types 2 and 3 are checked; every other type
             // passes.
-            if ((long)lookUpEditTipoIntegracaoConta.EditValue == 2L || (long)lookUpEditTipoIntegracaoConta.EditValue == 3L)
+            if ((long)lookUpEditTipoIntegracaoConta.EditValue == TIPO_INTEGRACAO_CONTA_CNAB || (long)lookUpEditTipoIntegracaoConta.EditValue == TIPO_INTEGRACAO_CONTA_API_BS2)
             {
                 if (lookUpEditBanco.Text.Equals(string.Empty))
                 {
@@ -378,7 +378,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                     return false;
                 }
 
-                if ((long)lookUpEditTipoIntegracaoConta.EditValue == 2L)
+                if ((long)lookUpEditTipoIntegracaoConta.EditValue == TIPO_INTEGRACAO_CONTA_CNAB)
                 {
                     // Type 2 also requires Pessoa Conta on every convenio row. An empty convenio
                     // grid passes.
@@ -421,7 +421,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
         {
             // Same cast rule as in the validation. The internet banking tab is shown only for type
             // 3.
-            if ((long)lookUpEditTipoIntegracaoConta.EditValue == 3L)
+            if ((long)lookUpEditTipoIntegracaoConta.EditValue == TIPO_INTEGRACAO_CONTA_API_BS2)
                 xtraTabPageInternetBanking.PageVisible = true;
             else
                 xtraTabPageInternetBanking.PageVisible = false;
