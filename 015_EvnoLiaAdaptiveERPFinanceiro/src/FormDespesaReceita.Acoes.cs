@@ -356,7 +356,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 {
                     // Instalments can only be edited while the status is 1. Any other status
                     // disables editing and removes the custom navigator buttons.
-                    if (dSDespesaReceita.despesa_receita[0].situacao != 1)
+                    if (dSDespesaReceita.despesa_receita[0].situacao != SITUACAO_RASCUNHO)
                     {
                         btnEditar.Enabled = false;
                         btnLimpar.Enabled = false;
