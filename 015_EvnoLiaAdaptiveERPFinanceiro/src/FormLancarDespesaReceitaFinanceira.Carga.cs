@@ -240,7 +240,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 if (origemChamada == EOrigemChamada.ConciliacaoFinanceira && DespesaReceita == EDespesaReceita.Despesa)
                 {
                     if (ObtemCacheContaFinanceira(IdContaFinanceira).Tipo == TipoContaFinanceira.CartaoDebitoCredito &&
-                        ObtemCacheContaFinanceira(IdContaFinanceira).TipoIntegracaoConta == 4)
+                        ObtemCacheContaFinanceira(IdContaFinanceira).TipoIntegracaoConta == TIPO_INTEGRACAO_CONTA_API_EVBEMEX)
                     {
                         long idEspecieFinanceira = 0;
                         string documento = string.Empty;

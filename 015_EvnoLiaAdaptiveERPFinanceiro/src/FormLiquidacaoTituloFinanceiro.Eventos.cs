@@ -414,7 +414,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
                 // The internet-banking warning appears only for accounts with integration type 3
                 // and only when the flag that shows the message is set.
-                internetBankingHabilitado = (contaFinanceiraVO.TipoIntegracaoConta == 3 && mostraMensagemInternetBanking) ? true : false;
+                internetBankingHabilitado = (contaFinanceiraVO.TipoIntegracaoConta == TIPO_INTEGRACAO_CONTA_API_BS2 && mostraMensagemInternetBanking) ? true : false;
 
                 lci_aviso.Visibility = internetBankingHabilitado ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
 

@@ -96,7 +96,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             {
                 foreach (var idContaFinanceira in listaSelecionados.Where(x => !IsNullOrDbNull(x.IdContaLiquidacao)).Select(x => x.IdContaLiquidacao.Value).Distinct())
                 {
-                    if (ObtemCacheContaFinanceira(idContaFinanceira).TipoIntegracaoConta == 3)
+                    if (ObtemCacheContaFinanceira(idContaFinanceira).TipoIntegracaoConta == TIPO_INTEGRACAO_CONTA_API_BS2)
                     {
                         // An internet banking account allows only one bill in the whole selection,
                         // not one per account. Two bills would stop here even when only one of
@@ -123,7 +123,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 // the code prompt.
                 foreach (var idContaFinanceira in listaSelecionados.Where(x => !IsNullOrDbNull(x.IdContaLiquidacao)).Select(x => x.IdContaLiquidacao.Value).Distinct())
                 {
-                    if (ObtemCacheContaFinanceira(idContaFinanceira).TipoIntegracaoConta == 3)
+                    if (ObtemCacheContaFinanceira(idContaFinanceira).TipoIntegracaoConta == TIPO_INTEGRACAO_CONTA_API_BS2)
                     {
                         //Valida TFA
                         UsuarioContaFinanceira usuarioContaFinanceira = ObtemCacheUsuarioContaFinanceira(idContaFinanceira, Sessao.ConexaoUsuario.Usuario.IdUsuario);

@@ -389,7 +389,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             {
                 // Integration types 3, 4 and 5 flag the account as bank-integrated; the note warns
                 // that transfers made here do not go through internet banking.
-                bool temIntegracao = (ObtemCacheContaFinanceira((long)btnContaOrigem.Tag).TipoIntegracaoConta == 3 || ObtemCacheContaFinanceira((long)btnContaOrigem.Tag).TipoIntegracaoConta == 4 || ObtemCacheContaFinanceira((long)btnContaOrigem.Tag).TipoIntegracaoConta == 5);
+                bool temIntegracao = (ObtemCacheContaFinanceira((long)btnContaOrigem.Tag).TipoIntegracaoConta == TIPO_INTEGRACAO_CONTA_API_BS2 || ObtemCacheContaFinanceira((long)btnContaOrigem.Tag).TipoIntegracaoConta == TIPO_INTEGRACAO_CONTA_API_EVBEMEX || ObtemCacheContaFinanceira((long)btnContaOrigem.Tag).TipoIntegracaoConta == TIPO_INTEGRACAO_CONTA_API_ITAU);
                 checkEditInternetBanking.Checked = temIntegracao;
                 checkEditInternetBanking.Text = temIntegracao ? "*Transações nessa tela não serão transacionadas no internet banking" : string.Empty;
 
