@@ -28,9 +28,9 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
 			{
 				// The fiscal model id decides which access-key rule applies. Type 2 must not carry
 				// a CT-e key, and TIPO_MODELO_CTe must carry one.
-				long num = Convert.ToInt64(dSConhecimentoTransporte.conhecimento_transporte[0].id_modelo_documento_fiscal);
-				long num2 = CoSuprimentosService.Create(Sessao.Message, Sessao.Channel).ObtemTipoModeloDocumentoFiscal(num);
-				if (num2 == 2)
+				long idModelo = Convert.ToInt64(dSConhecimentoTransporte.conhecimento_transporte[0].id_modelo_documento_fiscal);
+				long tipoModelo = CoSuprimentosService.Create(Sessao.Message, Sessao.Channel).ObtemTipoModeloDocumentoFiscal(idModelo);
+				if (tipoModelo == TIPO_MODELO_CT)
 				{
 					// A row holding an empty string counts the same as a null key, so only a
 					// non-empty key blocks saving for type 2.
@@ -44,7 +44,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
 				}
 				else
 				{
-					if (num2 == TIPO_MODELO_CTe && (dSConhecimentoTransporte.conhecimento_transporte[0].Ischave_acesso_cteNull() || dSConhecimentoTransporte.conhecimento_transporte[0].chave_acesso_cte == string.Empty))
+					if (tipoModelo == TIPO_MODELO_CTe && (dSConhecimentoTransporte.conhecimento_transporte[0].Ischave_acesso_cteNull() || dSConhecimentoTransporte.conhecimento_transporte[0].chave_acesso_cte == string.Empty))
 					{
 						XtraMessageBox.Show(this, "É necessário acrescentar a Chave Acesso CT-e para o tipo de Documento Fiscal [" + lookUpEditModeloDocumento.Text + "]", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 						textEditChaveAcessoCTe.Focus();
