@@ -32,16 +32,16 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                 return;
             }
             // Only checks that at least one row is ticked. The loop stops at the first ticked row.
-            bool flag1 = false;
+            bool existeItemMarcado = false;
             for (int rowHandle = 0; rowHandle < gridViewResultadoPlanejamento.RowCount; ++rowHandle)
             {
                 if ((gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).Marcado)
                 {
-                    flag1 = true;
+                    existeItemMarcado = true;
                     break;
                 }
             }
-            if (!flag1)
+            if (!existeItemMarcado)
             {
                 WarningMsg("É necessário marcar pelo menos um item planejado.");
                 return;
@@ -85,8 +85,8 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                             // orders, minus average demand over the replenishment time. Example:
                             // 1000 + 500 + 200 - 50 * 10 = 1200. With a capacity of 1000 the
                             // warning reports an excess of 200.000.
-                            decimal num = (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).QuantidadeEscolhida + (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).Saldo + (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).PedidosPendentes - (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).DemandaMedia * (decimal) itemPlanejamento.ItemPlanejamentoEmpresaObj[(gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).IdEmpresa].TempoReposicao;
-                            if (num > (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).CapacidadeTanque && !Question($"A quantidade compra é inválida, pois o estoque futuro ultrapassará em {Math.Round(num - (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).CapacidadeTanque, 3).ToString("N3")} a capacidade do tanque. Item [{(gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).Codigo}-{(gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).Denominacao}] da Empresa [{(gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).Empresa}]. Deseja Continuar?"))
+                            decimal estoqueFuturo = (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).QuantidadeEscolhida + (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).Saldo + (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).PedidosPendentes - (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).DemandaMedia * (decimal) itemPlanejamento.ItemPlanejamentoEmpresaObj[(gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).IdEmpresa].TempoReposicao;
+                            if (estoqueFuturo > (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).CapacidadeTanque && !Question($"A quantidade compra é inválida, pois o estoque futuro ultrapassará em {Math.Round(estoqueFuturo - (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).CapacidadeTanque, 3).ToString("N3")} a capacidade do tanque. Item [{(gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).Codigo}-{(gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).Denominacao}] da Empresa [{(gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).Empresa}]. Deseja Continuar?"))
                                 return;
                         }
                         if (!dictionary.ContainsKey((gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).IdEmpresa))
@@ -94,30 +94,30 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                         // Days of cover are the chosen quantity divided by average demand,
                         // truncated. A zero or negative demand divides by 1 instead, so 120 / 0
                         // gives 120 rather than an exception. Example: 100 / 30 = 3.
-                        decimal num1 = Math.Truncate((gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).QuantidadeEscolhida / ((gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).DemandaMedia <= 0.0M ? 1M : (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).DemandaMedia));
+                        decimal sugestaoDias = Math.Truncate((gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).QuantidadeEscolhida / ((gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).DemandaMedia <= 0.0M ? 1M : (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).DemandaMedia));
                         decimal fatorMedida1 = ObtemDadosUnidadeMedida((gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).IdUnidadeMedida).FatorMedida;
                         decimal fatorMedida2 = ObtemDadosUnidadeMedida((gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).IdUnidadeMedidaPlanejamento).FatorMedida;
                         // Converts the chosen quantity from the planning unit to the item unit
                         // using the two factors. Example: 10 * 12 / 1 = 120. A zero fatorMedida1
                         // would throw DivideByZeroException.
-                        decimal num2 = (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).QuantidadeEscolhida * fatorMedida2 / fatorMedida1;
-                        // The same num1 fills both the suggested and adjusted day counts.
-                        dictionary[(gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).IdEmpresa].Add(new ItemPedidoCompra(0L, 0L, (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).IdItem, (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).Codigo, (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).Denominacao, (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).UnidadeMedida, (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).IdUnidadeMedida, (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).IdUltimoFornecedor, (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).QuantidadeEscolhida, (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).ValorUnitario, 1L, false, 0.0M, false, false, (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).QuantidadeEscolhida, (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).DemandaAjustada, num1, num1, itemPlanejamento.QuantidadeCasaDecimais, (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).IdUnidadeMedidaPlanejamento, num2));
+                        decimal quantidadeConvertida = (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).QuantidadeEscolhida * fatorMedida2 / fatorMedida1;
+                        // The same sugestaoDias fills both the suggested and adjusted day counts.
+                        dictionary[(gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).IdEmpresa].Add(new ItemPedidoCompra(0L, 0L, (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).IdItem, (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).Codigo, (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).Denominacao, (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).UnidadeMedida, (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).IdUnidadeMedida, (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).IdUltimoFornecedor, (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).QuantidadeEscolhida, (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).ValorUnitario, 1L, false, 0.0M, false, false, (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).QuantidadeEscolhida, (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).DemandaAjustada, sugestaoDias, sugestaoDias, itemPlanejamento.QuantidadeCasaDecimais, (gridViewResultadoPlanejamento.GetRow(rowHandle) as ItemEmpresaPlanejado).IdUnidadeMedidaPlanejamento, quantidadeConvertida));
                     }
                 }
                 // Supplier validation applies only when the parameter is exactly "S", read for the
                 // logged-in company.
-                bool flag2 = Sessao.DicionarioService.ObtemValorParametroAlfanumerico(ID_PARAMETRO_VALIDAR_FORNECEDOR, IdEmpresa()).Equals("S");
+                bool validaFornecedor = Sessao.DicionarioService.ObtemValorParametroAlfanumerico(ID_PARAMETRO_VALIDAR_FORNECEDOR, IdEmpresa()).Equals("S");
                 // Keys are copied into a list so each company is visited in a fixed order.
                 List<long> idEmpresas = new List<long>(dictionary.Keys);
                 for (int index = 0; index < idEmpresas.Count; ++index)
                 {
-                    long num = idEmpresas[index];
+                    long idEmpresa = idEmpresas[index];
                     // Rows of the same item within a company are merged. Quantities and
                     // suggestions are summed, and price, supplier and units come from the first
                     // row. QuantidadeCompra sums the converted quantity, while
                     // QuantidadeSolicitada sums the chosen one.
-                    using (FormAdicionaPedidoCompra pedidoCompraCompra = new FormAdicionaPedidoCompra(dictionary[num].GroupBy(i => i.IdItem).Select(j => new ItemPedidoCompra() { 
+                    using (FormAdicionaPedidoCompra pedidoCompraCompra = new FormAdicionaPedidoCompra(dictionary[idEmpresa].GroupBy(i => i.IdItem).Select(j => new ItemPedidoCompra() { 
                         IdItem = j.First().IdItem,
                         CodigoItem = j.First().CodigoItem,
                         DenominacaoItem = j.First().DenominacaoItem,
@@ -138,7 +138,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                         PermiteEntregaFracionada = false,
                         AceitaPrecoDiferente = false,
                         AceitaQuantidadeDiferente = false
-                    }).ToList(), num, flag2, "", 0L, false))
+                    }).ToList(), idEmpresa, validaFornecedor, "", 0L, false))
                     {
                         pedidoCompraCompra.Owner = this;
                         // Cancelling one company's dialog skips only that company; the remaining
@@ -161,10 +161,10 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                                 lookUpEditMatriz.EditValue = null;
                                 // Defaults restored: demand windows of 30 and 60, and a date range
                                 // of the last seven days up to the working date.
-                                spinEditDemanda2.EditValue = (object) 30;
-                                spinEditDemanda3.EditValue = (object) 60;
-                                dateEditDataAte.EditValue = (object) Sessao.DataTrabalho.Date;
-                                dateEditDataDe.EditValue = (object) Sessao.DataTrabalho.Date.AddDays(-7.0);
+                                spinEditDemanda2.EditValue = 30;
+                                spinEditDemanda3.EditValue = 60;
+                                dateEditDataAte.EditValue = Sessao.DataTrabalho.Date;
+                                dateEditDataDe.EditValue = Sessao.DataTrabalho.Date.AddDays(-7.0);
                             }
                             catch (Exception ex)
                             {
@@ -186,16 +186,16 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                 }
                 // Each ticked row is matched to gridViewItensPlanejamento by IdItem. A zero or
                 // negative average cost blocks every manifest, not only the affected item.
-                int num1 = list.Where(x => (gridViewItensPlanejamento.GetRow(gridViewItensPlanejamento.LocateByValue("IdItem", (object) x.IdItem)) as ItemPlanejamento).CustoMedio <= 0M).Count();
-                if (num1 > 0)
+                int itensSemCustoMedio = list.Where(x => (gridViewItensPlanejamento.GetRow(gridViewItensPlanejamento.LocateByValue("IdItem", (object) x.IdItem)) as ItemPlanejamento).CustoMedio <= 0M).Count();
+                if (itensSemCustoMedio > 0)
                 {
                     WarningMsg("Não foi possível Gerar o(s) romaneios, pois existem itens com custo médio menor ou igual a zero, para a empresa logada.");
                 }
                 else
                 {
                     // A negative remaining balance on any ticked item blocks generation.
-                    int num2 = list.Where(x => (gridViewItensPlanejamento.GetRow(gridViewItensPlanejamento.LocateByValue("IdItem", (object) x.IdItem)) as ItemPlanejamento).SaldoRemanescente < 0.0M).Count();
-                    if (num2 > 0)
+                    int itensSaldoNegativo = list.Where(x => (gridViewItensPlanejamento.GetRow(gridViewItensPlanejamento.LocateByValue("IdItem", (object) x.IdItem)) as ItemPlanejamento).SaldoRemanescente < 0.0M).Count();
+                    if (itensSaldoNegativo > 0)
                     {
                         WarningMsg("Não foi possível Gerar o(s) romaneios, pois existe item com saldo insuficiente");
                     }
@@ -203,8 +203,8 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                     {
                         // This check runs last, so a zero quantity is reported only after the cost
                         // and balance checks pass.
-                        int num3 = list.Where(x => x.QuantidadeEscolhida <= 0M).Count();
-                        if (num3 > 0)
+                        int itensSemQuantidade = list.Where(x => x.QuantidadeEscolhida <= 0M).Count();
+                        if (itensSemQuantidade > 0)
                             WarningMsg("Não foi possível Gerar o(s) romaneios, pois existe item marcado com quantidade compra zerada.");
                         else {
                             // All checks are done before this single call; limpaTela runs only if
