@@ -225,20 +225,20 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             {
                 if (gridViewItensCombo.GetDataRow(i) != null)
                 {
-                    DSCombo.item_comboRow row1 = (DSCombo.item_comboRow)gridViewItensCombo.GetDataRow(i);
-                    if ((row1.Isid_categoria_itemNull()) && (row1.Isid_itemNull()))
+                    DSCombo.item_comboRow itemCombo = (DSCombo.item_comboRow)gridViewItensCombo.GetDataRow(i);
+                    if ((itemCombo.Isid_categoria_itemNull()) && (itemCombo.Isid_itemNull()))
                     {
-                        XtraMessageBox.Show(this, "Existe componente [" + row1.componente + "] sem item e sem categoria de item.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        XtraMessageBox.Show(this, "Existe componente [" + itemCombo.componente + "] sem item e sem categoria de item.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return false;
                     }
-                    if ((!row1.Isid_categoria_itemNull()) && (!row1.Isid_itemNull()))
+                    if ((!itemCombo.Isid_categoria_itemNull()) && (!itemCombo.Isid_itemNull()))
                     {
-                        XtraMessageBox.Show(this, "Existe componente [" + row1.componente + "] com item e categoria de item no mesmo componente.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        XtraMessageBox.Show(this, "Existe componente [" + itemCombo.componente + "] com item e categoria de item no mesmo componente.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return false;
                     }
-                    if (row1.quantidade <= 0)
+                    if (itemCombo.quantidade <= 0)
                     {
-                        XtraMessageBox.Show(this, "Existe componente [" + row1.componente + "] com quantidade menor ou igual a zero.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        XtraMessageBox.Show(this, "Existe componente [" + itemCombo.componente + "] com quantidade menor ou igual a zero.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return false;
                     }
                 }
