@@ -240,7 +240,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                 // The first output buffer holds the list of error messages from the server. Any
                 // errors are listed to the user, but the files that did arrive are still written
                 // below.
-                erros = (List<string>)(object)BinaryUtil.DeserializaObjeto(arquivosCompactados);
+                erros = (List<string>)BinaryUtil.DeserializaObjeto(arquivosCompactados);
                 if (erros.Count > 0)
                 {
                     using (var formListaErros = new FormListaErros(erros, "Erros"))
@@ -256,7 +256,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             }
             // Runs even when the call above threw, so it deserializes whatever the second output
             // holds at that point, which starts as the serialized empty dictionary.
-            arquivosObtidos = (Dictionary<TipoArquivoDacteXml, ArquivoDacteXml>)(object)BinaryUtil.DeserializaObjeto(arquivosObtidosSerializados);
+            arquivosObtidos = (Dictionary<TipoArquivoDacteXml, ArquivoDacteXml>)BinaryUtil.DeserializaObjeto(arquivosObtidosSerializados);
             // The PDF is written only when it has content, while the XML is written whenever
             // present. Existing files with the same name in the chosen folder are overwritten.
             if (arquivosObtidos.ContainsKey(TipoArquivoDacteXml.Pdf) && arquivosObtidos[TipoArquivoDacteXml.Pdf].Arquivo.Length != 0)
@@ -453,7 +453,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             if (!cacheMunicipio.ContainsKey(idMunicipio))
             {
                 ISuprimentosService suprimentosService = CoSuprimentosService.Create(Sessao.Message, Sessao.Channel);
-                cacheMunicipio.Add(idMunicipio, (Municipio)(object)BinaryUtil.DeserializaObjeto(suprimentosService.ObtemDadosMunicipio(idMunicipio)));
+                cacheMunicipio.Add(idMunicipio, (Municipio)BinaryUtil.DeserializaObjeto(suprimentosService.ObtemDadosMunicipio(idMunicipio)));
             }
 
             return cacheMunicipio[idMunicipio];
