@@ -186,7 +186,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                 }
                 // Each ticked row is matched to gridViewItensPlanejamento by IdItem. A zero or
                 // negative average cost blocks every manifest, not only the affected item.
-                int itensSemCustoMedio = list.Where(x => (gridViewItensPlanejamento.GetRow(gridViewItensPlanejamento.LocateByValue("IdItem", (object) x.IdItem)) as ItemPlanejamento).CustoMedio <= 0M).Count();
+                int itensSemCustoMedio = list.Where(x => (gridViewItensPlanejamento.GetRow(gridViewItensPlanejamento.LocateByValue("IdItem", x.IdItem)) as ItemPlanejamento).CustoMedio <= 0M).Count();
                 if (itensSemCustoMedio > 0)
                 {
                     WarningMsg("Não foi possível Gerar o(s) romaneios, pois existem itens com custo médio menor ou igual a zero, para a empresa logada.");
@@ -194,7 +194,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                 else
                 {
                     // A negative remaining balance on any ticked item blocks generation.
-                    int itensSaldoNegativo = list.Where(x => (gridViewItensPlanejamento.GetRow(gridViewItensPlanejamento.LocateByValue("IdItem", (object) x.IdItem)) as ItemPlanejamento).SaldoRemanescente < 0.0M).Count();
+                    int itensSaldoNegativo = list.Where(x => (gridViewItensPlanejamento.GetRow(gridViewItensPlanejamento.LocateByValue("IdItem", x.IdItem)) as ItemPlanejamento).SaldoRemanescente < 0.0M).Count();
                     if (itensSaldoNegativo > 0)
                     {
                         WarningMsg("Não foi possível Gerar o(s) romaneios, pois existe item com saldo insuficiente");

@@ -11,7 +11,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
         /// </summary>
         private bool ItemSemCustoMedio(EvnoLia.AdaptiveERP.Suprimentos.Util.ItemEmpresaPlanejado x)
         {
-            return ((this.gridViewItensPlanejamento.GetRow(this.gridViewItensPlanejamento.LocateByValue("IdItem", (object) x.IdItem))) as EvnoLia.AdaptiveERP.Suprimentos.Util.ItemPlanejamento).CustoMedio <= 0.00M;
+            return ((this.gridViewItensPlanejamento.GetRow(this.gridViewItensPlanejamento.LocateByValue("IdItem", x.IdItem))) as EvnoLia.AdaptiveERP.Suprimentos.Util.ItemPlanejamento).CustoMedio <= 0.00M;
         }
 
         /// <summary>
@@ -20,7 +20,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
         /// </summary>
         private bool ItemComSaldoRemanescenteNegativo(EvnoLia.AdaptiveERP.Suprimentos.Util.ItemEmpresaPlanejado x)
         {
-            return ((this.gridViewItensPlanejamento.GetRow(this.gridViewItensPlanejamento.LocateByValue("IdItem", (object) x.IdItem))) as EvnoLia.AdaptiveERP.Suprimentos.Util.ItemPlanejamento).SaldoRemanescente < 0.00M;
+            return ((this.gridViewItensPlanejamento.GetRow(this.gridViewItensPlanejamento.LocateByValue("IdItem", x.IdItem))) as EvnoLia.AdaptiveERP.Suprimentos.Util.ItemPlanejamento).SaldoRemanescente < 0.00M;
         }
     }
 }
