@@ -31,8 +31,8 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             if (XtraMessageBox.Show(this, "Deseja realmente cancelar a cotação?", "Confirmaçăo", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                 return;
 
-            if (((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao != 2 &&
-                ((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao != 3
+            if (((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao != SITUACAO_EM_COTACAO &&
+                ((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao != SITUACAO_AGUARDANDO_APROVACAO
                )
             {
                 XtraMessageBox.Show(this, "Situação atual da cotação inválida.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -41,7 +41,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
 
             // The form closes only when the server confirms the change. On false, the form stays
             // open and no message is shown.
-            if (CoSuprimentosService.Create(Sessao.Message, Sessao.Channel).AlterarSituacaoCotacao(((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).id_cotacao, 6))
+            if (CoSuprimentosService.Create(Sessao.Message, Sessao.Channel).AlterarSituacaoCotacao(((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).id_cotacao, SITUACAO_CANCELADA))
             {
                 XtraMessageBox.Show(this, "Cotação alterada para \"Cancelada\" com sucesso!", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 
@@ -61,13 +61,13 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             if (XtraMessageBox.Show(this, "Deseja realmente reprovar a cotação?", "Confirmaçăo", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                 return;
 
-            if (((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao != 3)
+            if (((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao != SITUACAO_AGUARDANDO_APROVACAO)
             {
                 XtraMessageBox.Show(this, "Situação atual da cotação inválida.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
 
-            if (CoSuprimentosService.Create(Sessao.Message, Sessao.Channel).AlterarSituacaoCotacao(((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).id_cotacao, 5))
+            if (CoSuprimentosService.Create(Sessao.Message, Sessao.Channel).AlterarSituacaoCotacao(((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).id_cotacao, SITUACAO_REPROVADA))
             {
                 XtraMessageBox.Show(this, "Cotação alterada para \"Reprovada\" com sucesso!", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 
@@ -84,7 +84,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
         /// </summary>
         private void AprovarCotacao()
         {
-            if (((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao != 3)
+            if (((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao != SITUACAO_AGUARDANDO_APROVACAO)
             {
                 XtraMessageBox.Show(this, "Situação atual da cotação inválida.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
@@ -220,7 +220,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             // generation is cancelled or fails, the row keeps situation 3.
             if (GerarPedido())
             {
-                ((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao = 4;
+                ((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao = SITUACAO_APROVADA;
 
                 foreach (ItemCotacao item in itensForncedores.Values)
                 {

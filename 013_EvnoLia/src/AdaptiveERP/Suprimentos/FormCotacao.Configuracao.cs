@@ -419,9 +419,9 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
         {
             // Statuses 4, 5 and 6 cannot be edited. Every other status is allowed to continue, and
             // continuar is left unchanged.
-            if ((long)row["situacao"] == 5L ||
-                (long)row["situacao"] == 6L ||
-                (long)row["situacao"] == 4L)
+            if ((long)row["situacao"] == SITUACAO_REPROVADA ||
+                (long)row["situacao"] == SITUACAO_CANCELADA ||
+                (long)row["situacao"] == SITUACAO_APROVADA)
             {
                 XtraMessageBox.Show(owner, "Só é permitido editar uma cotação na situação Rascunho, Em Cotação e Aguardando Aprovação.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 continuar = false;

@@ -32,7 +32,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             // has situacao 3, which is the comparison stage. The row count is checked first so the
             // cast of the current row is never attempted when the cotacao table is empty. Outside
             // that stage the item flags stay as they were.
-            if (dsCotacao.cotacao.Rows.Count <= 0 || ((cotacaoBindingSource.Current as System.Data.DataRowView).Row as DSCotacao.cotacaoRow).situacao != 3)
+            if (dsCotacao.cotacao.Rows.Count <= 0 || ((cotacaoBindingSource.Current as System.Data.DataRowView).Row as DSCotacao.cotacaoRow).situacao != SITUACAO_AGUARDANDO_APROVACAO)
             {
                 // Leaving here keeps the item flags untouched, so a click outside the comparison
                 // stage neither toggles nor clears any supplier.

@@ -42,23 +42,23 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                     // situacao holds the quote state: 1 draft, 2 quoting, 3 awaiting approval, 4 a
                     // later state. Each extra function is enabled only in the states listed here.
                     // When no quote row exists, only +6 and +13 are enabled.
-                    return ((dsCotacao.cotacao.Rows.Count > 0) && ((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao == 1);
+                    return ((dsCotacao.cotacao.Rows.Count > 0) && ((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao == SITUACAO_RASCUNHO);
                 case FE_PASSAR_PARA_COTACAO + 1:
-                    return ((dsCotacao.cotacao.Rows.Count > 0) && ((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao == 2);
+                    return ((dsCotacao.cotacao.Rows.Count > 0) && ((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao == SITUACAO_EM_COTACAO);
                 case FE_PASSAR_PARA_COTACAO + 2:
-                    return ((dsCotacao.cotacao.Rows.Count > 0) && ((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao == 3);
+                    return ((dsCotacao.cotacao.Rows.Count > 0) && ((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao == SITUACAO_AGUARDANDO_APROVACAO);
                 case FE_PASSAR_PARA_COTACAO + 3:
-                    return ((dsCotacao.cotacao.Rows.Count > 0) && ((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao == 3);
+                    return ((dsCotacao.cotacao.Rows.Count > 0) && ((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao == SITUACAO_AGUARDANDO_APROVACAO);
                 case FE_PASSAR_PARA_COTACAO + 4:
-                    return ((dsCotacao.cotacao.Rows.Count > 0) && (((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao == 2 || ((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao == 3));
+                    return ((dsCotacao.cotacao.Rows.Count > 0) && (((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao == SITUACAO_EM_COTACAO || ((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao == SITUACAO_AGUARDANDO_APROVACAO));
                 case FE_PASSAR_PARA_COTACAO + 6:
-                    return (dsCotacao.cotacao.Rows.Count <= 0) || ((dsCotacao.cotacao.Rows.Count > 0) && ((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao == 1);
+                    return (dsCotacao.cotacao.Rows.Count <= 0) || ((dsCotacao.cotacao.Rows.Count > 0) && ((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao == SITUACAO_RASCUNHO);
                 case FE_PASSAR_PARA_COTACAO + 13:
-                    return (dsCotacao.cotacao.Rows.Count <= 0) || ((dsCotacao.cotacao.Rows.Count > 0) && ((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao == 1);
+                    return (dsCotacao.cotacao.Rows.Count <= 0) || ((dsCotacao.cotacao.Rows.Count > 0) && ((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao == SITUACAO_RASCUNHO);
                 case FE_PASSAR_PARA_COTACAO + 7:
-                    return ((dsCotacao.cotacao.Rows.Count > 0) && ((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao == 3);
+                    return ((dsCotacao.cotacao.Rows.Count > 0) && ((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao == SITUACAO_AGUARDANDO_APROVACAO);
                 case FE_PASSAR_PARA_COTACAO + 8:
-                    return ((dsCotacao.cotacao.Rows.Count > 0) && ((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao == 4);
+                    return ((dsCotacao.cotacao.Rows.Count > 0) && ((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao == SITUACAO_APROVADA);
                 default:
                     return base.VerificaFuncionalidadeExtraHabilitada(IdFuncionalidadeExtra);
             }
@@ -195,7 +195,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             // Only a draft (state 1) may change its item and supplier structure. In later states
             // the existing rows are only updated with prices and, in state 3, with the winner
             // flags.
-            if (((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao == 1)
+            if (((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao == SITUACAO_RASCUNHO)
             {
                 if (this.itensForncedores.Values.Count <= 0)
                 {
@@ -318,7 +318,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
 
                         // Winner flags are written only while the quote awaits approval (state 3).
                         // In state 2, only prices are saved.
-                        if (((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao == 3)
+                        if (((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao == SITUACAO_AGUARDANDO_APROVACAO)
                         {
                             if (item.Fornecedores[idFornecedor].Index == 1)
                             {
@@ -537,7 +537,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             }
 
             if (XtraMessageBox.Show(this, "Deseja realmente passar para cotação?", "Confirmaçăo", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No) return;
-            if (((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao != 1)
+            if (((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao != SITUACAO_RASCUNHO)
             {
                 XtraMessageBox.Show(this, "Situação atual da cotação inválida.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
@@ -546,7 +546,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             // current rows. The form closes only when the server confirms the change.
             if (this.doConfirma(false, true))
             {
-                if (CoSuprimentosService.Create(Sessao.Message, Sessao.Channel).AlterarSituacaoCotacao(((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).id_cotacao, 2))
+                if (CoSuprimentosService.Create(Sessao.Message, Sessao.Channel).AlterarSituacaoCotacao(((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).id_cotacao, SITUACAO_EM_COTACAO))
                 {
                     XtraMessageBox.Show(this, "Cotação alterada para \"Em Cotação\" com sucesso!", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     RegistraAlteracaoDadosNavegador();
@@ -558,7 +558,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
         private void PassarParaAprovacao()
         {
             if (XtraMessageBox.Show(this, "Deseja realmente passar para aprovação?", "Confirmaçăo", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No) return;
-            if (((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao != 2)
+            if (((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).situacao != SITUACAO_EM_COTACAO)
             {
                 XtraMessageBox.Show(this, "Situação atual da cotação inválida.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
@@ -654,7 +654,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             // failed save or a false reply from the server leaves the form open.
             if (this.doConfirma(false, true))
             {
-                if (CoSuprimentosService.Create(Sessao.Message, Sessao.Channel).AlterarSituacaoCotacao(((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).id_cotacao, 3))
+                if (CoSuprimentosService.Create(Sessao.Message, Sessao.Channel).AlterarSituacaoCotacao(((cotacaoBindingSource.Current as DataRowView).Row as DSCotacao.cotacaoRow).id_cotacao, SITUACAO_AGUARDANDO_APROVACAO))
                 {
                     XtraMessageBox.Show(this, "Cotação alterada para \"Aguardando Aprovação\" com sucesso!", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     RegistraAlteracaoDadosNavegador();
