@@ -382,7 +382,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
         {
             // Only draft quotations (status 1) can be deleted. Any other status stops the deletion
             // with a warning.
-            if ((long)row["situacao"] != 1)
+            if ((long)row["situacao"] != SITUACAO_RASCUNHO)
             {
                 XtraMessageBox.Show(owner, "Só é permitido excluir cotação em Rascunho.", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 continuar = false;
