@@ -284,7 +284,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                     {
                         // situacao is set to 1 before doConfirma, so the saved row carries the
                         // confirmed state.
-                        nfeRow.situacao = 1;
+                        nfeRow.situacao = (long)TipoSituacaoNotaFiscal.Confirmada;
                         if (doConfirma(false, true))
                         {
                             this.InfoMsg("Nota Fiscal de Entrada confirmada com sucesso.");
@@ -590,7 +590,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             // from the server. Other models print through the model's configured form.
             if (modeloDocumentoFiscal.Tipo == ModeloDocumentoFiscal.eModeloDocFiscal.NF3e && modeloDocumentoFiscal.EmissaoPropria)
             {
-                if (nfeRow.situacao != 1)
+                if (nfeRow.situacao != (long)TipoSituacaoNotaFiscal.Confirmada)
                 {
                     WarningMsg("Documento não está confirmado.");
                     return;

@@ -306,7 +306,7 @@
 
             public override TipoAcaoFormulario VerificaTipoAcao(DataRow row, TipoAcaoFormulario tipoAcao)
             {
-                if (TipoAcao == TipoAcaoFormulario.Alterar && (long)row["situacao"] != 0)
+                if (TipoAcao == TipoAcaoFormulario.Alterar && (long)row["situacao"] != (long)TipoSituacaoNotaFiscal.EmDigitacao)
                     return TipoAcaoFormulario.Alterar_Som_Consulta;
 
                 return tipoAcao;
@@ -323,13 +323,13 @@
 
                 ConfiguraBotoesDespesa(TipoAcao.Equals(TipoAcaoFormulario.Alterar));
 
-                if (situacao == 1 && !permissaoEditarNotaConfirmada)
+                if (situacao == (long)TipoSituacaoNotaFiscal.Confirmada && !permissaoEditarNotaConfirmada)
                 {
                     WarningMsg("Usuário sem permissão para editar uma nota confirmada.");
                     continuar = false;
                     return;
                 }
-                else if (situacao != 0 && situacao != 1)
+                else if (situacao != (long)TipoSituacaoNotaFiscal.EmDigitacao && situacao != (long)TipoSituacaoNotaFiscal.Confirmada)
                 {
                     WarningMsg("Não é possível editar uma nota fiscal de entrada que não esteja pendente ou confirmada.");
                     continuar = false;

@@ -116,13 +116,13 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             if (notafiscalentradaBindingSource.Current == null)
                 return;
 
-            if (nfeRow.situacao == 1 && !permissaoEditarNotaConfirmada)
+            if (nfeRow.situacao == (long)TipoSituacaoNotaFiscal.Confirmada && !permissaoEditarNotaConfirmada)
             {
                 WarningMsg("Usuário sem permissão para calcular os impostos de uma nota confirmada.");
                 return;
             }
 
-            if (nfeRow.situacao != 0 && nfeRow.situacao != 1)
+            if (nfeRow.situacao != (long)TipoSituacaoNotaFiscal.EmDigitacao && nfeRow.situacao != (long)TipoSituacaoNotaFiscal.Confirmada)
             {
                 WarningMsg("Não é permitido calcular os impostos uma Nota Fiscal de Saída que não esteja com a situação pendente ou confirmada.");
                 return;
