@@ -61,7 +61,7 @@ namespace EvnoLia.AdaptiveERP.Adaptive
                 }
             }
 
-            if (((adpcontratoBindingSource.Current as DataRowView).Row as DSAdpContrato.adp_contratoRow).tipo_contrato == 2) //se for contrato de valor
+            if (((adpcontratoBindingSource.Current as DataRowView).Row as DSAdpContrato.adp_contratoRow).tipo_contrato == TIPO_CONTRATO_VALOR) //se for contrato de valor
             {
                 // A value contract (tipo_contrato 2) may carry at most one change. The count
                 // covers every listed change, authorised or not.
@@ -96,7 +96,7 @@ namespace EvnoLia.AdaptiveERP.Adaptive
 
             // This check applies only to value contracts. The same zeroed flag is still passed to
             // the change dialog for other contract types.
-            if (((adpcontratoBindingSource.Current as DataRowView).Row as DSAdpContrato.adp_contratoRow).tipo_contrato == 2 && valorContratoZerado) //se for contrato de valor e o valor do contrato tiver zerado
+            if (((adpcontratoBindingSource.Current as DataRowView).Row as DSAdpContrato.adp_contratoRow).tipo_contrato == TIPO_CONTRATO_VALOR && valorContratoZerado) //se for contrato de valor e o valor do contrato tiver zerado
             {
                 XtraMessageBox.Show
                    (this

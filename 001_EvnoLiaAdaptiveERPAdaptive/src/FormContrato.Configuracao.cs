@@ -177,7 +177,7 @@ namespace EvnoLia.AdaptiveERP.Adaptive
             // Status 4 is the cancelled state. The cast assumes the column is always a non-null
             // long; a DBNull or another numeric type here throws instead of letting the edit go
             // ahead.
-            if ((long)row["situacao_contrato"] == 4)
+            if ((long)row["situacao_contrato"] == SITUACAO_CANCELADO)
             {
                 XtraMessageBox.Show(owner, "Não é permitido editar um contrato cancelado.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 continuar = false;
@@ -197,7 +197,7 @@ namespace EvnoLia.AdaptiveERP.Adaptive
                 case FE_CONTRATO_ENVIAR:
                     if (dSAdpContrato.adp_contrato.Rows.Count > 0)
                     {
-                        return (dSAdpContrato.adp_contrato.Rows[0] as DSAdpContrato.adp_contratoRow).situacao_contrato == 1;
+                        return (dSAdpContrato.adp_contrato.Rows[0] as DSAdpContrato.adp_contratoRow).situacao_contrato == SITUACAO_NAO_ENVIADO;
                     }
 
                     return false;
@@ -205,18 +205,18 @@ namespace EvnoLia.AdaptiveERP.Adaptive
                 case FE_CONTRATO_ASSINAR:
                     if (dSAdpContrato.adp_contrato.Rows.Count > 0)
                     {
-                        return (dSAdpContrato.adp_contrato.Rows[0] as DSAdpContrato.adp_contratoRow).situacao_contrato == 2;
+                        return (dSAdpContrato.adp_contrato.Rows[0] as DSAdpContrato.adp_contratoRow).situacao_contrato == SITUACAO_ENVIADO_NAO_ASSINADO;
                     }
 
                     return false;
 
-                // Id 900003 shares the cancel rule, so it is enabled for any loaded contract that
+                // FE_CONTRATO_ALTERAR shares the cancel rule, so it is enabled for any loaded contract that
                 // is not yet cancelled.
-                case 900003:
+                case FE_CONTRATO_ALTERAR:
                 case FE_CONTRATO_CANCELAR:
                     if (dSAdpContrato.adp_contrato.Rows.Count > 0)
                     {
-                        return (dSAdpContrato.adp_contrato.Rows[0] as DSAdpContrato.adp_contratoRow).situacao_contrato != 4;
+                        return (dSAdpContrato.adp_contrato.Rows[0] as DSAdpContrato.adp_contratoRow).situacao_contrato != SITUACAO_CANCELADO;
                     }
 
                     return false;
@@ -224,7 +224,7 @@ namespace EvnoLia.AdaptiveERP.Adaptive
                 case FE_CONTRATO_ESTORNAR_CANCELAMENTO:
                     if (dSAdpContrato.adp_contrato.Rows.Count > 0)
                     {
-                        return (dSAdpContrato.adp_contrato.Rows[0] as DSAdpContrato.adp_contratoRow).situacao_contrato == 4;
+                        return (dSAdpContrato.adp_contrato.Rows[0] as DSAdpContrato.adp_contratoRow).situacao_contrato == SITUACAO_CANCELADO;
                     }
 
                     return false;
@@ -233,7 +233,7 @@ namespace EvnoLia.AdaptiveERP.Adaptive
                 // produced a receivable. Once id_receita_multa_cancelamento is set, the action
                 // stays off.
                 case FE_CONTRATO_ALTERAR_MULTA_COBRADA_CANCELAMENTO:
-                    if (dSAdpContrato.adp_contrato.Rows.Count > 0 && (dSAdpContrato.adp_contrato.Rows[0] as DSAdpContrato.adp_contratoRow).situacao_contrato == 4)
+                    if (dSAdpContrato.adp_contrato.Rows.Count > 0 && (dSAdpContrato.adp_contrato.Rows[0] as DSAdpContrato.adp_contratoRow).situacao_contrato == SITUACAO_CANCELADO)
                     {
                         return (dSAdpContrato.adp_contrato.Rows[0] as DSAdpContrato.adp_contratoRow).Isid_receita_multa_cancelamentoNull();
                     }
@@ -244,7 +244,7 @@ namespace EvnoLia.AdaptiveERP.Adaptive
                 case FE_AUDITAR_MEMORIA_CALCULO_CONTRATO:
                     if (dSAdpContrato.adp_contrato.Rows.Count > 0)
                     {
-                        return (dSAdpContrato.adp_contrato.Rows[0] as DSAdpContrato.adp_contratoRow).situacao_contrato == 3;
+                        return (dSAdpContrato.adp_contrato.Rows[0] as DSAdpContrato.adp_contratoRow).situacao_contrato == SITUACAO_ASSINADO;
                     }
 
                     return false;
@@ -252,7 +252,7 @@ namespace EvnoLia.AdaptiveERP.Adaptive
                 case FE_GERAR_FATURAMENTO:
                     if (dSAdpContrato.adp_contrato.Rows.Count > 0)
                     {
-                        return (dSAdpContrato.adp_contrato.Rows[0] as DSAdpContrato.adp_contratoRow).situacao_contrato != 4;
+                        return (dSAdpContrato.adp_contrato.Rows[0] as DSAdpContrato.adp_contratoRow).situacao_contrato != SITUACAO_CANCELADO;
                     }
 
                     return false;

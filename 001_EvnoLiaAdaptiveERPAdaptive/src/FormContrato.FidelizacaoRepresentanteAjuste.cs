@@ -24,7 +24,7 @@ namespace EvnoLia.AdaptiveERP.Adaptive
                 ((adpcontratoBindingSource.Current as DataRowView).Row as DSAdpContrato.adp_contratoRow).id_tipo_receita == 248690298L ||
                 ((adpcontratoBindingSource.Current as DataRowView).Row as DSAdpContrato.adp_contratoRow).id_tipo_receita == 248690109L)
             {
-                if (((adpcontratoBindingSource.Current as DataRowView).Row as DSAdpContrato.adp_contratoRow).tipo_contrato == 2L)
+                if (((adpcontratoBindingSource.Current as DataRowView).Row as DSAdpContrato.adp_contratoRow).tipo_contrato == TIPO_CONTRATO_VALOR)
                 {
                     base.AtivarControle(new DevExpress.XtraEditors.BaseEdit[] { calcEditValorContrato });
                 }

@@ -161,7 +161,7 @@ namespace EvnoLia.AdaptiveERP.Adaptive
                         // and does not first test that a row exists, so it relies on the form
                         // never being past insert mode with an empty table. Situation 4 keeps the
                         // add-document button disabled.
-                        if (funcaoExtra.Permissao == 1 && (dSAdpContrato.adp_contrato.Rows[0] as DSAdpContrato.adp_contratoRow).situacao_contrato != 4 && TipoAcao != TipoAcaoFormulario.Consultar)
+                        if (funcaoExtra.Permissao == 1 && (dSAdpContrato.adp_contrato.Rows[0] as DSAdpContrato.adp_contratoRow).situacao_contrato != SITUACAO_CANCELADO && TipoAcao != TipoAcaoFormulario.Consultar)
                         {
                             simpleButtonDocumentoAdicionar.Enabled = true;
                             simpleButtonDocumentoAdicionar.TabStop = true;
