@@ -405,34 +405,34 @@ namespace EvnoLia.AdaptiveERP.Automacao
                 long[] valores = { idMovimentoVendaTerminal };
 
                 Programa prog = (Sessao.FormPrincipal as FormPrincipal).ProgramasArvoreMenu[ID_PROGRAMA_MOVIMENTO_VENDA];
-                Binary obj1;
-                Programa prog2;
+                Binary dadosPrograma;
+                Programa programaServidor;
                 DateTime et;
                 long id_entidade_local;
                 // The three null checks tell the service which parts of the program definition
-                // still have to be sent back in obj1.
+                // still have to be sent back in dadosPrograma.
                 Sessao.DicionarioService.ObterDadosProgramaCadastroComplexo(prog.IdPrograma, prog.IdEntidade, prog.PermissaoEditarComentarios == TipoPermissaoPrograma.Sim,
                                                                             prog.FuncionalidadesExtras == null, prog.Anotacoes == null, prog.Entidade == null,
                                                                             null, null, false,
                                                                             null,
                                                                             out et,
-                                                                            out obj1,
+                                                                            out dadosPrograma,
                                                                             out id_entidade_local);
-                prog2 = (Programa)(object)BinaryUtil.DeserializaObjeto(obj1);
+                programaServidor = (Programa)BinaryUtil.DeserializaObjeto(dadosPrograma);
                 // Only the parts still missing on the cached menu program are filled from the
                 // server copy, so anything already loaded on prog is kept as it is.
                 if (prog.FuncionalidadesExtras == null)
 
                 {
-                    prog.FuncionalidadesExtras = prog2.FuncionalidadesExtras;
+                    prog.FuncionalidadesExtras = programaServidor.FuncionalidadesExtras;
                 }
                 if (prog.Anotacoes == null)
                 {
-                    prog.Anotacoes = prog2.Anotacoes;
+                    prog.Anotacoes = programaServidor.Anotacoes;
                 }
                 if (prog.Entidade == null)
                 {
-                    prog.Entidade = prog2.Entidade;
+                    prog.Entidade = programaServidor.Entidade;
                 }
                 // Register the sale id as an extra entity field so the opened movement screen can
                 // receive it as a default value. It is removed again once VisualizaDetalhe
