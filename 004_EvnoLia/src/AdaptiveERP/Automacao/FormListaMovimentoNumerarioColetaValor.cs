@@ -106,7 +106,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
         {
             // Stays false until a ticked row is found. Confirming with nothing ticked shows a
             // warning and leaves the dialog open.
-            bool flag = false;
+            bool registroMarcado = false;
             for (int i = 0; i < gridViewMovimentoNumerario.RowCount; i++)
             {
                 // Reads each row through the grid view, so the marks and the list follow the
@@ -114,13 +114,13 @@ namespace EvnoLia.AdaptiveERP.Automacao
                 // added.
                 if ((gridViewMovimentoNumerario.GetRow(i) as MovimentoNumerarioColetaValor).Marcado)
                 {
-                    flag = true;
+                    registroMarcado = true;
                     // Records are added on each OK click and the list is not cleared first, so it
                     // is filled only from this loop.
                     this.ListaMovimentosSelecionados.Add(gridViewMovimentoNumerario.GetRow(i) as MovimentoNumerarioColetaValor);
                 }
             }
-            if (!flag)
+            if (!registroMarcado)
             {
                 XtraMessageBox.Show(this, "É necessário selecionar ao menos um registro.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
