@@ -378,12 +378,12 @@ namespace EvnoLia.AdaptiveERP.Automacao
 
 			// The script text is fetched from the server on every save, so the parameter checks
 			// always follow the script's current contents rather than anything cached in the form.
-			String script1 = CoAutomacaoService.Create(Sessao.Message, Sessao.Channel).ObtemScriptVenda(id_script_venda);
+			String script = CoAutomacaoService.Create(Sessao.Message, Sessao.Channel).ObtemScriptVenda(id_script_venda);
 
 			// A parameter counts as used when the script text contains "$1" not followed by a
 			// digit ("$10" is another placeholder), and the field counts as empty when it holds
 			// only whitespace.
-			if (System.Text.RegularExpressions.Regex.IsMatch(script1, @"\$1(?!\d)") && (textEditParametro1.Text.Trim().Equals(String.Empty)))
+			if (System.Text.RegularExpressions.Regex.IsMatch(script, @"\$1(?!\d)") && (textEditParametro1.Text.Trim().Equals(String.Empty)))
 			{
 				XtraMessageBox.Show(this, "Script selecionado utiliza o Parametro1 e o mesmo deve ser preenchido corretamente.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				continuar = false;
@@ -392,7 +392,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
 
 			// Same rule as Parametro1, for "$2"; both checks read the script
 			// fetched once above.
-			if (System.Text.RegularExpressions.Regex.IsMatch(script1, @"\$2(?!\d)") && (textEditParametro2.Text.Trim().Equals(String.Empty)))
+			if (System.Text.RegularExpressions.Regex.IsMatch(script, @"\$2(?!\d)") && (textEditParametro2.Text.Trim().Equals(String.Empty)))
 			{
 				XtraMessageBox.Show(this, "Script selecionado utiliza o Parametro2 e o mesmo deve ser preenchido corretamente.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				continuar = false;
