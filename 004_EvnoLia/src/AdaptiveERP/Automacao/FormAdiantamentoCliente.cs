@@ -279,8 +279,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
         {
             // The bank code is converted on the server. No cache is kept, so each CMC7 validation
             // makes a call.
-            long idBanco = CoAutomacaoService.Create(Sessao.Message, Sessao.Channel).ObtemIdBanco(Codigo);
-            return idBanco;
+            return CoAutomacaoService.Create(Sessao.Message, Sessao.Channel).ObtemIdBanco(Codigo);
         }
 
         #region Eventos da Classe
