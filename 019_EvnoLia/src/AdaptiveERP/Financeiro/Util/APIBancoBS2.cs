@@ -71,9 +71,8 @@ public class APIBancoBS2 : IInternetBanking
     private String GetAuthorization()
     {
         String Param =  apiKey + ":" + apiSecret;
-        byte[] Decript = Encoding.ASCII.GetBytes(Param);
-        string RetEnc = Convert.ToBase64String(Decript);
-        return RetEnc;
+        byte[] credencial = Encoding.ASCII.GetBytes(Param);
+        return Convert.ToBase64String(credencial);
     }
 
 
