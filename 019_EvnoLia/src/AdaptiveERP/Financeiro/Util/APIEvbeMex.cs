@@ -258,8 +258,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro.Util
                     if (response.StatusCode == HttpStatusCode.OK)
                     {
                         logger.Debug("Retorno=" + response.Content);
-                        var retorno = JsonConvert.DeserializeObject<RetornoTransferenciaAdaptivePix>(response.Content);
-                        return retorno;
+                        return JsonConvert.DeserializeObject<RetornoTransferenciaAdaptivePix>(response.Content);
                     }
                     else
                     {
@@ -311,8 +310,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro.Util
                     if (response.StatusCode == HttpStatusCode.OK)
                     {
                         logger.Debug("Retorno=" + response.Content);
-                        var retorno = JsonConvert.DeserializeObject<DadosChave>(response.Content);
-                        return retorno;
+                        return JsonConvert.DeserializeObject<DadosChave>(response.Content);
                     }
                     else
                     {
