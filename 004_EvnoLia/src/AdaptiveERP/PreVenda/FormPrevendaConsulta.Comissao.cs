@@ -24,7 +24,7 @@ namespace EvnoLia.AdaptiveERP.PreVenda
             // an unmatched item keeps whatever TotalValue it already had.
             GridView gridView = (GridView)sender;
 
-            GridSummaryItem item = (GridSummaryItem)(object)e.Item;
+            GridSummaryItem item = (GridSummaryItem)e.Item;
 
             if (!gridView.OptionsView.ShowFooter)
                 return;

@@ -526,7 +526,7 @@ namespace EvnoLia.AdaptiveERP.Transportes
                 return;
 
             if (!IsNullOrDbNull(lookUpEditTipoCTe.EditValue)
-                && (object)lookUpEditTipoCTe.EditValue != lookUpEditTipoCTe.OldEditValue)
+                && lookUpEditTipoCTe.EditValue != lookUpEditTipoCTe.OldEditValue)
             {
                 // Tipos 0 and 5 restrict the nature lookup to finalidade_dfe 5; every other tipo
                 // restricts it to finalidade_dfe 6.
@@ -547,7 +547,7 @@ namespace EvnoLia.AdaptiveERP.Transportes
                 return;
 
             if (!IsNullOrDbNull(lookUpEditNatureza.EditValue)
-                && (object)lookUpEditNatureza.EditValue != lookUpEditNatureza.OldEditValue)
+                && lookUpEditNatureza.EditValue != lookUpEditNatureza.OldEditValue)
             {
                 // Called only to fill the finalidade cache for the chosen nature; the result is
                 // not used here.
@@ -563,7 +563,7 @@ namespace EvnoLia.AdaptiveERP.Transportes
 
             // A payer cleared to null by a change leaves the form untouched.
             if (IsNullOrDbNull(lookUpEditTomador.EditValue)
-            && (object)lookUpEditTomador.OldEditValue != lookUpEditTomador.EditValue)
+            && lookUpEditTomador.OldEditValue != lookUpEditTomador.EditValue)
                 return;
 
             // Only a change made by the user adjusts the freight fields; changes set in code are
