@@ -116,7 +116,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
             {
                 DSMovimentoVendaTerminal.vwfw_movimento_numerario_terminalRow vwfw_movimento_numerario_terminalRow = this.dSMovimentoVendaTerminal.vwfw_movimento_numerario_terminal[x];
 
-                if (vwfw_movimento_numerario_terminalRow.tipo_movimento == 7 && !vwfw_movimento_numerario_terminalRow.cancelado.Equals("S"))
+                if (vwfw_movimento_numerario_terminalRow.tipo_movimento == (long)TipoMovimento.PAGAMENTO_DESPESA && !vwfw_movimento_numerario_terminalRow.cancelado.Equals("S"))
                 {
                     if (!idsMovimentoFinanceiroDespesa.Equals(string.Empty))
                     {
@@ -426,7 +426,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
                 // The expense items appear only for a focused row of type 7 when the expense
                 // permission is set. The type test is also false when the focus is on no data row
                 // and GetDataRow gives null.
-                if (this.gridViewMovimentoNumerario.GetDataRow(this.gridViewMovimentoNumerario.FocusedRowHandle) is DSMovimentoVendaTerminal.vwfw_movimento_numerario_terminalRow && (this.gridViewMovimentoNumerario.GetDataRow(this.gridViewMovimentoNumerario.FocusedRowHandle) as DSMovimentoVendaTerminal.vwfw_movimento_numerario_terminalRow).tipo_movimento == 7 && permiteLancarDespesa)
+                if (this.gridViewMovimentoNumerario.GetDataRow(this.gridViewMovimentoNumerario.FocusedRowHandle) is DSMovimentoVendaTerminal.vwfw_movimento_numerario_terminalRow && (this.gridViewMovimentoNumerario.GetDataRow(this.gridViewMovimentoNumerario.FocusedRowHandle) as DSMovimentoVendaTerminal.vwfw_movimento_numerario_terminalRow).tipo_movimento == (long)TipoMovimento.PAGAMENTO_DESPESA && permiteLancarDespesa)
                 {
                     lc_pagamento_despesa_numerario1.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
                     lc_estornar_despesa.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
@@ -469,36 +469,36 @@ namespace EvnoLia.AdaptiveERP.Automacao
                     // both an origin and a destination financial movement. Types 3, 4, 5, 7 and 10
                     // count only when cancelado is exactly "N". Any other tipo_movimento adds to
                     // no total.
-                    if ((vwfw_movimento_numerario_terminalRow.tipo_movimento == 1 || vwfw_movimento_numerario_terminalRow.tipo_movimento == 2) && (vwfw_movimento_numerario_terminalRow.cancelado.Equals("S") || vwfw_movimento_numerario_terminalRow.Isid_movimento_financeiro_destinoNull() || vwfw_movimento_numerario_terminalRow.Isid_movimento_financeiro_origemNull()))
+                    if ((vwfw_movimento_numerario_terminalRow.tipo_movimento == (long)TipoMovimento.SANGRIA || vwfw_movimento_numerario_terminalRow.tipo_movimento == (long)TipoMovimento.SUPRIMENTO) && (vwfw_movimento_numerario_terminalRow.cancelado.Equals("S") || vwfw_movimento_numerario_terminalRow.Isid_movimento_financeiro_destinoNull() || vwfw_movimento_numerario_terminalRow.Isid_movimento_financeiro_origemNull()))
                     {
                         continue;
                     }
 
-                    if (vwfw_movimento_numerario_terminalRow.tipo_movimento == 1)
+                    if (vwfw_movimento_numerario_terminalRow.tipo_movimento == (long)TipoMovimento.SANGRIA)
                     {
                         sangria = sangria + vwfw_movimento_numerario_terminalRow.valor_movimento;
                     }
-                    else if (vwfw_movimento_numerario_terminalRow.tipo_movimento == 2)
+                    else if (vwfw_movimento_numerario_terminalRow.tipo_movimento == (long)TipoMovimento.SUPRIMENTO)
                     {
                         suprimento = suprimento + vwfw_movimento_numerario_terminalRow.valor_movimento;
                     }
-                    else if (vwfw_movimento_numerario_terminalRow.tipo_movimento == 3 && vwfw_movimento_numerario_terminalRow.cancelado.Equals("N"))
+                    else if (vwfw_movimento_numerario_terminalRow.tipo_movimento == (long)TipoMovimento.VALE_MOTORISTA && vwfw_movimento_numerario_terminalRow.cancelado.Equals("N"))
                     {
                         vale_motorista = vale_motorista + vwfw_movimento_numerario_terminalRow.valor_movimento;
                     }
-                    else if (vwfw_movimento_numerario_terminalRow.tipo_movimento == 4 && vwfw_movimento_numerario_terminalRow.cancelado.Equals("N"))
+                    else if (vwfw_movimento_numerario_terminalRow.tipo_movimento == (long)TipoMovimento.ADIANTAMENTO_CLIENTES && vwfw_movimento_numerario_terminalRow.cancelado.Equals("N"))
                     {
                         adiantamento_recebido = adiantamento_recebido + vwfw_movimento_numerario_terminalRow.valor_movimento;
                     }
-                    else if (vwfw_movimento_numerario_terminalRow.tipo_movimento == 5 && vwfw_movimento_numerario_terminalRow.cancelado.Equals("N"))
+                    else if (vwfw_movimento_numerario_terminalRow.tipo_movimento == (long)TipoMovimento.PAGAMENTO_FATURA && vwfw_movimento_numerario_terminalRow.cancelado.Equals("N"))
                     {
                         recebimento_titulo = recebimento_titulo + vwfw_movimento_numerario_terminalRow.valor_movimento;
                     }
-                    else if (vwfw_movimento_numerario_terminalRow.tipo_movimento == 7 && vwfw_movimento_numerario_terminalRow.cancelado.Equals("N"))
+                    else if (vwfw_movimento_numerario_terminalRow.tipo_movimento == (long)TipoMovimento.PAGAMENTO_DESPESA && vwfw_movimento_numerario_terminalRow.cancelado.Equals("N"))
                     {
                         pagamento_despesa = pagamento_despesa + vwfw_movimento_numerario_terminalRow.valor_movimento;
                     }
-                    else if (vwfw_movimento_numerario_terminalRow.tipo_movimento == 10 && vwfw_movimento_numerario_terminalRow.cancelado.Equals("N"))
+                    else if (vwfw_movimento_numerario_terminalRow.tipo_movimento == (long)TipoMovimento.PAGAMENTO_ANTECIPADO && vwfw_movimento_numerario_terminalRow.cancelado.Equals("N"))
                     {
                         pagamento_antecipado = pagamento_antecipado + vwfw_movimento_numerario_terminalRow.valor_movimento;
                     }

@@ -45,7 +45,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
 				{
 					// Type 7 (expense payment) is blocked while the service reports an expense
 					// already posted against this movement, so the expense must be reversed first.
-					if (row.tipo_movimento == 7)
+					if (row.tipo_movimento == (long)TipoMovimento.PAGAMENTO_DESPESA)
 					{
 						var coAutomacaoService = CoAutomacaoService.Create(Sessao.Message, Sessao.Channel);
 						string mensagem;
@@ -60,7 +60,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
 
 					// Types 8 and 9 belong to a cash exchange pair; deleting one side would leave
 					// the other unmatched.
-					if (row.tipo_movimento == 9 || row.tipo_movimento == 8)
+					if (row.tipo_movimento == (long)TipoMovimento.SAIDA_ESPECIE_TROCA || row.tipo_movimento == (long)TipoMovimento.ENTRADA_ESPECIE_TROCA)
 					{
 						MessageBox.Show(this, "Não é permitido excluir um movimento numerário vinculado a uma Troca de Numerário.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
@@ -184,7 +184,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
 		private void gridViewMovimentoNumerario_DoubleClick(object sender, EventArgs e)
 		{
 			var rwForma = gridViewMovimentoNumerario.GetDataRow(gridViewMovimentoNumerario.FocusedRowHandle) as DSMovimentoVendaTerminal.vwfw_movimento_numerario_terminalRow;
-			if (rwForma == null || rwForma.tipo_movimento != 5 || rwForma.cancelado.Equals("S") || dSMovimentoVendaTerminal.movimento_venda_terminal[0].situacao != 2)
+			if (rwForma == null || rwForma.tipo_movimento != (long)TipoMovimento.PAGAMENTO_FATURA || rwForma.cancelado.Equals("S") || dSMovimentoVendaTerminal.movimento_venda_terminal[0].situacao != 2)
 			{
 				return;
 			}
