@@ -87,7 +87,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
 
             // Type 4 is an advance and any other value is a prepayment. NomeMovimento is reused in
             // the "not allowed" message, so it must be set here.
-            this.Text = NomeMovimento = (TipoMovimentoNumerario == 4L) ? "Adiantamento de Cliente" : "Pagamento Antecipado";
+            this.Text = NomeMovimento = (TipoMovimentoNumerario == (long)TipoMovimento.ADIANTAMENTO_CLIENTES) ? "Adiantamento de Cliente" : "Pagamento Antecipado";
         }
 
         private bool validaPreenchimentoDadosAdiantamento()
