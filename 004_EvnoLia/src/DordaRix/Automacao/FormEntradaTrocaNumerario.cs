@@ -234,12 +234,12 @@ namespace EvnoLia.AdaptiveERP.Automacao
 
             if (dadosTipoRecebimento.IsCheque)
             {
-                // aux refers to the same list the caller passed in, not to a copy. Adding the
+                // chequesIgnorados refers to the same list the caller passed in, not to a copy. Adding the
                 // entry's own id excludes it from the duplicate-CMC7 search, so an edited cheque
                 // does not clash with itself.
-                List<long> aux = listaChequesCancelados;
+                List<long> chequesIgnorados = listaChequesCancelados;
                 if (tipoAcao != TipoAcaoFormulario.IncluirRegistro)
-                    aux.Add(lancamento.IdLancamentoTrocaNumerario);
+                    chequesIgnorados.Add(lancamento.IdLancamentoTrocaNumerario);
 
                 if (!validaPreenchimentoDatasCheque())
                     return;
@@ -247,7 +247,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
                 string errorText = string.Empty;
                 // A true result blocks the entry and shows the server's message. A false result
                 // with a message is only shown as information and does not stop the save.
-                if (CoAutomacaoService.Create(Sessao.Message, Sessao.Channel).VerificaCmc7Existente(IdEmpresa(), textEditCMC7.Text.Trim(), BinaryUtil.SerializaObjeto(aux), out errorText))
+                if (CoAutomacaoService.Create(Sessao.Message, Sessao.Channel).VerificaCmc7Existente(IdEmpresa(), textEditCMC7.Text.Trim(), BinaryUtil.SerializaObjeto(chequesIgnorados), out errorText))
                 {
                     XtraMessageBox.Show(this, errorText, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     textEditCMC7.Focus();
