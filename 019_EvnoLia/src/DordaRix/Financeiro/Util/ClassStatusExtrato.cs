@@ -82,7 +82,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro.Util
                 // One fresh GUID serves as both IdVirtual and IdMovimentoOFX, so the two ids of an
                 // entry always match. They differ between calls, so ids from an earlier build
                 // cannot be matched against a rebuilt list.
-                string temp = Guid.NewGuid().ToString();
+                string idMovimento = Guid.NewGuid().ToString();
                 
                 // Natureza 1 becomes Debito and every other value Credito. ValorMovimento is the
                 // double amount cast to decimal.
@@ -90,8 +90,8 @@ namespace EvnoLia.AdaptiveERP.Financeiro.Util
                 {
 
                     Marcado = false,
-                    IdVirtual = temp,
-                    IdMovimentoOFX = temp,
+                    IdVirtual = idMovimento,
+                    IdMovimentoOFX = idMovimento,
                     TipoMovimento = item.Natureza == 1 ? EnumTipoMovimento.Debito : EnumTipoMovimento.Credito, /// 2 é debito (negativo) e 1 crédito (positivo)
                     DataMovimento = item.MovimentoEm,
                     ValorMovimento = (decimal)item.Valor,
