@@ -87,7 +87,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
 
             // Type 4 is an advance and any other value is a prepayment. NomeMovimento is reused in
             // the "not allowed" message, so it must be set here.
-            this.Text = NomeMovimento = (TipoMovimentoNumerario == 4L) ? "Adiantamento de Cliente" : "Pagamento Antecipado";
+            this.Text = NomeMovimento = (TipoMovimentoNumerario == (long)TipoMovimento.ADIANTAMENTO_CLIENTES) ? "Adiantamento de Cliente" : "Pagamento Antecipado";
         }
 
         private bool validaPreenchimentoDadosAdiantamento()
@@ -279,8 +279,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
         {
             // The bank code is converted on the server. No cache is kept, so each CMC7 validation
             // makes a call.
-            long idBanco = CoAutomacaoService.Create(Sessao.Message, Sessao.Channel).ObtemIdBanco(Codigo);
-            return idBanco;
+            return CoAutomacaoService.Create(Sessao.Message, Sessao.Channel).ObtemIdBanco(Codigo);
         }
 
         #region Eventos da Classe
