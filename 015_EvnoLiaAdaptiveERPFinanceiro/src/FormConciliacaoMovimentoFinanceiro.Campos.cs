@@ -1,7 +1,7 @@
 namespace EvnoLia.AdaptiveERP.Financeiro
 {
     /// <summary>
-    /// The screen's controls: InitializeComponent (.6) makes them and InitializeComponentPart2 to Part6 (the designer files)
+    /// The screen's controls: InitializeComponent (.Layout) makes them and InitializeComponentPart2 to Part6 (the designer files)
     /// set them up; the fields stand in no file of the repository, their types are those InitializeComponent makes.
     /// </summary>
     public partial class FormConciliacaoMovimentoFinanceiro

@@ -20,7 +20,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
     /// <summary>
     /// The rest of the screen, which no piece holds: its state, its start (constructor and Load), the search of the
     /// account's movements (the server's query conciliacao_movimento_financeiro) and the handlers the designer parts name,
-    /// each handing on to the pieces' own methods (.cs, .2-.5).
+    /// each handing on to the pieces' own methods (.cs, .Extrato, .Vincular, .Vinculos, .Pix).
     /// </summary>
     public partial class FormConciliacaoMovimentoFinanceiro
     {
