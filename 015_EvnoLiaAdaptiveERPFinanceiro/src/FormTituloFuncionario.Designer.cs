@@ -9,7 +9,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 {
     /// <summary>
     /// The layout of the staff title form, which the part does not hold, written plainly from the controls, layout items
-    /// and handlers that FormTituloFuncionario.cs and .2.cs declare, and the fields ConfiguraFormulario binds to each item:
+    /// and handlers that FormTituloFuncionario.cs and .Acoes.cs declare, and the fields ConfiguraFormulario binds to each item:
     /// a "Título" tab (the title, its entry: account, species, document, predated date, remark; its correction; its
     /// settlement), an "Informações" tab (entry date and user, GUID, nosso número, id) and the related titles' tab with
     /// their grid and the attachments' download.
