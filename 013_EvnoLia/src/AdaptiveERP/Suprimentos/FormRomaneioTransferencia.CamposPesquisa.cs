@@ -19,7 +19,7 @@ using RemObjects.SDK.Types;
 namespace EvnoLia.AdaptiveERP.Suprimentos
 {
     /// <summary>
-    /// What the layout (.Layout, .LayoutColunas, the designers) and the handlers (.Procedimentos, .Eventos, the DordaRix pieces) use and no built piece holds:
+    /// What the layout (.Layout, .LayoutColunas, the designers) and the handlers (.Procedimentos, .Eventos, .TrocaAba, .Acoes) use and no built piece holds:
     /// the controls' declarations, the constructor, the Load handler, the search (doPesquisar) and its button. The
     /// declarations are those of FormRomaneioTransferencia.cs, the other version of this form, which stays out of the
     /// build (its methods are written against another framework).

@@ -1,5 +1,5 @@
 namespace EvnoLia.AdaptiveERP.Fiscal.Util {
-    // The rest of the typed DataSet DSNFeReport (DSNFeReport.cs and both DSNFeReport.Designer.cs hold its shell, InitClass
+    // The rest of the typed DataSet DSNFeReport (DSNFeReport.cs, DSNFeReport.Designer.cs and DSNFeReport.Relacoes.cs hold its shell, InitClass
     // with the nested relations of the NF-e layout, and InitVars): its constructor, the fields and properties of its tables
     // and relations, and the tables of the layout with their keys (<table>_Id, the parent's <parent>_Id) and the columns
     // the NF-e/CT-e of interest screens read and write (the ICMS groups, ISSQN and the product's Report* columns).
