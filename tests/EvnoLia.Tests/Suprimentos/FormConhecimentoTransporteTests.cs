@@ -217,6 +217,19 @@ namespace EvnoLia.Tests.Suprimentos
             Assert.Equal(12.0, Convert.ToDouble(gravado["aliquota"]));
             Assert.Equal(1L, Convert.ToInt64(gravado["id_cst"]));
             Assert.Equal(24m, Convert.ToDecimal(Editor(edicao, "CE_ICMS").EditValue));
+
+            // A kind with a 20 % base reduction: none under CST 00, then CST 20 reduces a freight of 500 to 400.
+            Fiscal.CenarioFiscalVenda.Executa("INSERT INTO tipo_tributacao (id_tipo_tributacao, denominacao, aliquota, tipo_imposto, tipo_tributacao, produto_servico, "
+                + "reducao_base, registro_ativo) VALUES (27020, 'ICMS 12% reduzido', 12, 1, 1, 'S', 20, 'S') ON CONFLICT DO NOTHING; "
+                + "CREATE TABLE IF NOT EXISTS cst (id_cst bigint PRIMARY KEY, codigo text, denominacao text); "
+                + "INSERT INTO cst (id_cst, codigo, denominacao) VALUES (27020, '20', '20 - Com redução de base de cálculo') ON CONFLICT DO NOTHING");
+            Editor(edicao, "LE_CST_ICMS").EditValue = 1L;
+            Editor(edicao, "LE_TIPO_TRIBUTACAO_ICMS").EditValue = 27020L;
+            Editor(edicao, "CE_TOTAL_FRETE").EditValue = 1000m;
+            Assert.Equal(1000m, Convert.ToDecimal(Editor(edicao, "CE_BASE_ICMS_REDUZIDA").EditValue));
+            Editor(edicao, "LE_CST_ICMS").EditValue = 27020L;
+            Editor(edicao, "CE_TOTAL_FRETE").EditValue = 500m;
+            Assert.Equal(400m, Convert.ToDecimal(Editor(edicao, "CE_BASE_ICMS_REDUZIDA").EditValue));
             edicao.Dispose();
         }
 

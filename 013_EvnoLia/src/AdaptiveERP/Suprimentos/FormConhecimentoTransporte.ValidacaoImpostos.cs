@@ -474,14 +474,13 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                     double BaseIcms = tipoTributacao.Tributado ? valorFrete : 0;
                     CE_BASE_ICMS.EditValue = BaseIcms;
 
-                    // This writes into the cached TipoTributacao instance, so later reads of the
-                    // same id in this form see a reduction of 0 when the CST has no base
-                    // reduction.
-                    tipoTributacao.ReducaoBase = cst.PossuiReducaoBase ? tipoTributacao.ReducaoBase : 0;
+                    // A CST without base reduction reduces nothing; the cached TipoTributacao keeps
+                    // its own reduction for a later CST that has one.
+                    decimal reducaoBase = cst.PossuiReducaoBase ? tipoTributacao.ReducaoBase : 0;
 
                     // Example: freight 1000.00 with a 20% reduction gives a reduced base of 1000 *
                     // 80 / 100 = 800.00.
-                    CE_BASE_ICMS_REDUZIDA.EditValue = Math.Round(((double)CE_BASE_ICMS.EditValue * ((100d - (double)tipoTributacao.ReducaoBase) / 100)), 2);
+                    CE_BASE_ICMS_REDUZIDA.EditValue = Math.Round((Convert.ToDouble(CE_BASE_ICMS.EditValue) * ((100d - (double)reducaoBase) / 100)), 2);
 
                 }
                 else
