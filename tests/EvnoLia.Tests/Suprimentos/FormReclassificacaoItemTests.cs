@@ -123,6 +123,17 @@ namespace EvnoLia.Tests.Suprimentos
             Assert.Equal(DateTime.Today, Convert.ToDateTime(nova["data_apontamento"]).Date);
             navegador.Close();
 
+            // Two movements chosen and not yet saved: removing one keeps the other.
+            FormReclassificacaoItem escolha = Abre(id);
+            escolha.carregarMovimentosVendas(new[] { 918201L, 918202L }.ToDictionary(m => m, m => new EvnoLia.AdaptiveERP.Suprimentos.Util.MovimentoVendaTerminal(m, m, DateTime.Today, "ADMIN", 10m, null, false)));
+            var movimentos = (Dictionary<long, EvnoLia.AdaptiveERP.Suprimentos.Util.MovimentoVendaTerminal>)typeof(FormReclassificacaoItem).GetField("movimentos", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(escolha);
+            movimentos[918201L].Selecionado = true;
+            typeof(FormReclassificacaoItem).GetMethod("simpleButtonExcluirMovimento_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(escolha, new object[] { null, EventArgs.Empty });
+            Application.DoEvents();
+            Assert.Equal(new[] { 918202L }, ((Dictionary<long, EvnoLia.AdaptiveERP.Suprimentos.Util.MovimentoVendaTerminal>)typeof(FormReclassificacaoItem)
+                .GetField("movimentos", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(escolha)).Keys.ToArray());
+            escolha.Dispose();
+
             // The pending reclassification opens with its formula's input and product, and is confirmed by its action.
             FormReclassificacaoItem edicao = Abre(id);
             var insumos = (BindingSource)typeof(FormReclassificacaoItem).GetField("bindingSourceInsumos", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(edicao);

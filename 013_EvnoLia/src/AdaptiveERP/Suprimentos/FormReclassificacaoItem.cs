@@ -289,10 +289,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             //apaga as referencias dos movimentos excluídos, caso exista
             CoSuprimentosService.Create(PelvaLio.Sessao.Message, PelvaLio.Sessao.Channel).ExcluirMovimentosReclassificacao(EvnoLia.PelvaLio.Util.BinaryUtil.SerializaObjeto(movimentosExcluir), dSReclassificacaoItem.reclassificacao_item[0].id_reclassificacao_item);
 
-            // The list is fetched again from the server, so the grid shows what is still linked
-            // after the deletion.
-            movimentos = (Dictionary<long, MovimentoVendaTerminal>)EvnoLia.PelvaLio.Util.BinaryUtil.DeserializaObjeto(CoSuprimentosService.Create(PelvaLio.Sessao.Message, PelvaLio.Sessao.Channel).ObtemMovimentoVendaReclassificacao(((reclassificacaoitemBindingSource.Current as System.Data.DataRowView).Row as EvnoLia.AdaptiveERP.Suprimentos.DSReclassificacaoItem.reclassificacao_itemRow).id_reclassificacao_item));
-
+            // The remaining movements, saved or not yet, are reloaded from the form's own list.
             carregarMovimentosVendas(movimentos);
         }
 
