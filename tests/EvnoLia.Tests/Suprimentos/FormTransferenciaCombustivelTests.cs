@@ -118,7 +118,7 @@ namespace EvnoLia.Tests.Suprimentos
             // No quantity: refused with the form's message, and the transfer has no item line.
             Confirma(inclusao);
             Assert.Contains("A quantidade deve ser preenchida!", mensagens);
-            Assert.Contains("É necessário cadastrar [Itens].", mensagens);
+            Assert.DoesNotContain("É necessário cadastrar [Itens].", mensagens);
             Assert.DoesNotContain("Inclusão realizada com sucesso.", mensagens);
 
             Editor(inclusao, "calcEdit1").EditValue = 1500m;

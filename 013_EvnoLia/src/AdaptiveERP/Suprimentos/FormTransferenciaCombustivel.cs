@@ -57,12 +57,14 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
 
         /// <summary>
         /// Order matters: the item check runs first because it may delete the existing line, and
-        /// only then are the fields checked and the new line written.
+        /// only then are the fields checked and the new line written. A refusal stops the inclusion,
+        /// unless the line already holds the origin tank's item.
         /// </summary>
         protected override void PreparaInclusao(ref bool continuar)
         {
             if (!VerificaItemTransferencia() || !VerificaItensPreenchidos())
             {
+                continuar = gridView1.RowCount > 0 && Convert.ToInt64(gridView1.GetRowCellValue(gridView1.GetRowHandle(0), "id_item")) == IdItem;
                 return;
             }
 
