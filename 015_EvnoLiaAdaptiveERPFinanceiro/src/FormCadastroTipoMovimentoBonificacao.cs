@@ -21,10 +21,9 @@ namespace EvnoLia.AdaptiveERP.Financeiro
         private void gridViewTipoMovimentoBonificacao_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
             // Only edits to "tipo" act here. Setting entrada_saida below raises this event again
-            // for that column, and this check keeps that from looping.
-            if(e.Column.FieldName == "tipo")
+            // for that column, and this check keeps that from looping. A cleared type changes nothing.
+            if(e.Column.FieldName == "tipo" && e.Value is long)
             {
-                // The cast needs the cell to hold a boxed long, so a null or DBNull value throws.
                 // Types 1, 2 and 3 become ENTRADA, and any other type becomes SAIDA.
                 if((long)e.Value == TIPO_MOVIMENTO_BONIFICACAO_APURACAO || (long)e.Value == TIPO_MOVIMENTO_BONIFICACAO_BONIFICACAO_PAGAR || (long)e.Value == TIPO_MOVIMENTO_BONIFICACAO_PROVISIONAMENTO)
                 {

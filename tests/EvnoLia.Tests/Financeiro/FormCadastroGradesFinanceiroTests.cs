@@ -102,7 +102,7 @@ namespace EvnoLia.Tests.Financeiro
             ClicaGrade(tela, "btnNovo");
             Digita(tela, ("denominacao", apuracao), ("tipo", 1L));
             ClicaGrade(tela, "btnNovo");
-            Digita(tela, ("denominacao", outro), ("tipo", 4L));
+            Digita(tela, ("denominacao", outro), ("tipo", 4L), ("tipo", DBNull.Value), ("tipo", 4L));
             ClicaGrade(tela, "btnSalvar");
             Assert.Contains("Alterações gravadas com sucesso.", mensagens);
             tela.Close();
