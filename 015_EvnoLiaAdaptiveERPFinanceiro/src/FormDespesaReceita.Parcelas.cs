@@ -365,10 +365,6 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                     row = gridViewParcela.GetDataRow(linhaParcelaRowHandle) as DSDespesaReceita.parcela_despesa_receitaRow;
                 }
 
-                row.acrescimo_financeiro = Convert.ToDouble(calcAcrescimoFinanceiro.EditValue);
-
-                // The status is checked after acrescimo_financeiro is already written, so on this
-                // early return an existing row keeps the new surcharge.
                 if (dSDespesaReceita.despesa_receita[0].situacao != (long)SituacaoDespesaReceita.CONFIRMADA && dSDespesaReceita.despesa_receita[0].situacao != (long)SituacaoDespesaReceita.BAIXADA)
                 {
                     row.confirmado = "N";
@@ -382,6 +378,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                     return;
                 }
 
+                row.acrescimo_financeiro = Convert.ToDouble(calcAcrescimoFinanceiro.EditValue);
                 row.data_vencimento = Convert.ToDateTime(dateVencimento.EditValue);
                 row.id_despesa_receita = dSDespesaReceita.despesa_receita[0].id_despesa_receita;
                 row.id_tipo_cobranca = (long)lookTipoCobranca.Tag;

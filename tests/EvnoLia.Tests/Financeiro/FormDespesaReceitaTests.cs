@@ -89,7 +89,13 @@ namespace EvnoLia.Tests.Financeiro
 
             FormDespesaReceita confirmada = AbreDespesa(TipoAcaoFormulario.Editar, id);
             Assert.Equal(2L, ((DataSet)confirmada.BindingSourceMaster.DataSource).Tables["despesa_receita"].Rows[0]["situacao"]);
-            Assert.Single(((DataSet)confirmada.BindingSourceMaster.DataSource).Tables["parcela_despesa_receita"].Rows);
+            DataRow parcelaConfirmada = ((DataSet)confirmada.BindingSourceMaster.DataSource).Tables["parcela_despesa_receita"].Rows.Cast<DataRow>().Single();
+            // The instalment of a confirmed expense is not changed: the refused edit leaves its surcharge as it was.
+            Acao(confirmada, "editaParcela");
+            Editor(confirmada, "calcAcrescimoFinanceiro").EditValue = 5m;
+            Clica(confirmada, "btnEditar_Click");
+            Assert.Contains("Não é permitido alterar uma parcela para uma Despesa confirmada.\n", mensagens);
+            Assert.Equal(DataRowState.Unchanged, parcelaConfirmada.RowState);
             var dialogos = new Dictionary<Type, Action<Form>> { [typeof(FormObservacao)] = f => { ((FormObservacao)f).Observacao = "Conferida"; f.DialogResult = DialogResult.OK; } };
             ComDialogos(dialogos, () => Acao(confirmada, "aprovaDespesaReceira"));
             Assert.Contains("Despesa aprovada com sucesso.", mensagens);
