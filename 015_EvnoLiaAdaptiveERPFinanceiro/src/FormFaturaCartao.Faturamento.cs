@@ -163,13 +163,12 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 expand = true;
 
                 // This check sets no error row, so it does not block the batch. Its text is
-                // carried into the confirmation question as a warning prefix. Because it breaks
-                // the loop, any item after this one is not validated.
+                // carried into the confirmation question as a warning prefix, unless a later
+                // check finds an error.
                 if (TFItem.ListaTitulo.Where(t => t.Marcado && t.Conciliado).FirstOrDefault() != null)
                 {
                     Mens = "Foram selecionados títulos conciliados automaticamente. " + (Liquidar ? "A liquidação" : "O faturamento") + " manual impede " + (Liquidar ? "a liquidação automática" : "o faturamento automático")
                          + " pela tela conciliação de cartões.\n";
-                    break;
                 }
 
                 if (TFItem.ListaTitulo.Where(t => t.Marcado && t.Emissao > TFItem.Emissao).FirstOrDefault() != null)

@@ -58,6 +58,14 @@ namespace EvnoLia.Tests.Financeiro
             Clica(tela, "sBLiquidar_Click");
             Assert.Contains("É necessário informar a Conta de Liquidação.", mensagens);
 
+            // A reconciled title picked only warns: the checks of the titles after it still run.
+            fatura.ListaTitulo[0].Conciliado = true;
+            fatura.ListaTitulo[1].Situacao = 7;
+            Clica(tela, "sBFaturar_Click");
+            Assert.Contains("Existe(m) título(s) selecionado(s) com a situação diferente de aberto ou rascunho.", mensagens);
+            fatura.ListaTitulo[0].Conciliado = false;
+            fatura.ListaTitulo[1].Situacao = 1;
+
             Clica(tela, "sBFaturar_Click");
             Assert.Contains("1 Título(s) Faturado(s) com sucesso.", mensagens);
             long invoice = Sql("SELECT id_titulo_pai FROM titulo_financeiro WHERE id_titulo_financeiro = @id AND situacao = 7", ("id", titulos[0]));
