@@ -508,10 +508,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                             // The form's Tag holds the index returned for the last entry saved.
                             // Earlier entries in the same batch are overwritten.
                             this.Tag = index;
-                            // An entry being retried after an error keeps its Erro status even
-                            // when the server accepts it this time. The check further down still
-                            // counts it, so the form stays open.
-                            if (lancamento.Situacao == (long)ESituacaoLancLote.Pendente)
+                            if (lancamento.Situacao == (long)ESituacaoLancLote.Pendente || lancamento.Situacao == (long)ESituacaoLancLote.Erro)
                             {
                                 lancamento.Situacao = (long)ESituacaoLancLote.Salvo;
                             }
@@ -565,7 +562,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                             {
                                 throw new Exception(errorService);
                             }
-                            if (lancamento.Situacao == (long)ESituacaoLancLote.Pendente)
+                            if (lancamento.Situacao == (long)ESituacaoLancLote.Pendente || lancamento.Situacao == (long)ESituacaoLancLote.Erro)
                             {
                                 lancamento.Situacao = (long)ESituacaoLancLote.Salvo;
                             }

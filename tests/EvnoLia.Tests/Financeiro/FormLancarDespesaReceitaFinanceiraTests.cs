@@ -31,7 +31,12 @@ namespace EvnoLia.Tests.Financeiro
                     Clica(f, "SmpAdicionar_Click");
                     Editor(f, "dateVencimento").EditValue = new DateTime(2026, 6, 10);
                     Clica(f, "SmpAdicionar_Click");
+                    // Refused once (its type is missing), then saved on the next OK, which closes the dialog.
+                    Sql("UPDATE tipo_despesa_receita SET id_tipo_despesa_receita = -id_tipo_despesa_receita WHERE id_tipo_despesa_receita = @t", ("t", tipo));
                     Clica(f, "BtnOk_Click");
+                    Sql("UPDATE tipo_despesa_receita SET id_tipo_despesa_receita = -id_tipo_despesa_receita WHERE id_tipo_despesa_receita = @t", ("t", -tipo));
+                    Clica(f, "BtnOk_Click");
+                    Assert.Equal(DialogResult.OK, f.DialogResult);
                 }
             };
             BarItem lote = ((BarManager)typeof(EvnoLia.PelvaLio.FormPadraoNavegador).GetField("barManager1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
