@@ -46,10 +46,10 @@ namespace EvnoLia.PelvaLio
             // The grid is made read-only before it is filled; the buttons are the only way to
             // change data.
             ConfiguraGridNaoEditavel(gridViewObjetos, true);
-            doPreencheGrid();
-            // Permissions are read after the grid fills, so a failing service call in
-            // doPreencheGrid leaves every button with its designer visibility.
+            // Permissions are read before the grid fills, so a failing service call in
+            // doPreencheGrid leaves no denied button shown.
             doVerificaPermissao();
+            doPreencheGrid();
         }
 
         private void doPreencheGrid()

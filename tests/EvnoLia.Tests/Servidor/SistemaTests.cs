@@ -327,6 +327,21 @@ namespace EvnoLia.Tests.Servidor
             Assert.DoesNotContain(Enumerable.Range(0, grade.DataRowCount), i => ((ObjetoCustomizado)grade.GetRow(i)).Nome == nome);
             form.Dispose();
         }
+
+        /// <summary>A user without the four rights, whose list the server does not give (the session ended): no action is shown.</summary>
+        [Fact]
+        public void ObjetoCustomizadoSemListaNaoMostraAcoesNegadas()
+        {
+            NovoLogin("OPERADOR", "operador");
+            Programa programa = BinaryUtil.DeserializaObjeto<ArvoreMenu>(arvore).ArvoresFilhas.SelectMany(a => a.Programas).Single(p => p.FormularioNavegacao == nameof(FormObjetoCustomizado));
+            Sessao.LoginService.FinalizaSessao();
+            var form = new FormObjetoCustomizado { Programa = programa };
+            form.Show();
+            Application.DoEvents();
+            foreach (string item in new[] { "lc_novo", "lc_editar", "lc_excluir", "lc_aplicar" })
+                Assert.Equal(DevExpress.XtraLayout.Utils.LayoutVisibility.Never, Campo<DevExpress.XtraLayout.LayoutControlItem>(form, item).Visibility);
+            form.Dispose();
+        }
         /// <summary>A program chosen in a user's access screen lists its entity's fields (none restricted) for field-level access.</summary>
         [Fact]
         public void ProgramaEscolhidoNoControleDeAcessoListaOsCamposDaEntidade()
