@@ -175,18 +175,16 @@ namespace EvnoLia.AdaptiveERP.Fiscal
         }
 
         /// <summary>
-        /// Looks up a person, item or fiscal code through the session and caches it by Id alone.
-        /// The ListaValor argument is not part of the key, so two lists that share an Id return
-        /// whichever entry was cached first.
+        /// Looks up a person, item or fiscal code through the session and caches it by list and Id.
         /// </summary>
         ItemListaValor ObtemDadosItemListaValor(long Id, string ListaValor)
         {
-            if (!cacheItemListaValor.ContainsKey(Id))
+            if (!cacheItemListaValor.ContainsKey((ListaValor, Id)))
             {
-                cacheItemListaValor.Add(Id, Sessao.ObtemListaValorDinamica(ListaValor, Id, IdEmpresa()));
+                cacheItemListaValor.Add((ListaValor, Id), Sessao.ObtemListaValorDinamica(ListaValor, Id, IdEmpresa()));
             }
 
-            return cacheItemListaValor[Id];
+            return cacheItemListaValor[(ListaValor, Id)];
         }
 
         /// <summary>

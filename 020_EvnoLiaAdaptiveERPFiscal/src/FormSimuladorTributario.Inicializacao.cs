@@ -52,10 +52,10 @@ namespace EvnoLia.AdaptiveERP.Fiscal
         #region Caches
 
         /// <summary>
-        /// Caches are keyed by long ID and live as long as the form. Nothing in this code clears
+        /// Caches are keyed by long ID (the value lists' by list and ID) and live as long as the form. Nothing in this code clears
         /// them.
         /// </summary>
-        private Dictionary<long, EvnoLia.PelvaLio.Util.ItemListaValor> cacheItemListaValor = new Dictionary<long, EvnoLia.PelvaLio.Util.ItemListaValor>();
+        private Dictionary<(string, long), EvnoLia.PelvaLio.Util.ItemListaValor> cacheItemListaValor = new Dictionary<(string, long), EvnoLia.PelvaLio.Util.ItemListaValor>();
         private Dictionary<long, Item> cacheItem = new Dictionary<long, Item>();
         private Dictionary<long, UnidadeMedidaItem> cacheUnidadeMedida = new Dictionary<long, UnidadeMedidaItem>();
         /// <summary>

@@ -68,6 +68,9 @@ namespace EvnoLia.Tests.Fiscal
             Assert.Equal(60m, Campo<PelvaLioCalcEdit>("cETTotalProd").Value);
             Assert.Equal(10.80m, Campo<PelvaLioCalcEdit>("cETICMS").Value);
             Assert.Equal(0.99m, Campo<PelvaLioCalcEdit>("cETPIS").Value);
+            // The calculated item is shown again; the item and its fiscal code share the id 9171, each shows its own title.
+            Assert.Equal("Gasolina aditivada", Campo<PelvaLioTextEdit>("tEItem").EditValue);
+            Assert.Equal("Gasolinas", Campo<PelvaLioTextEdit>("tECodigoFiscal").EditValue);
         }
 
         [Fact]
