@@ -158,7 +158,7 @@ namespace SincronizadorETL
 
                             caminhoUltimaEntrada += etlSincronizador.CaminhoEntrada.Replace("..", "").Replace("/", "");
 
-                            if (!Directory.Exists(caminhoUltimaEntrada))
+                            if (!Directory.Exists(caminhoUltimaEntrada) || !(Path.GetFullPath(caminhoUltimaEntrada) + Path.DirectorySeparatorChar).StartsWith(PastaCliente + Path.DirectorySeparatorChar, StringComparison.Ordinal))
                                 throw new Exception("O Caminho de Entrada [" + caminhoUltimaEntrada + "] não foi configurado corretamente. Ele deve ser um sub-diretório da pasta [" + PastaCliente + "].");
 
                             IEnumerable<string> arquivos = Directory.GetFiles(caminhoUltimaEntrada, etlSincronizador.Filtro, SearchOption.TopDirectoryOnly);
@@ -233,7 +233,7 @@ namespace SincronizadorETL
                                         string newPath = Path.Combine(caminhoEntradaProcessados, Path.GetFileName(arquivo));
 
 
-                                        if (!Directory.Exists(caminhoEntradaProcessados))
+                                        if (!Directory.Exists(caminhoEntradaProcessados) || !(Path.GetFullPath(caminhoEntradaProcessados) + Path.DirectorySeparatorChar).StartsWith(PastaCliente + Path.DirectorySeparatorChar, StringComparison.Ordinal))
                                             throw new Exception("O Caminho dos Arquivos Processados [" + caminhoEntradaProcessados + "] não foi configurado corretamente. Ele deve ser um sub-diretório da pasta [" + PastaCliente + "].");
 
                                         File.Move(file, newPath);
@@ -297,7 +297,7 @@ namespace SincronizadorETL
                                 foreach (KeyValuePair<string, Object> fileSinc in _resultadoExportador)
                                 {
 
-                                    if (!Directory.Exists(caminho))
+                                    if (!Directory.Exists(caminho) || !(Path.GetFullPath(caminho) + Path.DirectorySeparatorChar).StartsWith(PastaCliente + Path.DirectorySeparatorChar, StringComparison.Ordinal))
                                         throw new Exception("O Caminho de Saída [" + caminho + "] não foi configurado corretamente. Ele deve ser um sub-diretório da pasta [" + PastaCliente + "].");
 
                                     string fullPathToFile = Path.Combine(caminho, fileSinc.Key);
