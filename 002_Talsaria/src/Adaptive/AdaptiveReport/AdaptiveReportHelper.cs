@@ -155,9 +155,8 @@ namespace Talsaria.AdaptiveReport
 
         /// <summary>
         /// Builds the exported data set for a report once, then returns the cached copy for the
-        /// same id_relatorio. The cache is static and never cleared here, so later edits to the
-        /// report are not picked up in this process. Because of the cache, compactarPacote also
-        /// writes every report loaded so far, not just the ones released in this call.
+        /// same id_relatorio. doLiberaPacote clears the cache at each release, so it holds the
+        /// reports of that release, which compactarPacote writes.
         /// </summary>
         public static DSRelatorio obtemDataSetRelatorio(ReportDataSet.relatorioRow Relatorio)
         {
@@ -574,14 +573,15 @@ namespace Talsaria.AdaptiveReport
                 relatoriosLiberados = relatAux;
 
                 Dictionary<string, DSRelatorio> dictDataSetsRelatorio = new Dictionary<string, DSRelatorio>();
+                dsRelatorioCache.Clear();
                 foreach (var relatorioPacote in relatoriosLiberados)
                 {
                     var relatorio = Persist.DataSet.relatorio.Where(r => r.id_relatorio == relatorioPacote.id_relatorio).First();
                     var dsRelatorio = obtemDataSetRelatorio(relatorio);
 
                     var arvoreMenu = dsRelatorio.arvore_menu.Newarvore_menuRow();
-                    // An arvore_menu row is added to the cached data set. A report that is
-                    // released again in the same process therefore gains one more row each time.
+                    // An arvore_menu row is added to the cached data set, one per category the
+                    // report is filed under in this package.
                     arvoreMenu.guid_arvore_menu = Persist.DataSet.categoria.Where(c => c.id_categoria == relatorioPacote.id_categoria).First().guid_arvore_menu;
                     dsRelatorio.arvore_menu.Addarvore_menuRow(arvoreMenu);
 
