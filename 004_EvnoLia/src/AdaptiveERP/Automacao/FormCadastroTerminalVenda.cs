@@ -366,7 +366,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
                     }
                     else if ((long)view["tipo_tef"] == 8)
                     {
-                        view["configuracao"] = "ACCESS_TOKEN=APP_WUH-8971202626479767-272328-8x3i1w8c8n1t5z3d9f1j8d9o8q4f3x5g-550027573;STORE_ID=00000000;POS_ID=00000000;USER_ID=000000000;";
+                        view["configuracao"] = "ACCESS_TOKEN=APP_WUH-0000000000000000-000000-0a0a0a0a0a0a0a0a0a0a0a0a0a0a0a0a-000000000;STORE_ID=00000000;POS_ID=00000000;USER_ID=000000000;";
                         view["diretorio_gerenciador_padrao"] = " ";
                     }
                     else if ((long)view["tipo_tef"] == 12)
