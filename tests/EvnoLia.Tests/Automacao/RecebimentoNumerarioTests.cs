@@ -46,7 +46,7 @@ namespace EvnoLia.Tests.Automacao
         /// <summary>
         /// With the company's automacao.liquidacao_automatica_titulos_cheque_pagamento S, Confirmar settles the title an invoice
         /// payment of the movement paid by cheque (60 of 100: partly, the cheque's number as the document). Refused first
-        /// (the shortage not allotted), it leaves the title open.
+        /// (the shortage not allotted), alone or in a batch, it leaves the title open.
         /// </summary>
         [Fact]
         public void ConfirmarLiquidaTituloPagoEmChequeNaFatura()
@@ -74,6 +74,12 @@ namespace EvnoLia.Tests.Automacao
             Application.DoEvents();
             Assert.Contains(mensagens, m => m != null && m.Contains("Rateio de Perdas e Sobras não foi feito corretamente."));
             Assert.Equal(1L, Convert.ToInt64(Linha("titulo_financeiro", "id_titulo_financeiro", titulo)["situacao"]));
+            var lote = (FormMovimentoVendaTerminal)FormBase.CriaInstanciaFormulario(null, programa);
+            lote.Programa = programa;
+            lote.ConfirmarMovimentoLote(lote, new System.Collections.Generic.List<long[]> { new[] { id } });
+            Application.DoEvents();
+            Assert.Equal(1L, Convert.ToInt64(Linha("titulo_financeiro", "id_titulo_financeiro", titulo)["situacao"]));
+            lote.Dispose();
 
             DataSet dados = Campo<DataSet>(form, "dSMovimentoVendaTerminal");
             dados.Tables["rateio_diferenca_movto_venda"].Rows.Add(-1L, id, 1L, 0d, 20d);

@@ -182,8 +182,7 @@ using System.Linq;
              IAutomacaoService iAutomacaoService = CoAutomacaoService.Create(Sessao.Message, Sessao.Channel);
             
             string parametroLiquidacaoTitulosCheque = Sessao.DicionarioService.ObtemValorParametroAlfanumerico("automacao.liquidacao_automatica_titulos_cheque_pagamento", this.IdEmpresa());
-            if (parametroLiquidacaoTitulosCheque == "S" && Sessao.DicionarioService.ValidaPermissaoFuncionalidade("", 9005))
-                iAutomacaoService.LiquidaChequePagamentoMovimentoVenda(this.IdEmpresa(), BinaryUtil.SerializaObjeto(ListaId));
+            bool liquidaTitulosCheque = situacao == 3 && parametroLiquidacaoTitulosCheque == "S" && Sessao.DicionarioService.ValidaPermissaoFuncionalidade("", 9005);
 
             Dictionary<long, long> dicMovimentosFiltrados = new Dictionary<long, long>();
              try
@@ -230,7 +229,11 @@ using System.Linq;
                     doObtemMovimentoNumerarioTerminal(idMovimentoVenda);
                     List<string> erros = situacao == 3 ? validaConfirmacaoMovimentoVendaTerminal(false) : new List<string>();
                      if (erros.Count == 0)
+                     {
+                         if (liquidaTitulosCheque)
+                             iAutomacaoService.LiquidaChequePagamentoMovimentoVenda(this.IdEmpresa(), BinaryUtil.SerializaObjeto(new List<long> { idMovimentoVenda }));
                          iAutomacaoService.ConfirmaDesconfirmaMovimentoVendaTerminal(idMovimentoVenda, situacao, dataConfirmDesconfirm);
+                     }
                      else
                          listaErros.Add(string.Join(" ", erros));
                  }
