@@ -495,7 +495,8 @@ namespace EvnoLia.Tests.Automacao
         /// <summary>
         /// A change entry (FormEntradaTrocaNumerario, the terminal movement's dialog; no screen in the build opens it yet): OK
         /// without a payment form is refused with the dialog's message; with a cash form and a value it hands back a new,
-        /// manual entry of the form's receipt type.
+        /// manual entry of the form's receipt type. An edited cheque entry confirmed twice leaves the caller's list of
+        /// cancelled cheques as it was.
         /// </summary>
         [Fact]
         public void EntradaTrocaNumerarioExigeFormaEDevolveLancamento()
@@ -519,6 +520,18 @@ namespace EvnoLia.Tests.Automacao
             Assert.Equal(50m, form.Lancamento.ValorTroca);
             Assert.Equal(-1L, form.Lancamento.IdLancamentoTrocaNumerario);
             Assert.Equal("N", form.Lancamento.Automatico);
+            form.Dispose();
+
+            long cheque = Grava("forma_recebimento", ("denominacao", "Cheque " + Guid.NewGuid().ToString("N").Substring(0, 6)), ("id_tipo_recebimento", 2L));
+            var cancelados = new List<long> { 5L };
+            var lancamento = new LancamentoDadosTrocaNumerarioVO { IdLancamentoTrocaNumerario = 77L, IdFormaRecebimento = cheque, ValorTroca = 50m, IdEmitenteCheque = 1L, Cmc7 = "12345678901234567890123456789012", DataCheque = DateTime.Today };
+            form = new FormEntradaTrocaNumerario(lancamento, TipoAcaoFormulario.AlterarRegistro, false, 100m, 1, cancelados, Programa(EntradaTrocaNumerario, ""));
+            form.Show();
+            Application.DoEvents();
+            Clica(form, "btnConfirmar_Click");
+            Clica(form, "btnConfirmar_Click");
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            Assert.Equal(new[] { 5L }, cancelados);
             form.Dispose();
         }
     

@@ -234,10 +234,10 @@ namespace EvnoLia.AdaptiveERP.Automacao
 
             if (dadosTipoRecebimento.IsCheque)
             {
-                // chequesIgnorados refers to the same list the caller passed in, not to a copy. Adding the
+                // chequesIgnorados is a copy of the list the caller passed in. Adding the
                 // entry's own id excludes it from the duplicate-CMC7 search, so an edited cheque
                 // does not clash with itself.
-                List<long> chequesIgnorados = listaChequesCancelados;
+                List<long> chequesIgnorados = new List<long>(listaChequesCancelados);
                 if (tipoAcao != TipoAcaoFormulario.IncluirRegistro)
                     chequesIgnorados.Add(lancamento.IdLancamentoTrocaNumerario);
 
