@@ -277,6 +277,7 @@ namespace EvnoLia.Tests.Automacao
         /// <summary>
         /// The LMC movements' screen opens a day's draft with the tank's last kept closing stock; a physical stock whose loss
         /// passes the legal 0.6 % is refused with the form's message, a smaller one is confirmed and kept with its loss.
+        /// Novo Registro for another company's book makes that book's day; the print takes the form of the searched company.
         /// </summary>
         [Fact]
         public void MedicaoComPerdaAcimaDoLimiteEhRecusadaEDentroDeleConfirmada()
@@ -300,6 +301,31 @@ namespace EvnoLia.Tests.Automacao
             tela.Programa = ProgramaDoMenu(GeraMovimentoLmc);
             tela.Show();
             Application.DoEvents();
+
+            // Novo Registro with company 2 chosen and its book picked in the dialog makes that book's day.
+            Grava("lmc", new[] { "id_lmc", "numero_ordem_livro", "id_empresa", "id_combustivel", "data_abertura", "quantidade_pagina", "data_encerramento" }, new[] { typeof(long), typeof(long), typeof(long), typeof(long), typeof(DateTime), typeof(long), typeof(DateTime) },
+                new object[] { -1L, numeroLivro + 9000, 2L, 2L, DateTime.Today, 100L, DBNull.Value });
+            long idLmcEmpresa2 = (long)LinhaDe("lmc", "numero_ordem_livro", numeroLivro + 9000)["id_lmc"];
+            Campo<BaseEdit>(tela, "lookUpEditEmpresa").EditValue = 2L;
+            var respostas = (Timer)typeof(TelaComServidor).GetField("respondeMensagens", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this);
+            respostas.Stop();
+            var escolhe = new Timer { Interval = 10 };
+            escolhe.Tick += (s, e) =>
+            {
+                var dialogo = Application.OpenForms.OfType<FormPreparaInclusaoMovimentoLMC>().FirstOrDefault(f => f.Visible);
+                if (dialogo == null)
+                    return;
+                escolhe.Stop();
+                respostas.Start();
+                Campo<ComboBoxEdit>(dialogo, "comboBoxEditLMC").SelectedIndex = 1;
+                dialogo.Controls.OfType<SimpleButton>().Single(b => b.Text == "&OK").PerformClick();
+            };
+            escolhe.Start();
+            tela.GetType().GetMethod("doIncluir", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, null);
+            respostas.Start();
+            Assert.Equal(DateTime.Today, (DateTime)LinhaDe("movimento_lmc", "id_lmc", idLmcEmpresa2)["data_movimento"]);
+            Campo<BaseEdit>(tela, "lookUpEditEmpresa").EditValue = 1L;
+
             Campo<BaseEdit>(tela, "dateEditDataInicial").EditValue = DateTime.Today;
             Campo<BaseEdit>(tela, "dateEditDataFinal").EditValue = DateTime.Today;
             Campo<SimpleButton>(tela, "sBPesquisar").PerformClick();
@@ -324,6 +350,25 @@ namespace EvnoLia.Tests.Automacao
             Assert.Equal(2L, ((MedicaoTanqueLMC)grade.GetRow(linha)).SituacaoMovimentoLMC);
             Assert.Equal(10000m - escritural / 500, ((MedicaoTanqueLMC)grade.GetRow(linha)).EstoqueFisicoFechamento);
             Assert.Equal(escritural / 500, ((MedicaoTanqueLMC)grade.GetRow(linha)).Perda);
+
+            // Printed while the session is on company 2, the movement of company 1 takes company 1's form.
+            string banco = global::AppServer.Program.ConexaoPadrao.Replace("Database=evnolia", "Database=" + (Environment.GetEnvironmentVariable("EVNOLIA_BANCO_TESTES") ?? "evnolia_testes"));
+            using (var c = new Npgsql.NpgsqlConnection(banco))
+            using (var cmd = new Npgsql.NpgsqlCommand("CREATE TABLE IF NOT EXISTS parametro (id_parametro text, id_empresa bigint, id_usuario bigint, valor text); "
+                + "DELETE FROM parametro WHERE id_parametro = @p AND id_empresa = 1; INSERT INTO parametro (id_parametro, id_empresa, id_usuario, valor) VALUES (@p, 1, 0, 'FORM_LMC_EMPRESA_1')", c))
+            {
+                cmd.Parameters.AddWithValue("p", "automacao.formulario_movimento_lmc");
+                c.Open();
+                cmd.ExecuteNonQuery();
+            }
+            grade.FocusedRowHandle = linha;
+            tela.GetType().GetMethod("gridViewMedicaoTanqueLMC_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { grade, new KeyEventArgs(Keys.Space) });
+            Campo<BaseEdit>(tela, "radioGroupTipoImpressao").EditValue = 1L;
+            Sessao.ConexaoUsuario.IdEmpresaPadrao = 2;
+            try { tela.GetType().GetMethod("doImprimir", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, null); }
+            finally { Sessao.ConexaoUsuario.IdEmpresaPadrao = 1; }
+            Form visualizador = Application.OpenForms.Cast<Form>().Single(f => f.Controls.OfType<TextBox>().Any(t => t.Text.Contains("FORM_LMC_EMPRESA_1")));
+            visualizador.Close();
             tela.Close();
         }
 

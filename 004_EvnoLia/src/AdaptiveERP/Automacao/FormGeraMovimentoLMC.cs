@@ -1085,7 +1085,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
                         else
                         {
                             automacaoService.GeraNovoMovimentoLMC(
-                                                IdEmpresa(),
+                                                (long)lookUpEditEmpresa.EditValue,
                                                 idLMC);
                         }
 
@@ -1142,7 +1142,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
             // the same movement yield one id, so each movement is printed once.
             List<long> listaIdMovimentoLmc = new List<long>();
             
-            string formularioMovimentoLmc = Sessao.DicionarioService.ObtemValorParametroAlfanumerico("automacao.formulario_movimento_lmc", IdEmpresa());
+            string formularioMovimentoLmc = Sessao.DicionarioService.ObtemValorParametroAlfanumerico("automacao.formulario_movimento_lmc", (long)lookUpEditEmpresa.EditValue);
 
             for (int i = 0; i < gridViewMedicaoTanqueLMC.RowCount; i++)
             {
@@ -1186,7 +1186,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
                     // The report bytes are written straight to the chosen path. Any failure in
                     // fetching or writing drops into the catch below, so the movements are not
                     // marked as printed.
-                    File.WriteAllBytes(saveFileDialog1.FileName, Sessao.RetornaRelatorio(IdEmpresa(), formularioMovimentoLmc, listaIdMovimentoLmc));
+                    File.WriteAllBytes(saveFileDialog1.FileName, Sessao.RetornaRelatorio((long)lookUpEditEmpresa.EditValue, formularioMovimentoLmc, listaIdMovimentoLmc));
                     XtraMessageBox.Show(this,
                                         "Arquivo " + Path.GetFileName(saveFileDialog1.FileName) + " salvo com sucesso.",
                                         "Atenção",
@@ -1213,13 +1213,13 @@ namespace EvnoLia.AdaptiveERP.Automacao
             }
             else if (Convert.ToInt64(radioGroupTipoImpressao.EditValue) == IMPRESSAO_DIRETO)
             {
-                Sessao.ImprimeFormularioContinuo(  IdEmpresa(), formularioMovimentoLmc, listaIdMovimentoLmc, gravaArquivo: false,
+                Sessao.ImprimeFormularioContinuo(  (long)lookUpEditEmpresa.EditValue, formularioMovimentoLmc, listaIdMovimentoLmc, gravaArquivo: false,
                                                    exibirVideo: false, imprimirDireto: true,
                                                     tipoArquivo: string.Empty);
             }
             else
             {
-                Sessao.ImprimeFormularioContinuo(IdEmpresa(), formularioMovimentoLmc, listaIdMovimentoLmc);
+                Sessao.ImprimeFormularioContinuo((long)lookUpEditEmpresa.EditValue, formularioMovimentoLmc, listaIdMovimentoLmc);
             }
 
             // Preview and direct print both mark the movements as printed after the print call
