@@ -325,6 +325,15 @@ namespace EvnoLia.Tests.Automacao
             respostas.Start();
             Assert.Equal(DateTime.Today, (DateTime)LinhaDe("movimento_lmc", "id_lmc", idLmcEmpresa2)["data_movimento"]);
             Campo<BaseEdit>(tela, "lookUpEditEmpresa").EditValue = 1L;
+            // The movements' navigator takes its focused row's company: the book of company 2 does not stay for the next tests.
+            string banco = global::AppServer.Program.ConexaoPadrao.Replace("Database=evnolia", "Database=" + (Environment.GetEnvironmentVariable("EVNOLIA_BANCO_TESTES") ?? "evnolia_testes"));
+            using (var c = new Npgsql.NpgsqlConnection(banco))
+            using (var cmd = new Npgsql.NpgsqlCommand("DELETE FROM movimento_lmc WHERE id_lmc = @l; DELETE FROM lmc WHERE id_lmc = @l", c))
+            {
+                cmd.Parameters.AddWithValue("l", idLmcEmpresa2);
+                c.Open();
+                cmd.ExecuteNonQuery();
+            }
 
             Campo<BaseEdit>(tela, "dateEditDataInicial").EditValue = DateTime.Today;
             Campo<BaseEdit>(tela, "dateEditDataFinal").EditValue = DateTime.Today;
@@ -352,7 +361,6 @@ namespace EvnoLia.Tests.Automacao
             Assert.Equal(escritural / 500, ((MedicaoTanqueLMC)grade.GetRow(linha)).Perda);
 
             // Printed while the session is on company 2, the movement of company 1 takes company 1's form.
-            string banco = global::AppServer.Program.ConexaoPadrao.Replace("Database=evnolia", "Database=" + (Environment.GetEnvironmentVariable("EVNOLIA_BANCO_TESTES") ?? "evnolia_testes"));
             using (var c = new Npgsql.NpgsqlConnection(banco))
             using (var cmd = new Npgsql.NpgsqlCommand("CREATE TABLE IF NOT EXISTS parametro (id_parametro text, id_empresa bigint, id_usuario bigint, valor text); "
                 + "DELETE FROM parametro WHERE id_parametro = @p AND id_empresa = 1; INSERT INTO parametro (id_parametro, id_empresa, id_usuario, valor) VALUES (@p, 1, 0, 'FORM_LMC_EMPRESA_1')", c))
