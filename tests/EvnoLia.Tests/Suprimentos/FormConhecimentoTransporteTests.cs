@@ -223,13 +223,21 @@ namespace EvnoLia.Tests.Suprimentos
                 + "reducao_base, registro_ativo) VALUES (27020, 'ICMS 12% reduzido', 12, 1, 1, 'S', 20, 'S') ON CONFLICT DO NOTHING; "
                 + "CREATE TABLE IF NOT EXISTS cst (id_cst bigint PRIMARY KEY, codigo text, denominacao text); "
                 + "INSERT INTO cst (id_cst, codigo, denominacao) VALUES (27020, '20', '20 - Com redução de base de cálculo') ON CONFLICT DO NOTHING");
-            Editor(edicao, "LE_CST_ICMS").EditValue = 1L;
-            Editor(edicao, "LE_TIPO_TRIBUTACAO_ICMS").EditValue = 27020L;
-            Editor(edicao, "CE_TOTAL_FRETE").EditValue = 1000m;
-            Assert.Equal(1000m, Convert.ToDecimal(Editor(edicao, "CE_BASE_ICMS_REDUZIDA").EditValue));
-            Editor(edicao, "LE_CST_ICMS").EditValue = 27020L;
-            Editor(edicao, "CE_TOTAL_FRETE").EditValue = 500m;
-            Assert.Equal(400m, Convert.ToDecimal(Editor(edicao, "CE_BASE_ICMS_REDUZIDA").EditValue));
+            try
+            {
+                Editor(edicao, "LE_CST_ICMS").EditValue = 1L;
+                Editor(edicao, "LE_TIPO_TRIBUTACAO_ICMS").EditValue = 27020L;
+                Editor(edicao, "CE_TOTAL_FRETE").EditValue = 1000m;
+                Assert.Equal(1000m, Convert.ToDecimal(Editor(edicao, "CE_BASE_ICMS_REDUZIDA").EditValue));
+                Editor(edicao, "LE_CST_ICMS").EditValue = 27020L;
+                Editor(edicao, "CE_TOTAL_FRETE").EditValue = 500m;
+                Assert.Equal(400m, Convert.ToDecimal(Editor(edicao, "CE_BASE_ICMS_REDUZIDA").EditValue));
+            }
+            finally
+            {
+                // The table and the kind are this case's own: the CST lists of the later tests read the data file's again.
+                Fiscal.CenarioFiscalVenda.Executa("DROP TABLE cst; DELETE FROM tipo_tributacao WHERE id_tipo_tributacao = 27020");
+            }
             edicao.Dispose();
         }
 
