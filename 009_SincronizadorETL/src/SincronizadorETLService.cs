@@ -52,6 +52,8 @@ namespace SincronizadorETL
         {
 
             string PastaCliente = Path.GetDirectoryName(Assembly.GetEntryAssembly().Location);
+            // A configured folder is used only when its full path lies inside the program's folder.
+            bool DentroDaPastaCliente(string caminho) => (Path.GetFullPath(caminho) + Path.DirectorySeparatorChar).StartsWith(PastaCliente + Path.DirectorySeparatorChar, StringComparison.Ordinal);
 
             DateTime? ultimaConfiguracaoConexao = null;
 
@@ -158,7 +160,7 @@ namespace SincronizadorETL
 
                             caminhoUltimaEntrada += etlSincronizador.CaminhoEntrada.Replace("..", "").Replace("/", "");
 
-                            if (!Directory.Exists(caminhoUltimaEntrada) || !(Path.GetFullPath(caminhoUltimaEntrada) + Path.DirectorySeparatorChar).StartsWith(PastaCliente + Path.DirectorySeparatorChar, StringComparison.Ordinal))
+                            if (!Directory.Exists(caminhoUltimaEntrada) || !DentroDaPastaCliente(caminhoUltimaEntrada))
                                 throw new Exception("O Caminho de Entrada [" + caminhoUltimaEntrada + "] não foi configurado corretamente. Ele deve ser um sub-diretório da pasta [" + PastaCliente + "].");
 
                             IEnumerable<string> arquivos = Directory.GetFiles(caminhoUltimaEntrada, etlSincronizador.Filtro, SearchOption.TopDirectoryOnly);
@@ -233,7 +235,7 @@ namespace SincronizadorETL
                                         string newPath = Path.Combine(caminhoEntradaProcessados, Path.GetFileName(arquivo));
 
 
-                                        if (!Directory.Exists(caminhoEntradaProcessados) || !(Path.GetFullPath(caminhoEntradaProcessados) + Path.DirectorySeparatorChar).StartsWith(PastaCliente + Path.DirectorySeparatorChar, StringComparison.Ordinal))
+                                        if (!Directory.Exists(caminhoEntradaProcessados) || !DentroDaPastaCliente(caminhoEntradaProcessados))
                                             throw new Exception("O Caminho dos Arquivos Processados [" + caminhoEntradaProcessados + "] não foi configurado corretamente. Ele deve ser um sub-diretório da pasta [" + PastaCliente + "].");
 
                                         File.Move(file, newPath);
@@ -297,7 +299,7 @@ namespace SincronizadorETL
                                 foreach (KeyValuePair<string, Object> fileSinc in _resultadoExportador)
                                 {
 
-                                    if (!Directory.Exists(caminho) || !(Path.GetFullPath(caminho) + Path.DirectorySeparatorChar).StartsWith(PastaCliente + Path.DirectorySeparatorChar, StringComparison.Ordinal))
+                                    if (!Directory.Exists(caminho) || !DentroDaPastaCliente(caminho))
                                         throw new Exception("O Caminho de Saída [" + caminho + "] não foi configurado corretamente. Ele deve ser um sub-diretório da pasta [" + PastaCliente + "].");
 
                                     string fullPathToFile = Path.Combine(caminho, fileSinc.Key);
