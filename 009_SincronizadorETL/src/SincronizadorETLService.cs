@@ -106,6 +106,7 @@ namespace SincronizadorETL
                     }
                     foreach (ETLSincronizador etlSincronizador in listETLSincronizador)
                     {
+                        historicoSinc = null;
 
                         if (!cacheETL.ContainsKey(etlSincronizador.IdEtl))
                         {
@@ -237,6 +238,9 @@ namespace SincronizadorETL
 
                                         if (!Directory.Exists(caminhoEntradaProcessados) || !DentroDaPastaCliente(caminhoEntradaProcessados))
                                             throw new Exception("O Caminho dos Arquivos Processados [" + caminhoEntradaProcessados + "] não foi configurado corretamente. Ele deve ser um sub-diretório da pasta [" + PastaCliente + "].");
+
+                                        if (File.Exists(newPath))
+                                            File.Delete(newPath);
 
                                         File.Move(file, newPath);
                                     }

@@ -128,6 +128,8 @@ namespace EvnoLia.Tests.SincronizadorETL
                 DadosEtl.Atual.ETLSincronizadores[0].Formato = formato;
                 DadosEtl.Atual.ETLSincronizadores[0].Filtro = "*.zip";
             }
+            // A file of that name imported earlier is replaced.
+            File.WriteAllText(Path.Combine(pasta, "processados", arquivo), "importado antes");
             EscreveIni("Servidor=127.0.0.1;Porta=" + servidor.Port + ";ChaveSeguranca=EvnoLia");
 
             Executa(() => CicloDaImportacaoTerminou() && File.Exists(Path.Combine(pasta, "processados", arquivo)), null);
@@ -167,14 +169,19 @@ namespace EvnoLia.Tests.SincronizadorETL
         [Fact]
         public void WritesTheExportEtlsFileFromTheDatabaseIntoTheOutputFolder()
         {
+            // The import runs after the export, each cycle, and fails: its input folder is missing.
+            DadosEtl.Atual.ETLSincronizadores[0].Ordem = 3;
+            Directory.Delete(Path.Combine(pasta, "entrada"), true);
+            DadosEtl.Atual.Sincronizadores[0].IntevaloSincronizacao = 1;
             EscreveIni("Servidor=127.0.0.1;Porta=" + servidor.Port + ";ChaveSeguranca=EvnoLia");
             string arquivo = Path.Combine(pasta, "saida", "movimento_contabil.txt");
-            Func<HistoricoSincronizador> exportacao = () => { lock (DadosEtl.Atual) return DadosEtl.Atual.Historicos.FirstOrDefault(h => h.IdEtlSincronizador == DadosEtl.Atual.ETLSincronizadores[1].IdEtlSincronizador); };
+            Func<HistoricoSincronizador[]> exportacoes = () => { lock (DadosEtl.Atual) return DadosEtl.Atual.Historicos.Where(h => h.IdEtlSincronizador == DadosEtl.Atual.ETLSincronizadores[1].IdEtlSincronizador).ToArray(); };
 
-            Executa(() => exportacao() != null && DadosEtl.Atual.Sincronizadores[0].UltimoCicloSincronizador >= exportacao().Data, null);
+            Executa(() => exportacoes().Length >= 2, null);
 
-            Assert.Equal("ETL Exportada com Sucesso", exportacao().Mensagem);
-            Assert.Equal(HistoricoSincronizador.ResultadoEnum.SUCESSO, exportacao().Resultado);
+            // Each cycle's export is recorded once, as a success; the import's error is not recorded as the export's.
+            Assert.All(exportacoes(), h => Assert.Equal("ETL Exportada com Sucesso", h.Mensagem));
+            Assert.All(exportacoes(), h => Assert.Equal(HistoricoSincronizador.ResultadoEnum.SUCESSO, h.Resultado));
             Assert.NotNull(DadosEtl.Atual.Sincronizadores[0].UltimaExportacao);
             // One line per accounting movement of the database (none before a client saves the first).
             DataTable movimentos = banco.Tabela("movimento_contabil");
