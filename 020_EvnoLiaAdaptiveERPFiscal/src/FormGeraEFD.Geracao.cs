@@ -100,9 +100,9 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             var searchRegex = new Regex(string.Format("[{0}]", Regex.Escape(invalidChars)));
             nome = searchRegex.Replace(nome, "");
             
-            // The file is written as ASCII, so any non-ASCII character in a line, such as an
-            // accented letter, is written as '?'.
-            using (StreamWriter novofile = new StreamWriter(Path.Combine(folderBrowserDialog1.SelectedPath, nome), false, Encoding.ASCII))
+            // The file is written in ISO-8859-1, the SPED files' character set, so accented
+            // letters in the lines are kept.
+            using (StreamWriter novofile = new StreamWriter(Path.Combine(folderBrowserDialog1.SelectedPath, nome), false, Encoding.GetEncoding("ISO-8859-1")))
             {
                 foreach (string arquivo in lista)
                     novofile.WriteLine(arquivo);
@@ -130,7 +130,7 @@ namespace EvnoLia.AdaptiveERP.Fiscal
                     foreach (string nomeArquivo in openFileDialog.FileNames)
                     {
                         StringBuilder sb = new StringBuilder();
-                        string[] arquivo = File.ReadAllLines(nomeArquivo);
+                        string[] arquivo = File.ReadAllLines(nomeArquivo, Encoding.GetEncoding("ISO-8859-1"));
                         // These block opening and closing records, plus 9999, are dropped from the
                         // imported file; every other line, including 0000, is kept for merging.
                         string[] registrosValidosMods = { "0001", "0990", "B001", "B990", "C001", "C990", "D001", "D990", "E001", "E990", "G001", "G990",

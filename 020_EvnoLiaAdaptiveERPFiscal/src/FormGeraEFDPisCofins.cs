@@ -507,9 +507,9 @@ namespace EvnoLia.AdaptiveERP.Fiscal
             // A server name containing '/' or ':' therefore loses those characters instead of
             // making the write fail.
             nomeArq = removeInvalidChars.Replace(nomeArq, "");
-	    // The file is overwritten if it already exists, because append is false. Encoding.ASCII
-	    // turns every non-ASCII character, such as accented letters in the server lines, into '?'.
-	    System.IO.StreamWriter file = new System.IO.StreamWriter(System.IO.Path.Combine(folderBrowserDialog.SelectedPath, nomeArq), false, System.Text.Encoding.ASCII);
+	    // The file is overwritten if it already exists, because append is false. It is written in
+	    // ISO-8859-1, the SPED files' character set, so accented letters in the server lines are kept.
+	    System.IO.StreamWriter file = new System.IO.StreamWriter(System.IO.Path.Combine(folderBrowserDialog.SelectedPath, nomeArq), false, System.Text.Encoding.GetEncoding("ISO-8859-1"));
             
             foreach (string linha in output)
             {

@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
-using System.Text;
 using EvnoLia.AdaptiveERP.Fiscal.Util;
 using EvnoLia.PelvaLio.Util;
 using RemObjects.SDK.Types;
@@ -23,11 +22,10 @@ namespace AppServer
         /// <summary>A register: its fields between pipes.</summary>
         private static string Registro(params object[] campos) => "|" + string.Join("|", campos.Select(Campo)) + "|";
 
-        /// <summary>A field: values with two decimals and a comma, dates ddMMyyyy, texts without accents (the file is ASCII).</summary>
+        /// <summary>A field: values with two decimals and a comma, dates ddMMyyyy, texts as they are (the client writes the file in ISO-8859-1).</summary>
         private static string Campo(object valor) =>
             valor is decimal d ? d.ToString("0.00", Brasil) : valor is DateTime t ? t.ToString("ddMMyyyy")
-            : new string(Convert.ToString(valor ?? string.Empty, CultureInfo.InvariantCulture).Normalize(NormalizationForm.FormD)
-                .Where(c => CharUnicodeInfo.GetUnicodeCategory(c) != UnicodeCategory.NonSpacingMark).ToArray());
+            : Convert.ToString(valor ?? string.Empty, CultureInfo.InvariantCulture);
 
         /// <summary>The documents of the companies in the period (issue date), each with its items.</summary>
         private List<(DataRow documento, List<DataRow> itens)> DocumentosPeriodo(IEnumerable<long> empresas, DateTime inicio, DateTime fim)

@@ -105,10 +105,10 @@ namespace EvnoLia.Tests.Fiscal
             Application.DoEvents();
         }
 
-        /// <summary>The file's lines; its block 9 counts each record and the whole file.</summary>
+        /// <summary>The file's lines (ISO-8859-1); its block 9 counts each record and the whole file.</summary>
         private static string[] Arquivo(string pasta, string prefixo)
         {
-            string[] linhas = File.ReadAllLines(Directory.GetFiles(pasta, prefixo + "*").Single());
+            string[] linhas = File.ReadAllLines(Directory.GetFiles(pasta, prefixo + "*").Single(), System.Text.Encoding.GetEncoding("ISO-8859-1"));
             Assert.Equal("|9999|" + linhas.Length + "|", linhas.Last());
             foreach (var registro in linhas.GroupBy(l => l.Split('|')[1]))
                 Assert.Contains("|9900|" + registro.Key + "|" + registro.Count() + "|", linhas);
@@ -140,7 +140,7 @@ namespace EvnoLia.Tests.Fiscal
             ComPasta(Campo<FolderBrowserDialog>(form, "folderBrowserDialog1"), () => Executa(form, "doGerarEFD"));
             Assert.True(mensagens.Any(m => m != null && m.StartsWith("Arquivo EFD gerado com sucesso.")), string.Join(" / ", mensagens));
             string[] linhas = Arquivo(pasta, "EFD_ICMS_IPI_11222333000181_" + ontem.ToString("ddMMyyyy"));
-            Assert.StartsWith("|0000|017|0|" + ontem.ToString("ddMMyyyy") + "|" + DateTime.Today.ToString("ddMMyyyy") + "|EvnoLia Comercio Ltda|11222333000181|", linhas[0]);
+            Assert.StartsWith("|0000|017|0|" + ontem.ToString("ddMMyyyy") + "|" + DateTime.Today.ToString("ddMMyyyy") + "|EvnoLia Comércio Ltda|11222333000181|", linhas[0]);
             Assert.Contains(linhas, l => l.StartsWith("|C100|1|0|3|55|00|1|1002|35261211222333000181550010000010021000010023|" + DateTime.Today.ToString("ddMMyyyy") + "|"
                 + DateTime.Today.ToString("ddMMyyyy") + "|420,00|"));
             Assert.Contains(linhas, l => l.StartsWith("|C170|2|2||3|UN|90,00|0,00|0|000|5102||90,00|18,00|16,20|"));
@@ -193,6 +193,7 @@ namespace EvnoLia.Tests.Fiscal
             Assert.True(mensagens.Any(m => m != null && m.StartsWith("Arquivo EFD gerado com sucesso.")), string.Join(" / ", mensagens));
             string[] linhas = Arquivo(pasta, "EFD_PIS_COFINS_11222333000181_");
             Assert.StartsWith("|0000|006|0|", linhas[0]);
+            Assert.Contains("|EvnoLia Comércio Ltda|11222333000181|", linhas[0]);
             Assert.Contains("|C010|11222333000181|2|", linhas);
             Assert.Contains(linhas, l => l.StartsWith("|C100|1|0|3|55|00|1|1002|"));
             Assert.Contains("|F100|1|||" + DateTime.Today.ToString("ddMMyyyy") + "|1000,00||1000,00|1,65|16,50||1000,00|7,60|76,00||0|||Aluguel recebido|", linhas);
