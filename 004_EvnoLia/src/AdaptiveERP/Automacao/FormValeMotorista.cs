@@ -275,10 +275,9 @@ namespace EvnoLia.AdaptiveERP.Automacao
                 movimentoNumerarioTerminal.IdMovimentoNumerario = Sessao.DicionarioService.ObtemSequencia("seq_chave_primaria");
                 movimentoNumerarioTerminal.IdMovimentoVendaTerminal = IdMovimentoNumerario;
                 movimentoNumerarioTerminal.IdUsuarioCancelamento = null;
-                // Only this path sets IdUsuarioLancamento, and it sets the fixed value 1. The path
-                // with authorization leaves the property at whatever the new object holds by
-                // default.
-                movimentoNumerarioTerminal.IdUsuarioLancamento = 1;
+                // Only this path sets IdUsuarioLancamento, to the logged-in user. The path with
+                // authorization leaves the property at whatever the new object holds by default.
+                movimentoNumerarioTerminal.IdUsuarioLancamento = Sessao.ConexaoUsuario.Usuario.IdUsuario;
                 movimentoNumerarioTerminal.MotivoCancelamento = "";
                 movimentoNumerarioTerminal.Nsu = "";
                 movimentoNumerarioTerminal.RegistradorOriginal = "";
