@@ -494,9 +494,9 @@ namespace EvnoLia.Tests.Automacao
 
         /// <summary>
         /// A change entry (FormEntradaTrocaNumerario, the terminal movement's dialog; no screen in the build opens it yet): OK
-        /// without a payment form is refused with the dialog's message; with a cash form and a value it hands back a new,
-        /// manual entry of the form's receipt type. An edited cheque entry confirmed twice leaves the caller's list of
-        /// cancelled cheques as it was.
+        /// without a payment form is refused with the dialog's message, and so is a freight voucher without its type; with a
+        /// cash form and a value it hands back a new, manual entry of the form's receipt type. An edited cheque entry
+        /// confirmed twice leaves the caller's list of cancelled cheques as it was.
         /// </summary>
         [Fact]
         public void EntradaTrocaNumerarioExigeFormaEDevolveLancamento()
@@ -510,9 +510,17 @@ namespace EvnoLia.Tests.Automacao
             Assert.Equal(DialogResult.None, form.DialogResult);
 
             var botao = Campo<EvnoLia.PelvaLio.Componentes.PelvaLioButtonEdit>(form, "buttonEditFormaRecebimento");
+            botao.EditValue = "7";
+            botao.Tag = 7L;
+            Clica(form, "buttonEditFormaRecebimento_Validated");
+            Campo<BaseEdit>(form, "calcEditValor").EditValue = 50m;
+            Campo<BaseEdit>(form, "txtDocumentoValeFrete").EditValue = "VF1";
+            Clica(form, "btnConfirmar_Click");
+            Assert.Contains("É necessário informar um valor válido para o campo [Tipo do Vale-Frete].", mensagens);
+            Assert.Equal(DialogResult.None, form.DialogResult);
+
             botao.EditValue = forma.ToString();
             botao.Tag = forma;
-            Campo<BaseEdit>(form, "calcEditValor").EditValue = 50m;
             Clica(form, "btnConfirmar_Click");
             Assert.Equal(DialogResult.OK, form.DialogResult);
             Assert.Equal(forma, form.Lancamento.IdFormaRecebimento);

@@ -284,7 +284,7 @@ namespace EvnoLia.AdaptiveERP.Automacao
                     return;
                 }
 
-                if (lookUpEditTipoValeFrete.EditValue == null || (long)lookUpEditTipoValeFrete.EditValue == 0)
+                if (lookUpEditTipoValeFrete.EditValue == null || Convert.ToInt64(lookUpEditTipoValeFrete.EditValue) == 0)
                 {
                     XtraMessageBox.Show(this, "É necessário informar um valor válido para o campo [Tipo do Vale-Frete].", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     lookUpEditTipoValeFrete.Focus();
