@@ -79,6 +79,12 @@ namespace EvnoLia.Tests.Suprimentos
             Confirma(inclusao);
             Assert.Contains("Data de entrada não pode ser menor que a data de emissão.", mensagens);
             Assert.DoesNotContain("Inclusão realizada com sucesso.", mensagens);
+            // A key of the right length holding a letter is refused as invalid.
+            Editor(inclusao, "textEditChaveAcessoCTe").EditValue = "X5240611222333000181570010000012341000012345";
+            inclusao.ValidateChildren();
+            Assert.False((bool)typeof(FormConhecimentoTransporte).GetMethod("validaChaveAcessoCTe", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(inclusao, null));
+            Assert.Contains("Chave de Acesso da CT-e inválida.", mensagens);
+            Editor(inclusao, "textEditChaveAcessoCTe").EditValue = "35240611222333000181570010000012341000012345";
 
             Editor(inclusao, "dateEditEntrada").EditValue = new DateTime(2024, 6, 13);
             inclusao.ValidateChildren();

@@ -26,10 +26,12 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
             if (!modeloDocumentoFiscal.EmissaoPropria)
             {
                 // A key carrying the "Cte" prefix must be 47 characters (3 + 44), a bare key must
-                // be 44, and a blank key is rejected, all before any substring is taken.
+                // be 44, and a blank key or one holding a non-digit is rejected, all before any
+                // substring is taken.
                 if ((((conhecimentotransporteBindingSource.Current as DataRowView).Row as DSConhecimentoTransporte.conhecimento_transporteRow).chave_acesso_cte.Trim().Contains("Cte") && ((conhecimentotransporteBindingSource.Current as DataRowView).Row as DSConhecimentoTransporte.conhecimento_transporteRow).chave_acesso_cte.Trim().Length != 47) ||
                     ((!((conhecimentotransporteBindingSource.Current as DataRowView).Row as DSConhecimentoTransporte.conhecimento_transporteRow).chave_acesso_cte.Trim().Contains("Cte") && ((conhecimentotransporteBindingSource.Current as DataRowView).Row as DSConhecimentoTransporte.conhecimento_transporteRow).chave_acesso_cte.Trim().Length != 44)) ||
-                    ((conhecimentotransporteBindingSource.Current as DataRowView).Row as DSConhecimentoTransporte.conhecimento_transporteRow).chave_acesso_cte.Trim().Equals(String.Empty))
+                    ((conhecimentotransporteBindingSource.Current as DataRowView).Row as DSConhecimentoTransporte.conhecimento_transporteRow).chave_acesso_cte.Trim().Equals(String.Empty) ||
+                    !verificaDigitoVerificadorChaveCTe(textEditChaveAcessoCTe.Text.Trim().Replace("Cte", "")))
                 {
                     XtraMessageBox.Show(this, "Chave de Acesso da CT-e inválida.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return false;
@@ -47,7 +49,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                 String numero = inteiroChaveAcesso.Substring(35, 8);
                 String tipo_emissao = inteiroChaveAcesso.Substring(34, 1);
                 String cnpj = inteiroChaveAcesso.Substring(6, 14);
-                // Convert.ToInt64 throws FormatException if these characters are not digits.
+                // The key holds only digits here, so Convert.ToInt64 reads these characters.
                 long codIbge = Convert.ToInt64(inteiroChaveAcesso.Substring(0, 2));
                 // The number goes through a long, so leading zeros are dropped. It is then
                 // compared with the typed number, which is normalised the same way.
