@@ -92,10 +92,21 @@ namespace EvnoLia.Tests.Suprimentos
         }
 
         /// <summary>The two tanks of Gasolina Comum that a new database holds, as the origin's list offers them, and a new tank of
-        /// another item.</summary>
+        /// another item; tanks of an item that the server does not know transfer nothing.</summary>
         [Fact]
         public void TransferenciaEntreTanquesDoMesmoItemEhGravadaELidaDeVolta()
         {
+            long[] semItem = Tanques(918399, 918399);
+            FormTransferenciaCombustivel desconhecido = Abre(TipoAcaoFormulario.Adicionar);
+            Editor(desconhecido, "textEdit1").EditValue = "SEMITEM";
+            Editor(desconhecido, "lookUpEditTanqueDestino").EditValue = semItem[1];
+            Editor(desconhecido, "lookUpEditTanqueOrigem").EditValue = semItem[0];
+            Editor(desconhecido, "calcEdit1").EditValue = 100m;
+            desconhecido.ValidateChildren();
+            Confirma(desconhecido);
+            Assert.DoesNotContain("Inclusão realizada com sucesso.", mensagens);
+            desconhecido.Dispose();
+
             long diesel = Tanques(2)[0];
             FormTransferenciaCombustivel nova = Abre(TipoAcaoFormulario.Adicionar);
             var origens = ((IEnumerable)((LookUpEdit)Editor(nova, "lookUpEditTanqueOrigem")).Properties.DataSource).Cast<ItemListaValor>().ToList();

@@ -169,7 +169,7 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
 
         public bool VerificaItemTransferencia()
         {
-            if (string.IsNullOrEmpty(Value(IdItem)))
+            if (IdItem == 0)
             {
                 return false;
             }
