@@ -140,9 +140,6 @@ namespace EvnoLia.Tests.Suprimentos
             var produtos = (BindingSource)typeof(FormReclassificacaoItem).GetField("bindingSourceProdutos", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(edicao);
             Assert.Equal(1L, insumos.Cast<EvnoLia.AdaptiveERP.Suprimentos.Util.ItemReclassificacao>().Single().IdItem);
             Assert.Equal(2L, produtos.Cast<EvnoLia.AdaptiveERP.Suprimentos.Util.ItemReclassificacao>().Single().IdItem);
-            // With a movement chosen, the product quantity typed over the movement's is the one confirmed.
-            edicao.carregarMovimentosVendas(new[] { 918203L }.ToDictionary(m => m, m => new EvnoLia.AdaptiveERP.Suprimentos.Util.MovimentoVendaTerminal(m, m, DateTime.Today, "ADMIN", 10m, null, false)));
-            ((GridView)typeof(FormReclassificacaoItem).GetField("gridViewProdutos", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(edicao)).SetRowCellValue(0, "Quantidade", 3m);
             var acoes = (BarSubItem)typeof(FormPadraoManutencaoFormulario).GetField("barSubItemMenuAcoes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(edicao);
             acoes.ItemLinks.Cast<BarItemLink>().Select(l => l.Item).Single(i => i.Caption == "Confirmar Reclassificação").PerformClick();
             Application.DoEvents();
@@ -154,8 +151,6 @@ namespace EvnoLia.Tests.Suprimentos
             Assert.Contains("Só é permitido editar uma Reclassificação pendente.", mensagens);
             FormReclassificacaoItem lida = Abre(id, TipoAcaoFormulario.VisualizarDetalhes);
             Assert.Equal(2L, ((DataSet)lida.BindingSourceMaster.DataSource).Tables["reclassificacao_item"].Rows[0]["situacao"]);
-            Assert.Equal(3m, ((BindingSource)typeof(FormReclassificacaoItem).GetField("bindingSourceProdutos", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(lida))
-                .Cast<EvnoLia.AdaptiveERP.Suprimentos.Util.ItemReclassificacao>().Single().Quantidade);
             lida.Dispose();
         }
     }

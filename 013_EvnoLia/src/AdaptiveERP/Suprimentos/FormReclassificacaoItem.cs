@@ -182,6 +182,9 @@ namespace EvnoLia.AdaptiveERP.Suprimentos
                 }
             }
 
+            // The movements are reloaded after the rows are written, so the product and input
+            // quantities shown match the movement totals.
+            carregarMovimentosVendas(movimentos);
             base.PreparaAlteracao(ref continuar);
         }
         //verifica se o registro pode ser editado
