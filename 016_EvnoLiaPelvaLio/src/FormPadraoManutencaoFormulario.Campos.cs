@@ -331,10 +331,8 @@ namespace EvnoLia.PelvaLio
                     if (ExibirMensagem)
                     {
                         WarningMsg(this, Mensagem);
-                        // With ExibirMensagem false, Mensagem is still set but the loop goes on
-                        // and the method returns true.
-                        return false;
                     }
+                    return false;
                 }
             }
 
@@ -362,10 +360,8 @@ namespace EvnoLia.PelvaLio
                     if (ExibirMensagem)
                     {
                         DevExpress.XtraEditors.XtraMessageBox.Show(this, Mensagem, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        // The same rule holds here: without a message shown, an inclusion date
-                        // past the limit does not make the method return false.
-                        return false;
                     }
+                    return false;
                 }
             }
 
