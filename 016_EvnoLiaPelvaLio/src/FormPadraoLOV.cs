@@ -99,6 +99,9 @@ namespace EvnoLia.PelvaLio
         protected virtual void ExecutaPesquisa(bool inicial)
         {
             logger.Trace(string.Empty);
+            // The keystroke this search answers. A later keystroke or a cleared text changes d;
+            // this search's result is then stale and not shown.
+            DateTime? dPesquisa = d;
             try
             {
                 if (!inicial)
@@ -136,6 +139,7 @@ namespace EvnoLia.PelvaLio
                         {
                         }
                     }
+                    dPesquisa = d;
                     #endregion
                 }
 
@@ -161,6 +165,7 @@ namespace EvnoLia.PelvaLio
                                              Sessao.DicionarioService.ObtemDadosListaValorRelatorio(idEmpresa, BinaryUtil.SerializaObjeto(ListaValorRelatorio), texto)
                                         );
 
+                    if (d != dPesquisa) return;
                     Invoke(new delRefreshBinding(RefreshBinding), bindingSource1, listaValor);
                     #endregion
                 }
@@ -182,13 +187,16 @@ namespace EvnoLia.PelvaLio
                     // Refetch from the server when any of these holds. The cache may be truncated
                     // (100 or more rows). There was no previous text. Exactly one brand-new word
                     // does not extend an old word. Or the word count changed without every new
-                    // word extending an old one. Example: "joao s" → "joao si" gives novos [si]
+                    // word extending an old one. Or an old word was dropped and no new word
+                    // extends it. Example: "joao s" → "joao si" gives novos [si]
                     // and velhos [s], so a cache under 100 rows is filtered locally. "joao" →
-                    // "joao si" gives novos [si] and velhos [], so the server is queried.
+                    // "joao si" gives novos [si] and velhos [], so the server is queried, and so
+                    // is it for "joao silva" → "joao", which drops silva.
                     if (listaValor.Count() >= 100 ||
                         ultimoTextoPesquisaIncremental == string.Empty ||
                         (novos.Count() == 1 && velhos.Count() == 0 && ultimoTextoPesquisaIncremental != texto) ||
-                        (inicio.Count() != fim.Count() && novos.Count() != velhos.Count()))
+                        (inicio.Count() != fim.Count() && novos.Count() != velhos.Count()) ||
+                        inicio.Except(fim).Except(velhos).Count() > 0)
                     {
                         listaValor = Sessao.ObtemListaValorDinamica2(IDListaValor, 0, texto, idEmpresa, condicaoAdicional);
                     }
@@ -201,6 +209,7 @@ namespace EvnoLia.PelvaLio
                         retorno = listaValor.Where(i => i.ContemText(texto)).ToList();
                     }
 
+                    if (d != dPesquisa) return;
                     Invoke(new delRefreshBinding(RefreshBinding), bindingSource1, retorno);
                     ultimoTextoPesquisaIncremental = texto;
                     #endregion
@@ -214,16 +223,24 @@ namespace EvnoLia.PelvaLio
             catch (Exception e)
             {
                 // Cleared here as well as in finally so the flag is false before the error dialog
-                // is shown. Escape and new keystrokes are then accepted again.
+                // is shown. Escape and new keystrokes are then accepted again. A list closed
+                // meanwhile has no handle, and Invoke would throw out of this thread, ending the
+                // program: the error is then only logged.
                 mandouExecutarPesquisa = false;
                 logger.Error(e);
-                Invoke(new delErrorMsg(doErrorMsg), this, e.Message);
+                if (IsHandleCreated) Invoke(new delErrorMsg(doErrorMsg), this, e.Message);
             }
             finally
             {
                 // Lets the next keystroke start a new worker. Without this reset, at most one
-                // search would ever run.
-                mandouExecutarPesquisa = false;
+                // search would ever run. Text typed while this search ran found the flag set, so
+                // its search starts here, from the server (the cache may not match that text).
+                mandouExecutarPesquisa = d.HasValue && d != dPesquisa;
+                if (mandouExecutarPesquisa)
+                {
+                    ultimoTextoPesquisaIncremental = string.Empty;
+                    new Thread(new ThreadStart(ExecutaPesquisa)).Start();
+                }
             }
         }
         private void doErrorMsg(Form f,string msg)
@@ -671,7 +688,8 @@ namespace EvnoLia.PelvaLio
                 if (!((TextEdit)sender).Text.Equals(string.Empty))
                 {
                     // Each keystroke pushes the debounce deadline forward. Only one worker thread
-                    // is started while the flag is set, and later keystrokes just extend its wait.
+                    // is started while the flag is set, and later keystrokes just extend its wait
+                    // (or, once it queries, make it start the next search when it ends).
                     d = DateTime.Now;
                     if (!mandouExecutarPesquisa)
                     {
