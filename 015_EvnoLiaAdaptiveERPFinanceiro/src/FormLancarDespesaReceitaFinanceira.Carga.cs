@@ -410,7 +410,11 @@ namespace EvnoLia.AdaptiveERP.Financeiro
         private void FormLancarDespesaReceitaFinanceira_Load(object sender, EventArgs e)
         {
             this.buttonEditTipoDespesaReceita.Focus();
-            this.dateVencimento.DateTime = Sessao.DataTrabalho.Date;
+            // In reconciliation CargaTela has already locked the due date to the operation date.
+            if (origemChamada != EOrigemChamada.ConciliacaoFinanceira)
+            {
+                this.dateVencimento.DateTime = Sessao.DataTrabalho.Date;
+            }
         }
 
         private void BtnOk_Click(object sender, EventArgs e)

@@ -140,6 +140,20 @@ namespace EvnoLia.Tests.Financeiro
             Clica(tela, "SmpDesconciliar_Click");
             Assert.Equal("N", Movimento(tela, historico)["situacao_conciliado"]);
             tela.Close();
+
+            // An expense entered in an account's reconciliation falls due on the reconciliation date, which its dialog locks.
+            tela = AbreConciliacao();
+            var conta = (PelvaLioButtonEdit)Editor(tela, "buttonEditContaFinanceira");
+            conta.Tag = NovaContaSemMovimentos();
+            conta.EditValue = conta.Tag.ToString();
+            Editor(tela, "dateEditDataConciliacao").EditValue = DateTime.Today;
+            Clica(tela, "BtnIniciarFinalizarConciliacao_Click");
+            object vencimento = null;
+            ComDialogos(new Dictionary<Type, Action<System.Windows.Forms.Form>> { [typeof(FormLancarDespesaReceitaFinanceira)] = f =>
+                { vencimento = Editor(f, "dateVencimento").EditValue; f.DialogResult = System.Windows.Forms.DialogResult.Cancel; } },
+                () => Clica(tela, "SmpLancarDespesa_Click"));
+            Assert.Equal(DateTime.Today, vencimento);
+            tela.Close();
         }
 
         [Fact]
