@@ -517,13 +517,13 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                     if (ObtemTipoCobranca(row.id_tipo_cobranca).TipoLiquidacao == ETipoLiquidacao.SEM_LIQUIDACAO)
                     {
                         row.data_vencimento = Convert.ToDateTime(dateDataDespesaReceita.EditValue);
-                    }
 
-                    // The field of the parcel being edited is also updated, so the later Edit does
-                    // not write the old date back.
-                    if (linhaParcelaRowHandle.Equals(i) && habilitaEdicaoParcela)
-                    {
-                        dateVencimento.EditValue = dateDataDespesaReceita.EditValue;
+                        // The field of the parcel being edited is also updated, so the later Edit
+                        // does not write the old date back.
+                        if (linhaParcelaRowHandle.Equals(i) && habilitaEdicaoParcela)
+                        {
+                            dateVencimento.EditValue = dateDataDespesaReceita.EditValue;
+                        }
                     }
                 }
                 gridViewParcela.RefreshData();

@@ -84,6 +84,11 @@ namespace EvnoLia.Tests.Financeiro
             long id = (long)dados.Tables["despesa_receita"].Rows[0]["id_despesa_receita"];
 
             FormDespesaReceita edicao = AbreDespesa(TipoAcaoFormulario.Editar, id);
+            // The expense's date changed while its instalment (of a settled charge type) is edited: the due date stays.
+            Acao(edicao, "editaParcela");
+            Digita(edicao, "dateDataDespesaReceita", new DateTime(2026, 4, 2));
+            Clica(edicao, "btnEditar_Click");
+            Assert.Equal(new DateTime(2026, 5, 1), ((DataSet)edicao.BindingSourceMaster.DataSource).Tables["parcela_despesa_receita"].Rows[0]["data_vencimento"]);
             Acao(edicao, "confirmaDespesaReceita");
             Assert.Contains("Despesa confirmada com sucesso.", mensagens);
 
