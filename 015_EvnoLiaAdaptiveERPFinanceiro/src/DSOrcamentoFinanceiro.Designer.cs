@@ -443,7 +443,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 this.Columns.Add("id_tipo_despesa_receita", typeof(long));
                 this.Columns.Add("id_centro_resultado", typeof(long));
                 this.Columns.Add("id_usuario_gestor", typeof(long));
-                this.Columns.Add("valor_orcado", typeof(float));
+                this.Columns.Add("valor_orcado", typeof(double));
                 this.Columns.Add("percentual_disparo_alerta", typeof(decimal));
                 this.Columns.Add("mes", typeof(long));
                 this.Columns.Add("observacao", typeof(string));
@@ -563,11 +563,11 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 set { this["id_usuario_gestor"] = value; }
             }
 
-            public float valor_orcado
+            public double valor_orcado
             {
                 get
                 {
-                    try { return (float)this["valor_orcado"]; }
+                    try { return (double)this["valor_orcado"]; }
                     catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column 'valor_orcado' is DBNull.", e); }
                 }
                 set { this["valor_orcado"] = value; }

@@ -664,51 +664,51 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                     switch (r.mes)
                     {
                         case 1:
-                            linha.Janeiro = (float)r.valor_orcado;
+                            linha.Janeiro = r.valor_orcado;
                             break;
 
                         case 2:
-                            linha.Fevereiro = (float)r.valor_orcado;
+                            linha.Fevereiro = r.valor_orcado;
                             break;
 
                         case 3:
-                            linha.Marco = (float)r.valor_orcado;
+                            linha.Marco = r.valor_orcado;
                             break;
 
                         case 4:
-                            linha.Abril = (float)r.valor_orcado;;
+                            linha.Abril = r.valor_orcado;;
                             break;
 
                         case 5:
-                            linha.Maio = (float)r.valor_orcado;
+                            linha.Maio = r.valor_orcado;
                             break;
 
                         case 6:
-                            linha.Junho = (float)r.valor_orcado;
+                            linha.Junho = r.valor_orcado;
                             break;
 
                         case 7:
-                            linha.Julho = (float)r.valor_orcado;
+                            linha.Julho = r.valor_orcado;
                             break;
 
                         case 8:
-                            linha.Agosto = (float)r.valor_orcado;
+                            linha.Agosto = r.valor_orcado;
                             break;
 
                         case 9:
-                            linha.Setembro = (float)r.valor_orcado;
+                            linha.Setembro = r.valor_orcado;
                             break;
 
                         case 10:
-                            linha.Outubro = (float)r.valor_orcado;
+                            linha.Outubro = r.valor_orcado;
                             break;
 
                         case 11:
-                            linha.Novembro = (float)r.valor_orcado;
+                            linha.Novembro = r.valor_orcado;
                             break;
 
                         case 12:
-                            linha.Dezembro = (float)r.valor_orcado;
+                            linha.Dezembro = r.valor_orcado;
                             break;
                     }
 
@@ -749,7 +749,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 // With no stored rows, the typed monthly value seeds all twelve months. For
                 // example, 1,000.00 fills Janeiro to Dezembro with 1,000.00 each, ready to be
                 // edited before saving.
-                linha.Janeiro = linha.Fevereiro = linha.Marco = linha.Abril = linha.Maio = linha.Junho = linha.Julho = linha.Agosto = linha.Setembro = linha.Outubro = linha.Novembro = linha.Dezembro = (float)calcEditValorOrcado.Value;
+                linha.Janeiro = linha.Fevereiro = linha.Marco = linha.Abril = linha.Maio = linha.Junho = linha.Julho = linha.Agosto = linha.Setembro = linha.Outubro = linha.Novembro = linha.Dezembro = (double)calcEditValorOrcado.Value;
                 linha.Empresa = Sessao.ObtemDadosListaValor(LV_EMPRESA, IdEmpresa).ListaValorEstatica.Where(i => (long)i.Id == linha.IdEmpresa).Select(i => i.Titulo).FirstOrDefault();
                 linha.UsuarioGestor = Sessao.ObtemDadosListaValor(LV_USUARIO_GESTOR, IdEmpresa).ListaValorEstatica.Where(i => (long)i.Id == linha.IdUsuarioGestor).Select(i => i.Titulo).FirstOrDefault();
 

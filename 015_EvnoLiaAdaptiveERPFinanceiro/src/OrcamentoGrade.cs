@@ -46,71 +46,71 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             get;
             set;
         }
-        public float Janeiro
+        public double Janeiro
         {
             get;
             set;
         }
-        public float Fevereiro
+        public double Fevereiro
         {
             get;
             set;
         }
-        public float Marco
+        public double Marco
         {
             get;
             set;
         }
-        public float Abril
+        public double Abril
         {
             get;
             set;
         }
-        public float Maio
+        public double Maio
         {
             get;
             set;
         }
-        public float Junho
+        public double Junho
         {
             get;
             set;
         }
-        public float Julho
+        public double Julho
         {
             get;
             set;
         }
-        public float Agosto
+        public double Agosto
         {
             get;
             set;
         }
-        public float Setembro
+        public double Setembro
         {
             get;
             set;
         }
-        public float Outubro
+        public double Outubro
         {
             get;
             set;
         }
-        public float Novembro
+        public double Novembro
         {
             get;
             set;
         }
-        public float Dezembro
+        public double Dezembro
         {
             get;
             set;
         }
         /// <summary>
         /// Total is recomputed on every read from the twelve month fields, never stored, so
-        /// changing a month changes it at once. Summing floats can lose cents on large budgets.
+        /// changing a month changes it at once.
         /// </summary>
-        public float Total
+        public double Total
         {
             get
             {
@@ -122,7 +122,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
         /// </summary>
         /// <param name="Mes">Mes desejado</param>
         /// <returns>Valor do determinado mes. Se retornar -1, o mes é invalido</returns>
-        public float ObtemValorMes(long Mes)
+        public double ObtemValorMes(long Mes)
         {
             // Months are numbered 1 to 12. Any other value, including 0 or 13, falls through to
             // -1, so callers have to check for -1 before using the result as an amount.
@@ -153,7 +153,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 case 12:
                     return Dezembro;
             }
-            // -1 is also a possible budget amount, since the month fields accept any float. A
+            // -1 is also a possible budget amount, since the month fields accept any value. A
             // month that really holds -1 can't be told apart from an invalid month number.
             return -1;
         }

@@ -148,7 +148,7 @@ namespace EvnoLia.Tests.Financeiro
             abas.SelectedTabPage = abas.TabPages.Cast<DevExpress.XtraTab.XtraTabPage>().Single(p => p.Name == "xtraTabPageDetalhes");
             Application.DoEvents();
             Editor(edicao, "lookUpEditTipoDetalheOrcamento").EditValue = 1L;
-            Editor(edicao, "calcEditValorOrcado").EditValue = 1000m;
+            Editor(edicao, "calcEditValorOrcado").EditValue = 345678.91m;
             Acao(edicao, "AplicarFiltro");
             Assert.Contains(mensagens, m => m.StartsWith("É necessário definir um valor válido para o campo ["));
             Editor(edicao, "lookUpEditCategoriaTipoDespesa").EditValue = 2L;
@@ -159,8 +159,19 @@ namespace EvnoLia.Tests.Financeiro
             var relido = AbreRegistro<FormOrcamentoFinanceiro>(OrcamentoFinanceiro, "orcamento_financeiro", TipoAcaoFormulario.Editar, id);
             DataRow[] meses = ((DataSet)relido.BindingSourceMaster.DataSource).Tables["detalhe_orcamento_financeiro"].Select("id_orcamento_financeiro = " + id, "mes");
             Assert.Equal(Enumerable.Range(1, 12).Select(m => (long)m), meses.Select(m => (long)m["mes"]));
-            Assert.All(meses, m => Assert.Equal(1000f, Convert.ToSingle(m["valor_orcado"])));
+            Assert.All(meses, m => Assert.Equal(345678.91, Convert.ToDouble(m["valor_orcado"])));
             Assert.All(meses, m => Assert.Equal(2L, m["id_categoria_despesa_receita"]));
+
+            // Filtered again and saved: the line's amounts are written back as they were.
+            abas = (DevExpress.XtraTab.XtraTabControl)typeof(FormOrcamentoFinanceiro).GetField("xtraTabControlOrcamentoFinanceiro", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(relido);
+            abas.SelectedTabPage = abas.TabPages.Cast<DevExpress.XtraTab.XtraTabPage>().Single(p => p.Name == "xtraTabPageDetalhes");
+            Application.DoEvents();
+            Editor(relido, "lookUpEditTipoDetalheOrcamento").EditValue = 1L;
+            Editor(relido, "lookUpEditCategoriaTipoDespesa").EditValue = 2L;
+            Acao(relido, "AplicarFiltro");
+            Acao(relido, "GravarDetalhe");
+            Confirma(relido);
+            Assert.Equal(12L, Sql("SELECT count(*) FROM detalhe_orcamento_financeiro WHERE id_orcamento_financeiro = @id AND valor_orcado = 345678.91", ("id", id)));
             relido.Dispose();
         }
 
