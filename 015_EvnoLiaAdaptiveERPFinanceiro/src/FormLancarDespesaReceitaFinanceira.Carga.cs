@@ -410,8 +410,9 @@ namespace EvnoLia.AdaptiveERP.Financeiro
         private void FormLancarDespesaReceitaFinanceira_Load(object sender, EventArgs e)
         {
             this.buttonEditTipoDespesaReceita.Focus();
-            // In reconciliation CargaTela has already locked the due date to the operation date.
-            if (origemChamada != EOrigemChamada.ConciliacaoFinanceira)
+            // For a bank statement line and in reconciliation CargaTela has already locked the due
+            // date to the operation date.
+            if (origemChamada != EOrigemChamada.ConciliacaoFinanceira && IdExtratoBancario <= 0)
             {
                 this.dateVencimento.DateTime = Sessao.DataTrabalho.Date;
             }
