@@ -460,8 +460,16 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 if (novaLinha)
                 {
                     // On a new focused row, every field already in the filter takes that row's
-                    // value, so the chosen fields carry over from sale to sale.
-                    gcFiltro.Keys.ToList().ForEach(l => gcFiltro[l] = gVVenda.GetRowCellValue(gVVenda.FocusedRowHandle, l).ToString());
+                    // value, so the chosen fields carry over from sale to sale; a field the row
+                    // leaves empty (a sale without receivable id) leaves the filter.
+                    gcFiltro.Keys.ToList().ForEach(l =>
+                    {
+                        object valor = gVVenda.GetRowCellValue(gVVenda.FocusedRowHandle, l);
+                        if (valor != null)
+                            gcFiltro[l] = valor.ToString();
+                        else
+                            gcFiltro.Remove(l);
+                    });
                 }
                 else
                 {

@@ -104,6 +104,27 @@ namespace EvnoLia.Tests.Financeiro
             vendas = VendasCartao(tela, rede);
             Assert.All(vendas, v => Assert.Equal(1L, v.SituacaoConciliacao));
             Assert.Null(vendas[0].IdTituloFinanceiro);
+
+            // On the receivables' tab, a click on a sale's empty "Forma de Recebimento" puts it in the filter; the next sale,
+            // focused on that column, has none either. The day's title is set aside first: Mono's BindingSource takes no
+            // filtered sequence that has rows.
+            Sql("UPDATE titulo_financeiro SET id_rede_tef = NULL WHERE id_titulo_financeiro = @id", ("id", titulo));
+            Clica(tela, "sBPesquisar_Click");
+            vendas = VendasCartao(tela, rede);
+            var abas = (DevExpress.XtraTab.XtraTabControl)typeof(FormConciliacaoCartoes).GetField("xTCConciliacao", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
+            abas.SelectedTabPage = abas.TabPages.Cast<DevExpress.XtraTab.XtraTabPage>().Single(p => p.Name == "xTPConciliacaoTitulo");
+            var grade = Grade(tela, "gVVenda");
+            void Foca(TEF venda)
+            {
+                int linha = Enumerable.Range(0, grade.RowCount).Single(i => grade.GetRow(i) == venda);
+                grade.ClearSelection();
+                grade.SelectRow(linha);
+                grade.FocusedRowHandle = linha;
+            }
+            grade.FocusedColumn = grade.Columns["FormaRecebimento"];
+            Foca(vendas[0]);
+            typeof(FormConciliacaoCartoes).GetMethod("gVVenda_RowCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { grade, null });
+            Foca(vendas[1]);
             tela.Close();
             Sessao.DataTrabalho = default(DateTime);
         }
