@@ -790,9 +790,10 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
         /// <summary>
         /// API accounts save PDFs on a background thread, and the method returns at once. Other
-        /// accounts print synchronously through the session's continuous-form printer: mode 2 uses
-        /// the default overload and mode 3 the variant with extra flags. The result message always
-        /// appears, then the list is reloaded.
+        /// accounts print synchronously through the session's continuous-form printer: mode 2
+        /// ("Visualizar Impressão") shows the preview through the default overload, modes 1 ("Não
+        /// Visualizar") and 3 ("Imprimir") print straight away. The result message always appears,
+        /// then the list is reloaded.
         /// </summary>
         private void Imprimir()
         {
@@ -825,7 +826,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
                 if (Convert.ToInt64(radioGroupTipoImpressao.EditValue) == 2)
                     PelvaLio.Sessao.ImprimeFormularioContinuo(IdEmpresa(), IdFormularioImpressao, idsTituloFinanceiro);
-                else if (Convert.ToInt64(radioGroupTipoImpressao.EditValue) == 3)
+                else
                     PelvaLio.Sessao.ImprimeFormularioContinuo(IdEmpresa(), IdFormularioImpressao, idsTituloFinanceiro, false, false, true);
             }
             catch (Exception ex)

@@ -263,6 +263,14 @@ namespace EvnoLia.Tests.Financeiro
             Assert.Equal(47, boleto.LinhaDigitavel.Length);
             // The line's last block is the due-date factor and the value in cents.
             Assert.EndsWith("0000025050", boleto.LinhaDigitavel);
+
+            // Imprimir on the default print type, "Não Visualizar", prints the slip straight away: no printer here.
+            Editor(tela, "radioGroupTipoPesquisaBoleto").EditValue = 1;
+            Clica(tela, "SBPesquisar_Click");
+            Enumerable.Range(0, grade.RowCount).Select(grade.GetRow).OfType<TituloBoleto>().Single(b => b.IdTituloFinanceiro == id).Marcado = true;
+            Clica(tela, "SBImprimir_Click");
+            Assert.DoesNotContain("Impressão de boleto(s) realizada com sucesso.", mensagens);
+            Assert.Contains(mensagens, m => m != null && m.StartsWith("Ocorreu um problema na impressão dos boletos."));
             tela.Close();
 
             DataRow lido = LeTituloReceber(id);
