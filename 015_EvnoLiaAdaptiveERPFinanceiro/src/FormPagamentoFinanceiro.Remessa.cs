@@ -276,17 +276,17 @@ namespace EvnoLia.AdaptiveERP.Financeiro
         }
 
         /// <summary>
-        /// The cache is keyed by idUsuario alone, so a later call with the same user and another
-        /// account returns the first cached entry.
+        /// The cache is keyed by idContaFinanceira: the callers always ask for the session's user,
+        /// so each account keeps that user's own rights on it.
         /// </summary>
         private UsuarioContaFinanceira ObtemCacheUsuarioContaFinanceira(long idContaFinanceira, long idUsuario)
         {
-            if (!cacheUsuarioContaFinanceira.ContainsKey(idUsuario))
+            if (!cacheUsuarioContaFinanceira.ContainsKey(idContaFinanceira))
             {
                 UsuarioContaFinanceira usuarioContaFinanceira = BinaryUtil.DeserializaObjeto(CoFinanceiroService.Create(Sessao.Message, Sessao.Channel).ObtemDadosUsuarioContaFinanceira(idContaFinanceira, idUsuario)) as UsuarioContaFinanceira;
-                cacheUsuarioContaFinanceira.Add(idUsuario, usuarioContaFinanceira);
+                cacheUsuarioContaFinanceira.Add(idContaFinanceira, usuarioContaFinanceira);
             }
-            return cacheUsuarioContaFinanceira[idUsuario];
+            return cacheUsuarioContaFinanceira[idContaFinanceira];
         }
 
         /// <summary>
