@@ -61,8 +61,8 @@ namespace EvnoLia.AdaptiveERP.Financeiro
 
         /// <summary>
         /// Works out the amount straight from a raw digit string without checking its check digits.
-        /// The bank branch stores its result in Valor and DataVencimento and returns 0; only the
-        /// segment branch returns the amount.
+        /// Both branches return the amount and leave the editor's validated date and amount as they
+        /// are.
         /// </summary>
         public decimal obtemValorBoletoBancoOuSegmentoBoleto(string CodigoBoleto)
         {
@@ -81,11 +81,11 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 {
                     // A factor of 1000 or more is a day count from 07/10/1997 (day/month/year);
                     // for example a factor of 1000 gives that date plus 1000
-                    // days. A nonzero factor below 1000 is instead read as the leading digits of
-                    // the amount.
+                    // days. That due date stays here, the editor's own is the validated one. A
+                    // nonzero factor below 1000 is instead read as the leading digits of the amount.
                     if (Convert.ToInt64(FatorVencimento) >= 1000)
                     {
-                        DataVencimento = new DateTime(1997, 10, 7).AddDays(Convert.ToInt64(FatorVencimento));
+                        DateTime dataVencimento = new DateTime(1997, 10, 7).AddDays(Convert.ToInt64(FatorVencimento));
                     }
                     else
                     {
@@ -95,7 +95,7 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 }
                 if (!ValorDocumento.Equals(string.Empty))
                 {
-                    Valor = Convert.ToDecimal(ValorDocumento) / 100;
+                    valor = Convert.ToDecimal(ValorDocumento) / 100;
                 }
             }
             else

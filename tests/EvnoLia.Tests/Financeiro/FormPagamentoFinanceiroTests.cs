@@ -133,6 +133,11 @@ namespace EvnoLia.Tests.Financeiro
             MethodInfo usuarioConta = typeof(FormPagamentoFinanceiro).GetMethod("ObtemCacheUsuarioContaFinanceira", BindingFlags.Instance | BindingFlags.NonPublic);
             Assert.Equal(1000m, ((UsuarioContaFinanceira)usuarioConta.Invoke(tela, new object[] { conta, 1L })).LimiteTransacaoPagamento);
             Assert.Equal(50m, ((UsuarioContaFinanceira)usuarioConta.Invoke(tela, new object[] { outra, 1L })).LimiteTransacaoPagamento);
+
+            // The barcode column's editor reads a bank line's amount from its last ten digits, in cents.
+            object codigoBarras = typeof(FormPagamentoFinanceiro).GetField("repositoryItemTextEditCodigoBarraBoleto", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
+            Assert.Equal(250.5m, codigoBarras.GetType().GetMethod("obtemValorBoletoBancoOuSegmentoBoleto", new[] { typeof(string) })
+                .Invoke(codigoBarras, new object[] { "34191790010104351004791020150008" + "1" + "9000" + "0000025050" }));
             tela.Close();
             Sessao.DataTrabalho = default(DateTime);
         }
