@@ -99,6 +99,18 @@ namespace EvnoLia.Tests.FinanceiroUtil
 
             Assert.Equal("falha interna", erro);
         }
+
+        [Fact]
+        public void ConsultaDoBoletoLeOValorComCentavos()
+        {
+            var local = new BancoLocal((HttpStatusCode.OK, Token), (HttpStatusCode.Created,
+                "{\"item\":{\"id\":\"0f8fad5b-d9cb-469f-a165-70867728950e\",\"nossoNumero\":15,\"valor\":150.75,\"linhaDigitavel\":\"21890\"}}"));
+
+            Assert.True(Banco(local).ObterBoleto("0f8fad5b-d9cb-469f-a165-70867728950e", out string erro, out RetornoConsultaBoleto boleto), erro);
+            local.Termina();
+
+            Assert.Equal(150.75m, boleto.Item.Valor);
+        }
     }
 
     public class APIEvbeMexTests

@@ -15,7 +15,7 @@ public class RetornoConsultaBoleto
 
 /// <summary>
 /// Full state of one slip. Several fields are object because their shape is not fixed. Valor is a
-/// long, so fractional amounts do not fit it.
+/// decimal, so the amount keeps its cents.
 /// </summary>
 [Serializable]
 public class Item
@@ -37,7 +37,7 @@ public class Item
     public long SeuNumero { get; set; }
 
     [JsonProperty("valor")]
-    public long Valor { get; set; }
+    public decimal Valor { get; set; }
 
     [JsonProperty("valorPago")]
     public object ValorPago { get; set; }
