@@ -76,11 +76,12 @@ namespace EvnoLia.AdaptiveERP.Financeiro
             // history of the loaded cheque.
             this.AdicionaLigacaoDetalhe("transferencia_responsavel_cheque", gridViewTransferencia);
 
-            // Cancel and print are registered for both insert and edit modes. The other actions
-            // run only in edit mode.
+            // Cancel and print are registered for both insert and edit modes. Reversing a
+            // cancellation is for cancelled cheques, which open only for viewing (see
+            // PreparaEdicao), so it shows in view mode too. The other actions run only in edit mode.
             this.RegistraAcaoFormulario(new AcaoFormulario(FE_CANCELAR_CHEQUE_EMITIDO, new TipoAcaoFormulario[] { TipoAcaoFormulario.Incluir, TipoAcaoFormulario.Alterar }, CancelarCheque), true);
             this.RegistraAcaoFormulario(new AcaoFormulario(FE_IMPRIMIR_CHEQUE_EMITIDO, new TipoAcaoFormulario[] { TipoAcaoFormulario.Incluir, TipoAcaoFormulario.Alterar }, ImprimirCheque), true);
-            this.RegistraAcaoFormulario(new AcaoFormulario(FE_ESTORNAR_CANCELAMENTO_CHEQUE_EMITIDO, new TipoAcaoFormulario[] { TipoAcaoFormulario.Alterar }, EstornarCancelamentoCheque), true);
+            this.RegistraAcaoFormulario(new AcaoFormulario(FE_ESTORNAR_CANCELAMENTO_CHEQUE_EMITIDO, new TipoAcaoFormulario[] { TipoAcaoFormulario.Alterar, TipoAcaoFormulario.Visualizar }, EstornarCancelamentoCheque), true);
             this.RegistraAcaoFormulario(new AcaoFormulario(FE_ALTERAR_RESPONSAVEL_CHEQUE, new TipoAcaoFormulario[] { TipoAcaoFormulario.Alterar }, AlterarResponsavelCheque), true);
             this.RegistraAcaoFormulario(new AcaoFormulario(FE_REAPROVEITAR_CHEQUE, new TipoAcaoFormulario[] { TipoAcaoFormulario.Alterar }, ReaproveitarCheque), true);
         }

@@ -60,6 +60,13 @@ namespace EvnoLia.Tests.Financeiro
             Clica(tela, "sBPesquisar_Click");
             Assert.Contains("Não existem Cheques para os parâmetros informados.", mensagens);
             tela.Close();
+
+            // The cancelled cheque opens only for viewing, where "Ações" reverses its cancellation.
+            var cancelado = AbreRegistro<FormChequeEmitido>(ChequeEmitido, "cheque_emitido", TipoAcaoFormulario.VisualizarDetalhes, Id(numero));
+            var acoes = (DevExpress.XtraBars.BarSubItem)typeof(FormPadraoManutencaoFormulario).GetField("barSubItemMenuAcoes", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(cancelado);
+            acoes.ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>().Select(l => l.Item).Single(i => ((AcaoFormulario)i.Tag).IdFuncionalidadeExtra == 9002).PerformClick();
+            Assert.Contains("Cancelamento estornado com sucesso.", mensagens);
+            Assert.Equal(1L, Sql("SELECT situacao FROM cheque_emitido WHERE id_cheque_emitido = @id", ("id", Id(numero))));
         }
 
         [Fact]
