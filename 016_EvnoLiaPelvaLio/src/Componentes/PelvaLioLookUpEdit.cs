@@ -153,8 +153,8 @@ namespace EvnoLia.PelvaLio.Componentes
             this.Properties.DataSource = Sessao.ObtemDadosListaValor(lv.IdListaValor, IdEmpresa, condicaoAdicional).ListaValorEstatica;
         }
         /// <summary>
-        /// Delete clears the value; Combo opens the linked record, passing 0 when the value is null
-        /// or DBNull.
+        /// Delete clears the value; the Combo button added by ConfigurarEntidadeVinculada (not the
+        /// drop-down's own) opens the linked record, passing 0 when the value is null or DBNull.
         /// </summary>
         protected void lookUpEdit_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
@@ -165,7 +165,7 @@ namespace EvnoLia.PelvaLio.Componentes
                 if (e.Button.Kind == ButtonPredefines.Delete) {
                     ((DevExpress.XtraEditors.LookUpEdit)sender).EditValue = null;
                 }
-                else if (e.Button.Kind == ButtonPredefines.Combo) {
+                else if (e.Button.Kind == ButtonPredefines.Combo && e.Button != this.Properties.Buttons[this.Properties.ActionButtonIndex]) {
                     long val = 0;
                     if (sender is DevExpress.XtraEditors.LookUpEdit && !IsNullOrDbNull(((DevExpress.XtraEditors.LookUpEdit)sender).EditValue))
                         val = (long)((DevExpress.XtraEditors.LookUpEdit)sender).EditValue; // devexpress xtraeditors
