@@ -79,15 +79,10 @@ namespace EvnoLia.AdaptiveERP.Financeiro
                 string ValorDocumento = CamposLivresCompletosBanco.Substring(4);
                 if (!FatorVencimento.Equals(string.Empty) && !FatorVencimento.Equals("0000"))
                 {
-                    // A factor of 1000 or more is a day count from 07/10/1997 (day/month/year);
-                    // for example a factor of 1000 gives that date plus 1000
-                    // days. That due date stays here, the editor's own is the validated one. A
-                    // nonzero factor below 1000 is instead read as the leading digits of the amount.
-                    if (Convert.ToInt64(FatorVencimento) >= 1000)
-                    {
-                        DateTime dataVencimento = new DateTime(1997, 10, 7).AddDays(Convert.ToInt64(FatorVencimento));
-                    }
-                    else
+                    // A factor of 1000 or more is a day count from 07/10/1997 (day/month/year), the
+                    // due date, which this method leaves to the editor's validated one. A nonzero
+                    // factor below 1000 is instead read as the leading digits of the amount.
+                    if (Convert.ToInt64(FatorVencimento) < 1000)
                     {
                         ValorDocumento = FatorVencimento + ValorDocumento;
 
