@@ -100,6 +100,10 @@ namespace EvnoLia.Tests.Patrimonio
 
         protected TelaComServidor(Type tela)
         {
+            // A test takes today's date on the client and the server's clock apart: one that would begin in a day's last two
+            // minutes waits for the next day, so both read the same day.
+            while (DateTime.Now.TimeOfDay > TimeSpan.FromDays(1) - TimeSpan.FromMinutes(2))
+                System.Threading.Thread.Sleep(1000);
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Dados.json"), arquivoDados, true);
             cadeiaBanco = Program.ConexaoPadrao.Replace("Database=evnolia", "Database=" + (Environment.GetEnvironmentVariable("EVNOLIA_BANCO_TESTES") ?? "evnolia_testes"));
             // A run starts on a new database: the rows an earlier run left are not read as this run's.
