@@ -104,6 +104,9 @@ namespace EvnoLia.PelvaLio
             DateTime? dPesquisa = d;
             try
             {
+                // Read-only, the list shows only the record given in ItemListaValor (see Load);
+                // no search replaces it, neither Load's first one nor one the start text begins.
+                if (SomenteLeitura) return;
                 if (!inicial)
                 {
                     #region "Necessário para aguardar validações da Tela"

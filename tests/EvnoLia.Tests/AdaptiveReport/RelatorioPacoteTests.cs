@@ -150,6 +150,8 @@ namespace EvnoLia.Tests.AdaptiveReport
             {
                 File.WriteAllText(comando, original);
             }
+            // Tested again once the view is mended, the package passes.
+            Assert.True((bool)Invoca("doTestaPacote", "PAC_COMERCIAL", "", true));
         }
     }
 }

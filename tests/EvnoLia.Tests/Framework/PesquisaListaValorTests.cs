@@ -53,7 +53,7 @@ namespace EvnoLia.Tests.Framework
         /// <summary>
         /// A word taken off the text searches the server again ("Banco Santander" → "Banco" lists every bank). While the server
         /// answers an earlier text, its answer is not shown: text typed meanwhile is searched when it comes, and a text cleared
-        /// meanwhile keeps the whole list.
+        /// meanwhile keeps the whole list. Read-only, the list shows only the record it is given.
         /// </summary>
         [Fact]
         public void ListaMostraAsLinhasDoTextoDigitado()
@@ -80,6 +80,12 @@ namespace EvnoLia.Tests.Framework
                     Campo<TextEdit>(lov, "txtTexto").Text = "";
                 });
                 Assert.Equal(5, Digita(lov, "").Count);
+            }
+            // Read-only, as a read-only lookup field opens it: the field's record alone, not what its text finds.
+            using (var lov = new FormPadraoLOV(1) { IDListaValor = "banco_lov", SomenteLeitura = true, ItemListaValor = Sessao.ObtemListaValorDinamica("banco_lov", 3, 1), TextoAPesquisar = "Banco" })
+            {
+                lov.Show();
+                Assert.Equal(new[] { "Banco Bradesco" }, Digita(lov, "Banco"));
             }
         }
     }

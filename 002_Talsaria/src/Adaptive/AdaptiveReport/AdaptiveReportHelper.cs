@@ -256,12 +256,13 @@ namespace Talsaria.AdaptiveReport
 
         /// <summary>
         /// Starts one task per data set in the package and waits for all of them. Failures show
-        /// only through the shared flag resTeste, which is never reset to true, so one failed run
-        /// makes every later call in the process return false. The exception from WaitAll is
+        /// only through the shared flag resTeste, which each call sets to true when it starts, so
+        /// a failed run does not fail the later ones. The exception from WaitAll is
         /// caught and recorded there, so the return value is the only signal.
         /// </summary>
         public static bool doTestaPacote(String idPacote, String destino = "", bool manual = false)
         {
+            resTeste = true;
             try
             {
                 FonteDadoDB.ConfiguraListaFonteDado(destino);
@@ -314,6 +315,7 @@ namespace Talsaria.AdaptiveReport
                             ";Unicode=True;UnpreparedExecute=True;Persist Security Info=True;Schema=public;Pooling=false;Max Pool Size=10;Connection Timeout=60;Default Command Timeout=0;Connection Lifetime=600;";
             conx += "License Key=<DEVART_LICENSE_KEY>";
             PgSqlConnection conn = new PgSqlConnection(conx);
+            resTeste = true;
             conn.Open();
 
             try

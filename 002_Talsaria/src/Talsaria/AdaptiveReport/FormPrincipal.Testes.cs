@@ -22,7 +22,7 @@ namespace Talsaria.AdaptiveReport
     public partial class FormPrincipal : XtraForm
     {
         /// <summary>
-        /// Both test methods return this field as their outcome, and each sets it to false when its catch runs.
+        /// Both test methods return this field as their outcome; each sets it to true when it starts and to false when its catch runs.
         /// </summary>
         bool resTeste = true;
 
@@ -49,6 +49,7 @@ namespace Talsaria.AdaptiveReport
 
         public bool doTestaPacote(string idPacote, string destino = "", bool manual = false)
         {
+            resTeste = true;
             try
             {
                 // Data sources are set up for the destination before any query runs. The default
@@ -128,6 +129,7 @@ namespace Talsaria.AdaptiveReport
                                + ";Connection Lifetime=" + 600.ToString()
                                + @";License Key=<DEVART_LICENSE_KEY>";
             DevArt.PgSqlConnection _conn = new(conn_string);
+            resTeste = true;
             // Open is outside the try, so connection failures reach the caller.
             _conn.Open();
             try
